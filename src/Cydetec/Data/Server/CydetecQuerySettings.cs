@@ -1,0 +1,9 @@
+using System;
+
+namespace Cydetec.Data.Server
+{
+	public sealed class CydetecQuerySettings
+    {
+		public static Boolean isMySQL = false;
+	}
+}

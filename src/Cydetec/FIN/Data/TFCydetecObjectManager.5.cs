@@ -1,0 +1,718 @@
+namespace Cydetec.FIN.Data
+{
+	using System;
+	using System.Xml.Serialization;
+
+	using Microsoft.VisualBasic.CompilerServices;
+
+	using Cydetec.Data.Client;
+    using Cydetec.ZMQCommander;
+
+    public partial class TFCydetecObjectManager : baseCydetecObjectManager
+    {
+        #region "Clear caches"
+
+        /// <summary>
+        /// Each ClearCacheSet* method empties one cache list completely, whatever the reference
+        /// counts of its entries. Instances already handed out are not affected, and later requests
+        /// for the same ids build new ones. Clearing a list that is already empty does nothing.
+        /// </summary>
+        public void ClearCacheSetReminderType()
+        {
+            MyListSetReminderType.Clear();
+        }
+
+        public void ClearCacheSetReminder()
+        {
+            MyListSetReminder.Clear();
+        }
+
+        public void ClearCacheSetArticle()
+        {
+            MyListSetArticle.Clear();
+        }
+
+        public void ClearCacheSetSchedule()
+        {
+            MyListSetSchedule.Clear();
+        }
+
+        public void ClearCacheSetExtra()
+        {
+            MyListSetExtra.Clear();
+        }
+
+        public void ClearCacheSetCostCentre()
+        {
+            MyListSetCostCentre.Clear();
+        }
+
+        /// <summary>
+        /// Clears only the ClieOp3 batch list. The ClieOp3Type, ClieOp3Transaction and status lists
+        /// are cleared separately and keep their entries.
+        /// </summary>
+        public void ClearCacheSetClieOp3()
+        {
+            MyListSetClieOp3.Clear();
+        }
+
+        public void ClearCacheSetClieOp3Type()
+        {
+            MyListSetClieOp3Type.Clear();
+        }
+
+        /// <summary>
+        /// Clears only the transaction list. Their ClieOp3 batches and the transaction status list
+        /// stay cached.
+        /// </summary>
+        public void ClearCacheSetClieOp3Transaction()
+        {
+            MyListSetClieOp3Transaction.Clear();
+        }
+
+        public void ClearCacheSetGebruikersInstelling()
+        {
+            MyListSetGebruikersInstelling.Clear();
+        }
+
+        public void ClearCacheSetProducts()
+        {
+            MyListSetProducts.Clear();
+        }
+
+        /// <summary>
+        /// Clears only the price list. The Products cache keeps its entries.
+        /// </summary>
+        public void ClearCacheSetProductPrice()
+        {
+            MyListSetProductPrice.Clear();
+        }
+
+        /// <summary>
+        /// Clears only the FactuurDetail list. The Factuur records themselves are cleared only by
+        /// ClearAll.
+        /// </summary>
+        public void ClearCacheSetFactuurDetail()
+        {
+            MyListSetFactuurDetail.Clear();
+        }
+
+        public void ClearCacheSetSubscriptions()
+        {
+            MyListSetSubscriptions.Clear();
+        }
+
+        public void ClearCacheSetBalance()
+        {
+            MyListSetBalance.Clear();
+        }
+
+        public void ClearCacheSetDebitCredit()
+        {
+            MyListSetDebitCredit.Clear();
+        }
+
+        public void ClearCacheSetIncExc()
+        {
+            MyListSetIncExc.Clear();
+        }
+
+        public void ClearCacheSetType()
+        {
+            MyListSetType.Clear();
+        }
+
+        public void ClearCacheSetFactuurStatus()
+        {
+            MyListSetFactuurStatus.Clear();
+        }
+
+        public void ClearCacheSetViewType()
+        {
+            MyListSetViewType.Clear();
+        }
+
+        public void ClearCacheSetExtraType()
+        {
+            MyListSetExtraType.Clear();
+        }
+
+        public void ClearCacheSetClieOp3TransactionStatus()
+        {
+            MyListSetClieOp3TransactionStatus.Clear();
+        }
+
+        public void ClearCacheSetClieOp3Status()
+        {
+            MyListSetClieOp3Status.Clear();
+        }
+
+        public void ClearCacheSetTepo_Status()
+        {
+            MyListSetTepo_Status.Clear();
+        }
+
+        /// <summary>
+        /// Empties every MyListSet* cache in one call, including the ones that have no
+        /// ClearCacheSet* method of their own, such as LoginUser, LoginSession, RelationFIN and
+        /// Factuur. It drops entries whatever their reference counts are. Objects already handed
+        /// out stay alive with their holders, but later lookups get fresh, unloaded instances.
+        /// </summary>
+        public void ClearAll()
+        {
+            MyListSetLoginUser.Clear();
+            MyListSetLoginSession.Clear();
+            MyListSetRelationFIN.Clear();
+            MyListSetCard.Clear();
+            MyListSetJournal.Clear();
+            MyListSetAddress.Clear();
+            MyListSetSystemFIN.Clear();
+            MyListSetYearFIN.Clear();
+            MyListSetVATType.Clear();
+            MyListSetPeriod.Clear();
+            MyListSetCardVATType.Clear();
+            MyListSetRelType.Clear();
+            MyListSetFactuur.Clear();
+            MyListSetJournalType.Clear();
+            MyListSetInstellingJournaal.Clear();
+            MyListSetReminderType.Clear();
+            MyListSetReminder.Clear();
+            MyListSetArticle.Clear();
+            MyListSetSchedule.Clear();
+            MyListSetExtra.Clear();
+            MyListSetCostCentre.Clear();
+            MyListSetClieOp3.Clear();
+            MyListSetClieOp3Type.Clear();
+            MyListSetClieOp3Transaction.Clear();
+            MyListSetGebruikersInstelling.Clear();
+            MyListSetProducts.Clear();
+            MyListSetProductPrice.Clear();
+            MyListSetFactuurDetail.Clear();
+            MyListSetSubscriptions.Clear();
+            MyListSetBalance.Clear();
+            MyListSetDebitCredit.Clear();
+            MyListSetIncExc.Clear();
+            MyListSetType.Clear();
+            MyListSetFactuurStatus.Clear();
+            MyListSetViewType.Clear();
+            MyListSetExtraType.Clear();
+            MyListSetClieOp3TransactionStatus.Clear();
+            MyListSetClieOp3Status.Clear();
+            MyListSetTepo_Status.Clear();
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Builds a text dump of the cache, one block per record type in a fixed order. Each block
+        /// is a header line "Objects of type X" followed by one line "X(id) - referenceCount" per
+        /// cached entry, in list order. Lines are separated by a carriage return "\r" only, with no
+        /// line feed, so whatever shows the text must treat "\r" as a line break. For instance, one
+        /// cached LoginUser with Id 5 and two references gives "Objecten\rObjects of type
+        /// LoginUser\rLoginUser(5) - 2" followed by the remaining headers.
+        /// </summary>
+        public override string CacheStatus()
+        {
+            string str = "Objecten";
+
+            str = str + "\rObjects of type LoginUser";
+            int index = 0;
+
+            // The loop bound is Count - 1 and the test is <=, so every index from 0 to Count - 1
+            // is visited. An empty list gives a bound of -1, the loop body never runs, and only
+            // the header is written.
+            int num3 = this._ListLoginUser.Count - 1;
+            int num4 = index;
+            while (num4 <= num3)
+            {
+                // Conversions.ToString comes from the Visual Basic runtime. It formats the Id and
+                // the count as plain integers.
+                str = str + "\rLoginUser(" + Conversions.ToString(((MgrLoginUser)this._ListLoginUser[num4]).Id) + ") - " + Conversions.ToString(((MgrLoginUser)this._ListLoginUser[num4]).ReferenceCount);
+                num4++;
+            }
+            // The same header-then-entries pattern repeats for every type below. Each type reuses
+            // num4 as its cursor and resets it to 0 before its loop. When adding a type, keep the
+            // same reset or the new loop will start where the previous one stopped.
+            str = str + "\rObjects of type LoginSession";
+            index = 0;
+
+            int num = this._ListLoginSession.Count - 1;
+            num4 = index;
+            while (num4 <= num)
+            {
+                str = str + "\rLoginSession(" + Conversions.ToString(((MgrLoginSession)this._ListLoginSession[num4]).Id) + ") - " + Conversions.ToString(((MgrLoginSession)this._ListLoginSession[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type RelationFIN";
+            index = 0;
+
+            int num2 = this._ListRelationFIN.Count - 1;
+            num4 = index;
+            while (num4 <= num2)
+            {
+                str = str + "\rRelationFIN(" + Conversions.ToString(((MgrRelationFIN)this._ListRelationFIN[num4]).Id) + ") - " + Conversions.ToString(((MgrRelationFIN)this._ListRelationFIN[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Card";
+            index = 0;
+
+            int num5 = this._ListCard.Count - 1;
+            num4 = index;
+            while (num4 <= num5)
+            {
+                str = str + "\rCard(" + Conversions.ToString(((MgrCard)this._ListCard[num4]).Id) + ") - " + Conversions.ToString(((MgrCard)this._ListCard[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Journal";
+            index = 0;
+
+            int num6 = this._ListJournal.Count - 1;
+            num4 = index;
+            while (num4 <= num6)
+            {
+                str = str + "\rJournal(" + Conversions.ToString(((MgrJournal)this._ListJournal[num4]).Id) + ") - " + Conversions.ToString(((MgrJournal)this._ListJournal[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Address";
+            index = 0;
+
+            int num7 = this._ListAddress.Count - 1;
+            num4 = index;
+            while (num4 <= num7)
+            {
+                str = str + "\rAddress(" + Conversions.ToString(((MgrAddress)this._ListAddress[num4]).Id) + ") - " + Conversions.ToString(((MgrAddress)this._ListAddress[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type SystemFIN";
+            index = 0;
+
+            int num8 = this._ListSystemFIN.Count - 1;
+            num4 = index;
+            while (num4 <= num8)
+            {
+                str = str + "\rSystemFIN(" + Conversions.ToString(((MgrSystemFIN)this._ListSystemFIN[num4]).Id) + ") - " + Conversions.ToString(((MgrSystemFIN)this._ListSystemFIN[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type YearFIN";
+            index = 0;
+
+            int num9 = this._ListYearFIN.Count - 1;
+            num4 = index;
+            while (num4 <= num9)
+            {
+                str = str + "\rYearFIN(" + Conversions.ToString(((MgrYearFIN)this._ListYearFIN[num4]).Id) + ") - " + Conversions.ToString(((MgrYearFIN)this._ListYearFIN[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type VATType";
+            index = 0;
+
+            int num10 = this._ListVATType.Count - 1;
+            num4 = index;
+            while (num4 <= num10)
+            {
+                str = str + "\rVATType(" + Conversions.ToString(((MgrVATType)this._ListVATType[num4]).Id) + ") - " + Conversions.ToString(((MgrVATType)this._ListVATType[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Period";
+            index = 0;
+
+            int num11 = this._ListPeriod.Count - 1;
+            num4 = index;
+            while (num4 <= num11)
+            {
+                str = str + "\rPeriod(" + Conversions.ToString(((MgrPeriod)this._ListPeriod[num4]).Id) + ") - " + Conversions.ToString(((MgrPeriod)this._ListPeriod[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type CardVATType";
+            index = 0;
+
+            int num12 = this._ListCardVATType.Count - 1;
+            num4 = index;
+            while (num4 <= num12)
+            {
+                str = str + "\rCardVATType(" + Conversions.ToString(((MgrCardVATType)this._ListCardVATType[num4]).Id) + ") - " + Conversions.ToString(((MgrCardVATType)this._ListCardVATType[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type RelType";
+            index = 0;
+
+            int num13 = this._ListRelType.Count - 1;
+            num4 = index;
+            while (num4 <= num13)
+            {
+                str = str + "\rRelType(" + Conversions.ToString(((MgrRelType)this._ListRelType[num4]).Id) + ") - " + Conversions.ToString(((MgrRelType)this._ListRelType[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Factuur";
+            index = 0;
+
+            int num14 = this._ListFactuur.Count - 1;
+            num4 = index;
+            while (num4 <= num14)
+            {
+                str = str + "\rFactuur(" + Conversions.ToString(((MgrFactuur)this._ListFactuur[num4]).Id) + ") - " + Conversions.ToString(((MgrFactuur)this._ListFactuur[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type JournalType";
+            index = 0;
+
+            int num15 = this._ListJournalType.Count - 1;
+            num4 = index;
+            while (num4 <= num15)
+            {
+                str = str + "\rJournalType(" + Conversions.ToString(((MgrJournalType)this._ListJournalType[num4]).Id) + ") - " + Conversions.ToString(((MgrJournalType)this._ListJournalType[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type InstellingJournaal";
+            index = 0;
+
+            int num16 = this._ListInstellingJournaal.Count - 1;
+            num4 = index;
+            while (num4 <= num16)
+            {
+                str = str + "\rInstellingJournaal(" + Conversions.ToString(((MgrInstellingJournaal)this._ListInstellingJournaal[num4]).Id) + ") - " + Conversions.ToString(((MgrInstellingJournaal)this._ListInstellingJournaal[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type ReminderType";
+            index = 0;
+
+            int num17 = this._ListReminderType.Count - 1;
+            num4 = index;
+            while (num4 <= num17)
+            {
+                str = str + "\rReminderType(" + Conversions.ToString(((MgrReminderType)this._ListReminderType[num4]).Id) + ") - " + Conversions.ToString(((MgrReminderType)this._ListReminderType[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Reminder";
+            index = 0;
+
+            int num18 = this._ListReminder.Count - 1;
+            num4 = index;
+            while (num4 <= num18)
+            {
+                str = str + "\rReminder(" + Conversions.ToString(((MgrReminder)this._ListReminder[num4]).Id) + ") - " + Conversions.ToString(((MgrReminder)this._ListReminder[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Article";
+            index = 0;
+
+            int num19 = this._ListArticle.Count - 1;
+            num4 = index;
+            while (num4 <= num19)
+            {
+                str = str + "\rArticle(" + Conversions.ToString(((MgrArticle)this._ListArticle[num4]).Id) + ") - " + Conversions.ToString(((MgrArticle)this._ListArticle[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Schedule";
+            index = 0;
+
+            int num20 = this._ListSchedule.Count - 1;
+            num4 = index;
+            while (num4 <= num20)
+            {
+                str = str + "\rSchedule(" + Conversions.ToString(((MgrSchedule)this._ListSchedule[num4]).Id) + ") - " + Conversions.ToString(((MgrSchedule)this._ListSchedule[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Extra";
+            index = 0;
+
+            int num21 = this._ListExtra.Count - 1;
+            num4 = index;
+            while (num4 <= num21)
+            {
+                str = str + "\rExtra(" + Conversions.ToString(((MgrExtra)this._ListExtra[num4]).Id) + ") - " + Conversions.ToString(((MgrExtra)this._ListExtra[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type CostCentre";
+            index = 0;
+
+            int num22 = this._ListCostCentre.Count - 1;
+            num4 = index;
+            while (num4 <= num22)
+            {
+                str = str + "\rCostCentre(" + Conversions.ToString(((MgrCostCentre)this._ListCostCentre[num4]).Id) + ") - " + Conversions.ToString(((MgrCostCentre)this._ListCostCentre[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type ClieOp3";
+            index = 0;
+
+            int num23 = this._ListClieOp3.Count - 1;
+            num4 = index;
+            while (num4 <= num23)
+            {
+                str = str + "\rClieOp3(" + Conversions.ToString(((MgrClieOp3)this._ListClieOp3[num4]).Id) + ") - " + Conversions.ToString(((MgrClieOp3)this._ListClieOp3[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type ClieOp3Type";
+            index = 0;
+
+            int num24 = this._ListClieOp3Type.Count - 1;
+            num4 = index;
+            while (num4 <= num24)
+            {
+                str = str + "\rClieOp3Type(" + Conversions.ToString(((MgrClieOp3Type)this._ListClieOp3Type[num4]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Type)this._ListClieOp3Type[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type ClieOp3Transaction";
+            index = 0;
+
+            int num25 = this._ListClieOp3Transaction.Count - 1;
+            num4 = index;
+            while (num4 <= num25)
+            {
+                str = str + "\rClieOp3Transaction(" + Conversions.ToString(((MgrClieOp3Transaction)this._ListClieOp3Transaction[num4]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Transaction)this._ListClieOp3Transaction[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type GebruikersInstelling";
+            index = 0;
+
+            int num26 = this._ListGebruikersInstelling.Count - 1;
+            num4 = index;
+            while (num4 <= num26)
+            {
+                str = str + "\rGebruikersInstelling(" + Conversions.ToString(((MgrGebruikersInstelling)this._ListGebruikersInstelling[num4]).Id) + ") - " + Conversions.ToString(((MgrGebruikersInstelling)this._ListGebruikersInstelling[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Products";
+            index = 0;
+
+            int num27 = this._ListProducts.Count - 1;
+            num4 = index;
+            while (num4 <= num27)
+            {
+                str = str + "\rProducts(" + Conversions.ToString(((MgrProducts)this._ListProducts[num4]).Id) + ") - " + Conversions.ToString(((MgrProducts)this._ListProducts[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type ProductPrice";
+            index = 0;
+
+            int num28 = this._ListProductPrice.Count - 1;
+            num4 = index;
+            while (num4 <= num28)
+            {
+                str = str + "\rProductPrice(" + Conversions.ToString(((MgrProductPrice)this._ListProductPrice[num4]).Id) + ") - " + Conversions.ToString(((MgrProductPrice)this._ListProductPrice[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type FactuurDetail";
+            index = 0;
+
+            int num29 = this._ListFactuurDetail.Count - 1;
+            num4 = index;
+            while (num4 <= num29)
+            {
+                str = str + "\rFactuurDetail(" + Conversions.ToString(((MgrFactuurDetail)this._ListFactuurDetail[num4]).Id) + ") - " + Conversions.ToString(((MgrFactuurDetail)this._ListFactuurDetail[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Subscriptions";
+            index = 0;
+
+            int num30 = this._ListSubscriptions.Count - 1;
+            num4 = index;
+            while (num4 <= num30)
+            {
+                str = str + "\rSubscriptions(" + Conversions.ToString(((MgrSubscriptions)this._ListSubscriptions[num4]).Id) + ") - " + Conversions.ToString(((MgrSubscriptions)this._ListSubscriptions[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Balance";
+            index = 0;
+
+            int num31 = this._ListBalance.Count - 1;
+            num4 = index;
+            while (num4 <= num31)
+            {
+                str = str + "\rBalance(" + Conversions.ToString(((MgrBalance)this._ListBalance[num4]).Id) + ") - " + Conversions.ToString(((MgrBalance)this._ListBalance[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type DebitCredit";
+            index = 0;
+
+            int num32 = this._ListDebitCredit.Count - 1;
+            num4 = index;
+            while (num4 <= num32)
+            {
+                str = str + "\rDebitCredit(" + Conversions.ToString(((MgrDebitCredit)this._ListDebitCredit[num4]).Id) + ") - " + Conversions.ToString(((MgrDebitCredit)this._ListDebitCredit[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type IncExc";
+            index = 0;
+
+            int num33 = this._ListIncExc.Count - 1;
+            num4 = index;
+            while (num4 <= num33)
+            {
+                str = str + "\rIncExc(" + Conversions.ToString(((MgrIncExc)this._ListIncExc[num4]).Id) + ") - " + Conversions.ToString(((MgrIncExc)this._ListIncExc[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Type";
+            index = 0;
+
+            int num34 = this._ListType.Count - 1;
+            num4 = index;
+            while (num4 <= num34)
+            {
+                str = str + "\rType(" + Conversions.ToString(((MgrType)this._ListType[num4]).Id) + ") - " + Conversions.ToString(((MgrType)this._ListType[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type FactuurStatus";
+            index = 0;
+
+            int num35 = this._ListFactuurStatus.Count - 1;
+            num4 = index;
+            while (num4 <= num35)
+            {
+                str = str + "\rFactuurStatus(" + Conversions.ToString(((MgrFactuurStatus)this._ListFactuurStatus[num4]).Id) + ") - " + Conversions.ToString(((MgrFactuurStatus)this._ListFactuurStatus[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type ViewType";
+            index = 0;
+
+            int num36 = this._ListViewType.Count - 1;
+            num4 = index;
+            while (num4 <= num36)
+            {
+                str = str + "\rViewType(" + Conversions.ToString(((MgrViewType)this._ListViewType[num4]).Id) + ") - " + Conversions.ToString(((MgrViewType)this._ListViewType[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type ExtraType";
+            index = 0;
+
+            int num37 = this._ListExtraType.Count - 1;
+            num4 = index;
+            while (num4 <= num37)
+            {
+                str = str + "\rExtraType(" + Conversions.ToString(((MgrExtraType)this._ListExtraType[num4]).Id) + ") - " + Conversions.ToString(((MgrExtraType)this._ListExtraType[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type ClieOp3TransactionStatus";
+            index = 0;
+
+            int num38 = this._ListClieOp3TransactionStatus.Count - 1;
+            num4 = index;
+            while (num4 <= num38)
+            {
+                str = str + "\rClieOp3TransactionStatus(" + Conversions.ToString(((MgrClieOp3TransactionStatus)this._ListClieOp3TransactionStatus[num4]).Id) + ") - " + Conversions.ToString(((MgrClieOp3TransactionStatus)this._ListClieOp3TransactionStatus[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type ClieOp3Status";
+            index = 0;
+
+            int num39 = this._ListClieOp3Status.Count - 1;
+            num4 = index;
+            while (num4 <= num39)
+            {
+                str = str + "\rClieOp3Status(" + Conversions.ToString(((MgrClieOp3Status)this._ListClieOp3Status[num4]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Status)this._ListClieOp3Status[num4]).ReferenceCount);
+                num4++;
+            }
+            str = str + "\rObjects of type Tepo_Status";
+            index = 0;
+
+            int num40 = this._ListTepo_Status.Count - 1;
+            num4 = index;
+            while (num4 <= num40)
+            {
+                str = str + "\rTepo_Status(" + Conversions.ToString(((MgrTepo_Status)this._ListTepo_Status[num4]).Id) + ") - " + Conversions.ToString(((MgrTepo_Status)this._ListTepo_Status[num4]).ReferenceCount);
+                num4++;
+            }
+            return str;
+        }
+
+        /// <summary>
+        /// Drops the cache entry for id whatever its ReferenceCount is. Callers still holding the
+        /// old LoginUser keep that instance, but the next LoginUser(id) call builds a new one with
+        /// count 1. After a delete, two different objects for the same id can therefore be alive at
+        /// once. An id not in the cache is ignored, and no status event is raised.
+        /// </summary>
+        public void DeleteLoginUser(int id)
+        {
+            LoginUser tobj = null;
+            int index = 0;
+
+            // tobj is never assigned in this method, so the loop stops either by returning after
+            // the first match or by running off the end of the list. Only the first matching entry
+            // is removed.
+            while ((index < this._ListLoginUser.Count) && (tobj == null))
+            {
+                if (((MgrLoginUser)this._ListLoginUser[index]).Id == id)
+                {
+                    // Returning right after RemoveAt matters: the entries after it have moved down
+                    // one place, so going on with index++ would skip the next entry.
+                    this._ListLoginUser.RemoveAt(index);
+                    return;
+                }
+                index++;
+            }
+        }
+
+        /// <summary>
+        /// Returns the shared instance for Id and counts one more reference to it. Every caller
+        /// asking for the same Id gets the same object for as long as its entry stays in
+        /// _ListLoginUser. An Id of -1 means "no user": it returns null at once, adds no entry,
+        /// changes no count and raises no status event.
+        /// </summary>
+        public LoginUser LoginUser(int Id)
+        {
+            if (Id == -1)
+            {
+                return null;
+            }
+            LoginUser tobj = null;
+            int index = 0;
+
+            // The loop ends on the first entry whose Id matches, because tobj is then set. If the
+            // list ever held two entries with one Id, only the first would be returned and
+            // counted. A list of n entries costs up to n comparisons per call.
+            while ((index < this._ListLoginUser.Count) && (tobj == null))
+            {
+                if (((MgrLoginUser)this._ListLoginUser[index]).Id == Id)
+                {
+                    tobj = (LoginUser)((MgrLoginUser)this._ListLoginUser[index]).HisObject;
+                    ((MgrLoginUser)this._ListLoginUser[index]).ReferenceCount++;
+                }
+                index++;
+            }
+            // On a miss this adds a placeholder rather than loading anything. The new LoginUser
+            // carries only its Id, and the entry is marked Loaded = false so the data can be
+            // fetched later. Its count starts at 1 because this call is its first reference. For
+            // example, asking for Id 7 on an empty cache leaves one entry (7, Loaded false, count
+            // 1), and asking for 7 again raises that count to 2 and returns the same object.
+            if (tobj == null)
+            {
+                tobj = new LoginUser();
+                // Marks the record as owned by this manager rather than created by the caller.
+                tobj.parentIsObjectManager = true;
+                tobj.Id = Id;
+                MgrLoginUser item = new MgrLoginUser();
+                item.Id = Id;
+                item.HisObject = tobj;
+                item.Loaded = false;
+                item.ReferenceCount = 1;
+                this._ListLoginUser.Add(item);
+            }
+            // Raised on hits and misses alike, because either way a reference count or the entry
+            // list has changed, and listeners such as a CacheStatus view may need to refresh.
+            this.RaiseStatusChanged();
+            return tobj;
+        }
+
+        /// <summary>
+        /// Same rules as DeleteLoginUser. The first entry with this id is removed regardless of
+        /// outstanding references, a missing id is a no-op, and no status event is raised.
+        /// </summary>
+        public void DeleteLoginSession(int id)
+        {
+            LoginSession tobj = null;
+            int index = 0;
+
+            while ((index < this._ListLoginSession.Count) && (tobj == null))
+            {
+                if (((MgrLoginSession)this._ListLoginSession[index]).Id == id)
+                {
+                    this._ListLoginSession.RemoveAt(index);
+                    return;
+                }
+                index++;
+            }
+        }
+
+    }
+}

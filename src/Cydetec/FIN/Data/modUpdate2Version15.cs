@@ -1,0 +1,18 @@
+using Microsoft.VisualBasic;
+using Cydetec.Data.Client;
+
+namespace Cydetec.FIN.Data
+{
+    internal static class modUpdate2Version15
+    {
+        public static void Update()
+        {
+            // The version is raised even when statements in the script failed, because DoScript
+            // only reports errors.
+            modCheckVersion.DoScript(My.Resources.Resources.Version15SQL);
+            genTF.RunNonQueryDbNameFast("TF", BaseGlobal.SessionId, "update version set version = 15");
+
+        }
+
+    }
+}

@@ -1,0 +1,11 @@
+using Cydetec.Framework;
+using System.Windows.Forms;
+using Cydetec.Libraries.Winforms.Editors;
+
+namespace Cydetec.Framework.Editors
+{
+    /// <summary>
+    /// None places the editor without a caption.
+    /// </summary>
+    public enum CaptionOrientationMode { Left, Above, None }
+}

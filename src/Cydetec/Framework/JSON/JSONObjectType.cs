@@ -1,0 +1,14 @@
+using System;
+using Newtonsoft.Json.Linq;
+using String = System.String;
+using JSON = Newtonsoft.Json;
+using Newtonsoft.Json;
+using static Cydetec.Framework.JSON.JSONObject;
+
+namespace Cydetec.Framework.JSON
+{
+    /// <summary>
+    /// Mirrors the JSON value kinds, with Number covering both integers and fractions.
+    /// </summary>
+    public enum JSONObjectType { String, Number, Boolean, Null, Object, Array }
+}

@@ -1,0 +1,16 @@
+using Cydetec.Framework;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Cydetec.Framework.Pimpers.TabularView;
+
+namespace Cydetec.Framework.Pimpers
+{
+    public interface ITabularView<S> : IEnumerable<S>
+    {
+        IEnumerable<S> SelectedObjects { get; set; }
+        S SelectedObject { get; set; }
+        event EventHandler SelectionChanged;
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Microsoft.VisualBasic.CompilerServices;
+using Cydetec.Data.Client;
+
+namespace Cydetec.His.Data
+{
+    public class AddPropsFactureerToDoType
+    {
+
+        public static void AddPropertiesToSetObjectProperties()
+        {
+            // Registers the single Name property as a simple String under module His, for generic
+            // display.
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "FactureerToDoType", "Name", "String", "Simple", "", false);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Cydetec.His.Data
+{
+    public enum CommunicatieBerichtStatus
+    {
+        nieuw,
+        verwerkt,
+        geen_patientidentificatie
+    }
+}

@@ -1,0 +1,933 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using Microsoft.VisualBasic.CompilerServices;
+using Cydetec.Data.Client;
+
+namespace Cydetec.His.Data
+{
+	public partial class HisCydetecObjectManager : baseCydetecObjectManager
+	{
+		/// <summary>
+		/// Handlers run on whichever thread does the refresh, which is a background thread when a
+		/// Delayed method starts it, and they run while the lock on the replaced list is still
+		/// held.
+		/// </summary>
+		public event SetReceptWaarschuwingRefreshedEventHandler SetReceptWaarschuwingRefreshed
+		{
+			// Synchronized locks on this instance, so adding and removing handlers for all five
+			// events share one lock.
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add
+			{
+				SetReceptWaarschuwingRefreshedEvent = (SetReceptWaarschuwingRefreshedEventHandler)Delegate.Combine(SetReceptWaarschuwingRefreshedEvent, value);
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove
+			{
+				SetReceptWaarschuwingRefreshedEvent = (SetReceptWaarschuwingRefreshedEventHandler)Delegate.Remove(SetReceptWaarschuwingRefreshedEvent, value);
+			}
+		}
+
+		public event SetMedMutRefreshedEventHandler SetMedMutRefreshed
+		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add
+			{
+				SetMedMutRefreshedEvent = (SetMedMutRefreshedEventHandler)Delegate.Combine(SetMedMutRefreshedEvent, value);
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove
+			{
+				SetMedMutRefreshedEvent = (SetMedMutRefreshedEventHandler)Delegate.Remove(SetMedMutRefreshedEvent, value);
+			}
+		}
+
+		public event SetAORTAControleRefreshedEventHandler SetAORTAControleRefreshed
+		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add
+			{
+				SetAORTAControleRefreshedEvent = (SetAORTAControleRefreshedEventHandler)Delegate.Combine(SetAORTAControleRefreshedEvent, value);
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove
+			{
+				SetAORTAControleRefreshedEvent = (SetAORTAControleRefreshedEventHandler)Delegate.Remove(SetAORTAControleRefreshedEvent, value);
+			}
+		}
+
+		public event SetPatientMetaRefreshedEventHandler SetPatientMetaRefreshed
+		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add
+			{
+				SetPatientMetaRefreshedEvent = (SetPatientMetaRefreshedEventHandler)Delegate.Combine(SetPatientMetaRefreshedEvent, value);
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove
+			{
+				SetPatientMetaRefreshedEvent = (SetPatientMetaRefreshedEventHandler)Delegate.Remove(SetPatientMetaRefreshedEvent, value);
+			}
+		}
+
+		public event SetPatientMemoRefreshedEventHandler SetPatientMemoRefreshed
+		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add
+			{
+				SetPatientMemoRefreshedEvent = (SetPatientMemoRefreshedEventHandler)Delegate.Combine(SetPatientMemoRefreshedEvent, value);
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove
+			{
+				SetPatientMemoRefreshedEvent = (SetPatientMemoRefreshedEventHandler)Delegate.Remove(SetPatientMemoRefreshedEvent, value);
+			}
+		}
+
+		/// <summary>
+		/// Returns the cached set whose query, order and options all match, adding one reference to
+		/// it. If none matches, it creates, registers and returns a new set. Every call must later
+		/// be balanced by one release, or the entry stays cached.
+		/// </summary>
+		public SetdcrBestand SetdcrBestand(string Query, string OrderBy, string Options, bool Quick)
+		{
+			SetdcrBestand setdcrBestand = null;
+			int num = 0;
+			// The loop stops at the first match, so if several entries share a key, only the
+			// earliest one is reused.
+			while (num < MyListSetdcrBestand.Count && setdcrBestand == null)
+			{
+				// CompareString with TextCompare false compares binary, so case matters, and it
+				// treats a null string as equal to "". The non-short-circuit & always evaluates
+				// all three comparisons.
+				if (Operators.CompareString(((MgrSetdcrBestand)MyListSetdcrBestand[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetdcrBestand)MyListSetdcrBestand[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetdcrBestand)MyListSetdcrBestand[num]).Options, Options, false) == 0)
+				{
+					setdcrBestand = (SetdcrBestand)((MgrSetdcrBestand)MyListSetdcrBestand[num]).HisSet;
+					MgrSetdcrBestand obj = (MgrSetdcrBestand)MyListSetdcrBestand[num];
+					// Reusing a set counts as a new reference, so one set can serve many callers
+					// at once.
+					obj.ReferenceCount++;
+				}
+				num++;
+			}
+			if (setdcrBestand == null)
+			{
+				setdcrBestand = new SetdcrBestand();
+				// This marks the set as owned by the manager rather than by the caller.
+				setdcrBestand.parentIsObjectManager = true;
+				setdcrBestand.Q = Query;
+				setdcrBestand.OrderBy = OrderBy;
+				setdcrBestand.Options = Options;
+				MgrSetdcrBestand obj2 = new MgrSetdcrBestand();
+				obj2.Query = Query;
+				obj2.OrderBy = OrderBy;
+				obj2.Options = Options;
+				obj2.HisSet = setdcrBestand;
+				// A new entry starts unloaded with a count of 1, which stands for the caller that
+				// gets it back.
+				obj2.Loaded = false;
+				obj2.ReferenceCount = 1;
+				MyListSetdcrBestand.Add(obj2);
+			}
+			// Listeners are notified on both the reuse path and the create path, even when no new
+			// entry was added.
+			RaiseStatusChanged();
+			return setdcrBestand;
+		}
+
+		/// <summary>
+		/// Reads the current checksum ids from the server first, then rebuilds only if the
+		/// prescription-warning id has moved since the last rebuild.
+		/// </summary>
+		public void RefreshSetReceptWaarschuwing()
+		{
+			RefreshSets.SetMaxIds();
+			if (RefreshSets.lastReceptWaarschuwingChkSumMaxId != RefreshSets.ReceptWaarschuwingChkSumMaxId)
+			{
+				InternalRefreshSetReceptWaarschuwing();
+			}
+		}
+
+		/// <summary>
+		/// Rebuilds using whatever ids are already stored and does not fetch new ones. If no fetch
+		/// has happened since the last rebuild, this returns at once.
+		/// </summary>
+		public void InternalRefreshSetReceptWaarschuwing()
+		{
+			if (RefreshSets.lastReceptWaarschuwingChkSumMaxId == RefreshSets.ReceptWaarschuwingChkSumMaxId)
+			{
+				return;
+			}
+			// The new id is recorded before the rebuild. A second call that starts meanwhile sees
+			// equal ids and returns instead of rebuilding again.
+			RefreshSets.lastReceptWaarschuwingChkSumMaxId = RefreshSets.ReceptWaarschuwingChkSumMaxId;
+			object syncRoot = _ListReceptWaarschuwing;
+			Monitor.Enter(syncRoot);
+			try
+			{
+				_ListReceptWaarschuwing.Clear();
+			}
+			finally
+			{
+				Monitor.Exit(syncRoot);
+			}
+			_ListReceptWaarschuwing.Clear();
+			// The replacement list is built apart from the live one, so readers keep seeing the
+			// old list until the single assignment below.
+			ArrayList arrayList = new ArrayList();
+			SetReceptWaarschuwing setReceptWaarschuwing = null;
+			int num = 0;
+			while (num < MyListSetReceptWaarschuwing.Count && setReceptWaarschuwing == null)
+			{
+				setReceptWaarschuwing = new SetReceptWaarschuwing();
+				setReceptWaarschuwing.parentIsObjectManager = true;
+				// A rebuilt entry carries over only the query. Its order and options keep their
+				// defaults, so a later lookup that passes a non-empty order or options will not
+				// match it.
+				setReceptWaarschuwing.Q = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Query;
+				MgrSetReceptWaarschuwing mgrSetReceptWaarschuwing = new MgrSetReceptWaarschuwing();
+				mgrSetReceptWaarschuwing.Query = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Query;
+				mgrSetReceptWaarschuwing.HisSet = setReceptWaarschuwing;
+				// Each rebuilt set starts unloaded with a fresh count of 1, whatever count the old
+				// entry had.
+				mgrSetReceptWaarschuwing.Loaded = false;
+				mgrSetReceptWaarschuwing.ReferenceCount = 1;
+				arrayList.Add(mgrSetReceptWaarschuwing);
+				num++;
+			}
+			// The lock is taken on the list that is about to be replaced, not on the new one.
+			object syncRoot2 = MyListSetReceptWaarschuwing;
+			Monitor.Enter(syncRoot2);
+			try
+			{
+				MyListSetReceptWaarschuwing = arrayList;
+				// Reading the field and invoking it are two separate steps; the handler runs only
+				// after the list swap, so it sees the new sets.
+				if (this.SetReceptWaarschuwingRefreshedEvent != null)
+				{
+					this.SetReceptWaarschuwingRefreshedEvent();
+				}
+			}
+			finally
+			{
+				Monitor.Exit(syncRoot2);
+			}
+		}
+
+		/// <summary>
+		/// Runs the checking refresh on a new thread and returns at once. Callers get no completion
+		/// signal apart from the Refreshed event.
+		/// </summary>
+		public void DelayedRefreshSetReceptWaarschuwing()
+		{
+			object start = new ThreadStart(RefreshSetReceptWaarschuwing);
+			Thread thread = new Thread((ThreadStart)start);
+			thread.Name = "Cydetec.His.Data RefreshSetReceptWaarschuwing";
+			// A background thread does not keep the process alive, so a refresh still running at
+			// shutdown is abandoned.
+			thread.IsBackground = true;
+			thread.Start();
+		}
+
+		/// <summary>
+		/// This is the same as the method above but skips the id fetch, so it acts only on ids that
+		/// were fetched earlier.
+		/// </summary>
+		public void InternalDelayedRefreshSetReceptWaarschuwing()
+		{
+			object start = new ThreadStart(InternalRefreshSetReceptWaarschuwing);
+			Thread thread = new Thread((ThreadStart)start);
+			thread.Name = "Cydetec.His.Data InternalRefreshSetReceptWaarschuwing";
+			thread.IsBackground = true;
+			thread.Start();
+		}
+
+		/// <summary>
+		/// The overloads without Quick pass true, and the ones without order or options pass "".
+		/// For example, SetReceptWaarschuwing("x") resolves to the (Query, OrderBy, Quick) overload
+		/// with "" and true, and ends as ("x", "", "", true).
+		/// </summary>
+		public SetReceptWaarschuwing SetReceptWaarschuwing()
+		{
+			return SetReceptWaarschuwing("", "", true);
+		}
+
+		public SetReceptWaarschuwing SetReceptWaarschuwing(string Query)
+		{
+			return SetReceptWaarschuwing(Query, "", true);
+		}
+
+		public SetReceptWaarschuwing SetReceptWaarschuwing(string Query, string OrderBy)
+		{
+			return SetReceptWaarschuwing(Query, OrderBy, "", true);
+		}
+
+		public SetReceptWaarschuwing SetReceptWaarschuwing(string Query, string OrderBy, string Options)
+		{
+			return SetReceptWaarschuwing(Query, OrderBy, Options, true);
+		}
+
+		public SetReceptWaarschuwing SetReceptWaarschuwing(bool Quick)
+		{
+			return SetReceptWaarschuwing("", "", "", Quick);
+		}
+
+		public SetReceptWaarschuwing SetReceptWaarschuwing(string Query, bool Quick)
+		{
+			return SetReceptWaarschuwing(Query, "", "", Quick);
+		}
+
+		public SetReceptWaarschuwing SetReceptWaarschuwing(string Query, string OrderBy, bool Quick)
+		{
+			return SetReceptWaarschuwing(Query, OrderBy, "", Quick);
+		}
+
+		/// <summary>
+		/// This uses the same match-or-create rule as SetdcrBestand, keyed on query, order and
+		/// options, with the same reference counting.
+		/// </summary>
+		public SetReceptWaarschuwing SetReceptWaarschuwing(string Query, string OrderBy, string Options, bool Quick)
+		{
+			SetReceptWaarschuwing setReceptWaarschuwing = null;
+			int num = 0;
+			while (num < MyListSetReceptWaarschuwing.Count && setReceptWaarschuwing == null)
+			{
+				if (Operators.CompareString(((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Options, Options, false) == 0)
+				{
+					setReceptWaarschuwing = (SetReceptWaarschuwing)((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).HisSet;
+					MgrSetReceptWaarschuwing obj = (MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num];
+					obj.ReferenceCount++;
+				}
+				num++;
+			}
+			if (setReceptWaarschuwing == null)
+			{
+				setReceptWaarschuwing = new SetReceptWaarschuwing();
+				setReceptWaarschuwing.parentIsObjectManager = true;
+				setReceptWaarschuwing.Q = Query;
+				setReceptWaarschuwing.OrderBy = OrderBy;
+				setReceptWaarschuwing.Options = Options;
+				MgrSetReceptWaarschuwing obj2 = new MgrSetReceptWaarschuwing();
+				obj2.Query = Query;
+				obj2.OrderBy = OrderBy;
+				obj2.Options = Options;
+				obj2.HisSet = setReceptWaarschuwing;
+				obj2.Loaded = false;
+				obj2.ReferenceCount = 1;
+				MyListSetReceptWaarschuwing.Add(obj2);
+			}
+			RaiseStatusChanged();
+			return setReceptWaarschuwing;
+		}
+
+		/// <summary>
+		/// This works like RefreshSetReceptWaarschuwing but is driven by the medication-change
+		/// checksum id.
+		/// </summary>
+		public void RefreshSetMedMut()
+		{
+			RefreshSets.SetMaxIds();
+			if (RefreshSets.lastMedMutChkSumMaxId != RefreshSets.MedMutChkSumMaxId)
+			{
+				InternalRefreshSetMedMut();
+			}
+		}
+
+		/// <summary>
+		/// This follows the same order as the prescription-warning rebuild: record the id, clear
+		/// the item list, build a new list, then swap it and raise the event under the old list's
+		/// lock.
+		/// </summary>
+		public void InternalRefreshSetMedMut()
+		{
+			if (RefreshSets.lastMedMutChkSumMaxId == RefreshSets.MedMutChkSumMaxId)
+			{
+				return;
+			}
+			RefreshSets.lastMedMutChkSumMaxId = RefreshSets.MedMutChkSumMaxId;
+			object syncRoot = _ListMedMut;
+			Monitor.Enter(syncRoot);
+			try
+			{
+				_ListMedMut.Clear();
+			}
+			finally
+			{
+				Monitor.Exit(syncRoot);
+			}
+			_ListMedMut.Clear();
+			ArrayList arrayList = new ArrayList();
+			SetMedMut setMedMut = null;
+			int num = 0;
+			while (num < MyListSetMedMut.Count && setMedMut == null)
+			{
+				setMedMut = new SetMedMut();
+				setMedMut.parentIsObjectManager = true;
+				// Only the query is carried over; the order and options of the old entry are not.
+				setMedMut.Q = ((MgrSetMedMut)MyListSetMedMut[num]).Query;
+				MgrSetMedMut mgrSetMedMut = new MgrSetMedMut();
+				mgrSetMedMut.Query = ((MgrSetMedMut)MyListSetMedMut[num]).Query;
+				mgrSetMedMut.HisSet = setMedMut;
+				mgrSetMedMut.Loaded = false;
+				mgrSetMedMut.ReferenceCount = 1;
+				arrayList.Add(mgrSetMedMut);
+				num++;
+			}
+			object syncRoot2 = MyListSetMedMut;
+			Monitor.Enter(syncRoot2);
+			try
+			{
+				// The event fires after the swap, so listeners see the rebuilt sets.
+				MyListSetMedMut = arrayList;
+				if (this.SetMedMutRefreshedEvent != null)
+				{
+					this.SetMedMutRefreshedEvent();
+				}
+			}
+			finally
+			{
+				Monitor.Exit(syncRoot2);
+			}
+		}
+
+		public void DelayedRefreshSetMedMut()
+		{
+			object start = new ThreadStart(RefreshSetMedMut);
+			Thread thread = new Thread((ThreadStart)start);
+			thread.Name = "Cydetec.His.Data RefreshSetMedMut";
+			thread.IsBackground = true;
+			thread.Start();
+		}
+
+		public void InternalDelayedRefreshSetMedMut()
+		{
+			object start = new ThreadStart(InternalRefreshSetMedMut);
+			Thread thread = new Thread((ThreadStart)start);
+			thread.Name = "Cydetec.His.Data InternalRefreshSetMedMut";
+			thread.IsBackground = true;
+			thread.Start();
+		}
+
+		public SetMedMut SetMedMut()
+		{
+			return SetMedMut("", "", true);
+		}
+
+		public SetMedMut SetMedMut(string Query)
+		{
+			return SetMedMut(Query, "", true);
+		}
+
+		public SetMedMut SetMedMut(string Query, string OrderBy)
+		{
+			return SetMedMut(Query, OrderBy, "", true);
+		}
+
+		public SetMedMut SetMedMut(string Query, string OrderBy, string Options)
+		{
+			return SetMedMut(Query, OrderBy, Options, true);
+		}
+
+		public SetMedMut SetMedMut(bool Quick)
+		{
+			return SetMedMut("", "", "", Quick);
+		}
+
+		public SetMedMut SetMedMut(string Query, bool Quick)
+		{
+			return SetMedMut(Query, "", "", Quick);
+		}
+
+		public SetMedMut SetMedMut(string Query, string OrderBy, bool Quick)
+		{
+			return SetMedMut(Query, OrderBy, "", Quick);
+		}
+
+		/// <summary>
+		/// Lookups are keyed on the three strings with binary comparison, where null equals "". A
+		/// hit adds one reference; a miss creates an entry with a count of 1.
+		/// </summary>
+		public SetMedMut SetMedMut(string Query, string OrderBy, string Options, bool Quick)
+		{
+			SetMedMut setMedMut = null;
+			int num = 0;
+			while (num < MyListSetMedMut.Count && setMedMut == null)
+			{
+				if (Operators.CompareString(((MgrSetMedMut)MyListSetMedMut[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetMedMut)MyListSetMedMut[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetMedMut)MyListSetMedMut[num]).Options, Options, false) == 0)
+				{
+					setMedMut = (SetMedMut)((MgrSetMedMut)MyListSetMedMut[num]).HisSet;
+					MgrSetMedMut obj = (MgrSetMedMut)MyListSetMedMut[num];
+					obj.ReferenceCount++;
+				}
+				num++;
+			}
+			if (setMedMut == null)
+			{
+				setMedMut = new SetMedMut();
+				setMedMut.parentIsObjectManager = true;
+				setMedMut.Q = Query;
+				setMedMut.OrderBy = OrderBy;
+				setMedMut.Options = Options;
+				MgrSetMedMut obj2 = new MgrSetMedMut();
+				obj2.Query = Query;
+				obj2.OrderBy = OrderBy;
+				obj2.Options = Options;
+				obj2.HisSet = setMedMut;
+				obj2.Loaded = false;
+				obj2.ReferenceCount = 1;
+				MyListSetMedMut.Add(obj2);
+			}
+			RaiseStatusChanged();
+			return setMedMut;
+		}
+
+		/// <summary>
+		/// This checks the national exchange checksum id after fetching fresh ids.
+		/// </summary>
+		public void RefreshSetAORTAControle()
+		{
+			RefreshSets.SetMaxIds();
+			if (RefreshSets.lastAORTAControleChkSumMaxId != RefreshSets.AORTAControleChkSumMaxId)
+			{
+				InternalRefreshSetAORTAControle();
+			}
+		}
+
+		/// <summary>
+		/// It returns early when the stored id is unchanged. Otherwise it records the id first, so
+		/// a concurrent caller will not rebuild twice.
+		/// </summary>
+		public void InternalRefreshSetAORTAControle()
+		{
+			if (RefreshSets.lastAORTAControleChkSumMaxId == RefreshSets.AORTAControleChkSumMaxId)
+			{
+				return;
+			}
+			RefreshSets.lastAORTAControleChkSumMaxId = RefreshSets.AORTAControleChkSumMaxId;
+			object syncRoot = _ListAORTAControle;
+			Monitor.Enter(syncRoot);
+			try
+			{
+				_ListAORTAControle.Clear();
+			}
+			finally
+			{
+				Monitor.Exit(syncRoot);
+			}
+			_ListAORTAControle.Clear();
+			ArrayList arrayList = new ArrayList();
+			SetAORTAControle setAORTAControle = null;
+			int num = 0;
+			while (num < MyListSetAORTAControle.Count && setAORTAControle == null)
+			{
+				setAORTAControle = new SetAORTAControle();
+				setAORTAControle.parentIsObjectManager = true;
+				// A rebuilt entry holds only the old query and starts unloaded with a count of 1.
+				setAORTAControle.Q = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).Query;
+				MgrSetAORTAControle mgrSetAORTAControle = new MgrSetAORTAControle();
+				mgrSetAORTAControle.Query = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).Query;
+				mgrSetAORTAControle.HisSet = setAORTAControle;
+				mgrSetAORTAControle.Loaded = false;
+				mgrSetAORTAControle.ReferenceCount = 1;
+				arrayList.Add(mgrSetAORTAControle);
+				num++;
+			}
+			object syncRoot2 = MyListSetAORTAControle;
+			Monitor.Enter(syncRoot2);
+			try
+			{
+				// Readers switch to the new list at this assignment, and the event fires
+				// afterwards while the old list's lock is held.
+				MyListSetAORTAControle = arrayList;
+				if (this.SetAORTAControleRefreshedEvent != null)
+				{
+					this.SetAORTAControleRefreshedEvent();
+				}
+			}
+			finally
+			{
+				Monitor.Exit(syncRoot2);
+			}
+		}
+
+		public void DelayedRefreshSetAORTAControle()
+		{
+			object start = new ThreadStart(RefreshSetAORTAControle);
+			Thread thread = new Thread((ThreadStart)start);
+			thread.Name = "Cydetec.His.Data RefreshSetAORTAControle";
+			thread.IsBackground = true;
+			thread.Start();
+		}
+
+		public void InternalDelayedRefreshSetAORTAControle()
+		{
+			object start = new ThreadStart(InternalRefreshSetAORTAControle);
+			Thread thread = new Thread((ThreadStart)start);
+			thread.Name = "Cydetec.His.Data InternalRefreshSetAORTAControle";
+			thread.IsBackground = true;
+			thread.Start();
+		}
+
+		public SetAORTAControle SetAORTAControle()
+		{
+			return SetAORTAControle("", "", true);
+		}
+
+		public SetAORTAControle SetAORTAControle(string Query)
+		{
+			return SetAORTAControle(Query, "", true);
+		}
+
+		public SetAORTAControle SetAORTAControle(string Query, string OrderBy)
+		{
+			return SetAORTAControle(Query, OrderBy, "", true);
+		}
+
+		public SetAORTAControle SetAORTAControle(string Query, string OrderBy, string Options)
+		{
+			return SetAORTAControle(Query, OrderBy, Options, true);
+		}
+
+		public SetAORTAControle SetAORTAControle(bool Quick)
+		{
+			return SetAORTAControle("", "", "", Quick);
+		}
+
+		public SetAORTAControle SetAORTAControle(string Query, bool Quick)
+		{
+			return SetAORTAControle(Query, "", "", Quick);
+		}
+
+		public SetAORTAControle SetAORTAControle(string Query, string OrderBy, bool Quick)
+		{
+			return SetAORTAControle(Query, OrderBy, "", Quick);
+		}
+
+		/// <summary>
+		/// This uses the match-or-create rule with reference counting, the same as the other set
+		/// lookups.
+		/// </summary>
+		public SetAORTAControle SetAORTAControle(string Query, string OrderBy, string Options, bool Quick)
+		{
+			SetAORTAControle setAORTAControle = null;
+			int num = 0;
+			while (num < MyListSetAORTAControle.Count && setAORTAControle == null)
+			{
+				if (Operators.CompareString(((MgrSetAORTAControle)MyListSetAORTAControle[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetAORTAControle)MyListSetAORTAControle[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetAORTAControle)MyListSetAORTAControle[num]).Options, Options, false) == 0)
+				{
+					setAORTAControle = (SetAORTAControle)((MgrSetAORTAControle)MyListSetAORTAControle[num]).HisSet;
+					MgrSetAORTAControle obj = (MgrSetAORTAControle)MyListSetAORTAControle[num];
+					obj.ReferenceCount++;
+				}
+				num++;
+			}
+			if (setAORTAControle == null)
+			{
+				setAORTAControle = new SetAORTAControle();
+				setAORTAControle.parentIsObjectManager = true;
+				setAORTAControle.Q = Query;
+				setAORTAControle.OrderBy = OrderBy;
+				setAORTAControle.Options = Options;
+				MgrSetAORTAControle obj2 = new MgrSetAORTAControle();
+				obj2.Query = Query;
+				obj2.OrderBy = OrderBy;
+				obj2.Options = Options;
+				obj2.HisSet = setAORTAControle;
+				obj2.Loaded = false;
+				obj2.ReferenceCount = 1;
+				MyListSetAORTAControle.Add(obj2);
+			}
+			RaiseStatusChanged();
+			return setAORTAControle;
+		}
+
+		/// <summary>
+		/// This fetches ids and then rebuilds the patient metadata sets only if that checksum id
+		/// changed.
+		/// </summary>
+		public void RefreshSetPatientMeta()
+		{
+			RefreshSets.SetMaxIds();
+			if (RefreshSets.lastPatientMetaChkSumMaxId != RefreshSets.PatientMetaChkSumMaxId)
+			{
+				InternalRefreshSetPatientMeta();
+			}
+		}
+
+		/// <summary>
+		/// The id is recorded before rebuilding, and an unchanged id returns without touching any
+		/// list.
+		/// </summary>
+		public void InternalRefreshSetPatientMeta()
+		{
+			if (RefreshSets.lastPatientMetaChkSumMaxId == RefreshSets.PatientMetaChkSumMaxId)
+			{
+				return;
+			}
+			RefreshSets.lastPatientMetaChkSumMaxId = RefreshSets.PatientMetaChkSumMaxId;
+			object syncRoot = _ListPatientMeta;
+			Monitor.Enter(syncRoot);
+			try
+			{
+				_ListPatientMeta.Clear();
+			}
+			finally
+			{
+				Monitor.Exit(syncRoot);
+			}
+			_ListPatientMeta.Clear();
+			ArrayList arrayList = new ArrayList();
+			SetPatientMeta setPatientMeta = null;
+			int num = 0;
+			while (num < MyListSetPatientMeta.Count && setPatientMeta == null)
+			{
+				setPatientMeta = new SetPatientMeta();
+				setPatientMeta.parentIsObjectManager = true;
+				// Only the query survives a rebuild; order and options are reset.
+				setPatientMeta.Q = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).Query;
+				MgrSetPatientMeta mgrSetPatientMeta = new MgrSetPatientMeta();
+				mgrSetPatientMeta.Query = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).Query;
+				mgrSetPatientMeta.HisSet = setPatientMeta;
+				mgrSetPatientMeta.Loaded = false;
+				mgrSetPatientMeta.ReferenceCount = 1;
+				arrayList.Add(mgrSetPatientMeta);
+				num++;
+			}
+			object syncRoot2 = MyListSetPatientMeta;
+			Monitor.Enter(syncRoot2);
+			try
+			{
+				// The swap happens before the event, so the handlers observe the new list.
+				MyListSetPatientMeta = arrayList;
+				if (this.SetPatientMetaRefreshedEvent != null)
+				{
+					this.SetPatientMetaRefreshedEvent();
+				}
+			}
+			finally
+			{
+				Monitor.Exit(syncRoot2);
+			}
+		}
+
+		public void DelayedRefreshSetPatientMeta()
+		{
+			object start = new ThreadStart(RefreshSetPatientMeta);
+			Thread thread = new Thread((ThreadStart)start);
+			thread.Name = "Cydetec.His.Data RefreshSetPatientMeta";
+			thread.IsBackground = true;
+			thread.Start();
+		}
+
+		public void InternalDelayedRefreshSetPatientMeta()
+		{
+			object start = new ThreadStart(InternalRefreshSetPatientMeta);
+			Thread thread = new Thread((ThreadStart)start);
+			thread.Name = "Cydetec.His.Data InternalRefreshSetPatientMeta";
+			thread.IsBackground = true;
+			thread.Start();
+		}
+
+		public SetPatientMeta SetPatientMeta()
+		{
+			return SetPatientMeta("", "", true);
+		}
+
+		public SetPatientMeta SetPatientMeta(string Query)
+		{
+			return SetPatientMeta(Query, "", true);
+		}
+
+		public SetPatientMeta SetPatientMeta(string Query, string OrderBy)
+		{
+			return SetPatientMeta(Query, OrderBy, "", true);
+		}
+
+		public SetPatientMeta SetPatientMeta(string Query, string OrderBy, string Options)
+		{
+			return SetPatientMeta(Query, OrderBy, Options, true);
+		}
+
+		public SetPatientMeta SetPatientMeta(bool Quick)
+		{
+			return SetPatientMeta("", "", "", Quick);
+		}
+
+		public SetPatientMeta SetPatientMeta(string Query, bool Quick)
+		{
+			return SetPatientMeta(Query, "", "", Quick);
+		}
+
+		public SetPatientMeta SetPatientMeta(string Query, string OrderBy, bool Quick)
+		{
+			return SetPatientMeta(Query, OrderBy, "", Quick);
+		}
+
+		/// <summary>
+		/// Query, order and options must all match under binary comparison for a set to be reused.
+		/// A reused set gains one reference.
+		/// </summary>
+		public SetPatientMeta SetPatientMeta(string Query, string OrderBy, string Options, bool Quick)
+		{
+			SetPatientMeta setPatientMeta = null;
+			int num = 0;
+			while (num < MyListSetPatientMeta.Count && setPatientMeta == null)
+			{
+				if (Operators.CompareString(((MgrSetPatientMeta)MyListSetPatientMeta[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetPatientMeta)MyListSetPatientMeta[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetPatientMeta)MyListSetPatientMeta[num]).Options, Options, false) == 0)
+				{
+					setPatientMeta = (SetPatientMeta)((MgrSetPatientMeta)MyListSetPatientMeta[num]).HisSet;
+					MgrSetPatientMeta obj = (MgrSetPatientMeta)MyListSetPatientMeta[num];
+					obj.ReferenceCount++;
+				}
+				num++;
+			}
+			if (setPatientMeta == null)
+			{
+				setPatientMeta = new SetPatientMeta();
+				setPatientMeta.parentIsObjectManager = true;
+				setPatientMeta.Q = Query;
+				setPatientMeta.OrderBy = OrderBy;
+				setPatientMeta.Options = Options;
+				MgrSetPatientMeta obj2 = new MgrSetPatientMeta();
+				obj2.Query = Query;
+				obj2.OrderBy = OrderBy;
+				obj2.Options = Options;
+				obj2.HisSet = setPatientMeta;
+				obj2.Loaded = false;
+				obj2.ReferenceCount = 1;
+				MyListSetPatientMeta.Add(obj2);
+			}
+			RaiseStatusChanged();
+			return setPatientMeta;
+		}
+
+		/// <summary>
+		/// This fetches ids and then rebuilds the patient note sets only if their checksum id
+		/// changed.
+		/// </summary>
+		public void RefreshSetPatientMemo()
+		{
+			RefreshSets.SetMaxIds();
+			if (RefreshSets.lastPatientMemoChkSumMaxId != RefreshSets.PatientMemoChkSumMaxId)
+			{
+				InternalRefreshSetPatientMemo();
+			}
+		}
+
+		/// <summary>
+		/// The id is recorded before the item list is cleared, so overlapping calls do at most one
+		/// rebuild per id change.
+		/// </summary>
+		public void InternalRefreshSetPatientMemo()
+		{
+			if (RefreshSets.lastPatientMemoChkSumMaxId == RefreshSets.PatientMemoChkSumMaxId)
+			{
+				return;
+			}
+			RefreshSets.lastPatientMemoChkSumMaxId = RefreshSets.PatientMemoChkSumMaxId;
+			object syncRoot = _ListPatientMemo;
+			Monitor.Enter(syncRoot);
+			try
+			{
+				_ListPatientMemo.Clear();
+			}
+			finally
+			{
+				Monitor.Exit(syncRoot);
+			}
+			_ListPatientMemo.Clear();
+			ArrayList arrayList = new ArrayList();
+			SetPatientMemo setPatientMemo = null;
+			int num = 0;
+			while (num < MyListSetPatientMemo.Count && setPatientMemo == null)
+			{
+				setPatientMemo = new SetPatientMemo();
+				setPatientMemo.parentIsObjectManager = true;
+				// A rebuilt entry keeps the query only and starts unloaded with a count of 1.
+				setPatientMemo.Q = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).Query;
+				MgrSetPatientMemo mgrSetPatientMemo = new MgrSetPatientMemo();
+				mgrSetPatientMemo.Query = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).Query;
+				mgrSetPatientMemo.HisSet = setPatientMemo;
+				mgrSetPatientMemo.Loaded = false;
+				mgrSetPatientMemo.ReferenceCount = 1;
+				arrayList.Add(mgrSetPatientMemo);
+				num++;
+			}
+			object syncRoot2 = MyListSetPatientMemo;
+			Monitor.Enter(syncRoot2);
+			try
+			{
+				// Readers move to the rebuilt list here, and listeners are told only after this
+				// point.
+				MyListSetPatientMemo = arrayList;
+				if (this.SetPatientMemoRefreshedEvent != null)
+				{
+					this.SetPatientMemoRefreshedEvent();
+				}
+			}
+			finally
+			{
+				Monitor.Exit(syncRoot2);
+			}
+		}
+
+		public void DelayedRefreshSetPatientMemo()
+		{
+			object start = new ThreadStart(RefreshSetPatientMemo);
+			Thread thread = new Thread((ThreadStart)start);
+			thread.Name = "Cydetec.His.Data RefreshSetPatientMemo";
+			thread.IsBackground = true;
+			thread.Start();
+		}
+
+		public void InternalDelayedRefreshSetPatientMemo()
+		{
+			object start = new ThreadStart(InternalRefreshSetPatientMemo);
+			Thread thread = new Thread((ThreadStart)start);
+			thread.Name = "Cydetec.His.Data InternalRefreshSetPatientMemo";
+			thread.IsBackground = true;
+			thread.Start();
+		}
+
+		/// <summary>
+		/// A call with no arguments reaches the four-string lookup with empty query, order and
+		/// options and Quick true.
+		/// </summary>
+		public SetPatientMemo SetPatientMemo()
+		{
+			return SetPatientMemo("", "", true);
+		}
+
+		public SetPatientMemo SetPatientMemo(string Query)
+		{
+			return SetPatientMemo(Query, "", true);
+		}
+
+		public SetPatientMemo SetPatientMemo(string Query, string OrderBy)
+		{
+			return SetPatientMemo(Query, OrderBy, "", true);
+		}
+
+		public SetPatientMemo SetPatientMemo(string Query, string OrderBy, string Options)
+		{
+			return SetPatientMemo(Query, OrderBy, Options, true);
+		}
+
+		public SetPatientMemo SetPatientMemo(bool Quick)
+		{
+			return SetPatientMemo("", "", "", Quick);
+		}
+
+		public SetPatientMemo SetPatientMemo(string Query, bool Quick)
+		{
+			return SetPatientMemo(Query, "", "", Quick);
+		}
+
+		public SetPatientMemo SetPatientMemo(string Query, string OrderBy, bool Quick)
+		{
+			return SetPatientMemo(Query, OrderBy, "", Quick);
+		}
+	}
+}

@@ -1,0 +1,569 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using Cydetec.Data.Client;
+using System.Web;
+
+namespace Cydetec.His.Data
+{
+	/// <summary>
+	/// Medication warning record. The dose bounds are stored as integers whose names end in 1000. A
+	/// read takes its value from a shared parent result set when one holds this id, and otherwise
+	/// from the fields filled by QuickLoadSelFromResultSet.
+	/// </summary>
+	public class MedicatieWaarschuwing : CydetecObject
+	{
+		private string _Titel;
+		private string _Omschrijving;
+		private string _Achtergrond;
+		private int _MinDagDosering1000;
+		private int _MaxDagDosering1000;
+		private int _MinKeerDosering1000;
+		private int _MaxKeerDosering1000;
+		private string _WaarschuwingType;
+		
+		public MedicatieWaarschuwing()
+		{
+		}
+
+		public override string DescribeObject()
+		{
+			string str = "";
+			object obj = str;
+			str = Conversions.ToString(Operators.ConcatenateObject(obj, Operators.ConcatenateObject("Titel: ", Titel)));
+			object obj2 = str;
+			str = Conversions.ToString(Operators.ConcatenateObject(obj2, Operators.ConcatenateObject("Omschrijving: ", Omschrijving)));
+			object obj3 = str;
+			str = Conversions.ToString(Operators.ConcatenateObject(obj3, Operators.ConcatenateObject("Achtergrond: ", Achtergrond)));
+			object obj4 = str;
+			str = Conversions.ToString(Operators.ConcatenateObject(obj4, Operators.ConcatenateObject("MinDagDosering1000: ", MinDagDosering1000)));
+			object obj5 = str;
+			str = Conversions.ToString(Operators.ConcatenateObject(obj5, Operators.ConcatenateObject("MaxDagDosering1000: ", MaxDagDosering1000)));
+			object obj6 = str;
+			str = Conversions.ToString(Operators.ConcatenateObject(obj6, Operators.ConcatenateObject("MinKeerDosering1000: ", MinKeerDosering1000)));
+			object obj7 = str;
+			str = Conversions.ToString(Operators.ConcatenateObject(obj7, Operators.ConcatenateObject("MaxKeerDosering1000: ", MaxKeerDosering1000)));
+			object obj8 = str;
+			str = Conversions.ToString(Operators.ConcatenateObject(obj8, Operators.ConcatenateObject("WaarschuwingType: ", this.WaarschuwingType)));
+			return str;
+		}
+
+		/// <summary>
+		/// Walks every loaded warning set in list order and stops at the first one that contains
+		/// the id. On a hit, Contains fills ResultSet and RecordNumber; if nothing matches, both
+		/// keep the values passed in.
+		/// </summary>
+		public override void FindSet(int id, ref Cydetec.Data.Shared.QuickResultSet ResultSet, ref int RecordNumber)
+		{
+			int num = 0;
+			while (num < modHisObjectManager.HisObjectsMgr.MyListSetMedicatieWaarschuwing.Count)
+			{
+				SetMedicatieWaarschuwing setMedicatieWaarschuwing = (SetMedicatieWaarschuwing)((MgrSetMedicatieWaarschuwing)modHisObjectManager.HisObjectsMgr.MyListSetMedicatieWaarschuwing[num]).HisSet;
+				if (!setMedicatieWaarschuwing.Contains(id, ref ResultSet, ref RecordNumber))
+				{
+					setMedicatieWaarschuwing = null;
+					num++;
+				}
+				else
+				{
+					break;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Both refreshes are delayed. The warning-type set is queued before the warning set.
+		/// </summary>
+		public static void RefreshObjectMgr()
+		{
+			modHisObjectManager.HisObjectsMgr.DelayedRefreshSetWaarschuwingType();
+			modHisObjectManager.HisObjectsMgr.DelayedRefreshSetMedicatieWaarschuwing();
+		}
+
+		public string Titel
+		{
+			get
+			{
+				// The lazy path runs only for a record that is not loaded and has a nonzero id.
+				// With id 0 the getter always returns the local field.
+				if (!base.RecLoaded && (Id != 0))
+				{
+					// The parent result set is looked up only while none is attached. Once found,
+					// later reads go straight to it.
+					if (base.QuickParentResultSet == null)
+						this.FindSet(Id, ref base.QuickParentResultSet, ref base.RecordNumberInParentResultSet);
+					if (base.QuickParentResultSet == null)
+					{
+						// No loaded set holds this id, so CheckGetSel is relied on to make the
+						// field current before it is read.
+						base.CheckGetSel();
+						string result = this._Titel;
+						return result;
+					}
+					else
+					{
+						// Column 4 follows the order in QuickLoadSelFromResultSet: date at 2, user
+						// at 3, Titel at 4.
+						string result = base.QuickParentResultSet.AsString(base.RecordNumberInParentResultSet, 4);
+						return result;
+					}
+				}
+				else
+				{
+					string result = this._Titel;
+					return result;
+				}
+			}
+			set
+			{
+				// The value is written only when CheckSetSel allows it. Changed is called before
+				// the field is assigned.
+				if (base.CheckSetSel())
+				{
+					base.Changed();
+					this._Titel = value;
+				}
+			}
+		}
+
+		public string Omschrijving
+		{
+			get
+			{
+				if (!base.RecLoaded && (Id != 0))
+				{
+					if (base.QuickParentResultSet == null)
+						this.FindSet(Id, ref base.QuickParentResultSet, ref base.RecordNumberInParentResultSet);
+					if (base.QuickParentResultSet == null)
+					{
+						base.CheckGetSel();
+						string result = this._Omschrijving;
+						return result;
+					}
+					else
+					{
+						// Column 5 is Omschrijving in the result-set layout.
+						string result = base.QuickParentResultSet.AsString(base.RecordNumberInParentResultSet, 5);
+						return result;
+					}
+				}
+				else
+				{
+					string result = this._Omschrijving;
+					return result;
+				}
+			}
+			set
+			{
+				if (base.CheckSetSel())
+				{
+					base.Changed();
+					this._Omschrijving = value;
+				}
+			}
+		}
+
+		public string Achtergrond
+		{
+			get
+			{
+				if (!base.RecLoaded && (Id != 0))
+				{
+					if (base.QuickParentResultSet == null)
+						this.FindSet(Id, ref base.QuickParentResultSet, ref base.RecordNumberInParentResultSet);
+					if (base.QuickParentResultSet == null)
+					{
+						base.CheckGetSel();
+						string result = this._Achtergrond;
+						return result;
+					}
+					else
+					{
+						// Column 6 is Achtergrond.
+						string result = base.QuickParentResultSet.AsString(base.RecordNumberInParentResultSet, 6);
+						return result;
+					}
+				}
+				else
+				{
+					string result = this._Achtergrond;
+					return result;
+				}
+			}
+			set
+			{
+				if (base.CheckSetSel())
+				{
+					base.Changed();
+					this._Achtergrond = value;
+				}
+			}
+		}
+
+		public int MinDagDosering1000
+		{
+			get
+			{
+				if (!base.RecLoaded && (Id != 0))
+				{
+					if (base.QuickParentResultSet == null)
+						this.FindSet(Id, ref base.QuickParentResultSet, ref base.RecordNumberInParentResultSet);
+					if (base.QuickParentResultSet == null)
+					{
+						base.CheckGetSel();
+						int result = this._MinDagDosering1000;
+						return result;
+					}
+					else
+					{
+						// Column 7 is MinDagDosering1000. The integer is returned as stored,
+						// without scaling.
+						int result = base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 7);
+						return result;
+					}
+				}
+				else
+				{
+					int result = this._MinDagDosering1000;
+					return result;
+				}
+			}
+			set
+			{
+				if (base.CheckSetSel())
+				{
+					base.Changed();
+					this._MinDagDosering1000 = value;
+				}
+			}
+		}
+
+		public int MaxDagDosering1000
+		{
+			get
+			{
+				if (!base.RecLoaded && (Id != 0))
+				{
+					if (base.QuickParentResultSet == null)
+						this.FindSet(Id, ref base.QuickParentResultSet, ref base.RecordNumberInParentResultSet);
+					if (base.QuickParentResultSet == null)
+					{
+						base.CheckGetSel();
+						int result = this._MaxDagDosering1000;
+						return result;
+					}
+					else
+					{
+						// Column 8 is MaxDagDosering1000.
+						int result = base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 8);
+						return result;
+					}
+				}
+				else
+				{
+					int result = this._MaxDagDosering1000;
+					return result;
+				}
+			}
+			set
+			{
+				if (base.CheckSetSel())
+				{
+					base.Changed();
+					this._MaxDagDosering1000 = value;
+				}
+			}
+		}
+
+		public int MinKeerDosering1000
+		{
+			get
+			{
+				if (!base.RecLoaded && (Id != 0))
+				{
+					if (base.QuickParentResultSet == null)
+						this.FindSet(Id, ref base.QuickParentResultSet, ref base.RecordNumberInParentResultSet);
+					if (base.QuickParentResultSet == null)
+					{
+						base.CheckGetSel();
+						int result = this._MinKeerDosering1000;
+						return result;
+					}
+					else
+					{
+						// Column 9 is MinKeerDosering1000.
+						int result = base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 9);
+						return result;
+					}
+				}
+				else
+				{
+					int result = this._MinKeerDosering1000;
+					return result;
+				}
+			}
+			set
+			{
+				if (base.CheckSetSel())
+				{
+					base.Changed();
+					this._MinKeerDosering1000 = value;
+				}
+			}
+		}
+
+		public int MaxKeerDosering1000
+		{
+			get
+			{
+				if (!base.RecLoaded && (Id != 0))
+				{
+					if (base.QuickParentResultSet == null)
+						this.FindSet(Id, ref base.QuickParentResultSet, ref base.RecordNumberInParentResultSet);
+					if (base.QuickParentResultSet == null)
+					{
+						base.CheckGetSel();
+						int result = this._MaxKeerDosering1000;
+						return result;
+					}
+					else
+					{
+						// Column 10 is MaxKeerDosering1000.
+						int result = base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 10);
+						return result;
+					}
+				}
+				else
+				{
+					int result = this._MaxKeerDosering1000;
+					return result;
+				}
+			}
+			set
+			{
+				if (base.CheckSetSel())
+				{
+					base.Changed();
+					this._MaxKeerDosering1000 = value;
+				}
+			}
+		}
+
+		public string WaarschuwingType
+		{
+			get
+			{
+				// Unlike the other properties, this getter goes to the parent result set without
+				// checking RecLoaded or Id.
+				if (base.QuickParentResultSet == null)
+					this.FindSet(Id, ref base.QuickParentResultSet, ref base.RecordNumberInParentResultSet);
+				if (base.QuickParentResultSet == null)
+				{
+					base.CheckGetSel();
+					string result = this._WaarschuwingType;
+					return result;
+				}
+				else
+				{
+					// Column 11 is WaarschuwingType, the last column read in
+					// QuickLoadSelFromResultSet.
+					string result = base.QuickParentResultSet.AsString(base.RecordNumberInParentResultSet, 11);
+					return result;
+				}
+			}
+			set
+			{
+				if (base.CheckSetSel())
+				{
+					base.Changed();
+					this._WaarschuwingType = value;
+				}
+			}
+		}
+
+		public override bool IsValidForNew()
+		{
+			return true;
+		}
+
+		protected override void InitProperties()
+		{
+		}
+
+		protected override bool SaveNew(ref int NewId, ref int NewUid, ref int StatusCode, ref string StatusString)
+		{
+			// String fields are HTML-encoded before they are sent, and the integers go unchanged.
+			// The call counts as a success only when the service leaves StatusCode at 0.
+			GlobalStuff.SvcHis().AddMedicatieWaarschuwing(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, HttpUtility.HtmlEncode(this._Titel), HttpUtility.HtmlEncode(this._Omschrijving), HttpUtility.HtmlEncode(this._Achtergrond), this._MinDagDosering1000, this._MaxDagDosering1000, this._MinKeerDosering1000, this._MaxKeerDosering1000, HttpUtility.HtmlEncode(this._WaarschuwingType));
+			return StatusCode == 0;
+		}
+
+		protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
+		{
+			// UID goes through a local because a property cannot be passed by ref. Whatever the
+			// service returns is written back.
+			int uID = UID;
+			GlobalStuff.SvcHis().AddExportMedicatieWaarschuwing(BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uID, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._Titel), HttpUtility.HtmlEncode(this._Omschrijving), HttpUtility.HtmlEncode(this._Achtergrond), this._MinDagDosering1000, this._MaxDagDosering1000, this._MinKeerDosering1000, this._MaxKeerDosering1000, HttpUtility.HtmlEncode(this._WaarschuwingType));
+			UID = uID;
+			return StatusCode == 0;
+		}
+
+		protected override bool Save(int Id, ref int StatusCode, ref string StatusString)
+		{
+			// Sends the local fields, not the property getters, so values that were only read
+			// lazily from a result set are not what gets saved.
+			GlobalStuff.SvcHis().EditMedicatieWaarschuwing(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id, HttpUtility.HtmlEncode(this._Titel), HttpUtility.HtmlEncode(this._Omschrijving), HttpUtility.HtmlEncode(this._Achtergrond), this._MinDagDosering1000, this._MaxDagDosering1000, this._MinKeerDosering1000, this._MaxKeerDosering1000, HttpUtility.HtmlEncode(this._WaarschuwingType));
+			return StatusCode == 0;
+		}
+
+		protected override bool Remove(int Id, ref int StatusCode, ref string StatusString)
+		{
+			GlobalStuff.SvcHis().DelMedicatieWaarschuwing(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id);
+			return StatusCode == 0;
+		}
+
+		public override void QuickLoadSelFromResultSet(Cydetec.Data.Shared.QuickResultSet QuickResultSet, int RecNr)
+		{
+			// Columns 0 and 1 are not read here. Reading starts at 2, and the order must stay in
+			// step with the column numbers the getters use (4 to 11).
+			int iFieldNr = 2;
+			MutatieDatum = QuickResultSet.AsDateTime(RecNr, iFieldNr);
+			iFieldNr++;
+			MutatieUser = QuickResultSet.AsInteger(RecNr, iFieldNr);
+			iFieldNr++;
+			this._Titel = QuickResultSet.AsString(RecNr, iFieldNr);
+			iFieldNr++;
+			this._Omschrijving = QuickResultSet.AsString(RecNr, iFieldNr);
+			iFieldNr++;
+			this._Achtergrond = QuickResultSet.AsString(RecNr, iFieldNr);
+			iFieldNr++;
+			this._MinDagDosering1000 = QuickResultSet.AsInteger(RecNr, iFieldNr);
+			iFieldNr++;
+			this._MaxDagDosering1000 = QuickResultSet.AsInteger(RecNr, iFieldNr);
+			iFieldNr++;
+			this._MinKeerDosering1000 = QuickResultSet.AsInteger(RecNr, iFieldNr);
+			iFieldNr++;
+			this._MaxKeerDosering1000 = QuickResultSet.AsInteger(RecNr, iFieldNr);
+			iFieldNr++;
+			this._WaarschuwingType = QuickResultSet.AsString(RecNr, iFieldNr);
+			iFieldNr++;
+		}
+
+		protected override bool RecLoad(int Id, ref List<object[]> XMLResults, ref int StatusCode, ref string StatusString)
+		{
+			// Loads a single record with an "ID:" query. The last argument is false here, while
+			// the set query passes true.
+			GlobalStuff.SvcHis().QuickDoMedicatieWaarschuwingQuery(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref XMLResults, ("ID:" + Conversions.ToString(Id)), OrderBy, Options, false);
+			return StatusCode == 0;
+		}
+
+		public override object GetPropertyByName(string Name)
+		{
+			// Names are matched case-insensitively by upper-casing them before a binary compare.
+			// An unknown name returns null.
+			string UpperName = Name.ToUpper();
+			if (Strings.StrComp(UpperName, "TITEL", CompareMethod.Binary) == 0)
+			{
+				return Titel;
+			}
+
+			if (Strings.StrComp(UpperName, "OMSCHRIJVING", CompareMethod.Binary) == 0)
+			{
+				return Omschrijving;
+			}
+
+			if (Strings.StrComp(UpperName, "ACHTERGROND", CompareMethod.Binary) == 0)
+			{
+				return Achtergrond;
+			}
+
+			if (Strings.StrComp(UpperName, "MINDAGDOSERING1000", CompareMethod.Binary) == 0)
+			{
+				return MinDagDosering1000;
+			}
+
+			if (Strings.StrComp(UpperName, "MAXDAGDOSERING1000", CompareMethod.Binary) == 0)
+			{
+				return MaxDagDosering1000;
+			}
+
+			if (Strings.StrComp(UpperName, "MINKEERDOSERING1000", CompareMethod.Binary) == 0)
+			{
+				return MinKeerDosering1000;
+			}
+
+			if (Strings.StrComp(UpperName, "MAXKEERDOSERING1000", CompareMethod.Binary) == 0)
+			{
+				return MaxKeerDosering1000;
+			}
+
+			if (Strings.StrComp(UpperName, "WAARSCHUWINGTYPE", CompareMethod.Binary) == 0)
+			{
+				return this.WaarschuwingType;
+			}
+
+			return null;
+		}
+
+		public override void SetPropertyByName(string Name, string Value)
+		{
+			string UpperName = Name.ToUpper();
+			// Values arrive as strings. The name is upper-cased first, so any casing matches.
+			if (Strings.StrComp(UpperName, "TITEL", CompareMethod.Binary) == 0)
+			{
+				Titel = Value;
+			}
+			else
+			{
+				if (Strings.StrComp(UpperName, "OMSCHRIJVING", CompareMethod.Binary) == 0)
+				{
+					Omschrijving = Value;
+				}
+				else
+				{
+					if (Strings.StrComp(UpperName, "ACHTERGROND", CompareMethod.Binary) == 0)
+					{
+						Achtergrond = Value;
+					}
+					else
+					{
+						if (Strings.StrComp(UpperName, "MINDAGDOSERING1000", CompareMethod.Binary) == 0)
+						{
+							// Conversions.ToInteger throws on text that is not numeric, so bad
+							// input surfaces as an exception rather than a zero.
+							MinDagDosering1000 = Conversions.ToInteger(Value);
+						}
+						else
+						{
+							if (Strings.StrComp(UpperName, "MAXDAGDOSERING1000", CompareMethod.Binary) == 0)
+							{
+								MaxDagDosering1000 = Conversions.ToInteger(Value);
+							}
+							else
+							{
+								if (Strings.StrComp(UpperName, "MINKEERDOSERING1000", CompareMethod.Binary) == 0)
+								{
+									MinKeerDosering1000 = Conversions.ToInteger(Value);
+								}
+								else
+								{
+									if (Strings.StrComp(UpperName, "MAXKEERDOSERING1000", CompareMethod.Binary) == 0)
+									{
+										MaxKeerDosering1000 = Conversions.ToInteger(Value);
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+
+		public override string DisplayText()
+		{
+			// Shows the type, then a space, then the title.
+			return this.WaarschuwingType + " " + Titel;
+		}
+	}
+}

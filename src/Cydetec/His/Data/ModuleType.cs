@@ -1,0 +1,136 @@
+using Microsoft.VisualBasic;
+using System;
+using System.Collections.Generic;
+using System.Web;
+using Cydetec.Data.Client;
+using Cydetec.Data.Client.ListAdapters;
+
+namespace Cydetec.His.Data
+{
+/// <summary>
+/// Lookup record for a module type, holding only a name.
+/// </summary>
+public class ModuleType : CydetecObject
+{
+	
+	#region " Property-variabelen "
+	private string _Name;
+	
+	#endregion
+	
+	public ModuleType()
+	{
+	}
+	
+	public override void RefreshObjectMgr()
+	{
+		modKontraktObjectManager.KontraktObjectsMgr.DelayedRefreshSetModuleType();
+	}
+	#region " --> Propertysetters en getters voor Name "
+	public string Name
+	{
+		get
+		{
+			// Returns null when the selection check fails.
+			if (this.CheckGetSel())
+			{
+				return this._Name;
+			}
+			else
+			{
+				return null;
+			}
+		}
+		set
+		{
+			// Does not call Changed, so setting the name alone may not mark the object modified.
+			if (this.CheckSetSel())
+			{
+				_Name = value;
+			}
+		}
+	}
+	#endregion
+	
+	#region " --> IsValidForNew "
+	public override bool IsValidForNew()
+	{
+		// Always true; only the service can reject a new record.
+		return true; //Retourneer True indien het object een geldig object is,  terwijl het een nieuw object betreft.
+	}
+	#endregion
+
+	#region " -->DisplayText "
+	public override string DisplayText()
+	{
+		return Name;
+	}
+	#endregion
+
+	#region " --> InitProperties "
+	protected override void InitProperties()
+	{
+	}
+	#endregion
+	
+	#region " --> SaveNew "
+	protected override bool SaveNew(ref int NewId, ref int NewUId, ref int StatusCode, ref string StatusString)
+	{
+
+		// The name is HTML-encoded before it is sent; success means StatusCode is zero.
+		GlobalStuff.SvcKontrakt().AddModuleType(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUId, HttpUtility.HtmlEncode(_Name));
+		return StatusCode == 0;
+	}
+	#endregion
+	
+	#region " --> Save "
+	protected override bool Save(int Id, ref int StatusCode, ref string StatusString)
+	{
+
+		GlobalStuff.SvcKontrakt().EditModuleType(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id, HttpUtility.HtmlEncode(_Name));
+		return StatusCode == 0;
+	}
+	#endregion
+	
+	#region " --> Remove "
+	protected override bool Remove(int Id, ref int StatusCode, ref string StatusString)
+	{
+		
+		GlobalStuff.SvcKontrakt().DelModuleType(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id);
+		
+		return StatusCode == 0;
+	}
+	#endregion
+	
+	#region " --> QuickLoadSelFromResultSet "
+	public override void QuickLoadSelFromResultSet(Cydetec.Data.Shared.QuickResultSet QuickResultSet, int RecNr)
+	{
+		// The name is read from column 1 of the result row.
+		_Name = QuickResultSet.AsString(RecNr, 1);
+	}
+	#endregion
+	
+	#region " --> RecLoad "
+	protected override bool RecLoad(int Id, ref System.Collections.Generic.List<object[]> XMLResults, ref int StatusCode, ref string StatusString)
+	{
+		// The filter is passed as "ID:" plus the id.
+		GlobalStuff.SvcKontrakt().QuickDoModuleTypeQuery(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref XMLResults, "ID:" + Id, OrderBy);
+		
+		return StatusCode == 0;
+	}
+	#endregion
+	
+	public override object GetPropertyByName(string Name)
+	{
+		// Returns the field directly, skipping the selection check.
+		string UName = Name.ToUpper();
+		switch ((UName ?? ""))
+		{
+			case "NAME":
+				return _Name;
+		}
+		return null;
+	}
+	
+}
+}

@@ -1,0 +1,62 @@
+using System;
+
+using Cydetec.Data.Server;
+
+namespace Cydetec.His.Data
+{
+    /// <summary>
+    /// Query builder over the ErnstNiveauObvAfhandeling reference table, filterable by Id or Name
+    /// and returning only Name.
+    /// </summary>
+    public class QueryErnstNiveauObvAfhandeling : QueryBuilder
+    {
+
+        public QueryErnstNiveauObvAfhandeling()
+        {
+
+        }
+
+        public override string MainTableName()
+        {
+            return "ErnstNiveauObvAfhandeling";
+        }
+
+
+        public override void DoWord(QueryWord word)
+        {
+
+            switch (word.Name)
+            {
+                case "INDEX":
+
+                    break;
+
+                case "ID":
+                    // Single quotes are doubled so the value stays inside the SQL literal; the ""
+                    // + prefix turns a null word into an empty string.
+                    SetWordConstraint("ErnstNiveauObvAfhandeling.Id = '" + ("" + word.Word).Replace("'", "''") + "'");
+                    break;
+
+                case "NAME":
+                    SetWordConstraint(" Name = '" + ("" + word.Word).Replace("'", "''") + "'");
+                    break;
+
+                // Any word other than INDEX, ID or NAME is passed to worderror.
+                default:
+                    worderror();
+                    break;
+            }
+        }
+
+
+        public override void AddExtraJoins()
+        {
+
+        }
+
+        public override string FieldList()
+        {
+            return "Name";
+        }
+    }
+}

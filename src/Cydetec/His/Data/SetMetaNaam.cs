@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using Microsoft.VisualBasic.CompilerServices;
+using Cydetec.Data.Client;
+using Cydetec.Data.Shared;
+using Cydetec.Data.DotNetClientTools;
+
+namespace Cydetec.His.Data
+{
+    /// <summary>
+    /// Set of MetaNaam records. Items come from the HIS object manager, so each Id maps to the
+    /// instance the manager keeps.
+    /// </summary>
+    public class SetMetaNaam : ObjectSet
+    {
+        public SetMetaNaam() : base()
+        {
+        }
+
+
+        public override object CreateItem(int Id)
+        {
+            return modHisObjectManager.HisObjectsMgr.MetaNaam(Id);
+        }
+        public MetaNaam Item(int index)
+        {
+            // The cast throws if the set holds an object of another type.
+            return (MetaNaam)GetItem(index);
+        }
+        protected override void Init()
+        {
+            this.ObjectType = "MetaNaam";
+
+            // Field count is -2, the same as the other simple name lookups.
+            FieldCount = -2;
+        }
+
+        public override void ExecQuickQuery(string query, ref int statuscode, ref string statusstring, ref List<object[]> xmlresults)
+        {
+            // Sends the caller's query filter and the set's OrderBy. Results come back through
+            // xmlresults.
+            GlobalStuff.SvcHis().QuickDoMetaNaamQuery(BaseGlobal.SessionId, ref statuscode, ref statusstring, ref xmlresults, query, OrderBy);
+        }
+
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.VisualBasic;
+using Cydetec.Data.Client;
+using Cydetec.Data.DBMutations.MutationBase;
+using Cydetec.Data.Shared;
+
+namespace Cydetec.His.Data
+{
+    /// <summary>
+    /// Set of RegelStatus entries, filled through the His object manager and queried on the His
+    /// service.
+    /// </summary>
+    public class SetRegelStatus : ObjectSet
+    {
+        public SetRegelStatus()
+        {
+        }
+
+		// Function CreateItem
+		// Create and return a pointer to a new Object-instance.
+		//
+		// @param  Id   identification of the item.
+		// @return Object  the new Object-instance.
+		public override Object CreateItem(int Id)
+		{
+			Object CreateItem;
+			CreateItem = modHisObjectManager.HisObjectsMgr.RegelStatus(Id);
+			return CreateItem;
+		}
+
+		// Function Item
+		// Return a pointer of an Object-instance which is a member of this ObjectSet.
+		//
+		// @param ByVal index integer value that specifies the relative
+		//        position of an item in this set.
+		// @return Object  the item at relative position index in this set. 
+		public RegelStatus Item(int index)
+		{
+			// The cast assumes CreateItem only returns RegelStatus instances.
+			return (RegelStatus) GetItem(index);
+		}
+
+		// Subroutine Init
+		// Intialize the internal members of this ObjectSet.
+		// - objectype   "RegelStatus"
+		protected override void Init()
+		{
+			ObjectType = "RegelStatus";
+
+			FieldCount = -2;
+		} // EndSub Init
+
+		// FUNCTION ExecQuickQuery
+		// Send a query-string to the server and reply with the results.
+		//
+		// @param query      query-string
+		// @param statuscode return code conform the described errors at the 
+		//                   general part of this document.
+		// @param statusstring textudal presentation of a statuscode (for
+		//                   humans, not for parsers!-)
+		// @param xmlresults custom XML-data which can be deserialized by the client
+		public override void ExecQuickQuery(string query, ref int statuscode,
+						    ref string statusstring,
+						    ref List<Object[]> xmlresults)
+		{
+			// The query is run with the set's OrderBy, so the results arrive sorted by the server.
+			GlobalStuff.SvcHis().QuickDoRegelStatusQuery(
+				BaseGlobal.SessionId, ref statuscode, ref statusstring, ref xmlresults, query, OrderBy
+			);
+		}
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.VisualBasic;
+using Cydetec.Data.Client;
+using Cydetec.Data.DBMutations.MutationBase;
+using Cydetec.Data.Shared;
+
+namespace Cydetec.His.Data
+{
+    /// <summary>
+    /// Set of Rol entries, supplied by the His object manager and queried on the His service.
+    /// </summary>
+    public class SetRol : ObjectSet
+    {
+        public SetRol()
+        {
+        }
+
+		// Function CreateItem
+		// Create and return a pointer to a new Object-instance.
+		//
+		// @param  Id   identification of the item.
+		// @return Object  the new Object-instance.
+		public override Object CreateItem(int Id)
+		{
+			Object CreateItem;
+			CreateItem = modHisObjectManager.HisObjectsMgr.Rol(Id);
+			return CreateItem;
+		}
+
+		// Function Item
+		// Return a pointer of an Object-instance which is a member of this ObjectSet.
+		//
+		// @param ByVal index integer value that specifies the relative
+		//        position of an item in this set.
+		// @return Object  the item at relative position index in this set. 
+		public Rol Item(int index)
+		{
+			// The cast assumes every item in the set is a Rol.
+			return (Rol) GetItem(index);
+		}
+
+		// Subroutine Init
+		// Intialize the internal members of this ObjectSet.
+		// - objectype   "Rol"
+		protected override void Init()
+		{
+			ObjectType = "Rol";
+
+			// Uses the same negative FieldCount as the other sets of this kind.
+			FieldCount = -2;
+		} // EndSub Init
+
+		// FUNCTION ExecQuickQuery
+		// Send a query-string to the server and reply with the results.
+		//
+		// @param query      query-string
+		// @param statuscode return code conform the described errors at the 
+		//                   general part of this document.
+		// @param statusstring textudal presentation of a statuscode (for
+		//                   humans, not for parsers!-)
+		// @param xmlresults custom XML-data which can be deserialized by the client
+		public override void ExecQuickQuery(string query, ref int statuscode,
+						    ref string statusstring,
+						    ref List<Object[]> xmlresults)
+		{
+			// The query is sent with OrderBy, so the server returns sorted rows.
+			GlobalStuff.SvcHis().QuickDoRolQuery(
+				BaseGlobal.SessionId, ref statuscode, ref statusstring, ref xmlresults, query, OrderBy
+			);
+		}
+    }
+}

@@ -1,0 +1,11 @@
+using Cydetec.Data.PRM;
+using Cydetec.Data.Framework;
+using Framework = Cydetec.Data.Framework;
+
+namespace Cydetec.His.Data
+{
+    /// <summary>
+    /// Onbekend = 1, so TypeI is 2 and TypeII is 3, and zero is not a member.
+    /// </summary>
+    public enum SoortDiabeet { Onbekend = 1, TypeI, TypeII}
+}

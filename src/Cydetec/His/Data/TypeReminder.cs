@@ -1,0 +1,9 @@
+namespace Cydetec.His.Data
+{
+    public enum TypeReminder
+    {
+        diagnose,
+        bevolkingsonderzoek,
+        anders
+    }
+}

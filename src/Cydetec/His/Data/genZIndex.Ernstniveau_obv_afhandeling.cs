@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+using Cydetec.Data.Server;
+using Cydetec.Data.Shared;
+using static Cydetec.Data.Server.modSvcBase;
+
+namespace Cydetec.His.Data
+{
+    public partial class genZIndex
+    {
+        #region DoErnstNiveauObvAfhandelingQuery
+
+        /// <summary>
+        /// Quick variant that returns a List of object arrays. It uses the true flag on
+        /// RunQueryDbNameFast.
+        /// </summary>
+        public void QuickDoErnstNiveauObvAfhandelingQuery(string SessionId, ref int StatusCode, ref string Statusstring, ref List<object[]> XMLResults, string Query, string OrderBy)
+        {
+            var query = new QueryErnstNiveauObvAfhandeling();
+            query.Query = Query;
+            var jr = new QuickCydetecReply();
+            // Any non-empty OrderBy must pass the column-list check before it reaches the SQL.
+            if (OrderBy != "")
+            {
+                OrderBy = " Order By " + CheckedOrderBy(OrderBy);
+            }
+
+            jr.LoadFromFast(this.RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, true), false);
+            jr.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+        }
+
+        /// <summary>
+        /// Returns the ErnstNiveauObvAfhandeling query results as an XML string.
+        /// </summary>
+        public void DoErnstNiveauObvAfhandelingQuery(string SessionId, ref int StatusCode, ref string Statusstring, ref string XMLResults, string Query, string OrderBy)
+        {
+            var query = new QueryErnstNiveauObvAfhandeling();
+            query.Query = Query;
+            var jr = new CydetecReply();
+            if (OrderBy != "")
+            {
+                OrderBy = " Order By " + CheckedOrderBy(OrderBy);
+            }
+
+            jr.LoadFromFast(this.RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, false), false);
+            jr.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+        }
+
+        #endregion
+
+        #region AddErnstNiveauObvAfhandeling
+
+        /// <summary>
+        /// Adds a record by name. The reply supplies NewId and NewUid.
+        /// </summary>
+        public void AddErnstNiveauObvAfhandeling(string SessionId, ref int StatusCode, ref string Statusstring, ref int NewId, ref int NewUid, string Name)
+        {
+            var jr = new CydetecReply();
+            jr.LoadFromFast(RunProcedureDbNameFast("ZIndex", "AddErnstNiveauObvAfhandelingItem", SessionId, DQ(Name)), true);
+            string rv = "";
+            jr.AnswerAdd(ref StatusCode, ref Statusstring, ref NewId, ref NewUid, ref rv);
+        }
+
+        #endregion
+
+        #region DelErnstNiveauObvAfhandeling
+
+        /// <summary>
+        /// Deletes the record by Id. The outcome comes back through StatusCode and Statusstring.
+        /// </summary>
+        public void DelErnstNiveauObvAfhandeling(string SessionId, ref int StatusCode, ref string Statusstring, int Id)
+        {
+            var jr = new CydetecReply();
+            jr.LoadFromFast(RunProcedureDbNameFast("ZIndex", "DelErnstNiveauObvAfhandelingItem", SessionId, Id.ToString()), true);
+            string rv = "";
+            jr.AnswerFast(ref StatusCode, ref Statusstring, ref rv);
+        }
+
+        #endregion
+
+        #region EditErnstNiveauObvAfhandeling
+
+        /// <summary>
+        /// Renames record TargetId. The unquoted id comes first, followed by the quoted name.
+        /// </summary>
+        public void EditErnstNiveauObvAfhandeling(string SessionId, ref int StatusCode, ref string Statusstring, int TargetId, string Name)
+        {
+            var jr = new CydetecReply();
+            jr.LoadFromFast(RunProcedureDbNameFast("ZIndex", "EditErnstNiveauObvAfhandelingItem", SessionId, TargetId + "," + DQ(Name)), true);
+            string rv = "";
+            jr.AnswerFast(ref StatusCode, ref Statusstring, ref rv);
+        }
+
+        #endregion
+    }
+}

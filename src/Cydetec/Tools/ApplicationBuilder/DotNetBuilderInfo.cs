@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Cydetec.Tools.ApplicationBuilder {
+	[Serializable]
+	[ComVisible(true)]
+	public class DotNetBuilderInfo : BuilderInfo {
+		
+		/// <summary>
+		/// Path to the MSBuild executable. It is quoted when started, so spaces are allowed.
+		/// </summary>
+		public string PathExecutable { get; set; }
+	}
+}

@@ -1,0 +1,42 @@
+using System.Security.Cryptography.X509Certificates;
+using Microsoft.VisualBasic.CompilerServices;
+using Cydetec.BaseData.Repository;
+using Cydetec.His.Data.SelfStudyManagement;
+using Cydetec.Data.Base;
+using Cydetec.UI;
+using Cydetec.His.Data.SmsAndMails;
+using Cydetec.His.Data.TimeRegistration;
+using Cydetec.Data.Base.LookupHandling;
+using Cydetec.His.Data.EducationalProgram;
+
+namespace Cydetec.UI
+{
+public partial class CydetecDate : BaseTextBoxControl{
+
+		//UserControl overrides dispose to clean up the component list.
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null) {
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		//Required by the Windows Form Designer
+		private System.ComponentModel.IContainer components;
+
+		//NOTE: The following procedure is required by the Windows Form Designer
+		//It can be modified using the Windows Form Designer.  
+		//Do not modify it using the code editor.
+		[System.Diagnostics.DebuggerStepThrough()]
+		private void InitializeComponent()
+		{
+			this.SuspendLayout();
+			//
+			//lbCaption
+			//
+			this.lbCaption.Name = "lbCaption";
+			this.ResumeLayout(false);
+		}
+	}
+}

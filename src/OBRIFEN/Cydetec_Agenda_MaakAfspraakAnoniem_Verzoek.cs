@@ -1,0 +1,29 @@
+namespace OBRIFEN
+{
+	/// <summary>
+	/// Has no fields or path access of its own.
+	/// </summary>
+	public class Cydetec_Agenda_MaakAfspraakAnoniem_Verzoek
+	{
+
+		#region GetSubrecordBy (GetById)
+		/// <summary>
+		/// Always returns null.
+		/// </summary>
+		public HIS.His_Patient HIS_PatientById(int Id)
+		{
+			return null;
+		}
+		#endregion
+
+		#region Constructors
+		public Cydetec_Agenda_MaakAfspraakAnoniem_Verzoek()
+		{
+		}
+		#endregion
+
+
+
+	}
+
+}

@@ -1,0 +1,356 @@
+using System;
+using System.Collections.Generic;
+
+using System.Web;
+
+using System.Data.SqlClient;
+
+
+using System.Xml.Schema;
+
+using Cydetec.UPF.Communicatie;
+using Cydetec.UPF.Communicatie.ZMQ;
+using Cydetec.UPF.Communicatie.ZMQ.Switchboard;
+using Cydetec.UPF.Communicatie.ZMQ.CydetecInstaller;
+
+using System.IO;
+
+using Cydetec.Toolkit.ZmqCommander;
+
+using Cydetec.His.Data.AgendaManager;
+
+namespace OBRIFEN
+{
+	/// <summary>
+	/// Message object holding the identifiers a practice sends to the national exchange. Every
+	/// constructor ends with a non-negative-one Id unless the int overload is given -1.
+	/// </summary>
+	[Serializable()]
+    public class His_AortaInfo
+        : BaseOBRIFENObject
+    {
+        /// <summary>
+        /// He/she is the provider of health care .
+        /// </summary>
+        protected string _ArtsUZI;
+        /// <summary>
+        /// HIS applicatieID  
+        /// </summary>
+        protected string _ApplicatieID;
+
+        /// <summary>
+        /// Systeem UZI-certificaatnummer.
+        /// </summary>
+        protected string _UZISysteemCertificaatNummer;
+
+        
+        public override string OBRIFENIdentifier()
+        {
+            return "His.AortaInfo";
+        }
+        /// <summary>
+        /// Chains to the parameterless constructor, which already draws an Id, so this overload
+        /// draws a second one and the first is discarded.
+        /// </summary>
+        public His_AortaInfo(string ArtsUZI, string ApplicatieID, string UZISysteemCertificaatNummer) : this()
+        {
+            this.ArtsUZI = ArtsUZI;
+            this.ApplicatieID = ApplicatieID;
+            this.UZISysteemCertificaatNummer = UZISysteemCertificaatNummer;
+            _Id = OBRIFEN.ModNewIds.NewId(enumOBRIFEN_Object.His_AortaInfo);
+        }
+		/// <summary>
+		/// Keeps the supplied Id instead of the one drawn by the chained constructor; Clone relies
+		/// on this to preserve identity.
+		/// </summary>
+		public His_AortaInfo(int Id): this()
+		{
+			_Id = Id;
+		}
+
+        public His_AortaInfo():base()
+		{
+            _Id = OBRIFEN.ModNewIds.NewId(enumOBRIFEN_Object.His_AortaInfo);
+		}
+        
+              
+        
+        public override void SetParentIds()
+        {
+        }
+
+
+
+
+        public string ArtsUZI
+        {
+            get { return _ArtsUZI; }
+            set { _ArtsUZI = value;}
+        }
+        public string ApplicatieID
+        {
+            get { return _ApplicatieID; }
+            set { _ApplicatieID = value;}
+        }
+        public string UZISysteemCertificaatNummer
+        {
+            get { return _UZISysteemCertificaatNummer; }
+            set { _UZISysteemCertificaatNummer = value;}
+        }
+
+
+        /// <summary>
+        /// Copies only the three strings; the base class state other than Id is not carried over.
+        /// </summary>
+        public His_AortaInfo Clone() 
+        {
+            His_AortaInfo obj = new His_AortaInfo(this.Id);
+            obj._ArtsUZI = this._ArtsUZI;
+            obj._ApplicatieID = this._ApplicatieID;
+            obj._UZISysteemCertificaatNummer = this._UZISysteemCertificaatNummer;
+            return obj;
+        }
+
+        /// <summary>
+        /// An empty or null path renders the whole object, known fields return an empty string
+        /// instead of null, and any other path falls through to the extra values of the base class.
+        /// </summary>
+        public override string StringValue(string Path) 
+        {
+
+            if (string.IsNullOrEmpty(Path))
+            {
+                return XMLInnerText("");
+            }
+            else if (Path == "/ArtsUZI")
+            {
+                if ((_ArtsUZI != null))
+                    return _ArtsUZI;
+                return "";
+            }
+            else if (Path == "/ApplicatieID")
+            {
+                if ((_ApplicatieID != null))
+                    return _ApplicatieID;
+                return "";
+            }
+            else if (Path == "/UZISysteemCertificaatNummer")
+            {
+                if ((_UZISysteemCertificaatNummer != null))
+                    return _UZISysteemCertificaatNummer;
+                return "";
+            }
+            else {
+            	// Convert.ToString turns a null extra value into an empty string, so unknown paths
+            	// never yield null here.
+            	return Convert.ToString(ExtraWaardeByPath(Path));
+            }
+        }
+
+        public override BaseOBRIFENObject SubBericht(string Name)
+        {
+            string nm = Name;
+            throw new Exception("Not found: " + Name);
+        }
+        
+        /// <summary>
+        /// Unlike StringValue, an unknown path throws here rather than consulting extra values.
+        /// </summary>
+        public override string XMLInnerText(string Path)
+        {
+
+            if (string.IsNullOrEmpty(Path))
+            {
+                System.Text.StringBuilder b = new System.Text.StringBuilder();
+
+                
+
+                if ((_ArtsUZI != null))
+                {
+                    // The element text is prefixed with an underscore, so the rendered value
+                    // differs from what GetValue returns for the same field.
+                    b.Append("<ArtsUZI>_" + ArtsUZI + "</ArtsUZI>");
+                }
+                else {
+                    // A null field is rendered as a lone closing tag, so the output is not
+                    // well-formed XML in that case.
+                    b.Append("</ArtsUZI>");
+                }
+
+
+                if ((_ApplicatieID != null))
+                {
+                    b.Append("<ApplicatieID>" + _ApplicatieID + "</ApplicatieID>");
+                }
+                else {
+                    b.Append("</ApplicatieID>");
+                }
+
+
+                if ((_UZISysteemCertificaatNummer != null))
+                {
+                    b.Append("<UZISysteemCertificaatNummer>" + _UZISysteemCertificaatNummer + "</UZISysteemCertificaatNummer>");
+                }
+                else {
+                    b.Append("</UZISysteemCertificaatNummer>");
+                }
+
+
+                return b.ToString();
+            }
+            else if (Path == "/ArtsUZI")
+            {
+                if ((_ArtsUZI != null))
+                    return _ArtsUZI;
+                return "";
+            }
+            else if (Path == "/ApplicatieID")
+            {
+                if ((_ApplicatieID != null))
+                    return _ApplicatieID;
+                return "";
+            }
+            else if (Path == "/UZISysteemCertificaatNummer")
+            {
+                if ((_UZISysteemCertificaatNummer != null))
+                    return _UZISysteemCertificaatNummer;
+                return "";
+            }
+            else {
+                throw new Exception("Path " + Path + " niet gevonden");
+
+            }
+        }
+
+        /// <summary>
+        /// Empty path returns the object itself; null fields come back as empty strings.
+        /// </summary>
+        public override object GetValue(string Path)
+        {
+
+            if (string.IsNullOrEmpty(Path))
+            {
+                return this;
+            }
+            else if (Path == "/ArtsUZI")
+            {
+                if ((_ArtsUZI != null))
+                    return _ArtsUZI;
+                return "";
+            }
+            else if (Path == "/ApplicatieID")
+            {
+                if ((_ApplicatieID != null))
+                    return _ApplicatieID;
+                return "";
+            }
+            else if (Path == "/UZISysteemCertificaatNummer")
+            {
+                if ((_UZISysteemCertificaatNummer != null))
+                    return _UZISysteemCertificaatNummer;
+                return "";
+            }
+
+
+            else {
+                return ExtraWaardeByPath(Path);
+            }
+
+
+
+        }
+
+        /// <summary>
+        /// Unknown paths are ignored without error, and a null Value throws because ToString is
+        /// called on it.
+        /// </summary>
+        public override void SetValue(string Path, object Value)
+        {
+			if (string.IsNullOrEmpty(Path))
+			{
+				throw new Exception("Path cannot be empty");
+			}
+			else if (Path == "/ArtsUZI")
+			{
+				_ArtsUZI = Value.ToString();
+			}
+			else if (Path == "/ApplicatieID")
+			{
+				_ApplicatieID = Value.ToString();
+			}
+			else if (Path == "/UZISysteemCertificaatNummer")
+			{
+				_UZISysteemCertificaatNummer = Value.ToString();
+			}
+        }
+     
+
+
+
+
+    }
+    
+    /// <summary>
+    /// Typed list that gives each added item an Id and points it at the list's parent.
+    /// </summary>
+    [Serializable()]
+    public class ListHis_AortaInfo : OBRIFENList<His_AortaInfo>
+    {
+	    public ListHis_AortaInfo(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen)
+		    : this()
+	    {
+
+		    // Builds placeholder objects carrying only the Id from each description; all fields
+		    // stay null.
+		    foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
+		    {
+			    His_AortaInfo Object = new His_AortaInfo();
+			    Object.Id = Omschrijving.Id;
+			    this.Add(Object);
+		    }
+
+	    }
+		
+		
+		    public ListHis_AortaInfo():base()
+		    {
+		    }
+
+        /// <summary>
+        /// The item is stored before the Id check, so an item with Id -1 is renumbered after it is
+        /// already in the list.
+        /// </summary>
+        public void Add(His_AortaInfo Item)
+        {
+            base.Add(Item);
+            if ((Item.Id == -1))
+            {
+                Item.Id = OBRIFEN.ModNewIds.NewId(enumOBRIFEN_Object.His_AortaInfo);
+            }
+            // Overwrites any previous parent, so an item moved between lists follows the last list
+            // it was added to.
+            Item.ParentObject = (BaseOBRIFENObject)this.Parent;
+        }
+        public void Remove(His_AortaInfo Item) 
+        {
+            base.Remove(Item);
+        }
+
+	    /// <summary>
+	    /// Items are added through Add, so each clone's ParentObject becomes this new list's
+	    /// Parent, which is not copied and so is left unset.
+	    /// </summary>
+	    public ListHis_AortaInfo Clone()
+	    {
+		    ListHis_AortaInfo Lijst = new ListHis_AortaInfo();
+		    Lijst.FieldName = this.FieldName;
+		    Lijst.ParentClassIdentifier = this.ParentClassIdentifier;
+		    foreach (His_AortaInfo Item in this)
+		    {
+			    Lijst.Add(Item.Clone());
+		    }
+		    return Lijst;
+	    }	
+    }
+    
+}

@@ -1,0 +1,62 @@
+using Cydetec.Logic.OBRIFENLogic.OBRIFENObjecten;
+using Cydetec.Data.DBMutations.Helpers;
+using Cydetec.Logic.Helpers.OZBex.Exchange;
+using Cydetec.Logic.Helpers.OZBex.Exchange.V3;
+using System.Collections.Generic;
+namespace OBRIFEN
+{
+    /// <summary>
+    /// Typed list of coupling start requests, with id assignment and parenting on Add.
+    /// </summary>
+    public class ListHis_Hardware_StartKoppeling : OBRIFENList<His_Hardware_StartKoppeling>
+    {
+        /// <summary>
+        /// Makes one placeholder per description with that description's Id; ResultaatPad stays
+        /// null.
+        /// </summary>
+        public ListHis_Hardware_StartKoppeling(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this()
+        {
+            foreach (OBRIFEN_Communicatie_ObjectOmschrijving Item in Omschrijvingen)
+            {
+                His_Hardware_StartKoppeling NieuwItem = new His_Hardware_StartKoppeling();
+                NieuwItem.Id = Item.Id;
+                this.Add(NieuwItem);
+            }
+        }
+        public ListHis_Hardware_StartKoppeling()
+        {
+        }
+        public void Add(His_Hardware_StartKoppeling Item)
+        {
+            base.Add(Item);
+            // Checked after base.Add, so the item is already in the list when it receives its id.
+            if (Item.Id == -1)
+            {
+                Item.Id = ModNewIds.NewId(Cydetec.Data.DBMutations.Exchange.enumOBRIFEN_Object.His_Hardware_StartKoppeling);
+            }
+            // Each item takes the list's current Parent; changing Parent later does not update
+            // items added earlier.
+            Item.ParentObject = (BaseOBRIFENObject)Parent;
+        }
+        public void Remove(His_Hardware_StartKoppeling Item)
+        {
+            base.Remove(Item);
+        }
+        /// <summary>
+        /// A deep copy with the same FieldName and ParentClassIdentifier. Patients and paths are
+        /// copied per item, and Ids are kept.
+        /// </summary>
+        public ListHis_Hardware_StartKoppeling Clone()
+        {
+            ListHis_Hardware_StartKoppeling _This = this;
+            ListHis_Hardware_StartKoppeling New = new ListHis_Hardware_StartKoppeling();
+            New.FieldName = FieldName;
+            New.ParentClassIdentifier = ParentClassIdentifier;
+            foreach (var Item in _This)
+            {
+                New.Add(Item.Clone());
+            }
+            return New;
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using VB = Microsoft.VisualBasic.CompilerServices;
+using System.Collections.Generic;
+namespace OBRIFEN
+{
+	/// <summary>
+	/// Typed list of date-range conditions; each item added gets an id if it has none and is linked
+	/// to the list's parent.
+	/// </summary>
+	public class ListHis_Voorwaarde_DatumTussen : OBRIFENList<His_Voorwaarde_DatumTussen>
+	{
+		/// <summary>
+		/// One item per description, keeping the description's id instead of the freshly generated
+		/// one.
+		/// </summary>
+		public ListHis_Voorwaarde_DatumTussen(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this()
+		{
+			foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
+			{
+				var oItem = new His_Voorwaarde_DatumTussen();
+				oItem.Id = Omschrijving.Id;
+				Add(oItem);
+			}
+		}
+		public ListHis_Voorwaarde_DatumTussen()
+		{
+		}
+		public void Add(His_Voorwaarde_DatumTussen Item)
+		{
+			base.Add(Item);
+			// Only an id of -1 is replaced, so ids already set survive.
+			if (Item.Id == -1)
+				Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Voorwaarde_DatumTussen);
+			Item.ParentObject = (BaseOBRIFENObject)Parent;
+		}
+		public void Remove(His_Voorwaarde_DatumTussen Item)
+		{
+			base.Remove(Item);
+		}
+		/// <summary>
+		/// Deep copy: items are cloned and re-added, so the copy's items point to the copy's
+		/// parent.
+		/// </summary>
+		public new ListHis_Voorwaarde_DatumTussen Clone()
+		{
+			var col = this;
+			var aCopy = new ListHis_Voorwaarde_DatumTussen();
+			aCopy.FieldName = FieldName;
+			aCopy.ParentClassIdentifier = ParentClassIdentifier;
+			foreach (var x in col)
+			{
+				aCopy.Add(x.Clone());
+			}
+			return aCopy;
+		}
+	}
+}
