@@ -168,7 +168,7 @@ namespace OBRIFEN
         /// <summary>
         /// An empty path returns the child elements without a wrapping root element. Values are
         /// concatenated as they are, with no XML escaping, so text containing '&lt;' or '&amp;'
-        /// produces malformed XML. A null field yields only a closing tag. Items are not rendered.
+        /// produces malformed XML. A null field yields an empty element. Items are not rendered.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -183,7 +183,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            loResult.Append("</CommunicatieStatus>");
+                            loResult.Append("<CommunicatieStatus/>");
                         }
 
                         if (_StatusTekst is object)
@@ -192,7 +192,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            loResult.Append("</StatusTekst>");
+                            loResult.Append("<StatusTekst/>");
                         }
 
                         if (_UitgebreideStatus is object)
@@ -201,7 +201,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            loResult.Append("</UitgebreideStatus>");
+                            loResult.Append("<UitgebreideStatus/>");
                         }
 
                         return loResult.ToString();
@@ -697,7 +697,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// Concatenates the fields as child elements with no escaping. A null string field writes
-        /// only its closing tag. Items are not included, and unknown paths throw instead of falling
+        /// an empty element. Items are not included, and unknown paths throw instead of falling
         /// back to extra values.
         /// </summary>
         public override string XMLInnerText(string Path)
@@ -713,7 +713,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            loResult.Append("</Titel>");
+                            loResult.Append("<Titel/>");
                         }
 
                         if (_SubTitel is object)
@@ -722,7 +722,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            loResult.Append("</SubTitel>");
+                            loResult.Append("<SubTitel/>");
                         }
 
                         if (_GUID is object)
@@ -731,7 +731,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            loResult.Append("</GUID>");
+                            loResult.Append("<GUID/>");
                         }
 
                         if (_EnableAls is object)
@@ -740,7 +740,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            loResult.Append("</EnableAls>");
+                            loResult.Append("<EnableAls/>");
                         }
 
                         if (_OpmaakHint is object)
@@ -749,7 +749,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            loResult.Append("</OpmaakHint>");
+                            loResult.Append("<OpmaakHint/>");
                         }
 
                         // Conversions.ToString of a Boolean gives "True" or "False", while the

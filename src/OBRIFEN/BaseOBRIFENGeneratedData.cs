@@ -4,10 +4,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 
-using ZMQCommander;
 
-using OBRIFEN.ZIS;
-using OBRIFEN.ZIS.Data;
 
 namespace OBRIFEN
 {
@@ -173,19 +170,19 @@ namespace OBRIFEN
 				if (_ZenderIP != null) {sb.Append ("<ZenderIP>" +_ZenderIP + "</ZenderIP>");}
 				else
 				{
-					sb.Append ("</ZenderIP>");
+					sb.Append ("<ZenderIP/>");
 				}
 
 				if (_OntvangerEntiteit != null) {sb.Append ("<OntvangerEntiteit>" +_OntvangerEntiteit + "</OntvangerEntiteit>");}
 				else
 				{
-					sb.Append ("</OntvangerEntiteit>");
+					sb.Append ("<OntvangerEntiteit/>");
 				}
 
 				if (_Key != null) {sb.Append ("<Key>" +_Key + "</Key>");}
 				else
 				{
-					sb.Append ("</Key>");
+					sb.Append ("<Key/>");
 				}
 				return sb.ToString () ;
 			}
@@ -886,19 +883,19 @@ namespace OBRIFEN
 				if (_CommunicatieStatus != null) {sb.Append ("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");}
 				else
 				{
-					sb.Append ("</CommunicatieStatus>");
+					sb.Append ("<CommunicatieStatus/>");
 				}
 
 				if (_StatusTekst != null) {sb.Append ("<StatusTekst>" +_StatusTekst + "</StatusTekst>");}
 				else
 				{
-					sb.Append ("</StatusTekst>");
+					sb.Append ("<StatusTekst/>");
 				}
 
 				if (_UitgebreideStatus != null) {sb.Append ("<UitgebreideStatus>" +_UitgebreideStatus + "</UitgebreideStatus>");}
 				else
 				{
-					sb.Append ("</UitgebreideStatus>");
+					sb.Append ("<UitgebreideStatus/>");
 				}
 				// Administratief and Instellingen are written without null checks, because the
 				// constructors always fill them.

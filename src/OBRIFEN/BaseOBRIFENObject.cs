@@ -273,7 +273,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    OBRIFEN_XML.Append("</CommunicatieStatus>");
+                    OBRIFEN_XML.Append("<CommunicatieStatus/>");
                 }
 
                 if (_StatusTekst is object)
@@ -282,7 +282,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    OBRIFEN_XML.Append("</StatusTekst>");
+                    OBRIFEN_XML.Append("<StatusTekst/>");
                 }
 
                 if (_UitgebreideStatus is object)
@@ -291,7 +291,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    OBRIFEN_XML.Append("</UitgebreideStatus>");
+                    OBRIFEN_XML.Append("<UitgebreideStatus/>");
                 }
 
                 return OBRIFEN_XML.ToString();
@@ -614,7 +614,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    OBRIFEN_XML.Append("</ZenderIP>");
+                    OBRIFEN_XML.Append("<ZenderIP/>");
                 }
 
                 if (_OntvangerEntiteit is object)
@@ -623,7 +623,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    OBRIFEN_XML.Append("</OntvangerEntiteit>");
+                    OBRIFEN_XML.Append("<OntvangerEntiteit/>");
                 }
 
                 if (_ObjectId is object)
@@ -632,7 +632,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    OBRIFEN_XML.Append("</ObjectId>");
+                    OBRIFEN_XML.Append("<ObjectId/>");
                 }
 
                 return OBRIFEN_XML.ToString();

@@ -414,13 +414,13 @@ namespace OBRIFEN {
 					Buffer.Append("<BronEntiteit>" + this._BronEntiteit + "</BronEntiteit>");
 				}
 				else {
-					Buffer.Append("</BronEntiteit>");
+					Buffer.Append("<BronEntiteit/>");
 				}
 				if (this._ObjectType != null) {
 					Buffer.Append("<ObjectType>" + this._ObjectType.EnumNaam + "</ObjectType>");
 				}
 				else {
-					Buffer.Append("</ObjectType>");
+					Buffer.Append("<ObjectType/>");
 				}
 				// The whole-object text formats the date with VB conversion rules. This differs
 				// from the xsd form used for the single "/VersieDatum" path.
@@ -429,37 +429,37 @@ namespace OBRIFEN {
 					Buffer.Append("<Identifier>" + this._Identifier + "</Identifier>");
 				}
 				else {
-					Buffer.Append("</Identifier>");
+					Buffer.Append("<Identifier/>");
 				}
 				if (this._Omschrijving != null) {
 					Buffer.Append("<Omschrijving>" + this._Omschrijving + "</Omschrijving>");
 				}
 				else {
-					Buffer.Append("</Omschrijving>");
+					Buffer.Append("<Omschrijving/>");
 				}
 				if (this._Categorie != null) {
 					Buffer.Append("<Categorie>" + this._Categorie + "</Categorie>");
 				}
 				else {
-					Buffer.Append("</Categorie>");
+					Buffer.Append("<Categorie/>");
 				}
 				if (this._InstellingenIdentifier != null) {
 					Buffer.Append("<InstellingenIdentifier>" + this._InstellingenIdentifier + "</InstellingenIdentifier>");
 				}
 				else {
-					Buffer.Append("</InstellingenIdentifier>");
+					Buffer.Append("<InstellingenIdentifier/>");
 				}
 				if (this._Waar != null) {
 					Buffer.Append("<Waar>" + this._Waar.EnumNaam + "</Waar>");
 				}
 				else {
-					Buffer.Append("</Waar>");
+					Buffer.Append("<Waar/>");
 				}
 				if (this._Commando != null) {
 					Buffer.Append("<Commando>" + this._Commando + "</Commando>");
 				}
 				else {
-					Buffer.Append("</Commando>");
+					Buffer.Append("<Commando/>");
 				}
 
 
@@ -467,31 +467,31 @@ namespace OBRIFEN {
 					Buffer.Append("<InstellingenCommando>" + this._InstellingenCommando + "</InstellingenCommando>");
 				}
 				else {
-					Buffer.Append("</InstellingenCommando>");
+					Buffer.Append("<InstellingenCommando/>");
 				}
 				if (this._InstellingenUitlegURL != null) {
 					Buffer.Append("<InstellingenUitlegURL>" + this._InstellingenUitlegURL + "</InstellingenUitlegURL>");
 				}
 				else {
-					Buffer.Append("</InstellingenUitlegURL>");
+					Buffer.Append("<InstellingenUitlegURL/>");
 				}
 				if (this._Wizard != null) {
 					Buffer.Append("<Wizard>" + this._Wizard.EnumNaam + "</Wizard>");
 				}
 				else {
-					Buffer.Append("</Wizard>");
+					Buffer.Append("<Wizard/>");
 				}
 				if (this._Auteur != null) {
 					Buffer.Append("<Auteur>" + this._Auteur + "</Auteur>");
 				}
 				else {
-					Buffer.Append("</Auteur>");
+					Buffer.Append("<Auteur/>");
 				}
 				if (this._Pad != null) {
 					Buffer.Append("<Pad>" + this._Pad + "</Pad>");
 				}
 				else {
-					Buffer.Append("</Pad>");
+					Buffer.Append("<Pad/>");
 				}
 
 
@@ -499,25 +499,25 @@ namespace OBRIFEN {
 					Buffer.Append("<VertaalOutput>" + this._VertaalOutput.EnumNaam + "</VertaalOutput>");
 				}
 				else {
-					Buffer.Append("</VertaalOutput>");
+					Buffer.Append("<VertaalOutput/>");
 				}
 				if (this._FixedOutputFile != null) {
 					Buffer.Append("<FixedOutputFile>" + this._FixedOutputFile + "</FixedOutputFile>");
 				}
 				else {
-					Buffer.Append("</FixedOutputFile>");
+					Buffer.Append("<FixedOutputFile/>");
 				}
 				if (this._CommandLine != null) {
 					Buffer.Append("<CommandLine>" + this._CommandLine + "</CommandLine>");
 				}
 				else {
-					Buffer.Append("</CommandLine>");
+					Buffer.Append("<CommandLine/>");
 				}
 				if (this._SetupURL != null) {
 					Buffer.Append("<SetupURL>" + this._SetupURL + "</SetupURL>");
 				}
 				else {
-					Buffer.Append("</SetupURL>");
+					Buffer.Append("<SetupURL/>");
 				}
 
 

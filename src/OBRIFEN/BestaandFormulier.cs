@@ -312,12 +312,12 @@ namespace OBRIFEN
 				if (this._BronEntiteit != null) {
 					Result.Append("<BronEntiteit>" + this._BronEntiteit + "</BronEntiteit>");
 				} else {
-					Result.Append("</BronEntiteit>");								
+					Result.Append("<BronEntiteit/>");								
 				}
 				if (this._ObjectType != null) {
 					Result.Append("<ObjectType>" + this._ObjectType.EnumNaam + "</ObjectType>");
 				} else {
-					Result.Append("</ObjectType>");								
+					Result.Append("<ObjectType/>");								
 				}
 				// Conversions.ToString formats the date with the Visual Basic rules for the
 				// current culture, not with the XmlConvert form used for the /VersieDatum path.
@@ -325,77 +325,77 @@ namespace OBRIFEN
 				if (this._Identifier != null) {
 					Result.Append("<Identifier>" + this._Identifier + "</Identifier>");
 				} else {
-					Result.Append("</Identifier>");								
+					Result.Append("<Identifier/>");								
 				}
 				if (this._Omschrijving != null) {
 					Result.Append("<Omschrijving>" + this._Omschrijving + "</Omschrijving>");
 				} else {
-					Result.Append("</Omschrijving>");								
+					Result.Append("<Omschrijving/>");								
 				}
 				if (this._Categorie != null) {
 					Result.Append("<Categorie>" + this._Categorie + "</Categorie>");
 				} else {
-					Result.Append("</Categorie>");								
+					Result.Append("<Categorie/>");								
 				}
 				if (this._InstellingenIdentifier != null) {
 					Result.Append("<InstellingenIdentifier>" + this._InstellingenIdentifier + "</InstellingenIdentifier>");
 				} else {
-					Result.Append("</InstellingenIdentifier>");								
+					Result.Append("<InstellingenIdentifier/>");								
 				}
 				if (this._Waar != null) {
 					Result.Append("<Waar>" + this._Waar.EnumNaam + "</Waar>");
 				} else {
-					Result.Append("</Waar>");								
+					Result.Append("<Waar/>");								
 				}
 				if (this._Commando != null) {
 					Result.Append("<Commando>" + this._Commando + "</Commando>");
 				} else {
-					Result.Append("</Commando>");								
+					Result.Append("<Commando/>");								
 				}
 				if (this._InstellingenCommando != null) {
 					Result.Append("<InstellingenCommando>" + this._InstellingenCommando + "</InstellingenCommando>");
 				} else {
-					Result.Append("</InstellingenCommando>");								
+					Result.Append("<InstellingenCommando/>");								
 				}
 				if (this._InstellingenUitlegURL != null) {
 					Result.Append("<InstellingenUitlegURL>" + this._InstellingenUitlegURL + "</InstellingenUitlegURL>");
 				} else {
-					Result.Append("</InstellingenUitlegURL>");								
+					Result.Append("<InstellingenUitlegURL/>");								
 				}
 				if (this._Wizard != null) {
 					Result.Append("<Wizard>" + this._Wizard.EnumNaam + "</Wizard>");
 				} else {
-					Result.Append("</Wizard>");								
+					Result.Append("<Wizard/>");								
 				}
 				if (this._Auteur != null) {
 					Result.Append("<Auteur>" + this._Auteur + "</Auteur>");
 				} else {
-					Result.Append("</Auteur>");								
+					Result.Append("<Auteur/>");								
 				}
 				if (this._Method != null) {
 					Result.Append("<Method>" + this._Method.EnumNaam + "</Method>");
 				} else {
-					Result.Append("</Method>");								
+					Result.Append("<Method/>");								
 				}
 				if (this._VensterNaam != null) {
 					Result.Append("<VensterNaam>" + this._VensterNaam + "</VensterNaam>");
 				} else {
-					Result.Append("</VensterNaam>");								
+					Result.Append("<VensterNaam/>");								
 				}
 				if (this._PanelNaam != null) {
 					Result.Append("<PanelNaam>" + this._PanelNaam + "</PanelNaam>");
 				} else {
-					Result.Append("</PanelNaam>");								
+					Result.Append("<PanelNaam/>");								
 				}
 				if (this._URL != null) {
 					Result.Append("<URL>" + this._URL + "</URL>");
 				} else {
-					Result.Append("</URL>");								
+					Result.Append("<URL/>");								
 				}
 				if (this._StartIn != null) {
 					Result.Append("<StartIn>" + this._StartIn.EnumNaam + "</StartIn>");
 				} else {
-					Result.Append("</StartIn>");								
+					Result.Append("<StartIn/>");								
 				}
 				// The browser element is always written with no content, whatever the list holds.
 				Result.Append("<VerplichteBrowser>");
@@ -403,12 +403,12 @@ namespace OBRIFEN
 				if (this._Methode != null) {
 					Result.Append("<Methode>" + this._Methode.EnumNaam + "</Methode>");
 				} else {
-					Result.Append("</Methode>");								
+					Result.Append("<Methode/>");								
 				}
 				if (this._RedirectMelding != null) {
 					Result.Append("<RedirectMelding>" + this._RedirectMelding + "</RedirectMelding>");
 				} else {
-					Result.Append("</RedirectMelding>");								
+					Result.Append("<RedirectMelding/>");								
 				}
 				return Result.ToString();
 			}

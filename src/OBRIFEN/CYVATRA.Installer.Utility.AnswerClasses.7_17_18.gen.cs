@@ -1,4 +1,3 @@
-using OpenZorgLibrary.Misc;
 using System;
 
 namespace OBRIFEN

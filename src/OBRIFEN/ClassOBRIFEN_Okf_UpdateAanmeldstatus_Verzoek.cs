@@ -319,7 +319,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmp.Append("</ZenderIP>");
+					tmp.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -327,7 +327,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmp.Append("</OntvangerEntiteit>");
+					tmp.Append("<OntvangerEntiteit/>");
 				}
 				tmp.Append("<DBC>");
 				tmp.Append("</DBC>");

@@ -139,7 +139,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmp.Append("</CommunicatieStatus>");
+					tmp.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -147,7 +147,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmp.Append("</StatusTekst>");
+					tmp.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -155,7 +155,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmp.Append("</UitgebreideStatus>");
+					tmp.Append("<UitgebreideStatus/>");
 				}
 				if (_Transactiestatus != null)
 				{
@@ -163,7 +163,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmp.Append("</Transactiestatus>");
+					tmp.Append("<Transactiestatus/>");
 				}
 				return tmp.ToString();
 			}

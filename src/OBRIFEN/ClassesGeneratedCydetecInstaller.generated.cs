@@ -1,4 +1,3 @@
-using OBRIFENBase;
 using System;
 using System.IO;
 using System.Xml;
@@ -7,8 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic.CompilerServices;
-using OBRIFENSql;
-using OZBqry;
 
 namespace OBRIFEN
 {
@@ -337,8 +334,8 @@ public override void SetParentIds()
         if (Path == "")
         {
             System.Text.StringBuilder returnValue = new System.Text.StringBuilder();
-            // The text is appended as it is, without XML escaping. A null field writes only its
-            // closing tag.
+            // The text is appended as it is, without XML escaping. A null field writes an empty
+            // element.
             if (_HisPatientnummer != null)
             {
                 // ATC, HPK, PRK and the patient number get a "_" in front of the value, for
@@ -347,7 +344,7 @@ public override void SetParentIds()
             }
             else
             {
-                returnValue.Append("</HisPatientnummer>");
+                returnValue.Append("<HisPatientnummer/>");
             }
             // Conversions.ToString formats the date by the current culture. The same date read by
             // path uses XmlConvert instead, so the two texts for one date differ.
@@ -358,7 +355,7 @@ public override void SetParentIds()
             }
             else
             {
-                returnValue.Append("</ATC>");
+                returnValue.Append("<ATC/>");
             }
             if (_HPK != null)
             {
@@ -366,7 +363,7 @@ public override void SetParentIds()
             }
             else
             {
-                returnValue.Append("</HPK>");
+                returnValue.Append("<HPK/>");
             }
             if (_PRK != null)
             {
@@ -374,7 +371,7 @@ public override void SetParentIds()
             }
             else
             {
-                returnValue.Append("</PRK>");
+                returnValue.Append("<PRK/>");
             }
             if (_ReceptNummer != null)
             {
@@ -382,7 +379,7 @@ public override void SetParentIds()
             }
             else
             {
-                returnValue.Append("</ReceptNummer>");
+                returnValue.Append("<ReceptNummer/>");
             }
             returnValue.Append("<NummerBinnenRecept>" + (_NummerBinnenRecept) + "</NummerBinnenRecept>");
             if (_Omschrijving != null)
@@ -391,7 +388,7 @@ public override void SetParentIds()
             }
             else
             {
-                returnValue.Append("</Omschrijving>");
+                returnValue.Append("<Omschrijving/>");
             }
             if (_Dosering != null)
             {
@@ -399,7 +396,7 @@ public override void SetParentIds()
             }
             else
             {
-                returnValue.Append("</Dosering>");
+                returnValue.Append("<Dosering/>");
             }
             returnValue.Append("<EindDatum>" + Conversions.ToString(_EindDatum) + "</EindDatum>");
             // Joining a bool into a string gives "True" or "False", while the path lookups return
@@ -411,7 +408,7 @@ public override void SetParentIds()
             }
             else
             {
-                returnValue.Append("</OorspronkelijkeVoorschrijver>");
+                returnValue.Append("<OorspronkelijkeVoorschrijver/>");
             }
             returnValue.Append("<Aantal>" + (_Aantal) + "</Aantal>");
             return returnValue.ToString();
@@ -1083,7 +1080,7 @@ _SubQuerys.ParentId = _Id;
             }
             else
             {
-                returnValue.Append("</Omschrijving>");
+                returnValue.Append("<Omschrijving/>");
             }
             if (_ToonType != null)
             {
@@ -1091,7 +1088,7 @@ _SubQuerys.ParentId = _Id;
             }
             else
             {
-                returnValue.Append("</ToonType>");
+                returnValue.Append("<ToonType/>");
             }
             returnValue.Append("<Query>" + (_Query.XMLInnerText("") + "</Query>"));
             returnValue.Append("<View>" + (_View.XMLInnerText("") + "</View>"));

@@ -1118,15 +1118,15 @@ namespace OBRIFEN {
                                     + "</ZenderIP>"));
                 }
                 else {
-                    // When the value is null, only a closing tag is written here.
-                    tgt.Append("</ZenderIP>");
+                    // When the value is null, an empty element is written here.
+                    tgt.Append("<ZenderIP/>");
                 }
                 if ((this._OntvangerEntiteit != null)) {
                     tgt.Append((("<OntvangerEntiteit>" + this._OntvangerEntiteit) 
                                     + "</OntvangerEntiteit>"));
                 }
                 else {
-                    tgt.Append("</OntvangerEntiteit>");
+                    tgt.Append("<OntvangerEntiteit/>");
                 }
                 return tgt.ToString();
             }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic.CompilerServices;
-using OBRIFENModuleClasses;
 using OBRIFEN;
 
 namespace OBRIFEN
@@ -205,7 +204,7 @@ namespace OBRIFEN
 				if (_AgendaNaam != null)
 					str.Append("<AgendaNaam>" + _AgendaNaam + "</AgendaNaam>");
 				else
-					str.Append("</AgendaNaam>");
+					str.Append("<AgendaNaam/>");
 				return str.ToString();
 			}
 			else if (Path == "/Start")

@@ -190,7 +190,7 @@ namespace OBRIFEN
 
 		/// <summary>
 		/// With an empty path this writes the whole body in element order; Feiten is not written. A
-		/// null status field produces a lone closing tag rather than an empty element.
+		/// null status field produces an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -199,17 +199,17 @@ namespace OBRIFEN
 				if ((_CommunicatieStatus != null)) {
 					A.Append(("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>"));
 				} else {
-					A.Append(("</CommunicatieStatus>"));
+					A.Append(("<CommunicatieStatus/>"));
 				}
 				if ((_StatusTekst != null)) {
 					A.Append(("<StatusTekst>" + _StatusTekst + "</StatusTekst>"));
 				} else {
-					A.Append(("</StatusTekst>"));
+					A.Append(("<StatusTekst/>"));
 				}
 				if ((_UitgebreideStatus != null)) {
 					A.Append(("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>"));
 				} else {
-					A.Append(("</UitgebreideStatus>"));
+					A.Append(("<UitgebreideStatus/>"));
 				}
 				// Not null-checked here, unlike the per-path branch below; the constructors always
 				// set a pharmacy.
@@ -504,22 +504,22 @@ namespace OBRIFEN
 				if ((_ZenderIP != null)) {
 					A.Append(("<ZenderIP>" + _ZenderIP + "</ZenderIP>"));
 				} else {
-					A.Append(("</ZenderIP>"));
+					A.Append(("<ZenderIP/>"));
 				}
 				if ((_OntvangerEntiteit != null)) {
 					A.Append(("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>"));
 				} else {
-					A.Append(("</OntvangerEntiteit>"));
+					A.Append(("<OntvangerEntiteit/>"));
 				}
 				if ((_ObjectId != null)) {
 					A.Append(("<ObjectId>" + _ObjectId + "</ObjectId>"));
 				} else {
-					A.Append(("</ObjectId>"));
+					A.Append(("<ObjectId/>"));
 				}
 				if ((_Praktijk != null)) {
 					A.Append(("<Praktijk>" + _Praktijk + "</Praktijk>"));
 				} else {
-					A.Append(("</Praktijk>"));
+					A.Append(("<Praktijk/>"));
 				}
 				return A.ToString();
 			} else if ((Operators.CompareString(Path, "/Identificatie", false) == 0)) {

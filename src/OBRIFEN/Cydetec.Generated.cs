@@ -167,10 +167,9 @@ namespace OBRIFEN
         }
         else
         {
-          // When a field is null, only a closing tag is appended and no opening tag. A null status
-          // with text "OK" therefore renders as
-          // "</CommunicatieStatus><StatusTekst>OK</StatusTekst>...".
-          sb.Append("</CommunicatieStatus>");
+          // When a field is null, an empty element is appended. A null status with text "OK"
+          // therefore renders as "<CommunicatieStatus/><StatusTekst>OK</StatusTekst>...".
+          sb.Append("<CommunicatieStatus/>");
         }
         if ((this._StatusTekst != null))
         {
@@ -180,7 +179,7 @@ namespace OBRIFEN
         }
         else
         {
-          sb.Append("</StatusTekst>");
+          sb.Append("<StatusTekst/>");
         }
         if ((this._UitgebreideStatus != null))
         {
@@ -188,7 +187,7 @@ namespace OBRIFEN
         }
         else
         {
-          sb.Append("</UitgebreideStatus>");
+          sb.Append("<UitgebreideStatus/>");
         }
         return sb.ToString();
       }
@@ -593,7 +592,7 @@ namespace OBRIFEN
         }
         else
         {
-          sb.Append("</ZenderIP>");
+          sb.Append("<ZenderIP/>");
         }
         if ((this._OntvangerEntiteit != null))
         {
@@ -601,7 +600,7 @@ namespace OBRIFEN
         }
         else
         {
-          sb.Append("</OntvangerEntiteit>");
+          sb.Append("<OntvangerEntiteit/>");
         }
         // Conversions.ToString uses the current culture's date format, so the full rendering
         // differs from the "/Start" path. That path uses XmlConvert in local mode, so the two

@@ -167,8 +167,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field is written as a lone closing tag, not as an empty element.
-                    sb.Append("</CommunicatieStatus>");
+                    // A null field is written as an empty element.
+                    sb.Append("<CommunicatieStatus/>");
                 }
                 if (this._StatusTekst != null)
                 {
@@ -178,7 +178,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 }
                 if (this._UitgebreideStatus != null)
                 {
@@ -186,7 +186,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 }
                 return sb.ToString();
 
@@ -392,7 +392,7 @@ namespace OBRIFEN
                 Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.Cydetec_Koppelingen_ZoekBestaandeKoppelingen_Antwoord);
             }
 
-            Item.ParentObject = this.Parent;
+            Item.ParentObject = (BaseOBRIFENObject)this.Parent;
         }
 
         public void Remove(Cydetec_Koppelingen_ZoekBestaandeKoppelingen_Antwoord Item)

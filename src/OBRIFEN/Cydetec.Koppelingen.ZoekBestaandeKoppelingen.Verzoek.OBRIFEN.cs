@@ -180,7 +180,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ZenderIP>");
+                    sb.Append("<ZenderIP/>");
                 }
                 if (this._OntvangerEntiteit != null)
                 {
@@ -188,7 +188,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit/>");
                 }
                 if (this._Query != null)
                 {
@@ -196,7 +196,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Query>");
+                    sb.Append("<Query/>");
                 }
                 return sb.ToString();
 
@@ -421,7 +421,7 @@ namespace OBRIFEN
                 Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.Cydetec_Koppelingen_ZoekBestaandeKoppelingen_Verzoek);
             }
 
-            Item.ParentObject = this.Parent;
+            Item.ParentObject = (BaseOBRIFENObject)this.Parent;
         }
 
         public void Remove(Cydetec_Koppelingen_ZoekBestaandeKoppelingen_Verzoek Item)

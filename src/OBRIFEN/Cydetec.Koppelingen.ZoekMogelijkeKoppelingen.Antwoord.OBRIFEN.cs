@@ -130,7 +130,7 @@ namespace OBRIFEN
 
 
         /// <summary>
-        /// Writes only the three status elements, each null one as a lone closing tag; the values
+        /// Writes only the three status elements, each null one as an empty element; the values
         /// are not escaped.
         /// </summary>
         public override String XMLInnerText(String Path)
@@ -145,7 +145,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</CommunicatieStatus>");
+                    sb.Append("<CommunicatieStatus/>");
                 }
                 if (this._StatusTekst != null)
                 {
@@ -153,7 +153,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 }
                 if (this._UitgebreideStatus != null)
                 {
@@ -161,7 +161,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 }
                 return sb.ToString();
 
@@ -352,7 +352,7 @@ namespace OBRIFEN
                 Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.Cydetec_Koppelingen_ZoekMogelijkeKoppelingen_Antwoord);
             }
 
-            Item.ParentObject = this.Parent;
+            Item.ParentObject = (BaseOBRIFENObject)this.Parent;
         }
 
         public void Remove(Cydetec_Koppelingen_ZoekMogelijkeKoppelingen_Antwoord Item)

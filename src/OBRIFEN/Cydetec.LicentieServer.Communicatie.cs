@@ -338,7 +338,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _XMLOut.Append("</ZenderIP>");
+                    _XMLOut.Append("<ZenderIP/>");
                 }
 
                 if (this._OntvangerEntiteit != null)
@@ -347,7 +347,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _XMLOut.Append("</OntvangerEntiteit>");
+                    _XMLOut.Append("<OntvangerEntiteit/>");
                 }
 
                 // The same applies to Instellingen. All constructors create one, but
@@ -916,7 +916,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _XMLOut.Append("</Font>");
+                    _XMLOut.Append("<Font/>");
                 }
 
                 _XMLOut.Append("<Stijl>");

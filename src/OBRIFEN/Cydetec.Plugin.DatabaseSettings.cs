@@ -231,7 +231,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</HostName>");
+					Sb.Append("<HostName/>");
 				}
 				if ((_Port != null))
 				{
@@ -239,7 +239,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</Port>");
+					Sb.Append("<Port/>");
 				}
 				if ((_UserName != null))
 				{
@@ -247,7 +247,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</UserName>");
+					Sb.Append("<UserName/>");
 				}
 				if ((_Password != null))
 				{
@@ -255,7 +255,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</Password>");
+					Sb.Append("<Password/>");
 				}
 				if ((_Database != null))
 				{
@@ -263,7 +263,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</Database>");
+					Sb.Append("<Database/>");
 				}
 				return Sb.ToString();
 			}
@@ -611,7 +611,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</CommunicatieStatus>");
+					Sb.Append("<CommunicatieStatus/>");
 				}
 				if ((_StatusTekst != null))
 				{
@@ -619,7 +619,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</StatusTekst>");
+					Sb.Append("<StatusTekst/>");
 				}
 				if ((_UitgebreideStatus != null))
 				{
@@ -627,7 +627,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</UitgebreideStatus>");
+					Sb.Append("<UitgebreideStatus/>");
 				}
 				return Sb.ToString();
 			}
@@ -949,7 +949,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</ZenderIP>");
+					Sb.Append("<ZenderIP/>");
 				}
 				if ((_OntvangerEntiteit != null))
 				{
@@ -957,7 +957,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</OntvangerEntiteit>");
+					Sb.Append("<OntvangerEntiteit/>");
 				}
 				if ((_ObjectId != null))
 				{
@@ -965,7 +965,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</ObjectId>");
+					Sb.Append("<ObjectId/>");
 				}
 				return Sb.ToString();
 			}

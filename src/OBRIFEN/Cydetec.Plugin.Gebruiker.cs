@@ -271,7 +271,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					a.Append("</GebruikerNaam>");
+					a.Append("<GebruikerNaam/>");
 				}
 				if (_GebruikerWachtwoord != null)
 				{
@@ -279,7 +279,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					a.Append("</GebruikerWachtwoord>");
+					a.Append("<GebruikerWachtwoord/>");
 				}
 				// The Verwijzer element is written without a null check, unlike in the single-path
 				// branches.
@@ -290,7 +290,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					a.Append("</PraktijkAGB>");
+					a.Append("<PraktijkAGB/>");
 				}
 				return a.ToString();
 			}
@@ -631,7 +631,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					a.Append("</CommunicatieStatus>");
+					a.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -639,7 +639,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					a.Append("</StatusTekst>");
+					a.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -647,7 +647,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					a.Append("</UitgebreideStatus>");
+					a.Append("<UitgebreideStatus/>");
 				}
 				return a.ToString();
 			}
@@ -949,7 +949,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					a.Append("</ZenderIP>");
+					a.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -957,7 +957,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					a.Append("</OntvangerEntiteit>");
+					a.Append("<OntvangerEntiteit/>");
 				}
 				if (_Query != null)
 				{
@@ -965,7 +965,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					a.Append("</Query>");
+					a.Append("<Query/>");
 				}
 				return a.ToString();
 			}

@@ -513,7 +513,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</BronEntiteit>");
+                    sb.Append("<BronEntiteit/>");
                 }
 
                 if (_ObjectType != null)
@@ -522,7 +522,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ObjectType>");
+                    sb.Append("<ObjectType/>");
                 }
 
                 // This goes through DateTime.ToString, so its format follows the current culture,
@@ -535,7 +535,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Identifier>");
+                    sb.Append("<Identifier/>");
                 }
 
                 if (_Omschrijving != null)
@@ -544,7 +544,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Omschrijving>");
+                    sb.Append("<Omschrijving/>");
                 }
 
                 if (_Categorie != null)
@@ -553,7 +553,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Categorie>");
+                    sb.Append("<Categorie/>");
                 }
 
                 if (_InstellingenIdentifier != null)
@@ -562,7 +562,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</InstellingenIdentifier>");
+                    sb.Append("<InstellingenIdentifier/>");
                 }
 
                 if (_Waar != null)
@@ -571,7 +571,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Waar>");
+                    sb.Append("<Waar/>");
                 }
 
                 if (_Commando != null)
@@ -580,7 +580,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Commando>");
+                    sb.Append("<Commando/>");
                 }
 
                 if (_InstellingenCommando != null)
@@ -589,7 +589,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</InstellingenCommando>");
+                    sb.Append("<InstellingenCommando/>");
                 }
 
                 if (_InstellingenUitlegURL != null)
@@ -598,7 +598,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</InstellingenUitlegURL>");
+                    sb.Append("<InstellingenUitlegURL/>");
                 }
 
                 if (_Wizard != null)
@@ -607,7 +607,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Wizard>");
+                    sb.Append("<Wizard/>");
                 }
 
                 if (_Auteur != null)
@@ -616,7 +616,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Auteur>");
+                    sb.Append("<Auteur/>");
                 }
 
                 if (_Method != null)
@@ -625,7 +625,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Method>");
+                    sb.Append("<Method/>");
                 }
 
                 if (_VensterNaam != null)
@@ -634,7 +634,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</VensterNaam>");
+                    sb.Append("<VensterNaam/>");
                 }
 
                 if (_PanelNaam != null)
@@ -643,7 +643,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</PanelNaam>");
+                    sb.Append("<PanelNaam/>");
                 }
 
                 if (_URL != null)
@@ -652,7 +652,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</URL>");
+                    sb.Append("<URL/>");
                 }
 
                 if (_StartIn != null)
@@ -661,7 +661,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</StartIn>");
+                    sb.Append("<StartIn/>");
                 }
 
                 sb.Append("<VerplichteBrowser>");
@@ -673,7 +673,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Methode>");
+                    sb.Append("<Methode/>");
                 }
 
                 if (_RedirectMelding != null)
@@ -682,7 +682,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</RedirectMelding>");
+                    sb.Append("<RedirectMelding/>");
                 }
 
                 if (_Template != null)
@@ -691,7 +691,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Template>");
+                    sb.Append("<Template/>");
                 }
 
                 if (_XMLNaam != null)
@@ -700,7 +700,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</XMLNaam>");
+                    sb.Append("<XMLNaam/>");
                 }
 
                 // Inserting a bool gives "True" or "False" here, while the "/Signeren" path
@@ -713,7 +713,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Encoding>");
+                    sb.Append("<Encoding/>");
                 }
                 return (sb.ToString());
             }

@@ -101,7 +101,7 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// A null status field produces a lone closing tag rather than an empty element.
+		/// A null status field produces an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -110,17 +110,17 @@ namespace OBRIFEN
 				if ((_CommunicatieStatus != null)) {
 					A.Append(("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>"));
 				} else {
-					A.Append(("</CommunicatieStatus>"));
+					A.Append(("<CommunicatieStatus/>"));
 				}
 				if ((_StatusTekst != null)) {
 					A.Append(("<StatusTekst>" + _StatusTekst + "</StatusTekst>"));
 				} else {
-					A.Append(("</StatusTekst>"));
+					A.Append(("<StatusTekst/>"));
 				}
 				if ((_UitgebreideStatus != null)) {
 					A.Append(("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>"));
 				} else {
-					A.Append(("</UitgebreideStatus>"));
+					A.Append(("<UitgebreideStatus/>"));
 				}
 				return A.ToString();
 			} else if ((Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)) {

@@ -168,7 +168,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        sb_XMLInnerText.Append("</ZenderIP>");
+                        sb_XMLInnerText.Append("<ZenderIP/>");
                     }
                     if ((this._OntvangerEntiteit != null))
                     {
@@ -177,7 +177,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        sb_XMLInnerText.Append("</OntvangerEntiteit>");
+                        sb_XMLInnerText.Append("<OntvangerEntiteit/>");
                     }
                     
                     return sb_XMLInnerText.ToString();
@@ -571,7 +571,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        sb_XMLInnerText.Append("</CommunicatieStatus>");
+                        sb_XMLInnerText.Append("<CommunicatieStatus/>");
                     }
                     if ((this._StatusTekst != null))
                     {
@@ -580,7 +580,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        sb_XMLInnerText.Append("</StatusTekst>");
+                        sb_XMLInnerText.Append("<StatusTekst/>");
                     }
                     if ((this._UitgebreideStatus != null))
                     {
@@ -589,7 +589,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        sb_XMLInnerText.Append("</UitgebreideStatus>");
+                        sb_XMLInnerText.Append("<UitgebreideStatus/>");
                     }
                     if ((this._SessionId != null))
                     {
@@ -598,7 +598,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        sb_XMLInnerText.Append("</SessionId>");
+                        sb_XMLInnerText.Append("<SessionId/>");
                     }
                     
                     return sb_XMLInnerText.ToString();
@@ -1019,7 +1019,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        sb_XMLInnerText.Append("</ZenderIP>");
+                        sb_XMLInnerText.Append("<ZenderIP/>");
                     }
                     if ((this._OntvangerEntiteit != null))
                     {
@@ -1028,7 +1028,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        sb_XMLInnerText.Append("</OntvangerEntiteit>");
+                        sb_XMLInnerText.Append("<OntvangerEntiteit/>");
                     }
                     if ((this._ActivationToken != null))
                     {
@@ -1039,7 +1039,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        sb_XMLInnerText.Append("</ActivationToken>");
+                        sb_XMLInnerText.Append("<ActivationToken/>");
                     }
                     
                     return sb_XMLInnerText.ToString();

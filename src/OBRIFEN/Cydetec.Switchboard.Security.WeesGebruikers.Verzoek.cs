@@ -172,7 +172,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _StringBuilder.Append("</ZenderIP>");
+                    _StringBuilder.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
@@ -180,7 +180,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _StringBuilder.Append("</OntvangerEntiteit>");
+                    _StringBuilder.Append("<OntvangerEntiteit/>");
                 }
                 if (_Query != null)
                 {
@@ -188,7 +188,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _StringBuilder.Append("</Query>");
+                    _StringBuilder.Append("<Query/>");
                 }
                 return _StringBuilder.ToString();
             }

@@ -137,7 +137,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _StringBuilder.Append("</CommunicatieStatus>");
+                    _StringBuilder.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null)
                 {
@@ -145,7 +145,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _StringBuilder.Append("</StatusTekst>");
+                    _StringBuilder.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null)
                 {
@@ -153,7 +153,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _StringBuilder.Append("</UitgebreideStatus>");
+                    _StringBuilder.Append("<UitgebreideStatus/>");
                 }
                 return _StringBuilder.ToString();
             }

@@ -157,7 +157,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _StringBuilder.Append("</ZenderIP>");
+                    _StringBuilder.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
@@ -165,7 +165,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _StringBuilder.Append("</OntvangerEntiteit>");
+                    _StringBuilder.Append("<OntvangerEntiteit/>");
                 }
                 if (_Query != null)
                 {
@@ -173,7 +173,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _StringBuilder.Append("</Query>");
+                    _StringBuilder.Append("<Query/>");
                 }
                 return _StringBuilder.ToString();
             }

@@ -117,15 +117,15 @@ namespace OBRIFEN
 				if (_CommunicatieStatus != null)
 					XMLReturn.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				else
-					XMLReturn.Append("</CommunicatieStatus>");
+					XMLReturn.Append("<CommunicatieStatus/>");
 				if (_StatusTekst != null)
 					XMLReturn.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
 				else
-					XMLReturn.Append("</StatusTekst>");
+					XMLReturn.Append("<StatusTekst/>");
 				if (_UitgebreideStatus != null)
 					XMLReturn.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
 				else
-					XMLReturn.Append("</UitgebreideStatus>");
+					XMLReturn.Append("<UitgebreideStatus/>");
 				return XMLReturn.ToString();
 				}
 			#endregion

@@ -244,19 +244,19 @@ namespace OBRIFEN
 				if (_ZenderIP != null)
 					XMLReturn.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
 				else
-					XMLReturn.Append("</ZenderIP>");
+					XMLReturn.Append("<ZenderIP/>");
 				if (_OntvangerEntiteit != null)
 					XMLReturn.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
 				else
-					XMLReturn.Append("</OntvangerEntiteit>");
+					XMLReturn.Append("<OntvangerEntiteit/>");
 				if (_Naam != null)
 					XMLReturn.Append("<Naam>" + _Naam + "</Naam>");
 				else
-					XMLReturn.Append("</Naam>");
+					XMLReturn.Append("<Naam/>");
 				if (_Parameters != null)
 					XMLReturn.Append("<Parameters>" + _Parameters + "</Parameters>");
 				else
-					XMLReturn.Append("</Parameters>");
+					XMLReturn.Append("<Parameters/>");
 				return XMLReturn.ToString();
 				}
 			#endregion

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Web;
-using HIS.OBRIFEN;
 namespace OBRIFEN
 {
 
@@ -169,7 +168,7 @@ namespace OBRIFEN
                 }
                 else 
                 {
-                    Retval.Append("</ZenderIP>");
+                    Retval.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null) 
                 {
@@ -177,7 +176,7 @@ namespace OBRIFEN
                 }
                 else 
                 {
-                    Retval.Append("</OntvangerEntiteit>");
+                    Retval.Append("<OntvangerEntiteit/>");
                 }
                 return Retval.ToString();
             }

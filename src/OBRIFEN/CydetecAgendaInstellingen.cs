@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Web;
-using HIS.OBRIFEN;
 namespace OBRIFEN
 {
 
@@ -184,7 +183,7 @@ namespace OBRIFEN
                 }
                 else 
                 {
-                    Retval.Append("</Naam>");
+                    Retval.Append("<Naam/>");
                 }
                 if (_Hostnames != null)
                 {
@@ -192,7 +191,7 @@ namespace OBRIFEN
                 }
                 else 
                 {
-                    Retval.Append("</Hostnames>");
+                    Retval.Append("<Hostnames/>");
                 }
                 Retval.Append("<Triage>" + _Triage.XMLInnerText("") + "</Triage>");
                 return Retval.ToString();

@@ -121,15 +121,15 @@ namespace OBRIFEN
                 if (_ZenderIP != null)
                     StringValueBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
                 else
-                    StringValueBuilder.Append("</ZenderIP>");
+                    StringValueBuilder.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit != null)
                     StringValueBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
                 else
-                    StringValueBuilder.Append("</OntvangerEntiteit>");
+                    StringValueBuilder.Append("<OntvangerEntiteit/>");
                 if (_Query != null)
                     StringValueBuilder.Append("<Query>" + _Query + "</Query>");
                 else
-                    StringValueBuilder.Append("</Query>");
+                    StringValueBuilder.Append("<Query/>");
                 return StringValueBuilder.ToString();
             }
              else if (Path == "/Identificatie")
@@ -376,15 +376,15 @@ namespace OBRIFEN
                 if (_Tekst != null)
                     StringValueBuilder.Append("<Tekst>" + _Tekst + "</Tekst>");
                 else
-                    StringValueBuilder.Append("</Tekst>");
+                    StringValueBuilder.Append("<Tekst/>");
                 if (_OngewensteGroep != null)
                     StringValueBuilder.Append("<OngewensteGroep>" + _OngewensteGroep.EnumNaam + "</OngewensteGroep>");
                 else
-                    StringValueBuilder.Append("</OngewensteGroep>");
+                    StringValueBuilder.Append("<OngewensteGroep/>");
                 if (_Toedieningsweg != null)
                     StringValueBuilder.Append("<Toedieningsweg>" + _Toedieningsweg.EnumNaam + "</Toedieningsweg>");
                 else
-                    StringValueBuilder.Append("</Toedieningsweg>");
+                    StringValueBuilder.Append("<Toedieningsweg/>");
                 return StringValueBuilder.ToString();
             }
              else if (Path == "/Tekst")
@@ -576,11 +576,11 @@ namespace OBRIFEN
                 if (_Tekst != null)
                     StringValueBuilder.Append("<Tekst>" + _Tekst + "</Tekst>");
                 else
-                    StringValueBuilder.Append("</Tekst>");
+                    StringValueBuilder.Append("<Tekst/>");
                 if (_Product != null)
                     StringValueBuilder.Append("<Product>_" + this.Product + "</Product>");
                 else
-                    StringValueBuilder.Append("</Product>");
+                    StringValueBuilder.Append("<Product/>");
                 return StringValueBuilder.ToString();
             }
              else if (Path == "/Tekst")
@@ -781,19 +781,19 @@ namespace OBRIFEN
                 if (_Tekst != null)
                     StringValueBuilder.Append("<Tekst>" + _Tekst + "</Tekst>");
                 else
-                    StringValueBuilder.Append("</Tekst>");
+                    StringValueBuilder.Append("<Tekst/>");
                 if (_StofGeneriek != null)
                     StringValueBuilder.Append("<StofGeneriek>_" + this.StofGeneriek + "</StofGeneriek>");
                 else
-                    StringValueBuilder.Append("</StofGeneriek>");
+                    StringValueBuilder.Append("<StofGeneriek/>");
                 if (_StofStam != null)
                     StringValueBuilder.Append("<StofStam>_" + this.StofStam + "</StofStam>");
                 else
-                    StringValueBuilder.Append("</StofStam>");
+                    StringValueBuilder.Append("<StofStam/>");
                 if (_Toedieningsweg != null)
                     StringValueBuilder.Append("<Toedieningsweg>" + _Toedieningsweg.EnumNaam + "</Toedieningsweg>");
                 else
-                    StringValueBuilder.Append("</Toedieningsweg>");
+                    StringValueBuilder.Append("<Toedieningsweg/>");
                 return StringValueBuilder.ToString();
             }
              else if (Path == "/Tekst")

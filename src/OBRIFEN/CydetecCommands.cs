@@ -209,7 +209,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</ZenderIP>");
+					SB.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -217,7 +217,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</OntvangerEntiteit>");
+					SB.Append("<OntvangerEntiteit/>");
 				}
 				SB.Append("<StoreObject>" + _StoreObject.XMLInnerText("") + "</StoreObject>");
 				return SB.ToString();
@@ -523,7 +523,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</CommunicatieStatus>");
+					SB.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -531,7 +531,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</StatusTekst>");
+					SB.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -539,7 +539,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</UitgebreideStatus>");
+					SB.Append("<UitgebreideStatus/>");
 				}
 				return SB.ToString();
 			}
@@ -834,7 +834,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</ZenderIP>");
+					SB.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -842,7 +842,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</OntvangerEntiteit>");
+					SB.Append("<OntvangerEntiteit/>");
 				}
 				if (_ObjectId != null)
 				{
@@ -850,7 +850,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</ObjectId>");
+					SB.Append("<ObjectId/>");
 				}
 				if (_ObjectType != null)
 				{
@@ -858,7 +858,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</ObjectType>");
+					SB.Append("<ObjectType/>");
 				}
 				return SB.ToString();
 			}

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Xml;
-using OBRIFEN.OBRIFENBase;
-using OBRIFEN.OBRIFENCommon;
 namespace OBRIFEN
 {
 	#region ListCydetec_PatientUitwisseling_ZoekAangeslotenPraktijken_Verzoek
@@ -310,20 +308,20 @@ foreach (Cydetec_Beslisregels_Diagram o in _Diagrammen) { o.ParentObject = this;
 			if (Path == "")
 			{
 				StringBuilder result = new StringBuilder();
-				if (this.BronEntiteit != null) result.Append("<BronEntiteit>" + _BronEntiteit + "</BronEntiteit>"); else result.Append("</BronEntiteit>"); ;
-				if (this.ObjectType != null) result.Append("<ObjectType>" + _ObjectType.EnumNaam + "</ObjectType>"); else result.Append("</ObjectType>"); ;
+				if (this.BronEntiteit != null) result.Append("<BronEntiteit>" + _BronEntiteit + "</BronEntiteit>"); else result.Append("<BronEntiteit/>"); ;
+				if (this.ObjectType != null) result.Append("<ObjectType>" + _ObjectType.EnumNaam + "</ObjectType>"); else result.Append("<ObjectType/>"); ;
 				// Uses the Visual Basic conversion, which depends on the current culture.
 				result.Append("<VersieDatum>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_VersieDatum) + "</VersieDatum>");
-				if (this.Identifier != null) result.Append("<Identifier>" + _Identifier + "</Identifier>"); else result.Append("</Identifier>"); ;
-				if (this.Omschrijving != null) result.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>"); else result.Append("</Omschrijving>"); ;
-				if (this.Categorie != null) result.Append("<Categorie>" + _Categorie + "</Categorie>"); else result.Append("</Categorie>"); ;
-				if (this.InstellingenIdentifier != null) result.Append("<InstellingenIdentifier>" + _InstellingenIdentifier + "</InstellingenIdentifier>"); else result.Append("</InstellingenIdentifier>"); ;
-				if (this.Waar != null) result.Append("<Waar>" + _Waar.EnumNaam + "</Waar>"); else result.Append("</Waar>"); ;
-				if (this.Commando != null) result.Append("<Commando>" + _Commando + "</Commando>"); else result.Append("</Commando>"); ;
-				if (this.InstellingenCommando != null) result.Append("<InstellingenCommando>" + _InstellingenCommando + "</InstellingenCommando>"); else result.Append("</InstellingenCommando>"); ;
-				if (this.InstellingenUitlegURL != null) result.Append("<InstellingenUitlegURL>" + _InstellingenUitlegURL + "</InstellingenUitlegURL>"); else result.Append("</InstellingenUitlegURL>"); ;
-				if (this.Wizard != null) result.Append("<Wizard>" + _Wizard.EnumNaam + "</Wizard>"); else result.Append("</Wizard>"); ;
-				if (this.Auteur != null) result.Append("<Auteur>" + _Auteur + "</Auteur>"); else result.Append("</Auteur>"); ;
+				if (this.Identifier != null) result.Append("<Identifier>" + _Identifier + "</Identifier>"); else result.Append("<Identifier/>"); ;
+				if (this.Omschrijving != null) result.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>"); else result.Append("<Omschrijving/>"); ;
+				if (this.Categorie != null) result.Append("<Categorie>" + _Categorie + "</Categorie>"); else result.Append("<Categorie/>"); ;
+				if (this.InstellingenIdentifier != null) result.Append("<InstellingenIdentifier>" + _InstellingenIdentifier + "</InstellingenIdentifier>"); else result.Append("<InstellingenIdentifier/>"); ;
+				if (this.Waar != null) result.Append("<Waar>" + _Waar.EnumNaam + "</Waar>"); else result.Append("<Waar/>"); ;
+				if (this.Commando != null) result.Append("<Commando>" + _Commando + "</Commando>"); else result.Append("<Commando/>"); ;
+				if (this.InstellingenCommando != null) result.Append("<InstellingenCommando>" + _InstellingenCommando + "</InstellingenCommando>"); else result.Append("<InstellingenCommando/>"); ;
+				if (this.InstellingenUitlegURL != null) result.Append("<InstellingenUitlegURL>" + _InstellingenUitlegURL + "</InstellingenUitlegURL>"); else result.Append("<InstellingenUitlegURL/>"); ;
+				if (this.Wizard != null) result.Append("<Wizard>" + _Wizard.EnumNaam + "</Wizard>"); else result.Append("<Wizard/>"); ;
+				if (this.Auteur != null) result.Append("<Auteur>" + _Auteur + "</Auteur>"); else result.Append("<Auteur/>"); ;
 				return result.ToString();
 			}
 			else if (Path == "/BronEntiteit")

@@ -5,7 +5,6 @@ using System.Text;
 using System.IO;
 using System.Management;
 using Microsoft.VisualBasic;
-using His.Data.AgendaManager;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Net.NetworkInformation;
@@ -158,7 +157,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XMLInnerText.Append("</CommunicatieStatus>");
+                    XMLInnerText.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null)
                 {
@@ -166,7 +165,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XMLInnerText.Append("</StatusTekst>");
+                    XMLInnerText.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null)
                 {
@@ -174,7 +173,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XMLInnerText.Append("</UitgebreideStatus>");
+                    XMLInnerText.Append("<UitgebreideStatus/>");
                 }
                 
                 return XMLInnerText.ToString();

@@ -4,7 +4,6 @@ using System.Text;
 using System.IO;
 using System.Management;
 using Microsoft.VisualBasic;
-using His.Data.AgendaManager;
 using System.Xml.Serialization;
 using System.Net.NetworkInformation;
 
@@ -166,7 +165,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XMLInnerText.Append("</ZenderIP>");
+                    XMLInnerText.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
@@ -174,7 +173,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XMLInnerText.Append("</OntvangerEntiteit>");
+                    XMLInnerText.Append("<OntvangerEntiteit/>");
                 }
                 if (_Query != null)
                 {
@@ -182,7 +181,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XMLInnerText.Append("</Query>");
+                    XMLInnerText.Append("<Query/>");
                 }
                 
                 return XMLInnerText.ToString();

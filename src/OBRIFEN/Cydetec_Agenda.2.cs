@@ -132,14 +132,13 @@ namespace OBRIFEN
 				if (_Naam != null) {
 					XML.Append("<Naam>" + _Naam + "</Naam>");
 				} else {
-					// A null field writes only a closing tag, for example "</Naam>", with no
-					// opening tag.
-					XML.Append("</Naam>");
+					// A null field writes an empty element, for example "<Naam/>".
+					XML.Append("<Naam/>");
 				}
 				if (_Locatie != null) {
 					XML.Append("<Locatie>" + _Locatie + "</Locatie>");
 				} else {
-					XML.Append("</Locatie>");
+					XML.Append("<Locatie/>");
 				}
 				return XML.ToString();
 			}

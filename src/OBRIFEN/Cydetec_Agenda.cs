@@ -169,7 +169,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</BronEntiteit>");
+                    builder.Append("<BronEntiteit/>");
                 }
                 if (_ObjectType != null)
                 {
@@ -177,7 +177,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</ObjectType>");
+                    builder.Append("<ObjectType/>");
                 }
                 // In the full body the date goes through Conversions.ToString, which depends on
                 // culture, so this text can differ from what the /VersieDatum path returns.
@@ -188,7 +188,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</Naam>");
+                    builder.Append("<Naam/>");
                 }
                 if (_Bron != null)
                 {
@@ -196,7 +196,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</Bron>");
+                    builder.Append("<Bron/>");
                 }
                 return builder.ToString();
             }
@@ -701,7 +701,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</Agenda>");
+                    builder.Append("<Agenda/>");
                 }
                 return builder.ToString();
             }

@@ -260,27 +260,27 @@ namespace OBRIFEN
 				if ( _Opmerkingen != null ) {
 					Result.Append("<Opmerkingen>" + _Opmerkingen + "</Opmerkingen>");
 				} else {
-					Result.Append("</Opmerkingen>");
+					Result.Append("<Opmerkingen/>");
 				}
 				if ( _Omschrijving != null ) {
 					Result.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
 				} else {
-					Result.Append("</Omschrijving>");
+					Result.Append("<Omschrijving/>");
 				}
 				if ( _Lokatie != null ) {
 					Result.Append("<Lokatie>" + _Lokatie + "</Lokatie>");
 				} else {
-					Result.Append("</Lokatie>");
+					Result.Append("<Lokatie/>");
 				}
 				if ( _AfspraakType != null ) {
 					Result.Append("<AfspraakType>" + _AfspraakType + "</AfspraakType>");
 				} else {
-					Result.Append("</AfspraakType>");
+					Result.Append("<AfspraakType/>");
 				}
 				if ( _AfspraakStatus != null ) {
 					Result.Append("<AfspraakStatus>" + _AfspraakStatus.EnumNaam + "</AfspraakStatus>");
 				} else {
-					Result.Append("</AfspraakStatus>");
+					Result.Append("<AfspraakStatus/>");
 				}
 				return Result.ToString();
 			}

@@ -113,19 +113,19 @@ namespace OBRIFEN {
 				if (_ZenderIP != null) {
 					result.Append("<" + "ZenderIP>" + _ZenderIP + "</" + "ZenderIP>");
 				} else {
-					// A null field writes only a closing tag, unlike the self-closing form used
+					// A null field writes an empty element, unlike the self-closing form used
 					// for a missing Identificatie.
-					result.Append("</" + "ZenderIP>");
+					result.Append("<" + "ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null) {
 					result.Append("<" + "OntvangerEntiteit>" + _OntvangerEntiteit + "</" + "OntvangerEntiteit>");
 				} else {
-					result.Append("</" + "OntvangerEntiteit>");
+					result.Append("<" + "OntvangerEntiteit/>");
 				}
 				if (_ObjectId != null) {
 					result.Append("<" + "ObjectId>" + _ObjectId + "</" + "ObjectId>");
 				} else {
-					result.Append("</" + "ObjectId>");
+					result.Append("<" + "ObjectId/>");
 				}
 				return result.ToString();
 			} else if (string.Compare(Path, "/Identificatie") == 0) {

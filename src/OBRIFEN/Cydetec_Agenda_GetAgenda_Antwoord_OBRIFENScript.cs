@@ -10,10 +10,6 @@ using System.Windows.Forms;
 using System.Web;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.ZMQ;
-using Cydetec.ZMQCommander;
-using Cydetec.Data.DBMutations.Exchange;
-using Cydetec.His.Data.Agenda;
 
 
 namespace OBRIFEN
@@ -202,7 +198,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stb.Append("</CommunicatieStatus>");
+					stb.Append("<CommunicatieStatus/>");
 				}
 				if(_StatusTekst != null)
 				{
@@ -210,7 +206,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stb.Append("</StatusTekst>");
+					stb.Append("<StatusTekst/>");
 				}
 				if(_UitgebreideStatus != null)
 				{
@@ -218,7 +214,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stb.Append("</UitgebreideStatus>");
+					stb.Append("<UitgebreideStatus/>");
 				}
 				stb.Append("<Agenda>" + _Agenda.XMLInnerText("") + "</Agenda>");
 				return stb.ToString();

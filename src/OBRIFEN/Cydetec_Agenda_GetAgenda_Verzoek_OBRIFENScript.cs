@@ -10,10 +10,6 @@ using System.Windows.Forms;
 using System.Web;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.ZMQ;
-using Cydetec.ZMQCommander;
-using Cydetec.Data.DBMutations.Exchange;
-using Cydetec.His.Data.Agenda;
 
 namespace OBRIFEN
 {
@@ -169,7 +165,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stb.Append("</ZenderIP>");
+					stb.Append("<ZenderIP/>");
 				}
 				if(_OntvangerEntiteit != null)
 				{
@@ -177,7 +173,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stb.Append("</OntvangerEntiteit>");
+					stb.Append("<OntvangerEntiteit/>");
 				}
 				if(_ObjectId != null)
 				{
@@ -185,7 +181,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stb.Append("</ObjectId>");
+					stb.Append("<ObjectId/>");
 				}
 				return stb.ToString();
 			}

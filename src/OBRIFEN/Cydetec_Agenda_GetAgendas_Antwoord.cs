@@ -90,17 +90,17 @@ namespace OBRIFEN {
 				if (_CommunicatieStatus != null) {
 					result.Append("<" + "CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</" + "CommunicatieStatus>");
 				} else {
-					result.Append("</" + "CommunicatieStatus>");
+					result.Append("<" + "CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null) {
 					result.Append("<" + "StatusTekst>" + _StatusTekst + "</" + "StatusTekst>");
 				} else {
-					result.Append("</" + "StatusTekst>");
+					result.Append("<" + "StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null) {
 					result.Append("<" + "UitgebreideStatus>" + _UitgebreideStatus + "</" + "UitgebreideStatus>");
 				} else {
-					result.Append("</" + "UitgebreideStatus>");
+					result.Append("<" + "UitgebreideStatus/>");
 				}
 				return result.ToString();
 			} else if (string.Compare(Path, "/CommunicatieStatus") == 0) {

@@ -102,18 +102,18 @@ namespace OBRIFEN {
 				if (_ZenderIP != null) {
 					result.Append("<" + "ZenderIP>" + _ZenderIP + "</" + "ZenderIP>");
 				} else {
-					result.Append("</" + "ZenderIP>");
+					result.Append("<" + "ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null) {
 					result.Append("<" + "OntvangerEntiteit>" + _OntvangerEntiteit + "</" + "OntvangerEntiteit>");
 				} else {
-					result.Append("</" + "OntvangerEntiteit>");
+					result.Append("<" + "OntvangerEntiteit/>");
 				}
 				if (_Query != null) {
 					result.Append("<" + "Query>" + _Query + "</" + "Query>");
 				} else {
-					// A null Query yields a bare closing tag.
-					result.Append("</" + "Query>");
+					// A null Query yields an empty element.
+					result.Append("<" + "Query/>");
 				}
 				return result.ToString();
 			} else if (string.Compare(Path, "/Identificatie") == 0) {

@@ -148,7 +148,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</CommunicatieStatus>");
+					stringBuilder.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
@@ -156,7 +156,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</StatusTekst>");
+					stringBuilder.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
@@ -164,7 +164,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</UitgebreideStatus>");
+					stringBuilder.Append("<UitgebreideStatus/>");
 				}
 				return stringBuilder.ToString();
 			}
@@ -548,7 +548,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</ZenderIP>");
+					stringBuilder.Append("<ZenderIP/>");
 				}
 				if (this._OntvangerEntiteit != null)
 				{
@@ -556,7 +556,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</OntvangerEntiteit>");
+					stringBuilder.Append("<OntvangerEntiteit/>");
 				}
 				stringBuilder.Append("<Start>" + Conversions.ToString(this._Start) + "</Start>");
 				stringBuilder.Append("<Eind>" + Conversions.ToString(this._Eind) + "</Eind>");

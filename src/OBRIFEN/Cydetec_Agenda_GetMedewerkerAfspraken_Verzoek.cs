@@ -210,7 +210,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Content.Append("</ZenderIP>");
+					Content.Append("<ZenderIP/>");
 				}
 				if (!(this._OntvangerEntiteit == null))
 				{
@@ -218,7 +218,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Content.Append("</OntvangerEntiteit>");
+					Content.Append("<OntvangerEntiteit/>");
 				}
 				if (!(this._Gebruikersnaam == null))
 				{
@@ -226,7 +226,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Content.Append("</Gebruikersnaam>");
+					Content.Append("<Gebruikersnaam/>");
 				}
 				Content.Append("<Start>" + Conversions.ToString(_Start) + "</Start>");
 				Content.Append("<Eind>" + Conversions.ToString(_Eind) + "</Eind>");

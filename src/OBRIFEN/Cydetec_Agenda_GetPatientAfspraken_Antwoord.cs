@@ -162,7 +162,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Content.Append("</CommunicatieStatus>");
+					Content.Append("<CommunicatieStatus/>");
 				}
 				if (!(this._StatusTekst == null))
 				{
@@ -170,7 +170,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Content.Append("</StatusTekst>");
+					Content.Append("<StatusTekst/>");
 				}
 				if (!(this._UitgebreideStatus == null))
 				{
@@ -178,7 +178,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Content.Append("</UitgebreideStatus>");
+					Content.Append("<UitgebreideStatus/>");
 				}
 				return Content.ToString();
 			}

@@ -10,7 +10,7 @@ namespace OBRIFEN
 		/// <summary>
 		/// Always returns null.
 		/// </summary>
-		public HIS.His_Patient HIS_PatientById(int Id)
+		public His_Patient HIS_PatientById(int Id)
 		{
 			return null;
 		}

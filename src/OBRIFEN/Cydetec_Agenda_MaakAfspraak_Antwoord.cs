@@ -21,7 +21,7 @@ namespace OBRIFEN
 		/// <summary>
 		/// Always returns null in this class.
 		/// </summary>
-		public HIS.His_Patient HIS_PatientById(int Id)
+		public His_Patient HIS_PatientById(int Id)
 		{
 			return null;
 		}
@@ -207,7 +207,7 @@ namespace OBRIFEN
 					}
 					else
 					{
-						InnerText.Append("</CommunicatieStatus>");
+						InnerText.Append("<CommunicatieStatus/>");
 					}
 
 					if (this._StatusTekst != null)
@@ -216,7 +216,7 @@ namespace OBRIFEN
 					}
 					else
 					{
-						InnerText.Append("</StatusTekst>");
+						InnerText.Append("<StatusTekst/>");
 					}
 
 					if (this._UitgebreideStatus != null)
@@ -225,7 +225,7 @@ namespace OBRIFEN
 					}
 					else
 					{
-						InnerText.Append("</UitgebreideStatus>");
+						InnerText.Append("<UitgebreideStatus/>");
 					}
 
 					if (this._Transactiestatus != null)
@@ -234,7 +234,7 @@ namespace OBRIFEN
 					}
 					else
 					{
-						InnerText.Append("</Transactiestatus>");
+						InnerText.Append("<Transactiestatus/>");
 					}
 
 
@@ -244,7 +244,7 @@ namespace OBRIFEN
 					}
 					else
 					{
-						InnerText.Append("</AgendaStatus>");
+						InnerText.Append("<AgendaStatus/>");
 					}
 
 					return InnerText.ToString();

@@ -274,17 +274,17 @@ namespace OBRIFEN
 				if ( _ZenderIP != null ) {
 					Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
 				} else {
-					Result.Append("</ZenderIP>");
+					Result.Append("<ZenderIP/>");
 				}
 				if ( _OntvangerEntiteit != null ) {
 					Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
 				} else {
-					Result.Append("</OntvangerEntiteit>");
+					Result.Append("<OntvangerEntiteit/>");
 				}
 				if ( _Opmerkingen != null ) {
 					Result.Append("<Opmerkingen>" + _Opmerkingen + "</Opmerkingen>");
 				} else {
-					Result.Append("</Opmerkingen>");
+					Result.Append("<Opmerkingen/>");
 				}
 				// Conversions.ToString gives the VB culture-dependent date text, which differs
 				// from the XmlConvert form used for the "/Start" path.
@@ -293,7 +293,7 @@ namespace OBRIFEN
 				if ( _PatientOmschrijving != null ) {
 					Result.Append("<PatientOmschrijving>" + _PatientOmschrijving + "</PatientOmschrijving>");
 				} else {
-					Result.Append("</PatientOmschrijving>");
+					Result.Append("<PatientOmschrijving/>");
 				}
 				return Result.ToString();
 			}

@@ -147,15 +147,15 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder XMLString;
 				XMLString = new System.Text.StringBuilder();
-				// When a field is null, only a closing tag is written, with no opening tag. Text
-				// values are inserted without escaping.
+				// When a field is null, an empty element is written. Text values are inserted
+				// without escaping.
 				if (_CommunicatieStatus != (OBRIFEN.OBRIFEN_Communicatie_Status)null)
 				{
 					XMLString.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				}
 				else
 				{
-					XMLString.Append("</CommunicatieStatus>");
+					XMLString.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != (string)null)
 				{
@@ -163,7 +163,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</StatusTekst>");
+					XMLString.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != (string)null)
 				{
@@ -171,7 +171,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</UitgebreideStatus>");
+					XMLString.Append("<UitgebreideStatus/>");
 				}
 				if (_Transactiestatus != (OBRIFEN.OBRIFEN_Communicatie_Status)null)
 				{
@@ -179,7 +179,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</Transactiestatus>");
+					XMLString.Append("<Transactiestatus/>");
 				}
 				return XMLString.ToString();
 

@@ -1,11 +1,5 @@
-using OBRIFEN.OBRIFENBasis;
-using OBRIFEN.OBRIFENBasis.Pools;
-using OBRIFEN.OBRIFENBasis.ValueConversion;
-using OBRIFEN.OBRIFENBasis.XMLBericht;
-using OBRIFEN.OBRIFENBasis.XMLBericht.OsirisBericht;
-using OBRIFEN.OBRIFENCommunicatie.Datamodellen.OBRIFENCommunicatie;
-using OBRIFEN.OBRIFENCommunicatie.Enumeraties.OBRIFENCommunicatie.Pools;
 using System;
+using Microsoft.VisualBasic.CompilerServices;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime;
@@ -145,9 +139,8 @@ namespace OBRIFEN
 	    }
 	    
 	    /// <summary>
-	    /// With an empty path this builds the body in a fixed field order. A null field writes only
-	    /// its closing tag, not an empty element. Text fields are inserted as they are, with no
-	    /// escaping.
+	    /// With an empty path this builds the body in a fixed field order. A null field writes an
+	    /// empty element. Text fields are inserted as they are, with no escaping.
 	    /// </summary>
 	    public override string XMLInnerText(string Path)
 	    {
@@ -160,7 +153,7 @@ namespace OBRIFEN
 	            }
 	            else
 	            {
-	                XMLInnerText.Append("</CommunicatieStatus>");
+	                XMLInnerText.Append("<CommunicatieStatus/>");
 	            }
 	            if ((_StatusTekst != null))
 	            {
@@ -168,7 +161,7 @@ namespace OBRIFEN
 	            }
 	            else
 	            {
-	                XMLInnerText.Append("</StatusTekst>");
+	                XMLInnerText.Append("<StatusTekst/>");
 	            }
 	            if ((_UitgebreideStatus != null))
 	            {
@@ -176,7 +169,7 @@ namespace OBRIFEN
 	            }
 	            else
 	            {
-	                XMLInnerText.Append("</UitgebreideStatus>");
+	                XMLInnerText.Append("<UitgebreideStatus/>");
 	            }
 	            if ((_Transactiestatus != null))
 	            {
@@ -184,7 +177,7 @@ namespace OBRIFEN
 	            }
 	            else
 	            {
-	                XMLInnerText.Append("</Transactiestatus>");
+	                XMLInnerText.Append("<Transactiestatus/>");
 	            }
 	            return XMLInnerText.ToString();
 	        }

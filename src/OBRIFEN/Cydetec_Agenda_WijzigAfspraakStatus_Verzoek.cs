@@ -246,7 +246,7 @@ namespace OBRIFEN
 					}
 					else
 					{
-						InnerText.Append("</ZenderIP>");
+						InnerText.Append("<ZenderIP/>");
 					}
 
 					if (this._OntvangerEntiteit != null)
@@ -255,7 +255,7 @@ namespace OBRIFEN
 					}
 					else
 					{
-						InnerText.Append("</OntvangerEntiteit>");
+						InnerText.Append("<OntvangerEntiteit/>");
 					}
 
 
@@ -265,7 +265,7 @@ namespace OBRIFEN
 					}
 					else
 					{
-						InnerText.Append("</NieuweAfspraakStatus>");
+						InnerText.Append("<NieuweAfspraakStatus/>");
 					}
 
 					return InnerText.ToString();

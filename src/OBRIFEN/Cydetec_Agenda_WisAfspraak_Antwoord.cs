@@ -1,11 +1,5 @@
-using OBRIFEN.OBRIFENBasis;
-using OBRIFEN.OBRIFENBasis.Pools;
-using OBRIFEN.OBRIFENBasis.ValueConversion;
-using OBRIFEN.OBRIFENBasis.XMLBericht;
-using OBRIFEN.OBRIFENBasis.XMLBericht.OsirisBericht;
-using OBRIFEN.OBRIFENCommunicatie.Datamodellen.OBRIFENCommunicatie;
-using OBRIFEN.OBRIFENCommunicatie.Enumeraties.OBRIFENCommunicatie.Pools;
 using System;
+using Microsoft.VisualBasic.CompilerServices;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime;
@@ -122,8 +116,8 @@ namespace OBRIFEN
 	    }
 	    
 	    /// <summary>
-	    /// Fields are written in a fixed order. A null field emits only its closing tag, and text
-	    /// is not escaped.
+	    /// Fields are written in a fixed order. A null field emits an empty element, and text is
+	    /// not escaped.
 	    /// </summary>
 	    public override string XMLInnerText(string Path)
 	    {
@@ -136,7 +130,7 @@ namespace OBRIFEN
 	            }
 	            else
 	            {
-	                XMLInnerText.Append("</CommunicatieStatus>");
+	                XMLInnerText.Append("<CommunicatieStatus/>");
 	            }
 	            if ((_StatusTekst != null))
 	            {
@@ -144,7 +138,7 @@ namespace OBRIFEN
 	            }
 	            else
 	            {
-	                XMLInnerText.Append("</StatusTekst>");
+	                XMLInnerText.Append("<StatusTekst/>");
 	            }
 	            if ((_UitgebreideStatus != null))
 	            {
@@ -152,7 +146,7 @@ namespace OBRIFEN
 	            }
 	            else
 	            {
-	                XMLInnerText.Append("</UitgebreideStatus>");
+	                XMLInnerText.Append("<UitgebreideStatus/>");
 	            }
 	            return XMLInnerText.ToString();
 	        }

@@ -1,11 +1,5 @@
-using OBRIFEN.OBRIFENBasis;
-using OBRIFEN.OBRIFENBasis.Pools;
-using OBRIFEN.OBRIFENBasis.ValueConversion;
-using OBRIFEN.OBRIFENBasis.XMLBericht;
-using OBRIFEN.OBRIFENBasis.XMLBericht.OsirisBericht;
-using OBRIFEN.OBRIFENCommunicatie.Datamodellen.OBRIFENCommunicatie;
-using OBRIFEN.OBRIFENCommunicatie.Enumeraties.OBRIFENCommunicatie.Pools;
 using System;
+using Microsoft.VisualBasic.CompilerServices;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime;
@@ -166,7 +160,7 @@ namespace OBRIFEN
 	            }
 	            else
 	            {
-	                XMLInnerText.Append("</ZenderIP>");
+	                XMLInnerText.Append("<ZenderIP/>");
 	            }
 	            if ((_OntvangerEntiteit != null))
 	            {
@@ -174,7 +168,7 @@ namespace OBRIFEN
 	            }
 	            else
 	            {
-	                XMLInnerText.Append("</OntvangerEntiteit>");
+	                XMLInnerText.Append("<OntvangerEntiteit/>");
 	            }
 	            if ((_ObjectId != null))
 	            {
@@ -182,7 +176,7 @@ namespace OBRIFEN
 	            }
 	            else
 	            {
-	                XMLInnerText.Append("</ObjectId>");
+	                XMLInnerText.Append("<ObjectId/>");
 	            }
 	            return XMLInnerText.ToString();
 	        }

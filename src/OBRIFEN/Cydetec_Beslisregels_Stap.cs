@@ -131,7 +131,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Omschrijving>");
+                    sb.Append("<Omschrijving/>");
                 }
 
                 return sb.ToString();

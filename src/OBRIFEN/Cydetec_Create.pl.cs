@@ -190,15 +190,15 @@ namespace OBRIFEN
                 if (_CommunicatieStatus != null)
                     sb.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 else
-                    sb.Append("</CommunicatieStatus>");
+                    sb.Append("<CommunicatieStatus/>");
                 if (_StatusTekst != null)
                     sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
                 else
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 if (_UitgebreideStatus != null)
                     sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
                 else
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 // The screen is written without a null check. This relies on the constructors
                 // always creating one.
                 sb.Append("<Scherm>" + _Scherm.XMLInnerText("") + "</Scherm>");
@@ -568,11 +568,11 @@ namespace OBRIFEN
                 if (_ZenderIP != null)
                     sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
                 else
-                    sb.Append("</ZenderIP>");
+                    sb.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit != null)
                     sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
                 else
-                    sb.Append("</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit/>");
                 // These two values go through the VB conversion, not XmlConvert, so their text can
                 // differ from what the "/Start" and "/Eind" paths return.
                 sb.Append("<Start>" + Conversions.ToString(_Start) + "</Start>");

@@ -158,7 +158,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ICPC>");
+                    sb.Append("<ICPC/>");
                 }
 
                 if (this._URL != null)
@@ -167,7 +167,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</URL>");
+                    sb.Append("<URL/>");
                 }
 
                 if (this._Omschrijving != null)
@@ -176,7 +176,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Omschrijving>");
+                    sb.Append("<Omschrijving/>");
                 }
 
                 return sb.ToString();

@@ -241,7 +241,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Beantwoording>");
+                    sb.Append("<Beantwoording/>");
                 }
 
                 // Acties is always written as an empty element; the action names appear only

@@ -287,7 +287,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					temp_StringBuilder.Append("</ZenderIP>");
+					temp_StringBuilder.Append("<ZenderIP/>");
 				}
 				if(_OntvangerEntiteit != null)
 				{
@@ -296,7 +296,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					temp_StringBuilder.Append("</OntvangerEntiteit>");
+					temp_StringBuilder.Append("<OntvangerEntiteit/>");
 				}
 				temp_StringBuilder.Append("<ContactId>" 
 							+ (Conversions.ToString(_ContactId) + "</ContactId>"));

@@ -201,7 +201,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					temp_StringBuilder.Append("</CommunicatieStatus>");
+					temp_StringBuilder.Append("<CommunicatieStatus/>");
 				}
 				if(_StatusTekst != null)
 				{
@@ -209,7 +209,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					temp_StringBuilder.Append("</StatusTekst>");
+					temp_StringBuilder.Append("<StatusTekst/>");
 				}
 				if(_UitgebreideStatus != null)
 				{
@@ -218,7 +218,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					temp_StringBuilder.Append("</UitgebreideStatus>");
+					temp_StringBuilder.Append("<UitgebreideStatus/>");
 				}
 				return temp_StringBuilder.ToString();
 			}

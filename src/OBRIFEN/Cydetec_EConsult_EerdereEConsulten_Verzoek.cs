@@ -165,8 +165,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field writes only a closing tag, with no opening tag.
-                    res.Append("</ZenderIP>");
+                    // A null field writes an empty element.
+                    res.Append("<ZenderIP/>");
                 }
 
                 if ((this._OntvangerEntiteit != null))
@@ -175,7 +175,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    res.Append("</OntvangerEntiteit>");
+                    res.Append("<OntvangerEntiteit/>");
                 }
 
                 res.Append(("<PatientId>" + (Conversions.ToString(this._PatientId) + "</PatientId>")));

@@ -265,8 +265,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null status field writes only a closing tag, with no opening tag.
-                    result.Append("</CommunicatieStatus>");
+                    // A null status field writes an empty element.
+                    result.Append("<CommunicatieStatus/>");
                 }
 
                 if ((this._StatusTekst != null))
@@ -275,7 +275,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    result.Append("</StatusTekst>");
+                    result.Append("<StatusTekst/>");
                 }
 
                 if ((this._UitgebreideStatus != null))
@@ -284,7 +284,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    result.Append("</UitgebreideStatus>");
+                    result.Append("<UitgebreideStatus/>");
                 }
 
                 // The children are not checked for null here. SetValue can assign null to them,

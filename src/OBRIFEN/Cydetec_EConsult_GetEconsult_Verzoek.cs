@@ -161,8 +161,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field writes only its closing tag.
-                    res.Append("</ZenderIP>");
+                    // A null field writes an empty element.
+                    res.Append("<ZenderIP/>");
                 }
 
                 if ((this._OntvangerEntiteit != null))
@@ -171,7 +171,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    res.Append("</OntvangerEntiteit>");
+                    res.Append("<OntvangerEntiteit/>");
                 }
 
                 if ((this._ObjectId != null))
@@ -180,7 +180,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    res.Append("</ObjectId>");
+                    res.Append("<ObjectId/>");
                 }
 
                 return res.ToString();

@@ -151,7 +151,7 @@ public class Cydetec_EConsult_GetOpenstaandeEConsulten_Antwoord : OBRIFEN_Commun
 						}
 						else
 						{
-							RetStr.Append("</CommunicatieStatus>");
+							RetStr.Append("<CommunicatieStatus/>");
 						}
 						if (_StatusTekst != null)
 						{
@@ -159,7 +159,7 @@ public class Cydetec_EConsult_GetOpenstaandeEConsulten_Antwoord : OBRIFEN_Commun
 						}
 						else
 						{
-							RetStr.Append("</StatusTekst>");
+							RetStr.Append("<StatusTekst/>");
 						}
 						if (_UitgebreideStatus != null)
 						{
@@ -167,7 +167,7 @@ public class Cydetec_EConsult_GetOpenstaandeEConsulten_Antwoord : OBRIFEN_Commun
 						}
 						else
 						{
-							RetStr.Append("</UitgebreideStatus>");
+							RetStr.Append("<UitgebreideStatus/>");
 						}
 						s_XMLInnerText = RetStr.ToString();
 						break;

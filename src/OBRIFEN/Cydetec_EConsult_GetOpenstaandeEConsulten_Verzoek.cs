@@ -178,7 +178,7 @@ public class Cydetec_EConsult_GetOpenstaandeEConsulten_Verzoek : OBRIFEN_Communi
 						}
 						else
 						{
-							RetStr.Append("</ZenderIP>");
+							RetStr.Append("<ZenderIP/>");
 						}
 						if (_OntvangerEntiteit != null)
 						{
@@ -186,7 +186,7 @@ public class Cydetec_EConsult_GetOpenstaandeEConsulten_Verzoek : OBRIFEN_Communi
 						}
 						else
 						{
-							RetStr.Append("</OntvangerEntiteit>");
+							RetStr.Append("<OntvangerEntiteit/>");
 						}
 						if (_Query != null)
 						{
@@ -194,7 +194,7 @@ public class Cydetec_EConsult_GetOpenstaandeEConsulten_Verzoek : OBRIFEN_Communi
 						}
 						else
 						{
-							RetStr.Append("</Query>");
+							RetStr.Append("<Query/>");
 						}
 						s_XMLInnerText = RetStr.ToString();
 						break;

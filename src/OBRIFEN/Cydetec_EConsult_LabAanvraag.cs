@@ -176,7 +176,7 @@ public class Cydetec_EConsult_LabAanvraag : Cydetec_EConsult_AntwoordDeel
 						}
 						else
 						{
-							RetStr.Append("</ICPC>");
+							RetStr.Append("<ICPC/>");
 						}
 						// The lab request is not null-checked here; the constructors always create
 						// one, but SetValue can set it to null.

@@ -4,8 +4,6 @@ using System.Text;
 using System.IO;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic.CompilerServices;
-using CydetecServerClasses;
-using clsLogging;
 
 namespace OBRIFEN
 {
@@ -171,7 +169,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ICPC>");
+                    sb.Append("<ICPC/>");
                 }
                 if (_Tekst != null)
                 {
@@ -181,7 +179,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Tekst>");
+                    sb.Append("<Tekst/>");
                 }
                 return (sb.ToString());
             }

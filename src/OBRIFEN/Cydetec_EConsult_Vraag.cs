@@ -4,8 +4,6 @@ using System.Text;
 using System.IO;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic.CompilerServices;
-using CydetecServerClasses;
-using clsLogging;
 
 namespace OBRIFEN
 {
@@ -246,7 +244,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OmschrijvingKlacht>");
+                    sb.Append("<OmschrijvingKlacht/>");
                 }
                 if (_Antwoord != null)
                 {

@@ -4,8 +4,6 @@ using System.Text;
 using System.IO;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic.CompilerServices;
-using CydetecServerClasses;
-using clsLogging;
 
 namespace OBRIFEN
 {
@@ -152,7 +150,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</CommunicatieStatus>");
+                    sb.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null)
                 {
@@ -160,7 +158,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null)
                 {
@@ -168,7 +166,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 }
                 return (sb.ToString());
             }

@@ -4,9 +4,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Linq;
-using OBRIFENCommunicator;
-using ModNewIds = Lib.OBRIFENBibliotheek.ModNewIds;
-using enumOBRIFEN_Object = OBRIFENCommunicatorLib.enumOBRIFEN_Object;
 namespace OBRIFEN
 {
     //----------------------------------------
@@ -43,7 +40,7 @@ namespace OBRIFEN
             _Vraag.ParentObject = this;
             // Replaces the id already drawn by this(), so each construction through here draws two
             // ids.
-            _Id = ModNewIds.NewId((OBRIFENCommunicatorLib.enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_EConsult_VraagEConsultAan_Verzoek);
+            _Id = ModNewIds.NewId((enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_EConsult_VraagEConsultAan_Verzoek);
         }
 
         //This Constructor is for identifying a subclass
@@ -66,7 +63,7 @@ namespace OBRIFEN
             _Vraag.ParentObject = this;
             // A new id is drawn on every construction, including deserialization. The real id is
             // expected to be assigned afterwards.
-            _Id = ModNewIds.NewId((OBRIFENCommunicatorLib.enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_EConsult_VraagEConsultAan_Verzoek);
+            _Id = ModNewIds.NewId((enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_EConsult_VraagEConsultAan_Verzoek);
         }
         //This function is used on an object creation of this class.
         public override void SetParentIds()

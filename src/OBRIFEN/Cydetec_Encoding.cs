@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using OBRIFENCommunicator;
-using ModNewIds = Lib.OBRIFENBibliotheek.ModNewIds;
-using ConverterOBRIFEN = Lib.OBRIFENBibliotheek.ModOBRIFENConvertor;
-using enumOBRIFEN_Object = OBRIFENCommunicatorLib.enumOBRIFEN_Object;
 namespace OBRIFEN
 {
     //----------------------------------------

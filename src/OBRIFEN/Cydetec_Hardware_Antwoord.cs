@@ -3,9 +3,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using OBRIFENCommunicator;
-using ModNewIds = Lib.OBRIFENBibliotheek.ModNewIds;
-using enumOBRIFEN_Object = OBRIFENCommunicatorLib.enumOBRIFEN_Object;
 namespace OBRIFEN
 {
     //----------------------------------------
@@ -34,7 +31,7 @@ namespace OBRIFEN
         public Cydetec_Hardware_Antwoord()
         {
             // Draws a new id. The id constructor overwrites it with the caller's id.
-            _Id = ModNewIds.NewId((OBRIFENCommunicatorLib.enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_Hardware_Antwoord);
+            _Id = ModNewIds.NewId((enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_Hardware_Antwoord);
         }
         //This function is used on an object creation of this class.
         public override void SetParentIds()

@@ -4,9 +4,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Linq;
-using OBRIFENCommunicator;
-using ModNewIds = Lib.OBRIFENBibliotheek.ModNewIds;
-using enumOBRIFEN_Object = OBRIFENCommunicatorLib.enumOBRIFEN_Object;
 namespace OBRIFEN
 {
     //----------------------------------------
@@ -34,7 +31,7 @@ namespace OBRIFEN
             // this(), the setter skips setting the parent.
             _Administratief.ParentObject = this;
             // Overwrites the id already drawn by this().
-            _Id = ModNewIds.NewId((OBRIFENCommunicatorLib.enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_Hardware_Print_Etiket);
+            _Id = ModNewIds.NewId((enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_Hardware_Print_Etiket);
         }
 
         //This Constructor is for identifying a subclass
@@ -52,7 +49,7 @@ namespace OBRIFEN
         {
             _Administratief = new His_PatientAdministratief();
             _Administratief.ParentObject = this;
-            _Id = ModNewIds.NewId((OBRIFENCommunicatorLib.enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_Hardware_Print_Etiket);
+            _Id = ModNewIds.NewId((enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_Hardware_Print_Etiket);
         }
         //This function is used on an object creation of this class.
         public override void SetParentIds()

@@ -4,9 +4,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Linq;
-using OBRIFENCommunicator;
-using ModNewIds = Lib.OBRIFENBibliotheek.ModNewIds;
-using enumOBRIFEN_Object = OBRIFENCommunicatorLib.enumOBRIFEN_Object;
 namespace OBRIFEN
 {
     //----------------------------------------
@@ -31,7 +28,7 @@ namespace OBRIFEN
             this.Administratief = Administratief;
             this.LabId = LabId;
             // The base constructor and this() have already drawn ids. This is the third one.
-            _Id = ModNewIds.NewId((OBRIFENCommunicatorLib.enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_Hardware_Print_LabEtiket);
+            _Id = ModNewIds.NewId((enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_Hardware_Print_LabEtiket);
         }
 
         //This Constructor is for identifying a subclass
@@ -47,7 +44,7 @@ namespace OBRIFEN
         {
             // The base constructor has already drawn an id of the base label type, which is
             // replaced here.
-            _Id = ModNewIds.NewId((OBRIFENCommunicatorLib.enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_Hardware_Print_LabEtiket);
+            _Id = ModNewIds.NewId((enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_Hardware_Print_LabEtiket);
         }
         //This function is used on an object creation of this class.
         public override void SetParentIds()

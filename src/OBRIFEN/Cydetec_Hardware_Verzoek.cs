@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
-using Cydetec.ZMQCommander;
 using Microsoft.VisualBasic;
 using OBRIFEN;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
-using Cydetec.ZMQCommander;
 using Microsoft.VisualBasic;
 using OBRIFEN;
 
@@ -236,7 +235,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    bericht.Append("</Naam>");
+                    bericht.Append("<Naam/>");
                 }
                 if (this._KlantNummer != null)
                 {
@@ -244,7 +243,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    bericht.Append("</KlantNummer>");
+                    bericht.Append("<KlantNummer/>");
                 }
                 if (this._AGBArts != null)
                 {
@@ -252,7 +251,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    bericht.Append("</AGBArts>");
+                    bericht.Append("<AGBArts/>");
                 }
                 if (this._Email != null)
                 {
@@ -260,7 +259,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    bericht.Append("</Email>");
+                    bericht.Append("<Email/>");
                 }
                 if (this._ApiURL != null)
                 {
@@ -268,7 +267,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    bericht.Append("</ApiURL>");
+                    bericht.Append("<ApiURL/>");
                 }
                 if (this._ApiUsername != null)
                 {
@@ -276,7 +275,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    bericht.Append("</ApiUsername>");
+                    bericht.Append("<ApiUsername/>");
                 }
                 if (this._ApiPassword != null)
                 {
@@ -284,7 +283,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    bericht.Append("</ApiPassword>");
+                    bericht.Append("<ApiPassword/>");
                 }
                 return bericht.ToString();
             }

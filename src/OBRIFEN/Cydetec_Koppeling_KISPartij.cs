@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.IO;
 using System.Text;
-using Cydetec.Data.DBMutations.Exchange;
-using Cydetec;
 namespace OBRIFEN
 {
     public class Cydetec_Koppeling_KISPartij : BaseOBRIFENObject

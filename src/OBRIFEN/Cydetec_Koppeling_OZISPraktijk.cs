@@ -294,13 +294,11 @@ namespace OBRIFEN
         /// </summary>
         public override string StringValue(string Path)
         {
-            // Strings.Compare with default settings treats a null Path the same as "", so null
-            // also yields the whole inner XML.
-            if (Strings.Compare(Path, "") == 0)
+            if (string.Compare(Path, "") == 0)
             {
                 return XMLInnerText("");
             }
-            else if (Strings.Compare(Path, "/Naam") == 0)
+            else if (string.Compare(Path, "/Naam") == 0)
             {
                 if (_Naam != null)
                 {
@@ -311,7 +309,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/KlantNummer") == 0)
+            else if (string.Compare(Path, "/KlantNummer") == 0)
             {
                 if (_KlantNummer != null)
                 {
@@ -322,7 +320,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/Telefoon") == 0)
+            else if (string.Compare(Path, "/Telefoon") == 0)
             {
                 if (_Telefoon != null)
                 {
@@ -333,7 +331,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/AGBPraktijk") == 0)
+            else if (string.Compare(Path, "/AGBPraktijk") == 0)
             {
                 if (_AGBPraktijk != null)
                 {
@@ -344,7 +342,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/Email") == 0)
+            else if (string.Compare(Path, "/Email") == 0)
             {
                 if (_Email != null)
                 {
@@ -355,7 +353,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/ApiURL") == 0)
+            else if (string.Compare(Path, "/ApiURL") == 0)
             {
                 if (_ApiURL != null)
                 {
@@ -366,7 +364,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/ApiUsername") == 0)
+            else if (string.Compare(Path, "/ApiUsername") == 0)
             {
                 if (_ApiUsername != null)
                 {
@@ -377,7 +375,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/ApiPassword") == 0)
+            else if (string.Compare(Path, "/ApiPassword") == 0)
             {
                 if (_ApiPassword != null)
                 {
@@ -388,7 +386,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/OZISMailadres") == 0)
+            else if (string.Compare(Path, "/OZISMailadres") == 0)
             {
                 if (_OZISMailadres != null)
                 {
@@ -399,7 +397,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/OZISMailIP") == 0)
+            else if (string.Compare(Path, "/OZISMailIP") == 0)
             {
                 if (_OZISMailIP != null)
                 {
@@ -410,7 +408,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/OZISMailPort") == 0)
+            else if (string.Compare(Path, "/OZISMailPort") == 0)
             {
                 if (_OZISMailPort != null)
                 {
@@ -421,7 +419,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/LDAPBase") == 0)
+            else if (string.Compare(Path, "/LDAPBase") == 0)
             {
                 if (_LDAPBase != null)
                 {
@@ -455,7 +453,7 @@ namespace OBRIFEN
         public override string XMLInnerText(string Path)
         {
             // The Inner XML, as a string -- i.e. no encompassing tags
-            if (Strings.Compare(Path, "") == 0)
+            if (string.Compare(Path, "") == 0)
             {
                 StringBuilder sb = new StringBuilder();
                 if (_Naam != null)
@@ -464,9 +462,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field writes only a closing tag, leaving the tag unbalanced in the
-                    // result; code reading this text must cope with that shape.
-                    sb.Append("</Naam>");
+                    // A null field writes an empty element.
+                    sb.Append("<Naam/>");
                 }
                 if (_KlantNummer != null)
                 {
@@ -474,7 +471,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</KlantNummer>");
+                    sb.Append("<KlantNummer/>");
                 }
                 if (_Telefoon != null)
                 {
@@ -482,7 +479,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Telefoon>");
+                    sb.Append("<Telefoon/>");
                 }
                 if (_AGBPraktijk != null)
                 {
@@ -493,7 +490,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</AGBPraktijk>");
+                    sb.Append("<AGBPraktijk/>");
                 }
                 if (_Email != null)
                 {
@@ -501,7 +498,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Email>");
+                    sb.Append("<Email/>");
                 }
                 if (_ApiURL != null)
                 {
@@ -509,7 +506,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ApiURL>");
+                    sb.Append("<ApiURL/>");
                 }
                 if (_ApiUsername != null)
                 {
@@ -517,7 +514,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ApiUsername>");
+                    sb.Append("<ApiUsername/>");
                 }
                 if (_ApiPassword != null)
                 {
@@ -525,7 +522,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ApiPassword>");
+                    sb.Append("<ApiPassword/>");
                 }
                 if (_OZISMailadres != null)
                 {
@@ -533,7 +530,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OZISMailadres>");
+                    sb.Append("<OZISMailadres/>");
                 }
                 if (_OZISMailIP != null)
                 {
@@ -541,7 +538,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OZISMailIP>");
+                    sb.Append("<OZISMailIP/>");
                 }
                 if (_OZISMailPort != null)
                 {
@@ -549,7 +546,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OZISMailPort>");
+                    sb.Append("<OZISMailPort/>");
                 }
                 if (_LDAPBase != null)
                 {
@@ -559,12 +556,12 @@ namespace OBRIFEN
                 {
                     // The doctor list is not serialised here; only the twelve scalar fields
                     // appear, in this fixed order.
-                    sb.Append("</LDAPBase>");
+                    sb.Append("<LDAPBase/>");
                 }
 
                 return sb.ToString();
             }
-            else if (Strings.Compare(Path, "/Naam") == 0)
+            else if (string.Compare(Path, "/Naam") == 0)
             {
                 if (_Naam != null)
                 {
@@ -575,7 +572,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/KlantNummer") == 0)
+            else if (string.Compare(Path, "/KlantNummer") == 0)
             {
                 if (_KlantNummer != null)
                 {
@@ -586,7 +583,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/Telefoon") == 0)
+            else if (string.Compare(Path, "/Telefoon") == 0)
             {
                 if (_Telefoon != null)
                 {
@@ -597,7 +594,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/AGBPraktijk") == 0)
+            else if (string.Compare(Path, "/AGBPraktijk") == 0)
             {
                 if (_AGBPraktijk != null)
                 {
@@ -608,7 +605,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/Email") == 0)
+            else if (string.Compare(Path, "/Email") == 0)
             {
                 if (_Email != null)
                 {
@@ -619,7 +616,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/ApiURL") == 0)
+            else if (string.Compare(Path, "/ApiURL") == 0)
             {
                 if (_ApiURL != null)
                 {
@@ -630,7 +627,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/ApiUsername") == 0)
+            else if (string.Compare(Path, "/ApiUsername") == 0)
             {
                 if (_ApiUsername != null)
                 {
@@ -641,7 +638,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/ApiPassword") == 0)
+            else if (string.Compare(Path, "/ApiPassword") == 0)
             {
                 if (_ApiPassword != null)
                 {
@@ -652,7 +649,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/OZISMailadres") == 0)
+            else if (string.Compare(Path, "/OZISMailadres") == 0)
             {
                 if (_OZISMailadres != null)
                 {
@@ -663,7 +660,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/OZISMailIP") == 0)
+            else if (string.Compare(Path, "/OZISMailIP") == 0)
             {
                 if (_OZISMailIP != null)
                 {
@@ -674,7 +671,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/OZISMailPort") == 0)
+            else if (string.Compare(Path, "/OZISMailPort") == 0)
             {
                 if (_OZISMailPort != null)
                 {
@@ -685,7 +682,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/LDAPBase") == 0)
+            else if (string.Compare(Path, "/LDAPBase") == 0)
             {
                 if (_LDAPBase != null)
                 {
@@ -710,11 +707,11 @@ namespace OBRIFEN
         /// </summary>
         public override object GetValue(string Path)
         {
-            if (Strings.Compare(Path, "") == 0)
+            if (string.Compare(Path, "") == 0)
             {
                 return this;
             }
-            else if (Strings.Compare(Path, "/Naam") == 0)
+            else if (string.Compare(Path, "/Naam") == 0)
             {
                 if (_Naam != null)
                 {
@@ -725,7 +722,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/KlantNummer") == 0)
+            else if (string.Compare(Path, "/KlantNummer") == 0)
             {
                 if (_KlantNummer != null)
                 {
@@ -736,7 +733,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/Telefoon") == 0)
+            else if (string.Compare(Path, "/Telefoon") == 0)
             {
                 if (_Telefoon != null)
                 {
@@ -747,7 +744,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/AGBPraktijk") == 0)
+            else if (string.Compare(Path, "/AGBPraktijk") == 0)
             {
                 if (_AGBPraktijk != null)
                 {
@@ -758,7 +755,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/Email") == 0)
+            else if (string.Compare(Path, "/Email") == 0)
             {
                 if (_Email != null)
                 {
@@ -769,7 +766,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/ApiURL") == 0)
+            else if (string.Compare(Path, "/ApiURL") == 0)
             {
                 if (_ApiURL != null)
                 {
@@ -780,7 +777,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/ApiUsername") == 0)
+            else if (string.Compare(Path, "/ApiUsername") == 0)
             {
                 if (_ApiUsername != null)
                 {
@@ -791,7 +788,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/ApiPassword") == 0)
+            else if (string.Compare(Path, "/ApiPassword") == 0)
             {
                 if (_ApiPassword != null)
                 {
@@ -802,7 +799,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/OZISMailadres") == 0)
+            else if (string.Compare(Path, "/OZISMailadres") == 0)
             {
                 if (_OZISMailadres != null)
                 {
@@ -813,7 +810,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/OZISMailIP") == 0)
+            else if (string.Compare(Path, "/OZISMailIP") == 0)
             {
                 if (_OZISMailIP != null)
                 {
@@ -824,7 +821,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/OZISMailPort") == 0)
+            else if (string.Compare(Path, "/OZISMailPort") == 0)
             {
                 if (_OZISMailPort != null)
                 {
@@ -835,7 +832,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/LDAPBase") == 0)
+            else if (string.Compare(Path, "/LDAPBase") == 0)
             {
                 if (_LDAPBase != null)
                 {
@@ -846,7 +843,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/Artsen") == 0)
+            else if (string.Compare(Path, "/Artsen") == 0)
             {
                 if (_Artsen != null)
                 {
@@ -871,59 +868,59 @@ namespace OBRIFEN
         public override void SetValue(string Path, object Value)
         {
             // Unallowed path
-            if (Strings.Compare(Path, "") == 0)
+            if (string.Compare(Path, "") == 0)
             {
                 throw new Exception("Path cannot be empty");
             }
-            else if (Strings.Compare(Path, "/Naam") == 0)
+            else if (string.Compare(Path, "/Naam") == 0)
             {
                 _Naam = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/KlantNummer") == 0)
+            else if (string.Compare(Path, "/KlantNummer") == 0)
             {
                 _KlantNummer = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/Telefoon") == 0)
+            else if (string.Compare(Path, "/Telefoon") == 0)
             {
                 _Telefoon = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/AGBPraktijk") == 0)
+            else if (string.Compare(Path, "/AGBPraktijk") == 0)
             {
                 _AGBPraktijk = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/Email") == 0)
+            else if (string.Compare(Path, "/Email") == 0)
             {
                 _Email = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/ApiURL") == 0)
+            else if (string.Compare(Path, "/ApiURL") == 0)
             {
                 _ApiURL = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/ApiUsername") == 0)
+            else if (string.Compare(Path, "/ApiUsername") == 0)
             {
                 _ApiUsername = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/ApiPassword") == 0)
+            else if (string.Compare(Path, "/ApiPassword") == 0)
             {
                 _ApiPassword = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/OZISMailadres") == 0)
+            else if (string.Compare(Path, "/OZISMailadres") == 0)
             {
                 _OZISMailadres = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/OZISMailIP") == 0)
+            else if (string.Compare(Path, "/OZISMailIP") == 0)
             {
                 _OZISMailIP = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/OZISMailPort") == 0)
+            else if (string.Compare(Path, "/OZISMailPort") == 0)
             {
                 _OZISMailPort = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/LDAPBase") == 0)
+            else if (string.Compare(Path, "/LDAPBase") == 0)
             {
                 _LDAPBase = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/Artsen") == 0)
+            else if (string.Compare(Path, "/Artsen") == 0)
             {
                 // The list is replaced, not merged: old doctors are dropped even if Value is
                 // empty.
@@ -1082,11 +1079,11 @@ namespace OBRIFEN
         }
         public override string StringValue(string Path)
         {
-            if (Strings.Compare(Path, "") == 0)
+            if (string.Compare(Path, "") == 0)
             {
                 return XMLInnerText("");
             }
-            else if (Strings.Compare(Path, "/Naam") == 0)
+            else if (string.Compare(Path, "/Naam") == 0)
             {
                 if (_Naam != null)
                 {
@@ -1097,7 +1094,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/AGB") == 0)
+            else if (string.Compare(Path, "/AGB") == 0)
             {
                 if (_AGB != null)
                 {
@@ -1125,7 +1122,7 @@ namespace OBRIFEN
         public override string XMLInnerText(string Path)
         {
             // The Inner XML, as a string -- i.e. no encompassing tags
-            if (Strings.Compare(Path, "") == 0)
+            if (string.Compare(Path, "") == 0)
             {
                 StringBuilder sb = new StringBuilder();
                 if (_Naam != null)
@@ -1134,7 +1131,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Naam>");
+                    sb.Append("<Naam/>");
                 }
                 if (_AGB != null)
                 {
@@ -1142,12 +1139,12 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</AGB>");
+                    sb.Append("<AGB/>");
                 }
 
                 return sb.ToString();
             }
-            else if (Strings.Compare(Path, "/Naam") == 0)
+            else if (string.Compare(Path, "/Naam") == 0)
             {
                 if (_Naam != null)
                 {
@@ -1158,7 +1155,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/AGB") == 0)
+            else if (string.Compare(Path, "/AGB") == 0)
             {
                 if (_AGB != null)
                 {
@@ -1179,11 +1176,11 @@ namespace OBRIFEN
 
         public override object GetValue(string Path)
         {
-            if (Strings.Compare(Path, "") == 0)
+            if (string.Compare(Path, "") == 0)
             {
                 return this;
             }
-            else if (Strings.Compare(Path, "/Naam") == 0)
+            else if (string.Compare(Path, "/Naam") == 0)
             {
                 if (_Naam != null)
                 {
@@ -1194,7 +1191,7 @@ namespace OBRIFEN
                     return "";
                 }
             }
-            else if (Strings.Compare(Path, "/AGB") == 0)
+            else if (string.Compare(Path, "/AGB") == 0)
             {
                 if (_AGB != null)
                 {
@@ -1217,15 +1214,15 @@ namespace OBRIFEN
         public override void SetValue(string Path, object Value)
         {
             // Unallowed path
-            if (Strings.Compare(Path, "") == 0)
+            if (string.Compare(Path, "") == 0)
             {
                 throw new Exception("Path cannot be empty");
             }
-            else if (Strings.Compare(Path, "/Naam") == 0)
+            else if (string.Compare(Path, "/Naam") == 0)
             {
                 _Naam = Value.ToString();
             }
-            else if (Strings.Compare(Path, "/AGB") == 0)
+            else if (string.Compare(Path, "/AGB") == 0)
             {
                 _AGB = Value.ToString();
             }

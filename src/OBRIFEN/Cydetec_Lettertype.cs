@@ -211,7 +211,7 @@ public class Cydetec_Lettertype : BaseOBRIFENObject
             }
             else
             {
-                OutputStringBuilder.Append("</Font>");
+                OutputStringBuilder.Append("<Font/>");
             }
             // The style element is written without content. The styles can still be read through
             // StringValue or GetValue at "/Stijl".

@@ -133,7 +133,7 @@ public class Cydetec_PatientAanmelden_Antwoord : OBRIFEN_Communicatie_Antwoord
             }
             else
             {
-                OutputStringBuilder.Append("</CommunicatieStatus>");
+                OutputStringBuilder.Append("<CommunicatieStatus/>");
             }
             if (_StatusTekst != null)
             {
@@ -141,7 +141,7 @@ public class Cydetec_PatientAanmelden_Antwoord : OBRIFEN_Communicatie_Antwoord
             }
             else
             {
-                OutputStringBuilder.Append("</StatusTekst>");
+                OutputStringBuilder.Append("<StatusTekst/>");
             }
             if (_UitgebreideStatus != null)
             {
@@ -149,7 +149,7 @@ public class Cydetec_PatientAanmelden_Antwoord : OBRIFEN_Communicatie_Antwoord
             }
             else
             {
-                OutputStringBuilder.Append("</UitgebreideStatus>");
+                OutputStringBuilder.Append("<UitgebreideStatus/>");
             }
 
             return OutputStringBuilder.ToString();

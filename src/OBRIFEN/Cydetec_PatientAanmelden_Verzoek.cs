@@ -237,7 +237,7 @@ public class Cydetec_PatientAanmelden_Verzoek : OBRIFEN_Communicatie_Verzoek
             }
             else
             {
-                OutputStringBuilder.Append("</ZenderIP>");
+                OutputStringBuilder.Append("<ZenderIP/>");
             }
             if (_OntvangerEntiteit != null)
             {
@@ -245,7 +245,7 @@ public class Cydetec_PatientAanmelden_Verzoek : OBRIFEN_Communicatie_Verzoek
             }
             else
             {
-                OutputStringBuilder.Append("</OntvangerEntiteit>");
+                OutputStringBuilder.Append("<OntvangerEntiteit/>");
             }
             OutputStringBuilder.Append("<PatientAdministratief>" + _PatientAdministratief.XMLInnerText("") + "</PatientAdministratief>");
 

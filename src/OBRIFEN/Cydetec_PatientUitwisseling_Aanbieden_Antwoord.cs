@@ -142,7 +142,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</CommunicatieStatus>");
+                    sb.Append("<CommunicatieStatus/>");
                 }
                                 if (this._StatusTekst != null)
                 {
@@ -153,7 +153,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 }
                                 if (this._UitgebreideStatus != null)
                 {
@@ -162,7 +162,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 }
                                 if (this._Transactiestatus != null)
                 {
@@ -171,7 +171,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Transactiestatus>");
+                    sb.Append("<Transactiestatus/>");
                 }
                                 return sb.ToString();
             }

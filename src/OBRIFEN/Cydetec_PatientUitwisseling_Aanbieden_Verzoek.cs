@@ -229,7 +229,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ZenderIP>");
+                    sb.Append("<ZenderIP/>");
                 }
                                 if (this._OntvangerEntiteit != null)
                 {
@@ -238,7 +238,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit/>");
                 }
                                 if (this._PraktijkNaam != null)
                 {
@@ -247,7 +247,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</PraktijkNaam>");
+                    sb.Append("<PraktijkNaam/>");
                 }
                                 sb.Append("<Patient>" + this._Patient.XMLInnerText("") + "</Patient>");
 

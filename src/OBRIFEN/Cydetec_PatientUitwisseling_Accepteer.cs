@@ -266,22 +266,22 @@ namespace OBRIFEN {
                                     + (this._ZenderIP + "</ZenderIP>")));
                 }
                 else {
-                    // For a null value only the closing tag is written, not an empty element.
-                    XML.Append("</ZenderIP>");
+                    // For a null value an empty element is written.
+                    XML.Append("<ZenderIP/>");
                 }
                 if ((this._OntvangerEntiteit != null)) {
                     XML.Append(("<OntvangerEntiteit>" 
                                     + (this._OntvangerEntiteit + "</OntvangerEntiteit>")));
                 }
                 else {
-                    XML.Append("</OntvangerEntiteit>");
+                    XML.Append("<OntvangerEntiteit/>");
                 }
                 if ((this._PraktijkNaam != null)) {
                     XML.Append(("<PraktijkNaam>" 
                                     + (this._PraktijkNaam + "</PraktijkNaam>")));
                 }
                 else {
-                    XML.Append("</PraktijkNaam>");
+                    XML.Append("<PraktijkNaam/>");
                 }
                 // PatientId is always written, as 0 when it was never set.
                 XML.Append(("<PatientId>" 
@@ -291,7 +291,7 @@ namespace OBRIFEN {
                                     + (this._PatientOmschrijving + "</PatientOmschrijving>")));
                 }
                 else {
-                    XML.Append("</PatientOmschrijving>");
+                    XML.Append("<PatientOmschrijving/>");
                 }
                 return XML.ToString();
             }

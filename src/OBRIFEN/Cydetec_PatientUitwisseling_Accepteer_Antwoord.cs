@@ -128,7 +128,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</CommunicatieStatus>");
+                    sb.Append("<CommunicatieStatus/>");
                 }
                                 if (this._StatusTekst != null)
                 {
@@ -137,7 +137,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 }
                                 if (this._UitgebreideStatus != null)
                 {
@@ -146,7 +146,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 }
                                 if (this._Transactiestatus != null)
                 {
@@ -155,7 +155,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Transactiestatus>");
+                    sb.Append("<Transactiestatus/>");
                 }
                                 return sb.ToString();
             }

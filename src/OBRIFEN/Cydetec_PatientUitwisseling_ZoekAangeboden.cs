@@ -124,22 +124,22 @@ namespace OBRIFEN {
                                     + (this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>")));
                 }
                 else {
-                    // For a null status only the closing tag is written.
-                    XML.Append("</CommunicatieStatus>");
+                    // For a null status an empty element is written.
+                    XML.Append("<CommunicatieStatus/>");
                 }
                 if ((this._StatusTekst != null)) {
                     XML.Append(("<StatusTekst>" 
                                     + (this._StatusTekst + "</StatusTekst>")));
                 }
                 else {
-                    XML.Append("</StatusTekst>");
+                    XML.Append("<StatusTekst/>");
                 }
                 if ((this._UitgebreideStatus != null)) {
                     XML.Append(("<UitgebreideStatus>" 
                                     + (this._UitgebreideStatus + "</UitgebreideStatus>")));
                 }
                 else {
-                    XML.Append("</UitgebreideStatus>");
+                    XML.Append("<UitgebreideStatus/>");
                 }
                 return XML.ToString();
             }

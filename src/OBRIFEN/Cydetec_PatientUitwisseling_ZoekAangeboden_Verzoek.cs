@@ -212,9 +212,8 @@ namespace OBRIFEN {
                         }
                         else
                         {
-                            // When a field is null only a closing tag is written, so the output is
-                            // then not balanced markup.
-                            sb.Append("</ZenderIP>");
+                            // When a field is null an empty element is written.
+                            sb.Append("<ZenderIP/>");
                         }
                         if (!(_OntvangerEntiteit == null))
                         {
@@ -222,7 +221,7 @@ namespace OBRIFEN {
                         }
                         else
                         {
-                            sb.Append("</OntvangerEntiteit>");
+                            sb.Append("<OntvangerEntiteit/>");
                         }
                         if (!(_Query == null))
                         {
@@ -230,7 +229,7 @@ namespace OBRIFEN {
                         }
                         else
                         {
-                            sb.Append("</Query>");
+                            sb.Append("<Query/>");
                         }
                         if (!(_PraktijkNaam == null))
                         {
@@ -238,7 +237,7 @@ namespace OBRIFEN {
                         }
                         else
                         {
-                            sb.Append("</PraktijkNaam>");
+                            sb.Append("<PraktijkNaam/>");
                         }
                 return sb.ToString();
             }

@@ -143,8 +143,8 @@ namespace OBRIFEN {
                         }
                         else
                         {
-                            // A null field is written as a closing tag only.
-                            sb.Append("</CommunicatieStatus>");
+                            // A null field is written as an empty element.
+                            sb.Append("<CommunicatieStatus/>");
                         }
                         if (!(_StatusTekst == null))
                         {
@@ -152,7 +152,7 @@ namespace OBRIFEN {
                         }
                         else
                         {
-                            sb.Append("</StatusTekst>");
+                            sb.Append("<StatusTekst/>");
                         }
                         if (!(_UitgebreideStatus == null))
                         {
@@ -160,7 +160,7 @@ namespace OBRIFEN {
                         }
                         else
                         {
-                            sb.Append("</UitgebreideStatus>");
+                            sb.Append("<UitgebreideStatus/>");
                         }
                 return sb.ToString();
             }

@@ -172,8 +172,8 @@ namespace OBRIFEN {
                         }
                         else
                         {
-                            // A null field is written as a closing tag only.
-                            sb.Append("</ZenderIP>");
+                            // A null field is written as an empty element.
+                            sb.Append("<ZenderIP/>");
                         }
                         if (!(_OntvangerEntiteit == null))
                         {
@@ -181,7 +181,7 @@ namespace OBRIFEN {
                         }
                         else
                         {
-                            sb.Append("</OntvangerEntiteit>");
+                            sb.Append("<OntvangerEntiteit/>");
                         }
                         if (!(_Query == null))
                         {
@@ -189,7 +189,7 @@ namespace OBRIFEN {
                         }
                         else
                         {
-                            sb.Append("</Query>");
+                            sb.Append("<Query/>");
                         }
                 return sb.ToString();
             }

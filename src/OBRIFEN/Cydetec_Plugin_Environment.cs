@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Microsoft.VisualBasic.CompilerServices;
-using OBRIFENBaseMod;
 namespace OBRIFEN
 {
     public class Cydetec_Plugin_Environment : BaseOBRIFENObject
@@ -956,7 +955,7 @@ namespace OBRIFEN
 				Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.Cydetec_Plugin_Environment);
 			}
 			// set owner
-			Item.ParentObject = Parent;
+			Item.ParentObject = (BaseOBRIFENObject)Parent;
 		}
 		public new void Remove(Cydetec_Plugin_Environment Item)
 		{

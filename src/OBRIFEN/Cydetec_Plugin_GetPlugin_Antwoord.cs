@@ -167,9 +167,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A missing value writes a closing tag only, so the text for the whole object
-					// is not well-formed XML.
-					__builder.Append("</CommunicatieStatus>");
+					// A missing value writes an empty element.
+					__builder.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -177,7 +176,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					__builder.Append("</StatusTekst>");
+					__builder.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -185,7 +184,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					__builder.Append("</UitgebreideStatus>");
+					__builder.Append("<UitgebreideStatus/>");
 				}
 				// Unlike the other fields, the plugin is not null-checked here and a null plugin
 				// throws.

@@ -137,7 +137,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					__builder.Append("</ZenderIP>");
+					__builder.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -145,7 +145,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					__builder.Append("</OntvangerEntiteit>");
+					__builder.Append("<OntvangerEntiteit/>");
 				}
 				if (_ObjectId != null)
 				{
@@ -153,7 +153,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					__builder.Append("</ObjectId>");
+					__builder.Append("<ObjectId/>");
 				}
 				return __builder.ToString();
 			}

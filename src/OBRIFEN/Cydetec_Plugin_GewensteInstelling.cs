@@ -147,7 +147,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					__builder.Append("</Naam>");
+					__builder.Append("<Naam/>");
 				}
 				if (_Uitleg != null)
 				{
@@ -155,7 +155,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					__builder.Append("</Uitleg>");
+					__builder.Append("<Uitleg/>");
 				}
 				if (_Soort != null)
 				{
@@ -163,9 +163,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A missing value writes a closing tag only, so the text for the whole object
-					// is not well-formed XML.
-					__builder.Append("</Soort>");
+					// A missing value writes an empty element.
+					__builder.Append("<Soort/>");
 				}
 				if (_Standaard != null)
 				{
@@ -173,7 +172,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					__builder.Append("</Standaard>");
+					__builder.Append("<Standaard/>");
 				}
 				return __builder.ToString();
 			}

@@ -211,9 +211,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // When Ruiters is null, only a closing tag is written, so the result is not
-                    // well-formed XML.
-                    xml.Append("</Ruiters>");
+                    // When Ruiters is null, an empty element is written.
+                    xml.Append("<Ruiters/>");
                 }
                 if ((_Contact != null))
                 {

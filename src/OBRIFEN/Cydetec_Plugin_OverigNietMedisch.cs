@@ -150,9 +150,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // When DBCs is null, only a closing tag is written, so the result is not
-                    // well-formed XML.
-                    xml.Append("</DBCs>");
+                    // When DBCs is null, an empty element is written.
+                    xml.Append("<DBCs/>");
                 }
                 return xml.ToString();
             }

@@ -134,8 +134,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null name gives a lone closing tag, not an empty element.
-                    sb.Append("</Naam>");
+                    // A null name gives an empty element.
+                    sb.Append("<Naam/>");
                 }
                 return sb.ToString();
             }

@@ -168,9 +168,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // When Naam is null, only a closing tag is written, so the combined XML is not
-                    // well-formed.
-                    xml.Append("</Naam>");
+                    // When Naam is null, an empty element is written.
+                    xml.Append("<Naam/>");
                 }
                 if ((_Tekst != null))
                 {
@@ -178,8 +177,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // The same applies to Tekst: null gives a bare closing tag.
-                    xml.Append("</Tekst>");
+                    // The same applies to Tekst: null gives an empty element.
+                    xml.Append("<Tekst/>");
                 }
                 return xml.ToString();
             }

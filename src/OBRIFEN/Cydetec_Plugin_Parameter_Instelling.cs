@@ -168,9 +168,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // When Naam is null, only a closing tag is written, so the XML is not
-                    // well-formed.
-                    xml.Append("</Naam>");
+                    // When Naam is null, an empty element is written.
+                    xml.Append("<Naam/>");
                 }
                 if ((_NaamInstelling != null))
                 {
@@ -178,8 +177,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // The same applies to NaamInstelling: null gives a bare closing tag.
-                    xml.Append("</NaamInstelling>");
+                    // The same applies to NaamInstelling: null gives an empty element.
+                    xml.Append("<NaamInstelling/>");
                 }
                 return xml.ToString();
             }

@@ -196,9 +196,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field is written as a lone closing tag, not as an empty element;
-                    // readers of this text must accept that form.
-                    sb.Append("</Naam>");
+                    // A null field is written as an empty element.
+                    sb.Append("<Naam/>");
                 }
                 if (_Stam != null)
                 {
@@ -206,7 +205,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Stam>");
+                    sb.Append("<Stam/>");
                 }
                 if (_Pad != null)
                 {
@@ -214,7 +213,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Pad>");
+                    sb.Append("<Pad/>");
                 }
                 if (_Eenheid != null)
                 {
@@ -222,7 +221,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Eenheid>");
+                    sb.Append("<Eenheid/>");
                 }
                 if (_Formaat != null)
                 {
@@ -230,7 +229,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Formaat>");
+                    sb.Append("<Formaat/>");
                 }
                 return sb.ToString();
             }

@@ -148,8 +148,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field is written only as its closing tag.
-                    sb.Append("</Naam>");
+                    // A null field is written as an empty element.
+                    sb.Append("<Naam/>");
                 }
                 if (_Stam != null)
                 {
@@ -157,7 +157,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Stam>");
+                    sb.Append("<Stam/>");
                 }
                 if (_Pad != null)
                 {
@@ -165,7 +165,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Pad>");
+                    sb.Append("<Pad/>");
                 }
                 return sb.ToString();
             }

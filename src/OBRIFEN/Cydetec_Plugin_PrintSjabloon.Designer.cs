@@ -280,7 +280,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</BronEntiteit>");
+                        XMLString.Append("<BronEntiteit/>");
                     }
                     if ((_ObjectType != null))
                     {
@@ -288,7 +288,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</ObjectType>");
+                        XMLString.Append("<ObjectType/>");
                     }
                     XMLString.Append(("<VersieDatum>" + (Conversions.ToString(_VersieDatum) + "</VersieDatum>")));
                     if ((_Identifier != null))
@@ -297,7 +297,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</Identifier>");
+                        XMLString.Append("<Identifier/>");
                     }
                     if ((_Omschrijving != null))
                     {
@@ -305,7 +305,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</Omschrijving>");
+                        XMLString.Append("<Omschrijving/>");
                     }
                     if ((_Categorie != null))
                     {
@@ -313,7 +313,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</Categorie>");
+                        XMLString.Append("<Categorie/>");
                     }
                     if ((_InstellingenIdentifier != null))
                     {
@@ -321,7 +321,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</InstellingenIdentifier>");
+                        XMLString.Append("<InstellingenIdentifier/>");
                     }
                     if ((_Waar != null))
                     {
@@ -329,7 +329,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</Waar>");
+                        XMLString.Append("<Waar/>");
                     }
                     if ((_Commando != null))
                     {
@@ -337,7 +337,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</Commando>");
+                        XMLString.Append("<Commando/>");
                     }
                     if ((_InstellingenCommando != null))
                     {
@@ -345,7 +345,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</InstellingenCommando>");
+                        XMLString.Append("<InstellingenCommando/>");
                     }
                     if ((_InstellingenUitlegURL != null))
                     {
@@ -353,7 +353,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</InstellingenUitlegURL>");
+                        XMLString.Append("<InstellingenUitlegURL/>");
                     }
                     if ((_Wizard != null))
                     {
@@ -361,7 +361,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</Wizard>");
+                        XMLString.Append("<Wizard/>");
                     }
                     if ((_Auteur != null))
                     {
@@ -369,7 +369,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</Auteur>");
+                        XMLString.Append("<Auteur/>");
                     }
                     return XMLString.ToString();
                 case "/BronEntiteit":

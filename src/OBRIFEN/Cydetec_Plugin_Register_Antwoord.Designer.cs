@@ -119,7 +119,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</CommunicatieStatus>");
+                        XMLString.Append("<CommunicatieStatus/>");
                     }
                     if ((_StatusTekst != null))
                     {
@@ -127,7 +127,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</StatusTekst>");
+                        XMLString.Append("<StatusTekst/>");
                     }
                     if ((_UitgebreideStatus != null))
                     {
@@ -135,7 +135,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        XMLString.Append("</UitgebreideStatus>");
+                        XMLString.Append("<UitgebreideStatus/>");
                     }
                     return XMLString.ToString();
                 case "/CommunicatieStatus":

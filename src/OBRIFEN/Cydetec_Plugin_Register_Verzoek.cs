@@ -4,7 +4,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Text;
 using System.Xml.Serialization;
-using ModOBRIFENInterfaces;
 namespace OBRIFEN
 {
 	/// <summary>
@@ -214,11 +213,11 @@ namespace OBRIFEN
 					if (_ZenderIP != null)
 						StringValue.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
 					else
-						StringValue.Append("</ZenderIP>");
+						StringValue.Append("<ZenderIP/>");
 					if (_OntvangerEntiteit != null)
 						StringValue.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
 					else
-						StringValue.Append("</OntvangerEntiteit>");
+						StringValue.Append("<OntvangerEntiteit/>");
 					StringValue.Append("<Plugin>" + _Plugin.XMLInnerText("") + "</Plugin>");
 					return StringValue.ToString();
 

@@ -4,7 +4,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Text;
 using System.Xml.Serialization;
-using ModOBRIFENInterfaces;
 namespace OBRIFEN
 {
 	/// <summary>
@@ -141,8 +140,8 @@ namespace OBRIFEN
 
 		
 		/// <summary>
-		/// A null field writes only its closing tag. Example: a null Template gives
-		/// "&lt;/Template&gt;".
+		/// A null field writes an empty element. Example: a null Template gives
+		/// "&lt;Template/&gt;".
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -157,11 +156,11 @@ namespace OBRIFEN
 					if (_Bestandsnaam != null)
 						StringValue.Append("<Bestandsnaam>" + _Bestandsnaam + "</Bestandsnaam>");
 					else
-						StringValue.Append("</Bestandsnaam>");
+						StringValue.Append("<Bestandsnaam/>");
 					if (_Template != null)
 						StringValue.Append("<Template>" + _Template + "</Template>");
 					else
-						StringValue.Append("</Template>");
+						StringValue.Append("<Template/>");
 					return StringValue.ToString();
 
 				

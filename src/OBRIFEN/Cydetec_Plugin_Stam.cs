@@ -4,7 +4,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using ModOBRIFENInterfaces;
 namespace OBRIFEN
 {
 	/// <summary>

@@ -403,12 +403,12 @@ namespace OBRIFEN {
 					if ( _BronEntiteit != null ) {
 						output.Append ( "<BronEntiteit>" + _BronEntiteit + "</BronEntiteit>" );
 					} else {
-						output.Append ( "</BronEntiteit>" );
+						output.Append ( "<BronEntiteit/>" );
 					}
 					if ( _ObjectType != null ) {
 						output.Append ( "<ObjectType>" + _ObjectType.EnumNaam + "</ObjectType>" );
 					} else {
-						output.Append ( "</ObjectType>" );
+						output.Append ( "<ObjectType/>" );
 					}
 					// Uses VB conversion of the date, so the format follows the current culture
 					// rather than the XML date format used for the "/VersieDatum" path.
@@ -416,89 +416,89 @@ namespace OBRIFEN {
 					if ( _Identifier != null ) {
 						output.Append ( "<Identifier>" + _Identifier + "</Identifier>" );
 					} else {
-						output.Append ( "</Identifier>" );
+						output.Append ( "<Identifier/>" );
 					}
 					if ( _Omschrijving != null ) {
 						output.Append ( "<Omschrijving>" + _Omschrijving + "</Omschrijving>" );
 					} else {
-						output.Append ( "</Omschrijving>" );
+						output.Append ( "<Omschrijving/>" );
 					}
 					if ( _Categorie != null ) {
 						output.Append ( "<Categorie>" + _Categorie + "</Categorie>" );
 					} else {
-						output.Append ( "</Categorie>" );
+						output.Append ( "<Categorie/>" );
 					}
 					if ( _InstellingenIdentifier != null ) {
 						output.Append ( "<InstellingenIdentifier>" + _InstellingenIdentifier + "</InstellingenIdentifier>" );
 					} else {
-						output.Append ( "</InstellingenIdentifier>" );
+						output.Append ( "<InstellingenIdentifier/>" );
 					}
 					if ( _Waar != null ) {
 						output.Append ( "<Waar>" + _Waar.EnumNaam + "</Waar>" );
 					} else {
-						output.Append ( "</Waar>" );
+						output.Append ( "<Waar/>" );
 					}
 					if ( _Commando != null ) {
 						output.Append ( "<Commando>" + _Commando + "</Commando>" );
 					} else {
-						output.Append ( "</Commando>" );
+						output.Append ( "<Commando/>" );
 					}
 					if ( _InstellingenCommando != null ) {
 						output.Append ( "<InstellingenCommando>" + _InstellingenCommando + "</InstellingenCommando>" );
 					} else {
-						output.Append ( "</InstellingenCommando>" );
+						output.Append ( "<InstellingenCommando/>" );
 					}
 					if ( _InstellingenUitlegURL != null ) {
 						output.Append ( "<InstellingenUitlegURL>" + _InstellingenUitlegURL + "</InstellingenUitlegURL>" );
 					} else {
-						output.Append ( "</InstellingenUitlegURL>" );
+						output.Append ( "<InstellingenUitlegURL/>" );
 					}
 					if ( _Wizard != null ) {
 						output.Append ( "<Wizard>" + _Wizard.EnumNaam + "</Wizard>" );
 					} else {
-						output.Append ( "</Wizard>" );
+						output.Append ( "<Wizard/>" );
 					}
 					if ( _Auteur != null ) {
 						output.Append ( "<Auteur>" + _Auteur + "</Auteur>" );
 					} else {
-						output.Append ( "</Auteur>" );
+						output.Append ( "<Auteur/>" );
 					}
 					if ( _Method != null ) {
 						output.Append ( "<Method>" + _Method.EnumNaam + "</Method>" );
 					} else {
-						output.Append ( "</Method>" );
+						output.Append ( "<Method/>" );
 					}
 					if ( _VensterNaam != null ) {
 						output.Append ( "<VensterNaam>" + _VensterNaam + "</VensterNaam>" );
 					} else {
-						output.Append ( "</VensterNaam>" );
+						output.Append ( "<VensterNaam/>" );
 					}
 					if ( _PanelNaam != null ) {
 						output.Append ( "<PanelNaam>" + _PanelNaam + "</PanelNaam>" );
 					} else {
-						output.Append ( "</PanelNaam>" );
+						output.Append ( "<PanelNaam/>" );
 					}
 					if ( _URL != null ) {
 						output.Append ( "<URL>" + _URL + "</URL>" );
 					} else {
-						output.Append ( "</URL>" );
+						output.Append ( "<URL/>" );
 					}
 					if ( _StartIn != null ) {
 						output.Append ( "<StartIn>" + _StartIn.EnumNaam + "</StartIn>" );
 					} else {
-						output.Append ( "</StartIn>" );
+						output.Append ( "<StartIn/>" );
 					}
 					output.Append ( "<VerplichteBrowser>" );
 					output.Append ( "</VerplichteBrowser>" );
 					if ( _Methode != null ) {
 						output.Append ( "<Methode>" + _Methode.EnumNaam + "</Methode>" );
 					} else {
-						output.Append ( "</Methode>" );
+						output.Append ( "<Methode/>" );
 					}
 					if ( _RedirectMelding != null ) {
 						output.Append ( "<RedirectMelding>" + _RedirectMelding + "</RedirectMelding>" );
 					} else {
-						output.Append ( "</RedirectMelding>" );
+						output.Append ( "<RedirectMelding/>" );
 					}
 					return output.ToString ( );
 				}

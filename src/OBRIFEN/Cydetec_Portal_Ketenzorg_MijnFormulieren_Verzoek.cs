@@ -214,7 +214,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</ZenderIP>");
+					SB.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -222,7 +222,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</OntvangerEntiteit>");
+					SB.Append("<OntvangerEntiteit/>");
 				}
 				if (_Query != null)
 				{
@@ -230,7 +230,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Query>");
+					SB.Append("<Query/>");
 				}
 				if (_PraktijkNaam != null)
 				{
@@ -238,7 +238,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</PraktijkNaam>");
+					SB.Append("<PraktijkNaam/>");
 				}
 				SB.Append("<PatientId>" + _PatientId.ToString() + "</PatientId>");
 				return SB.ToString();

@@ -201,7 +201,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</OpmerkingenArts>");
+					SB.Append("<OpmerkingenArts/>");
 				}
 				return SB.ToString();
 			}

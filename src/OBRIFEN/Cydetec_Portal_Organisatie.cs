@@ -133,7 +133,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Naam>");
+					SB.Append("<Naam/>");
 				}
 				if (_Identifier != null)
 				{
@@ -141,7 +141,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Identifier>");
+					SB.Append("<Identifier/>");
 				}
 				return SB.ToString();
 			}

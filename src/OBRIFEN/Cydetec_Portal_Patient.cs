@@ -639,7 +639,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OrganisatieIdentifier>");
+					sb.Append("<OrganisatieIdentifier/>");
 				}
 				if ((this._NummerBinnenOrganisatie != null))
 				{
@@ -648,7 +648,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</NummerBinnenOrganisatie>");
+					sb.Append("<NummerBinnenOrganisatie/>");
 				}
 				return sb.ToString();
 			}
@@ -1193,7 +1193,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</CommunicatieStatus>");
+					sb.Append("<CommunicatieStatus/>");
 				}
 				if ((this._StatusTekst != null))
 				{
@@ -1202,7 +1202,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</StatusTekst>");
+					sb.Append("<StatusTekst/>");
 				}
 				if ((this._UitgebreideStatus != null))
 				{
@@ -1211,7 +1211,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus/>");
 				}
 				return sb.ToString();
 			}

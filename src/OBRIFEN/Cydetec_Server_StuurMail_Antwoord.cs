@@ -3,7 +3,6 @@ using System.Text;
 using System.Xml;
 using System.IO;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.ZMQ;
 
 namespace OBRIFEN
 {
@@ -144,11 +143,11 @@ namespace OBRIFEN
 				// The elements are written in the order CommunicatieStatus, StatusTekst,
 				// UitgebreideStatus. The status is written by its EnumNaam.
 				if (_CommunicatieStatus != null) results.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
-				else results.Append("</CommunicatieStatus>");
+				else results.Append("<CommunicatieStatus/>");
 				if (_StatusTekst != null) results.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
-				else results.Append("</StatusTekst>");
+				else results.Append("<StatusTekst/>");
 				if (_UitgebreideStatus != null) results.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
-				else results.Append("</UitgebreideStatus>");
+				else results.Append("<UitgebreideStatus/>");
 				return results.ToString();
 			}
 			else if (Path == "/CommunicatieStatus") 

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Arrow.Common;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic;
 
@@ -193,15 +192,15 @@ namespace OBRIFEN
                 if (this._ZenderIP != null)
                     x.Append("<ZenderIP>" + (string)this._ZenderIP + "</ZenderIP>");
                 else
-                    x.Append("</ZenderIP>");
+                    x.Append("<ZenderIP/>");
                 if (this._OntvangerEntiteit != null)
                     x.Append("<OntvangerEntiteit>" + (string)this._OntvangerEntiteit + "</OntvangerEntiteit>");
                 else
-                    x.Append("</OntvangerEntiteit>");
+                    x.Append("<OntvangerEntiteit/>");
                 if (this._Query != null)
                     x.Append("<Query>" + (string)this._Query + "</Query>");
                 else
-                    x.Append("</Query>");
+                    x.Append("<Query/>");
                 // The VB conversion writes the flag as "True" or "False", while the
                 // "/ZoekSpecialite" path returns lowercase "true" or "false".
                 x.Append("<ZoekSpecialite>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this._ZoekSpecialite) + "</ZoekSpecialite>");

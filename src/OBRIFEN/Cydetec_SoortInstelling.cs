@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Arrow.Common;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -181,7 +181,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ZenderIP>");
+					sb.Append("<ZenderIP/>");
 				}
 				if ((_OntvangerEntiteit != null))
 				{
@@ -189,7 +189,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit/>");
 				}
 				if ((_ObjectId != null))
 				{
@@ -197,7 +197,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ObjectId>");
+					sb.Append("<ObjectId/>");
 				}
 				if ((_ObjectType != null))
 				{
@@ -205,7 +205,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ObjectType>");
+					sb.Append("<ObjectType/>");
 				}
 				return sb.ToString();
 			}

@@ -139,7 +139,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</CommunicatieStatus>");
+                    sb.Append("<CommunicatieStatus/>");
                 }
                 if ((_StatusTekst != null))
                 {
@@ -147,7 +147,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 }
                 if ((_UitgebreideStatus != null))
                 {
@@ -155,7 +155,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 }
                 return sb.ToString();
             }

@@ -180,7 +180,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ZenderIP>");
+                    sb.Append("<ZenderIP/>");
                 }
                 if ((_OntvangerEntiteit != null))
                 {
@@ -188,7 +188,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit/>");
                 }
                 if ((_Query != null))
                 {
@@ -196,7 +196,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Query>");
+                    sb.Append("<Query/>");
                 }
                 if ((_ObjectType != null))
                 {
@@ -204,7 +204,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ObjectType>");
+                    sb.Append("<ObjectType/>");
                 }
                 return sb.ToString();
             }

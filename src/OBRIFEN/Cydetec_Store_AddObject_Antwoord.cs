@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Arrow.Common;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic;
 
@@ -137,19 +136,19 @@ namespace OBRIFEN
                 if (this._CommunicatieStatus != null)
                     x.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 else
-                    x.Append("</CommunicatieStatus>");
+                    x.Append("<CommunicatieStatus/>");
                 if (this._StatusTekst != null)
                     x.Append("<StatusTekst>" + (string)this._StatusTekst + "</StatusTekst>");
                 else
-                    x.Append("</StatusTekst>");
+                    x.Append("<StatusTekst/>");
                 if (this._UitgebreideStatus != null)
                     x.Append("<UitgebreideStatus>" + (string)this._UitgebreideStatus + "</UitgebreideStatus>");
                 else
-                    x.Append("</UitgebreideStatus>");
+                    x.Append("<UitgebreideStatus/>");
                 if (this._ObjectId != null)
                     x.Append("<ObjectId>" + (string)this._ObjectId + "</ObjectId>");
                 else
-                    x.Append("</ObjectId>");
+                    x.Append("<ObjectId/>");
 
                 return x.ToString();
             }

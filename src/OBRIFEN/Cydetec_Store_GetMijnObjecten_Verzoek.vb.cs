@@ -188,7 +188,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    oStringBuilder.Append("</ZenderIP>");
+                    oStringBuilder.Append("<ZenderIP/>");
                 }
                 if ( _OntvangerEntiteit != null)
                 {
@@ -196,7 +196,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    oStringBuilder.Append("</OntvangerEntiteit>");
+                    oStringBuilder.Append("<OntvangerEntiteit/>");
                 }
                 if ( _Query != null)
                 {
@@ -204,7 +204,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    oStringBuilder.Append("</Query>");
+                    oStringBuilder.Append("<Query/>");
                 }
                 if ( _ObjectType != null)
                 {
@@ -212,7 +212,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    oStringBuilder.Append("</ObjectType>");
+                    oStringBuilder.Append("<ObjectType/>");
                 }
                 return oStringBuilder.ToString();
             }

@@ -192,7 +192,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    oStringBuilder.Append("</CommunicatieStatus>");
+                    oStringBuilder.Append("<CommunicatieStatus/>");
                 }
                 if ( _StatusTekst != null)
                 {
@@ -200,7 +200,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    oStringBuilder.Append("</StatusTekst>");
+                    oStringBuilder.Append("<StatusTekst/>");
                 }
                 if ( _UitgebreideStatus != null)
                 {
@@ -208,7 +208,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    oStringBuilder.Append("</UitgebreideStatus>");
+                    oStringBuilder.Append("<UitgebreideStatus/>");
                 }
                 oStringBuilder.Append("<StoreObject>" + _StoreObject.XMLInnerText("") + "</StoreObject>");
                 return oStringBuilder.ToString();

@@ -194,7 +194,7 @@ namespace OBRIFEN
         }
         else
         {
-          sb.Append("</BronEntiteit>");
+          sb.Append("<BronEntiteit/>");
         }
         if (this._ObjectType != null)
         {
@@ -202,7 +202,7 @@ namespace OBRIFEN
         }
         else
         {
-          sb.Append("</ObjectType>");
+          sb.Append("<ObjectType/>");
         }
         // The full-object text formats VersieDatum with Conversions.ToString, which differs from
         // the "/VersieDatum" path form.
@@ -336,7 +336,7 @@ namespace OBRIFEN
         Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.Cydetec_Store_Object);
       }
       // Every added item points to the list's Parent, not to the list itself.
-      Item.ParentObject = this.Parent;
+      Item.ParentObject = (BaseOBRIFENObject)this.Parent;
     }
 
 
@@ -613,7 +613,7 @@ namespace OBRIFEN
         }
         else
         {
-          sb.Append("</CommunicatieStatus>");
+          sb.Append("<CommunicatieStatus/>");
         }
         if (this._StatusTekst != null)
         {
@@ -621,7 +621,7 @@ namespace OBRIFEN
         }
         else
         {
-          sb.Append("</StatusTekst>");
+          sb.Append("<StatusTekst/>");
         }
         if (this._UitgebreideStatus != null)
         {
@@ -629,7 +629,7 @@ namespace OBRIFEN
         }
         else
         {
-          sb.Append("</UitgebreideStatus>");
+          sb.Append("<UitgebreideStatus/>");
         }
         return sb.ToString();
       }
@@ -783,7 +783,7 @@ namespace OBRIFEN
       {
         Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.Cydetec_Store_ZoekApotheken_Antwoord);
       }
-      Item.ParentObject = this.Parent;
+      Item.ParentObject = (BaseOBRIFENObject)this.Parent;
     }
 
 

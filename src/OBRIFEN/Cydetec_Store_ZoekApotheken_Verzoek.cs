@@ -161,7 +161,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-						SBect.Append("</ZenderIP>");
+						SBect.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -169,7 +169,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-						SBect.Append("</OntvangerEntiteit>");
+						SBect.Append("<OntvangerEntiteit/>");
 				}
 				if (_Query != null)
 				{
@@ -177,7 +177,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-						SBect.Append("</Query>");
+						SBect.Append("<Query/>");
 				}
 				return SBect.ToString();
 			}

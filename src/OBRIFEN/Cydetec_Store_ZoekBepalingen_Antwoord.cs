@@ -170,7 +170,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-						SBect.Append("</CommunicatieStatus>");
+						SBect.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -178,7 +178,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-						SBect.Append("</StatusTekst>");
+						SBect.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -186,7 +186,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-						SBect.Append("</UitgebreideStatus>");
+						SBect.Append("<UitgebreideStatus/>");
 				}
 				return SBect.ToString();
 			}

@@ -166,7 +166,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-						SBect.Append("</ZenderIP>");
+						SBect.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -174,7 +174,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-						SBect.Append("</OntvangerEntiteit>");
+						SBect.Append("<OntvangerEntiteit/>");
 				}
 				if (_Query != null)
 				{
@@ -182,7 +182,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-						SBect.Append("</Query>");
+						SBect.Append("<Query/>");
 				}
 				return SBect.ToString();
 			}

@@ -170,7 +170,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</CommunicatieStatus>");
+					XMLString.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -178,7 +178,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</StatusTekst>");
+					XMLString.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -186,7 +186,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</UitgebreideStatus>");
+					XMLString.Append("<UitgebreideStatus/>");
 				}
 				if (_Transactiestatus != null)
 				{
@@ -194,7 +194,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</Transactiestatus>");
+					XMLString.Append("<Transactiestatus/>");
 				}
 				
 				return XMLString.ToString();

@@ -260,7 +260,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</ZenderIP>");
+					XMLString.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -268,7 +268,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</OntvangerEntiteit>");
+					XMLString.Append("<OntvangerEntiteit/>");
 				}
 				if (_FeitOmschrijving != null)
 				{
@@ -276,7 +276,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</FeitOmschrijving>");
+					XMLString.Append("<FeitOmschrijving/>");
 				}
 				if (_ToegekendDoor != null)
 				{
@@ -284,7 +284,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</ToegekendDoor>");
+					XMLString.Append("<ToegekendDoor/>");
 				}
 				// bool.ToString writes "True" or "False" with a capital letter.
 				XMLString.Append("<FeitAan>" + _FeitAan.ToString() + "</FeitAan>");

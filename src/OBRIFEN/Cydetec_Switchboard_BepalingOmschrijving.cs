@@ -188,7 +188,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</Omschrijving>");
+					XMLString.Append("<Omschrijving/>");
 				}
 				if (_VraagType != null)
 				{
@@ -196,7 +196,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</VraagType>");
+					XMLString.Append("<VraagType/>");
 				}
 				if (_XMLNaam != null)
 				{
@@ -204,7 +204,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</XMLNaam>");
+					XMLString.Append("<XMLNaam/>");
 				}
 				
 				return XMLString.ToString();

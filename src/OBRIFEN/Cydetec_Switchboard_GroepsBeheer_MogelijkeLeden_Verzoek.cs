@@ -134,7 +134,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// With an empty path this builds the XML body in a fixed field order; a null field is
-        /// written as a bare closing tag, not as an empty element.
+        /// written as an empty element.
         /// </summary>
         public override string XMLInnerText(string Path) {
             if (string.IsNullOrEmpty(Path)) {
@@ -145,22 +145,22 @@ namespace OBRIFEN
                 if (_ZenderIP != null) {
                     strResult.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
                 } else {
-                    strResult.Append("</ZenderIP>");
+                    strResult.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null) {
                     strResult.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
                 } else {
-                    strResult.Append("</OntvangerEntiteit>");
+                    strResult.Append("<OntvangerEntiteit/>");
                 }
                 if (_Query != null) {
                     strResult.Append("<Query>" + _Query + "</Query>");
                 } else {
-                    strResult.Append("</Query>");
+                    strResult.Append("<Query/>");
                 }
                 if (_GroepNaam != null) {
                     strResult.Append("<GroepNaam>" + _GroepNaam + "</GroepNaam>");
                 } else {
-                    strResult.Append("</GroepNaam>");
+                    strResult.Append("<GroepNaam/>");
                 }
                 return strResult.ToString();
             }

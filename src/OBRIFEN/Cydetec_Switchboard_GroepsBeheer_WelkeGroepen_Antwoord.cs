@@ -97,7 +97,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// The XML body holds only the status fields; the group descriptions are not part of it.
-        /// Null fields are written as a bare closing tag.
+        /// Null fields are written as an empty element.
         /// </summary>
         public override string XMLInnerText(string Path) {
             if (string.IsNullOrEmpty(Path)) {
@@ -105,17 +105,17 @@ namespace OBRIFEN
                 if (_CommunicatieStatus != null) {
                     strResult.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 } else {
-                    strResult.Append("</CommunicatieStatus>");
+                    strResult.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null) {
                     strResult.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
                 } else {
-                    strResult.Append("</StatusTekst>");
+                    strResult.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null) {
                     strResult.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
                 } else {
-                    strResult.Append("</UitgebreideStatus>");
+                    strResult.Append("<UitgebreideStatus/>");
                 }
                 return strResult.ToString();
             }

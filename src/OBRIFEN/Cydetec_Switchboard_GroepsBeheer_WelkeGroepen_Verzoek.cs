@@ -110,7 +110,7 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Fields are emitted in a fixed order, with a null field becoming a bare closing tag.
+        /// Fields are emitted in a fixed order, with a null field becoming an empty element.
         /// </summary>
         public override string XMLInnerText(string Path) {
             if (string.IsNullOrEmpty(Path)) {
@@ -121,17 +121,17 @@ namespace OBRIFEN
                 if (_ZenderIP != null) {
                     strResult.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
                 } else {
-                    strResult.Append("</ZenderIP>");
+                    strResult.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null) {
                     strResult.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
                 } else {
-                    strResult.Append("</OntvangerEntiteit>");
+                    strResult.Append("<OntvangerEntiteit/>");
                 }
                 if (_Query != null) {
                     strResult.Append("<Query>" + _Query + "</Query>");
                 } else {
-                    strResult.Append("</Query>");
+                    strResult.Append("<Query/>");
                 }
                 return strResult.ToString();
             }

@@ -122,15 +122,15 @@ namespace OBRIFEN
                 if (_CommunicatieStatus != null)
                     S.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 else
-                    S.Append("</CommunicatieStatus>");
+                    S.Append("<CommunicatieStatus/>");
                 if (_StatusTekst != null)
                     S.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
                 else
-                    S.Append("</StatusTekst>");
+                    S.Append("<StatusTekst/>");
                 if (_UitgebreideStatus != null)
                     S.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
                 else
-                    S.Append("</UitgebreideStatus>");
+                    S.Append("<UitgebreideStatus/>");
                 return S.ToString();
             }
             else if (Path == "/CommunicatieStatus")

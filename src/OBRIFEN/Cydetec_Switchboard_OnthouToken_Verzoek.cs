@@ -149,15 +149,15 @@ namespace OBRIFEN
                 if (_ZenderIP != null)
                     S.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
                 else
-                    S.Append("</ZenderIP>");
+                    S.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit != null)
                     S.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
                 else
-                    S.Append("</OntvangerEntiteit>");
+                    S.Append("<OntvangerEntiteit/>");
                 if (_Token != null)
                     S.Append("<Token>" + _Token + "</Token>");
                 else
-                    S.Append("</Token>");
+                    S.Append("<Token/>");
                 return S.ToString();
             }
             else if (Path == "/Identificatie")

@@ -109,17 +109,17 @@ namespace OBRIFEN {
 				if (_CommunicatieStatus != null) {
 					oStringBuilder.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				} else {
-					oStringBuilder.Append("</CommunicatieStatus>");
+					oStringBuilder.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null) {
 					oStringBuilder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
 				} else {
-					oStringBuilder.Append("</StatusTekst>");
+					oStringBuilder.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null) {
 					oStringBuilder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
 				} else {
-					oStringBuilder.Append("</UitgebreideStatus>");
+					oStringBuilder.Append("<UitgebreideStatus/>");
 				}
 				return oStringBuilder.ToString();
 			} else if (Path == "/CommunicatieStatus") {
@@ -370,17 +370,17 @@ namespace OBRIFEN {
 				if (_ZenderIP != null) {
 					oStringBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
 				} else {
-					oStringBuilder.Append("</ZenderIP>");
+					oStringBuilder.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null) {
 					oStringBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
 				} else {
-					oStringBuilder.Append("</OntvangerEntiteit>");
+					oStringBuilder.Append("<OntvangerEntiteit/>");
 				}
 				if (_Username != null) {
 					oStringBuilder.Append("<Username>" + _Username + "</Username>");
 				} else {
-					oStringBuilder.Append("</Username>");
+					oStringBuilder.Append("<Username/>");
 				}
 				return oStringBuilder.ToString();
 			} else if (Path == "/Identificatie") {
@@ -626,17 +626,17 @@ namespace OBRIFEN {
 				if (_CommunicatieStatus != null) {
 					oStringBuilder.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				} else {
-					oStringBuilder.Append("</CommunicatieStatus>");
+					oStringBuilder.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null) {
 					oStringBuilder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
 				} else {
-					oStringBuilder.Append("</StatusTekst>");
+					oStringBuilder.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null) {
 					oStringBuilder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
 				} else {
-					oStringBuilder.Append("</UitgebreideStatus>");
+					oStringBuilder.Append("<UitgebreideStatus/>");
 				}
 				return oStringBuilder.ToString();
 			} else if (Path == "/CommunicatieStatus") {

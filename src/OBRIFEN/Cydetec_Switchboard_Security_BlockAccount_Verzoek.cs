@@ -117,21 +117,20 @@ public class Cydetec_Switchboard_Security_BlockAccount_Verzoek : OBRIFEN_Communi
             builder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
          }
          else {
-            // A null field writes only a closing tag, so the fragment is not well-formed XML in
-            // that case. Values are appended without escaping.
-            builder.Append("</ZenderIP>");
+            // A null field writes an empty element. Values are appended without escaping.
+            builder.Append("<ZenderIP/>");
          }
          if (_OntvangerEntiteit != null) {
             builder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
          }
          else {
-            builder.Append("</OntvangerEntiteit>");
+            builder.Append("<OntvangerEntiteit/>");
          }
          if (_BlockToken != null) {
             builder.Append("<BlockToken>" + _BlockToken + "</BlockToken>");
          }
          else {
-            builder.Append("</BlockToken>");
+            builder.Append("<BlockToken/>");
          }
          return builder.ToString();
       }

@@ -133,27 +133,26 @@ public class Cydetec_Switchboard_Security_CreatePatientSession_Antwoord : OBRIFE
             builder.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
          }
          else {
-            // A null field yields only a closing tag, so the output is not well-formed XML then.
-            // Values are not escaped.
-            builder.Append("</CommunicatieStatus>");
+            // A null field yields an empty element. Values are not escaped.
+            builder.Append("<CommunicatieStatus/>");
          }
          if (_StatusTekst != null) {
             builder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
          }
          else {
-            builder.Append("</StatusTekst>");
+            builder.Append("<StatusTekst/>");
          }
          if (_UitgebreideStatus != null) {
             builder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
          }
          else {
-            builder.Append("</UitgebreideStatus>");
+            builder.Append("<UitgebreideStatus/>");
          }
          if (_Praktijk != null) {
             builder.Append("<Praktijk>" + _Praktijk + "</Praktijk>");
          }
          else {
-            builder.Append("</Praktijk>");
+            builder.Append("<Praktijk/>");
          }
          // The int is formatted with the current culture by ToString().
          builder.Append("<PatientId>" + _PatientId.ToString() + "</PatientId>");
@@ -161,7 +160,7 @@ public class Cydetec_Switchboard_Security_CreatePatientSession_Antwoord : OBRIFE
             builder.Append("<SessionId>" + _SessionId + "</SessionId>");
          }
          else {
-            builder.Append("</SessionId>");
+            builder.Append("<SessionId/>");
          }
          return builder.ToString();
       }

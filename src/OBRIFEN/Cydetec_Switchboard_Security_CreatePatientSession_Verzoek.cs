@@ -126,27 +126,27 @@ public class Cydetec_Switchboard_Security_CreatePatientSession_Verzoek : OBRIFEN
             builder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
          }
          else {
-            builder.Append("</ZenderIP>");
+            builder.Append("<ZenderIP/>");
          }
          if (_OntvangerEntiteit != null) {
             builder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
          }
          else {
-            builder.Append("</OntvangerEntiteit>");
+            builder.Append("<OntvangerEntiteit/>");
          }
          if (_Username != null) {
             builder.Append("<Username>" + _Username + "</Username>");
          }
          else {
-            builder.Append("</Username>");
+            builder.Append("<Username/>");
          }
          if (_Password != null) {
             builder.Append("<Password>" + _Password + "</Password>");
          }
          else {
-            // A null field writes only a closing tag. Values, including the password, are not
+            // A null field writes an empty element. Values, including the password, are not
             // escaped.
-            builder.Append("</Password>");
+            builder.Append("<Password/>");
          }
          return builder.ToString();
       }

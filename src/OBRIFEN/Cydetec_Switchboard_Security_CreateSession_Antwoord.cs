@@ -1,8 +1,7 @@
-using OZ_Communications;
 using System;
+using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms.Design;
 using System.Linq;
-using Cydetec.OZModels;
 using Microsoft.VisualBasic;
 using System.Text;
 using System.Xml.XPath;
@@ -147,7 +146,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Antwoord : OBRIFEN_Commu
 			}
 			else
 			{
-				result.Append("</CommunicatieStatus>");
+				result.Append("<CommunicatieStatus/>");
 			}
 			if (this._StatusTekst != null)
 			{
@@ -155,7 +154,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Antwoord : OBRIFEN_Commu
 			}
 			else
 			{
-				result.Append("</StatusTekst>");
+				result.Append("<StatusTekst/>");
 			}
 			if (this._UitgebreideStatus != null)
 			{
@@ -163,7 +162,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Antwoord : OBRIFEN_Commu
 			}
 			else
 			{
-				result.Append("</UitgebreideStatus>");
+				result.Append("<UitgebreideStatus/>");
 			}
 			if (this._SessionId != null)
 			{
@@ -171,7 +170,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Antwoord : OBRIFEN_Commu
 			}
 			else
 			{
-				result.Append("</SessionId>");
+				result.Append("<SessionId/>");
 			}
 			return result.ToString();
 		}

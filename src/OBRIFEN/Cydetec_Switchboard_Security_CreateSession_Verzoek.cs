@@ -1,8 +1,7 @@
-using OZ_Communications;
 using System;
+using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms.Design;
 using System.Linq;
-using Cydetec.OZModels;
 using Microsoft.VisualBasic;
 using System.Text;
 using System.Xml.XPath;
@@ -186,7 +185,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Verzoek : OBRIFEN_Commun
 			}
 			else
 			{
-				result.Append("</ZenderIP>");
+				result.Append("<ZenderIP/>");
 			}
 			if (this._OntvangerEntiteit != null)
 			{
@@ -194,7 +193,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Verzoek : OBRIFEN_Commun
 			}
 			else
 			{
-				result.Append("</OntvangerEntiteit>");
+				result.Append("<OntvangerEntiteit/>");
 			}
 			if (this._Username != null)
 			{
@@ -202,7 +201,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Verzoek : OBRIFEN_Commun
 			}
 			else
 			{
-				result.Append("</Username>");
+				result.Append("<Username/>");
 			}
 			if (this._Password != null)
 			{
@@ -210,7 +209,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Verzoek : OBRIFEN_Commun
 			}
 			else
 			{
-				result.Append("</Password>");
+				result.Append("<Password/>");
 			}
 			return result.ToString();
 		}

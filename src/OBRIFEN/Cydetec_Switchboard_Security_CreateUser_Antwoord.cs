@@ -1,8 +1,7 @@
-using OZ_Communications;
 using System;
+using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms.Design;
 using System.Linq;
-using Cydetec.OZModels;
 using Microsoft.VisualBasic;
 using System.Text;
 using System.Xml.XPath;
@@ -146,7 +145,7 @@ public class Cydetec_Switchboard_Security_CreateUser_Antwoord : OBRIFEN_Communic
 			}
 			else
 			{
-				result.Append("</CommunicatieStatus>");
+				result.Append("<CommunicatieStatus/>");
 			}
 			if (this._StatusTekst != null)
 			{
@@ -154,7 +153,7 @@ public class Cydetec_Switchboard_Security_CreateUser_Antwoord : OBRIFEN_Communic
 			}
 			else
 			{
-				result.Append("</StatusTekst>");
+				result.Append("<StatusTekst/>");
 			}
 			if (this._UitgebreideStatus != null)
 			{
@@ -162,7 +161,7 @@ public class Cydetec_Switchboard_Security_CreateUser_Antwoord : OBRIFEN_Communic
 			}
 			else
 			{
-				result.Append("</UitgebreideStatus>");
+				result.Append("<UitgebreideStatus/>");
 			}
 			if (this._SessionId != null)
 			{
@@ -170,7 +169,7 @@ public class Cydetec_Switchboard_Security_CreateUser_Antwoord : OBRIFEN_Communic
 			}
 			else
 			{
-				result.Append("</SessionId>");
+				result.Append("<SessionId/>");
 			}
 			return result.ToString();
 		}

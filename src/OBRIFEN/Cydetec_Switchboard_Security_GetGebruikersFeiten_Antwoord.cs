@@ -135,9 +135,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field writes only a closing tag, for example "</StatusTekst>", with
-                    // no opening tag.
-                    _XMLResult.Append("</CommunicatieStatus>");
+                    // A null field writes an empty element, for example "<StatusTekst/>".
+                    _XMLResult.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null)
                 {
@@ -145,7 +144,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _XMLResult.Append("</StatusTekst>");
+                    _XMLResult.Append("<StatusTekst/>");
                 }
                 // ObjectOmschrijvingen is never written into this fragment; it is reachable only
                 // through GetValue and SetValue.
@@ -155,7 +154,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _XMLResult.Append("</UitgebreideStatus>");
+                    _XMLResult.Append("<UitgebreideStatus/>");
                 }
                 return _XMLResult.ToString();
             }

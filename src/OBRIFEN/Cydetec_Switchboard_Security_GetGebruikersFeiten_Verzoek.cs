@@ -167,7 +167,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _XMLResult.Append("</ZenderIP>");
+                    _XMLResult.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
@@ -175,7 +175,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _XMLResult.Append("</OntvangerEntiteit>");
+                    _XMLResult.Append("<OntvangerEntiteit/>");
                 }
                 if (_Query != null)
                 {
@@ -183,7 +183,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _XMLResult.Append("</Query>");
+                    _XMLResult.Append("<Query/>");
                 }
                 if (_Entiteit != null)
                 {
@@ -191,7 +191,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _XMLResult.Append("</Entiteit>");
+                    _XMLResult.Append("<Entiteit/>");
                 }
                 return _XMLResult.ToString();
             }

@@ -125,8 +125,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // When a field is null, only its closing tag is written.
-                    _XMLResult.Append("</CommunicatieStatus>");
+                    // When a field is null, an empty element is written.
+                    _XMLResult.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null)
                 {
@@ -134,7 +134,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _XMLResult.Append("</StatusTekst>");
+                    _XMLResult.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null)
                 {
@@ -142,7 +142,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _XMLResult.Append("</UitgebreideStatus>");
+                    _XMLResult.Append("<UitgebreideStatus/>");
                 }
                 return _XMLResult.ToString();
             }

@@ -115,17 +115,17 @@ namespace OBRIFEN
 				if (_CommunicatieStatus != null)
 					s.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				else
-					s.Append("</CommunicatieStatus>");
+					s.Append("<CommunicatieStatus/>");
 
 				if (_StatusTekst != null)
 					s.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
 				else
-					s.Append("</StatusTekst>");
+					s.Append("<StatusTekst/>");
 
 				if (_UitgebreideStatus != null)
 					s.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
 				else
-					s.Append("</UitgebreideStatus>");
+					s.Append("<UitgebreideStatus/>");
 
 				return s.ToString();
 			}

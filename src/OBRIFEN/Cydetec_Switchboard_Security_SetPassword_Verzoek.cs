@@ -152,17 +152,17 @@ namespace OBRIFEN
 				if (_ZenderIP != null)
 					s.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
 				else
-					s.Append("</ZenderIP>");
+					s.Append("<ZenderIP/>");
 
 				if (_OntvangerEntiteit != null)
 					s.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
 				else
-					s.Append("</OntvangerEntiteit>");
+					s.Append("<OntvangerEntiteit/>");
 
 				if (_Password != null)
 					s.Append("<Password>" + _Password + "</Password>");
 				else
-					s.Append("</Password>");
+					s.Append("<Password/>");
 
 				return s.ToString();
 			}

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using Cydetec.Data;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 namespace OBRIFEN
@@ -123,8 +122,8 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// With an empty path the fields are written in a fixed order. A null field writes only its
-		/// closing tag.
+		/// With an empty path the fields are written in a fixed order. A null field writes an empty
+		/// element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -138,7 +137,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</CommunicatieStatus>");
+					stringBuilder.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
@@ -146,7 +145,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</StatusTekst>");
+					stringBuilder.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
@@ -154,7 +153,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</UitgebreideStatus>");
+					stringBuilder.Append("<UitgebreideStatus/>");
 				}
 				Result = stringBuilder.ToString();
 			}

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using Cydetec.Data;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 namespace OBRIFEN
@@ -176,7 +175,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</ZenderIP>");
+					stringBuilder.Append("<ZenderIP/>");
 				}
 				if (this._OntvangerEntiteit != null)
 				{
@@ -184,7 +183,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</OntvangerEntiteit>");
+					stringBuilder.Append("<OntvangerEntiteit/>");
 				}
 				if (this._SMS != null)
 				{
@@ -192,7 +191,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</SMS>");
+					stringBuilder.Append("<SMS/>");
 				}
 				Result = stringBuilder.ToString();
 			}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Cydetec.Data;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
@@ -129,7 +128,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</CommunicatieStatus>");
+					stringBuilder.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
@@ -137,7 +136,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</StatusTekst>");
+					stringBuilder.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
@@ -145,7 +144,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</UitgebreideStatus>");
+					stringBuilder.Append("<UitgebreideStatus/>");
 				}
 				Result = stringBuilder.ToString();
 			}

@@ -203,7 +203,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    x.Append("</" + "ZenderIP" + ">");
+                    x.Append("<" + "ZenderIP" + "/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
@@ -211,7 +211,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    x.Append("</" + "OntvangerEntiteit" + ">");
+                    x.Append("<" + "OntvangerEntiteit" + "/>");
                 }
                 if (_Query != null)
                 {
@@ -219,7 +219,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    x.Append("</" + "Query" + ">");
+                    x.Append("<" + "Query" + "/>");
                 }
                 return x.ToString();
             }

@@ -253,7 +253,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    x.Append("</" + "CommunicatieStatus" + ">");
+                    x.Append("<" + "CommunicatieStatus" + "/>");
                 }
                 if (_StatusTekst != null)
                 {
@@ -261,7 +261,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    x.Append("</" + "StatusTekst" + ">");
+                    x.Append("<" + "StatusTekst" + "/>");
                 }
                 if (_UitgebreideStatus != null)
                 {
@@ -269,7 +269,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    x.Append("</" + "UitgebreideStatus" + ">");
+                    x.Append("<" + "UitgebreideStatus" + "/>");
                 }
                 if (_Beschrijving != null)
                 {
@@ -277,7 +277,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    x.Append("</" + "Beschrijving" + ">");
+                    x.Append("<" + "Beschrijving" + "/>");
                 }
                 // The full rendering formats the date with Conversions.ToString, which depends on
                 // the current culture. The "/GebruikteDatum" path uses XmlConvert instead, so the

@@ -193,7 +193,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    x.Append("</" + "ZenderIP" + ">");
+                    x.Append("<" + "ZenderIP" + "/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
@@ -201,7 +201,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    x.Append("</" + "OntvangerEntiteit" + ">");
+                    x.Append("<" + "OntvangerEntiteit" + "/>");
                 }
                 // The full rendering formats the date with the culture-dependent
                 // Conversions.ToString, not with the XmlConvert form that the "/Peildatum" path

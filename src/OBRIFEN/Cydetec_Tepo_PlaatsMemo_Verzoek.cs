@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.SemafoonLib;
 namespace OBRIFEN
 {
 	/// <summary>
@@ -206,7 +205,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ZenderIP>");
+					sb.Append("<ZenderIP/>");
 				}
 				if (this._OntvangerEntiteit != null)
 				{
@@ -214,7 +213,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit/>");
 				}
 				if (this._GebruikersNaam != null)
 				{
@@ -222,7 +221,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</GebruikersNaam>");
+					sb.Append("<GebruikersNaam/>");
 				}
 				if (this._Body != null)
 				{
@@ -230,7 +229,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Body>");
+					sb.Append("<Body/>");
 				}
 				return sb.ToString();
 			}

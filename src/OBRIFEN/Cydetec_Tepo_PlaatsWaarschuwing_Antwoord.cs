@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Cydetec.SemafoonLib;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace OBRIFEN
@@ -133,7 +132,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</CommunicatieStatus>");
+					sb.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
@@ -141,7 +140,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</StatusTekst>");
+					sb.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
@@ -149,7 +148,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus/>");
 				}
 				return sb.ToString();
 			}

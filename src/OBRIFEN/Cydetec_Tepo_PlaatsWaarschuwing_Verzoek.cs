@@ -237,8 +237,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field writes only a closing tag, not an empty element.
-                    ReturnXML.Append("</ZenderIP>");
+                    // A null field writes an empty element.
+                    ReturnXML.Append("<ZenderIP/>");
                 }
                 //inner-xml
                 if (this._OntvangerEntiteit != null)
@@ -247,7 +247,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    ReturnXML.Append("</OntvangerEntiteit>");
+                    ReturnXML.Append("<OntvangerEntiteit/>");
                 }
                 //inner-xml
                 if (this._Titel != null)
@@ -256,7 +256,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    ReturnXML.Append("</Titel>");
+                    ReturnXML.Append("<Titel/>");
                 }
                 //inner-xml
                 if (this._Body != null)
@@ -265,7 +265,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    ReturnXML.Append("</Body>");
+                    ReturnXML.Append("<Body/>");
                 }
                 //inner-xml
                 if (this._MemoIdentifier != null)
@@ -274,7 +274,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    ReturnXML.Append("</MemoIdentifier>");
+                    ReturnXML.Append("<MemoIdentifier/>");
                 }
                 return ReturnXML.ToString();
             }

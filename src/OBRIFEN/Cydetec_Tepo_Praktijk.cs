@@ -143,7 +143,7 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Values are not XML-escaped, and a null string field writes only its closing tag.
+        /// Values are not XML-escaped, and a null string field writes an empty element.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -158,7 +158,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    ReturnXML.Append("</Klantnummer>");
+                    ReturnXML.Append("<Klantnummer/>");
                 }
                 //inner-xml
                 if (this._PraktijkCode != null)
@@ -167,7 +167,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    ReturnXML.Append("</PraktijkCode>");
+                    ReturnXML.Append("<PraktijkCode/>");
                 }
                 //inner-xml
                 ReturnXML.Append("<IngeschrevenPatienten>" + Convert.ToString(this._IngeschrevenPatienten) + "</IngeschrevenPatienten>");

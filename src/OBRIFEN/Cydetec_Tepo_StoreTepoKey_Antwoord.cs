@@ -117,8 +117,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null status writes only a closing tag.
-                    ReturnXML.Append("</CommunicatieStatus>");
+                    // A null status writes an empty element.
+                    ReturnXML.Append("<CommunicatieStatus/>");
                 }
                 //inner-xml
                 if (this._StatusTekst != null)
@@ -127,7 +127,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    ReturnXML.Append("</StatusTekst>");
+                    ReturnXML.Append("<StatusTekst/>");
                 }
                 //inner-xml
                 if (this._UitgebreideStatus != null)
@@ -136,7 +136,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    ReturnXML.Append("</UitgebreideStatus>");
+                    ReturnXML.Append("<UitgebreideStatus/>");
                 }
                 return ReturnXML.ToString();
             }

@@ -5,7 +5,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.IO;
 using System.Text;
-using Cydetec.Data.ExchangeTool;
 namespace OBRIFEN
 {
 /// <summary>
@@ -160,7 +159,7 @@ public class Cydetec_WieBenIk_Verzoek : OBRIFEN_Communicatie_Verzoek
                 }
                 else
                 {
-                    XmlInnerText.Append("</ZenderIP>");
+                    XmlInnerText.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
@@ -168,7 +167,7 @@ public class Cydetec_WieBenIk_Verzoek : OBRIFEN_Communicatie_Verzoek
                 }
                 else
                 {
-                    XmlInnerText.Append("</OntvangerEntiteit>");
+                    XmlInnerText.Append("<OntvangerEntiteit/>");
                 }                        
              return XmlInnerText.ToString();
         }

@@ -110,7 +110,7 @@ namespace OBRIFEN {
                 if ((object)_HisPatientnummer != null) {
                     OutPut.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
                 } else {
-                    OutPut.Append("</HisPatientnummer>");
+                    OutPut.Append("<HisPatientnummer/>");
                 }
                 // Unlike the checks for the other paths, this line assumes _Uitslag is not null.
                 // Every constructor sets it.
@@ -313,7 +313,7 @@ namespace OBRIFEN {
                 if ((object)_HisPatientnummer != null) {
                     OutPut.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
                 } else {
-                    OutPut.Append("</HisPatientnummer>");
+                    OutPut.Append("<HisPatientnummer/>");
                 }
                 // The whole-object form writes Datum through the Visual Basic conversion. The
                 // single-path form below uses XmlConvert with a local offset. So the same date can
@@ -322,7 +322,7 @@ namespace OBRIFEN {
                 if ((object)_ATC != null) {
                     OutPut.Append("<ATC>_" + ATC + "</ATC>");
                 } else {
-                    OutPut.Append("</ATC>");
+                    OutPut.Append("<ATC/>");
                 }
                 return OutPut.ToString();
             }
@@ -544,12 +544,12 @@ namespace OBRIFEN {
                 if ((object)_AGBPraktijk != null) {
                     OutPut.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
                 } else {
-                    OutPut.Append("</AGBPraktijk>");
+                    OutPut.Append("<AGBPraktijk/>");
                 }
                 if ((object)_Omschrijving != null) {
                     OutPut.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
                 } else {
-                    OutPut.Append("</Omschrijving>");
+                    OutPut.Append("<Omschrijving/>");
                 }
                 OutPut.Append("<AanmaakDatum>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_AanmaakDatum) + "</AanmaakDatum>");
                 return OutPut.ToString();
@@ -730,12 +730,12 @@ namespace OBRIFEN {
                 if ((object)_Naam != null) {
                     OutPut.Append("<Naam>" + _Naam + "</Naam>");
                 } else {
-                    OutPut.Append("</Naam>");
+                    OutPut.Append("<Naam/>");
                 }
                 if ((object)_Waarde != null) {
                     OutPut.Append("<Waarde>" + _Waarde + "</Waarde>");
                 } else {
-                    OutPut.Append("</Waarde>");
+                    OutPut.Append("<Waarde/>");
                 }
                 return OutPut.ToString();
             }

@@ -212,37 +212,37 @@ namespace OBRIFEN
 				{
 					output.Append("<Titel>" + _Titel + "</Titel>");
 				} else {
-					output.Append("</Titel>");
+					output.Append("<Titel/>");
 				}
 				if(_Werking != null) 
 				{
 					output.Append("<Werking>" + _Werking + "</Werking>");
 				} else {
-					output.Append("</Werking>");
+					output.Append("<Werking/>");
 				}
 				if(_Bijwerkingen != null) 
 				{
 					output.Append("<Bijwerkingen>" + _Bijwerkingen + "</Bijwerkingen>");
 				} else {
-					output.Append("</Bijwerkingen>");
+					output.Append("<Bijwerkingen/>");
 				}
 				if(_Interacties != null) 
 				{
 					output.Append("<Interacties>" + _Interacties + "</Interacties>");
 				} else {
-					output.Append("</Interacties>");
+					output.Append("<Interacties/>");
 				}
 				if(_ContraIndicaties != null) 
 				{
 					output.Append("<ContraIndicaties>" + _ContraIndicaties + "</ContraIndicaties>");
 				} else {
-					output.Append("</ContraIndicaties>");
+					output.Append("<ContraIndicaties/>");
 				}
 				if(_Aandachtspunten != null) 
 				{
 					output.Append("<Aandachtspunten>" + _Aandachtspunten + "</Aandachtspunten>");
 				} else {
-					output.Append("</Aandachtspunten>");
+					output.Append("<Aandachtspunten/>");
 				}
 				return output.ToString();
 			}

@@ -162,19 +162,19 @@ namespace OBRIFEN
 				{
 					output.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				} else {
-					output.Append("</CommunicatieStatus>");
+					output.Append("<CommunicatieStatus/>");
 				}
 				if(_StatusTekst != null) 
 				{
 					output.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
 				} else {
-					output.Append("</StatusTekst>");
+					output.Append("<StatusTekst/>");
 				}
 				if(_UitgebreideStatus != null) 
 				{
 					output.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
 				} else {
-					output.Append("</UitgebreideStatus>");
+					output.Append("<UitgebreideStatus/>");
 				}
 				return output.ToString();
 			}

@@ -128,13 +128,13 @@ namespace OBRIFEN
 				{
 					output.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
 				} else {
-					output.Append("</ZenderIP>");
+					output.Append("<ZenderIP/>");
 				}
 				if(_OntvangerEntiteit != null) 
 				{
 					output.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
 				} else {
-					output.Append("</OntvangerEntiteit>");
+					output.Append("<OntvangerEntiteit/>");
 				}
 				return output.ToString();
 			}

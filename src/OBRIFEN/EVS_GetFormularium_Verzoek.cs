@@ -164,29 +164,29 @@ namespace OBRIFEN
 					 sb.Append( "<ZenderIP>" + _ZenderIP + "</ZenderIP>");
 				} else 
 				{
-					 // A null field writes only a closing tag, not an empty element.
-					 sb.Append("</ZenderIP>");
+					 // A null field writes an empty element.
+					 sb.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
 					 sb.Append( "<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
 				} else 
 				{
-					 sb.Append("</OntvangerEntiteit>");
+					 sb.Append("<OntvangerEntiteit/>");
 				}
 				if (_ObjectId != null)
 				{
 					 sb.Append( "<ObjectId>" + _ObjectId + "</ObjectId>");
 				} else 
 				{
-					 sb.Append("</ObjectId>");
+					 sb.Append("<ObjectId/>");
 				}
 				if (_FormulariumNaam != null)
 				{
 					 sb.Append( "<FormulariumNaam>" + _FormulariumNaam + "</FormulariumNaam>");
 				} else 
 				{
-					 sb.Append("</FormulariumNaam>");
+					 sb.Append("<FormulariumNaam/>");
 				}
 				return sb.ToString();
 			}

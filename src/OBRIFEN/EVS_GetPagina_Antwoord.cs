@@ -171,22 +171,22 @@ namespace OBRIFEN
 					 sb.Append( "<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				} else 
 				{
-					 // A null field writes only a closing tag, not an empty element.
-					 sb.Append("</CommunicatieStatus>");
+					 // A null field writes an empty element.
+					 sb.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
 					 sb.Append( "<StatusTekst>" + _StatusTekst + "</StatusTekst>");
 				} else 
 				{
-					 sb.Append("</StatusTekst>");
+					 sb.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
 					 sb.Append( "<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
 				} else 
 				{
-					 sb.Append("</UitgebreideStatus>");
+					 sb.Append("<UitgebreideStatus/>");
 				}
 				// This step has no null check, so a page cleared through SetValue throws here.
 				sb.Append("<Pagina>" + _Pagina.XMLInnerText("") + "</Pagina>");

@@ -212,22 +212,22 @@ namespace OBRIFEN
 				if (_ZenderIP != null)
 					sb.Append(@"<ZenderIP>" + _ZenderIP + @"</ZenderIP>");
 				else
-					sb.Append(@"</ZenderIP>");
+					sb.Append(@"<ZenderIP/>");
 
 				if (_OntvangerEntiteit != null)
 					sb.Append(@"<OntvangerEntiteit>" + _OntvangerEntiteit + @"</OntvangerEntiteit>");
 				else
-					sb.Append(@"</OntvangerEntiteit>");
+					sb.Append(@"<OntvangerEntiteit/>");
 
 				if (_FormulariumNaam != null)
 					sb.Append(@"<FormulariumNaam>" + _FormulariumNaam + @"</FormulariumNaam>");
 				else
-					sb.Append(@"</FormulariumNaam>");
+					sb.Append(@"<FormulariumNaam/>");
 
 				if (_ICPC != null)
 					sb.Append(@"<ICPC>" + _ICPC.EnumNaam + @"</ICPC>");
 				else
-					sb.Append(@"</ICPC>");
+					sb.Append(@"<ICPC/>");
 
 				return sb.ToString();
 			}

@@ -442,22 +442,22 @@ namespace OBRIFEN
 				if (_Titel != null)
 					sb.Append(@"<Titel>" + _Titel + @"</Titel>");
 				else
-					sb.Append(@"</Titel>");
+					sb.Append(@"<Titel/>");
 
 				if (_Hoofdstuk != null)
 					sb.Append(@"<Hoofdstuk>" + _Hoofdstuk + @"</Hoofdstuk>");
 				else
-					sb.Append(@"</Hoofdstuk>");
+					sb.Append(@"<Hoofdstuk/>");
 
 				if (_AlgemeneTekst != null)
 					sb.Append(@"<AlgemeneTekst>" + _AlgemeneTekst + @"</AlgemeneTekst>");
 				else
-					sb.Append(@"</AlgemeneTekst>");
+					sb.Append(@"<AlgemeneTekst/>");
 
 				if (_FarmTekst != null)
 					sb.Append(@"<FarmTekst>" + _FarmTekst + @"</FarmTekst>");
 				else
-					sb.Append(@"</FarmTekst>");
+					sb.Append(@"<FarmTekst/>");
 
 				sb.Append(@"<PatientKenmerken>");
 				sb.Append(@"</PatientKenmerken>");

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 
 
-using OBRIFENMakers;
 using OBRIFEN;
 using System.Collections;
 using System.Collections.Generic;
@@ -200,9 +199,8 @@ namespace OBRIFEN
 	                }
 	                else
 	                {
-	                    // A null title yields a lone closing tag, so the fragment does not parse
-	                    // as XML in that case.
-	                    loStr.Append("</Titel>");
+	                    // A null title yields an empty element.
+	                    loStr.Append("<Titel/>");
 	                }
 	                
 	                return loStr.ToString();

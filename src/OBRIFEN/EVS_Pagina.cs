@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 
 
-using OBRIFENMakers;
 using OBRIFEN;
 using System.Collections;
 using System.Collections.Generic;
@@ -202,9 +201,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field gives only a closing tag, so the result is not well-formed in
-                    // that case.
-                    loStr.Append("</FormulariumNaam>");
+                    // A null field gives an empty element.
+                    loStr.Append("<FormulariumNaam/>");
                 }
                 if (_ICPC != null)
                 {
@@ -212,7 +210,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    loStr.Append("</ICPC>");
+                    loStr.Append("<ICPC/>");
                 }
                 if (_BronTekst != null)
                 {
@@ -220,7 +218,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    loStr.Append("</BronTekst>");
+                    loStr.Append("<BronTekst/>");
                 }
                 
                 return loStr.ToString();

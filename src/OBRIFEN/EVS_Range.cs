@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 
 
-using OBRIFENMakers;
 using OBRIFEN;
 using System.Collections.Generic;
 using System.Text;
@@ -188,9 +187,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field produces a lone closing tag, which makes the fragment
-                    // malformed.
-                    loStr.Append("</Beschrijving>");
+                    // A null field produces an empty element.
+                    loStr.Append("<Beschrijving/>");
                 }
                 if (_Dosis != null)
                 {
@@ -198,7 +196,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    loStr.Append("</Dosis>");
+                    loStr.Append("<Dosis/>");
                 }
                 if (_Frequentie != null)
                 {
@@ -206,7 +204,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    loStr.Append("</Frequentie>");
+                    loStr.Append("<Frequentie/>");
                 }
                 if (_Kenmerk != null)
                 {
@@ -214,7 +212,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    loStr.Append("</Kenmerk>");
+                    loStr.Append("<Kenmerk/>");
                 }
                 
                 return loStr.ToString();

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Web;
 using System.Web.Services;
-using Cydetec.Data.DBMutations.Exchange;
 
 namespace OBRIFEN
 {
@@ -44,12 +43,12 @@ namespace OBRIFEN
             // The field name, parent type and parent tie the list back to this step; other code
             // may look the list up by these values.
             _Keuzes.FieldName = "Keuzes";
-            _Keuzes.ParentClassIdentifier = OBRIFEN_Register.enumOBRIFEN_Object.EVS_Stap;
+            _Keuzes.ParentClassIdentifier = enumOBRIFEN_Object.EVS_Stap;
             _Keuzes.Parent = this;
 
             // Replaces the Id the chained constructor already drew, so each call to this
             // constructor uses up two new ids.
-            _Id = ModNewIds.NewId(OBRIFEN_Register.enumOBRIFEN_Object.EVS_Stap);
+            _Id = ModNewIds.NewId(enumOBRIFEN_Object.EVS_Stap);
         }
 
         /// <summary>
@@ -61,7 +60,7 @@ namespace OBRIFEN
             _Id = Id;
             _Keuzes = new ListEVS_Keuze();
             _Keuzes.FieldName = "Keuzes";
-            _Keuzes.ParentClassIdentifier = OBRIFEN_Register.enumOBRIFEN_Object.EVS_Stap;
+            _Keuzes.ParentClassIdentifier = enumOBRIFEN_Object.EVS_Stap;
             _Keuzes.Parent = this;
 
         }
@@ -70,9 +69,9 @@ namespace OBRIFEN
         {
             _Keuzes = new ListEVS_Keuze();
             _Keuzes.FieldName = "Keuzes";
-            _Keuzes.ParentClassIdentifier = OBRIFEN_Register.enumOBRIFEN_Object.EVS_Stap;
+            _Keuzes.ParentClassIdentifier = enumOBRIFEN_Object.EVS_Stap;
             _Keuzes.Parent = this;
-            _Id = ModNewIds.NewId(OBRIFEN_Register.enumOBRIFEN_Object.EVS_Stap);
+            _Id = ModNewIds.NewId(enumOBRIFEN_Object.EVS_Stap);
             
         }
 
@@ -197,7 +196,7 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
                 }
                 else
                 {
-                    SB.Append("</Titel>");
+                    SB.Append("<Titel/>");
                 }
                 if (_Beschrijving != null)
                 {
@@ -205,7 +204,7 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
                 }
                 else
                 {
-                    SB.Append("</Beschrijving>");
+                    SB.Append("<Beschrijving/>");
                 }
                 return SB.ToString();
             }
@@ -359,7 +358,7 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
             base.Add(Item);
             if(Item.Id == -1)
             {
-                Item.Id = ModNewIds.NewId(OBRIFEN_Register.enumOBRIFEN_Object.EVS_Stap);
+                Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.EVS_Stap);
             }
             Item.ParentObject = (BaseOBRIFENObject)Parent;
         }

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Web;
 using System.Web.Services;
-using Cydetec.Data.DBMutations.Exchange;
 
 namespace OBRIFEN
 {
@@ -30,7 +29,7 @@ namespace OBRIFEN
             this.UitgebreideStatus = UitgebreideStatus;
             this.Transactiestatus = Transactiestatus;
 
-            _Id = ModNewIds.NewId(OBRIFEN_Register.enumOBRIFEN_Object.EVS_StorePagina_Antwoord);
+            _Id = ModNewIds.NewId(enumOBRIFEN_Object.EVS_StorePagina_Antwoord);
         }
 
         /// <summary>
@@ -45,7 +44,7 @@ namespace OBRIFEN
 
         public EVS_StorePagina_Antwoord()
         {
-            _Id = ModNewIds.NewId(OBRIFEN_Register.enumOBRIFEN_Object.EVS_StorePagina_Antwoord);
+            _Id = ModNewIds.NewId(enumOBRIFEN_Object.EVS_StorePagina_Antwoord);
             
         }
 
@@ -143,21 +142,21 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
                 }
                 else
                 {
-                    SB.Append("</CommunicatieStatus>");
+                    SB.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null){
                     SB.Append("<StatusTekst>"+_StatusTekst+"</StatusTekst>");
                 }
                 else
                 {
-                    SB.Append("</StatusTekst>");
+                    SB.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null){
                     SB.Append("<UitgebreideStatus>"+_UitgebreideStatus+"</UitgebreideStatus>");
                 }
                 else
                 {
-                    SB.Append("</UitgebreideStatus>");
+                    SB.Append("<UitgebreideStatus/>");
                 }
                 if (_Transactiestatus != null)
                 {
@@ -165,7 +164,7 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
                 }
                 else
                 {
-                    SB.Append("</Transactiestatus>");
+                    SB.Append("<Transactiestatus/>");
                 }
                 return SB.ToString();
             }
@@ -347,7 +346,7 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
             base.Add(Item);
             if(Item.Id == -1)
             {
-                Item.Id = ModNewIds.NewId(OBRIFEN_Register.enumOBRIFEN_Object.EVS_StorePagina_Antwoord);
+                Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.EVS_StorePagina_Antwoord);
             }
             Item.ParentObject = (BaseOBRIFENObject)Parent;
         }

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Web;
 using System.Web.Services;
-using Cydetec.Data.DBMutations.Exchange;
 
 namespace OBRIFEN
 {
@@ -33,7 +32,7 @@ namespace OBRIFEN
             this.Pagina = Pagina;
 
             _Pagina.ParentObject = this;
-            _Id = ModNewIds.NewId(OBRIFEN_Register.enumOBRIFEN_Object.EVS_StorePagina_Verzoek);
+            _Id = ModNewIds.NewId(enumOBRIFEN_Object.EVS_StorePagina_Verzoek);
         }
 
         /// <summary>
@@ -53,7 +52,7 @@ namespace OBRIFEN
         {
             _Pagina = new OBRIFEN.EVS_Pagina();
             _Pagina.ParentObject = this;
-            _Id = ModNewIds.NewId(OBRIFEN_Register.enumOBRIFEN_Object.EVS_StorePagina_Verzoek);
+            _Id = ModNewIds.NewId(enumOBRIFEN_Object.EVS_StorePagina_Verzoek);
             
         }
 
@@ -77,7 +76,7 @@ namespace OBRIFEN
                  {
                     if(value.Id == -1)
                     {
-                    value.Id = ModNewIds.NewId(OBRIFEN_Register.enumOBRIFEN_Object.EVS_Pagina);
+                    value.Id = ModNewIds.NewId(enumOBRIFEN_Object.EVS_Pagina);
                     }
                     value.ParentObject = this;
                     _Pagina = value;
@@ -189,14 +188,14 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
                 }
                 else
                 {
-                    SB.Append("</ZenderIP>");
+                    SB.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null){
                     SB.Append("<OntvangerEntiteit>"+_OntvangerEntiteit+"</OntvangerEntiteit>");
                 }
                 else
                 {
-                    SB.Append("</OntvangerEntiteit>");
+                    SB.Append("<OntvangerEntiteit/>");
                 }
                     SB.Append("<Pagina>"+_Pagina.XMLInnerText("")+"</Pagina>");
 
@@ -403,7 +402,7 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
             base.Add(Item);
             if(Item.Id == -1)
             {
-                Item.Id = ModNewIds.NewId(OBRIFEN_Register.enumOBRIFEN_Object.EVS_StorePagina_Verzoek);
+                Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.EVS_StorePagina_Verzoek);
             }
             Item.ParentObject = (BaseOBRIFENObject)Parent;
         }

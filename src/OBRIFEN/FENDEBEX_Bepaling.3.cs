@@ -2,9 +2,6 @@ namespace OBRIFEN
 {
     using System;
     using System.Runtime.CompilerServices;
-    using Cydetec.BL.His.AA;
-    using Cydetec.ZMQ;
-    using Cydetec.ZMQ.Commander;
 
     public partial class FENDEBEX_Bepaling : BaseOBRIFENAntwoordKeuze, IEquatable<FENDEBEX_Bepaling>
     {

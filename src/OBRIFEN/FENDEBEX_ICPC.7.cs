@@ -1,4 +1,3 @@
-using Cydetec.ZMQ;
 
 namespace OBRIFEN
 {

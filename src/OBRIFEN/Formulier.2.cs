@@ -148,7 +148,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Res.Append("</ZenderIP>");
+                    Res.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
@@ -156,7 +156,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Res.Append("</OntvangerEntiteit>");
+                    Res.Append("<OntvangerEntiteit/>");
                 }
                 return Res.ToString();
             }
@@ -587,7 +587,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Res.Append("</CommunicatieStatus>");
+                    Res.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null)
                 {
@@ -595,7 +595,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Res.Append("</StatusTekst>");
+                    Res.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null)
                 {
@@ -603,7 +603,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Res.Append("</UitgebreideStatus>");
+                    Res.Append("<UitgebreideStatus/>");
                 }
                 // Rendering the whole reply requires FormulierStatus and Formulier to be present.
                 // The constructors always create them, but SetValue can replace them with null.
@@ -991,7 +991,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Res.Append("</ZenderIP>");
+                    Res.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
@@ -999,7 +999,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Res.Append("</OntvangerEntiteit>");
+                    Res.Append("<OntvangerEntiteit/>");
                 }
                 if (_ObjectId != null)
                 {
@@ -1007,7 +1007,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Res.Append("</ObjectId>");
+                    Res.Append("<ObjectId/>");
                 }
                 return Res.ToString();
             }

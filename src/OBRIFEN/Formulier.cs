@@ -115,19 +115,19 @@ namespace OBRIFEN {
           if(_ZenderIP != null){
           stb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
         }else{
-          // A null text field is written as a lone closing tag rather than an empty element, so
-          // readers of this text must accept that form.
-          stb.Append("</ZenderIP>");
+          // A null text field is written as an empty element, so readers of this text must
+          // accept that form.
+          stb.Append("<ZenderIP/>");
           }
           if(_OntvangerEntiteit != null){
           stb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
         }else{
-          stb.Append("</OntvangerEntiteit>");
+          stb.Append("<OntvangerEntiteit/>");
           }
           if(_ObjectId != null){
           stb.Append("<ObjectId>" + _ObjectId + "</ObjectId>");
         }else{
-          stb.Append("</ObjectId>");
+          stb.Append("<ObjectId/>");
           }
           return stb.ToString();
         }
@@ -580,14 +580,14 @@ public class His_Formulier_FormulierStatus
           if(_Naam != null){
           stb.Append("<Naam>" + _Naam + "</Naam>");
         }else{
-          // A null Naam or Status is written as a lone closing tag, the same convention used by
+          // A null Naam or Status is written as an empty element, the same convention used by
           // the request class.
-          stb.Append("</Naam>");
+          stb.Append("<Naam/>");
           }
           if(_Status != null){
           stb.Append("<Status>" + _Status + "</Status>");
         }else{
-          stb.Append("</Status>");
+          stb.Append("<Status/>");
           }
           stb.Append("<Bruikbaar>" + ((Boolean)_Bruikbaar).ToString() + "</Bruikbaar>");
           stb.Append("<IsEigen>" + ((Boolean)_IsEigen).ToString() + "</IsEigen>");

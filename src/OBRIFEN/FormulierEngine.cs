@@ -146,21 +146,21 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder returnVal = new System.Text.StringBuilder();
 				if ((this._Titel != null)) returnVal.Append("<Titel>" + this._Titel + "</Titel>");
-				else returnVal.Append("</Titel>");
+				else returnVal.Append("<Titel/>");
 				if ((this._SubTitel != null)) returnVal.Append("<SubTitel>" + this._SubTitel + "</SubTitel>");
-				else returnVal.Append("</SubTitel>");
+				else returnVal.Append("<SubTitel/>");
 				if ((this._GUID != null)) returnVal.Append("<GUID>" + this._GUID + "</GUID>");
-				else returnVal.Append("</GUID>");
+				else returnVal.Append("<GUID/>");
 				if ((this._EnableAls != null)) returnVal.Append("<EnableAls>" + this._EnableAls + "</EnableAls>");
-				else returnVal.Append("</EnableAls>");
+				else returnVal.Append("<EnableAls/>");
 				if ((this._OpmaakHint != null)) returnVal.Append("<OpmaakHint>" + this._OpmaakHint + "</OpmaakHint>");
-				else returnVal.Append("</OpmaakHint>");
+				else returnVal.Append("<OpmaakHint/>");
 				if ((this._Formule != null)) returnVal.Append("<Formule>" + this._Formule + "</Formule>");
-				else returnVal.Append("</Formule>");
+				else returnVal.Append("<Formule/>");
 				if ((this._FormuleLabel != null)) returnVal.Append("<FormuleLabel>" + this._FormuleLabel + "</FormuleLabel>");
-				else returnVal.Append("</FormuleLabel>");
+				else returnVal.Append("<FormuleLabel/>");
 				if ((this._StartFormule != null)) returnVal.Append("<StartFormule>" + this._StartFormule + "</StartFormule>");
-				else returnVal.Append("</StartFormule>");
+				else returnVal.Append("<StartFormule/>");
 				// Always written, because a bool cannot be null. A true flag becomes
 				// "<GrootWeergeven>True</GrootWeergeven>".
 				returnVal.Append("<GrootWeergeven>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this._GrootWeergeven) + "</GrootWeergeven>");
@@ -521,21 +521,21 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder returnVal = new System.Text.StringBuilder();
 				if ((this._Titel != null)) returnVal.Append("<Titel>" + this._Titel + "</Titel>");
-				else returnVal.Append("</Titel>");
+				else returnVal.Append("<Titel/>");
 				if ((this._SubTitel != null)) returnVal.Append("<SubTitel>" + this._SubTitel + "</SubTitel>");
-				else returnVal.Append("</SubTitel>");
+				else returnVal.Append("<SubTitel/>");
 				if ((this._GUID != null)) returnVal.Append("<GUID>" + this._GUID + "</GUID>");
-				else returnVal.Append("</GUID>");
+				else returnVal.Append("<GUID/>");
 				if ((this._EnableAls != null)) returnVal.Append("<EnableAls>" + this._EnableAls + "</EnableAls>");
-				else returnVal.Append("</EnableAls>");
+				else returnVal.Append("<EnableAls/>");
 				if ((this._OpmaakHint != null)) returnVal.Append("<OpmaakHint>" + this._OpmaakHint + "</OpmaakHint>");
-				else returnVal.Append("</OpmaakHint>");
+				else returnVal.Append("<OpmaakHint/>");
 				if ((this._Formule != null)) returnVal.Append("<Formule>" + this._Formule + "</Formule>");
-				else returnVal.Append("</Formule>");
+				else returnVal.Append("<Formule/>");
 				if ((this._FormuleLabel != null)) returnVal.Append("<FormuleLabel>" + this._FormuleLabel + "</FormuleLabel>");
-				else returnVal.Append("</FormuleLabel>");
+				else returnVal.Append("<FormuleLabel/>");
 				if ((this._StartFormule != null)) returnVal.Append("<StartFormule>" + this._StartFormule + "</StartFormule>");
-				else returnVal.Append("</StartFormule>");
+				else returnVal.Append("<StartFormule/>");
 				return returnVal.ToString();
 			}
 			else if (Path == "/Titel")

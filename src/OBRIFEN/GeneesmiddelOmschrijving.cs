@@ -3,7 +3,6 @@ using System.Text;
 using System.Xml;
 using System.IO;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.ZMQ;
 
 namespace OBRIFEN
 {
@@ -233,13 +232,13 @@ namespace OBRIFEN
 				// The first two elements put an underscore before the value and read it through
 				// the property. The other two read the field directly.
 				if (_VoorschrijfProduct != null) results.Append("<VoorschrijfProduct>_" + VoorschrijfProduct + "</VoorschrijfProduct>");
-				else results.Append("</VoorschrijfProduct>");
+				else results.Append("<VoorschrijfProduct/>");
 				if (_Handelsproduct != null) results.Append("<Handelsproduct>_" + Handelsproduct + "</Handelsproduct>");
-				else results.Append("</Handelsproduct>");
+				else results.Append("<Handelsproduct/>");
 				if (_GeneriekOmschrijving != null) results.Append("<GeneriekOmschrijving>" + _GeneriekOmschrijving + "</GeneriekOmschrijving>");
-				else results.Append("</GeneriekOmschrijving>");
+				else results.Append("<GeneriekOmschrijving/>");
 				if (_SpecialiteOmschrijving != null) results.Append("<SpecialiteOmschrijving>" + _SpecialiteOmschrijving + "</SpecialiteOmschrijving>");
-				else results.Append("</SpecialiteOmschrijving>");
+				else results.Append("<SpecialiteOmschrijving/>");
 				return results.ToString();
 			}
 			else if (Path == "/VoorschrijfProduct") 

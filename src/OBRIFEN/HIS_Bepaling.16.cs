@@ -1,6 +1,5 @@
 using System;
 using OBRIFEN;
-using OZF;
 namespace OBRIFEN
 {
 	/// <summary>

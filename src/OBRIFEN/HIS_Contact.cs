@@ -318,7 +318,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XMLString.Append("</Contacttype>");
+                    XMLString.Append("<Contacttype/>");
                 }
                 // Unlike the "/Datum" path, the full fragment uses VB date conversion rather than
                 // XmlConvert, so the two formats can differ.
@@ -329,7 +329,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XMLString.Append("</ZorgverlenerCode>");
+                    XMLString.Append("<ZorgverlenerCode/>");
                 }
                 // Sub-contacts are not part of this fragment; they are reached only through
                 // GetValue("/Deelcontacten").
@@ -347,7 +347,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XMLString.Append("</ProtocolNaam>");
+                    XMLString.Append("<ProtocolNaam/>");
                 }
                 return XMLString.ToString();
             }

@@ -53,7 +53,7 @@ namespace OBRIFEN
             _Episodes.ParentClassIdentifier = enumOBRIFEN_Object.His_DossierSelectie;
             _Episodes.Parent = this;
             // A fresh Id is drawn for every object built this way.
-            _Id = Modules.Basis.ModNewIds.NewId(enumOBRIFEN_Object.His_DossierSelectie);
+            _Id = ModNewIds.NewId(enumOBRIFEN_Object.His_DossierSelectie);
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace OBRIFEN
             _Episodes.FieldName = "Episodes";
             _Episodes.ParentClassIdentifier = enumOBRIFEN_Object.His_DossierSelectie;
             _Episodes.Parent = this;
-            _Id = Modules.Basis.ModNewIds.NewId(enumOBRIFEN_Object.His_DossierSelectie);
+            _Id = ModNewIds.NewId(enumOBRIFEN_Object.His_DossierSelectie);
         }
 
         /// <summary>
@@ -751,7 +751,7 @@ namespace OBRIFEN
             base.Add(Item);
             if ((Item.Id == -1))
             {
-                Item.Id = Modules.Basis.ModNewIds.NewId(enumOBRIFEN_Object.His_DossierSelectie);
+                Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.His_DossierSelectie);
             }
             Item.ParentObject = (BaseOBRIFENObject)Parent;
         }

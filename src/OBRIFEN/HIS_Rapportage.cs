@@ -1,4 +1,5 @@
 using System;
+using Microsoft.VisualBasic.CompilerServices;
 using System.Collections.Generic;
 using System.Text;
 

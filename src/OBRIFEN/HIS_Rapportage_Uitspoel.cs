@@ -1,4 +1,5 @@
 using System;
+using Microsoft.VisualBasic.CompilerServices;
 using System.Collections.Generic;
 using System.Text;
 using System.Xml;
@@ -337,13 +338,13 @@ namespace OBRIFEN
                 if ((_AGBPraktijk != null)) {
                     xmlBuilder.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
                 } else {
-                    xmlBuilder.Append("</AGBPraktijk>");
+                    xmlBuilder.Append("<AGBPraktijk/>");
                 }
 
                 if ((_Omschrijving != null)) {
                     xmlBuilder.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
                 } else {
-                    xmlBuilder.Append("</Omschrijving>");
+                    xmlBuilder.Append("<Omschrijving/>");
                 }
 
                 // Conversions.ToString formats the date the Visual Basic way, not in the
@@ -354,7 +355,7 @@ namespace OBRIFEN
                 if ((_Selectie != null)) {
                     xmlBuilder.Append("<Selectie>" + _Selectie + "</Selectie>");
                 } else {
-                    xmlBuilder.Append("</Selectie>");
+                    xmlBuilder.Append("<Selectie/>");
                 }
 
                 return xmlBuilder.ToString();

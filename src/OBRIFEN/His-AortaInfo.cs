@@ -8,16 +8,10 @@ using System.Data.SqlClient;
 
 using System.Xml.Schema;
 
-using Cydetec.UPF.Communicatie;
-using Cydetec.UPF.Communicatie.ZMQ;
-using Cydetec.UPF.Communicatie.ZMQ.Switchboard;
-using Cydetec.UPF.Communicatie.ZMQ.CydetecInstaller;
 
 using System.IO;
 
-using Cydetec.Toolkit.ZmqCommander;
 
-using Cydetec.His.Data.AgendaManager;
 
 namespace OBRIFEN
 {
@@ -172,9 +166,8 @@ namespace OBRIFEN
                     b.Append("<ArtsUZI>_" + ArtsUZI + "</ArtsUZI>");
                 }
                 else {
-                    // A null field is rendered as a lone closing tag, so the output is not
-                    // well-formed XML in that case.
-                    b.Append("</ArtsUZI>");
+                    // A null field is rendered as an empty element.
+                    b.Append("<ArtsUZI/>");
                 }
 
 
@@ -183,7 +176,7 @@ namespace OBRIFEN
                     b.Append("<ApplicatieID>" + _ApplicatieID + "</ApplicatieID>");
                 }
                 else {
-                    b.Append("</ApplicatieID>");
+                    b.Append("<ApplicatieID/>");
                 }
 
 
@@ -192,7 +185,7 @@ namespace OBRIFEN
                     b.Append("<UZISysteemCertificaatNummer>" + _UZISysteemCertificaatNummer + "</UZISysteemCertificaatNummer>");
                 }
                 else {
-                    b.Append("</UZISysteemCertificaatNummer>");
+                    b.Append("<UZISysteemCertificaatNummer/>");
                 }
 
 

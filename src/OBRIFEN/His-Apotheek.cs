@@ -9,16 +9,10 @@ using System.Data.SqlClient;
 
 using System.Xml.Schema;
 
-using Cydetec.UPF.Communicatie;
-using Cydetec.UPF.Communicatie.ZMQ;
-using Cydetec.UPF.Communicatie.ZMQ.Switchboard;
-using Cydetec.UPF.Communicatie.ZMQ.CydetecInstaller;
 
 using System.IO;
 
-using Cydetec.Toolkit.ZmqCommander;
 
-using Cydetec.His.Data.AgendaManager;
 
 namespace OBRIFEN
 {
@@ -281,7 +275,7 @@ namespace OBRIFEN
                     b.Append("<Naam>" + _Naam + "</Naam>");
                 }
                 else {
-                    b.Append("</Naam>");
+                    b.Append("<Naam/>");
                 }
 
 
@@ -292,7 +286,7 @@ namespace OBRIFEN
                     b.Append("<AGB>_" + AGB + "</AGB>");
                 }
                 else {
-                    b.Append("</AGB>");
+                    b.Append("<AGB/>");
                 }
 
                 {
@@ -307,7 +301,7 @@ namespace OBRIFEN
                     b.Append("<MailAdres>" + _MailAdres + "</MailAdres>");
                 }
                 else {
-                    b.Append("</MailAdres>");
+                    b.Append("<MailAdres/>");
                 }
 
 
@@ -316,7 +310,7 @@ namespace OBRIFEN
                     b.Append("<Leverancier>" + _Leverancier + "</Leverancier>");
                 }
                 else {
-                    b.Append("</Leverancier>");
+                    b.Append("<Leverancier/>");
                 }
 
 

@@ -8,16 +8,10 @@ using System.Data.SqlClient;
 
 using System.Xml.Schema;
 
-using Cydetec.UPF.Communicatie;
-using Cydetec.UPF.Communicatie.ZMQ;
-using Cydetec.UPF.Communicatie.ZMQ.Switchboard;
-using Cydetec.UPF.Communicatie.ZMQ.CydetecInstaller;
 
 using System.IO;
 
-using Cydetec.Toolkit.ZmqCommander;
 
-using Cydetec.His.Data.AgendaManager;
 
 namespace OBRIFEN
 {
@@ -124,7 +118,7 @@ namespace OBRIFEN
         }
         
         /// <summary>
-        /// A null status is rendered as a lone closing tag; unknown paths throw instead of
+        /// A null status is rendered as an empty element; unknown paths throw instead of
         /// consulting extra values.
         /// </summary>
         public override string XMLInnerText(string Path)
@@ -141,7 +135,7 @@ namespace OBRIFEN
                     b.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 }
                 else {
-                    b.Append("</CommunicatieStatus>");
+                    b.Append("<CommunicatieStatus/>");
                 }
 
 
@@ -150,7 +144,7 @@ namespace OBRIFEN
                     b.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
                 }
                 else {
-                    b.Append("</StatusTekst>");
+                    b.Append("<StatusTekst/>");
                 }
 
 
@@ -159,7 +153,7 @@ namespace OBRIFEN
                     b.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
                 }
                 else {
-                    b.Append("</UitgebreideStatus>");
+                    b.Append("<UitgebreideStatus/>");
                 }
 
 
@@ -168,7 +162,7 @@ namespace OBRIFEN
                     b.Append("<Transactiestatus>" + _Transactiestatus.EnumNaam + "</Transactiestatus>");
                 }
                 else {
-                    b.Append("</Transactiestatus>");
+                    b.Append("<Transactiestatus/>");
                 }
 
 

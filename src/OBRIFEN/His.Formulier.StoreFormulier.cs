@@ -276,7 +276,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLInString.Append("</Titel>");
+					XMLInString.Append("<Titel/>");
 				}
 				if (_SubTitel != null)
 				{
@@ -284,7 +284,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLInString.Append("</SubTitel>");
+					XMLInString.Append("<SubTitel/>");
 				}
 				if (this._GUID != null)
 				{
@@ -292,7 +292,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLInString.Append("</GUID>");
+					XMLInString.Append("<GUID/>");
 				}
 				if (_EnableAls != null)
 				{
@@ -300,7 +300,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLInString.Append("</EnableAls>");
+					XMLInString.Append("<EnableAls/>");
 				}
 				if (_OpmaakHint != null)
 				{
@@ -308,7 +308,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLInString.Append("</OpmaakHint>");
+					XMLInString.Append("<OpmaakHint/>");
 				}
 				return XMLInString.ToString();
 			}
@@ -608,7 +608,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLInString.Append("</CommunicatieStatus>");
+					XMLInString.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -616,7 +616,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLInString.Append("</StatusTekst>");
+					XMLInString.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -624,7 +624,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLInString.Append("</UitgebreideStatus>");
+					XMLInString.Append("<UitgebreideStatus/>");
 				}
 				if (_Transactiestatus != null)
 				{
@@ -632,7 +632,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLInString.Append("</Transactiestatus>");
+					XMLInString.Append("<Transactiestatus/>");
 				}
 				return XMLInString.ToString();
 			}
@@ -954,7 +954,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLInString.Append("</ZenderIP>");
+					XMLInString.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -962,7 +962,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLInString.Append("</OntvangerEntiteit>");
+					XMLInString.Append("<OntvangerEntiteit/>");
 				}
 				XMLInString.Append("<Formulier>" + _Formulier.XMLInnerText("") + "</Formulier>");
 				return XMLInString.ToString();

@@ -331,7 +331,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XmlInnerText.Append("</AGBPraktijk>");
+                    XmlInnerText.Append("<AGBPraktijk/>");
                 }
                 
                 if (this._Omschrijving != null)
@@ -340,7 +340,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XmlInnerText.Append("</Omschrijving>");
+                    XmlInnerText.Append("<Omschrijving/>");
                 }
                 
                 // These dates use Conversions.ToString, which follows the current culture, so this
@@ -354,7 +354,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XmlInnerText.Append("</IndicatorSet>");
+                    XmlInnerText.Append("<IndicatorSet/>");
                 }
                 
                 if (this._IndicatorSetMnemonic != null)
@@ -363,7 +363,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XmlInnerText.Append("</IndicatorSetMnemonic>");
+                    XmlInnerText.Append("<IndicatorSetMnemonic/>");
                 }
                 
                 // The determination element is always written empty, whatever the list holds.
@@ -376,7 +376,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XmlInnerText.Append("</BepalingVoorHoofdbehandelaar>");
+                    XmlInnerText.Append("<BepalingVoorHoofdbehandelaar/>");
                 }
                 
                 return XmlInnerText.ToString();

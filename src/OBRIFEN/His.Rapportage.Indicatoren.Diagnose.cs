@@ -170,7 +170,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XmlInnerText.Append("</HisPatientnummer>");
+                    XmlInnerText.Append("<HisPatientnummer/>");
                 }
                 
                 // Conversions.ToString follows the current culture, so this date text is not in
@@ -182,7 +182,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XmlInnerText.Append("</ICPC>");
+                    XmlInnerText.Append("<ICPC/>");
                 }
                 
                 return XmlInnerText.ToString();

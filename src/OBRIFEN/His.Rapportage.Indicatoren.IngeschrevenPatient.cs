@@ -1,13 +1,10 @@
-using Cydetec.ZMQCommander;
 using System;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.IO;
 using System.Web.Mail;
-using Cydetec.Routines;
 using System.Text;
-using Cydetec.Mime;
 namespace OBRIFEN {
 /// <summary>
 /// Registered patient row for indicator reports; every field is settable by path, so the reflective
@@ -136,21 +133,21 @@ public class His_Rapportage_Indicatoren_IngeschrevenPatient: BaseOBRIFENObject {
 				XMLText.Append("<AGBArts>_" + AGBArts + "</AGBArts>");
 			}
 			else {
-				// A null field yields only a closing tag, with no matching opening tag.
-				XMLText.Append("</AGBArts>");
+				// A null field yields an empty element.
+				XMLText.Append("<AGBArts/>");
 			}
 			if (_HisPatientnummer != null) {
 				XMLText.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
 			}
 			else {
-				XMLText.Append("</HisPatientnummer>");
+				XMLText.Append("<HisPatientnummer/>");
 			}
 			XMLText.Append("<GeboorteJaar>" + Conversions.ToString(_GeboorteJaar) + "</GeboorteJaar>");
 			if (_Geslacht != null) {
 				XMLText.Append("<Geslacht>" + _Geslacht.EnumNaam + "</Geslacht>");
 			}
 			else {
-				XMLText.Append("</Geslacht>");
+				XMLText.Append("<Geslacht/>");
 			}
 			return XMLText.ToString();
 		}

@@ -1,13 +1,10 @@
-using Cydetec.ZMQCommander;
 using System;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.IO;
 using System.Web.Mail;
-using Cydetec.Routines;
 using System.Text;
-using Cydetec.Mime;
 namespace OBRIFEN {
 /// <summary>
 /// Patient with a diagnosis for indicator reports; the ICPC diagnosis and main practitioner are
@@ -133,20 +130,20 @@ public class His_Rapportage_Indicatoren_PatientMetAandoening: BaseOBRIFENObject 
 				XMLText.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
 			}
 			else {
-				// A null field yields only a closing tag, with no matching opening tag.
-				XMLText.Append("</HisPatientnummer>");
+				// A null field yields an empty element.
+				XMLText.Append("<HisPatientnummer/>");
 			}
 			if (_DiagnoseType != null) {
 				XMLText.Append("<DiagnoseType>" + _DiagnoseType.EnumNaam + "</DiagnoseType>");
 			}
 			else {
-				XMLText.Append("</DiagnoseType>");
+				XMLText.Append("<DiagnoseType/>");
 			}
 			if (_Hoofdbehandelaar != null) {
 				XMLText.Append("<Hoofdbehandelaar>" + _Hoofdbehandelaar.EnumNaam + "</Hoofdbehandelaar>");
 			}
 			else {
-				XMLText.Append("</Hoofdbehandelaar>");
+				XMLText.Append("<Hoofdbehandelaar/>");
 			}
 			XMLText.Append("<HeleJaarIngeschreven>" + Conversions.ToString(_HeleJaarIngeschreven) + "</HeleJaarIngeschreven>");
 			return XMLText.ToString();

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic.CompilerServices;
-using OBRIFENModuleClasses;
 using OBRIFEN;
 
 namespace OBRIFEN
@@ -195,27 +194,27 @@ namespace OBRIFEN
 				if (_Tekst != null)
 					str.Append("<Tekst>" + _Tekst + "</Tekst>");
 				else
-					str.Append("</Tekst>");
+					str.Append("<Tekst/>");
 				if (_SOEP != null)
 					str.Append("<SOEP>" + _SOEP.EnumNaam + "</SOEP>");
 				else
-					str.Append("</SOEP>");
+					str.Append("<SOEP/>");
 				str.Append("<RegelNummer>" + Convert.ToString(_RegelNummer) + "</RegelNummer>");
 				// The element text is the code with a leading underscore, so "A12" is written as
 				// "_A12"; the "/Eimcode" path returns it without one.
 				if (_Eimcode != null)
 					str.Append("<Eimcode>_" + Eimcode + "</Eimcode>");
 				else
-					str.Append("</Eimcode>");
+					str.Append("<Eimcode/>");
 				str.Append("<BedragCenten>" + Convert.ToString(_BedragCenten) + "</BedragCenten>");
 				if (_FactuurNummer != null)
 					str.Append("<FactuurNummer>" + _FactuurNummer + "</FactuurNummer>");
 				else
-					str.Append("</FactuurNummer>");
+					str.Append("<FactuurNummer/>");
 				if (_FENDEBEXVerrichting != null)
 					str.Append("<FENDEBEXVerrichting>" + _FENDEBEXVerrichting.EnumNaam + "</FENDEBEXVerrichting>");
 				else
-					str.Append("</FENDEBEXVerrichting>");
+					str.Append("<FENDEBEXVerrichting/>");
 				return str.ToString();
 			}
 			else if (Path == "/DatumTijd")

@@ -170,17 +170,17 @@ namespace OBRIFEN
 				if (_UZOVI != null) {
 					Builder.Append("<UZOVI>_" + UZOVI + "</UZOVI>");
 				} else {
-						Builder.Append("</UZOVI>");
+						Builder.Append("<UZOVI/>");
 				}
 				if (_Polisnummer != null) {
 					Builder.Append("<Polisnummer>" + _Polisnummer + "</Polisnummer>");
 				} else {
-						Builder.Append("</Polisnummer>");
+						Builder.Append("<Polisnummer/>");
 				}
 				if (_Verzekeraarnaam != null) {
 					Builder.Append("<Verzekeraarnaam>" + _Verzekeraarnaam + "</Verzekeraarnaam>");
 				} else {
-						Builder.Append("</Verzekeraarnaam>");
+						Builder.Append("<Verzekeraarnaam/>");
 				}
 				// Conversions.ToString formats dates differently from the XmlConvert text that the
 				// path branches return. The two forms are not interchangeable.

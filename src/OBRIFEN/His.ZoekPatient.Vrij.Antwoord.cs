@@ -113,8 +113,8 @@ namespace OBRIFEN
 		}
 		
 		/// <summary>
-		/// An empty path gives the whole body without the outer element; a null field writes only
-		/// its closing tag, so the text is not well formed in that case.
+		/// An empty path gives the whole body without the outer element; a null field writes an
+		/// empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -124,19 +124,19 @@ namespace OBRIFEN
 		            Result.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 		        }
 		        else {
-		            Result.Append("</CommunicatieStatus>");
+		            Result.Append("<CommunicatieStatus/>");
 		        }
 		        if((_StatusTekst != null)) {
 		            Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
 		        }
 		        else {
-		            Result.Append("</StatusTekst>");
+		            Result.Append("<StatusTekst/>");
 		        }
 		        if((_UitgebreideStatus != null)) {
 		            Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
 		        }
 		        else {
-		            Result.Append("</UitgebreideStatus>");
+		            Result.Append("<UitgebreideStatus/>");
 		        }
 		        return Result.ToString();
 		    }

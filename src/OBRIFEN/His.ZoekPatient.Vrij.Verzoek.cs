@@ -193,19 +193,19 @@ namespace OBRIFEN
 		            Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
 		        }
 		        else {
-		            Result.Append("</ZenderIP>");
+		            Result.Append("<ZenderIP/>");
 		        }
 		        if((_OntvangerEntiteit != null)) {
 		            Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
 		        }
 		        else {
-		            Result.Append("</OntvangerEntiteit>");
+		            Result.Append("<OntvangerEntiteit/>");
 		        }
 		        if((_Query != null)) {
 		            Result.Append("<Query>" + _Query + "</Query>");
 		        }
 		        else {
-		            Result.Append("</Query>");
+		            Result.Append("<Query/>");
 		        }
 		        Result.Append("<OokMeisjesnaam>" + Convert.ToString(_OokMeisjesnaam) + "</OokMeisjesnaam>");
 		        Result.Append("<OokStraat>" + Convert.ToString(_OokStraat) + "</OokStraat>");

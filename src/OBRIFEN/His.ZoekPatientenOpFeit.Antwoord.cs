@@ -103,7 +103,7 @@ namespace OBRIFEN
 		}
 		
 		/// <summary>
-		/// A null field writes only its closing tag, so the result is not well formed then.
+		/// A null field writes an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -113,19 +113,19 @@ namespace OBRIFEN
 		            Result.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 		        }
 		        else {
-		            Result.Append("</CommunicatieStatus>");
+		            Result.Append("<CommunicatieStatus/>");
 		        }
 		        if((_StatusTekst != null)) {
 		            Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
 		        }
 		        else {
-		            Result.Append("</StatusTekst>");
+		            Result.Append("<StatusTekst/>");
 		        }
 		        if((_UitgebreideStatus != null)) {
 		            Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
 		        }
 		        else {
-		            Result.Append("</UitgebreideStatus>");
+		            Result.Append("<UitgebreideStatus/>");
 		        }
 		        return Result.ToString();
 		    }

@@ -152,8 +152,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field writes just a closing tag here, not an empty element pair.
-                    sb.Append("</CommunicatieStatus>");
+                    // A null field writes an empty element here.
+                    sb.Append("<CommunicatieStatus/>");
                 }
 
                 if (_StatusTekst is not null)
@@ -162,7 +162,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 }
 
                 if (_UitgebreideStatus is not null)
@@ -171,7 +171,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 }
 
                 if (_ObjectId is not null)
@@ -180,7 +180,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ObjectId>");
+                    sb.Append("<ObjectId/>");
                 }
 
                 return sb.ToString();
@@ -636,8 +636,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // When the value is null, only a closing tag is written for this field.
-                    sb.Append("</ZenderIP>");
+                    // When the value is null, an empty element is written for this field.
+                    sb.Append("<ZenderIP/>");
                 }
 
                 if (_OntvangerEntiteit is not null)
@@ -646,7 +646,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit/>");
                 }
 
                 sb.Append("<Administratief>" + _Administratief.XMLInnerText("") + "</Administratief>");
@@ -980,14 +980,14 @@ namespace OBRIFEN
             if ((Path ?? "") == "")
             {
                 var sb = new StringBuilder();
-                // A null Feit writes only a closing tag.
+                // A null Feit writes an empty element.
                 if (_Feit is not null)
                 {
                     sb.Append("<Feit>" + _Feit + "</Feit>");
                 }
                 else
                 {
-                    sb.Append("</Feit>");
+                    sb.Append("<Feit/>");
                 }
 
                 return sb.ToString();
@@ -1292,7 +1292,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Tekst>");
+                    sb.Append("<Tekst/>");
                 }
 
                 return sb.ToString();

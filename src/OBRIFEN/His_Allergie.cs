@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Text;
 using Microsoft.VisualBasic.CompilerServices;
-using Core;
 
 namespace OBRIFEN
 {
@@ -129,8 +128,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// With a null text only a closing tag is written.
-					a.Append("</Tekst>");
+					// With a null text an empty element is written.
+					a.Append("<Tekst/>");
 				}
 				return a.ToString();
 			}

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Microsoft.VisualBasic.CompilerServices;
 
 using System.Data.SqlClient;
-using Core;
 
 namespace OBRIFEN
 {

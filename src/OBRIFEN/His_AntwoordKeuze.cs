@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Utils.ExtensionMethods;
-using Utils;
 namespace OBRIFEN
 {
     /// <summary>

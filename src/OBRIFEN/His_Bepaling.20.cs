@@ -1,5 +1,4 @@
 using System;
-using Cydetec.Library;
 using Microsoft.VisualBasic;
 
 namespace OBRIFEN

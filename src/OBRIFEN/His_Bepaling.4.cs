@@ -1,8 +1,5 @@
 using System;
-using Utility;
 
-using ZorgmailOntvangst.Classes;
-using Valuelisthelper;
 
 namespace OBRIFEN
 {

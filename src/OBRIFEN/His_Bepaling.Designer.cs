@@ -6,7 +6,6 @@ namespace OBRIFEN
 {
     public partial class His_Bepaling : BaseOBRIFENAntwoordKeuze, IEquatable<His_Bepaling>
     {
-        private enumHis_Bepaling _enum;
 
 
         #region Vaste waarden

@@ -224,8 +224,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A null field emits only the closing tag.
-					sb.Append("</Bepaling>");
+					// A null field emits an empty element.
+					sb.Append("<Bepaling/>");
 				}
 				if (!(_VergelijkingOperator == null))
 				{
@@ -233,7 +233,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</VergelijkingOperator>");
+					sb.Append("<VergelijkingOperator/>");
 				}
 				sb.Append("<WaardeNumeriek1000>" + Conversions.ToString(_WaardeNumeriek1000) + "</WaardeNumeriek1000>");
 				if (!(_WaardeAntwoordKeuze == null))
@@ -242,7 +242,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</WaardeAntwoordKeuze>");
+					sb.Append("<WaardeAntwoordKeuze/>");
 				}
 				if (!(_Kenmerk == null))
 				{
@@ -250,7 +250,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Kenmerk>");
+					sb.Append("<Kenmerk/>");
 				}
 				return sb.ToString();
 			}

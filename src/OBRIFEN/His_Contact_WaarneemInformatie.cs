@@ -205,8 +205,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A null field emits only the closing tag.
-					sb.Append("</WaarnemerUZI>");
+					// A null field emits an empty element.
+					sb.Append("<WaarnemerUZI/>");
 				}
 				if (_WaarnemerNaam != null)
 				{
@@ -214,7 +214,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</WaarnemerNaam>");
+					sb.Append("<WaarnemerNaam/>");
 				}
 				if (_WaarneemPraktijkURA != null)
 				{
@@ -222,7 +222,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</WaarneemPraktijkURA>");
+					sb.Append("<WaarneemPraktijkURA/>");
 				}
 				if (_WaarneemPraktijkNaam != null)
 				{
@@ -230,7 +230,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</WaarneemPraktijkNaam>");
+					sb.Append("<WaarneemPraktijkNaam/>");
 				}
 				// Conversions.ToString renders the flag as "True" or "False", capitalized, unlike
 				// the lowercase path readers.

@@ -383,7 +383,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</Tekst>");
+					stringBuilder.Append("<Tekst/>");
 				}
 				if (this._SOEP != null)
 				{
@@ -391,7 +391,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</SOEP>");
+					stringBuilder.Append("<SOEP/>");
 				}
 				stringBuilder.Append("<RegelNummer>" + Conversions.ToString(this._RegelNummer) + "</RegelNummer>");
 				if (this._Samenvatting != null)
@@ -400,7 +400,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</Samenvatting>");
+					stringBuilder.Append("<Samenvatting/>");
 				}
 				if (this._Memo != null)
 				{
@@ -408,7 +408,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</Memo>");
+					stringBuilder.Append("<Memo/>");
 				}
 				if (this._Inhoud != null)
 				{
@@ -416,7 +416,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</Inhoud>");
+					stringBuilder.Append("<Inhoud/>");
 				}
 				if (this._Specialisme != null)
 				{
@@ -424,7 +424,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</Specialisme>");
+					stringBuilder.Append("<Specialisme/>");
 				}
 				// Has no null check, unlike the branches below; every constructor assigns a
 				// document.
@@ -435,7 +435,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</Ontvanger>");
+					stringBuilder.Append("<Ontvanger/>");
 				}
 				result = stringBuilder.ToString();
 			}

@@ -187,12 +187,12 @@ namespace OBRIFEN {
                 if ((_Veld != null)) {
                     sb.Append(("<Veld>" + (_Veld + "</Veld>")));
                 } else {
-                    sb.Append("</Veld>");
+                    sb.Append("<Veld/>");
                 }
                 if ((_VeldParameter != null)) {
                     sb.Append(("<VeldParameter>" + (_VeldParameter + "</VeldParameter>")));
                 } else {
-                    sb.Append("</VeldParameter>");
+                    sb.Append("<VeldParameter/>");
                 }
                 // There is no null check here. It relies on the constructors always creating a
                 // condition.

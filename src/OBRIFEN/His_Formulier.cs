@@ -253,8 +253,8 @@ public class His_Formulier : Cydetec_Store_Object
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 if (_BronEntiteit == null)
                 {
-                    // A null field is written as a lone closing tag, not as an empty element.
-                    sb.Append("</BronEntiteit>");
+                    // A null field is written as an empty element.
+                    sb.Append("<BronEntiteit/>");
                 }
                 else
                 {
@@ -262,7 +262,7 @@ public class His_Formulier : Cydetec_Store_Object
                 }
                 if (_ObjectType == null)
                 {
-                    sb.Append("</ObjectType>");
+                    sb.Append("<ObjectType/>");
                 }
                 else
                 {
@@ -275,7 +275,7 @@ public class His_Formulier : Cydetec_Store_Object
                 sb.Append("<VersieDatum>" +  Conversions.ToString(_VersieDatum) + "</VersieDatum>");
                 if (_Naam == null)
                 {
-                    sb.Append("</Naam>");
+                    sb.Append("<Naam/>");
                 }
                 else
                 {

@@ -149,13 +149,13 @@ namespace OBRIFEN
         if (vraag_fendebex != null )
         {            
             // Assumes the item's Bepaling is set once the item is an FENDEBEX question.
-            switch ((has_uitslagen_type.Enumeratie)vraag_fendebex.Bepaling.VraagType().Enumerator())
+            switch (vraag_fendebex.Bepaling.VraagType().Enumerator())
             {
-                case has_uitslagen_type.Enumeratie.Numeriek:
+                case enumFENDEBEX_Bepaling_VraagType.FENDEBEX_Bepaling_VraagType_Numeriek:
                     if (string.IsNullOrEmpty(Antwoord)) return false;
                     if (Antwoord == "NaN") return false;
                     break;
-                case has_uitslagen_type.Enumeratie.Keuze:
+                case enumFENDEBEX_Bepaling_VraagType.FENDEBEX_Bepaling_VraagType_Enkelvoudige_keuze:
                     if (string.IsNullOrEmpty(Antwoord)) return false;
                     break;
                 default:
@@ -217,7 +217,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Antwoord>");
+                    sb.Append("<Antwoord/>");
                 }
                 if ((_VraagGuid != null))
                 {
@@ -226,7 +226,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</VraagGuid>");
+                    sb.Append("<VraagGuid/>");
                 }
                 // The VB conversion formats the date differently from the XmlConvert form used by
                 // the "/Datum" path.

@@ -128,32 +128,32 @@ namespace OBRIFEN {
                 if ((_Titel != null)) {
                     sb.Append(("<Titel>" + (_Titel + "</Titel>")));
                 } else {
-                    sb.Append("</Titel>");
+                    sb.Append("<Titel/>");
                 }
                 if ((_SubTitel != null)) {
                     sb.Append(("<SubTitel>" + (_SubTitel + "</SubTitel>")));
                 } else {
-                    sb.Append("</SubTitel>");
+                    sb.Append("<SubTitel/>");
                 }
                 if ((this._GUID != null)) {
                     sb.Append(("<GUID>" + (this._GUID + "</GUID>")));
                 } else {
-                    sb.Append("</GUID>");
+                    sb.Append("<GUID/>");
                 }
                 if ((_EnableAls != null)) {
                     sb.Append(("<EnableAls>" + (_EnableAls + "</EnableAls>")));
                 } else {
-                    sb.Append("</EnableAls>");
+                    sb.Append("<EnableAls/>");
                 }
                 if ((_OpmaakHint != null)) {
                     sb.Append(("<OpmaakHint>" + (_OpmaakHint + "</OpmaakHint>")));
                 } else {
-                    sb.Append("</OpmaakHint>");
+                    sb.Append("<OpmaakHint/>");
                 }
                 if ((_Tekst != null)) {
                     sb.Append(("<Tekst>" + (_Tekst + "</Tekst>")));
                 } else {
-                    sb.Append("</Tekst>");
+                    sb.Append("<Tekst/>");
                 }
                 return sb.ToString();
             } else if ((Operators.CompareString(Path, "/Titel", false) == 0)) {

@@ -90,17 +90,17 @@ namespace OBRIFEN {
                 if ((_CommunicatieStatus != null)) {
                     sb.Append(("<CommunicatieStatus>" + (_CommunicatieStatus.EnumNaam + "</CommunicatieStatus>")));
                 } else {
-                    sb.Append("</CommunicatieStatus>");
+                    sb.Append("<CommunicatieStatus/>");
                 }
                 if ((_StatusTekst != null)) {
                     sb.Append(("<StatusTekst>" + (_StatusTekst + "</StatusTekst>")));
                 } else {
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 }
                 if ((_UitgebreideStatus != null)) {
                     sb.Append(("<UitgebreideStatus>" + (_UitgebreideStatus + "</UitgebreideStatus>")));
                 } else {
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 }
                 return sb.ToString();
             } else if ((Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)) {

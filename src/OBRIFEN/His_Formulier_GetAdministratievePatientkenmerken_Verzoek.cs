@@ -164,8 +164,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null value produces only a closing tag.
-                    sb.Append("</ZenderIP>");
+                    // A null value produces an empty element.
+                    sb.Append("<ZenderIP/>");
                 }
                 if ((_OntvangerEntiteit != null))
                 {
@@ -174,7 +174,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit/>");
                 }
                 return sb.ToString();
             }

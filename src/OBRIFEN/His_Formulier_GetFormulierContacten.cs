@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using OBRIFENFunctions;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Collections;
-using OBRIFENDatabases;
-using OBRIFENSchemaMapping;
-using OBRIFENParser;
 
 namespace OBRIFEN
 {
@@ -200,7 +196,7 @@ public class His_Formulier_GetFormulierContacten_Antwoord : OBRIFEN_Communicatie
                 }
                 else
                 {
-                    sb.Append("</CommunicatieStatus>");
+                    sb.Append("<CommunicatieStatus/>");
                 }
                 if (!(_StatusTekst == null))
                 {
@@ -210,7 +206,7 @@ public class His_Formulier_GetFormulierContacten_Antwoord : OBRIFEN_Communicatie
                 }
                 else
                 {
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 }
                 if (!(_UitgebreideStatus == null))
                 {
@@ -218,7 +214,7 @@ public class His_Formulier_GetFormulierContacten_Antwoord : OBRIFEN_Communicatie
                 }
                 else
                 {
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 }
                 return sb.ToString();
             }

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using OBRIFENFunctions;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Collections;
-using OBRIFENDatabases;
-using OBRIFENSchemaMapping;
-using OBRIFENParser;
 
 namespace OBRIFEN
 {
@@ -230,7 +226,7 @@ public class His_Formulier_GetFormulierUitslagen_Antwoord : OBRIFEN_Communicatie
                 }
                 else
                 {
-                    sb.Append("</CommunicatieStatus>");
+                    sb.Append("<CommunicatieStatus/>");
                 }
                 if (!(_StatusTekst == null))
                 {
@@ -239,7 +235,7 @@ public class His_Formulier_GetFormulierUitslagen_Antwoord : OBRIFEN_Communicatie
                 }
                 else
                 {
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 }
                 if (!(_UitgebreideStatus == null))
                 {
@@ -247,7 +243,7 @@ public class His_Formulier_GetFormulierUitslagen_Antwoord : OBRIFEN_Communicatie
                 }
                 else
                 {
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 }
                 return sb.ToString();
             }

@@ -21,7 +21,7 @@ namespace OBRIFEN
 		/// <summary>
 		/// Always returns null in this class, so Patient reads as null.
 		/// </summary>
-		public HIS.His_Patient HIS_PatientById(int Id)
+		public His_Patient HIS_PatientById(int Id)
 		{
 			return null;
 		}
@@ -84,7 +84,7 @@ namespace OBRIFEN
 		/// Kept out of XML serialization. PatientId is what is carried.
 		/// </summary>
 		[XmlIgnore]
-		public HIS.His_Patient Patient
+		public His_Patient Patient
 		{
 			get
 			{
@@ -210,7 +210,7 @@ namespace OBRIFEN
 					}
 					else
 					{
-						InnerText.Append("</ZenderIP>");
+						InnerText.Append("<ZenderIP/>");
 					}
 
 					if (this._OntvangerEntiteit != null)
@@ -219,7 +219,7 @@ namespace OBRIFEN
 					}
 					else
 					{
-						InnerText.Append("</OntvangerEntiteit>");
+						InnerText.Append("<OntvangerEntiteit/>");
 					}
 
 					return InnerText.ToString();

@@ -177,9 +177,9 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A null field writes only a closing tag, so the output keeps the field order
-					// and count but is not balanced XML for that field.
-					Bld.Append("</CommunicatieStatus>");
+					// A null field writes an empty element, so the output keeps the field order
+					// and count.
+					Bld.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -189,7 +189,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Bld.Append("</StatusTekst>");
+					Bld.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -197,7 +197,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Bld.Append("</UitgebreideStatus>");
+					Bld.Append("<UitgebreideStatus/>");
 				}
 				if (_Transactiestatus != null)
 				{
@@ -205,7 +205,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Bld.Append("</Transactiestatus>");
+					Bld.Append("<Transactiestatus/>");
 				}
 				// Always written, since an int cannot be null.
 				Bld.Append("<ContactId>" + _ContactId.ToString() + "</ContactId>");

@@ -261,8 +261,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field adds only a closing tag, not an empty element.
-                    sb.Append("</ZenderIP>");
+                    // A null field adds an empty element.
+                    sb.Append("<ZenderIP/>");
                 }
                 if ((_OntvangerEntiteit != null))
                 {
@@ -271,7 +271,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit/>");
                 }
                 // The VB conversion writes the Boolean as "True" or "False", while the "/Afgerond"
                 // path returns lowercase "true" or "false".
@@ -284,7 +284,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</FormulierNaam>");
+                    sb.Append("<FormulierNaam/>");
                 }
                 return sb.ToString();
             }

@@ -154,9 +154,9 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// For a null field only the closing tag is written, keeping one entry per
+					// For a null field an empty element is written, keeping one entry per
 					// field in a fixed order.
-					Bld.Append("</CommunicatieStatus>");
+					Bld.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -165,7 +165,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Bld.Append("</StatusTekst>");
+					Bld.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -173,7 +173,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Bld.Append("</UitgebreideStatus>");
+					Bld.Append("<UitgebreideStatus/>");
 				}
 				if (_Transactiestatus != null)
 				{
@@ -181,7 +181,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Bld.Append("</Transactiestatus>");
+					Bld.Append("<Transactiestatus/>");
 				}
 				return Bld.ToString();
 			}

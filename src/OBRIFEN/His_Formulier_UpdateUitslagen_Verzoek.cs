@@ -265,7 +265,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    result.Append("</ZenderIP>");
+                    result.Append("<ZenderIP/>");
                 }
                 if ((_OntvangerEntiteit != null))
                 {
@@ -273,7 +273,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    result.Append("</OntvangerEntiteit>");
+                    result.Append("<OntvangerEntiteit/>");
                 }
                 result.Append("<PatientAdministratief>" + _PatientAdministratief.XMLInnerText("") + "</PatientAdministratief>");
                 return result.ToString();

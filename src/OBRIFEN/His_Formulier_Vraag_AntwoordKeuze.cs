@@ -114,8 +114,7 @@ namespace OBRIFEN
         #region XMLInnerText
         public override string XMLInnerText(string Path)
         {
-            // A null title gives only a closing tag, so the output for that field is not a
-            // matching element pair.
+            // A null title gives an empty element.
             if ((Path == ""))
             {
                 StringBuilder result = new StringBuilder();
@@ -125,7 +124,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    result.Append("</Titel>");
+                    result.Append("<Titel/>");
                 }
                 result.Append("<Score>" + _Score.ToString() + "</Score>");
                 return result.ToString();

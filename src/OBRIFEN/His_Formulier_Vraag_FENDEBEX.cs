@@ -255,8 +255,8 @@ namespace OBRIFEN
 
         /// <summary>
         /// With no path, builds child elements in a fixed order; any reader that expects this order
-        /// depends on it. Values are appended without XML escaping. A null field writes only a
-        /// closing tag, so the output is then not well-formed XML.
+        /// depends on it. Values are appended without XML escaping. A null field writes an empty
+        /// element.
         /// </summary>
         public override string XMLInnerText(string Path = "")
         {
@@ -270,8 +270,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // Only a closing tag is written for a null field, with no opening tag.
-                    sb.Append("</Titel>");
+                    // An empty element is written for a null field.
+                    sb.Append("<Titel/>");
                 }
                 
                 if (_SubTitel != null)
@@ -280,7 +280,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</SubTitel>");
+                    sb.Append("<SubTitel/>");
                 }
                 
                 if (this._GUID != null)
@@ -289,7 +289,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</GUID>");
+                    sb.Append("<GUID/>");
                 }
                 
                 if (_EnableAls != null)
@@ -298,7 +298,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</EnableAls>");
+                    sb.Append("<EnableAls/>");
                 }
                 
                 if (_OpmaakHint != null)
@@ -307,7 +307,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OpmaakHint>");
+                    sb.Append("<OpmaakHint/>");
                 }
                 
                 if (_Formule != null)
@@ -316,7 +316,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Formule>");
+                    sb.Append("<Formule/>");
                 }
                 
                 if (_FormuleLabel != null)
@@ -325,7 +325,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</FormuleLabel>");
+                    sb.Append("<FormuleLabel/>");
                 }
                 
                 if (_StartFormule != null)
@@ -334,7 +334,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</StartFormule>");
+                    sb.Append("<StartFormule/>");
                 }
                 
                 if (_Bepaling != null)
@@ -343,7 +343,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Bepaling>");
+                    sb.Append("<Bepaling/>");
                 }
                 // The result has no wrapping root element; the caller supplies the outer tag.
                 return sb.ToString();

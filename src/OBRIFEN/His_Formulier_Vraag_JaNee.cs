@@ -185,8 +185,8 @@ namespace OBRIFEN
                 case "":
                     {
                         // Values are concatenated as they are, without escaping, so a value that
-                        // contains < or & changes the markup produced. A null field writes only a
-                        // closing tag, for example "</Titel>", with no opening tag.
+                        // contains < or & changes the markup produced. A null field writes an
+                        // empty element, for example "<Titel/>".
                         var sb = new System.Text.StringBuilder();
                         if (_Titel != null)
                         {
@@ -194,7 +194,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</Titel>");
+                            sb.Append("<Titel/>");
                         }
 
                         if (_SubTitel != null)
@@ -203,7 +203,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</SubTitel>");
+                            sb.Append("<SubTitel/>");
                         }
 
                         if (this._GUID != null)
@@ -212,7 +212,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</GUID>");
+                            sb.Append("<GUID/>");
                         }
 
                         if (_EnableAls != null)
@@ -221,7 +221,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</EnableAls>");
+                            sb.Append("<EnableAls/>");
                         }
 
                         if (_OpmaakHint != null)
@@ -230,7 +230,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</OpmaakHint>");
+                            sb.Append("<OpmaakHint/>");
                         }
 
                         if (_Formule != null)
@@ -239,7 +239,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</Formule>");
+                            sb.Append("<Formule/>");
                         }
 
                         if (_FormuleLabel != null)
@@ -248,7 +248,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</FormuleLabel>");
+                            sb.Append("<FormuleLabel/>");
                         }
 
                         if (_StartFormule != null)
@@ -257,7 +257,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</StartFormule>");
+                            sb.Append("<StartFormule/>");
                         }
 
                         // Fields always come out in the same order, from Titel through

@@ -219,7 +219,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</Titel>");
+                            sb.Append("<Titel/>");
                         }
 
                         if (_SubTitel != null)
@@ -228,7 +228,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</SubTitel>");
+                            sb.Append("<SubTitel/>");
                         }
 
                         if (this._GUID != null)
@@ -237,7 +237,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</GUID>");
+                            sb.Append("<GUID/>");
                         }
 
                         if (_EnableAls != null)
@@ -246,7 +246,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</EnableAls>");
+                            sb.Append("<EnableAls/>");
                         }
 
                         if (_OpmaakHint != null)
@@ -255,7 +255,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</OpmaakHint>");
+                            sb.Append("<OpmaakHint/>");
                         }
 
                         if (_Formule != null)
@@ -264,7 +264,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</Formule>");
+                            sb.Append("<Formule/>");
                         }
 
                         if (_FormuleLabel != null)
@@ -273,7 +273,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</FormuleLabel>");
+                            sb.Append("<FormuleLabel/>");
                         }
 
                         if (_StartFormule != null)
@@ -282,7 +282,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</StartFormule>");
+                            sb.Append("<StartFormule/>");
                         }
 
                         return sb.ToString();

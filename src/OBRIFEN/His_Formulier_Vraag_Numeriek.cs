@@ -52,7 +52,7 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Eenheid starts as null, so path reads return "" and the XML gets only a closing tag
+        /// Eenheid starts as null, so path reads return "" and the XML gets an empty element
         /// until it is set.
         /// </summary>
         public His_Formulier_Vraag_Numeriek() 
@@ -243,7 +243,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// Child elements are written in a fixed order, without escaping and without a root
-        /// element. A null field writes only its closing tag.
+        /// element. A null field writes an empty element.
         /// </summary>
         public override string XMLInnerText(string Path = "")
         {
@@ -257,7 +257,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Titel>");
+                    sb.Append("<Titel/>");
                 }
                 
                 if (_SubTitel != null)
@@ -266,7 +266,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</SubTitel>");
+                    sb.Append("<SubTitel/>");
                 }
                 
                 if (this._GUID != null)
@@ -275,7 +275,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</GUID>");
+                    sb.Append("<GUID/>");
                 }
                 
                 if (_EnableAls != null)
@@ -284,7 +284,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</EnableAls>");
+                    sb.Append("<EnableAls/>");
                 }
                 
                 if (_OpmaakHint != null)
@@ -293,7 +293,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OpmaakHint>");
+                    sb.Append("<OpmaakHint/>");
                 }
                 
                 if (_Formule != null)
@@ -302,7 +302,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Formule>");
+                    sb.Append("<Formule/>");
                 }
                 
                 if (_FormuleLabel != null)
@@ -311,7 +311,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</FormuleLabel>");
+                    sb.Append("<FormuleLabel/>");
                 }
                 
                 if (_StartFormule != null)
@@ -320,7 +320,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</StartFormule>");
+                    sb.Append("<StartFormule/>");
                 }
                 
                 if (_Eenheid != null)
@@ -329,8 +329,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // Only a closing tag is written when Eenheid is null, with no opening tag.
-                    sb.Append("</Eenheid>");
+                    // An empty element is written when Eenheid is null.
+                    sb.Append("<Eenheid/>");
                 }
                 return sb.ToString();
             }

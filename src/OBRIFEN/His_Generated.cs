@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common;
 using System.Data.Odbc;
-using OBRIFENControls;
 using System.Collections.Generic;
 namespace OBRIFEN
 {
@@ -195,13 +194,13 @@ namespace OBRIFEN
 					O.Append("<Tekst>" + _Tekst + "</Tekst>");
 				}
 				else {
-					O.Append("</Tekst>");
+					O.Append("<Tekst/>");
 				}
 				if (_SOEP != null) {
 					O.Append("<SOEP>" + _SOEP.EnumNaam + "</SOEP>");
 				}
 				else {
-					O.Append("</SOEP>");
+					O.Append("<SOEP/>");
 				}
 				O.Append("<RegelNummer>" + _RegelNummer + "</RegelNummer>");
 				O.Append("<Uitslag>" + _Uitslag.XMLInnerText("") + "</Uitslag>");
@@ -346,7 +345,7 @@ namespace OBRIFEN
 	
 	
 	#region His_Meting_List
-	public class ListHis_Meting : OBRIFENControls.OBRIFENList<His_Meting>
+	public class ListHis_Meting : OBRIFENList<His_Meting>
 	{
 		
 		/// <summary>
@@ -600,32 +599,32 @@ namespace OBRIFEN
 					O.Append("<Tekst>" + _Tekst + "</Tekst>");
 				}
 				else {
-					O.Append("</Tekst>");
+					O.Append("<Tekst/>");
 				}
 				if (_SOEP != null) {
 					O.Append("<SOEP>" + _SOEP.EnumNaam + "</SOEP>");
 				}
 				else {
-					O.Append("</SOEP>");
+					O.Append("<SOEP/>");
 				}
 				O.Append("<RegelNummer>" + _RegelNummer + "</RegelNummer>");
 				if (_MutatieType != null) {
 					O.Append("<MutatieType>" + _MutatieType.EnumNaam + "</MutatieType>");
 				}
 				else {
-					O.Append("</MutatieType>");
+					O.Append("<MutatieType/>");
 				}
 				if (_NieuweLocatie != null) {
 					O.Append("<NieuweLocatie>" + _NieuweLocatie + "</NieuweLocatie>");
 				}
 				else {
-					O.Append("</NieuweLocatie>");
+					O.Append("<NieuweLocatie/>");
 				}
 				if (_Opmerking != null) {
 					O.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
 				}
 				else {
-					O.Append("</Opmerking>");
+					O.Append("<Opmerking/>");
 				}
 				
 				return O.ToString();
@@ -781,7 +780,7 @@ namespace OBRIFEN
 	
 	
 	#region His_Mutatie_List
-	public class ListHis_Mutatie : OBRIFENControls.OBRIFENList<His_Mutatie>
+	public class ListHis_Mutatie : OBRIFENList<His_Mutatie>
 	{
 		
 		/// <summary>

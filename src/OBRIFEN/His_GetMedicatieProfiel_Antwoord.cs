@@ -143,7 +143,7 @@ public class His_GetMedicatieProfiel_Antwoord : OBRIFEN_PatientCommunicatie_Antw
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 if (_CommunicatieStatus == null)
                 {
-                    sb.Append("</CommunicatieStatus>");
+                    sb.Append("<CommunicatieStatus/>");
                 }
                 else
                 {
@@ -151,7 +151,7 @@ public class His_GetMedicatieProfiel_Antwoord : OBRIFEN_PatientCommunicatie_Antw
                 }
                 if (_StatusTekst == null)
                 {
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 }
                 else
                 {
@@ -159,7 +159,7 @@ public class His_GetMedicatieProfiel_Antwoord : OBRIFEN_PatientCommunicatie_Antw
                 }
                 if (_UitgebreideStatus == null)
                 {
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 }
                 else
                 {

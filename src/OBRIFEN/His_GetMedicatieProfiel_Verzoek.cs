@@ -186,7 +186,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</ZenderIP>");
+					stringBuilder.Append("<ZenderIP/>");
 				}
 				if (this._OntvangerEntiteit != null)
 				{
@@ -194,7 +194,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</OntvangerEntiteit>");
+					stringBuilder.Append("<OntvangerEntiteit/>");
 				}
 				stringBuilder.Append("<PatientId>" + Conversions.ToString(this._PatientId) + "</PatientId>");
 				result = stringBuilder.ToString();

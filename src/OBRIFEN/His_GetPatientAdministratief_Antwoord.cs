@@ -214,7 +214,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</CommunicatieStatus>");
+					stringBuilder.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
@@ -222,7 +222,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</StatusTekst>");
+					stringBuilder.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
@@ -230,7 +230,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</UitgebreideStatus>");
+					stringBuilder.Append("<UitgebreideStatus/>");
 				}
 				stringBuilder.Append("<PatientAdministratief>" + this._PatientAdministratief.XMLInnerText("") + "</PatientAdministratief>");
 				result = stringBuilder.ToString();

@@ -148,8 +148,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// When the value is null, only a closing tag is written.
-					_values.Append("</ZenderIP>");
+					// When the value is null, an empty element is written.
+					_values.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit!=null)
 				{
@@ -157,7 +157,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					_values.Append("</OntvangerEntiteit>");
+					_values.Append("<OntvangerEntiteit/>");
 				}
 				if (_ObjectId!=null)
 				{
@@ -165,7 +165,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					_values.Append("</ObjectId>");
+					_values.Append("<ObjectId/>");
 				}
 				return _values.ToString();
 			}

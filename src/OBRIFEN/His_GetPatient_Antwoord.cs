@@ -213,7 +213,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</CommunicatieStatus>");
+					stringBuilder.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
@@ -221,7 +221,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</StatusTekst>");
+					stringBuilder.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
@@ -229,7 +229,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					stringBuilder.Append("</UitgebreideStatus>");
+					stringBuilder.Append("<UitgebreideStatus/>");
 				}
 				stringBuilder.Append("<Lijst>" + this._Lijst.XMLInnerText("") + "</Lijst>");
 				result = stringBuilder.ToString();

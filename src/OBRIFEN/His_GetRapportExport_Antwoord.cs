@@ -188,19 +188,19 @@ namespace OBRIFEN
                 if (_CommunicatieStatus != null)
                     XMLBouwer.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 else
-                    XMLBouwer.Append("</CommunicatieStatus>");
+                    XMLBouwer.Append("<CommunicatieStatus/>");
                 if (_StatusTekst != null)
                     XMLBouwer.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
                 else
-                    XMLBouwer.Append("</StatusTekst>");
+                    XMLBouwer.Append("<StatusTekst/>");
                 if (_UitgebreideStatus != null)
                     XMLBouwer.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
                 else
-                    XMLBouwer.Append("</UitgebreideStatus>");
+                    XMLBouwer.Append("<UitgebreideStatus/>");
                 if (_VoorgesteldeZIPNaam != null)
                     XMLBouwer.Append("<VoorgesteldeZIPNaam>" + _VoorgesteldeZIPNaam + "</VoorgesteldeZIPNaam>");
                 else
-                    XMLBouwer.Append("</VoorgesteldeZIPNaam>");
+                    XMLBouwer.Append("<VoorgesteldeZIPNaam/>");
                 // Field values are appended as they are, with no escaping of XML characters.
                 return XMLBouwer.ToString();
             }

@@ -149,11 +149,11 @@ namespace OBRIFEN
                 if (_ZenderIP != null)
                     XMLBouwer.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
                 else
-                    XMLBouwer.Append("</ZenderIP>");
+                    XMLBouwer.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit != null)
                     XMLBouwer.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
                 else
-                    XMLBouwer.Append("</OntvangerEntiteit>");
+                    XMLBouwer.Append("<OntvangerEntiteit/>");
                 XMLBouwer.Append("<Omschrijving>" + _Omschrijving.XMLInnerText("") + "</Omschrijving>");
                 return XMLBouwer.ToString();
             }

@@ -175,8 +175,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A null status writes only a closing tag.
-					_values.Append("</CommunicatieStatus>");
+					// A null status writes an empty element.
+					_values.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst!=null)
 				{
@@ -184,7 +184,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					_values.Append("</StatusTekst>");
+					_values.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus!=null)
 				{
@@ -192,7 +192,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					_values.Append("</UitgebreideStatus>");
+					_values.Append("<UitgebreideStatus/>");
 				}
 				// Unlike the "/Rapport" branch, this line has no null check on _Rapport.
 				_values.Append("<Rapport>"+_Rapport.XMLInnerText("")+"</Rapport>");

@@ -192,8 +192,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A null value writes only a closing tag.
-					_values.Append("</ZenderIP>");
+					// A null value writes an empty element.
+					_values.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit!=null)
 				{
@@ -201,7 +201,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					_values.Append("</OntvangerEntiteit>");
+					_values.Append("<OntvangerEntiteit/>");
 				}
 				_values.Append("<Omschrijving>"+_Omschrijving.XMLInnerText("")+"</Omschrijving>");
 				return _values.ToString();

@@ -151,19 +151,19 @@ namespace OBRIFEN
                 if (_Naam != null)
                     XMLBouwer.Append("<Naam>" + _Naam + "</Naam>");
                 else
-                    XMLBouwer.Append("</Naam>");
+                    XMLBouwer.Append("<Naam/>");
                 if (_Leverancier != null)
                     XMLBouwer.Append("<Leverancier>" + _Leverancier + "</Leverancier>");
                 else
-                    XMLBouwer.Append("</Leverancier>");
+                    XMLBouwer.Append("<Leverancier/>");
                 if (_Commando != null)
                     XMLBouwer.Append("<Commando>" + _Commando + "</Commando>");
                 else
-                    XMLBouwer.Append("</Commando>");
+                    XMLBouwer.Append("<Commando/>");
                 if (_Programma != null)
                     XMLBouwer.Append("<Programma>" + _Programma + "</Programma>");
                 else
-                    XMLBouwer.Append("</Programma>");
+                    XMLBouwer.Append("<Programma/>");
                 return XMLBouwer.ToString();
             }
             else if (Path == "/Naam")

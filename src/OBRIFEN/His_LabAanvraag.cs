@@ -146,7 +146,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    bldr.Append("</Bepaling>");
+                    bldr.Append("<Bepaling/>");
                 }
                 if (_Opmerkingen != null)
                 {
@@ -154,7 +154,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    bldr.Append("</Opmerkingen>");
+                    bldr.Append("<Opmerkingen/>");
                 }
                 return bldr.ToString();
             }
@@ -430,7 +430,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    bldr.Append("</Bepaling>");
+                    bldr.Append("<Bepaling/>");
                 }
                 if (_Opmerkingen != null)
                 {
@@ -438,7 +438,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    bldr.Append("</Opmerkingen>");
+                    bldr.Append("<Opmerkingen/>");
                 }
                 return bldr.ToString();
             }
@@ -891,7 +891,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    bldr.Append("</Opmerkingen>");
+                    bldr.Append("<Opmerkingen/>");
                 }
                 return bldr.ToString();
             }

@@ -169,7 +169,7 @@ namespace OBRIFEN
                    if(_ICPC!=null)
                         sb.Append("<ICPC>" + _ICPC.EnumNaam + "</ICPC>");
                    else
-                        sb.Append("</ICPC>");
+                        sb.Append("<ICPC/>");
                 return sb.ToString();
 
             }

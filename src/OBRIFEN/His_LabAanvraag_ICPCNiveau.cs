@@ -178,7 +178,7 @@ namespace OBRIFEN
                    if(_Naam!=null)
                         sb.Append("<Naam>" + _Naam + "</Naam>");
                    else
-                        sb.Append("</Naam>");
+                        sb.Append("<Naam/>");
                    sb.Append("<Bepalingen>" );
                    sb.Append("</Bepalingen>" );
                 return sb.ToString();

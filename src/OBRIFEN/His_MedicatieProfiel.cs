@@ -1,4 +1,3 @@
-using Cydetec.ZMQCommander;
 using System;
 using System.Collections;
 using System.IO;

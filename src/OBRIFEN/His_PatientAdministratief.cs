@@ -1231,28 +1231,28 @@ namespace OBRIFEN
 					Result.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
 				}
 				else {
-					Result.Append("</HisPatientnummer>");
+					Result.Append("<HisPatientnummer/>");
 				}
 				
 				if (_Klantnummer != null) {
 					Result.Append("<Klantnummer>" + _Klantnummer + "</Klantnummer>");
 				}
 				else {
-					Result.Append("</Klantnummer>");
+					Result.Append("<Klantnummer/>");
 				}
 				
 				if (_BSN != null) {
 					Result.Append("<BSN>_" + BSN + "</BSN>");
 				}
 				else {
-					Result.Append("</BSN>");
+					Result.Append("<BSN/>");
 				}
 				
 				if (_Geslacht != null) {
 					Result.Append("<Geslacht>" + _Geslacht.EnumNaam + "</Geslacht>");
 				}
 				else {
-					Result.Append("</Geslacht>");
+					Result.Append("<Geslacht/>");
 				}
 				
 				Result.Append("<Geboortedatum>" + Conversions.ToString(_Geboortedatum) + "</Geboortedatum>");
@@ -1261,14 +1261,14 @@ namespace OBRIFEN
 					Result.Append("<AGBArts>_" + AGBArts + "</AGBArts>");
 				}
 				else {
-					Result.Append("</AGBArts>");
+					Result.Append("<AGBArts/>");
 				}
 				
 				if (_Email != null) {
 					Result.Append("<Email>_" + Email + "</Email>");
 				}
 				else {
-					Result.Append("</Email>");
+					Result.Append("<Email/>");
 				}
 				
 				Result.Append("<Naam>" + _Naam.XMLInnerText("") + "</Naam>");
@@ -1279,35 +1279,35 @@ namespace OBRIFEN
 					Result.Append("<Geboorteplaats>" + _Geboorteplaats + "</Geboorteplaats>");
 				}
 				else {
-					Result.Append("</Geboorteplaats>");
+					Result.Append("<Geboorteplaats/>");
 				}
 				
 				if (_RedenInschrijving != null) {
 					Result.Append("<RedenInschrijving>" + _RedenInschrijving.EnumNaam + "</RedenInschrijving>");
 				}
 				else {
-					Result.Append("</RedenInschrijving>");
+					Result.Append("<RedenInschrijving/>");
 				}
 				
 				if (_RedenUitschrijving != null) {
 					Result.Append("<RedenUitschrijving>" + _RedenUitschrijving.EnumNaam + "</RedenUitschrijving>");
 				}
 				else {
-					Result.Append("</RedenUitschrijving>");
+					Result.Append("<RedenUitschrijving/>");
 				}
 				
 				if (_Beroep != null) {
 					Result.Append("<Beroep>" + _Beroep + "</Beroep>");
 				}
 				else {
-					Result.Append("</Beroep>");
+					Result.Append("<Beroep/>");
 				}
 				
 				if (_Opleiding != null) {
 					Result.Append("<Opleiding>" + _Opleiding + "</Opleiding>");
 				}
 				else {
-					Result.Append("</Opleiding>");
+					Result.Append("<Opleiding/>");
 				}
 				
 				Result.Append("<Inschrijfdatum>" + Conversions.ToString(_Inschrijfdatum) + "</Inschrijfdatum>");
@@ -1316,7 +1316,7 @@ namespace OBRIFEN
 					Result.Append("<ApotheekAGB>_" + ApotheekAGB + "</ApotheekAGB>");
 				}
 				else {
-					Result.Append("</ApotheekAGB>");
+					Result.Append("<ApotheekAGB/>");
 				}
 				
 				Result.Append("<StandaardBezorgen>" + Conversions.ToString(_StandaardBezorgen) + "</StandaardBezorgen>");
@@ -1328,7 +1328,7 @@ namespace OBRIFEN
 					Result.Append("<SoortPatient>" + _SoortPatient.EnumNaam + "</SoortPatient>");
 				}
 				else {
-					Result.Append("</SoortPatient>");
+					Result.Append("<SoortPatient/>");
 				}
 				
 				Result.Append("<Apotheek>" + _Apotheek.XMLInnerText("") + "</Apotheek>");
@@ -1337,7 +1337,7 @@ namespace OBRIFEN
 					Result.Append("<LabNummer>" + _LabNummer + "</LabNummer>");
 				}
 				else {
-					Result.Append("</LabNummer>");
+					Result.Append("<LabNummer/>");
 				}
 				
 				return Result.ToString();

@@ -114,7 +114,7 @@ namespace OBRIFEN
 					// a fragment that is not well-formed XML.
 					Builder.Append("<Tekst>" + _Tekst + "</Tekst>");
 				} else {
-					Builder.Append("</Tekst>");
+					Builder.Append("<Tekst/>");
                 }
 				Builder.Append("<Datum>" + Conversions.ToString(_Datum) + "</Datum>");
 				return Builder.ToString();

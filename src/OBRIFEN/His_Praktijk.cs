@@ -238,12 +238,12 @@ namespace OBRIFEN
 				if (_Naam != null) {
 					Builder.Append("<Naam>" + _Naam + "</Naam>");
 				} else {
-					Builder.Append("</Naam>");
+					Builder.Append("<Naam/>");
                 }
 				if (_AGB != null) {
 					Builder.Append("<AGB>" + _AGB + "</AGB>");
 				} else {
-					Builder.Append("</AGB>");
+					Builder.Append("<AGB/>");
                 }
 				// Unlike Fax, the address is read without a null check, so a null _Adres throws
 				// here. The phone numbers are never written out.
@@ -256,7 +256,7 @@ namespace OBRIFEN
 				if (_Email != null) {
 					Builder.Append("<Email>" + _Email + "</Email>");
 				} else {
-					Builder.Append("</Email>");
+					Builder.Append("<Email/>");
                 }
 				return Builder.ToString();
 					} else if (Path == "/Naam") {

@@ -334,21 +334,21 @@ namespace OBRIFEN
       {
         StringBuilder XMLInside = new StringBuilder();
         XMLInside.Append("<Nummer>" + Conversions.ToString(_Nummer) + "</Nummer>");
-        // A null field writes only a closing tag.
+        // A null field writes an empty element.
         if (_Naam != null)
           XMLInside.Append("<Naam>" + _Naam + "</Naam>");
         else
-          XMLInside.Append("</Naam>");
+          XMLInside.Append("<Naam/>");
         XMLInside.Append("<Eenmalig>" + Conversions.ToString(_Eenmalig) + "</Eenmalig>");
         XMLInside.Append("<Versie>" + Conversions.ToString(_Versie) + "</Versie>");
         if (_Bron != null)
           XMLInside.Append("<Bron>" + _Bron + "</Bron>");
         else
-          XMLInside.Append("</Bron>");
+          XMLInside.Append("<Bron/>");
         if (_Toelichting != null)
           XMLInside.Append("<Toelichting>" + _Toelichting + "</Toelichting>");
         else
-          XMLInside.Append("</Toelichting>");
+          XMLInside.Append("<Toelichting/>");
         // Patientkenmerken is not checked for null here, unlike the path branches below.
         XMLInside.Append("<Patientkenmerken>" + _Patientkenmerken.XMLInnerText("") + "</Patientkenmerken>");
         return XMLInside.ToString(); // Return XML found underneath this tag

@@ -3,9 +3,7 @@ using System.Text;
 using System.Xml.Serialization;
 
 using Microsoft.VisualBasic;
-using OBRIFENZorgGegevens;
 using OBRIFEN;
-using SystemMonitor;
 
 namespace OBRIFEN
 {
@@ -53,12 +51,12 @@ namespace OBRIFEN
             // The setter has just replaced the list, so the field, class and parent labels are set
             // again on whatever list the caller passed; a null list fails here.
             this._PKCConclusies.FieldName = "PKCConclusies";
-            this._PKCConclusies.ParentClassIdentifier = OBRIFENZorgGegevens.enumOBRIFEN_Object.His_ProtocolElement;
+            this._PKCConclusies.ParentClassIdentifier = enumOBRIFEN_Object.His_ProtocolElement;
             this._PKCConclusies.Parent = this;
 
             // This takes a second new id, replacing the one the parameterless constructor already
             // assigned.
-            _Id = OBRIFEN.ModNewIds.NewId(OBRIFENZorgGegevens.enumOBRIFEN_Object.His_ProtocolElement);
+            _Id = OBRIFEN.ModNewIds.NewId(enumOBRIFEN_Object.His_ProtocolElement);
         }
         /// <summary>
         /// This keeps the given id and does not draw a new one. The parameterless constructor runs
@@ -70,7 +68,7 @@ namespace OBRIFEN
             this._Id = Id;
             this._PKCConclusies = new ListHis_BepalingPKCConclusie();
             this._PKCConclusies.FieldName = "PKCConclusies";
-            this._PKCConclusies.ParentClassIdentifier = OBRIFENZorgGegevens.enumOBRIFEN_Object.His_ProtocolElement;
+            this._PKCConclusies.ParentClassIdentifier = enumOBRIFEN_Object.His_ProtocolElement;
             this._PKCConclusies.Parent = this;
 
         }
@@ -84,11 +82,11 @@ namespace OBRIFEN
             _AlternatieveBepaling = new His_Bepaling(OBRIFEN.enumHis_Bepaling.OBRIFEN_NietGevuld);
             _PKCConclusies = new ListHis_BepalingPKCConclusie();
             this._PKCConclusies.FieldName = "PKCConclusies";
-            this._PKCConclusies.ParentClassIdentifier = OBRIFENZorgGegevens.enumOBRIFEN_Object.His_ProtocolElement;
+            this._PKCConclusies.ParentClassIdentifier = enumOBRIFEN_Object.His_ProtocolElement;
             this._PKCConclusies.Parent = this;
 
             
-            _Id = OBRIFEN.ModNewIds.NewId(OBRIFENZorgGegevens.enumOBRIFEN_Object.His_ProtocolElement);
+            _Id = OBRIFEN.ModNewIds.NewId(enumOBRIFEN_Object.His_ProtocolElement);
         }
 
 
@@ -217,7 +215,7 @@ namespace OBRIFEN
                 {
                     if (value.Id == -1)
                     {
-                        value.Id = OBRIFEN.ModNewIds.NewId(OBRIFENZorgGegevens.enumOBRIFEN_Object.His_Protocol_Formule);
+                        value.Id = OBRIFEN.ModNewIds.NewId(enumOBRIFEN_Object.His_Protocol_Formule);
                     }
                     value.ParentObject = this;
                     _Formule = value;

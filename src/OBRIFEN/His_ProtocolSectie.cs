@@ -436,23 +436,23 @@ namespace OBRIFEN
 				if (_Naam != null) {
 					output.Append("<Naam>" + _Naam + "</Naam>");
 				} else {
-					output.Append("</Naam>");
+					output.Append("<Naam/>");
 				}
 				if (_Toelichting != null) {
 					output.Append("<Toelichting>" + _Toelichting + "</Toelichting>");
 				} else {
-					output.Append("</Toelichting>");
+					output.Append("<Toelichting/>");
 				}
 				output.Append("<Volgnummer>" + Conversions.ToString(_Volgnummer) + "</Volgnummer>");
 				if (_TonenAls != null) {
 					output.Append("<TonenAls>" + _TonenAls + "</TonenAls>");
 				} else {
-					output.Append("</TonenAls>");
+					output.Append("<TonenAls/>");
 				}
 				if (_OptioneelAls != null) {
 					output.Append("<OptioneelAls>" + _OptioneelAls + "</OptioneelAls>");
 				} else {
-					output.Append("</OptioneelAls>");
+					output.Append("<OptioneelAls/>");
 				}
 				output.Append("<IsEersteKeuzeSectie>" + Conversions.ToString(_IsEersteKeuzeSectie) + "</IsEersteKeuzeSectie>");
 				return output.ToString();

@@ -125,12 +125,12 @@ namespace OBRIFEN
 				if (_BepalingA != null) {
 					Builder.Append("<BepalingA>" + _BepalingA.EnumNaam + "</BepalingA>");
 				} else {
-					Builder.Append("</BepalingA>");
+					Builder.Append("<BepalingA/>");
                 }
 				if (_BepalingB != null) {
 					Builder.Append("<BepalingB>" + _BepalingB.EnumNaam + "</BepalingB>");
 				} else {
-					Builder.Append("</BepalingB>");
+					Builder.Append("<BepalingB/>");
                 }
 				return Builder.ToString();
 			} else if (Path == "/ProtocolNummer") {

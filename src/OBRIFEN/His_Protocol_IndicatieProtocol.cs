@@ -231,7 +231,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XMLString.Append("</PKC>");
+                    XMLString.Append("<PKC/>");
                 }
                 if (this._PatientKenmerk != null)
                 {
@@ -239,7 +239,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    XMLString.Append("</PatientKenmerk>");
+                    XMLString.Append("<PatientKenmerk/>");
                 }
                 return XMLString.ToString();
             }

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 
 using Microsoft.VisualBasic;
 using OBRIFEN;
-using SystemMonitor;
 
 namespace OBRIFEN
 {

@@ -269,12 +269,12 @@ namespace OBRIFEN
 				if ((_AGBPraktijk != null)) {
 					Str.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
 				} else {
-					Str.Append("</AGBPraktijk>");
+					Str.Append("<AGBPraktijk/>");
 				}
 				if ((_Omschrijving != null)) {
 					Str.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
 				} else {
-					Str.Append("</Omschrijving>");
+					Str.Append("<Omschrijving/>");
 				}
 				// Dates in the fragment use Conversions.ToString, which follows the current
 				// culture. The single-field paths below use XmlConvert instead, so the two formats
@@ -285,19 +285,19 @@ namespace OBRIFEN
 				if ((_IndicatorSet != null)) {
 					Str.Append("<IndicatorSet>" + _IndicatorSet + "</IndicatorSet>");
 				} else {
-					Str.Append("</IndicatorSet>");
+					Str.Append("<IndicatorSet/>");
 				}
 				if ((_IndicatorSetMnemonic != null)) {
 					Str.Append("<IndicatorSetMnemonic>" + _IndicatorSetMnemonic + "</IndicatorSetMnemonic>");
 				} else {
-					Str.Append("</IndicatorSetMnemonic>");
+					Str.Append("<IndicatorSetMnemonic/>");
 				}
 				Str.Append("<Bepalingen>");
 				Str.Append("</Bepalingen>");
 				if ((_BepalingVoorHoofdbehandelaar != null)) {
 					Str.Append("<BepalingVoorHoofdbehandelaar>" + _BepalingVoorHoofdbehandelaar.EnumNaam + "</BepalingVoorHoofdbehandelaar>");
 				} else {
-					Str.Append("</BepalingVoorHoofdbehandelaar>");
+					Str.Append("<BepalingVoorHoofdbehandelaar/>");
 				}
 				return Str.ToString();
 			}

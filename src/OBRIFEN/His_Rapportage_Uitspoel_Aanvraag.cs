@@ -9,7 +9,6 @@ namespace OBRIFEN
     using System.Text;
     using System.Xml;
     using System.Xml.Serialization;
-    using Cydetec.ZMQCommander;
 
     /// <summary>
     /// Registers the Rapport subclass with XmlSerializer so an Aanvraag-typed field can hold a
@@ -230,8 +229,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null value gives only a closing tag.
-                    sb.Append("</AGBPraktijk>");
+                    // A null value gives an empty element.
+                    sb.Append("<AGBPraktijk/>");
                 }
                 if (_Omschrijving != null)
                 {
@@ -239,7 +238,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Omschrijving>");
+                    sb.Append("<Omschrijving/>");
                 }
                 // RapportParameters is left out of the XML text.
                 sb.Append("<AanmaakDatum>" + Conversions.ToString(_AanmaakDatum) + "</AanmaakDatum>");
@@ -251,7 +250,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Selectie>");
+                    sb.Append("<Selectie/>");
                 }
                 return sb.ToString();
             }

@@ -7,7 +7,6 @@ namespace OBRIFEN
     using System.Text;
     using System.Xml;
     using System.Xml.Serialization;
-    using Cydetec.ZMQCommander;
 
     /// <summary>
     /// One diagnosis row for a patient in a report export, addressable by path.
@@ -305,8 +304,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null value gives only a closing tag.
-                    sb.Append("</HisPatientnummer>");
+                    // A null value gives an empty element.
+                    sb.Append("<HisPatientnummer/>");
                 }
                 // Conversions.ToString follows the current culture, so this text differs from the
                 // path form.
@@ -317,7 +316,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ICPC>");
+                    sb.Append("<ICPC/>");
                 }
                 if (_Omschrijving != null)
                 {
@@ -325,7 +324,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Omschrijving>");
+                    sb.Append("<Omschrijving/>");
                 }
                 sb.Append("<EindDatum>" + Conversions.ToString(_EindDatum) + "</EindDatum>");
                 // Conversions.ToString gives "True"/"False", while the path form gives

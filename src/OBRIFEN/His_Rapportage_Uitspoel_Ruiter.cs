@@ -147,18 +147,18 @@ namespace OBRIFEN
 				if (_HisPatientnummer != null) {
 					sb.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
 				} else {
-					sb.Append("</HisPatientnummer>");
+					sb.Append("<HisPatientnummer/>");
 				}
 				sb.Append("<Datum>" + Conversions.ToString(_Datum) + "</Datum>");
 				if (_RuiterCode != null) {
 					sb.Append("<RuiterCode>" + RuiterCode + "</RuiterCode>");
 				} else {
-					sb.Append("</RuiterCode>");
+					sb.Append("<RuiterCode/>");
 				}
 				if (_RuiterNummer != null) {
 					sb.Append("<RuiterNummer>" + RuiterNummer + "</RuiterNummer>");
 				} else {
-					sb.Append("</RuiterNummer>");
+					sb.Append("<RuiterNummer/>");
 				}
 				return sb.ToString();
 			}

@@ -129,7 +129,7 @@ namespace OBRIFEN
 				if (_HisPatientnummer != null) {
 					sb.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
 				} else {
-					sb.Append("</HisPatientnummer>");
+					sb.Append("<HisPatientnummer/>");
 				}
 				// Assumes a result is present; a null result throws here.
 				sb.Append("<Uitslag>" + _Uitslag.XMLInnerText("") + "</Uitslag>");

@@ -431,7 +431,7 @@ namespace OBRIFEN {
                                     + (this._Recepttype.EnumNaam + "</Recepttype>")));
                 }
                 else {
-                    _toReturn.Append("</Recepttype>");
+                    _toReturn.Append("<Recepttype/>");
                 }
                 _toReturn.Append(("<Apotheek>" 
                                 + (this._Apotheek.XMLInnerText("") + "</Apotheek>")));
@@ -440,7 +440,7 @@ namespace OBRIFEN {
                                     + (this._Uitdeelpost + "</Uitdeelpost>")));
                 }
                 else {
-                    _toReturn.Append("</Uitdeelpost>");
+                    _toReturn.Append("<Uitdeelpost/>");
                 }
                 _toReturn.Append(("<AutorisatieNodig>" 
                                 + (Conversions.ToString(this._AutorisatieNodig) + "</AutorisatieNodig>")));
@@ -451,14 +451,14 @@ namespace OBRIFEN {
                                     + (this._Afhandeling.EnumNaam + "</Afhandeling>")));
                 }
                 else {
-                    _toReturn.Append("</Afhandeling>");
+                    _toReturn.Append("<Afhandeling/>");
                 }
                 if ((this._Commentaar != null)) {
                     _toReturn.Append(("<Commentaar>" 
                                     + (this._Commentaar + "</Commentaar>")));
                 }
                 else {
-                    _toReturn.Append("</Commentaar>");
+                    _toReturn.Append("<Commentaar/>");
                 }
                 return _toReturn.ToString();
             }

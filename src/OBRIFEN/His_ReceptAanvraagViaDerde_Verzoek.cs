@@ -276,7 +276,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</ZenderIP>");
+                    builder.Append("<ZenderIP/>");
                 } 
                 if ((_OntvangerEntiteit != null))
                 {
@@ -284,7 +284,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</OntvangerEntiteit>");
+                    builder.Append("<OntvangerEntiteit/>");
                 } 
                 builder.Append("<Recept>" + _Recept.XMLInnerText("") + "</Recept>");
                 if ((_ApotheekOmschrijving != null))
@@ -293,7 +293,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</ApotheekOmschrijving>");
+                    builder.Append("<ApotheekOmschrijving/>");
                 } 
                 return builder.ToString();
             }

@@ -126,21 +126,21 @@ namespace OBRIFEN {
                                     + (this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>")));
                 }
                 else {
-                    _toReturn.Append("</CommunicatieStatus>");
+                    _toReturn.Append("<CommunicatieStatus/>");
                 }
                 if ((this._StatusTekst != null)) {
                     _toReturn.Append(("<StatusTekst>" 
                                     + (this._StatusTekst + "</StatusTekst>")));
                 }
                 else {
-                    _toReturn.Append("</StatusTekst>");
+                    _toReturn.Append("<StatusTekst/>");
                 }
                 if ((this._UitgebreideStatus != null)) {
                     _toReturn.Append(("<UitgebreideStatus>" 
                                     + (this._UitgebreideStatus + "</UitgebreideStatus>")));
                 }
                 else {
-                    _toReturn.Append("</UitgebreideStatus>");
+                    _toReturn.Append("<UitgebreideStatus/>");
                 }
                 _toReturn.Append(("<NieuwReceptNummer>" 
                                 + (Conversions.ToString(this._NieuwReceptNummer) + "</NieuwReceptNummer>")));

@@ -143,7 +143,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</CommunicatieStatus>");
+                    builder.Append("<CommunicatieStatus/>");
                 } 
                 if ((_StatusTekst != null))
                 {
@@ -151,7 +151,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</StatusTekst>");
+                    builder.Append("<StatusTekst/>");
                 } 
                 if ((_UitgebreideStatus != null))
                 {
@@ -159,7 +159,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</UitgebreideStatus>");
+                    builder.Append("<UitgebreideStatus/>");
                 } 
                 return builder.ToString();
             }

@@ -251,8 +251,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // When a field is null only a closing tag is written, with no opening tag.
-                    Tekst.Append("</Specialisme>");
+                    // When a field is null an empty element is written.
+                    Tekst.Append("<Specialisme/>");
                 }
 
                 if (_Specialisme_tekst is object)
@@ -261,7 +261,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Tekst.Append("</Specialisme_tekst>");
+                    Tekst.Append("<Specialisme_tekst/>");
                 }
 
                 if (_Brief is object)
@@ -270,7 +270,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Tekst.Append("</Brief>");
+                    Tekst.Append("<Brief/>");
                 }
 
                 return Tekst.ToString();

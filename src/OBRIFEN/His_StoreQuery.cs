@@ -209,8 +209,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null source field writes only a closing tag.
-                    Tekst.Append("</BronCode>");
+                    // A null source field writes an empty element.
+                    Tekst.Append("<BronCode/>");
                 }
 
                 if (_BronNaam is object)
@@ -219,7 +219,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Tekst.Append("</BronNaam>");
+                    Tekst.Append("<BronNaam/>");
                 }
 
                 // This line has no null check on the query, which can be null after

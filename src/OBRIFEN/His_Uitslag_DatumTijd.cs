@@ -226,8 +226,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A null field writes a lone closing tag instead of an empty element.
-					ret.Append("</Bepaling>");
+					// A null field writes an empty element.
+					ret.Append("<Bepaling/>");
 				}
 				if (_MetingOmschrijving != null)
 				{
@@ -235,7 +235,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					ret.Append("</MetingOmschrijving>");
+					ret.Append("<MetingOmschrijving/>");
 				}
 				if (_MetingMemo != null)
 				{
@@ -243,7 +243,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					ret.Append("</MetingMemo>");
+					ret.Append("<MetingMemo/>");
 				}
 				if (_Afwijkend != null)
 				{
@@ -251,7 +251,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					ret.Append("</Afwijkend>");
+					ret.Append("<Afwijkend/>");
 				}
 				if (_Opmerking != null)
 				{
@@ -259,7 +259,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					ret.Append("</Opmerking>");
+					ret.Append("<Opmerking/>");
 				}
 				ret.Append("<Waarde>" + Conversions.ToString(_Waarde) + "</Waarde>");
 				return ret.ToString();

@@ -214,7 +214,7 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// Field text is not escaped; a null field writes a lone closing tag.
+		/// Field text is not escaped; a null field writes an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -230,7 +230,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					ret.Append("</Bepaling>");
+					ret.Append("<Bepaling/>");
 				}
 				if (_MetingOmschrijving != null)
 				{
@@ -238,7 +238,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					ret.Append("</MetingOmschrijving>");
+					ret.Append("<MetingOmschrijving/>");
 				}
 				if (_MetingMemo != null)
 				{
@@ -246,7 +246,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					ret.Append("</MetingMemo>");
+					ret.Append("<MetingMemo/>");
 				}
 				if (_Afwijkend != null)
 				{
@@ -254,7 +254,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					ret.Append("</Afwijkend>");
+					ret.Append("<Afwijkend/>");
 				}
 				if (_Opmerking != null)
 				{
@@ -262,7 +262,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					ret.Append("</Opmerking>");
+					ret.Append("<Opmerking/>");
 				}
 				if (_Waarde != null)
 				{
@@ -270,7 +270,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					ret.Append("</Waarde>");
+					ret.Append("<Waarde/>");
 				}
 				return ret.ToString();
 			}

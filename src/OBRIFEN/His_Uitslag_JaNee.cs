@@ -155,8 +155,8 @@ namespace OBRIFEN {
         }
 
         /// <summary>
-        /// An empty path gives every field as an element without escaping; a null field writes only
-        /// its closing tag.
+        /// An empty path gives every field as an element without escaping; a null field writes an
+        /// empty element.
         /// </summary>
         public override string XMLInnerText(string Path) {
             if (string.IsNullOrEmpty(Path)) {
@@ -165,27 +165,27 @@ namespace OBRIFEN {
                 if (_Bepaling != null) {
                     sb.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
                 } else {
-                    sb.Append("</Bepaling>");
+                    sb.Append("<Bepaling/>");
                 }
                 if (_MetingOmschrijving != null) {
                     sb.Append("<MetingOmschrijving>" + _MetingOmschrijving + "</MetingOmschrijving>");
                 } else {
-                    sb.Append("</MetingOmschrijving>");
+                    sb.Append("<MetingOmschrijving/>");
                 }
                 if (_MetingMemo != null) {
                     sb.Append("<MetingMemo>" + _MetingMemo + "</MetingMemo>");
                 } else {
-                    sb.Append("</MetingMemo>");
+                    sb.Append("<MetingMemo/>");
                 }
                 if (_Afwijkend != null) {
                     sb.Append("<Afwijkend>" + _Afwijkend.EnumNaam + "</Afwijkend>");
                 } else {
-                    sb.Append("</Afwijkend>");
+                    sb.Append("<Afwijkend/>");
                 }
                 if (_Opmerking != null) {
                     sb.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
                 } else {
-                    sb.Append("</Opmerking>");
+                    sb.Append("<Opmerking/>");
                 }
                 // Uses VB conversion of a boolean, so this element can differ from the lowercase
                 // "true"/"false" that the "/Waarde" path returns.

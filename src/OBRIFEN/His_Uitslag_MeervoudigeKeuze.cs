@@ -218,8 +218,8 @@ namespace OBRIFEN {
         }
 
         /// <summary>
-        /// An empty path builds the child elements of all fields; a null field writes only its
-        /// closing tag. Text is added without XML escaping. Unknown paths, including "/Waarde",
+        /// An empty path builds the child elements of all fields; a null field writes an empty
+        /// element. Text is added without XML escaping. Unknown paths, including "/Waarde",
         /// throw here.
         /// </summary>
         public override string XMLInnerText(string Path) {
@@ -229,27 +229,27 @@ namespace OBRIFEN {
                 if (_Bepaling != null) {
                     sb.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
                 } else {
-                    sb.Append("</Bepaling>");
+                    sb.Append("<Bepaling/>");
                 }
                 if (_MetingOmschrijving != null) {
                     sb.Append("<MetingOmschrijving>" + _MetingOmschrijving + "</MetingOmschrijving>");
                 } else {
-                    sb.Append("</MetingOmschrijving>");
+                    sb.Append("<MetingOmschrijving/>");
                 }
                 if (_MetingMemo != null) {
                     sb.Append("<MetingMemo>" + _MetingMemo + "</MetingMemo>");
                 } else {
-                    sb.Append("</MetingMemo>");
+                    sb.Append("<MetingMemo/>");
                 }
                 if (_Afwijkend != null) {
                     sb.Append("<Afwijkend>" + _Afwijkend.EnumNaam + "</Afwijkend>");
                 } else {
-                    sb.Append("</Afwijkend>");
+                    sb.Append("<Afwijkend/>");
                 }
                 if (_Opmerking != null) {
                     sb.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
                 } else {
-                    sb.Append("</Opmerking>");
+                    sb.Append("<Opmerking/>");
                 }
                 // The Waarde element is always written empty; the chosen answers are not part of
                 // this XML.

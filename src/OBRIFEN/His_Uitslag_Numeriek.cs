@@ -312,8 +312,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A null field writes only a closing tag.
-					sb.Append("</Bepaling>");
+					// A null field writes an empty element.
+					sb.Append("<Bepaling/>");
 				}
 				if (_MetingOmschrijving != null)
 				{
@@ -321,7 +321,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</MetingOmschrijving>");
+					sb.Append("<MetingOmschrijving/>");
 				}
 				if (_MetingMemo != null)
 				{
@@ -329,7 +329,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</MetingMemo>");
+					sb.Append("<MetingMemo/>");
 				}
 				if (_Afwijkend != null)
 				{
@@ -337,7 +337,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Afwijkend>");
+					sb.Append("<Afwijkend/>");
 				}
 				if (_Opmerking != null)
 				{
@@ -345,7 +345,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Opmerking>");
+					sb.Append("<Opmerking/>");
 				}
 				sb.Append("<Waarde1000>" + Conversions.ToString(_Waarde1000) + "</Waarde1000>");
 				sb.Append("<MinimumVolgensLab1000>" + Conversions.ToString(_MinimumVolgensLab1000) + "</MinimumVolgensLab1000>");

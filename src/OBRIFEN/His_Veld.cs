@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using OBRIFEN_Helper;
 using Microsoft.VisualBasic.CompilerServices;
-using Zalleto_OBRIFEN_Base2008;
 
 namespace OBRIFEN
 {
@@ -306,7 +304,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Naam>");
+					sb.Append("<Naam/>");
 				}
 
 				if(this._Beschrijving != null)
@@ -315,7 +313,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Beschrijving>");
+					sb.Append("<Beschrijving/>");
 				}
 
 				if(this._Veld != null)
@@ -324,7 +322,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Veld>");
+					sb.Append("<Veld/>");
 				}
 
 				if(this._VeldParameter1 != null)
@@ -333,7 +331,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</VeldParameter1>");
+					sb.Append("<VeldParameter1/>");
 				}
 
 				if(this._VeldParameter2 != null)
@@ -342,7 +340,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</VeldParameter2>");
+					sb.Append("<VeldParameter2/>");
 				}
 
 				if(this._Formaat != null)
@@ -351,7 +349,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Formaat>");
+					sb.Append("<Formaat/>");
 				}
 
 				if(this._Sortering != null)
@@ -362,7 +360,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Sortering>");
+					sb.Append("<Sortering/>");
 				}
 
 

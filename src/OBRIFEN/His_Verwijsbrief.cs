@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Xml;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.ZMQ;
 using OBRIFEN;
 
 namespace OBRIFEN
@@ -537,7 +536,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</Naam>");
+                    stringBuilder.Append("<Naam/>");
                 }
                 if (_VerwijzerTelefoon != null)
                 {
@@ -545,7 +544,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</VerwijzerTelefoon>");
+                    stringBuilder.Append("<VerwijzerTelefoon/>");
                 }
                 if (_VerwijzerEmail != null)
                 {
@@ -553,7 +552,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</VerwijzerEmail>");
+                    stringBuilder.Append("<VerwijzerEmail/>");
                 }
                 if (_PatientBSN != null)
                 {
@@ -561,7 +560,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</PatientBSN>");
+                    stringBuilder.Append("<PatientBSN/>");
                 }
                 if (_PatientNaam != null)
                 {
@@ -569,7 +568,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</PatientNaam>");
+                    stringBuilder.Append("<PatientNaam/>");
                 }
                 if (_PatientGeslacht != null)
                 {
@@ -577,7 +576,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</PatientGeslacht>");
+                    stringBuilder.Append("<PatientGeslacht/>");
                 }
                 // The birth date is always written, because a DateTime cannot be null. An unset
                 // date is DateTime.MinValue. This element uses Conversions.ToString, while the
@@ -590,7 +589,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</PatientStraat>");
+                    stringBuilder.Append("<PatientStraat/>");
                 }
                 if (_PatientHuisnummer != null)
                 {
@@ -598,7 +597,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</PatientHuisnummer>");
+                    stringBuilder.Append("<PatientHuisnummer/>");
                 }
                 if (_PatientPostcode != null)
                 {
@@ -606,7 +605,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</PatientPostcode>");
+                    stringBuilder.Append("<PatientPostcode/>");
                 }
                 if (_PatientWoonplaats != null)
                 {
@@ -614,7 +613,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</PatientWoonplaats>");
+                    stringBuilder.Append("<PatientWoonplaats/>");
                 }
                 if (_PatientTelefoonnummer != null)
                 {
@@ -622,7 +621,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</PatientTelefoonnummer>");
+                    stringBuilder.Append("<PatientTelefoonnummer/>");
                 }
                 if (_PatientEmail != null)
                 {
@@ -630,7 +629,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</PatientEmail>");
+                    stringBuilder.Append("<PatientEmail/>");
                 }
                 // Both child records are dereferenced without a null check. Every constructor
                 // creates them, so they are only null if SetValue was given null for

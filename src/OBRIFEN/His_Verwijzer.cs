@@ -259,7 +259,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</AGBArts>");
+                        _result.Append("<AGBArts/>");
                     }
                     if (_Naam != null)
                     {
@@ -278,7 +278,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</Functie>");
+                        _result.Append("<Functie/>");
                     }
                     if (_UZI != null)
                     {
@@ -286,7 +286,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</UZI>");
+                        _result.Append("<UZI/>");
                     }
                     if (_Code != null)
                     {
@@ -294,7 +294,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</Code>");
+                        _result.Append("<Code/>");
                     }
                     if (_Email != null)
                     {
@@ -302,7 +302,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</Email>");
+                        _result.Append("<Email/>");
                     }
                     if (_Specialisme != null)
                     {
@@ -310,7 +310,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</Specialisme>");
+                        _result.Append("<Specialisme/>");
                     }
                     if (_Telefoonnummer != null)
                     {
@@ -318,7 +318,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</Telefoonnummer>");
+                        _result.Append("<Telefoonnummer/>");
                     }
                     if (_BIGNummer != null)
                     {
@@ -326,7 +326,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</BIGNummer>");
+                        _result.Append("<BIGNummer/>");
                     }
                     return _result.ToString();
                 case "/AGBArts":

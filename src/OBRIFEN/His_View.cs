@@ -197,7 +197,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</Naam>");
+                        _result.Append("<Naam/>");
                     }
                     if (_Tabel != null)
                     {
@@ -205,7 +205,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</Tabel>");
+                        _result.Append("<Tabel/>");
                     }
                     if (_Omschrijving != null)
                     {
@@ -213,7 +213,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</Omschrijving>");
+                        _result.Append("<Omschrijving/>");
                     }
                     return _result.ToString();
                 case "/Naam":

@@ -135,7 +135,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</CommunicatieStatus>");
+                        _result.Append("<CommunicatieStatus/>");
                     }
                     if (_StatusTekst != null)
                     {
@@ -143,7 +143,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</StatusTekst>");
+                        _result.Append("<StatusTekst/>");
                     }
                     if (_UitgebreideStatus != null)
                     {
@@ -151,7 +151,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</UitgebreideStatus>");
+                        _result.Append("<UitgebreideStatus/>");
                     }
                     if (_Transactiestatus != null)
                     {
@@ -159,7 +159,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        _result.Append("</Transactiestatus>");
+                        _result.Append("<Transactiestatus/>");
                     }
                     return _result.ToString();
                 case "/CommunicatieStatus":

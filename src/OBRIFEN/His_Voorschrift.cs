@@ -251,15 +251,14 @@ namespace OBRIFEN {
                     sb.Append("<Tekst>" + _Tekst + "</Tekst>");
                 }
                 else {
-                    // A null field emits only a closing tag, so the concatenated output is not
-                    // well-formed XML.
-                    sb.Append("</Tekst>");
+                    // A null field emits an empty element.
+                    sb.Append("<Tekst/>");
                 }
                 if ((_SOEP != null)) {
                     sb.Append("<SOEP>" + _SOEP.EnumNaam + "</SOEP>");
                 }
                 else {
-                    sb.Append("</SOEP>");
+                    sb.Append("<SOEP/>");
                 }
                 sb.Append("<RegelNummer>" + _RegelNummer.ToString() + "</RegelNummer>");
                 // Not null-guarded, unlike the "/Voorschrift" path branch below; a null
@@ -269,19 +268,19 @@ namespace OBRIFEN {
                     sb.Append("<Status>" + _Status.EnumNaam + "</Status>");
                 }
                 else {
-                    sb.Append("</Status>");
+                    sb.Append("<Status/>");
                 }
                 if ((_Verzendstatus != null)) {
                     sb.Append("<Verzendstatus>" + _Verzendstatus + "</Verzendstatus>");
                 }
                 else {
-                    sb.Append("</Verzendstatus>");
+                    sb.Append("<Verzendstatus/>");
                 }
                 if ((_ReceptNummer != null)) {
                     sb.Append("<ReceptNummer>" + _ReceptNummer + "</ReceptNummer>");
                 }
                 else {
-                    sb.Append("</ReceptNummer>");
+                    sb.Append("<ReceptNummer/>");
                 }
                 return sb.ToString();
             }

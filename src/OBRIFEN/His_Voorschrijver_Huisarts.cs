@@ -143,8 +143,8 @@ namespace OBRIFEN {
                     sb.Append("<GemandateerdeAssistent>" + _GemandateerdeAssistent + "</GemandateerdeAssistent>");
                 }
                 else {
-                    // A null assistant emits only a closing tag.
-                    sb.Append("</GemandateerdeAssistent>");
+                    // A null assistant emits an empty element.
+                    sb.Append("<GemandateerdeAssistent/>");
                 }
                 return sb.ToString();
             }

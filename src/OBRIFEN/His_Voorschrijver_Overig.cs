@@ -109,7 +109,7 @@ namespace OBRIFEN
                     sb.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
                 }
                 else 
-                sb.Append("</Omschrijving>");
+                sb.Append("<Omschrijving/>");
                 return sb.ToString();
             }
             else if (Path == "/Omschrijving") {

@@ -151,19 +151,19 @@ namespace OBRIFEN
                     sb.Append("<Naam>" + _Naam + "</Naam>");
                 }
                 else 
-                sb.Append("</Naam>");
+                sb.Append("<Naam/>");
                 if (_AGBArts != null) {
                     // Here the AGB value is written with a leading underscore, unlike the /AGBArts
                     // path, which returns it bare.
                     sb.Append("<AGBArts>_" + AGBArts + "</AGBArts>");
                 }
                 else 
-                sb.Append("</AGBArts>");
+                sb.Append("<AGBArts/>");
                 if (_Specialisme != null) {
                     sb.Append("<Specialisme>" + _Specialisme.EnumNaam + "</Specialisme>");
                 }
                 else 
-                sb.Append("</Specialisme>");
+                sb.Append("<Specialisme/>");
                 return sb.ToString();
             }
             else if (Path == "/Naam") {

@@ -75,17 +75,17 @@ namespace OBRIFEN
             // The text is meant to follow a subject phrase, which is why every case starts with a
             // space.
             switch (Vergelijking.Enumerator()) {
-            case enumOBRIFEN_VergelijkingOperator.OBRIFEN_GroterDan:
+            case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Groter_dan:
                 return " na " + DutchDate(Waarde);
-            case enumOBRIFEN_VergelijkingOperator.OBRIFEN_GroterDanOfGelijk:
+            case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Groter_dan_of_Gelijk_aan:
                 return " op of na " + DutchDate(Waarde);
-            case enumOBRIFEN_VergelijkingOperator.OBRIFEN_Gelijk:
+            case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Gelijk_aan:
                 return " is " + DutchDate(Waarde);
-            case enumOBRIFEN_VergelijkingOperator.OBRIFEN_KleinerDanOfGelijk:
+            case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Kleiner_dan_of_gelijk_aan:
                 return " voor of op " + DutchDate(Waarde);
-            case enumOBRIFEN_VergelijkingOperator.OBRIFEN_KleinerDan:
+            case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Kleiner_dan:
                 return " voor " + DutchDate(Waarde);
-            case enumOBRIFEN_VergelijkingOperator.OBRIFEN_NietGelijk:
+            case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Ongelijk_aan:
                 return " niet op " + DutchDate(Waarde);
             // Also reached for the "not filled" operator, so an unconfigured condition cannot be
             // shown as text.
@@ -164,7 +164,7 @@ namespace OBRIFEN
                     sb.Append("<Vergelijking>" + _Vergelijking.EnumNaam + "</Vergelijking>");
                 }
                 else 
-                sb.Append("</Vergelijking>");
+                sb.Append("<Vergelijking/>");
                 return sb.ToString();
             }
             else if (Path == "/Niet") {

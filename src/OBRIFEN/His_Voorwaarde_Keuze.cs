@@ -83,7 +83,7 @@ namespace OBRIFEN
 				if (_Tekst != null)
 					o.Append("<Tekst>" + _Tekst + "</Tekst>");
 				else
-					o.Append("</Tekst>");
+					o.Append("<Tekst/>");
 				return o.ToString();
 			}
 			if ((Path ?? "") == "/Tekst")

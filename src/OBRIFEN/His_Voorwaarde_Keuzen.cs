@@ -171,7 +171,7 @@ namespace OBRIFEN
 				if (_AndOfOr != null)
 					o.Append("<AndOfOr>" + _AndOfOr.EnumNaam + "</AndOfOr>");
 				else
-					o.Append("</AndOfOr>");
+					o.Append("<AndOfOr/>");
 				return o.ToString();
 			}
 			if ((Path ?? "") == "/Niet")

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
-using IxveLio.IOZBObject;
 
 namespace OBRIFEN
 {
@@ -128,22 +127,22 @@ public class His_Voorwaarde_Leeftijd : His_Voorwaarde
             // any operator added later fall to the default and throw.
             switch (Vergelijking.Enumerator())
             {
-                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_Groter:
+                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Groter_dan:
                     return " > " + Waarde + " " + LeeftijdEenheid.Omschrijving().ToLower() + " oud";
                     
-                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_GroterOfGelijkAan:
+                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Groter_dan_of_Gelijk_aan:
                     return " >= " + Waarde + " " + LeeftijdEenheid.Omschrijving().ToLower() + " oud";
                     
-                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_IsGelijkAan:
+                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Gelijk_aan:
                     return " = " + Waarde + " " + LeeftijdEenheid.Omschrijving().ToLower() + " oud";
                     
-                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_KleinerDanOfGelijkAan:
+                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Kleiner_dan_of_gelijk_aan:
                     return " <= " + Waarde + " " + LeeftijdEenheid.Omschrijving().ToLower() + " oud";
                     
-                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_KleinerDan:
+                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Kleiner_dan:
                     return " < " + Waarde + " " + LeeftijdEenheid.Omschrijving().ToLower() + " oud";
                     
-                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VerschiltVan:
+                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Ongelijk_aan:
                     return " <> " + Waarde + " " + LeeftijdEenheid.Omschrijving().ToLower() + " oud";
                     
                 default:
@@ -258,7 +257,7 @@ public class His_Voorwaarde_Leeftijd : His_Voorwaarde
             }
             else
             {
-                NewXml.Append("</Vergelijking>");
+                NewXml.Append("<Vergelijking/>");
             }
             
             NewXml.Append("<Waarde>" + Convert.ToString(_Waarde) + "</Waarde>");
@@ -268,7 +267,7 @@ public class His_Voorwaarde_Leeftijd : His_Voorwaarde
             }
             else
             {
-                NewXml.Append("</LeeftijdEenheid>");
+                NewXml.Append("<LeeftijdEenheid/>");
             }
             
             return NewXml.ToString();

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
-using IxveLio.IOZBObject;
 
 namespace OBRIFEN
 {
@@ -225,7 +224,7 @@ public class His_Voorwaarde_LeeftijdTussen : His_Voorwaarde
             }
             else
             {
-                NewXml.Append("</LeeftijdEenheid>");
+                NewXml.Append("<LeeftijdEenheid/>");
             }
             
             return NewXml.ToString();

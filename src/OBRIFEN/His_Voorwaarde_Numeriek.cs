@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
-using IxveLio.IOZBObject;
 
 namespace OBRIFEN
 {
@@ -114,22 +113,22 @@ public class His_Voorwaarde_Numeriek : His_Voorwaarde
             // NietGevuld and any operator not listed here fall to the default and throw.
             switch (Vergelijking.Enumerator())
             {
-                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_Groter:
+                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Groter_dan:
                     return " > " + Convert.ToString(Waarde1000/1000d);
                     
-                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_GroterOfGelijkAan:
+                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Groter_dan_of_Gelijk_aan:
                     return " >= " + Convert.ToString(Waarde1000/1000d);
                     
-                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_IsGelijkAan:
+                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Gelijk_aan:
                     return " = " + Convert.ToString(Waarde1000/1000d);
                     
-                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_KleinerDanOfGelijkAan:
+                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Kleiner_dan_of_gelijk_aan:
                     return " <= " + Convert.ToString(Waarde1000/1000d);
                     
-                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_KleinerDan:
+                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Kleiner_dan:
                     return " < " + Convert.ToString(Waarde1000/1000d);
                     
-                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VerschiltVan:
+                case enumOBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Ongelijk_aan:
                     return " <> " + Convert.ToString(Waarde1000/1000d);
                     
                 default:
@@ -227,7 +226,7 @@ public class His_Voorwaarde_Numeriek : His_Voorwaarde
             }
             else
             {
-                NewXml.Append("</Vergelijking>");
+                NewXml.Append("<Vergelijking/>");
             }
             
             // The XML holds the scaled integer, e.g. 2.5 is written as 2500; whoever reads it must

@@ -135,11 +135,11 @@ public class His_VraagLabwaarden_Antwoord : His_VraagPatientInformatie_Antwoord
 		{ 
 			StringBuilder sb = new StringBuilder();
 			if (_CommunicatieStatus != null) { sb.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>"); }
-			else { sb.Append("</CommunicatieStatus>"); }
+			else { sb.Append("<CommunicatieStatus/>"); }
 			if (_StatusTekst != null) { sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>"); }
-			else { sb.Append("</StatusTekst>"); }
+			else { sb.Append("<StatusTekst/>"); }
 			if (_UitgebreideStatus != null) { sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>"); }
-			else { sb.Append("</UitgebreideStatus>"); }
+			else { sb.Append("<UitgebreideStatus/>"); }
 sb.Append("<BeperktJournaal>" + _BeperktJournaal.XMLInnerText("") + "</BeperktJournaal>");
 			return sb.ToString();
 		}		
@@ -427,7 +427,7 @@ public class His_VraagLabwaarden_Bepaling  : BaseOBRIFENObject
 		{ 
 			StringBuilder sb = new StringBuilder();
 			if (_Bepaling != null) { sb.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>"); }
-			else { sb.Append("</Bepaling>"); }
+			else { sb.Append("<Bepaling/>"); }
 			return sb.ToString();
 		}		
 		else if (Path == "/Bepaling")
@@ -706,9 +706,9 @@ public class His_VraagLabwaarden_Verzoek : His_VraagPatientInformatie_Verzoek
 			StringBuilder sb = new StringBuilder();
 sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
 			if (_ZenderIP != null) { sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>"); }
-			else { sb.Append("</ZenderIP>"); }
+			else { sb.Append("<ZenderIP/>"); }
 			if (_OntvangerEntiteit != null) { sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>"); }
-			else { sb.Append("</OntvangerEntiteit>"); }
+			else { sb.Append("<OntvangerEntiteit/>"); }
 			// Bepalingen is not part of this XML text. It is reached only through GetValue and
 			// SetValue with "/Bepalingen".
 			sb.Append("<PatientId>" + _PatientId.ToString() + "</PatientId>");

@@ -90,7 +90,7 @@ namespace OBRIFEN
 				if (_Tekst != null) {
 					Result.Append("<Tekst>" + _Tekst + "</Tekst>");
 				} else {
-					Result.Append("</Tekst>");
+					Result.Append("<Tekst/>");
 				}
 				return Result.ToString();
 			} else if (Path == "/Tekst") {

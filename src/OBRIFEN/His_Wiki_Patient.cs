@@ -113,7 +113,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Tekst>");
+					sb.Append("<Tekst/>");
 				}
 				return sb.ToString();
 			}
@@ -203,7 +203,7 @@ namespace OBRIFEN
 			{
 				Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Wiki_Patient);
 			}
-			Item.ParentObject = Parent;
+			Item.ParentObject = (BaseOBRIFENObject)Parent;
 		}
 		
 		public void Remove(His_Wiki_Patient Item)

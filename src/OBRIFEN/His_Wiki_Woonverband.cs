@@ -129,7 +129,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Tekst>");
+					sb.Append("<Tekst/>");
 				}
 				// Integers need no escaping, so the number is written as is.
 				sb.Append("<Woonverbandnummer>" + this._Woonverbandnummer.ToString() + "</Woonverbandnummer>");
@@ -235,7 +235,7 @@ namespace OBRIFEN
 			{
 				Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Wiki_Woonverband);
 			}
-			Item.ParentObject = Parent;
+			Item.ParentObject = (BaseOBRIFENObject)Parent;
 		}
 		
 		public void Remove(His_Wiki_Woonverband Item)

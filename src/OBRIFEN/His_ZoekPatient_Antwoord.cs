@@ -128,17 +128,17 @@ namespace OBRIFEN
 				if (_CommunicatieStatus != null) {
 					Result.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				} else {
-					Result.Append("</CommunicatieStatus>");
+					Result.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null) {
 					Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
 				} else {
-					Result.Append("</StatusTekst>");
+					Result.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null) {
 					Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
 				} else {
-					Result.Append("</UitgebreideStatus>");
+					Result.Append("<UitgebreideStatus/>");
 				}
 				return Result.ToString();
 			} else if (Path == "/CommunicatieStatus") {

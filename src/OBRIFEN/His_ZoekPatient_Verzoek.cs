@@ -148,12 +148,12 @@ namespace OBRIFEN
 				if (_ZenderIP != null) {
 					Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
 				} else {
-					Result.Append("</ZenderIP>");
+					Result.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null) {
 					Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
 				} else {
-					Result.Append("</OntvangerEntiteit>");
+					Result.Append("<OntvangerEntiteit/>");
 				}
 				Result.Append("<Administratief>" + _Administratief.XMLInnerText("") + "</Administratief>");
 				return Result.ToString();

@@ -180,7 +180,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ZenderIP>");
+                    sb.Append("<ZenderIP/>");
                 }
                 
                 if ((_OntvangerEntiteit != null))
@@ -190,7 +190,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit/>");
                 }
                 
                 if ((_Query != null))
@@ -200,7 +200,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Query>");
+                    sb.Append("<Query/>");
                 }
                 
                 return sb.ToString();

@@ -231,7 +231,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</AGBArts>");
+                    sb.Append("<AGBArts/>");
                 }
                 
                 // Naam is dereferenced with no null check, so it must be set before the whole
@@ -245,7 +245,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Functie>");
+                    sb.Append("<Functie/>");
                 }
                 
                 if ((_UZI != null))
@@ -255,7 +255,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</UZI>");
+                    sb.Append("<UZI/>");
                 }
                 
                 if ((_Code != null))
@@ -265,7 +265,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Code>");
+                    sb.Append("<Code/>");
                 }
                 
                 if ((_Email != null))
@@ -275,7 +275,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Email>");
+                    sb.Append("<Email/>");
                 }
                 
                 if ((_Specialisme != null))
@@ -285,7 +285,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Specialisme>");
+                    sb.Append("<Specialisme/>");
                 }
                 
                 if ((_Telefoonnummer != null))
@@ -295,7 +295,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Telefoonnummer>");
+                    sb.Append("<Telefoonnummer/>");
                 }
                 
                 if ((_BIGNummer != null))
@@ -305,7 +305,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</BIGNummer>");
+                    sb.Append("<BIGNummer/>");
                 }
                 
                 return sb.ToString();

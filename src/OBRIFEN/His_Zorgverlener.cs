@@ -337,7 +337,7 @@ namespace OBRIFEN
 			str.Append("<AGBArts>" + "_" + AGBArts + "</AGBArts>");
 			} else {
 
-			str.Append("</AGBArts>");
+			str.Append("<AGBArts/>");
 			}
 			// _Naam is read without a null check here, unlike in the path branches below.
 			str.Append("<Naam>" + _Naam.XMLInnerText("") + "</Naam>");
@@ -346,49 +346,49 @@ namespace OBRIFEN
 			str.Append("<Functie>" + _Functie.EnumNaam + "</Functie>");
 			} else {
 
-			str.Append("</Functie>");
+			str.Append("<Functie/>");
 			}
 			if (_UZI != null) {
 
 			str.Append("<UZI>" + "_" + UZI + "</UZI>");
 			} else {
 
-			str.Append("</UZI>");
+			str.Append("<UZI/>");
 			}
 			if (_Code != null) {
 
 			str.Append("<Code>" + _Code + "</Code>");
 			} else {
 
-			str.Append("</Code>");
+			str.Append("<Code/>");
 			}
 			if (_Email != null) {
 
 			str.Append("<Email>" + _Email + "</Email>");
 			} else {
 
-			str.Append("</Email>");
+			str.Append("<Email/>");
 			}
 			if (_Specialisme != null) {
 
 			str.Append("<Specialisme>" + _Specialisme.EnumNaam + "</Specialisme>");
 			} else {
 
-			str.Append("</Specialisme>");
+			str.Append("<Specialisme/>");
 			}
 			if (_Telefoonnummer != null) {
 
 			str.Append("<Telefoonnummer>" + _Telefoonnummer + "</Telefoonnummer>");
 			} else {
 
-			str.Append("</Telefoonnummer>");
+			str.Append("<Telefoonnummer/>");
 			}
 			if (_BIGNummer != null) {
 
 			str.Append("<BIGNummer>" + _BIGNummer + "</BIGNummer>");
 			} else {
 
-			str.Append("</BIGNummer>");
+			str.Append("<BIGNummer/>");
 			}
 
 			return str.ToString();

@@ -253,31 +253,31 @@ namespace OBRIFEN
                 if (_CommunicatieStatus != null)
                     rStringBuilder.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 else
-                    rStringBuilder.Append("</CommunicatieStatus>");
+                    rStringBuilder.Append("<CommunicatieStatus/>");
                 if (_StatusTekst != null)
                     rStringBuilder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
                 else
-                    rStringBuilder.Append("</StatusTekst>");
+                    rStringBuilder.Append("<StatusTekst/>");
                 if (_UitgebreideStatus != null)
                     rStringBuilder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
                 else
-                    rStringBuilder.Append("</UitgebreideStatus>");
+                    rStringBuilder.Append("<UitgebreideStatus/>");
                 if (_AGBPraktijk != null)
                     rStringBuilder.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
                 else
-                    rStringBuilder.Append("</AGBPraktijk>");
+                    rStringBuilder.Append("<AGBPraktijk/>");
                 if (_AGBZorgverlener != null)
                     rStringBuilder.Append("<AGBZorgverlener>_" + AGBZorgverlener + "</AGBZorgverlener>");
                 else
-                    rStringBuilder.Append("</AGBZorgverlener>");
+                    rStringBuilder.Append("<AGBZorgverlener/>");
                 if (_Patientnummer != null)
                     rStringBuilder.Append("<Patientnummer>_" + Patientnummer + "</Patientnummer>");
                 else
-                    rStringBuilder.Append("</Patientnummer>");
+                    rStringBuilder.Append("<Patientnummer/>");
                 if (_OZISStatus != null)
                     rStringBuilder.Append("<OZISStatus>" + _OZISStatus.EnumNaam + "</OZISStatus>");
                 else
-                    rStringBuilder.Append("</OZISStatus>");
+                    rStringBuilder.Append("<OZISStatus/>");
                 // _Patient is not checked for null here, unlike the "/Patient" branch, so a null
                 // patient throws.
                 rStringBuilder.Append("<Patient>" + _Patient.XMLInnerText("") + "</Patient>");
@@ -798,41 +798,41 @@ namespace OBRIFEN
                 if (_ZenderIP != null)
                     rStringBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
                 else
-                    rStringBuilder.Append("</ZenderIP>");
+                    rStringBuilder.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit != null)
                     rStringBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
                 else
-                    rStringBuilder.Append("</OntvangerEntiteit>");
+                    rStringBuilder.Append("<OntvangerEntiteit/>");
                 if (_Patientnummer != null)
                     rStringBuilder.Append("<Patientnummer>_" + Patientnummer + "</Patientnummer>");
                 else
-                    rStringBuilder.Append("</Patientnummer>");
+                    rStringBuilder.Append("<Patientnummer/>");
                 // The BSN and AGB codes get the same leading underscore as the answer's identifier
                 // fields; ZenderIP and ProcesID do not.
                 if (_BSN != null)
                     rStringBuilder.Append("<BSN>_" + BSN + "</BSN>");
                 else
-                    rStringBuilder.Append("</BSN>");
+                    rStringBuilder.Append("<BSN/>");
                 if (_AGBPraktijk != null)
                     rStringBuilder.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
                 else
-                    rStringBuilder.Append("</AGBPraktijk>");
+                    rStringBuilder.Append("<AGBPraktijk/>");
                 if (_AGBZorgverlener != null)
                     rStringBuilder.Append("<AGBZorgverlener>_" + AGBZorgverlener + "</AGBZorgverlener>");
                 else
-                    rStringBuilder.Append("</AGBZorgverlener>");
+                    rStringBuilder.Append("<AGBZorgverlener/>");
                 if (_GewensteSelectie != null)
                     rStringBuilder.Append("<GewensteSelectie>" + _GewensteSelectie.EnumNaam + "</GewensteSelectie>");
                 else
-                    rStringBuilder.Append("</GewensteSelectie>");
+                    rStringBuilder.Append("<GewensteSelectie/>");
                 if (_DBC != null)
                     rStringBuilder.Append("<DBC>" + _DBC.EnumNaam + "</DBC>");
                 else
-                    rStringBuilder.Append("</DBC>");
+                    rStringBuilder.Append("<DBC/>");
                 if (_ProcesID != null)
                     rStringBuilder.Append("<ProcesID>" + _ProcesID + "</ProcesID>");
                 else
-                    rStringBuilder.Append("</ProcesID>");
+                    rStringBuilder.Append("<ProcesID/>");
                 return rStringBuilder.ToString();
             }
             else if (Path == "/Identificatie")

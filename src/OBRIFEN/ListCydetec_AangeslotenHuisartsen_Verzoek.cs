@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Management;
 using Microsoft.VisualBasic;
-using His.Data.AgendaManager;
 using System.Xml.Serialization;
 using System.Net.NetworkInformation;
 

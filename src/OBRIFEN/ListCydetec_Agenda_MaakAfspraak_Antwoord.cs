@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Web;
-using HIS.OBRIFEN;
 namespace OBRIFEN
 {
     /// <summary>

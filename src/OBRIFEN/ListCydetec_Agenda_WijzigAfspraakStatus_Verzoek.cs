@@ -1,10 +1,3 @@
-using OBRIFEN.OBRIFENBasis;
-using OBRIFEN.OBRIFENBasis.Pools;
-using OBRIFEN.OBRIFENBasis.ValueConversion;
-using OBRIFEN.OBRIFENBasis.XMLBericht;
-using OBRIFEN.OBRIFENBasis.XMLBericht.OsirisBericht;
-using OBRIFEN.OBRIFENCommunicatie.Datamodellen.OBRIFENCommunicatie;
-using OBRIFEN.OBRIFENCommunicatie.Enumeraties.OBRIFENCommunicatie.Pools;
 using System.Collections.Generic;
 using System.Runtime;
 using System.Web;

@@ -3,9 +3,6 @@ using Microsoft.VisualBasic;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Linq;
-using OBRIFENCommunicator;
-using ModNewIds = Lib.OBRIFENBibliotheek.ModNewIds;
-using enumOBRIFEN_Object = OBRIFENCommunicatorLib.enumOBRIFEN_Object;
 namespace OBRIFEN
 {
     //----------------------------------------
@@ -41,10 +38,10 @@ namespace OBRIFEN
             base.Add(Item);
             if (Item.Id == -1)
             {
-                Item.Id = ModNewIds.NewId((OBRIFENCommunicatorLib.enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_Hardware_Print_Etiket);
+                Item.Id = ModNewIds.NewId((enumOBRIFEN_Object)enumOBRIFEN_Object.Cydetec_Hardware_Print_Etiket);
             }
             // Every added item is pointed at the list's parent.
-            Item.ParentObject = Parent; // Add the parent to the item
+            Item.ParentObject = (BaseOBRIFENObject)Parent; // Add the parent to the item
         }
 
         //This function can be used for removing items from this list

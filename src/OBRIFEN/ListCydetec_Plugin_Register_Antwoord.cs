@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using ModOBRIFENInterfaces;
 namespace OBRIFEN
 {
 	/// <summary>

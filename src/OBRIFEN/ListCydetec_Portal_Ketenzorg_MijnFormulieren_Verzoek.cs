@@ -34,7 +34,7 @@ namespace OBRIFEN
 			{
 				Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.Cydetec_Portal_Ketenzorg_MijnFormulieren_Verzoek);
 			}
-			Item.ParentObject = Parent;
+			Item.ParentObject = (BaseOBRIFENObject)Parent;
 		}
 
 		public void Remove(Cydetec_Portal_Ketenzorg_MijnFormulieren_Verzoek Item)

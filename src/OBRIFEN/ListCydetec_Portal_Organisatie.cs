@@ -35,7 +35,7 @@ namespace OBRIFEN
 			{
 				Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.Cydetec_Portal_Organisatie);
 			}
-			Item.ParentObject = Parent;
+			Item.ParentObject = (BaseOBRIFENObject)Parent;
 		}
 
 		public void Remove(Cydetec_Portal_Organisatie Item)

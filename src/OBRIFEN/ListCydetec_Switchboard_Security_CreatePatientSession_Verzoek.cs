@@ -1,7 +1,5 @@
-using OZ_Communications;
 using System.Windows.Forms.Design;
 using System.Web;
-using Cydetec.OZModels;
 using Microsoft.VisualBasic;
 using System.Xml.XPath;
 

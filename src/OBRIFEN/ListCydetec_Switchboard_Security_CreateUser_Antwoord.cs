@@ -1,6 +1,4 @@
-using OZ_Communications;
 using System.Windows.Forms.Design;
-using Cydetec.OZModels;
 using Microsoft.VisualBasic;
 using System.Xml.XPath;
 using App = System.Windows.Forms.Application;

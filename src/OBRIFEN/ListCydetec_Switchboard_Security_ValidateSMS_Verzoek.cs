@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Cydetec.Data;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.OleDb;
-using Cydetec.SemafoonLib;
 namespace OBRIFEN
 {
 	/// <summary>

@@ -1,9 +1,6 @@
-using Cydetec.ZMQCommander;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 using System.Web.Mail;
-using Cydetec.Routines;
-using Cydetec.Mime;
 namespace OBRIFEN {
 /// <summary>
 /// List that ties each added record to the list's parent and assigns an id when it has none.

@@ -34,7 +34,7 @@ namespace OBRIFEN
                 }
                 // Items take the list's own parent as their parent, not the list itself; if Parent
                 // is null at that time, the item's parent becomes null.
-                Item.ParentObject = this.Parent;
+                Item.ParentObject = (BaseOBRIFENObject)this.Parent;
             }
             #endregion
             #region Remove

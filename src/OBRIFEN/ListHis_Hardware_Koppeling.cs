@@ -1,7 +1,3 @@
-using Cydetec.Logic.OBRIFENLogic.OBRIFENObjecten;
-using Cydetec.Data.DBMutations.Helpers;
-using Cydetec.Logic.Helpers.OZBex.Exchange;
-using Cydetec.Logic.Helpers.OZBex.Exchange.V3;
 using System.Collections.Generic;
 namespace OBRIFEN
 {
@@ -33,7 +29,7 @@ namespace OBRIFEN
             // -1 marks an item with no id yet; any other id, including 0, is kept as is.
             if (Item.Id == -1)
             {
-                Item.Id = ModNewIds.NewId(Cydetec.Data.DBMutations.Exchange.enumOBRIFEN_Object.His_Hardware_Koppeling);
+                Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Hardware_Koppeling);
             }
             // Parent must be set before adding, or items get a null ParentObject.
             Item.ParentObject = (BaseOBRIFENObject)Parent;

@@ -1,7 +1,3 @@
-using Cydetec.Logic.OBRIFENLogic.OBRIFENObjecten;
-using Cydetec.Data.DBMutations.Helpers;
-using Cydetec.Logic.Helpers.OZBex.Exchange;
-using Cydetec.Logic.Helpers.OZBex.Exchange.V3;
 using System.Collections.Generic;
 namespace OBRIFEN
 {
@@ -32,7 +28,7 @@ namespace OBRIFEN
             // An id is assigned only when the item still has the -1 sentinel.
             if (Item.Id == -1)
             {
-                Item.Id = ModNewIds.NewId(Cydetec.Data.DBMutations.Exchange.enumOBRIFEN_Object.His_Hardware_KoppelingResultaat);
+                Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Hardware_KoppelingResultaat);
             }
             // ParentObject comes from the list's Parent, so that Parent must be a BaseOBRIFENObject or
             // null.

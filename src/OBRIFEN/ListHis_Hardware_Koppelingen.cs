@@ -1,7 +1,3 @@
-using Cydetec.Logic.OBRIFENLogic.OBRIFENObjecten;
-using Cydetec.Data.DBMutations.Helpers;
-using Cydetec.Logic.Helpers.OZBex.Exchange;
-using Cydetec.Logic.Helpers.OZBex.Exchange.V3;
 using System.Collections.Generic;
 namespace OBRIFEN
 {
@@ -33,7 +29,7 @@ namespace OBRIFEN
             // Only -1 means "no id yet", so an explicit 0 is kept.
             if (Item.Id == -1)
             {
-                Item.Id = ModNewIds.NewId(Cydetec.Data.DBMutations.Exchange.enumOBRIFEN_Object.His_Hardware_Koppelingen);
+                Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Hardware_Koppelingen);
             }
             // Casting Parent to BaseOBRIFENObject throws if Parent is set to some other type.
             Item.ParentObject = (BaseOBRIFENObject)Parent;

@@ -1,7 +1,3 @@
-using Cydetec.Logic.OBRIFENLogic.OBRIFENObjecten;
-using Cydetec.Data.DBMutations.Helpers;
-using Cydetec.Logic.Helpers.OZBex.Exchange;
-using Cydetec.Logic.Helpers.OZBex.Exchange.V3;
 using System.Collections.Generic;
 namespace OBRIFEN
 {
@@ -32,7 +28,7 @@ namespace OBRIFEN
             // Checked after base.Add, so the item is already in the list when it receives its id.
             if (Item.Id == -1)
             {
-                Item.Id = ModNewIds.NewId(Cydetec.Data.DBMutations.Exchange.enumOBRIFEN_Object.His_Hardware_StartKoppeling);
+                Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Hardware_StartKoppeling);
             }
             // Each item takes the list's current Parent; changing Parent later does not update
             // items added earlier.

@@ -33,7 +33,7 @@ namespace OBRIFEN
 			{
 				Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Wiki_Zorgverlener);
 			}
-			Item.ParentObject = Parent;
+			Item.ParentObject = (BaseOBRIFENObject)Parent;
 		}
 		
 		public void Remove(His_Wiki_Zorgverlener Item)

@@ -26,7 +26,7 @@ namespace OBRIFEN
 			if (Item.Id == -1) {
 				Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.OZIS_Communicatie_Waarnemen_Antwoord);
 			}
-			Item.ParentObject = Parent;
+			Item.ParentObject = (BaseOBRIFENObject)Parent;
 		}
 		
 		public void Remove(OZIS_Communicatie_Waarnemen_Antwoord Item) {

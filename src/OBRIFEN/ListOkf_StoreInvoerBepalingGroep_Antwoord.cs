@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Cydetec.ZMQ;
 
 namespace OBRIFEN {
 	/// <summary>

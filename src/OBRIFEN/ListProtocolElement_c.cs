@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using Microsoft.VisualBasic;
-using OBRIFENZorgGegevens;
 using OBRIFEN;
-using SystemMonitor;
 
 namespace OBRIFEN
 {
@@ -42,9 +40,9 @@ namespace OBRIFEN
             // list when it gets one.
             if (Item.Id == -1)
             {
-                Item.Id = OBRIFEN.ModNewIds.NewId(OBRIFENZorgGegevens.enumOBRIFEN_Object.His_ProtocolElement);
+                Item.Id = OBRIFEN.ModNewIds.NewId(enumOBRIFEN_Object.His_ProtocolElement);
             }
-            Item.ParentObject = Parent;
+            Item.ParentObject = (BaseOBRIFENObject)Parent;
 
         }
 
@@ -110,9 +108,9 @@ namespace OBRIFEN
             base.Add(Item);
             if (Item.Id == -1)
             {
-                Item.Id = OBRIFEN.ModNewIds.NewId(OBRIFENZorgGegevens.enumOBRIFEN_Object.His_ProtocolSectie);
+                Item.Id = OBRIFEN.ModNewIds.NewId(enumOBRIFEN_Object.His_ProtocolSectie);
             }
-            Item.ParentObject = Parent;
+            Item.ParentObject = (BaseOBRIFENObject)Parent;
 
         }
 

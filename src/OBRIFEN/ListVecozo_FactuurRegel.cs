@@ -1,15 +1,5 @@
 using System.Collections.Generic;
 using System.Data.Common;
-using CrossApplication.Data.Common;
-using MySql.Data.MySqlClient;
-using OBRIFEN.CommonFunctions;
-using MySql.Data.Types;
-using ZMQCommander;
-using CrossApplication.Data.ZMQ;
-using CrossApplication.Integration.Interfaces;
-using CrossApplication.Integration.ExchangeObjects;
-using MoreLinq;
-using CrossApplication.ORG.Log;
 
 namespace OBRIFEN
 {

@@ -50,7 +50,7 @@ namespace OBRIFEN
 				  }
 
 				  // set the parent object
-				  Item.ParentObject = this.Parent;
+				  Item.ParentObject = (BaseOBRIFENObject)this.Parent;
 			}
 
 			public void Remove(ZIndex_MagistraalComponent Item)

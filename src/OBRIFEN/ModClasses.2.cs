@@ -163,7 +163,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ZenderIP>");
+					sb.Append("<ZenderIP/>");
 				}
 				if ((this._OntvangerEntiteit != null))
 				{
@@ -171,7 +171,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit/>");
 				}
 				if ((this._ObjectId != null))
 				{
@@ -179,7 +179,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ObjectId>");
+					sb.Append("<ObjectId/>");
 				}
 				
 				return sb.ToString();
@@ -512,7 +512,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</CommunicatieStatus>");
+					sb.Append("<CommunicatieStatus/>");
 				}
 				if ((this._StatusTekst != null))
 				{
@@ -520,7 +520,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</StatusTekst>");
+					sb.Append("<StatusTekst/>");
 				}
 				if ((this._UitgebreideStatus != null))
 				{
@@ -528,7 +528,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus/>");
 				}
 				
 				return sb.ToString();
@@ -874,7 +874,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ZenderIP>");
+					sb.Append("<ZenderIP/>");
 				}
 				if ((this._OntvangerEntiteit != null))
 				{
@@ -882,7 +882,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit/>");
 				}
 				if ((this._GroepNaam != null))
 				{
@@ -890,7 +890,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</GroepNaam>");
+					sb.Append("<GroepNaam/>");
 				}
 				if ((this._GebruikersNaam != null))
 				{
@@ -898,7 +898,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</GebruikersNaam>");
+					sb.Append("<GebruikersNaam/>");
 				}
 				
 				return sb.ToString();

@@ -176,7 +176,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmpStr.Append("</CommunicatieStatus>");
+					tmpStr.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -184,7 +184,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmpStr.Append("</StatusTekst>");
+					tmpStr.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -192,7 +192,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmpStr.Append("</UitgebreideStatus>");
+					tmpStr.Append("<UitgebreideStatus/>");
 				}
 				return tmpStr.ToString();
 			}
@@ -569,7 +569,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmpStr.Append("</ZenderIP>");
+					tmpStr.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -577,7 +577,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmpStr.Append("</OntvangerEntiteit>");
+					tmpStr.Append("<OntvangerEntiteit/>");
 				}
 				// The whole-body form converts dates the Visual Basic way, which follows the
 				// current culture. The /Start and /Eind paths use XML format instead.
@@ -876,7 +876,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmpStr.Append("</CommunicatieStatus>");
+					tmpStr.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -884,7 +884,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmpStr.Append("</StatusTekst>");
+					tmpStr.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -892,7 +892,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmpStr.Append("</UitgebreideStatus>");
+					tmpStr.Append("<UitgebreideStatus/>");
 				}
 				return tmpStr.ToString();
 			}

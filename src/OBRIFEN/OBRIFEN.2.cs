@@ -7,7 +7,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using OBRIFEN;
-using Cydetec.His.Data;
 
 
 namespace OBRIFEN
@@ -149,22 +148,22 @@ namespace OBRIFEN
         if (!(_CommunicatieStatus == null))
           sbXml.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
         else
-          sbXml.Append("</CommunicatieStatus>");
+          sbXml.Append("<CommunicatieStatus/>");
       
         if (!(_StatusTekst == null))
           sbXml.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
         else
-          sbXml.Append("</StatusTekst>");
+          sbXml.Append("<StatusTekst/>");
       
         if (!(_UitgebreideStatus == null))
           sbXml.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
         else
-          sbXml.Append("</UitgebreideStatus>");
+          sbXml.Append("<UitgebreideStatus/>");
       
         if (!(_Transactiestatus == null))
           sbXml.Append("<Transactiestatus>" + this._Transactiestatus.EnumNaam + "</Transactiestatus>");
         else
-          sbXml.Append("</Transactiestatus>");
+          sbXml.Append("<Transactiestatus/>");
       
         return sbXml.ToString();
       }
@@ -515,22 +514,22 @@ namespace OBRIFEN
         if (!(_CommunicatieStatus == null))
           sbXml.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
         else
-          sbXml.Append("</CommunicatieStatus>");
+          sbXml.Append("<CommunicatieStatus/>");
       
         if (!(_StatusTekst == null))
           sbXml.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
         else
-          sbXml.Append("</StatusTekst>");
+          sbXml.Append("<StatusTekst/>");
       
         if (!(_UitgebreideStatus == null))
           sbXml.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
         else
-          sbXml.Append("</UitgebreideStatus>");
+          sbXml.Append("<UitgebreideStatus/>");
       
         if (!(_Transactiestatus == null))
           sbXml.Append("<Transactiestatus>" + this._Transactiestatus.EnumNaam + "</Transactiestatus>");
         else
-          sbXml.Append("</Transactiestatus>");
+          sbXml.Append("<Transactiestatus/>");
       
         return sbXml.ToString();
       }

@@ -6,7 +6,6 @@ using System.IO;
 using System.Text;
 using System.Data.SqlClient;
 using System.Timers;
-using Betaald.Cydetec.Exchange;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace OBRIFEN
@@ -92,7 +91,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Omschrijving>");
+					SB.Append("<Omschrijving/>");
 				}
 				return SB.ToString();
 			}
@@ -364,7 +363,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Omschrijving>");
+					SB.Append("<Omschrijving/>");
 				}
 				SB.Append("<StartStap>" + _StartStap.XMLInnerText("") + "</StartStap>");
 				return SB.ToString();
@@ -668,7 +667,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Voorwaarde>");
+					SB.Append("<Voorwaarde/>");
 				}
 				SB.Append("<VolgendeStap>" + _VolgendeStap.XMLInnerText("") + "</VolgendeStap>");
 				return SB.ToString();
@@ -971,7 +970,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Omschrijving>");
+					SB.Append("<Omschrijving/>");
 				}
 				if (_VoorwaardeType != null)
 				{
@@ -979,7 +978,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</VoorwaardeType>");
+					SB.Append("<VoorwaardeType/>");
 				}
 				return SB.ToString();
 			}

@@ -310,42 +310,42 @@ namespace OBRIFEN
 				if (_Straatnaam != null) {
 					Builder.Append("<Straatnaam>" + _Straatnaam + "</Straatnaam>");
 				} else {
-						Builder.Append("</Straatnaam>");
+						Builder.Append("<Straatnaam/>");
 				}
 				if (_Huisnummer != null) {
 					Builder.Append("<Huisnummer>" + _Huisnummer + "</Huisnummer>");
 				} else {
-						Builder.Append("</Huisnummer>");
+						Builder.Append("<Huisnummer/>");
 				}
 				if (_Huisnummertoevoeging != null) {
 					Builder.Append("<Huisnummertoevoeging>" + _Huisnummertoevoeging + "</Huisnummertoevoeging>");
 				} else {
-						Builder.Append("</Huisnummertoevoeging>");
+						Builder.Append("<Huisnummertoevoeging/>");
 				}
 				if (_Adreslokatie != null) {
 					Builder.Append("<Adreslokatie>" + _Adreslokatie + "</Adreslokatie>");
 				} else {
-						Builder.Append("</Adreslokatie>");
+						Builder.Append("<Adreslokatie/>");
 				}
 				if (_Postcode != null) {
 					Builder.Append("<Postcode>_" + Postcode + "</Postcode>");
 				} else {
-						Builder.Append("</Postcode>");
+						Builder.Append("<Postcode/>");
 				}
 				if (_Plaatsnaam != null) {
 					Builder.Append("<Plaatsnaam>" + _Plaatsnaam + "</Plaatsnaam>");
 				} else {
-						Builder.Append("</Plaatsnaam>");
+						Builder.Append("<Plaatsnaam/>");
 				}
 				if (_Landcode != null) {
 					Builder.Append("<Landcode>" + _Landcode.EnumNaam + "</Landcode>");
 				} else {
-						Builder.Append("</Landcode>");
+						Builder.Append("<Landcode/>");
 				}
 				if (_Land != null) {
 					Builder.Append("<Land>" + _Land + "</Land>");
 				} else {
-						Builder.Append("</Land>");
+						Builder.Append("<Land/>");
 				}
 				return Builder.ToString();
 			} else if (Path == "/Straatnaam") {

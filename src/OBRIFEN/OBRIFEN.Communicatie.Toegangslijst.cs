@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using OBRIFEN;
-using Cydetec.Data.DBMutations.Exchange.UpdateStructuresNS;
 namespace OBRIFEN {
 	public class OBRIFEN_Communicatie_Toegangslijst : BaseOBRIFENObject
 	{

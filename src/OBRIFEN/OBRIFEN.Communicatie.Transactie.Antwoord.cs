@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Text;
 using OBRIFEN;
-using Cydetec.Data.DBMutations.Exchange.UpdateStructuresNS;
-using Cydetec.Data.DBMutations.Exchange;
 using Microsoft.VisualBasic;
 
 namespace OBRIFEN {
@@ -159,12 +157,12 @@ namespace OBRIFEN {
 			if (string.IsNullOrEmpty(Path))
 			{
 				StringBuilder sb = new StringBuilder();
-				// A null field writes only a closing tag, for example "</StatusTekst>" with no
-				// opening tag. Values are appended as they are, with no XML escaping.
-				if (_CommunicatieStatus != null) sb.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam +"</CommunicatieStatus>"); else sb.Append("</CommunicatieStatus>");
-				if (_StatusTekst != null) sb.Append("<StatusTekst>" + _StatusTekst +"</StatusTekst>"); else sb.Append("</StatusTekst>");
-				if (_UitgebreideStatus != null) sb.Append("<UitgebreideStatus>" + _UitgebreideStatus +"</UitgebreideStatus>"); else sb.Append("</UitgebreideStatus>");
-				if (_Transactiestatus != null) sb.Append("<Transactiestatus>" + _Transactiestatus.EnumNaam +"</Transactiestatus>"); else sb.Append("</Transactiestatus>");
+				// A null field writes an empty element, for example "<StatusTekst/>". Values
+				// are appended as they are, with no XML escaping.
+				if (_CommunicatieStatus != null) sb.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam +"</CommunicatieStatus>"); else sb.Append("<CommunicatieStatus/>");
+				if (_StatusTekst != null) sb.Append("<StatusTekst>" + _StatusTekst +"</StatusTekst>"); else sb.Append("<StatusTekst/>");
+				if (_UitgebreideStatus != null) sb.Append("<UitgebreideStatus>" + _UitgebreideStatus +"</UitgebreideStatus>"); else sb.Append("<UitgebreideStatus/>");
+				if (_Transactiestatus != null) sb.Append("<Transactiestatus>" + _Transactiestatus.EnumNaam +"</Transactiestatus>"); else sb.Append("<Transactiestatus/>");
 				return sb.ToString();
 			}
 			switch(Path)

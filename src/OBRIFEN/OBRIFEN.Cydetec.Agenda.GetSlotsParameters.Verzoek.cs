@@ -1,12 +1,11 @@
 using System;
+using Microsoft.VisualBasic.CompilerServices;
 using System.Web;
 using System.IO;
 using System.Data.SqlTypes;
 using System.Xml;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
-using LandeVio.Config;
-using Cydetec.ZMQCommander;
 
 #pragma warning disable 1591
 
@@ -286,8 +285,8 @@ public class Cydetec_Agenda_GetSlotsParameters_Verzoek : OBRIFEN_Communicatie_Ve
             }
             else
             {
-                // A null value writes only a closing tag, not an empty element.
-                Output.Append("</ZenderIP>");
+                // A null value writes an empty element.
+                Output.Append("<ZenderIP/>");
             }
             if (_OntvangerEntiteit != null)
             {
@@ -295,7 +294,7 @@ public class Cydetec_Agenda_GetSlotsParameters_Verzoek : OBRIFEN_Communicatie_Ve
             }
             else
             {
-                Output.Append("</OntvangerEntiteit>");
+                Output.Append("<OntvangerEntiteit/>");
             }
             Output.Append("<Start>" + Conversions.ToString(_Start) + "</Start>");
             Output.Append("<Eind>" + Conversions.ToString(_Eind) + "</Eind>");

@@ -1,11 +1,10 @@
 using System;
+using Microsoft.VisualBasic.CompilerServices;
 using System.Web;
 using System.IO;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
-using LandeVio.Config;
-using Cydetec.ZMQCommander;
 
 #pragma warning disable 1591
 
@@ -168,7 +167,7 @@ public class Cydetec_Agenda_GetWachtkamers_Antwoord : OBRIFEN_Communicatie_Antwo
     }
 
     /// <summary>
-    /// The full text leaves out the waiting rooms; a null field writes only a closing tag, and
+    /// The full text leaves out the waiting rooms; a null field writes an empty element, and
     /// values are not XML-escaped.
     /// </summary>
     public override string XMLInnerText(string Path)
@@ -182,7 +181,7 @@ public class Cydetec_Agenda_GetWachtkamers_Antwoord : OBRIFEN_Communicatie_Antwo
             }
             else
             {
-                Output.Append("</CommunicatieStatus>");
+                Output.Append("<CommunicatieStatus/>");
             }
             if (_StatusTekst != null)
             {
@@ -190,7 +189,7 @@ public class Cydetec_Agenda_GetWachtkamers_Antwoord : OBRIFEN_Communicatie_Antwo
             }
             else
             {
-                Output.Append("</StatusTekst>");
+                Output.Append("<StatusTekst/>");
             }
             if (_UitgebreideStatus != null)
             {
@@ -198,7 +197,7 @@ public class Cydetec_Agenda_GetWachtkamers_Antwoord : OBRIFEN_Communicatie_Antwo
             }
             else
             {
-                Output.Append("</UitgebreideStatus>");
+                Output.Append("<UitgebreideStatus/>");
             }
             return Output.ToString();
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using OBRIFEN.OnzichtbareModule;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Text;

@@ -220,7 +220,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// Only Titel and FarmTekst are written. The lists are never rendered, and values are added
-        /// without escaping. A null field writes just a closing tag, for example "&lt;/Titel&gt;".
+        /// without escaping. A null field writes an empty element, for example "&lt;Titel/&gt;".
         /// </summary>
         public override string XMLInnerText (string Path)
         {
@@ -233,7 +233,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Result.Append("</Titel>");
+                    Result.Append("<Titel/>");
                 }
                 if (_FarmTekst != null)
                 {
@@ -241,7 +241,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Result.Append("</FarmTekst>");
+                    Result.Append("<FarmTekst/>");
                 }
                 return Result.ToString();
             }

@@ -151,7 +151,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// Invloed and RelatieNummer are always written. A null characteristic writes only
-        /// "&lt;/PatientKenmerk&gt;".
+        /// "&lt;PatientKenmerk/&gt;".
         /// </summary>
         public override string XMLInnerText (string Path)
         {
@@ -164,7 +164,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Result.Append("</PatientKenmerk>");
+                    Result.Append("<PatientKenmerk/>");
                 }
                 Result.Append("<Invloed>" + _Invloed.ToString() + "</Invloed>");
                 Result.Append("<RelatieNummer>" + _RelatieNummer.ToString() + "</RelatieNummer>");

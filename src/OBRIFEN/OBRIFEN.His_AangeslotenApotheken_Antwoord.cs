@@ -112,8 +112,8 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// The description list is not rendered. A null field writes only its closing tag, and text
-        /// is not escaped.
+        /// The description list is not rendered. A null field writes an empty element, and text is
+        /// not escaped.
         /// </summary>
         public override string XMLInnerText (string Path)
         {
@@ -126,7 +126,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Result.Append("</CommunicatieStatus>");
+                    Result.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null)
                 {
@@ -134,7 +134,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Result.Append("</StatusTekst>");
+                    Result.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null)
                 {
@@ -142,7 +142,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Result.Append("</UitgebreideStatus>");
+                    Result.Append("<UitgebreideStatus/>");
                 }
                 return Result.ToString();
             }

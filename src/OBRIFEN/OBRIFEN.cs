@@ -380,13 +380,13 @@ namespace OBRIFEN {
                     SB.Append(("<AGBPraktijk>" + (_AGBPraktijk + "</AGBPraktijk>")));
                 }
                 else {
-                    SB.Append("</AGBPraktijk>");
+                    SB.Append("<AGBPraktijk/>");
                 }
                 if ((_Omschrijving != null)) {
                     SB.Append(("<Omschrijving>" + (_Omschrijving + "</Omschrijving>")));
                 }
                 else {
-                    SB.Append("</Omschrijving>");
+                    SB.Append("<Omschrijving/>");
                 }
                 // In the full text, dates are written with Conversions.ToString, which depends on
                 // the current culture. The single-path branches below use the XmlConvert format,
@@ -398,13 +398,13 @@ namespace OBRIFEN {
                     SB.Append(("<IndicatorSet>" + (_IndicatorSet + "</IndicatorSet>")));
                 }
                 else {
-                    SB.Append("</IndicatorSet>");
+                    SB.Append("<IndicatorSet/>");
                 }
                 if ((_IndicatorSetMnemonic != null)) {
                     SB.Append(("<IndicatorSetMnemonic>" + (_IndicatorSetMnemonic + "</IndicatorSetMnemonic>")));
                 }
                 else {
-                    SB.Append("</IndicatorSetMnemonic>");
+                    SB.Append("<IndicatorSetMnemonic/>");
                 }
                 // Bepalingen is always written as an empty element, whatever the list holds.
                 // RapportParameters and the five child lists are not written at all.
@@ -414,7 +414,7 @@ namespace OBRIFEN {
                     SB.Append(("<BepalingVoorHoofdbehandelaar>" + (_BepalingVoorHoofdbehandelaar.EnumNaam + "</BepalingVoorHoofdbehandelaar>")));
                 }
                 else {
-                    SB.Append("</BepalingVoorHoofdbehandelaar>");
+                    SB.Append("<BepalingVoorHoofdbehandelaar/>");
                 }
                 return SB.ToString();
             }

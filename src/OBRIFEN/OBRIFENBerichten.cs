@@ -148,7 +148,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</CommunicatieStatus>");
+					sb.Append("<CommunicatieStatus/>");
 				}
 				if (! (_StatusTekst == null))
 				{
@@ -156,7 +156,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</StatusTekst>");
+					sb.Append("<StatusTekst/>");
 				}
 				if (! (_UitgebreideStatus == null))
 				{
@@ -164,7 +164,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus/>");
 				}
 				return sb.ToString();
 			}
@@ -557,7 +557,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ZenderIP>");
+					sb.Append("<ZenderIP/>");
 				}
 				if (! (_OntvangerEntiteit == null))
 				{
@@ -565,7 +565,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit/>");
 				}
 				if (! (_Query == null))
 				{
@@ -573,7 +573,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Query>");
+					sb.Append("<Query/>");
 				}
 				if (! (_GroepNaam == null))
 				{
@@ -581,7 +581,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</GroepNaam>");
+					sb.Append("<GroepNaam/>");
 				}
 				return sb.ToString();
 			}
@@ -933,7 +933,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</CommunicatieStatus>");
+					sb.Append("<CommunicatieStatus/>");
 				}
 				if (! (_StatusTekst == null))
 				{
@@ -941,7 +941,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</StatusTekst>");
+					sb.Append("<StatusTekst/>");
 				}
 				if (! (_UitgebreideStatus == null))
 				{
@@ -949,7 +949,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus/>");
 				}
 				return sb.ToString();
 			}

@@ -7,7 +7,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using System.Data.SqlTypes;
-using Cydetec.Data.DBMutations.Exchange;
 namespace OBRIFEN
 {
 	/// <summary>
@@ -193,7 +192,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					aSB.Append("</CommunicatieStatus>");
+					aSB.Append("<CommunicatieStatus/>");
 				}
 				
 				if (_StatusTekst != null)
@@ -202,7 +201,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					aSB.Append("</StatusTekst>");
+					aSB.Append("<StatusTekst/>");
 				}
 				
 				if (_UitgebreideStatus != null)
@@ -211,7 +210,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					aSB.Append("</UitgebreideStatus>");
+					aSB.Append("<UitgebreideStatus/>");
 				}
 				
 				
@@ -526,7 +525,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					aSB.Append("</ZenderIP>");
+					aSB.Append("<ZenderIP/>");
 				}
 				
 				if (_OntvangerEntiteit != null)
@@ -535,7 +534,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					aSB.Append("</OntvangerEntiteit>");
+					aSB.Append("<OntvangerEntiteit/>");
 				}
 				
 				
@@ -819,7 +818,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					aSB.Append("</CommunicatieStatus>");
+					aSB.Append("<CommunicatieStatus/>");
 				}
 				
 				if (_StatusTekst != null)
@@ -828,7 +827,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					aSB.Append("</StatusTekst>");
+					aSB.Append("<StatusTekst/>");
 				}
 				
 				if (_UitgebreideStatus != null)
@@ -837,7 +836,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					aSB.Append("</UitgebreideStatus>");
+					aSB.Append("<UitgebreideStatus/>");
 				}
 				
 				

@@ -223,9 +223,8 @@ namespace OBRIFEN
     }
     else
     {
-     // A null field produces only a closing tag, not an empty element, so the full text differs
-     // from the "<Identificatie />" form used for a missing sub-object.
-     sb3.Append("</ZenderIP>");
+     // A null field produces an empty element.
+     sb3.Append("<ZenderIP/>");
     }
     if (!(this._OntvangerEntiteit == null))
     {
@@ -233,7 +232,7 @@ namespace OBRIFEN
     }
     else
     {
-     sb3.Append("</OntvangerEntiteit>");
+     sb3.Append("<OntvangerEntiteit/>");
     }
     if (!(this._Username == null))
     {
@@ -241,7 +240,7 @@ namespace OBRIFEN
     }
     else
     {
-     sb3.Append("</Username>");
+     sb3.Append("<Username/>");
     }
     if (!(this._Telefoonnummer == null))
     {
@@ -249,7 +248,7 @@ namespace OBRIFEN
     }
     else
     {
-     sb3.Append("</Telefoonnummer>");
+     sb3.Append("<Telefoonnummer/>");
     }
 
     return sb3.ToString();
@@ -626,9 +625,9 @@ namespace OBRIFEN
     }
     else
     {
-     // A null status produces only a closing tag; the other null fields below follow the same
+     // A null status produces an empty element; the other null fields below follow the same
      // pattern.
-     sb9.Append("</CommunicatieStatus>");
+     sb9.Append("<CommunicatieStatus/>");
     }
     if (!(this._StatusTekst == null))
     {
@@ -636,7 +635,7 @@ namespace OBRIFEN
     }
     else
     {
-     sb9.Append("</StatusTekst>");
+     sb9.Append("<StatusTekst/>");
     }
     if (!(this._UitgebreideStatus == null))
     {
@@ -644,7 +643,7 @@ namespace OBRIFEN
     }
     else
     {
-     sb9.Append("</UitgebreideStatus>");
+     sb9.Append("<UitgebreideStatus/>");
     }
 
     return sb9.ToString();
@@ -951,7 +950,7 @@ namespace OBRIFEN
     }
     else
     {
-     sb8.Append("</ZenderIP>");
+     sb8.Append("<ZenderIP/>");
     }
     if (!(this._OntvangerEntiteit == null))
     {
@@ -959,7 +958,7 @@ namespace OBRIFEN
     }
     else
     {
-     sb8.Append("</OntvangerEntiteit>");
+     sb8.Append("<OntvangerEntiteit/>");
     }
 
     return sb8.ToString();

@@ -5,9 +5,6 @@ using System.Text;
 using System.Xml;
 
 using Microsoft.VisualBasic.CompilerServices;
-using CydetecRuntime;
-using Cydetec.His.Data;
-using Cydetec.ZMQCommander;
 
 namespace OBRIFEN {
   public class ListHis_Contact_WaarneemInformatie : OBRIFENList<His_Contact_WaarneemInformatie> {
@@ -167,7 +164,7 @@ namespace OBRIFEN {
         if (_Contraindicatie != null) {
           ret.Append("<Contraindicatie>" + _Contraindicatie.EnumNaam + "</Contraindicatie>");
         } else {
-          ret.Append("</Contraindicatie>");
+          ret.Append("<Contraindicatie/>");
         }
         return ret.ToString();
       } else if (Path == "/Contraindicatie") {
@@ -488,33 +485,33 @@ namespace OBRIFEN {
         if (_Tekst != null) {
           ret.Append("<Tekst>" + SecurityElement.Escape(_Tekst) + "</Tekst>");
         } else {
-          ret.Append("</Tekst>");
+          ret.Append("<Tekst/>");
         }
         if (_SOEP != null) {
           ret.Append("<SOEP>" + _SOEP.EnumNaam + "</SOEP>");
         } else {
-          ret.Append("</SOEP>");
+          ret.Append("<SOEP/>");
         }
         ret.Append("<RegelNummer>" + Conversions.ToString(_RegelNummer) + "</RegelNummer>");
         if (_Zender != null) {
           ret.Append("<Zender>" + SecurityElement.Escape(_Zender) + "</Zender>");
         } else {
-          ret.Append("</Zender>");
+          ret.Append("<Zender/>");
         }
         if (_Samenvatting != null) {
           ret.Append("<Samenvatting>" + SecurityElement.Escape(_Samenvatting) + "</Samenvatting>");
         } else {
-          ret.Append("</Samenvatting>");
+          ret.Append("<Samenvatting/>");
         }
         if (_Memo != null) {
           ret.Append("<Memo>" + SecurityElement.Escape(_Memo) + "</Memo>");
         } else {
-          ret.Append("</Memo>");
+          ret.Append("<Memo/>");
         }
         if (_Specialisme != null) {
           ret.Append("<Specialisme>" + _Specialisme.EnumNaam + "</Specialisme>");
         } else {
-          ret.Append("</Specialisme>");
+          ret.Append("<Specialisme/>");
         }
         // Unlike the other fields, this has no null check, so it throws if the document was
         // cleared through SetValue("/Document", null).
@@ -522,7 +519,7 @@ namespace OBRIFEN {
         if (_BronBericht != null) {
           ret.Append("<BronBericht>" + SecurityElement.Escape(_BronBericht) + "</BronBericht>");
         } else {
-          ret.Append("</BronBericht>");
+          ret.Append("<BronBericht/>");
         }
         return ret.ToString();
       } else if (Path == "/DatumTijd") {

@@ -164,7 +164,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</CommunicatieStatus>");
+					sb.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
@@ -174,7 +174,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</StatusTekst>");
+					sb.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
@@ -182,7 +182,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus/>");
 				}
 				return sb.ToString();
 			}
@@ -330,7 +330,7 @@ namespace OBRIFEN
 			{
 				Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.His_WijzigPatient_Antwoord);
 			}
-			Item.ParentObject = Parent;
+			Item.ParentObject = (BaseOBRIFENObject)Parent;
 		}
 		
 		public void Remove(His_WijzigPatient_Antwoord Item)

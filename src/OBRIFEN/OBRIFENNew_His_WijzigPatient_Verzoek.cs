@@ -231,7 +231,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ZenderIP>");
+					sb.Append("<ZenderIP/>");
 				}
 				if (this._OntvangerEntiteit != null)
 				{
@@ -239,7 +239,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit/>");
 				}
 				sb.Append("<Administratief>" + this._Administratief.XMLInnerText("") + "</Administratief>");
 				return sb.ToString();
@@ -433,7 +433,7 @@ namespace OBRIFEN
 			{
 				Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.His_WijzigPatient_Verzoek);
 			}
-			Item.ParentObject = Parent;
+			Item.ParentObject = (BaseOBRIFENObject)Parent;
 		}
 		
 		public void Remove(His_WijzigPatient_Verzoek Item)

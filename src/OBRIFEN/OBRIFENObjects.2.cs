@@ -207,42 +207,42 @@ namespace OBRIFEN {
                                     + (_S + "</S>")));
                 }
                 else {
-                    sb.Append("</S>");
+                    sb.Append("<S/>");
                 }
                 if ((_O != null)) {
                     sb.Append(("<O>" 
                                     + (_O + "</O>")));
                 }
                 else {
-                    sb.Append("</O>");
+                    sb.Append("<O/>");
                 }
                 if ((_E != null)) {
                     sb.Append(("<E>" 
                                     + (_E + "</E>")));
                 }
                 else {
-                    sb.Append("</E>");
+                    sb.Append("<E/>");
                 }
                 if ((_P != null)) {
                     sb.Append(("<P>" 
                                     + (_P + "</P>")));
                 }
                 else {
-                    sb.Append("</P>");
+                    sb.Append("<P/>");
                 }
                 if ((_EpisodeICPC != null)) {
                     sb.Append(("<EpisodeICPC>" 
                                     + (_EpisodeICPC + "</EpisodeICPC>")));
                 }
                 else {
-                    sb.Append("</EpisodeICPC>");
+                    sb.Append("<EpisodeICPC/>");
                 }
                 if ((_EpisodeTitel != null)) {
                     sb.Append(("<EpisodeTitel>" 
                                     + (_EpisodeTitel + "</EpisodeTitel>")));
                 }
                 else {
-                    sb.Append("</EpisodeTitel>");
+                    sb.Append("<EpisodeTitel/>");
                 }
                 return sb.ToString();
             }
@@ -560,14 +560,14 @@ namespace OBRIFEN {
                                     + (_Naam + "</Naam>")));
                 }
                 else {
-                    sb.Append("</Naam>");
+                    sb.Append("<Naam/>");
                 }
                 if ((_Instelling != null)) {
                     sb.Append(("<Instelling>" 
                                     + (_Instelling + "</Instelling>")));
                 }
                 else {
-                    sb.Append("</Instelling>");
+                    sb.Append("<Instelling/>");
                 }
                 return sb.ToString();
             }
@@ -843,7 +843,7 @@ namespace OBRIFEN {
                                     + (_PluginIdentifier + "</PluginIdentifier>")));
                 }
                 else {
-                    sb.Append("</PluginIdentifier>");
+                    sb.Append("<PluginIdentifier/>");
                 }
                 return sb.ToString();
             }

@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Cydetec.Data.DB;
-using Cydetec.Data.OBRIFENObjects;
 using System.Collections.Generic;
 using System.Xml;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.OBRIFENObjects.ZorgOverzicht;
 using System.Data.OleDb;
 using System.Text;
 

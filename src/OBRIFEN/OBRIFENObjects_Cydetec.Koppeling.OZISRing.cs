@@ -275,8 +275,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field writes only a closing tag.
-                    sb.Append("</Naam>");
+                    // A null field writes an empty element.
+                    sb.Append("<Naam/>");
                 }
 
                 if (_LDAPHostname != null)
@@ -285,7 +285,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</LDAPHostname>");
+                    sb.Append("<LDAPHostname/>");
                 }
 
                 if (_LDAPPort != null)
@@ -294,7 +294,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</LDAPPort>");
+                    sb.Append("<LDAPPort/>");
                 }
 
                 if (_LDAPDN != null)
@@ -303,7 +303,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</LDAPDN>");
+                    sb.Append("<LDAPDN/>");
                 }
 
                 if (_LDAPPassword != null)
@@ -312,7 +312,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</LDAPPassword>");
+                    sb.Append("<LDAPPassword/>");
                 }
 
                 return sb.ToString();

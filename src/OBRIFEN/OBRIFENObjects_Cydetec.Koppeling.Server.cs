@@ -168,7 +168,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Naam>");
+                    sb.Append("<Naam/>");
                 }
 
                 if (_KlantNummer != null)
@@ -177,7 +177,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</KlantNummer>");
+                    sb.Append("<KlantNummer/>");
                 }
 
                 if (_ApiURL != null)
@@ -186,7 +186,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ApiURL>");
+                    sb.Append("<ApiURL/>");
                 }
 
                 return sb.ToString();

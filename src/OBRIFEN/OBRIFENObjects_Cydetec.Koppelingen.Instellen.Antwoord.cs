@@ -121,7 +121,7 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// A fixed field order, no escaping, and only a closing tag when a field is null.
+        /// A fixed field order, no escaping, and an empty element when a field is null.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -135,7 +135,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</CommunicatieStatus>");
+                    sb.Append("<CommunicatieStatus/>");
                 }
 
                 if (_StatusTekst != null)
@@ -144,7 +144,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 }
 
                 if (_UitgebreideStatus != null)
@@ -153,7 +153,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 }
 
                 if (_Transactiestatus != null)
@@ -162,7 +162,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Transactiestatus>");
+                    sb.Append("<Transactiestatus/>");
                 }
 
                 return sb.ToString();

@@ -180,8 +180,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A null field writes only a closing tag, with no matching opening tag.
-					res.Append("</ParentClass>");
+					// A null field writes an empty element.
+					res.Append("<ParentClass/>");
 				}
 				if (this._Veldnaam != null)
 				{
@@ -189,7 +189,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					res.Append("</Veldnaam>");
+					res.Append("<Veldnaam/>");
 				}
 				res.Append("<ParentId>" + Conversions.ToString(this._ParentId) + "</ParentId>");
 				if (this._NieuweWaarde != null)
@@ -198,7 +198,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					res.Append("</NieuweWaarde>");
+					res.Append("<NieuweWaarde/>");
 				}
 				return res.ToString();
 			}

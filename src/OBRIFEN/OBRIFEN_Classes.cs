@@ -258,7 +258,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    outputBuilder.Append(("</ZenderIP>"));
+                    outputBuilder.Append(("<ZenderIP/>"));
                 }
                 if (this._OntvangerEntiteit != null)
     
@@ -267,7 +267,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    outputBuilder.Append(("</OntvangerEntiteit>"));
+                    outputBuilder.Append(("<OntvangerEntiteit/>"));
                 }
                 // The fields are written in a fixed order: Identificatie, ZenderIP,
                 // OntvangerEntiteit, ContactId, Afgerond. Uitslagen is not written by this method.
@@ -688,7 +688,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    outputBuilder.Append(("</CommunicatieStatus>"));
+                    outputBuilder.Append(("<CommunicatieStatus/>"));
                 }
                 if (this._StatusTekst != null)
 
@@ -697,7 +697,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    outputBuilder.Append(("</StatusTekst>"));
+                    outputBuilder.Append(("<StatusTekst/>"));
                 }
                 if (this._UitgebreideStatus != null)
 
@@ -706,7 +706,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    outputBuilder.Append(("</UitgebreideStatus>"));
+                    outputBuilder.Append(("<UitgebreideStatus/>"));
                 }
                 if (this._Transactiestatus != null)
 
@@ -715,7 +715,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    outputBuilder.Append(("</Transactiestatus>"));
+                    outputBuilder.Append(("<Transactiestatus/>"));
                 }
                 outputBuilder.Append(("<ContactId>" + Conversions.ToString(this._ContactId) + "</ContactId>"));
                 return outputBuilder.ToString();

@@ -159,8 +159,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A null field writes only a closing tag.
-					res.Append("</CommunicatieStatus>");
+					// A null field writes an empty element.
+					res.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
@@ -168,7 +168,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					res.Append("</StatusTekst>");
+					res.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
@@ -176,7 +176,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					res.Append("</UitgebreideStatus>");
+					res.Append("<UitgebreideStatus/>");
 				}
 				if (this._ObjectId != null)
 				{
@@ -184,7 +184,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					res.Append("</ObjectId>");
+					res.Append("<ObjectId/>");
 				}
 				return res.ToString();
 			}

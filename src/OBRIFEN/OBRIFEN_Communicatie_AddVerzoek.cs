@@ -157,7 +157,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					res.Append("</ZenderIP>");
+					res.Append("<ZenderIP/>");
 				}
 				if (this._OntvangerEntiteit != null)
 				{
@@ -165,7 +165,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					res.Append("</OntvangerEntiteit>");
+					res.Append("<OntvangerEntiteit/>");
 				}
 				return res.ToString();
 			}

@@ -951,9 +951,9 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// For a null value only the closing tag is written. For example, with a null
-					// StatusTekst the fragment holds "</StatusTekst>" in that position.
-					p1.Append("</CommunicatieStatus>");
+					// For a null value an empty element is written. For example, with a null
+					// StatusTekst the fragment holds "<StatusTekst/>" in that position.
+					p1.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -961,7 +961,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					p1.Append("</StatusTekst>");
+					p1.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -969,7 +969,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					p1.Append("</UitgebreideStatus>");
+					p1.Append("<UitgebreideStatus/>");
 				}
 				return p1.ToString();
 			}

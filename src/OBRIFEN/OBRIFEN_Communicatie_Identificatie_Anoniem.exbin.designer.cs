@@ -2,8 +2,6 @@ namespace OBRIFEN {
 using System;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.ZMQCommander.Data.Internal;
-using Cydetec.ZMQCommander;
 using DataSet = System.Data.DataSet;
 
 public class OBRIFEN_Communicatie_Identificatie_Anoniem: OBRIFEN_Communicatie_Identificatie {

@@ -2,8 +2,6 @@ namespace OBRIFEN {
 using System;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.ZMQCommander.Data.Internal;
-using Cydetec.ZMQCommander;
 using DataSet = System.Data.DataSet;
 
 public class OBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord: OBRIFEN_Communicatie_Identificatie {
@@ -88,13 +86,13 @@ public class OBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord: OBRIFE
 				sb.Append("<Gebruikersnaam>" + this._Gebruikersnaam + "</Gebruikersnaam>");
 			}
 			else {
-				sb.Append("</Gebruikersnaam>");
+				sb.Append("<Gebruikersnaam/>");
 			}
 			if ((this._Wachtwoord != null)) {
 				sb.Append("<Wachtwoord>" + this._Wachtwoord + "</Wachtwoord>");
 			}
 			else {
-				sb.Append("</Wachtwoord>");
+				sb.Append("<Wachtwoord/>");
 			}
 			return sb.ToString();
 		}

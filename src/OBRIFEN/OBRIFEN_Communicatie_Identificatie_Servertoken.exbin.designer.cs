@@ -2,8 +2,6 @@ namespace OBRIFEN {
 using System;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.ZMQCommander.Data.Internal;
-using Cydetec.ZMQCommander;
 using DataSet = System.Data.DataSet;
 
 public class OBRIFEN_Communicatie_Identificatie_Servertoken: OBRIFEN_Communicatie_Identificatie {
@@ -70,7 +68,7 @@ public class OBRIFEN_Communicatie_Identificatie_Servertoken: OBRIFEN_Communicati
 				sb.Append("<Token>" + this._Token + "</Token>");
 			}
 			else {
-				sb.Append("</Token>");
+				sb.Append("<Token/>");
 			}
 			return sb.ToString();
 		}

@@ -178,8 +178,8 @@ namespace OBRIFEN
 
         /// <summary>
         /// The empty path renders only the three status fields. The Antwoorden list is not part of
-        /// this text. A null field writes only a closing tag, which matters to anyone parsing this
-        /// output. Any unknown path throws instead of falling back.
+        /// this text. A null field writes an empty element. Any unknown path throws instead of
+        /// falling back.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -192,7 +192,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VInnerText.Append("</CommunicatieStatus>");
+                    VInnerText.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst is object)
                 {
@@ -200,7 +200,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VInnerText.Append("</StatusTekst>");
+                    VInnerText.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus is object)
                 {
@@ -208,7 +208,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VInnerText.Append("</UitgebreideStatus>");
+                    VInnerText.Append("<UitgebreideStatus/>");
                 }
                 return VInnerText.ToString();
             }

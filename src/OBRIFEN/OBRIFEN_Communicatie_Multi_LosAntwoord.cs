@@ -176,7 +176,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VInnerText.Append("</AfkomstigVan>");
+                    VInnerText.Append("<AfkomstigVan/>");
                 }
                 // Unlike the other branches, this one does not check _Antwoord for null, so a
                 // missing response throws here.

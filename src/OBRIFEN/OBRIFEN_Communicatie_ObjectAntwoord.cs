@@ -187,7 +187,7 @@ namespace OBRIFEN
         #region XMLInnerText(Path)
 
         /// <summary>
-        /// A null field writes only a closing tag. An unknown path throws, unlike StringValue and
+        /// A null field writes an empty element. An unknown path throws, unlike StringValue and
         /// GetValue.
         /// </summary>
         public override string XMLInnerText(string Path)
@@ -201,7 +201,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VInnerText.Append("</CommunicatieStatus>");
+                    VInnerText.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst is object)
                 {
@@ -209,7 +209,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VInnerText.Append("</StatusTekst>");
+                    VInnerText.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus is object)
                 {
@@ -217,7 +217,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VInnerText.Append("</UitgebreideStatus>");
+                    VInnerText.Append("<UitgebreideStatus/>");
                 }
                 return VInnerText.ToString();
             }

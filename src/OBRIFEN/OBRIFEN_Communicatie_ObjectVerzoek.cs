@@ -167,9 +167,9 @@ namespace OBRIFEN
 		// This line dereferences _Identificatie without a null check, so it needs a non-null
 		// Identificatie.
 		b.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
-		if (_ZenderIP!=null) { b.Append("<ZenderIP>"+ _ZenderIP +"</ZenderIP>"); } else { b.Append("</ZenderIP>") ; }
-		if (_OntvangerEntiteit!=null) { b.Append("<OntvangerEntiteit>"+ _OntvangerEntiteit +"</OntvangerEntiteit>"); } else { b.Append("</OntvangerEntiteit>") ; }
-		if (_ObjectId!=null) { b.Append("<ObjectId>"+ _ObjectId +"</ObjectId>"); } else { b.Append("</ObjectId>") ; }
+		if (_ZenderIP!=null) { b.Append("<ZenderIP>"+ _ZenderIP +"</ZenderIP>"); } else { b.Append("<ZenderIP/>") ; }
+		if (_OntvangerEntiteit!=null) { b.Append("<OntvangerEntiteit>"+ _OntvangerEntiteit +"</OntvangerEntiteit>"); } else { b.Append("<OntvangerEntiteit/>") ; }
+		if (_ObjectId!=null) { b.Append("<ObjectId>"+ _ObjectId +"</ObjectId>"); } else { b.Append("<ObjectId/>") ; }
 		return b.ToString(); 
 		}
 			else if (Path =="/Identificatie" ) { if (_Identificatie!=null) {return "<Identificatie>"  + _Identificatie.XMLInnerText("")  + "</Identificatie>" ; } else { return "<Identificatie />\r\n" ; }}

@@ -221,7 +221,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</CommunicatieStatus>");
+                            sb.Append("<CommunicatieStatus/>");
                         }
 
                         if (_StatusTekst != null)
@@ -230,7 +230,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</StatusTekst>");
+                            sb.Append("<StatusTekst/>");
                         }
 
                         if (_UitgebreideStatus != null)
@@ -239,7 +239,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            sb.Append("</UitgebreideStatus>");
+                            sb.Append("<UitgebreideStatus/>");
                         }
 
                         return sb.ToString();

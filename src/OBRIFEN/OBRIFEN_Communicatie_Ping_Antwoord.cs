@@ -82,9 +82,9 @@ namespace OBRIFEN
 		if (Path =="" )
 		{
 		var b=new StringBuilder();
-		if (_CommunicatieStatus!=null) { b.Append("<CommunicatieStatus>"+ _CommunicatieStatus.EnumNaam +"</CommunicatieStatus>"); } else { b.Append("</CommunicatieStatus>") ; }
-		if (_StatusTekst!=null) { b.Append("<StatusTekst>"+ _StatusTekst +"</StatusTekst>"); } else { b.Append("</StatusTekst>") ; }
-		if (_UitgebreideStatus!=null) { b.Append("<UitgebreideStatus>"+ _UitgebreideStatus +"</UitgebreideStatus>"); } else { b.Append("</UitgebreideStatus>") ; }
+		if (_CommunicatieStatus!=null) { b.Append("<CommunicatieStatus>"+ _CommunicatieStatus.EnumNaam +"</CommunicatieStatus>"); } else { b.Append("<CommunicatieStatus/>") ; }
+		if (_StatusTekst!=null) { b.Append("<StatusTekst>"+ _StatusTekst +"</StatusTekst>"); } else { b.Append("<StatusTekst/>") ; }
+		if (_UitgebreideStatus!=null) { b.Append("<UitgebreideStatus>"+ _UitgebreideStatus +"</UitgebreideStatus>"); } else { b.Append("<UitgebreideStatus/>") ; }
 		return b.ToString(); 
 		}
 		if (Path =="/CommunicatieStatus" ) { if (_CommunicatieStatus!=null) {return _CommunicatieStatus.EnumNaam;} else { return ""; }}

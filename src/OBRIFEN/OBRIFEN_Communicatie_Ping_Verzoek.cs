@@ -84,8 +84,8 @@ namespace OBRIFEN
 		{
 		var b=new StringBuilder();
 		b.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
-		if (_ZenderIP!=null) { b.Append("<ZenderIP>"+ _ZenderIP +"</ZenderIP>"); } else { b.Append("</ZenderIP>") ; }
-		if (_OntvangerEntiteit!=null) { b.Append("<OntvangerEntiteit>"+ _OntvangerEntiteit +"</OntvangerEntiteit>"); } else { b.Append("</OntvangerEntiteit>") ; }
+		if (_ZenderIP!=null) { b.Append("<ZenderIP>"+ _ZenderIP +"</ZenderIP>"); } else { b.Append("<ZenderIP/>") ; }
+		if (_OntvangerEntiteit!=null) { b.Append("<OntvangerEntiteit>"+ _OntvangerEntiteit +"</OntvangerEntiteit>"); } else { b.Append("<OntvangerEntiteit/>") ; }
 		return b.ToString(); 
 		}
 			else if (Path =="/Identificatie" ) { if (_Identificatie!=null) {return "<Identificatie>"  + _Identificatie.XMLInnerText("")  + "</Identificatie>" ; } else { return "<Identificatie />\r\n" ; }}

@@ -192,12 +192,12 @@ using System.Web.UI.WebControls;
 				if (!(_ServerType == null)) {
 					buffer.Append("<ServerType>" + _ServerType + "</ServerType>");
 				} else {
-                    buffer.Append("</ServerType>");
+                    buffer.Append("<ServerType/>");
                 }
 				if (!(_URL == null)) {
 					buffer.Append("<URL>" + _URL + "</URL>");
 				} else {
-                    buffer.Append("</URL>");
+                    buffer.Append("<URL/>");
                 }
 				// The elements are written in a fixed order: ServerType, URL, Identificatie.
 				// Readers of this text depend on that order.

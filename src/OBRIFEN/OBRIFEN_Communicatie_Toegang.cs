@@ -226,17 +226,17 @@ using System.Web.UI.WebControls;
 				if (!(_BeschikbareFunctie == null)) {
 					buffer.Append("<BeschikbareFunctie>" + _BeschikbareFunctie.EnumNaam + "</BeschikbareFunctie>");
 				} else {
-                    buffer.Append("</BeschikbareFunctie>");
+                    buffer.Append("<BeschikbareFunctie/>");
                 }
 				if (!(_Beperkingen == null)) {
 					buffer.Append("<Beperkingen>" + _Beperkingen + "</Beperkingen>");
 				} else {
-                    buffer.Append("</Beperkingen>");
+                    buffer.Append("<Beperkingen/>");
                 }
 				if (!(_ZenderIP == null)) {
 					buffer.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
 				} else {
-                    buffer.Append("</ZenderIP>");
+                    buffer.Append("<ZenderIP/>");
                 }
 				return buffer.ToString();
 			} else if (Operators.CompareString(Path, "/Identificatie", false) == 0) {

@@ -438,7 +438,7 @@ namespace OBRIFEN
 					Item.Id = OBRIFEN.ModNewIds.NewId(OBRIFEN.enumOBRIFEN_Object.OBRIFEN_Communicatie_Transactie_Verzoek);
 				}
                 // Re-parents the item even if it belonged to another list.
-                Item.ParentObject = Parent;
+                Item.ParentObject = (BaseOBRIFENObject)Parent;
             }
    
             public void Remove(OBRIFEN_Communicatie_Transactie_Verzoek Item)

@@ -314,35 +314,35 @@ public class OZIS_Communicatie_Waarnemen_Verzoek : OBRIFEN_Communicatie_Verzoek 
 					if (_ZenderIP != null) {
 						 sb.Append("<ZenderIP>"+ _ZenderIP + "</ZenderIP>");
 					} else {
-						sb.Append("</ZenderIP>");
+						sb.Append("<ZenderIP/>");
 					}
 					if (_OntvangerEntiteit != null) {
 						 sb.Append("<OntvangerEntiteit>"+ _OntvangerEntiteit + "</OntvangerEntiteit>");
 					} else {
-						sb.Append("</OntvangerEntiteit>");
+						sb.Append("<OntvangerEntiteit/>");
 					}
 					sb.Append("<Zender>"+ _Zender.XMLInnerText("") + "</Zender>");
 					sb.Append("<Ontvanger>"+ _Ontvanger.XMLInnerText("") + "</Ontvanger>");
 					if (_KlantNummer != null) {
 						 sb.Append("<KlantNummer>"+ _KlantNummer + "</KlantNummer>");
 					} else {
-						sb.Append("</KlantNummer>");
+						sb.Append("<KlantNummer/>");
 					}
 					if (_BerichtType != null) {
 						 sb.Append("<BerichtType>"+ _BerichtType.EnumNaam + "</BerichtType>");
 					} else {
-						sb.Append("</BerichtType>");
+						sb.Append("<BerichtType/>");
 					}
 					if (_KetenzorgGroep != null) {
 						 sb.Append("<KetenzorgGroep>"+ _KetenzorgGroep.EnumNaam + "</KetenzorgGroep>");
 					} else {
-						sb.Append("</KetenzorgGroep>");
+						sb.Append("<KetenzorgGroep/>");
 					}
 					sb.Append("<Patient>"+ _Patient.XMLInnerText("") + "</Patient>");
 					if (_Transactie != null) {
 						 sb.Append("<Transactie>"+ _Transactie + "</Transactie>");
 					} else {
-						sb.Append("</Transactie>");
+						sb.Append("<Transactie/>");
 					}
 					return sb.ToString();;
 				case "/Identificatie" :

@@ -162,9 +162,9 @@ namespace OBRIFEN
 				StringBuilder _str = new StringBuilder();
 				// Unlike the branches below, this line reads _Identificatie with no null check.
 				_str.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
-				if (_ZenderIP != null) _str.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>"); else _str.Append("</ZenderIP>");
-				if (_OntvangerEntiteit != null) _str.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>"); else _str.Append("</OntvangerEntiteit>");
-				if (_ClassName != null) _str.Append("<ClassName>" + _ClassName + "</ClassName>"); else _str.Append("</ClassName>");
+				if (_ZenderIP != null) _str.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>"); else _str.Append("<ZenderIP/>");
+				if (_OntvangerEntiteit != null) _str.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>"); else _str.Append("<OntvangerEntiteit/>");
+				if (_ClassName != null) _str.Append("<ClassName>" + _ClassName + "</ClassName>"); else _str.Append("<ClassName/>");
 				_str.Append("<DoelId>" + _DoelId.ToString() + "</DoelId>");
 				return _str.ToString();
 			}

@@ -5,7 +5,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using System.Web.Services;
-using Cydetec;
 using Microsoft.VisualBasic;
 
 namespace OBRIFEN

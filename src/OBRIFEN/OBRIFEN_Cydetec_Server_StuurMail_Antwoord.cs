@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using OZBlib;
 
 namespace OBRIFEN
 {
@@ -370,9 +369,8 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    // A null field writes only a closing tag, for example "</ZenderIP>", with no
-                    // matching opening tag.
-                    VeldenWaarden.Append("</ZenderIP>");
+                    // A null field writes an empty element, for example "<ZenderIP/>".
+                    VeldenWaarden.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
@@ -380,7 +378,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VeldenWaarden.Append("</OntvangerEntiteit>");
+                    VeldenWaarden.Append("<OntvangerEntiteit/>");
                 }
                 if (_AfzenderEmail != null)
                 {
@@ -388,7 +386,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VeldenWaarden.Append("</AfzenderEmail>");
+                    VeldenWaarden.Append("<AfzenderEmail/>");
                 }
                 if (_AfzenderNaam != null)
                 {
@@ -396,7 +394,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VeldenWaarden.Append("</AfzenderNaam>");
+                    VeldenWaarden.Append("<AfzenderNaam/>");
                 }
                 if (_OntvangerEmail != null)
                 {
@@ -404,7 +402,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VeldenWaarden.Append("</OntvangerEmail>");
+                    VeldenWaarden.Append("<OntvangerEmail/>");
                 }
                 if (_OntvangerNaam != null)
                 {
@@ -412,7 +410,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VeldenWaarden.Append("</OntvangerNaam>");
+                    VeldenWaarden.Append("<OntvangerNaam/>");
                 }
                 if (_Onderwerp != null)
                 {
@@ -420,7 +418,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VeldenWaarden.Append("</Onderwerp>");
+                    VeldenWaarden.Append("<Onderwerp/>");
                 }
                 if (_Inhoud != null)
                 {
@@ -428,7 +426,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VeldenWaarden.Append("</Inhoud>");
+                    VeldenWaarden.Append("<Inhoud/>");
                 }
                 if (_Headers != null)
                 {
@@ -436,7 +434,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VeldenWaarden.Append("</Headers>");
+                    VeldenWaarden.Append("<Headers/>");
                 }
                 return VeldenWaarden.ToString();
             }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using OZBlib;
 
 namespace OBRIFEN
 {
@@ -156,7 +155,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// Lijst is not written out, so the XML holds only the three status fields; a null field
-        /// again writes only its closing tag.
+        /// again writes an empty element.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -169,7 +168,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VeldenWaarden.Append("</CommunicatieStatus>");
+                    VeldenWaarden.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null)
                 {
@@ -177,7 +176,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VeldenWaarden.Append("</StatusTekst>");
+                    VeldenWaarden.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null)
                 {
@@ -185,7 +184,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    VeldenWaarden.Append("</UitgebreideStatus>");
+                    VeldenWaarden.Append("<UitgebreideStatus/>");
                 }
                 return VeldenWaarden.ToString();
             }

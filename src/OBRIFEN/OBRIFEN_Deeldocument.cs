@@ -176,17 +176,17 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// The file content is left out of the XML, and a null field produces only a closing tag.
+		/// The file content is left out of the XML, and a null field produces an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (Path == "")
 			{
 				StringBuilder _str = new StringBuilder();
-				if (_MimeType != null) _str.Append("<MimeType>" + _MimeType.EnumNaam + "</MimeType>"); else _str.Append("</MimeType>");
-				if (_LokaalPad != null) _str.Append("<LokaalPad>" + _LokaalPad + "</LokaalPad>"); else _str.Append("</LokaalPad>");
-				if (_Identifier != null) _str.Append("<Identifier>" + _Identifier + "</Identifier>"); else _str.Append("</Identifier>");
-				if (_BestandsNaam != null) _str.Append("<BestandsNaam>" + _BestandsNaam + "</BestandsNaam>"); else _str.Append("</BestandsNaam>");
+				if (_MimeType != null) _str.Append("<MimeType>" + _MimeType.EnumNaam + "</MimeType>"); else _str.Append("<MimeType/>");
+				if (_LokaalPad != null) _str.Append("<LokaalPad>" + _LokaalPad + "</LokaalPad>"); else _str.Append("<LokaalPad/>");
+				if (_Identifier != null) _str.Append("<Identifier>" + _Identifier + "</Identifier>"); else _str.Append("<Identifier/>");
+				if (_BestandsNaam != null) _str.Append("<BestandsNaam>" + _BestandsNaam + "</BestandsNaam>"); else _str.Append("<BestandsNaam/>");
 				return _str.ToString();
 			}
 			else if (Path == "/MimeType")

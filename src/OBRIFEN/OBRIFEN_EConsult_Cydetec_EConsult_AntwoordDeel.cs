@@ -127,7 +127,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Result.Append("</ICPC>");
+					Result.Append("<ICPC/>");
 				}
 
 				return Result.ToString();

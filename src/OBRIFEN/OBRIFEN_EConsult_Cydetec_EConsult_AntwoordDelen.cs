@@ -160,7 +160,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Result.Append("</BronEntiteit>");
+					Result.Append("<BronEntiteit/>");
 				}
 				if (_ObjectType != null)
 				{
@@ -168,7 +168,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Result.Append("</ObjectType>");
+					Result.Append("<ObjectType/>");
 				}
 				// In the full text the date goes through Conversions.ToString, so its format
 				// follows the current culture, not the XML form used for the /VersieDatum path.

@@ -122,7 +122,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Result.Append("</CommunicatieStatus>");
+					Result.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -132,7 +132,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Result.Append("</StatusTekst>");
+					Result.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -140,7 +140,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Result.Append("</UitgebreideStatus>");
+					Result.Append("<UitgebreideStatus/>");
 				}
 
 				return Result.ToString();

@@ -207,19 +207,19 @@ namespace OBRIFEN {
                     txt.Append(("<ZenderIP>" + (_ZenderIP + "</ZenderIP>")));
                 }
                 else {
-                    txt.Append("</ZenderIP>");
+                    txt.Append("<ZenderIP/>");
                 }
                 if ((_OntvangerEntiteit != null)) {
                     txt.Append(("<OntvangerEntiteit>" + (_OntvangerEntiteit + "</OntvangerEntiteit>")));
                 }
                 else {
-                    txt.Append("</OntvangerEntiteit>");
+                    txt.Append("<OntvangerEntiteit/>");
                 }
                 if ((_Query != null)) {
                     txt.Append(("<Query>" + (_Query + "</Query>")));
                 }
                 else {
-                    txt.Append("</Query>");
+                    txt.Append("<Query/>");
                 }
                 return txt.ToString();
             }
@@ -544,19 +544,19 @@ namespace OBRIFEN {
                     txt.Append(("<CommunicatieStatus>" + (_CommunicatieStatus.EnumNaam + "</CommunicatieStatus>")));
                 }
                 else {
-                    txt.Append("</CommunicatieStatus>");
+                    txt.Append("<CommunicatieStatus/>");
                 }
                 if ((_StatusTekst != null)) {
                     txt.Append(("<StatusTekst>" + (_StatusTekst + "</StatusTekst>")));
                 }
                 else {
-                    txt.Append("</StatusTekst>");
+                    txt.Append("<StatusTekst/>");
                 }
                 if ((_UitgebreideStatus != null)) {
                     txt.Append(("<UitgebreideStatus>" + (_UitgebreideStatus + "</UitgebreideStatus>")));
                 }
                 else {
-                    txt.Append("</UitgebreideStatus>");
+                    txt.Append("<UitgebreideStatus/>");
                 }
                 return txt.ToString();
             }

@@ -133,7 +133,7 @@ namespace OBRIFEN
 			}
 			else
 			{
-				sb.Append("</CommunicatieStatus>");
+				sb.Append("<CommunicatieStatus/>");
             }
             if (this._StatusTekst != null)
 			{
@@ -141,7 +141,7 @@ namespace OBRIFEN
 			}
 			else
 			{
-				sb.Append("</StatusTekst>");
+				sb.Append("<StatusTekst/>");
             }
             if (this._UitgebreideStatus != null)
 			{
@@ -149,7 +149,7 @@ namespace OBRIFEN
 			}
 			else
 			{
-				sb.Append("</UitgebreideStatus>");
+				sb.Append("<UitgebreideStatus/>");
             }
             if (this._Transactiestatus != null)
 			{
@@ -157,7 +157,7 @@ namespace OBRIFEN
 			}
 			else
 			{
-				sb.Append("</Transactiestatus>");
+				sb.Append("<Transactiestatus/>");
             }
 			return sb.ToString();
 		}

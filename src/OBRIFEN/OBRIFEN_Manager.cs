@@ -1,8 +1,8 @@
 using System;
+using Microsoft.VisualBasic.CompilerServices;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using OBRIFENInterfaces;
 using System.Management;
 using System.Text;
 using System.Xml.Serialization;
@@ -209,7 +209,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-				    S.Append("</ZenderIP>");
+				    S.Append("<ZenderIP/>");
 				}
 				if ( _OntvangerEntiteit != null)
 				{
@@ -217,7 +217,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-				    S.Append("</OntvangerEntiteit>");
+				    S.Append("<OntvangerEntiteit/>");
 				}
 
 				return S.ToString();
@@ -595,7 +595,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-				    S.Append("</ZenderIP>");
+				    S.Append("<ZenderIP/>");
 				}
 				if ( _OntvangerEntiteit != null)
 				{
@@ -603,7 +603,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-				    S.Append("</OntvangerEntiteit>");
+				    S.Append("<OntvangerEntiteit/>");
 				}
                 // ContactId is always written, even when it is 0. ProtocolId is written only when
                 // it is not null.
@@ -614,7 +614,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-                    S.Append("</ProtocolId>");
+                    S.Append("<ProtocolId/>");
 				}
 
 				return S.ToString();
@@ -1072,7 +1072,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-				    S.Append("</ZenderIP>");
+				    S.Append("<ZenderIP/>");
 				}
 				if ( _OntvangerEntiteit != null)
 				{
@@ -1080,7 +1080,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-				    S.Append("</OntvangerEntiteit>");
+				    S.Append("<OntvangerEntiteit/>");
 				}
                 S.Append("<PatientAdministratief>" + _PatientAdministratief.XMLInnerText("") + "</PatientAdministratief>");
 

@@ -119,12 +119,12 @@ namespace OBRIFEN
 					// characters changes the produced XML.
 					sb.Append("<MetaNaam>" + _MetaNaam + "</MetaNaam>");
 				} else {
-					sb.Append("</MetaNaam>");
+					sb.Append("<MetaNaam/>");
 				}
 				if (_MetaWaarde != null) {
 					sb.Append("<MetaWaarde>" + _MetaWaarde + "</MetaWaarde>");
 				} else {
-					sb.Append("</MetaWaarde>");
+					sb.Append("<MetaWaarde/>");
 				}
 				return sb.ToString();
 			} else if (Path == "/MetaNaam") {

@@ -128,7 +128,7 @@ namespace OBRIFEN
 		
 		/// <summary>
 		/// Values are written without XML escaping, so a name containing "&lt;" or "&amp;" produces
-		/// invalid XML. A null field gives only a closing tag.
+		/// invalid XML. A null field gives an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -142,7 +142,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OrganisatieNaam>");
+					sb.Append("<OrganisatieNaam/>");
 				}
 				if ((this._Code != null))
 				{
@@ -151,7 +151,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Code>");
+					sb.Append("<Code/>");
 				}
 				return sb.ToString();
 			}

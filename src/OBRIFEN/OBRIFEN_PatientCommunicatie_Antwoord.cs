@@ -129,7 +129,7 @@ namespace OBRIFEN
 		
 		/// <summary>
 		/// Status values go out by name (EnumNaam). Text is not escaped, and a null field gives
-		/// only a closing tag.
+		/// an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -143,7 +143,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</CommunicatieStatus>");
+					sb.Append("<CommunicatieStatus/>");
 				}
 				if ((this._StatusTekst != null))
 				{
@@ -152,7 +152,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</StatusTekst>");
+					sb.Append("<StatusTekst/>");
 				}
 				if ((this._UitgebreideStatus != null))
 				{
@@ -161,7 +161,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus/>");
 				}
 				return sb.ToString();
 			}

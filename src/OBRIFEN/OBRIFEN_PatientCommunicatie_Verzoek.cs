@@ -183,7 +183,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ZenderIP>");
+					sb.Append("<ZenderIP/>");
 				}
 				if ((this._OntvangerEntiteit != null))
 				{
@@ -192,7 +192,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit/>");
 				}
 				sb.Append(("<PatientId>" 
 								+ (Conversions.ToString(this._PatientId) + "</PatientId>")));

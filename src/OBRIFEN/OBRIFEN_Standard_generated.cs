@@ -248,7 +248,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _sb.Append("</ZenderIP>");
+                    _sb.Append("<ZenderIP/>");
                 }
                 if ((this._OntvangerEntiteit != null))
                 {
@@ -256,7 +256,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _sb.Append("</OntvangerEntiteit>");
+                    _sb.Append("<OntvangerEntiteit/>");
                 }
                 return _sb.ToString();
             }
@@ -609,7 +609,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _sb.Append("</ZenderIP>");
+                    _sb.Append("<ZenderIP/>");
                 }
                 if ((this._OntvangerEntiteit != null))
                 {
@@ -617,7 +617,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _sb.Append("</OntvangerEntiteit>");
+                    _sb.Append("<OntvangerEntiteit/>");
                 }
                 return _sb.ToString();
             }
@@ -937,7 +937,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _sb.Append("</ZenderIP>");
+                    _sb.Append("<ZenderIP/>");
                 }
                 if ((this._OntvangerEntiteit != null))
                 {
@@ -945,7 +945,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    _sb.Append("</OntvangerEntiteit>");
+                    _sb.Append("<OntvangerEntiteit/>");
                 }
                 return _sb.ToString();
             }

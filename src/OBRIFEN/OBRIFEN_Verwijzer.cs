@@ -235,37 +235,36 @@ namespace OBRIFEN
 			{
 				StringBuilder str = new StringBuilder();
 
-				// A null field is written as a lone closing tag, not as an empty element, so
-				// output with null fields is not well-formed XML on its own.
+				// A null field is written as an empty element.
 				if (this._Naam != null)
 				str.Append("<Naam>" + this._Naam + "</Naam>");
 				else
-				str.Append("</Naam>");
+				str.Append("<Naam/>");
 
 				if (this._Telefoonnummer != null)
 				str.Append("<Telefoonnummer>" + this._Telefoonnummer + "</Telefoonnummer>");
 				else
-				str.Append("</Telefoonnummer>");
+				str.Append("<Telefoonnummer/>");
 
 				if (this._Email != null)
 				str.Append("<Email>" + this._Email + "</Email>");
 				else
-				str.Append("</Email>");
+				str.Append("<Email/>");
 
 				if (this._BIG != null)
 				str.Append("<BIG>" + this._BIG + "</BIG>");
 				else
-				str.Append("</BIG>");
+				str.Append("<BIG/>");
 
 				if (this._AGBZorgverlener != null)
 				str.Append("<AGBZorgverlener>" + this._AGBZorgverlener + "</AGBZorgverlener>");
 				else
-				str.Append("</AGBZorgverlener>");
+				str.Append("<AGBZorgverlener/>");
 
 				if (this._UZI != null)
 				str.Append("<UZI>" + this._UZI + "</UZI>");
 				else
-				str.Append("</UZI>");
+				str.Append("<UZI/>");
 
 				return str.ToString();
 			}
@@ -458,7 +457,7 @@ namespace OBRIFEN
 			// base.Add, so the item is already in the list when its id changes.
 			if (Item.Id==-1) Item.Id = OBRIFEN.ModNewIds.NewId(enumOBRIFEN_Object.OBRIFEN_Verwijzer);
 			// Ownership follows the list: every added item points at the list's Parent.
-			Item.ParentObject = this.Parent;
+			Item.ParentObject = (BaseOBRIFENObject)this.Parent;
 		}
 
 		public void Remove(OBRIFEN_Verwijzer Item)

@@ -155,7 +155,7 @@ namespace OBRIFEN
 		}
 		else
 		{
-		ReturnValue.Append("</ParentClass>");
+		ReturnValue.Append("<ParentClass/>");
 		}
 		if (this._Veldnaam != null)
 		{
@@ -163,7 +163,7 @@ namespace OBRIFEN
 		}
 		else
 		{
-		ReturnValue.Append("</Veldnaam>");
+		ReturnValue.Append("<Veldnaam/>");
 		}
 		// The ints are always written, with 0 when never set.
 		ReturnValue.Append("<ParentId>" + this._ParentId.ToString() + "</ParentId>");

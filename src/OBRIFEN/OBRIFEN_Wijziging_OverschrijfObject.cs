@@ -169,23 +169,23 @@ namespace OBRIFEN
 			{
 				StringBuilder str = new StringBuilder();
 
-				// A null string field is written as a lone closing tag. XML is embedded raw, so
+				// A null string field is written as an empty element. XML is embedded raw, so
 				// the payload markup becomes child elements instead of escaped text.
 				if (this._ParentClass != null)
 				str.Append("<ParentClass>" + this._ParentClass + "</ParentClass>");
 				else
-				str.Append("</ParentClass>");
+				str.Append("<ParentClass/>");
 
 				if (this._Veldnaam != null)
 				str.Append("<Veldnaam>" + this._Veldnaam + "</Veldnaam>");
 				else
-				str.Append("</Veldnaam>");
+				str.Append("<Veldnaam/>");
 
 				str.Append("<ParentId>" + this._ParentId.ToString() + "</ParentId>");
 				if (this._XML != null)
 				str.Append("<XML>" + this._XML + "</XML>");
 				else
-				str.Append("</XML>");
+				str.Append("<XML/>");
 
 				return str.ToString();
 			}
@@ -318,7 +318,7 @@ namespace OBRIFEN
 			// Items with id -1 get a new id after they are added, and then take the list's parent
 			// as their ParentObject.
 			if (Item.Id==-1) Item.Id = OBRIFEN.ModNewIds.NewId(enumOBRIFEN_Object.OBRIFEN_Wijziging_OverschrijfObject);
-			Item.ParentObject = this.Parent;
+			Item.ParentObject = (BaseOBRIFENObject)this.Parent;
 		}
 
 		public void Remove(OBRIFEN_Wijziging_OverschrijfObject Item)

@@ -160,7 +160,7 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// The XML payload is embedded unescaped, and a null field becomes a lone closing tag.
+		/// The XML payload is embedded unescaped, and a null field becomes an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -171,18 +171,18 @@ namespace OBRIFEN
 				if (this._ParentClass != null)
 				str.Append("<ParentClass>" + this._ParentClass + "</ParentClass>");
 				else
-				str.Append("</ParentClass>");
+				str.Append("<ParentClass/>");
 
 				if (this._Veldnaam != null)
 				str.Append("<Veldnaam>" + this._Veldnaam + "</Veldnaam>");
 				else
-				str.Append("</Veldnaam>");
+				str.Append("<Veldnaam/>");
 
 				str.Append("<ParentId>" + this._ParentId.ToString() + "</ParentId>");
 				if (this._XML != null)
 				str.Append("<XML>" + this._XML + "</XML>");
 				else
-				str.Append("</XML>");
+				str.Append("<XML/>");
 
 				return str.ToString();
 			}
@@ -311,7 +311,7 @@ namespace OBRIFEN
 			// An item with id -1 gets a fresh id; every added item is re-parented to this list's
 			// Parent.
 			if (Item.Id==-1) Item.Id = OBRIFEN.ModNewIds.NewId(enumOBRIFEN_Object.OBRIFEN_Wijziging_VoegToe);
-			Item.ParentObject = this.Parent;
+			Item.ParentObject = (BaseOBRIFENObject)this.Parent;
 		}
 
 		public void Remove(OBRIFEN_Wijziging_VoegToe Item)

@@ -31,7 +31,7 @@ namespace OBRIFEN
                 Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.OBRIFEN_Communicatie_Verzoek);
             // Every item added through this method is attached to the list's parent, so an item
             // moved between lists ends up pointing at the last list it was added to.
-            Item.ParentObject = Parent;
+            Item.ParentObject = (BaseOBRIFENObject)Parent;
         }
 
         public void Remove(OBRIFEN_Communicatie_Verzoek Item)
@@ -240,7 +240,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append(@"</CommunicatieStatus>");
+                    sb.Append(@"<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null)
                 {
@@ -248,7 +248,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append(@"</StatusTekst>");
+                    sb.Append(@"<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null)
                 {
@@ -256,7 +256,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append(@"</UitgebreideStatus>");
+                    sb.Append(@"<UitgebreideStatus/>");
                 }
                 sb.Append(@"<BeschikbareFuncties>");
                 sb.Append(@"</BeschikbareFuncties>");
@@ -266,7 +266,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append(@"</Naam>");
+                    sb.Append(@"<Naam/>");
                 }
                 return sb.ToString();
             }
@@ -440,7 +440,7 @@ namespace OBRIFEN
             base.Add(Item);
             if (Item.Id == -1)
                 Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.OBRIFEN_Communicatie_WieBenIk_Antwoord);
-            Item.ParentObject = Parent;
+            Item.ParentObject = (BaseOBRIFENObject)Parent;
         }
 
         public void Remove(OBRIFEN_Communicatie_WieBenIk_Antwoord Item)
@@ -570,7 +570,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append(@"</ZenderIP>");
+                    sb.Append(@"<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
@@ -578,7 +578,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append(@"</OntvangerEntiteit>");
+                    sb.Append(@"<OntvangerEntiteit/>");
                 }
                 return sb.ToString();
             }
@@ -725,7 +725,7 @@ namespace OBRIFEN
             base.Add(Item);
             if (Item.Id == -1)
                 Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.OBRIFEN_Communicatie_WieBenIk_Verzoek);
-            Item.ParentObject = Parent;
+            Item.ParentObject = (BaseOBRIFENObject)Parent;
         }
 
         public void Remove(OBRIFEN_Communicatie_WieBenIk_Verzoek Item)
@@ -847,7 +847,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append(@"</CommunicatieStatus>");
+                    sb.Append(@"<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null)
                 {
@@ -855,7 +855,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append(@"</StatusTekst>");
+                    sb.Append(@"<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null)
                 {
@@ -863,7 +863,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append(@"</UitgebreideStatus>");
+                    sb.Append(@"<UitgebreideStatus/>");
                 }
                 if (_Transactiestatus != null)
                 {
@@ -871,7 +871,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append(@"</Transactiestatus>");
+                    sb.Append(@"<Transactiestatus/>");
                 }
                 return sb.ToString();
             }
@@ -1030,7 +1030,7 @@ namespace OBRIFEN
             base.Add(Item);
             if (Item.Id == -1)
                 Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.OBRIFEN_Communicatie_Wijzigingen_Antwoord);
-            Item.ParentObject = Parent;
+            Item.ParentObject = (BaseOBRIFENObject)Parent;
         }
 
         public void Remove(OBRIFEN_Communicatie_Wijzigingen_Antwoord Item)

@@ -341,7 +341,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					_result.Append("</Tekst>");
+					_result.Append("<Tekst/>");
 				}
 				if ((this._SOEP != null))
 				{
@@ -350,7 +350,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					_result.Append("</SOEP>");
+					_result.Append("<SOEP/>");
 				}
 				_result.Append(("<RegelNummer>" 
 								+ (System.Convert.ToString(this._RegelNummer) + "</RegelNummer>")));
@@ -823,7 +823,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					_result.Append("</Tekst>");
+					_result.Append("<Tekst/>");
 				}
 				if ((this._SOEP != null))
 				{
@@ -832,7 +832,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					_result.Append("</SOEP>");
+					_result.Append("<SOEP/>");
 				}
 				_result.Append(("<RegelNummer>" 
 								+ (System.Convert.ToString(this._RegelNummer) + "</RegelNummer>")));
@@ -843,7 +843,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					_result.Append("</ICPC>");
+					_result.Append("<ICPC/>");
 				}
 				return _result.ToString();
 			}
@@ -1260,7 +1260,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					_result.Append("</Tractusletter>");
+					_result.Append("<Tractusletter/>");
 				}
 				_result.Append(("<AlleenNaam>" 
 								+ (System.Convert.ToString(this._AlleenNaam) + "</AlleenNaam>")));

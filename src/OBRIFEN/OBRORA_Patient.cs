@@ -425,7 +425,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            w.Append("</PatientBSN>");
+                            w.Append("<PatientBSN/>");
                         }
                         if (_PatientNaam != null)
                         {
@@ -433,7 +433,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            w.Append("</PatientNaam>");
+                            w.Append("<PatientNaam/>");
                         }
                         if (_PatientGeslacht != null)
                         {
@@ -442,7 +442,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            w.Append("</PatientGeslacht>");
+                            w.Append("<PatientGeslacht/>");
                         }
                         // The date is formatted through the Visual Basic conversion, whose output
                         // follows the current culture. It is not the XmlConvert form used by the
@@ -454,7 +454,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            w.Append("</PatientStraat>");
+                            w.Append("<PatientStraat/>");
                         }
                         if (_PatientHuisnummer != null)
                         {
@@ -462,7 +462,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            w.Append("</PatientHuisnummer>");
+                            w.Append("<PatientHuisnummer/>");
                         }
                         if (_PatientHuisnummerToevoeging != null)
                         {
@@ -470,7 +470,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            w.Append("</PatientHuisnummerToevoeging>");
+                            w.Append("<PatientHuisnummerToevoeging/>");
                         }
                         if (_PatientPostcode != null)
                         {
@@ -478,7 +478,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            w.Append("</PatientPostcode>");
+                            w.Append("<PatientPostcode/>");
                         }
                         if (_PatientWoonplaats != null)
                         {
@@ -486,7 +486,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            w.Append("</PatientWoonplaats>");
+                            w.Append("<PatientWoonplaats/>");
                         }
                         if (_PatientTelefoonnummer != null)
                         {
@@ -494,7 +494,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            w.Append("</PatientTelefoonnummer>");
+                            w.Append("<PatientTelefoonnummer/>");
                         }
                         if (_PatientEmail != null)
                         {
@@ -502,7 +502,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            w.Append("</PatientEmail>");
+                            w.Append("<PatientEmail/>");
                         }
                         if (_PatientVerzekeraar != null)
                         {
@@ -510,7 +510,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            w.Append("</PatientVerzekeraar>");
+                            w.Append("<PatientVerzekeraar/>");
                         }
                         if (_PatientPolis != null)
                         {
@@ -518,7 +518,7 @@ namespace OBRIFEN
                         }
                         else
                         {
-                            w.Append("</PatientPolis>");
+                            w.Append("<PatientPolis/>");
                         }
                         return w.ToString();
                     }

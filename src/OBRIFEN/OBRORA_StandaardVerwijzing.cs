@@ -701,7 +701,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</VerwijzingID>");
+					SB.Append("<VerwijzingID/>");
 				}
 				// Conversions.ToString formats the date with the current culture.
 				SB.Append("<DatumAanmaak>" + Conversions.ToString(_DatumAanmaak) + "</DatumAanmaak>");
@@ -711,7 +711,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</RedenVerwijzen>");
+					SB.Append("<RedenVerwijzen/>");
 				}
 				// Verwijzer, Patient and LabAanvraag are called without a null check here, unlike
 				// the single-path branches below.
@@ -724,7 +724,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</PraktijkAdres>");
+					SB.Append("<PraktijkAdres/>");
 				}
 				if (this._MedewerkerNaam != null)
 				{
@@ -732,7 +732,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</MedewerkerNaam>");
+					SB.Append("<MedewerkerNaam/>");
 				}
 				if (this._MedewerkerEmail != null)
 				{
@@ -740,7 +740,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</MedewerkerEmail>");
+					SB.Append("<MedewerkerEmail/>");
 				}
 				if (this._Specialisme != null)
 				{
@@ -748,7 +748,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Specialisme>");
+					SB.Append("<Specialisme/>");
 				}
 				if (this._VerwijzingNaarSpecifiek != null)
 				{
@@ -756,7 +756,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</VerwijzingNaarSpecifiek>");
+					SB.Append("<VerwijzingNaarSpecifiek/>");
 				}
 				if (this._LokatieToelichting != null)
 				{
@@ -764,7 +764,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</LokatieToelichting>");
+					SB.Append("<LokatieToelichting/>");
 				}
 				if (this._Urgentie != null)
 				{
@@ -772,7 +772,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Urgentie>");
+					SB.Append("<Urgentie/>");
 				}
 				if (this._UrgentieToelichting != null)
 				{
@@ -780,7 +780,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</UrgentieToelichting>");
+					SB.Append("<UrgentieToelichting/>");
 				}
 				if (this._Inleiding != null)
 				{
@@ -788,7 +788,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Inleiding>");
+					SB.Append("<Inleiding/>");
 				}
 				if (this._AanvullendeAnamnese != null)
 				{
@@ -796,7 +796,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</AanvullendeAnamnese>");
+					SB.Append("<AanvullendeAnamnese/>");
 				}
 				if (this._AanvullendeOnderzoeksgegevens != null)
 				{
@@ -804,7 +804,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</AanvullendeOnderzoeksgegevens>");
+					SB.Append("<AanvullendeOnderzoeksgegevens/>");
 				}
 				if (this._DiagnostischeOverwegingen != null)
 				{
@@ -812,7 +812,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</DiagnostischeOverwegingen>");
+					SB.Append("<DiagnostischeOverwegingen/>");
 				}
 				if (this._ICPC != null)
 				{
@@ -820,7 +820,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</ICPC>");
+					SB.Append("<ICPC/>");
 				}
 				if (this._Hulpvraag != null)
 				{
@@ -828,7 +828,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Hulpvraag>");
+					SB.Append("<Hulpvraag/>");
 				}
 				if (this._ActieveMedicatie != null)
 				{
@@ -836,7 +836,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</ActieveMedicatie>");
+					SB.Append("<ActieveMedicatie/>");
 				}
 				if (this._Episoden != null)
 				{
@@ -844,7 +844,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Episoden>");
+					SB.Append("<Episoden/>");
 				}
 				if (this._Contraindicaties != null)
 				{
@@ -852,7 +852,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Contraindicaties>");
+					SB.Append("<Contraindicaties/>");
 				}
 				if (this._Attentieregels != null)
 				{
@@ -860,7 +860,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Attentieregels>");
+					SB.Append("<Attentieregels/>");
 				}
 				if (this._Journaal != null)
 				{
@@ -868,7 +868,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Journaal>");
+					SB.Append("<Journaal/>");
 				}
 				SB.Append("<LabAanvraag>" + this._LabAanvraag.XMLInnerText("") + "</LabAanvraag>");
 				return SB.ToString();

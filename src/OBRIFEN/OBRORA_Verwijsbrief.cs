@@ -293,14 +293,14 @@ namespace OBRIFEN
                 if (_VerwijzingID != null)
                     sb.Append("<VerwijzingID>" + _VerwijzingID + "</VerwijzingID>");
                 else
-                    sb.Append("</VerwijzingID>");
+                    sb.Append("<VerwijzingID/>");
                 // In the full-text form the date uses VB conversion text, not the XmlConvert form
                 // used for the "/DatumAanmaak" path.
                 sb.Append("<DatumAanmaak>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_DatumAanmaak) + "</DatumAanmaak>");
                 if (_RedenVerwijzen != null)
                     sb.Append("<RedenVerwijzen>" + _RedenVerwijzen + "</RedenVerwijzen>");
                 else
-                    sb.Append("</RedenVerwijzen>");
+                    sb.Append("<RedenVerwijzen/>");
                 // Referrer and patient are used without a null check here, unlike the single-path
                 // branches below.
                 sb.Append("<Verwijzer>" + _Verwijzer.XMLInnerText("") + "</Verwijzer>");

@@ -250,23 +250,23 @@ namespace OBRIFEN
                 if (_Naam != null)
                     sb.Append("<Naam>" + _Naam + "</Naam>");
                 else
-                    sb.Append("</Naam>");
+                    sb.Append("<Naam/>");
                 if (_Telefoonnummer != null)
                     sb.Append("<Telefoonnummer>" + _Telefoonnummer + "</Telefoonnummer>");
                 else
-                    sb.Append("</Telefoonnummer>");
+                    sb.Append("<Telefoonnummer/>");
                 if (_Email != null)
                     sb.Append("<Email>" + _Email + "</Email>");
                 else
-                    sb.Append("</Email>");
+                    sb.Append("<Email/>");
                 if (_Praktijknaam != null)
                     sb.Append("<Praktijknaam>" + _Praktijknaam + "</Praktijknaam>");
                 else
-                    sb.Append("</Praktijknaam>");
+                    sb.Append("<Praktijknaam/>");
                 if (_PraktijkAGB != null)
                     sb.Append("<PraktijkAGB>" + _PraktijkAGB + "</PraktijkAGB>");
                 else
-                    sb.Append("</PraktijkAGB>");
+                    sb.Append("<PraktijkAGB/>");
                 return sb.ToString();
             }
             else if (Path == "/Naam")

@@ -156,32 +156,32 @@ namespace OBRIFEN
 				if (_CommunicatieStatus != null) {
 					tmp.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				} else {
-					tmp.Append("</CommunicatieStatus>"); 
+					tmp.Append("<CommunicatieStatus/>"); 
 				}
 				if (_StatusTekst != null) {
 					tmp.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
 				} else {
-					tmp.Append("</StatusTekst>"); 
+					tmp.Append("<StatusTekst/>"); 
 				}
 				if (_UitgebreideStatus != null) {
 					tmp.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
 				} else {
-					tmp.Append("</UitgebreideStatus>"); 
+					tmp.Append("<UitgebreideStatus/>"); 
 				}
 				if (_BerichtType != null) {
 					tmp.Append("<BerichtType>" + _BerichtType.EnumNaam + "</BerichtType>");
 				} else {
-					tmp.Append("</BerichtType>"); 
+					tmp.Append("<BerichtType/>"); 
 				}
 				if (_Inhoud != null) {
 					tmp.Append("<Inhoud>" + _Inhoud + "</Inhoud>");
 				} else {
-					tmp.Append("</Inhoud>"); 
+					tmp.Append("<Inhoud/>"); 
 				}
 				if (_Transactie != null) {
 					tmp.Append("<Transactie>" + _Transactie + "</Transactie>");
 				} else {
-					tmp.Append("</Transactie>"); 
+					tmp.Append("<Transactie/>"); 
 				}
 				return tmp.ToString();
 			} else if (Path == "/CommunicatieStatus") {

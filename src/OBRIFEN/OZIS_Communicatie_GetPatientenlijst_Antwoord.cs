@@ -133,7 +133,7 @@ namespace OBRIFEN {
         }
         /// <summary>
         /// With Path "", only the three status fields are rendered and the list is not. A null
-        /// field writes just its closing tag.
+        /// field writes an empty element.
         /// </summary>
         public override string XMLInnerText(string Path) {
             switch (Path ?? "") {
@@ -142,17 +142,17 @@ namespace OBRIFEN {
                     if ((_CommunicatieStatus != null)) {
                         Result.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                     } else {
-                        Result.Append("</CommunicatieStatus>");
+                        Result.Append("<CommunicatieStatus/>");
                     }
                     if ((_StatusTekst != null)) {
                         Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
                     } else {
-                        Result.Append("</StatusTekst>");
+                        Result.Append("<StatusTekst/>");
                     }
                     if ((_UitgebreideStatus != null)) {
                         Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
                     } else {
-                        Result.Append("</UitgebreideStatus>");
+                        Result.Append("<UitgebreideStatus/>");
                     }
                     return Result.ToString();
                 case "/CommunicatieStatus":

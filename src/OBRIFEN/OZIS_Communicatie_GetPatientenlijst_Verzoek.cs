@@ -143,12 +143,12 @@ namespace OBRIFEN {
                     if ((_ZenderIP != null)) {
                         Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
                     } else {
-                        Result.Append("</ZenderIP>");
+                        Result.Append("<ZenderIP/>");
                     }
                     if ((_OntvangerEntiteit != null)) {
                         Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
                     } else {
-                        Result.Append("</OntvangerEntiteit>");
+                        Result.Append("<OntvangerEntiteit/>");
                     }
                     if ((_AGBPraktijk != null)) {
                         // The value is written with a leading underscore, so
@@ -156,13 +156,13 @@ namespace OBRIFEN {
                         // "x" without it.
                         Result.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
                     } else {
-                        Result.Append("</AGBPraktijk>");
+                        Result.Append("<AGBPraktijk/>");
                     }
                     if ((_AGBZorgverlener != null)) {
                         // The same underscore prefix is written here as for AGBPraktijk.
                         Result.Append("<AGBZorgverlener>_" + AGBZorgverlener + "</AGBZorgverlener>");
                     } else {
-                        Result.Append("</AGBZorgverlener>");
+                        Result.Append("<AGBZorgverlener/>");
                     }
                     return Result.ToString();
                 case "/Identificatie":

@@ -96,8 +96,8 @@ namespace OBRIFEN {
             }
         }
         /// <summary>
-        /// With Path "", all four fields are rendered in fixed order. A null field writes only its
-        /// closing tag.
+        /// With Path "", all four fields are rendered in fixed order. A null field writes an empty
+        /// element.
         /// </summary>
         public override string XMLInnerText(string Path) {
             switch (Path ?? "") {
@@ -106,22 +106,22 @@ namespace OBRIFEN {
                     if ((_CommunicatieStatus != null)) {
                         Result.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                     } else {
-                        Result.Append("</CommunicatieStatus>");
+                        Result.Append("<CommunicatieStatus/>");
                     }
                     if ((_StatusTekst != null)) {
                         Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
                     } else {
-                        Result.Append("</StatusTekst>");
+                        Result.Append("<StatusTekst/>");
                     }
                     if ((_UitgebreideStatus != null)) {
                         Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
                     } else {
-                        Result.Append("</UitgebreideStatus>");
+                        Result.Append("<UitgebreideStatus/>");
                     }
                     if ((_Transactiestatus != null)) {
                         Result.Append("<Transactiestatus>" + _Transactiestatus.EnumNaam + "</Transactiestatus>");
                     } else {
-                        Result.Append("</Transactiestatus>");
+                        Result.Append("<Transactiestatus/>");
                     }
                     return Result.ToString();
                 case "/CommunicatieStatus":

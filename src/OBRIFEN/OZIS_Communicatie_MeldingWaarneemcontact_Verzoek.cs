@@ -259,7 +259,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmpSB.Append("</ZenderIP>");
+					tmpSB.Append("<ZenderIP/>");
 				}
 
 				if ((this._OntvangerEntiteit != null))
@@ -268,7 +268,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmpSB.Append("</OntvangerEntiteit>");
+					tmpSB.Append("<OntvangerEntiteit/>");
 				}
 
 				tmpSB.Append("<Patient>" + this._Patient.XMLInnerText("") + "</Patient>");

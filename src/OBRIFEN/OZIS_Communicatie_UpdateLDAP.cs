@@ -372,7 +372,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					tmpSB.Append("</GewensteStatus>");
+					tmpSB.Append("<GewensteStatus/>");
 				}
 
 				tmpSB.Append("<Ring>" + this._Ring.XMLInnerText("") + "</Ring>");

@@ -126,17 +126,17 @@ public class OZIS_Communicatie_ZoekPatient_Antwoord : OBRIFEN_Communicatie_Antwo
 					if (_CommunicatieStatus != null) {
 						 sb.Append("<CommunicatieStatus>"+ _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 					} else {
-						sb.Append("</CommunicatieStatus>");
+						sb.Append("<CommunicatieStatus/>");
 					}
 					if (_StatusTekst != null) {
 						 sb.Append("<StatusTekst>"+ _StatusTekst + "</StatusTekst>");
 					} else {
-						sb.Append("</StatusTekst>");
+						sb.Append("<StatusTekst/>");
 					}
 					if (_UitgebreideStatus != null) {
 						 sb.Append("<UitgebreideStatus>"+ _UitgebreideStatus + "</UitgebreideStatus>");
 					} else {
-						sb.Append("</UitgebreideStatus>");
+						sb.Append("<UitgebreideStatus/>");
 					}
 					return sb.ToString();;
 				case "/CommunicatieStatus" :

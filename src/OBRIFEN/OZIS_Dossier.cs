@@ -520,8 +520,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A null field writes only a closing tag, with no matching opening tag.
-					XML.Append("</BerichtFunctie>");
+					// A null field writes an empty element.
+					XML.Append("<BerichtFunctie/>");
 				}
 				if (_Zender != null)
 				{
@@ -529,7 +529,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</Zender>");
+					XML.Append("<Zender/>");
 				}
 				if (_Ontvanger != null)
 				{
@@ -537,7 +537,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</Ontvanger>");
+					XML.Append("<Ontvanger/>");
 				}
 				if (_BerichtNummer != null)
 				{
@@ -545,7 +545,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</BerichtNummer>");
+					XML.Append("<BerichtNummer/>");
 				}
 				if (_ZenderAGB != null)
 				{
@@ -553,7 +553,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</ZenderAGB>");
+					XML.Append("<ZenderAGB/>");
 				}
 				if (_ZenderNaam != null)
 				{
@@ -561,7 +561,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</ZenderNaam>");
+					XML.Append("<ZenderNaam/>");
 				}
 				if (_ZenderStraat != null)
 				{
@@ -569,7 +569,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</ZenderStraat>");
+					XML.Append("<ZenderStraat/>");
 				}
 				if (_ZenderHuisnummer != null)
 				{
@@ -577,7 +577,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</ZenderHuisnummer>");
+					XML.Append("<ZenderHuisnummer/>");
 				}
 				if (_ZenderPlaats != null)
 				{
@@ -585,7 +585,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</ZenderPlaats>");
+					XML.Append("<ZenderPlaats/>");
 				}
 				if (_OntvangerAGB != null)
 				{
@@ -593,7 +593,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</OntvangerAGB>");
+					XML.Append("<OntvangerAGB/>");
 				}
 				if (_OntvangerNaam != null)
 				{
@@ -601,7 +601,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</OntvangerNaam>");
+					XML.Append("<OntvangerNaam/>");
 				}
 				if (_OntvangerStraat != null)
 				{
@@ -609,7 +609,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</OntvangerStraat>");
+					XML.Append("<OntvangerStraat/>");
 				}
 				if (_OntvangerHuisnummer != null)
 				{
@@ -617,7 +617,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</OntvangerHuisnummer>");
+					XML.Append("<OntvangerHuisnummer/>");
 				}
 				if (_OntvangerPlaats != null)
 				{
@@ -625,7 +625,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XML.Append("</OntvangerPlaats>");
+					XML.Append("<OntvangerPlaats/>");
 				}
 				return XML.ToString();
 			}

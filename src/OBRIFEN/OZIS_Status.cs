@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using OBRIFENRecords;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;

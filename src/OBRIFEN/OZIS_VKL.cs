@@ -5,7 +5,6 @@ using System.IO;
 using System.Text;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic.CompilerServices;
-using OBRIFENRecords;
 
 namespace OBRIFEN
 {
@@ -353,59 +352,59 @@ namespace OBRIFEN
                         if (_AGBPraktijk != null)
                             _StringBuilder.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
                         else
-                            _StringBuilder.Append("</AGBPraktijk>");
+                            _StringBuilder.Append("<AGBPraktijk/>");
 
                         if (_AGBZorgverlener != null)
                             _StringBuilder.Append("<AGBZorgverlener>_" + AGBZorgverlener + "</AGBZorgverlener>");
                         else
-                            _StringBuilder.Append("</AGBZorgverlener>");
+                            _StringBuilder.Append("<AGBZorgverlener/>");
 
                         if (_ZenderAGB != null)
                             _StringBuilder.Append("<ZenderAGB>" + _ZenderAGB + "</ZenderAGB>");
                         else
-                            _StringBuilder.Append("</ZenderAGB>");
+                            _StringBuilder.Append("<ZenderAGB/>");
 
                         if (_ZenderNaam != null)
                             _StringBuilder.Append("<ZenderNaam>" + _ZenderNaam + "</ZenderNaam>");
                         else
-                            _StringBuilder.Append("</ZenderNaam>");
+                            _StringBuilder.Append("<ZenderNaam/>");
 
                         if (_ZenderStraat != null)
                             _StringBuilder.Append("<ZenderStraat>" + _ZenderStraat + "</ZenderStraat>");
                         else
-                            _StringBuilder.Append("</ZenderStraat>");
+                            _StringBuilder.Append("<ZenderStraat/>");
 
                         if (_ZenderHuisnummer != null)
                             _StringBuilder.Append("<ZenderHuisnummer>" + _ZenderHuisnummer + "</ZenderHuisnummer>");
                         else
-                            _StringBuilder.Append("</ZenderHuisnummer>");
+                            _StringBuilder.Append("<ZenderHuisnummer/>");
 
                         if (_ZenderPlaats != null)
                             _StringBuilder.Append("<ZenderPlaats>" + _ZenderPlaats + "</ZenderPlaats>");
                         else
-                            _StringBuilder.Append("</ZenderPlaats>");
+                            _StringBuilder.Append("<ZenderPlaats/>");
 
                         if (_Ontvanger != null)
                             _StringBuilder.Append("<Ontvanger>" + _Ontvanger + "</Ontvanger>");
                         else
-                            _StringBuilder.Append("</Ontvanger>");
+                            _StringBuilder.Append("<Ontvanger/>");
 
                         if (_BerichtNummer != null)
                             _StringBuilder.Append("<BerichtNummer>" + _BerichtNummer + "</BerichtNummer>");
                         else
-                            _StringBuilder.Append("</BerichtNummer>");
+                            _StringBuilder.Append("<BerichtNummer/>");
 
                         // DBC is written by its enum name, for example "<DBC>OBRIFEN_NietGevuld</DBC>"
                         // for a new instance.
                         if (_DBC != null)
                             _StringBuilder.Append("<DBC>" + _DBC.EnumNaam + "</DBC>");
                         else
-                            _StringBuilder.Append("</DBC>");
+                            _StringBuilder.Append("<DBC/>");
 
                         if (_ProcesID != null)
                             _StringBuilder.Append("<ProcesID>" + _ProcesID + "</ProcesID>");
                         else
-                            _StringBuilder.Append("</ProcesID>");
+                            _StringBuilder.Append("<ProcesID/>");
 
                         return _StringBuilder.ToString();
                     }

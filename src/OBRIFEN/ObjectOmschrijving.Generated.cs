@@ -86,9 +86,9 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				// When the text is null only a closing tag is written.
+				// When the text is null an empty element is written.
 				if (_KorteOmschrijving != null)  sb.Append("<KorteOmschrijving>" + _KorteOmschrijving + "</KorteOmschrijving>");
-				else sb.Append("</KorteOmschrijving>");
+				else sb.Append("<KorteOmschrijving/>");
 				return sb.ToString();
 			}
 			switch (Path)

@@ -160,7 +160,7 @@ namespace OBRIFEN
 			}
 		}
 		// With an empty path this builds the element list for all fields in a fixed order; a null
-		// string field is written as a lone closing tag.
+		// string field is written as an empty element.
 		public override string XMLInnerText(string Path)
 		{
 			if (Path == "")
@@ -170,11 +170,11 @@ namespace OBRIFEN
 				// request without Identificatie throws here.
 				sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
 				if (_ZenderIP != null)  sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
-				else sb.Append("</ZenderIP>");
+				else sb.Append("<ZenderIP/>");
 				if (_OntvangerEntiteit != null)  sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
-				else sb.Append("</OntvangerEntiteit>");
+				else sb.Append("<OntvangerEntiteit/>");
 				if (_Query != null)  sb.Append("<Query>" + _Query + "</Query>");
-				else sb.Append("</Query>");
+				else sb.Append("<Query/>");
 				return sb.ToString();
 			}
 			if (Path == "/Identificatie")

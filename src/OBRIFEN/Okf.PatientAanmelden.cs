@@ -1,4 +1,3 @@
-using OBRIFENModuleClasses;
 using OBRIFEN;
 
 namespace OBRIFEN

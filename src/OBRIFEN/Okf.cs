@@ -173,17 +173,17 @@ namespace OBRIFEN
                 if (_ZenderIP != null) {
                     Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>"); 
                 } else {
-                    Result.Append("</ZenderIP>");
+                    Result.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null) {
                     Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>"); 
                 } else {
-                    Result.Append("</OntvangerEntiteit>");
+                    Result.Append("<OntvangerEntiteit/>");
                 }
                 if (_ObjectId != null) {
                     Result.Append("<ObjectId>" + _ObjectId + "</ObjectId>"); 
                 } else {
-                    Result.Append("</ObjectId>");
+                    Result.Append("<ObjectId/>");
                 }
                 return Result.ToString(); 
             } else if (Path == "/Identificatie") {
@@ -592,17 +592,17 @@ namespace OBRIFEN
                     // CommunicatieStatus is written by its EnumNaam, not by its numeric value.
                     Result.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>"); 
                 } else {
-                    Result.Append("</CommunicatieStatus>");
+                    Result.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null) {
                     Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>"); 
                 } else {
-                    Result.Append("</StatusTekst>");
+                    Result.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null) {
                     Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>"); 
                 } else {
-                    Result.Append("</UitgebreideStatus>");
+                    Result.Append("<UitgebreideStatus/>");
                 }
                 return Result.ToString(); 
             } else if (Path == "/CommunicatieStatus") {

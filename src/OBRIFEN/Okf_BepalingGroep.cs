@@ -202,7 +202,7 @@ namespace OBRIFEN
                 if (_Naam != null)
                     _StringBuilder.Append("<Naam>" + _Naam + "</Naam>");
                 else
-                    _StringBuilder.Append("</Naam>");
+                    _StringBuilder.Append("<Naam/>");
                 _StringBuilder.Append("<Bepalingen>");
                 _StringBuilder.Append("</Bepalingen>");
                 return _StringBuilder.ToString();

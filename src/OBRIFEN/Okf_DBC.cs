@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using ClassCommon;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 

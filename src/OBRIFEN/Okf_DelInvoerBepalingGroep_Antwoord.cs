@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Data.SqlClient;
 using System.Text;
-using ClassCommon;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -116,15 +115,15 @@ namespace OBRIFEN
                 if (_CommunicatieStatus is not null)
                     sb.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 else
-                    sb.Append("</CommunicatieStatus>");
+                    sb.Append("<CommunicatieStatus/>");
                 if (_StatusTekst is not null)
                     sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
                 else
-                    sb.Append("</StatusTekst>");
+                    sb.Append("<StatusTekst/>");
                 if (_UitgebreideStatus is not null)
                     sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
                 else
-                    sb.Append("</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus/>");
                 return sb.ToString();
             }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Data.SqlClient;
 using System.Text;
-using ClassCommon;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -138,15 +137,15 @@ namespace OBRIFEN
                 if (_ZenderIP is not null)
                     sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
                 else
-                    sb.Append("</ZenderIP>");
+                    sb.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit is not null)
                     sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
                 else
-                    sb.Append("</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit/>");
                 if (_ObjectId is not null)
                     sb.Append("<ObjectId>" + _ObjectId + "</ObjectId>");
                 else
-                    sb.Append("</ObjectId>");
+                    sb.Append("<ObjectId/>");
                 return sb.ToString();
             }
 

@@ -196,7 +196,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</CommunicatieStatus>");
+					Sb.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -204,7 +204,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</StatusTekst>");
+					Sb.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -212,7 +212,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</UitgebreideStatus>");
+					Sb.Append("<UitgebreideStatus/>");
 				}
 				Sb.Append("<Patientkenmerken>");
 				Sb.Append("</Patientkenmerken>");

@@ -194,7 +194,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</CommunicatieStatus>");
+					Sb.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -202,7 +202,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</StatusTekst>");
+					Sb.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -210,7 +210,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Sb.Append("</UitgebreideStatus>");
+					Sb.Append("<UitgebreideStatus/>");
 				}
 				Sb.Append("<MetingTypen>");
 				Sb.Append("</MetingTypen>");

@@ -139,8 +139,8 @@ namespace OBRIFEN
 			}
 		}
 		/// <summary>
-		/// Empty path builds the XML fragment; a null field yields only a closing tag, for example
-		/// "&lt;/StatusTekst&gt;". The protocol list is not part of this fragment.
+		/// Empty path builds the XML fragment; a null field yields an empty element, for example
+		/// "&lt;StatusTekst/&gt;". The protocol list is not part of this fragment.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -150,19 +150,19 @@ namespace OBRIFEN
 					Result.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				}
 				else {
-					Result.Append("</CommunicatieStatus>");
+					Result.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null) {
 					Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
 				}
 				else {
-					Result.Append("</StatusTekst>");
+					Result.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null) {
 					Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
 				}
 				else {
-					Result.Append("</UitgebreideStatus>");
+					Result.Append("<UitgebreideStatus/>");
 				}
 				return Result.ToString();
 			}

@@ -108,13 +108,13 @@ namespace OBRIFEN
 					Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
 				}
 				else {
-					Result.Append("</ZenderIP>");
+					Result.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null) {
 					Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
 				}
 				else {
-					Result.Append("</OntvangerEntiteit>");
+					Result.Append("<OntvangerEntiteit/>");
 				}
 				return Result.ToString();
 			}

@@ -137,19 +137,19 @@ namespace OBRIFEN
 					Result.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				}
 				else {
-					Result.Append("</CommunicatieStatus>");
+					Result.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null) {
 					Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
 				}
 				else {
-					Result.Append("</StatusTekst>");
+					Result.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null) {
 					Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
 				}
 				else {
-					Result.Append("</UitgebreideStatus>");
+					Result.Append("<UitgebreideStatus/>");
 				}
 				// Settings are written without a null check, so building the fragment needs them
 				// to be set.

@@ -5,8 +5,6 @@ using System.Text;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Collections;
-using CYDETEC_DB_Mutaties;
-using Cydetec;
 
 namespace OBRIFEN
 {
@@ -185,7 +183,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ZenderIP>");
+					sb.Append("<ZenderIP/>");
 				}
 				
 				if (_OntvangerEntiteit != null)
@@ -194,7 +192,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit/>");
 				}
 				
 				return sb.ToString();
@@ -618,7 +616,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</CommunicatieStatus>");
+					sb.Append("<CommunicatieStatus/>");
 				} 
 				
 				if (_StatusTekst != null)
@@ -627,7 +625,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</StatusTekst>");
+					sb.Append("<StatusTekst/>");
 				}
 				
 				if (_UitgebreideStatus != null)
@@ -636,7 +634,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus/>");
 				}
 				
 				return sb.ToString();
@@ -1012,7 +1010,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ZenderIP>");
+					sb.Append("<ZenderIP/>");
 				}
 				
 				if (_OntvangerEntiteit != null)
@@ -1021,7 +1019,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit/>");
 				}
 				
 				return sb.ToString();

@@ -141,7 +141,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Resultaat.Append("</ZenderIP>");
+					Resultaat.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -149,7 +149,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Resultaat.Append("</OntvangerEntiteit>");
+					Resultaat.Append("<OntvangerEntiteit/>");
 				}
 				return Resultaat.ToString();
 			}

@@ -184,7 +184,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</CommunicatieStatus>");
+					XMLString.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -192,7 +192,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</StatusTekst>");
+					XMLString.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -200,7 +200,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</UitgebreideStatus>");
+					XMLString.Append("<UitgebreideStatus/>");
 				}
 				return XMLString.ToString();
 			}
@@ -516,7 +516,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</CommunicatieStatus>");
+					XMLString.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -524,7 +524,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</StatusTekst>");
+					XMLString.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -532,7 +532,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					XMLString.Append("</UitgebreideStatus>");
+					XMLString.Append("<UitgebreideStatus/>");
 				}
 				return XMLString.ToString();
 			}

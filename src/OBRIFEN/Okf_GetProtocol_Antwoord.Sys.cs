@@ -182,7 +182,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Resultaat.Append("</CommunicatieStatus>");
+					Resultaat.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null)
 				{
@@ -190,7 +190,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Resultaat.Append("</StatusTekst>");
+					Resultaat.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
@@ -198,7 +198,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					Resultaat.Append("</UitgebreideStatus>");
+					Resultaat.Append("<UitgebreideStatus/>");
 				}
 				// _Protocol is not null-checked here, unlike the "/Protocol" branch below. A null
 				// protocol, for example one set through SetValue, throws.

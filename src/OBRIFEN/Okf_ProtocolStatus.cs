@@ -9,7 +9,7 @@ namespace OBRIFEN
 		protected string _Naam;
 		protected string _Status;
 		protected bool _Bruikbaar;
-		protected Cydetec.His.Data.AgendaManager.His_Protocol _Protocol;
+		protected His_Protocol _Protocol;
 		protected bool _IsEigen;
 		protected string _Bestandsnaam;
 		protected bool _IsIngebruik;
@@ -17,7 +17,7 @@ namespace OBRIFEN
 		{
 			return "Okf.ProtocolStatus";
 		}
-		public Okf_ProtocolStatus(string Naam, string Status, bool Bruikbaar, Cydetec.His.Data.AgendaManager.His_Protocol Protocol, bool IsEigen, string Bestandsnaam, bool IsIngebruik) : this()
+		public Okf_ProtocolStatus(string Naam, string Status, bool Bruikbaar, His_Protocol Protocol, bool IsEigen, string Bestandsnaam, bool IsIngebruik) : this()
 		{
 			this.Naam = Naam;
 			this.Status = Status;
@@ -74,7 +74,7 @@ namespace OBRIFEN
 				_Bruikbaar = value;
 			}
 		}
-		public Cydetec.His.Data.AgendaManager.His_Protocol Protocol
+		public His_Protocol Protocol
 		{
 			get
 			{
@@ -200,11 +200,11 @@ namespace OBRIFEN
 		    if (Path == "")
 			{
 				StringBuilder SB = new StringBuilder();
-				// A null field writes only a closing tag such as "</Naam>", with no opening tag.
+				// A null field writes an empty element such as "<Naam/>".
 				if (_Naam != null) SB.Append(@"<Naam>" + _Naam + "</Naam>");
-				else SB.Append(@"</Naam>");
+				else SB.Append(@"<Naam/>");
 				if (_Status != null) SB.Append(@"<Status>" + _Status + "</Status>");
-				else SB.Append(@"</Status>");
+				else SB.Append(@"<Status/>");
 				// bool.ToString() gives "True" or "False", while the single-field paths return
 				// lower case.
 				SB.Append(@"<Bruikbaar>" + _Bruikbaar.ToString() + "</Bruikbaar>");
@@ -212,7 +212,7 @@ namespace OBRIFEN
 				SB.Append(@"<Protocol>" + _Protocol.XMLInnerText("") + "</Protocol>");
 				SB.Append(@"<IsEigen>" + _IsEigen.ToString() + "</IsEigen>");
 				if (_Bestandsnaam != null) SB.Append(@"<Bestandsnaam>" + _Bestandsnaam + "</Bestandsnaam>");
-				else SB.Append(@"</Bestandsnaam>");
+				else SB.Append(@"<Bestandsnaam/>");
 				SB.Append(@"<IsIngebruik>" + _IsIngebruik.ToString() + "</IsIngebruik>");
 				return SB.ToString();
 			}
@@ -327,7 +327,7 @@ namespace OBRIFEN
 			{
 				// A direct field write: the parent and the id are not set as the Protocol setter
 				// would set them.
-				_Protocol = (Cydetec.His.Data.AgendaManager.His_Protocol) Value;
+				_Protocol = (His_Protocol) Value;
 				return;
 			}
 		    if (Path.StartsWith("/Protocol/"))

@@ -1,9 +1,7 @@
 using System;
-using Cydetec.ZMQ;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Text;
-using Cydetec.ZMQCommander;
 namespace OBRIFEN
 {
 	/// <summary>
@@ -16,7 +14,7 @@ namespace OBRIFEN
 		{
 			return "Okf.StoreInstellingen.Antwoord";
 		}
-		public Okf_StoreInstellingen_Antwoord(Cydetec.ZMQ.OBRIFEN_Communicatie_Status CommunicatieStatus, string StatusTekst, string UitgebreideStatus, Cydetec.ZMQ.OBRIFEN_Communicatie_Status Transactiestatus) : this()
+		public Okf_StoreInstellingen_Antwoord(OBRIFEN_Communicatie_Status CommunicatieStatus, string StatusTekst, string UitgebreideStatus, OBRIFEN_Communicatie_Status Transactiestatus) : this()
 		{
 			this.CommunicatieStatus = CommunicatieStatus;
 			this.StatusTekst = StatusTekst;
@@ -86,15 +84,15 @@ namespace OBRIFEN
 		    if (Path == "")
 			{
 				StringBuilder SB = new StringBuilder();
-				// A null field writes only its closing tag, for example "</StatusTekst>".
+				// A null field writes an empty element, for example "<StatusTekst/>".
 				if (_CommunicatieStatus != null) SB.Append(@"<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
-				else SB.Append(@"</CommunicatieStatus>");
+				else SB.Append(@"<CommunicatieStatus/>");
 				if (_StatusTekst != null) SB.Append(@"<StatusTekst>" + _StatusTekst + "</StatusTekst>");
-				else SB.Append(@"</StatusTekst>");
+				else SB.Append(@"<StatusTekst/>");
 				if (_UitgebreideStatus != null) SB.Append(@"<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
-				else SB.Append(@"</UitgebreideStatus>");
+				else SB.Append(@"<UitgebreideStatus/>");
 				if (_Transactiestatus != null) SB.Append(@"<Transactiestatus>" + _Transactiestatus.EnumNaam + "</Transactiestatus>");
-				else SB.Append(@"</Transactiestatus>");
+				else SB.Append(@"<Transactiestatus/>");
 				return SB.ToString();
 			}
 		    if (Path == "/CommunicatieStatus")
@@ -152,7 +150,7 @@ namespace OBRIFEN
 			{
 				// The cast throws InvalidCastException for a value that is not a
 				// OBRIFEN_Communicatie_Status, and a null value is stored as null.
-				_CommunicatieStatus = (Cydetec.ZMQ.OBRIFEN_Communicatie_Status) Value;
+				_CommunicatieStatus = (OBRIFEN_Communicatie_Status) Value;
 				return;
 			}
 		    if (Path == "/StatusTekst")
@@ -168,7 +166,7 @@ namespace OBRIFEN
 			}
 		    if (Path == "/Transactiestatus")
 			{
-				_Transactiestatus = (Cydetec.ZMQ.OBRIFEN_Communicatie_Status) Value;
+				_Transactiestatus = (OBRIFEN_Communicatie_Status) Value;
 				// A path that matches no field is ignored without an error.
 				return;
 			}

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.ZMQ;
 
 namespace OBRIFEN {
 	/// <summary>
@@ -158,13 +157,13 @@ namespace OBRIFEN {
 				if ( _ZenderIP != null ) {
 					s.Append( "<ZenderIP>" + _ZenderIP + "</ZenderIP>" );
 				} else {
-					// A null string writes only a closing tag, so the text is not well-formed XML.
-					s.Append( "</ZenderIP>" );
+					// A null string writes an empty element.
+					s.Append( "<ZenderIP/>" );
 				}
 				if ( _OntvangerEntiteit != null ) {
 					s.Append( "<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>" );
 				} else {
-					s.Append( "</OntvangerEntiteit>" );
+					s.Append( "<OntvangerEntiteit/>" );
 				}
 				s.Append( "<Instellingen>" + _Instellingen.XMLInnerText( "" ) + "</Instellingen>" );
 				return s.ToString();

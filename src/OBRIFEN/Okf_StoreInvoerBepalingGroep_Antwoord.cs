@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.ZMQ;
 
 namespace OBRIFEN {
 	/// <summary>
@@ -102,23 +101,23 @@ namespace OBRIFEN {
 				if ( _CommunicatieStatus != null ) {
 					s.Append( "<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>" );
 				} else {
-					// A null field writes only its closing tag.
-					s.Append( "</CommunicatieStatus>" );
+					// A null field writes an empty element.
+					s.Append( "<CommunicatieStatus/>" );
 				}
 				if ( _StatusTekst != null ) {
 					s.Append( "<StatusTekst>" + _StatusTekst + "</StatusTekst>" );
 				} else {
-					s.Append( "</StatusTekst>" );
+					s.Append( "<StatusTekst/>" );
 				}
 				if ( _UitgebreideStatus != null ) {
 					s.Append( "<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>" );
 				} else {
-					s.Append( "</UitgebreideStatus>" );
+					s.Append( "<UitgebreideStatus/>" );
 				}
 				if ( _Transactiestatus != null ) {
 					s.Append( "<Transactiestatus>" + _Transactiestatus.EnumNaam + "</Transactiestatus>" );
 				} else {
-					s.Append( "</Transactiestatus>" );
+					s.Append( "<Transactiestatus/>" );
 				}
 				return s.ToString();
 			}

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.ZMQ;
 
 namespace OBRIFEN {
 	/// <summary>
@@ -142,17 +141,17 @@ namespace OBRIFEN {
 			if ( string.IsNullOrEmpty( Path ) ) {
 				StringBuilder s;
 				s = new StringBuilder();
-				// Throws if Identificatie or Groep is null; null strings write only a closing tag.
+				// Throws if Identificatie or Groep is null; null strings write an empty element.
 				s.Append( "<Identificatie>" + _Identificatie.XMLInnerText( "" ) + "</Identificatie>" );
 				if ( _ZenderIP != null ) {
 					s.Append( "<ZenderIP>" + _ZenderIP + "</ZenderIP>" );
 				} else {
-					s.Append( "</ZenderIP>" );
+					s.Append( "<ZenderIP/>" );
 				}
 				if ( _OntvangerEntiteit != null ) {
 					s.Append( "<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>" );
 				} else {
-					s.Append( "</OntvangerEntiteit>" );
+					s.Append( "<OntvangerEntiteit/>" );
 				}
 				s.Append( "<Groep>" + _Groep.XMLInnerText( "" ) + "</Groep>" );
 				return s.ToString();

@@ -1,4 +1,3 @@
-using Cydetec.His.General.Agenda;
 
 namespace OBRIFEN
 {
@@ -136,8 +135,8 @@ public class Okf_StoreProtocolUitslagenBestaandContact_Antwoord : OBRIFEN_Commun
             }
             else
             {
-                // A null field writes only a closing tag.
-                RetVal.Append("</CommunicatieStatus>");
+                // A null field writes an empty element.
+                RetVal.Append("<CommunicatieStatus/>");
             }
             if (_StatusTekst != null)
             {
@@ -145,7 +144,7 @@ public class Okf_StoreProtocolUitslagenBestaandContact_Antwoord : OBRIFEN_Commun
             }
             else
             {
-                RetVal.Append("</StatusTekst>");
+                RetVal.Append("<StatusTekst/>");
             }
             if (_UitgebreideStatus != null)
             {
@@ -153,7 +152,7 @@ public class Okf_StoreProtocolUitslagenBestaandContact_Antwoord : OBRIFEN_Commun
             }
             else
             {
-                RetVal.Append("</UitgebreideStatus>");
+                RetVal.Append("<UitgebreideStatus/>");
             }
             if (_Transactiestatus != null)
             {
@@ -161,7 +160,7 @@ public class Okf_StoreProtocolUitslagenBestaandContact_Antwoord : OBRIFEN_Commun
             }
             else
             {
-                RetVal.Append("</Transactiestatus>");
+                RetVal.Append("<Transactiestatus/>");
             }
             return RetVal.ToString();
         }

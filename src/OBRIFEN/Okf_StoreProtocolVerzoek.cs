@@ -1,4 +1,3 @@
-using Cydetec.His.General.Agenda;
 
 namespace OBRIFEN
 {
@@ -222,8 +221,8 @@ public class Okf_StoreProtocol_Verzoek : OBRIFEN_Communicatie_Transactie_Verzoek
             }
             else
             {
-                // With no value, only a closing tag is written and no opening tag.
-                RetVal.Append("</ZenderIP>");
+                // With no value, an empty element is written.
+                RetVal.Append("<ZenderIP/>");
             }
             if (_OntvangerEntiteit != null)
             {
@@ -231,7 +230,7 @@ public class Okf_StoreProtocol_Verzoek : OBRIFEN_Communicatie_Transactie_Verzoek
             }
             else
             {
-                RetVal.Append("</OntvangerEntiteit>");
+                RetVal.Append("<OntvangerEntiteit/>");
             }
             RetVal.Append("<Protocol>" + _Protocol.XMLInnerText("") + "</Protocol>");
             return RetVal.ToString();
@@ -393,7 +392,7 @@ public class Okf_StoreProtocol_Verzoek : OBRIFEN_Communicatie_Transactie_Verzoek
         }
         else if (Path == "/Protocol")
         {
-            _Protocol = (Cydetec.His.General.Agenda.His_Protocol)Value;
+            _Protocol = (His_Protocol)Value;
         }
         else if (Path.StartsWith("/Protocol/"))
         {

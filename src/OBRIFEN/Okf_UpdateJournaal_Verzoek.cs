@@ -270,8 +270,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// With a null value only a closing tag is written.
-					sb.Append("</ZenderIP>");
+					// With a null value an empty element is written.
+					sb.Append("<ZenderIP/>");
 				}
 
 				if ((_OntvangerEntiteit != null))
@@ -280,7 +280,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit/>");
 				}
 
 				sb.Append("<Journaal>" + _Journaal.XMLInnerText("") + "</Journaal>");

@@ -7,8 +7,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
-using Cydetec.ZMQ;
-using Cydetec.ZMQCommander;
 
 namespace OBRIFEN
 {
@@ -158,11 +156,11 @@ namespace OBRIFEN
                 if (_ZenderIP != null)
                     sBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
                 else
-                    sBuilder.Append("</ZenderIP>");
+                    sBuilder.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit != null)
                     sBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
                 else
-                    sBuilder.Append("</OntvangerEntiteit>");
+                    sBuilder.Append("<OntvangerEntiteit/>");
                 // An int always has a value, so PatientId is always written, and 0 appears as
                 // "<PatientId>0</PatientId>".
                 sBuilder.Append("<PatientId>" + _PatientId.ToString() + "</PatientId>");
@@ -626,7 +624,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sBuilder.Append("</RedenVoorschrijven>");
+                    sBuilder.Append("<RedenVoorschrijven/>");
                 }
 
                 if (_Opmerking != null)
@@ -635,7 +633,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sBuilder.Append("</Opmerking>");
+                    sBuilder.Append("<Opmerking/>");
                 }
                 // Concatenating a bool gives "True" or "False", with a capital letter.
                 sBuilder.Append("<BlijvendBewaken>" + _BlijvendBewaken + "</BlijvendBewaken>");
@@ -645,7 +643,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sBuilder.Append("</SpecialistMedicatie>");
+                    sBuilder.Append("<SpecialistMedicatie/>");
                 }
 
                 if (_RegelMutatie != null)
@@ -654,7 +652,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sBuilder.Append("</RegelMutatie>");
+                    sBuilder.Append("<RegelMutatie/>");
                 }
 
                 if (_RegelNummer != null)
@@ -663,7 +661,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sBuilder.Append("</RegelNummer>");
+                    sBuilder.Append("<RegelNummer/>");
                 }
 
                 sBuilder.Append("<Voorwaarde>" + _Voorwaarde.XMLInnerText("") + "</Voorwaarde>");

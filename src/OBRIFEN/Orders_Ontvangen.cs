@@ -367,15 +367,15 @@ namespace OBRIFEN
                 if (_Tabel is object)
                     sbTekst.Append("<Tabel>" + _Tabel + "</Tabel>");
                 else
-                    sbTekst.Append("</Tabel>");
+                    sbTekst.Append("<Tabel/>");
                 if (_Naam is object)
                     sbTekst.Append("<Naam>" + _Naam + "</Naam>");
                 else
-                    sbTekst.Append("</Naam>");
+                    sbTekst.Append("<Naam/>");
                 if (_Omschrijving is object)
                     sbTekst.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
                 else
-                    sbTekst.Append("</Omschrijving>");
+                    sbTekst.Append("<Omschrijving/>");
                 sbTekst.Append("<IsGepubliceerd>" + Conversions.ToString(_IsGepubliceerd) + "</IsGepubliceerd>");
                 return sbTekst.ToString();
             }
@@ -676,7 +676,7 @@ namespace OBRIFEN
                 if (_Omschrijving is object)
                     sbTekst.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
                 else
-                    sbTekst.Append("</Omschrijving>");
+                    sbTekst.Append("<Omschrijving/>");
                 return sbTekst.ToString();
             }
             else if ((Path ?? "") == "/Omschrijving")

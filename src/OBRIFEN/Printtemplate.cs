@@ -434,19 +434,19 @@ namespace OBRIFEN
                     Result.Append("<LabelType>" + _LabelType.EnumNaam + "</LabelType>");
                 }
                 else
-                    Result.Append("</LabelType>");
+                    Result.Append("<LabelType/>");
                 if (_Naam != null)
                 {
                     Result.Append("<Naam>" + _Naam + "</Naam>");
                 }
                 else
-                    Result.Append("</Naam>");
+                    Result.Append("<Naam/>");
                 if (_Invullen != null)
                 {
                     Result.Append("<Invullen>" + _Invullen + "</Invullen>");
                 }
                 else
-                    Result.Append("</Invullen>");
+                    Result.Append("<Invullen/>");
                 Result.Append("<PositieX>" + Conversions.ToString((_PositieX)) + "</PositieX>");
                 Result.Append("<PositieY>" + Conversions.ToString((_PositieY)) + "</PositieY>");
                 Result.Append("<Breedte>" + Conversions.ToString((_Breedte)) + "</Breedte>");
@@ -456,7 +456,7 @@ namespace OBRIFEN
                     Result.Append("<Barcode>" + _Barcode.EnumNaam + "</Barcode>");
                 }
                 else
-                    Result.Append("</Barcode>");
+                    Result.Append("<Barcode/>");
                 // Unlike the other reference fields, LetterType has no null check here. The
                 // constructors always create one, but SetValue("/LetterType", null) would make
                 // this throw.
@@ -466,7 +466,7 @@ namespace OBRIFEN
                     Result.Append("<VasteTekst>" + _VasteTekst + "</VasteTekst>");
                 }
                 else
-                    Result.Append("</VasteTekst>");
+                    Result.Append("<VasteTekst/>");
                 // Conversions.ToString writes a Boolean as "True" or "False". The "/Zichtbaar"
                 // branches return lowercase "true" or "false" instead.
                 Result.Append("<Zichtbaar>" + Conversions.ToString((_Zichtbaar)) + "</Zichtbaar>");
@@ -1019,7 +1019,7 @@ namespace OBRIFEN
                     Result.Append("<Naam>" + _Naam + "</Naam>");
                 }
                 else
-                    Result.Append("</Naam>");
+                    Result.Append("<Naam/>");
                 // The background and labels are left out of this XML, and Equals1 relies on this
                 // same output.
                 Result.Append("<VraagOmLabnummer>" + Conversions.ToString((_VraagOmLabnummer)) + "</VraagOmLabnummer>");

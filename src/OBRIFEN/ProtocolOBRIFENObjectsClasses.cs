@@ -129,7 +129,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Bepaling>");
+					SB.Append("<Bepaling/>");
 				}
 				SB.Append(("<" + ("AantalDagen") + ">" + (Conversions.ToString(_AantalDagen)) + ("</AantalDagen>")));
 				return SB.ToString();
@@ -414,7 +414,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Bepaling>");
+					SB.Append("<Bepaling/>");
 				}
 				if ((_Formule != null))
 				{
@@ -422,7 +422,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Formule>");
+					SB.Append("<Formule/>");
 				}
 				if ((_Uitleg != null))
 				{
@@ -430,7 +430,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					SB.Append("</Uitleg>");
+					SB.Append("<Uitleg/>");
 				}
 				return SB.ToString();
 			}

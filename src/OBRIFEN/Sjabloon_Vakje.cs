@@ -3,7 +3,6 @@ using System.Text;
 using System.Xml;
 using System.IO;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.ZMQ;
 
 namespace OBRIFEN
 {
@@ -365,13 +364,13 @@ namespace OBRIFEN
 			{
 				StringBuilder results = new StringBuilder();
 				if (_Parameter != null) results.Append("<Parameter>" + _Parameter + "</Parameter>");
-				else results.Append("</Parameter>");
+				else results.Append("<Parameter/>");
 				results.Append("<PositieX>" + _PositieX.ToString() + "</PositieX>");
 				results.Append("<PositieY>" + _PositieY.ToString() + "</PositieY>");
 				results.Append("<Breedte>" + _Breedte.ToString() + "</Breedte>");
 				results.Append("<Hoogte>" + _Hoogte.ToString() + "</Hoogte>");
 				if (_Barcode != null) results.Append("<Barcode>" + _Barcode.EnumNaam + "</Barcode>");
-				else results.Append("</Barcode>");
+				else results.Append("<Barcode/>");
 
 				// There is no null check here, so _LetterType must be non-null when the whole text
 				// is built. SetValue can set it to null.

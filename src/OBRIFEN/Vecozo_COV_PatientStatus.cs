@@ -6,7 +6,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.IO;
 using System.Text;
-using Cydetec.Data.ExchangeTool;
 namespace OBRIFEN
 {
 /// <summary>
@@ -294,7 +293,7 @@ public class Vecozo_COV_PatientStatus : BaseOBRIFENObject
             }
             else
             {
-                XmlInnerText.Append("</COVstatus>");
+                XmlInnerText.Append("<COVstatus/>");
             }
             
             if (_VerzekeringsPakketNaam != null)
@@ -303,7 +302,7 @@ public class Vecozo_COV_PatientStatus : BaseOBRIFENObject
             }
             else
             {
-                XmlInnerText.Append("</VerzekeringsPakketNaam>");
+                XmlInnerText.Append("<VerzekeringsPakketNaam/>");
             }     
             
             if (_VerzekeringsPakketCode != null)
@@ -312,7 +311,7 @@ public class Vecozo_COV_PatientStatus : BaseOBRIFENObject
             }
             else
             {
-                XmlInnerText.Append("</VerzekeringsPakketCode>");
+                XmlInnerText.Append("<VerzekeringsPakketCode/>");
             }     
             
             if (_UZOVI != null)
@@ -321,7 +320,7 @@ public class Vecozo_COV_PatientStatus : BaseOBRIFENObject
             }
             else
             {
-                XmlInnerText.Append("</UZOVI>");
+                XmlInnerText.Append("<UZOVI/>");
             }     
             
             if (_Polisnummer != null)
@@ -330,7 +329,7 @@ public class Vecozo_COV_PatientStatus : BaseOBRIFENObject
             }
             else
             {
-                XmlInnerText.Append("</Polisnummer>");
+                XmlInnerText.Append("<Polisnummer/>");
             }     
             
             // In the full fragment, the dates use Conversions.ToString, which follows the current

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using CrossApplication.Data.Common;
-using MoreLinq;
 
-using OBRIFEN.CommonFunctions;
 
 namespace OBRIFEN
 {
@@ -222,7 +219,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</ZenderIP>");
+					sb.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null)
 				{
@@ -230,7 +227,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit/>");
 				}
 				return sb.ToString();
 			}

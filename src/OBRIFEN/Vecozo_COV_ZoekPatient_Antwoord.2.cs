@@ -32,7 +32,7 @@ namespace OBRIFEN
             base.Add(Item);
             if (Item.Id == -1 )
             	Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.Vecozo_COV_ZoekPatient_Antwoord);
-            Item.ParentObject = Parent;
+            Item.ParentObject = (BaseOBRIFENObject)Parent;
         }
 
         public new void Remove(Vecozo_COV_ZoekPatient_Antwoord Item)
@@ -574,7 +574,7 @@ namespace OBRIFEN
             base.Add(Item);
             if (Item.Id == -1 )
             	Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.Vecozo_COV_ZoekPatient_Verzoek);
-            Item.ParentObject = Parent;
+            Item.ParentObject = (BaseOBRIFENObject)Parent;
         }
 
         public new void Remove(Vecozo_COV_ZoekPatient_Verzoek Item)
@@ -906,7 +906,7 @@ namespace OBRIFEN
             base.Add(Item);
             if (Item.Id == -1 )
             	Item.Id = ModNewIds.NewId(enumOBRIFEN_Object.Vecozo_COV_ZoekPatientBatch_Antwoord);
-            Item.ParentObject = Parent;
+            Item.ParentObject = (BaseOBRIFENObject)Parent;
         }
 
         public new void Remove(Vecozo_COV_ZoekPatientBatch_Antwoord Item)

@@ -4,7 +4,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.IO;
 using System.Text;
-using Cydetec.Data.ExchangeTool;
 namespace OBRIFEN
 {
 /// <summary>
@@ -197,7 +196,7 @@ public class Vecozo_COV_ZoekPatient_Antwoord : OBRIFEN_Communicatie_Antwoord
             }
             else
             {
-                XmlInnerText.Append("</CommunicatieStatus>");
+                XmlInnerText.Append("<CommunicatieStatus/>");
             }
             if (_StatusTekst != null)
             {
@@ -205,7 +204,7 @@ public class Vecozo_COV_ZoekPatient_Antwoord : OBRIFEN_Communicatie_Antwoord
             }
             else
             {
-                XmlInnerText.Append("</StatusTekst>");
+                XmlInnerText.Append("<StatusTekst/>");
             }     
             if (_UitgebreideStatus != null)
             {
@@ -213,7 +212,7 @@ public class Vecozo_COV_ZoekPatient_Antwoord : OBRIFEN_Communicatie_Antwoord
             }
             else
             {
-                XmlInnerText.Append("</UitgebreideStatus>");
+                XmlInnerText.Append("<UitgebreideStatus/>");
             }            
             // The patient status is written without a null check, unlike the single-path read
             // further down.

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using CrossApplication.Data.Common;
-using MoreLinq;
 
-using OBRIFEN.CommonFunctions;
 
 namespace OBRIFEN
 {

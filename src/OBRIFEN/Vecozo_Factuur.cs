@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using CrossApplication.Data.Common;
-using MoreLinq;
 
-using OBRIFEN.CommonFunctions;
 
 namespace OBRIFEN
 {
@@ -182,7 +179,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Factuurnummer>");
+					sb.Append("<Factuurnummer/>");
 				}
 				return sb.ToString();
 			}

@@ -1,8 +1,5 @@
 using System;
-using CrossApplication.Data.Common;
-using MoreLinq;
 
-using OBRIFEN.CommonFunctions;
 
 namespace OBRIFEN
 {
@@ -157,8 +154,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A null description writes only a closing tag.
-					sb.Append("</Omschrijving>");
+					// A null description writes an empty element.
+					sb.Append("<Omschrijving/>");
 				}
 				if (_Eimcode != null)
 				{
@@ -166,7 +163,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</Eimcode>");
+					sb.Append("<Eimcode/>");
 				}
 				sb.Append("<BedragCenten>" + _BedragCenten + "</BedragCenten>");
 				return sb.ToString();

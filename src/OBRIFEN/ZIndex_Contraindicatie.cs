@@ -9,12 +9,6 @@ using System.Net.NetworkInformation;
 using System.Management;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Cydetec.ZMQCommander;
-using Cydetec.ZMQCommander.His;
-using Cydetec.ZMQCommander.Raas;
-using Cydetec.Data.DBMutations.Exchange;
-using Cydetec.Data.DBMutations.Exchange.ROMdata;
-using Cydetec.Data.DBMutations.Exchange.Receptendata;
 
 namespace OBRIFEN
 {

@@ -5,7 +5,6 @@ namespace OBRIFEN {
 
 	using System.Xml;
 	using System.Xml.Serialization;
-	using elrotixElectronics.OBRIFENMessaging.ClassLibraries;
 	using Microsoft.VisualBasic;
 	using Microsoft.VisualBasic.CompilerServices;
 
@@ -219,19 +218,19 @@ namespace OBRIFEN {
 					// the value returned for the "/Code" path.
 					Result.Append((("<Code>_" + (this.Code + "</Code>"))));
 				} else {
-					Result.Append("</Code>");
+					Result.Append("<Code/>");
 				}
 				if ((this._DoseringOmschrijving != null)) {
 					Result.Append((("<DoseringOmschrijving>" 
 	     + (this._DoseringOmschrijving + "</DoseringOmschrijving>"))));
 				} else {
-					Result.Append("</DoseringOmschrijving>");
+					Result.Append("<DoseringOmschrijving/>");
 				}
 				if ((this._VoorschriftType != null)) {
 					Result.Append((("<VoorschriftType>" 
 	     + (this._VoorschriftType.EnumNaam + "</VoorschriftType>"))));
 				} else {
-					Result.Append("</VoorschriftType>");
+					Result.Append("<VoorschriftType/>");
 				}
 				Result.Append((("<AantalHerhalingen>" 
 	     + (Conversions.ToString(this._AantalHerhalingen) + "</AantalHerhalingen>"))));
@@ -246,13 +245,13 @@ namespace OBRIFEN {
 					Result.Append((("<BasiseenheidProduct>" 
 	     + (this._BasiseenheidProduct.EnumNaam + "</BasiseenheidProduct>"))));
 				} else {
-					Result.Append("</BasiseenheidProduct>");
+					Result.Append("<BasiseenheidProduct/>");
 				}
 				if ((this._EenheidGebruiksadvies != null)) {
 					Result.Append((("<EenheidGebruiksadvies>" 
 	     + (this._EenheidGebruiksadvies.EnumNaam + "</EenheidGebruiksadvies>"))));
 				} else {
-					Result.Append("</EenheidGebruiksadvies>");
+					Result.Append("<EenheidGebruiksadvies/>");
 				}
 				return Result.ToString();
 			} else if ((Path == "/Aantal1000")) {

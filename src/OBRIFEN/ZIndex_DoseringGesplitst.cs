@@ -322,7 +322,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Result.Append("</VrijeTekst>");
+                    Result.Append("<VrijeTekst/>");
                 }
 
                 if (_Frequentie != null)
@@ -331,7 +331,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Result.Append("</Frequentie>");
+                    Result.Append("<Frequentie/>");
                 }
 
                 if (_Tijdseenheid != null)
@@ -340,7 +340,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Result.Append("</Tijdseenheid>");
+                    Result.Append("<Tijdseenheid/>");
                 }
 
                 if (_PerKeer != null)
@@ -349,7 +349,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Result.Append("</PerKeer>");
+                    Result.Append("<PerKeer/>");
                 }
 
                 if (_EenheidGebruiksadvies != null)
@@ -358,7 +358,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Result.Append("</EenheidGebruiksadvies>");
+                    Result.Append("<EenheidGebruiksadvies/>");
                 }
 
                 // The bool is written with .NET formatting, "True" or "False", unlike the
@@ -372,7 +372,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Result.Append("</EtiketTekst>");
+                    Result.Append("<EtiketTekst/>");
                 }
 
                 return Result.ToString();

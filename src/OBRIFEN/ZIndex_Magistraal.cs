@@ -247,7 +247,7 @@ namespace OBRIFEN
         /// <summary>
         /// An empty path renders every field as sibling elements with no wrapping element.
         /// Componenten is not included here. Text is added unescaped, and a null field produces
-        /// only a closing tag.
+        /// an empty element.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -262,7 +262,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        Xml.Append("</MemoCode>");
+                        Xml.Append("<MemoCode/>");
                     }
                     if (_BasiseenheidProduct != null)
                     {
@@ -270,7 +270,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        Xml.Append("</BasiseenheidProduct>");
+                        Xml.Append("<BasiseenheidProduct/>");
                     }
                     if (_EtiketTekst != null)
                     {
@@ -278,7 +278,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        Xml.Append("</EtiketTekst>");
+                        Xml.Append("<EtiketTekst/>");
                     }
                     if (_Omschrijving != null)
                     {
@@ -286,7 +286,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        Xml.Append("</Omschrijving>");
+                        Xml.Append("<Omschrijving/>");
                     }
                     // Booleans are written through the VB conversion, so their casing can differ
                     // from the lowercase "true"/"false" returned for the single-field paths below.

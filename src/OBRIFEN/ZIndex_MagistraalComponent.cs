@@ -220,7 +220,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// An empty path renders every field without a wrapping element or escaping. A null field
-        /// produces only a closing tag.
+        /// produces an empty element.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -234,7 +234,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        Xml.Append("</Tekst>");
+                        Xml.Append("<Tekst/>");
                     }
                     if (_ArtikelNummer != null)
                     {
@@ -245,7 +245,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        Xml.Append("</ArtikelNummer>");
+                        Xml.Append("<ArtikelNummer/>");
                     }
                     if (_GPK != null)
                     {
@@ -253,7 +253,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        Xml.Append("</GPK>");
+                        Xml.Append("<GPK/>");
                     }
                     if (_HPK != null)
                     {
@@ -261,7 +261,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        Xml.Append("</HPK>");
+                        Xml.Append("<HPK/>");
                     }
                     if (_PRK != null)
                     {
@@ -269,7 +269,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        Xml.Append("</PRK>");
+                        Xml.Append("<PRK/>");
                     }
                     if (_PRKAlsHPK != null)
                     {
@@ -277,7 +277,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        Xml.Append("</PRKAlsHPK>");
+                        Xml.Append("<PRKAlsHPK/>");
                     }
                     if (_PRKAlsGPK != null)
                     {
@@ -285,7 +285,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        Xml.Append("</PRKAlsGPK>");
+                        Xml.Append("<PRKAlsGPK/>");
                     }
                     // The amount is written as the raw stored integer, with no scaling.
                     Xml.Append("<Aantal1000>" + _Aantal1000.ToString() + "</Aantal1000>");
@@ -295,7 +295,7 @@ namespace OBRIFEN
                     }
                     else
                     {
-                        Xml.Append("</BasiseenheidProduct>");
+                        Xml.Append("<BasiseenheidProduct/>");
                     }
                     return Xml.ToString();
                 case "/Tekst":

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Cydetec.SYS;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace OBRIFEN

@@ -549,7 +549,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</MedicatieOmschrijving>");
+                    sb.Append("<MedicatieOmschrijving/>");
                 }
                 if (this._Voorschrijfniveau != null)
                 {
@@ -557,7 +557,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</Voorschrijfniveau>");
+                    sb.Append("<Voorschrijfniveau/>");
                 }
                 if (this._ATC != null)
                 {
@@ -569,7 +569,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ATC>");
+                    sb.Append("<ATC/>");
                 }
                 if (this._ATCOmschrijving != null)
                 {
@@ -577,7 +577,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ATCOmschrijving>");
+                    sb.Append("<ATCOmschrijving/>");
                 }
                 if (this._ArtikelNummer != null)
                 {
@@ -585,7 +585,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</ArtikelNummer>");
+                    sb.Append("<ArtikelNummer/>");
                 }
                 if (this._GPK != null)
                 {
@@ -593,7 +593,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</GPK>");
+                    sb.Append("<GPK/>");
                 }
                 if (this._GPKOmschrijving != null)
                 {
@@ -601,7 +601,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</GPKOmschrijving>");
+                    sb.Append("<GPKOmschrijving/>");
                 }
                 if (this._HPK != null)
                 {
@@ -609,7 +609,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</HPK>");
+                    sb.Append("<HPK/>");
                 }
                 if (this._HPKOmschrijving != null)
                 {
@@ -617,7 +617,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</HPKOmschrijving>");
+                    sb.Append("<HPKOmschrijving/>");
                 }
                 if (this._PRK != null)
                 {
@@ -625,7 +625,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</PRK>");
+                    sb.Append("<PRK/>");
                 }
                 if (this._PRKOmschrijving != null)
                 {
@@ -633,7 +633,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</PRKOmschrijving>");
+                    sb.Append("<PRKOmschrijving/>");
                 }
                 if (this._PRKAlsHPK != null)
                 {
@@ -641,7 +641,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</PRKAlsHPK>");
+                    sb.Append("<PRKAlsHPK/>");
                 }
                 if (this._PRKAlsHPKOmschrijving != null)
                 {
@@ -649,7 +649,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    sb.Append("</PRKAlsHPKOmschrijving>");
+                    sb.Append("<PRKAlsHPKOmschrijving/>");
                 }
                 if (this._Magistraal != null)
                 {

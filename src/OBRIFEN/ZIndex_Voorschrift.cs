@@ -388,7 +388,7 @@ public class ZIndex_Voorschrift : BaseOBRIFENObject
             }
             else
             {
-                sb.Append("</RedenVoorschrijven>");
+                sb.Append("<RedenVoorschrijven/>");
             }
             if (_Opmerking != null)
             {
@@ -396,7 +396,7 @@ public class ZIndex_Voorschrift : BaseOBRIFENObject
             }
             else
             {
-                sb.Append("</Opmerking>");
+                sb.Append("<Opmerking/>");
             }
             // Conversions.ToString writes a boolean as "True" or "False", while the
             // "/BlijvendBewaken" path returns lowercase "true" or "false".
@@ -407,7 +407,7 @@ public class ZIndex_Voorschrift : BaseOBRIFENObject
             }
             else
             {
-                sb.Append("</SpecialistMedicatie>");
+                sb.Append("<SpecialistMedicatie/>");
             }
             if (_RegelMutatie != null)
             {
@@ -415,7 +415,7 @@ public class ZIndex_Voorschrift : BaseOBRIFENObject
             }
             else
             {
-                sb.Append("</RegelMutatie>");
+                sb.Append("<RegelMutatie/>");
             }
             if (_RegelNummer != null)
             {
@@ -423,7 +423,7 @@ public class ZIndex_Voorschrift : BaseOBRIFENObject
             }
             else
             {
-                sb.Append("</RegelNummer>");
+                sb.Append("<RegelNummer/>");
             }
             return sb.ToString();
         }

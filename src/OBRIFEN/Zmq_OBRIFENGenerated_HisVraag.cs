@@ -154,7 +154,7 @@ namespace OBRIFEN
 				}
                 else
                 {
-                    Tekst.Append("</CommunicatieStatus>");
+                    Tekst.Append("<CommunicatieStatus/>");
                 }
 				
 				if (this._StatusTekst !=  null)
@@ -163,7 +163,7 @@ namespace OBRIFEN
 				}
                 else
                 {
-                    Tekst.Append("</StatusTekst>");
+                    Tekst.Append("<StatusTekst/>");
                 }
 				
 				if (this._UitgebreideStatus !=  null)
@@ -172,7 +172,7 @@ namespace OBRIFEN
 				}
                 else
                 {
-                    Tekst.Append("</UitgebreideStatus>");
+                    Tekst.Append("<UitgebreideStatus/>");
                 }
                 return Tekst.ToString();
 			}
@@ -511,7 +511,7 @@ namespace OBRIFEN
 				}
                 else
                 {
-                    Tekst.Append("</ZenderIP>");
+                    Tekst.Append("<ZenderIP/>");
                 }
 				
 				if (this._OntvangerEntiteit !=  null)
@@ -520,7 +520,7 @@ namespace OBRIFEN
 				}
                 else
                 {
-                    Tekst.Append("</OntvangerEntiteit>");
+                    Tekst.Append("<OntvangerEntiteit/>");
                 }
                 
                 Tekst.Append("<PatientId>" + _PatientId + "</PatientId>"); 
@@ -881,7 +881,7 @@ namespace OBRIFEN
 				}
                 else
                 {
-                    Tekst.Append("</CommunicatieStatus>");
+                    Tekst.Append("<CommunicatieStatus/>");
                 }
 				
 				if (this._StatusTekst !=  null)
@@ -890,7 +890,7 @@ namespace OBRIFEN
 				}
                 else
                 {
-                    Tekst.Append("</StatusTekst>");
+                    Tekst.Append("<StatusTekst/>");
                 }
 				
 				if (this._UitgebreideStatus !=  null)
@@ -899,7 +899,7 @@ namespace OBRIFEN
 				}
                 else
                 {
-                    Tekst.Append("</UitgebreideStatus>");
+                    Tekst.Append("<UitgebreideStatus/>");
                 }
                 // The journal is written unconditionally. The constructors always create one, but
                 // SetValue can replace it with null.

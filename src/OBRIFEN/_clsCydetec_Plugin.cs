@@ -485,13 +485,13 @@ namespace OBRIFEN {
                     Result.Append("<BronEntiteit>" + _BronEntiteit + "</BronEntiteit>");
                 }
                 else {
-                    Result.Append("</BronEntiteit>");
+                    Result.Append("<BronEntiteit/>");
                 }
                 if (!ReferenceEquals(_ObjectType, null)) {
                     Result.Append("<ObjectType>" + _ObjectType.EnumNaam + "</ObjectType>");
                 }
                 else {
-                    Result.Append("</ObjectType>");
+                    Result.Append("<ObjectType/>");
                 }
                 // Conversions.ToString formats the date by the current culture rather than the XML
                 // date format used for the "/VersieDatum" path below.
@@ -500,61 +500,61 @@ namespace OBRIFEN {
                     Result.Append("<Identifier>" + _Identifier + "</Identifier>");
                 }
                 else {
-                    Result.Append("</Identifier>");
+                    Result.Append("<Identifier/>");
                 }
                 if (!ReferenceEquals(_Omschrijving, null)) {
                     Result.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
                 }
                 else {
-                    Result.Append("</Omschrijving>");
+                    Result.Append("<Omschrijving/>");
                 }
                 if (!ReferenceEquals(_Categorie, null)) {
                     Result.Append("<Categorie>" + _Categorie + "</Categorie>");
                 }
                 else {
-                    Result.Append("</Categorie>");
+                    Result.Append("<Categorie/>");
                 }
                 if (!ReferenceEquals(_InstellingenIdentifier, null)) {
                     Result.Append("<InstellingenIdentifier>" + _InstellingenIdentifier + "</InstellingenIdentifier>");
                 }
                 else {
-                    Result.Append("</InstellingenIdentifier>");
+                    Result.Append("<InstellingenIdentifier/>");
                 }
                 if (!ReferenceEquals(_Waar, null)) {
                     Result.Append("<Waar>" + _Waar.EnumNaam + "</Waar>");
                 }
                 else {
-                    Result.Append("</Waar>");
+                    Result.Append("<Waar/>");
                 }
                 if (!ReferenceEquals(_Commando, null)) {
                     Result.Append("<Commando>" + _Commando + "</Commando>");
                 }
                 else {
-                    Result.Append("</Commando>");
+                    Result.Append("<Commando/>");
                 }
                 if (!ReferenceEquals(_InstellingenCommando, null)) {
                     Result.Append("<InstellingenCommando>" + _InstellingenCommando + "</InstellingenCommando>");
                 }
                 else {
-                    Result.Append("</InstellingenCommando>");
+                    Result.Append("<InstellingenCommando/>");
                 }
                 if (!ReferenceEquals(_InstellingenUitlegURL, null)) {
                     Result.Append("<InstellingenUitlegURL>" + _InstellingenUitlegURL + "</InstellingenUitlegURL>");
                 }
                 else {
-                    Result.Append("</InstellingenUitlegURL>");
+                    Result.Append("<InstellingenUitlegURL/>");
                 }
                 if (!ReferenceEquals(_Wizard, null)) {
                     Result.Append("<Wizard>" + _Wizard.EnumNaam + "</Wizard>");
                 }
                 else {
-                    Result.Append("</Wizard>");
+                    Result.Append("<Wizard/>");
                 }
                 if (!ReferenceEquals(_Auteur, null)) {
                     Result.Append("<Auteur>" + _Auteur + "</Auteur>");
                 }
                 else {
-                    Result.Append("</Auteur>");
+                    Result.Append("<Auteur/>");
                 }
                 return Result.ToString();
             }else if (Operators.CompareString(Path, "/BronEntiteit", false) == 0) {

@@ -205,8 +205,8 @@ namespace OBRIFEN
 				}
 				else
 				{
-					// A null field writes only a closing tag, not an empty element.
-					sb.Append("</ZenderIP>");
+					// A null field writes an empty element.
+					sb.Append("<ZenderIP/>");
 				}
 
 				if ((_OntvangerEntiteit != null))
@@ -215,7 +215,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit/>");
 				}
 
 				sb.Append("<PatientId>" + Conversions.ToString(_PatientId) + "</PatientId>");
@@ -554,7 +554,7 @@ namespace OBRIFEN
 				}
 				else
 				{
-					sb.Append("</LangeIdentifier>");
+					sb.Append("<LangeIdentifier/>");
 				}
 
 				sb.Append("<IsVrij>" + Conversions.ToString(_IsVrij) + "</IsVrij>");

@@ -484,7 +484,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</BronEntiteit>");
+                    Data.Append("<BronEntiteit/>");
                 }
                 if (_ObjectType != null)
                 {
@@ -492,7 +492,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</ObjectType>");
+                    Data.Append("<ObjectType/>");
                 }
                 // Conversions.ToString formats the date in the current culture, so this text can
                 // differ between machines. The /VersieDatum path branch below uses XmlConvert
@@ -504,7 +504,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</Identifier>");
+                    Data.Append("<Identifier/>");
                 }
                 if (_Omschrijving != null)
                 {
@@ -512,7 +512,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</Omschrijving>");
+                    Data.Append("<Omschrijving/>");
                 }
                 if (_Categorie != null)
                 {
@@ -520,7 +520,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</Categorie>");
+                    Data.Append("<Categorie/>");
                 }
                 if (_InstellingenIdentifier != null)
                 {
@@ -528,7 +528,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</InstellingenIdentifier>");
+                    Data.Append("<InstellingenIdentifier/>");
                 }
                 if (_Waar != null)
                 {
@@ -536,7 +536,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</Waar>");
+                    Data.Append("<Waar/>");
                 }
                 if (_Commando != null)
                 {
@@ -544,7 +544,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</Commando>");
+                    Data.Append("<Commando/>");
                 }
                 if (_InstellingenCommando != null)
                 {
@@ -552,7 +552,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</InstellingenCommando>");
+                    Data.Append("<InstellingenCommando/>");
                 }
                 if (_InstellingenUitlegURL != null)
                 {
@@ -560,7 +560,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</InstellingenUitlegURL>");
+                    Data.Append("<InstellingenUitlegURL/>");
                 }
                 if (_Wizard != null)
                 {
@@ -568,7 +568,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</Wizard>");
+                    Data.Append("<Wizard/>");
                 }
                 if (_Auteur != null)
                 {
@@ -576,7 +576,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</Auteur>");
+                    Data.Append("<Auteur/>");
                 }
                 if (_Method != null)
                 {
@@ -584,7 +584,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</Method>");
+                    Data.Append("<Method/>");
                 }
                 if (_VensterNaam != null)
                 {
@@ -592,7 +592,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</VensterNaam>");
+                    Data.Append("<VensterNaam/>");
                 }
                 if (_PanelNaam != null)
                 {
@@ -600,7 +600,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</PanelNaam>");
+                    Data.Append("<PanelNaam/>");
                 }
                 if (_URL != null)
                 {
@@ -608,7 +608,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</URL>");
+                    Data.Append("<URL/>");
                 }
                 if (_StartIn != null)
                 {
@@ -616,7 +616,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</StartIn>");
+                    Data.Append("<StartIn/>");
                 }
                 // The browser list is always written as an empty element, whatever it holds.
                 Data.Append("<VerplichteBrowser>");
@@ -627,7 +627,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</Methode>");
+                    Data.Append("<Methode/>");
                 }
                 if (_RedirectMelding != null)
                 {
@@ -635,7 +635,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    Data.Append("</RedirectMelding>");
+                    Data.Append("<RedirectMelding/>");
                 }
                 return Data.ToString();
             }

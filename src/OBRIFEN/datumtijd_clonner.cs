@@ -12,7 +12,6 @@ namespace OBRIFEN
     using System.Xml.Xsl;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
-    using Cydetec.Data.DBMutations.Exchange;
 
 
     /// <summary>
@@ -241,7 +240,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</Titel>"));
+                    retval.Append(("<Titel/>"));
                 }
 
                 if ((this._SubTitel != null))
@@ -250,7 +249,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</SubTitel>"));
+                    retval.Append(("<SubTitel/>"));
                 }
 
                 if ((this._GUID != null))
@@ -259,7 +258,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</GUID>"));
+                    retval.Append(("<GUID/>"));
                 }
 
                 if ((this._EnableAls != null))
@@ -268,7 +267,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</EnableAls>"));
+                    retval.Append(("<EnableAls/>"));
                 }
 
                 if ((this._OpmaakHint != null))
@@ -277,7 +276,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</OpmaakHint>"));
+                    retval.Append(("<OpmaakHint/>"));
                 }
 
                 if ((this._Formule != null))
@@ -286,7 +285,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</Formule>"));
+                    retval.Append(("<Formule/>"));
                 }
 
                 if ((this._FormuleLabel != null))
@@ -295,7 +294,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</FormuleLabel>"));
+                    retval.Append(("<FormuleLabel/>"));
                 }
 
                 if ((this._StartFormule != null))
@@ -304,7 +303,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</StartFormule>"));
+                    retval.Append(("<StartFormule/>"));
                 }
 
                 // Conversions.ToString writes a Boolean as "True" or "False", so this text differs

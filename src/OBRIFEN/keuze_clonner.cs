@@ -13,7 +13,6 @@ namespace OBRIFEN
     using System.Xml.Xsl;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
-    using Cydetec.Data.DBMutations.Exchange;
 
 
     /// <summary>
@@ -255,7 +254,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</Titel>"));
+                    retval.Append(("<Titel/>"));
                 }
 
                 if ((this._SubTitel != null))
@@ -264,7 +263,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</SubTitel>"));
+                    retval.Append(("<SubTitel/>"));
                 }
 
                 if ((this._GUID != null))
@@ -273,7 +272,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</GUID>"));
+                    retval.Append(("<GUID/>"));
                 }
 
                 if ((this._EnableAls != null))
@@ -282,7 +281,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</EnableAls>"));
+                    retval.Append(("<EnableAls/>"));
                 }
 
                 if ((this._OpmaakHint != null))
@@ -291,7 +290,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</OpmaakHint>"));
+                    retval.Append(("<OpmaakHint/>"));
                 }
 
                 if ((this._Formule != null))
@@ -300,7 +299,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</Formule>"));
+                    retval.Append(("<Formule/>"));
                 }
 
                 if ((this._FormuleLabel != null))
@@ -309,7 +308,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</FormuleLabel>"));
+                    retval.Append(("<FormuleLabel/>"));
                 }
 
                 if ((this._StartFormule != null))
@@ -318,7 +317,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    retval.Append(("</StartFormule>"));
+                    retval.Append(("<StartFormule/>"));
                 }
 
                 return retval.ToString();

@@ -167,7 +167,7 @@ namespace OBRIFEN {
                 }
                 else
                 {
-                    Telo.Append("</ZenderIP>");
+                    Telo.Append("<ZenderIP/>");
                 }
                 if ((_OntvangerEntiteit != null))
                 {
@@ -176,7 +176,7 @@ namespace OBRIFEN {
                 }
                 else
                 {
-                    Telo.Append("</OntvangerEntiteit>");
+                    Telo.Append("<OntvangerEntiteit/>");
                 }
                 if ((_Query != null))
                 {
@@ -185,7 +185,7 @@ namespace OBRIFEN {
                 }
                 else
                 {
-                    Telo.Append("</Query>");
+                    Telo.Append("<Query/>");
                 }
                 return Telo.ToString();
             }

@@ -204,12 +204,12 @@ namespace OBRIFEN {
                 if (this._ZenderIP != null) {
                     Result.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
                 } else {
-                    Result.Append("</ZenderIP>");
+                    Result.Append("<ZenderIP/>");
                 }
                 if (this._OntvangerEntiteit != null) {
                     Result.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
                 } else {
-                    Result.Append("</OntvangerEntiteit>");
+                    Result.Append("<OntvangerEntiteit/>");
                 }
                 Result.Append("<PatientId>" + this._PatientId.ToString() + "</PatientId>");
                 Result.Append("<Journaal>" + this._Journaal.XMLInnerText("") + "</Journaal>");
@@ -485,12 +485,12 @@ namespace OBRIFEN {
                 if (this._Zoeknaam != null) {
                     Result.Append("<Zoeknaam>" + this._Zoeknaam + "</Zoeknaam>");
                 } else {
-                    Result.Append("</Zoeknaam>");
+                    Result.Append("<Zoeknaam/>");
                 }
                 if (this._ICPC != null) {
                     Result.Append("<ICPC>" + this._ICPC.EnumNaam + "</ICPC>");
                 } else {
-                    Result.Append("</ICPC>");
+                    Result.Append("<ICPC/>");
                 }
                 Result.Append("<Voorschrift>" + this._Voorschrift.XMLInnerText("") + "</Voorschrift>");
                 return Result.ToString();

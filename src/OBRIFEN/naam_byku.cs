@@ -8,11 +8,6 @@ namespace OBRIFEN
     using System.Xml.Schema;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
-    using Cydetec;
-    using Cydetec.Data;
-    using Cydetec.ZMQCommander;
-    using Cydetec.Data.DBMutations.Exchange;
-    using Cydetec.His.Data.AgendaManager;
 
     public class Cydetec_Switchboard_Security_SetPatientInlog_Verzoek : OBRIFEN_Communicatie_Verzoek
     {
@@ -206,7 +201,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</ZenderIP>");
+                    stringBuilder.Append("<ZenderIP/>");
                 }
                 
                 if (this._OntvangerEntiteit != null)
@@ -215,7 +210,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</OntvangerEntiteit>");
+                    stringBuilder.Append("<OntvangerEntiteit/>");
                 }
                 
                 // PatientId is always written as an element, with 0 when it was never set.
@@ -227,7 +222,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</Email>");
+                    stringBuilder.Append("<Email/>");
                 }
                 
                 if (this._TelefoonNummer != null)
@@ -236,7 +231,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</TelefoonNummer>");
+                    stringBuilder.Append("<TelefoonNummer/>");
                 }
                 
                 return stringBuilder.ToString();
@@ -594,7 +589,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</CommunicatieStatus>");
+                    stringBuilder.Append("<CommunicatieStatus/>");
                 }
                 
                 if (this._StatusTekst != null)
@@ -603,7 +598,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</StatusTekst>");
+                    stringBuilder.Append("<StatusTekst/>");
                 }
                 
                 if (this._UitgebreideStatus != null)
@@ -612,7 +607,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</UitgebreideStatus>");
+                    stringBuilder.Append("<UitgebreideStatus/>");
                 }
                 
                 return stringBuilder.ToString();
@@ -923,7 +918,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</ZenderIP>");
+                    stringBuilder.Append("<ZenderIP/>");
                 }
                 
                 if (this._OntvangerEntiteit != null)
@@ -932,7 +927,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</OntvangerEntiteit>");
+                    stringBuilder.Append("<OntvangerEntiteit/>");
                 }
                 
                 if (this._SMS != null)
@@ -941,7 +936,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    stringBuilder.Append("</SMS>");
+                    stringBuilder.Append("<SMS/>");
                 }
                 
                 return stringBuilder.ToString();

@@ -154,7 +154,7 @@ namespace OBRIFEN {
                                     + (this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>"))));
                 }
                 else {
-                    XMLResult = (XMLResult + "</CommunicatieStatus>");
+                    XMLResult = (XMLResult + "<CommunicatieStatus/>");
                 }
                 if ((this._StatusTekst != null)) {
                     XMLResult = (XMLResult 
@@ -162,7 +162,7 @@ namespace OBRIFEN {
                                     + (this._StatusTekst + "</StatusTekst>"))));
                 }
                 else {
-                    XMLResult = (XMLResult + "</StatusTekst>");
+                    XMLResult = (XMLResult + "<StatusTekst/>");
                 }
                 if ((this._UitgebreideStatus != null)) {
                     XMLResult = (XMLResult 
@@ -170,7 +170,7 @@ namespace OBRIFEN {
                                     + (this._UitgebreideStatus + "</UitgebreideStatus>"))));
                 }
                 else {
-                    XMLResult = (XMLResult + "</UitgebreideStatus>");
+                    XMLResult = (XMLResult + "<UitgebreideStatus/>");
                 }
                 if ((this._Transactiestatus != null)) {
                     XMLResult = (XMLResult 
@@ -178,7 +178,7 @@ namespace OBRIFEN {
                                     + (this._Transactiestatus.EnumNaam + "</Transactiestatus>"))));
                 }
                 else {
-                    XMLResult = (XMLResult + "</Transactiestatus>");
+                    XMLResult = (XMLResult + "<Transactiestatus/>");
                 }
                 return XMLResult;
             }
@@ -504,7 +504,7 @@ namespace OBRIFEN {
                                     + (this._ZenderIP + "</ZenderIP>"))));
                 }
                 else {
-                    XMLResult = (XMLResult + "</ZenderIP>");
+                    XMLResult = (XMLResult + "<ZenderIP/>");
                 }
                 if ((this._OntvangerEntiteit != null)) {
                     XMLResult = (XMLResult 
@@ -512,7 +512,7 @@ namespace OBRIFEN {
                                     + (this._OntvangerEntiteit + "</OntvangerEntiteit>"))));
                 }
                 else {
-                    XMLResult = (XMLResult + "</OntvangerEntiteit>");
+                    XMLResult = (XMLResult + "<OntvangerEntiteit/>");
                 }
                 // ContactId and Afgerond are value types, so they are always written; ContactId 0
                 // is written as "<ContactId>0</ContactId>".

@@ -108,12 +108,12 @@ namespace OBRIFEN {
                 if (_FeitDefinitie != null) {
                     a.Append("<FeitDefinitie>" + _FeitDefinitie + "</FeitDefinitie>");
                 } else {
-                    a.Append("</FeitDefinitie>");
+                    a.Append("<FeitDefinitie/>");
                 }
                 if (_VastGesteldDoor != null) {
                     a.Append("<VastGesteldDoor>" + _VastGesteldDoor + "</VastGesteldDoor>");
                 } else {
-                    a.Append("</VastGesteldDoor>");
+                    a.Append("<VastGesteldDoor/>");
                 }
                 // In the whole-object text the date goes through the VisualBasic conversion, not
                 // XmlConvert. Its format therefore follows that runtime's conversion, not the
@@ -331,12 +331,12 @@ namespace OBRIFEN {
                 if (_Omschrijving != null) {
                     a.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
                 } else {
-                    a.Append("</Omschrijving>");
+                    a.Append("<Omschrijving/>");
                 }
                 if (_UitgebreideOmschrijving != null) {
                     a.Append("<UitgebreideOmschrijving>" + _UitgebreideOmschrijving + "</UitgebreideOmschrijving>");
                 } else {
-                    a.Append("</UitgebreideOmschrijving>");
+                    a.Append("<UitgebreideOmschrijving/>");
                 }
                 return a.ToString();
             }
@@ -525,22 +525,22 @@ namespace OBRIFEN {
                 if (_CommunicatieStatus != null) {
                     a.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 } else {
-                    a.Append("</CommunicatieStatus>");
+                    a.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null) {
                     a.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
                 } else {
-                    a.Append("</StatusTekst>");
+                    a.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null) {
                     a.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
                 } else {
-                    a.Append("</UitgebreideStatus>");
+                    a.Append("<UitgebreideStatus/>");
                 }
                 if (_ObjectId != null) {
                     a.Append("<ObjectId>" + _ObjectId + "</ObjectId>");
                 } else {
-                    a.Append("</ObjectId>");
+                    a.Append("<ObjectId/>");
                 }
                 return a.ToString();
             }
@@ -766,12 +766,12 @@ namespace OBRIFEN {
                 if (_ZenderIP != null) {
                     a.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
                 } else {
-                    a.Append("</ZenderIP>");
+                    a.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null) {
                     a.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
                 } else {
-                    a.Append("</OntvangerEntiteit>");
+                    a.Append("<OntvangerEntiteit/>");
                 }
                 return a.ToString();
             }

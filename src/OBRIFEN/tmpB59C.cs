@@ -3,8 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Cydetec;
-using Cydetec.Data.DBMutations.Exchange;
 namespace OBRIFEN
 {
     public class ListCydetec_Switchboard_GroepenBeheer_AddGroep_Verzoek : OBRIFENList<Cydetec_Switchboard_GroepenBeheer_AddGroep_Verzoek>
@@ -193,7 +191,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</CommunicatieStatus>");
+                    builder.Append("<CommunicatieStatus/>");
                 }
                 if (this._StatusTekst != null)
                 {
@@ -201,7 +199,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</StatusTekst>");
+                    builder.Append("<StatusTekst/>");
                 }
                 if (this._UitgebreideStatus != null)
                 {
@@ -209,7 +207,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</UitgebreideStatus>");
+                    builder.Append("<UitgebreideStatus/>");
                 }
                 return builder.ToString();
             }
@@ -520,7 +518,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</ZenderIP>");
+                    builder.Append("<ZenderIP/>");
                 }
                 if (this._OntvangerEntiteit != null)
                 {
@@ -528,7 +526,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</OntvangerEntiteit>");
+                    builder.Append("<OntvangerEntiteit/>");
                 }
                 if (this._Query != null)
                 {
@@ -536,7 +534,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</Query>");
+                    builder.Append("<Query/>");
                 }
                 return builder.ToString();
             }
@@ -827,7 +825,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</CommunicatieStatus>");
+                    builder.Append("<CommunicatieStatus/>");
                 }
                 if (this._StatusTekst != null)
                 {
@@ -835,7 +833,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</StatusTekst>");
+                    builder.Append("<StatusTekst/>");
                 }
                 if (this._UitgebreideStatus != null)
                 {
@@ -843,7 +841,7 @@ namespace OBRIFEN
                 }
                 else
                 {
-                    builder.Append("</UitgebreideStatus>");
+                    builder.Append("<UitgebreideStatus/>");
                 }
                 return builder.ToString();
             }

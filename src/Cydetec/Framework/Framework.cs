@@ -5,9 +5,7 @@ using Cydetec.Framework.Pimpers;
 using System.Xml.Serialization;
 using System.IO;
 using Cydetec.Framework.Misc;
-using Cydetec.Framework.Pimpers.TabularView;
 using Cydetec.Framework.DB;
-using Cydetec.Framework.Reporter;
 
 namespace Cydetec.Framework
 {
@@ -121,7 +119,6 @@ namespace Cydetec.Framework
         bool ShowMarquee { set; }
     }
 
-    public delegate void LogEvent(object sender, Log.Entry logEntry);
     public enum NoteType { Unspecified, Boilerplate, Enhancement, Feature, MinorFix, MajorFix }
     public delegate void PopulateImages(object flowDocument, object builder);
     public delegate void ProgressDelegate(Progress progress);

@@ -3,12 +3,6 @@ namespace Cydetec.Framework
     using System.Collections.Generic;
     using System.Threading;
 
-    public delegate TO Fun<TI, TO>(TI input);
-    public delegate void Event<TRES, TO>(TRES res, TO output);
-
-    public delegate TRES Fun<TRES>();
-    public delegate void Event<TRES>(TRES res);
-
     /// <summary>
     /// Runs processInput for each input on its own thread, with no cap on thread count, and folds
     /// each output into one shared result.

@@ -899,9 +899,8 @@ namespace Cydetec.Framework
 
         public static double Timestamp()
         {
-            long current;
-            QueryPerformanceCounter(out current);
-            // Ticks from QueryPerformanceCounter are turned into milliseconds by dividing by the
+            long current = System.Diagnostics.Stopwatch.GetTimestamp();
+            // Ticks from Stopwatch (QueryPerformanceCounter on Windows) are turned into milliseconds by dividing by the
             // counts per second. For example, at a 10,000,000 Hz frequency a count of 25,000,000
             // gives 2500 ms. Subtracting computerStart makes every timestamp relative to when this
             // class was first used.
@@ -909,16 +908,9 @@ namespace Cydetec.Framework
             return value - computerStart;
         }
 
-        [DllImport("Kernel32.dll")]
-        static extern bool QueryPerformanceCounter(out Int64 lpPerformanceCount);
-
-        [DllImport("Kernel32.dll")]
-        static extern bool QueryPerformanceFrequency(out Int64 lpFrequency);
-
         static Util()
         {
-            Int64 frequency;
-            QueryPerformanceFrequency(out frequency);
+            Int64 frequency = System.Diagnostics.Stopwatch.Frequency;
             // The frequency is read once and kept for every later Timestamp call. The conversion
             // is only valid while it stays the same.
             highResFrequency = frequency;

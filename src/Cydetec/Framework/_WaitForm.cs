@@ -74,6 +74,9 @@ namespace Cydetec.Framework {
 					op => EndProgress(op))) {
 						action();
 				}
+			} catch(Exception e) {
+				// Handed to the caller, which rethrows it once the form has closed.
+				ex = e;
 			} finally {
 				// Runs even if the action throws, so the form always gets a close request. done is
 				// set last, so the caller's wait ends only after that request.

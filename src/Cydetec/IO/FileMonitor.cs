@@ -29,6 +29,7 @@ namespace Cydetec.IO
             _RaiseNewFileContents = RaiseNewFileContents;
             _Timer = new Timer();
             _Timer.Interval = 1000 * _CheckEachSeconds;
+            _Timer.Elapsed += TimerTick;
             _Timer.Enabled = true;
         }
         #endregion

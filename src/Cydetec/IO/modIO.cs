@@ -83,7 +83,7 @@ namespace Cydetec.IO
 				{
 					if (System.IO.File.Exists(destDir + FileNaam))
 					{
-						System.IO.FileInfo oFileINfo = My.MyProject.Computer.FileSystem.GetFileInfo(destDir + FileNaam);
+						System.IO.FileInfo oFileINfo = Cydetec.Mono.VB.My.MyProject.Computer.FileSystem.GetFileInfo(destDir + FileNaam);
 						// A read-only target is made writable before copying so that the overwrite
 						// retry in the catch block can replace it.
 						oFileINfo.Attributes = oFileINfo.Attributes & (~System.IO.FileAttributes.ReadOnly);
@@ -231,7 +231,7 @@ namespace Cydetec.IO
 
 		public static void MakeWriteAble(string Filename)
 		{
-			System.IO.FileInfo oFileINfo = My.MyProject.Computer.FileSystem.GetFileInfo(Filename);
+			System.IO.FileInfo oFileINfo = Cydetec.Mono.VB.My.MyProject.Computer.FileSystem.GetFileInfo(Filename);
 			oFileINfo.Attributes = oFileINfo.Attributes & (~System.IO.FileAttributes.ReadOnly);
 		}
 
@@ -508,11 +508,11 @@ namespace Cydetec.IO
 		{
 			// The extension key's default value is set to the extension name itself, which is then
 			// used as the class key holding the open command.
-			Microsoft.Win32.RegistryKey registryKey1 = My.MyProject.Computer.Registry.ClassesRoot.CreateSubKey("." + Extension.ToLower());
+			Microsoft.Win32.RegistryKey registryKey1 = Cydetec.Mono.VB.My.MyProject.Computer.Registry.ClassesRoot.CreateSubKey("." + Extension.ToLower());
 			string localExtension = Extension;
 			Microsoft.Win32.RegistryValueKind localString = Microsoft.Win32.RegistryValueKind.String;
 			registryKey1.SetValue("", localExtension, localString);
-			Microsoft.Win32.RegistryKey registryKey2 = My.MyProject.Computer.Registry.ClassesRoot.CreateSubKey(Extension + "\\shell\\open\\command");
+			Microsoft.Win32.RegistryKey registryKey2 = Cydetec.Mono.VB.My.MyProject.Computer.Registry.ClassesRoot.CreateSubKey(Extension + "\\shell\\open\\command");
 			// %l passes the opened file's long path, quoted so paths with spaces arrive as one
 			// argument.
 			string registryKey2Value = ApplicationPath + " \"%l\" ";

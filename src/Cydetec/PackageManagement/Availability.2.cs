@@ -194,8 +194,8 @@ namespace Cydetec.PackageManagement
         public bool Equals(SubscriptionInfo other)
         {
             return
-                UsabilitySubscriptions.SequenceEqual(other.UsabilitySubscriptions) &&
-                AvailabilityStatuses.SequenceEqual(other.AvailabilityStatuses);
+                Cydetec.Framework.Extensions.SequenceEqual(UsabilitySubscriptions, other.UsabilitySubscriptions) &&
+                Cydetec.Framework.Extensions.SequenceEqual(AvailabilityStatuses, other.AvailabilityStatuses);
         }
 
         public override bool Equals(object obj)

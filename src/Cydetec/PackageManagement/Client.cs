@@ -124,8 +124,8 @@ namespace Cydetec.PackageManagement
                 /// <summary>Test the StartupParameter structures for equality.</summary>
                 public bool Equals(StartupParameters other)
                 {
-                    return RelationTypes.SequenceEqual(other.RelationTypes)
-                        && Compatibilities.SequenceEqual(other.Compatibilities)
+                    return Cydetec.Framework.Extensions.SequenceEqual(RelationTypes, other.RelationTypes)
+                        && Cydetec.Framework.Extensions.SequenceEqual(Compatibilities, other.Compatibilities)
                         && Object.Equals(DefaultSubscription, other.DefaultSubscription)
                         && Object.Equals(PackageSubscriptionsFilePath, other.PackageSubscriptionsFilePath);
                 }
@@ -1279,6 +1279,27 @@ namespace Cydetec.PackageManagement
             String filepath = "InstallationInfo-" + request.PackageVersion.ToString() + ".xml";
             return InstallationInfosDirectoryPath + filepath;
         }
+
+        /// <summary>Get the path of the InstallationInfo.xml file for an installation: a file
+        /// already in the InstallationInfos directory is kept (it may have been filled out),
+        /// else the template is downloaded there from the given server.</summary>
+        private String GetInstallationInfo(DeploySetRequest request, ClientStartupParameters server)
+        {
+            String filePath = GetInstallationInfoPath(request);
+            if (File.Exists(filePath))
+                return filePath;
+
+            if (DownloadingInstallationInfo != null) DownloadingInstallationInfo(this, new DeploySetRequestEventArgs(this, request));
+
+            DeploySetClient.Server = CombineClientStartupParameters(server, DefaultDeploySetClientParms.Server);
+            Directory.CreateDirectory(InstallationInfosDirectoryPath);
+            using (Stream stream = DeploySetClient.GetInstallationInfo(request))
+            using (FileStream file = new FileStream(filePath, FileMode.Create, FileAccess.Write))
+            {
+                stream.CopyTo(file);
+            }
+            return filePath;
+        }
         #endregion
 
 
@@ -1315,11 +1336,28 @@ namespace Cydetec.PackageManagement
             FileInfo fi = new FileInfo(TemporaryDirectoryPath + dsir.FileName);
             if (fi.Exists)
             {
-                if (fi.Length == dsir.Size && fi.GetCrc32() == dsir.Crc)
+                if (fi.Length == dsir.Size && Cydetec.Framework.Extensions.GetCrc32(fi) == dsir.Crc)
                     return fi.FullName;
                 fi.Delete();
             }
             return GetDeploySet(request, server, dsir.FileName);
+        }
+
+        /// <summary>Download the deploy set for the request from the given server into the
+        /// temporary directory, under the given file name (or one made from the request).</summary>
+        private string GetDeploySet(DeploySetRequest request, ClientStartupParameters server, String fileName)
+        {
+            if (DownloadingDeploySet != null) DownloadingDeploySet(this, new DeploySetRequestEventArgs(this, request));
+
+            DeploySetClient.Server = CombineClientStartupParameters(server, DefaultDeploySetClientParms.Server);
+            String filePath = TemporaryDirectoryPath + (fileName ?? request.PackageVersion.PackageInfo.Name + "-" + request.PackageVersion.Version + ".zip");
+            Directory.CreateDirectory(TemporaryDirectoryPath);
+            using (Stream stream = DeploySetClient.GetDeploySet(request))
+            using (FileStream file = new FileStream(filePath, FileMode.Create, FileAccess.Write))
+            {
+                stream.CopyTo(file);
+            }
+            return filePath;
         }
 
         private static bool IsPlainFileName(String fileName)

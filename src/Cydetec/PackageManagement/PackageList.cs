@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Cydetec.Framework;
 using Cydetec.Framework.Http;
-using Cydetec.EventSystem;
 using System.Xml.Serialization;
 
 namespace Cydetec.PackageManagement
@@ -52,9 +51,9 @@ namespace Cydetec.PackageManagement
                         if (oldPv.Checksum != pv.Checksum || oldPv.Usability != pv.Usability) throw new PackageException("Conflict in imported PackageVersions");
                     }
                     if (serverPackageList.PackageVersions[pv].Status == AvailabilityStatus.Unavailable) continue; //ignore unavailable packageVersions on client
-                    // Unknown is expected to be an AvailabilityDownloadable; deploy-set servers
+                    // A Downloadable entry is an AvailabilityDownloadable; deploy-set servers
                     // are added to it, and entries already present keep their Upgradability.
-                    if (PackageVersions[pv].Status == AvailabilityStatus.Unknown)
+                    if (PackageVersions[pv].Status == AvailabilityStatus.Downloadable)
                     {
                         //take values from exising package and add to availability object.. maybe there are new deploy sets
                         Dictionary<ClientStartupParameters, Upgradability> upgradabilityOnServersOld = ((AvailabilityDownloadable)this.PackageVersions[pv]).DeploySetServers;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Cydetec.Framework;
-using Cydetec.EventSystem;
 using System.Xml.Serialization;
 
 namespace Cydetec.PackageManagement

@@ -92,7 +92,7 @@ namespace Cydetec.PackageManagement
 
 		#region Server EventForwarders
 
-		protected void Server_Starting(object sender, ServerEventArgs e)
+		protected void Server_Starting(object sender, Cydetec.Framework.Http.ServerEventArgs e)
 		{
 			if(Starting != null)
 			{
@@ -100,7 +100,7 @@ namespace Cydetec.PackageManagement
 			}
 		}
 
-		protected void Server_Stopped(object sender, ServerEventArgs e)
+		protected void Server_Stopped(object sender, Cydetec.Framework.Http.ServerEventArgs e)
 		{
 			if(Stopped != null)
 			{

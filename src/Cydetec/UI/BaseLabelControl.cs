@@ -188,6 +188,8 @@ namespace Cydetec.UI
             this.Caption = "BaseLabelControl";
             this.Controls.Add(this.lbString);
             this.Controls.Add(this.lbCaption);
+            // Mono leaves a child that is added again in place; .NET sends it to the back, so the caption docks first.
+            this.lbCaption.SendToBack();
             this.DockPadding.All = 5;
             this.Name = "BaseLabelControl";
             this.ResumeLayout(false);

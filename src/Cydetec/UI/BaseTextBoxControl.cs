@@ -369,6 +369,8 @@ namespace Cydetec.UI
 			// 
 			this.Controls.Add(this.tbValue);
 			this.Controls.Add(this.lbCaption);
+			// Mono leaves a child that is added again in place; .NET sends it to the back, so the caption docks first.
+			this.lbCaption.SendToBack();
 			this.Name = "BaseTextBoxControl";
 			this.Size = new System.Drawing.Size(250, 23);
 			this.ResumeLayout(false);

@@ -146,6 +146,8 @@ namespace Cydetec.UI
 				this.cbBoolean,
 				this.lbCaption
 			});
+			// Mono leaves a child that is added again in place; .NET sends it to the back, so the caption docks first.
+			this.lbCaption.SendToBack();
 			this.Name = "CydetecBoolean";
 			this.Size = new System.Drawing.Size(112, 23);
 			this.ResumeLayout(false);

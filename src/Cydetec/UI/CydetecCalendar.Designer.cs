@@ -1,4 +1,3 @@
-using Cydetec.His.Data.AgendaManager;
 
 namespace Cydetec.UI
 {

@@ -1,13 +1,6 @@
 using System.Security.Cryptography.X509Certificates;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.BaseData.Repository;
-using Cydetec.His.Data.SelfStudyManagement;
-using Cydetec.Data.Base;
 using Cydetec.UI;
-using Cydetec.His.Data.SmsAndMails;
-using Cydetec.His.Data.TimeRegistration;
-using Cydetec.Data.Base.LookupHandling;
-using Cydetec.His.Data.EducationalProgram;
 
 namespace Cydetec.UI
 {

@@ -27,6 +27,19 @@ namespace Cydetec.UI
 			}
 		}
 		
+		public CydetecTabControl()
+		{
+			TabPageList = new List<ContainerControl>();
+			_SelectedPage = -1;
+			TABHEIGHT = 20;
+			TABTEXTPOS = new Point(10, 5);
+			TabPageFont = this.Font;
+			TabPageSelectedFont = new Font(this.Font, FontStyle.Bold);
+			this.ControlAdded += customTAB_ControlAdded;
+			this.ControlRemoved += customTAB_ControlRemoved;
+			SetTabWidth(100);
+		}
+		
 		public void AddTab(string text)
 		{
 			var newTab = new System.Windows.Forms.ContainerControl();

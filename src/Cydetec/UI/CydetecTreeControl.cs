@@ -37,11 +37,7 @@ namespace Cydetec.UI
         public class PaintTreeItem
         {
             private bool isOpened;
-            /// <summary>
-            /// ChildItems is never created in this class. A derived class must assign it before any
-            /// child call or Draw, or a NullReferenceException follows.
-            /// </summary>
-            public List<PaintTreeItem> ChildItems;
+            public List<PaintTreeItem> ChildItems = new List<PaintTreeItem>();
             public PaintTreeItem parent;
             private Rectangle rect;
             private Rectangle innerdrawrect;

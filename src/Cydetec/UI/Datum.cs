@@ -427,6 +427,14 @@ namespace Cydetec.UI
         }
 
         /// <summary>
+        ///Mak datum van DateTime Object zonder eeuw, e.g. 1-1-1900 gives "1-1-00"
+        /// </summary>
+        public static string DutchDateNoCentury(DateTime d)
+        {
+            return Conversions.ToString(d.Day) + "-" + Conversions.ToString(d.Month) + "-" + GeneralFunctions.DoubleDigit(d.Year % 100);
+        }
+
+        /// <summary>
         ///Mak tijd van DateTime Object in correct notatie, gelijk aan t.Hour & ":" & t.Minute
         /// </summary>
         public static string DateToDutchTime(DateTime T)

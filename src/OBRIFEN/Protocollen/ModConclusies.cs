@@ -1,8 +1,6 @@
-using His.WOZB.Statics;
 
 using Microsoft.VisualBasic.CompilerServices;
 
-using OBRIFEN.ZIS.Stam.BL;
 
 using System.Collections.Generic;
 
@@ -11,7 +9,7 @@ using System.Windows.Forms;
 
 #endregion
 
-using PkcBron = OBRIFEN.ZIS.Stam.BL.His_PatientKenmerk;
+using PkcBron = OBRIFEN.His_PatientKenmerk;
 
 namespace OBRIFEN.Protocollen
 {

@@ -9,7 +9,7 @@ namespace OBRIFEN.Protocollen
 	/// A stateless helper. Every call builds and returns a new list, so a caller can change the
 	/// result without affecting later calls.
 	/// </summary>
-	public static class modLeeftijd
+	public static partial class modLeeftijd
 	{
 		/// <summary>
 		/// Berekent FENDEBEX kenmerk leeftijd

@@ -12,7 +12,7 @@ namespace OBRIFEN.Protocollen
     /// BerekenPatientKenmerkLeeftijd without naming modLeeftijd.
     /// </summary>
     [StandardModule]
-    public sealed class modLeeftijd
+    public static partial class modLeeftijd
     {
         /// <summary>
         /// Returns every age-band marker that holds for an age given in whole months. The else-if

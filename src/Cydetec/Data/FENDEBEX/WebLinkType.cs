@@ -1,13 +1,6 @@
 using Cydetec.Framework;
-using Cydetec.Data.PIMS;
-using Cydetec.Data.Mut;
-using Cydetec.Data.ReferralLetters;
 using Cydetec.Framework.IO;
-using Cydetec.Framework.Forms;
-using Cydetec.Data.SMS;
 using System.Web;
-using Cydetec.Data.PHR;
-using Cydetec.Data.PKD;
 
 namespace Cydetec.Data.FENDEBEX
 {

@@ -24,7 +24,7 @@ namespace Cydetec.Data.Server
         private string _ModifierName;
         private string _ModifierVar;
         private string _Variable;
-        private string _Type;
+        private string _Type = "";
         public bool IsProcedure;
         public bool IsNot;
         public CydetecObjectDescription ObjectType;

@@ -1,9 +1,7 @@
 using System.Data.Odbc;
-using Npgsql;
 using Microsoft.VisualBasic;
 using Cydetec.Data.Shared;
 using System.Data.Common;
-using Cydetec.Data.Exchange;
 using System;
 
 namespace Cydetec.Data.Server

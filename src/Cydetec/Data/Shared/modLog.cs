@@ -155,7 +155,7 @@ namespace Cydetec.Data.Shared
                         openActions += curAction[curThread][p].Name + ", ";
                     }
 
-                    throw new Exception("TimedAction is niet geend. Los dit op door te zorgen dat elk code-pad (ook bij exceptions) resulteert in het end van de action. " + Constants.vbCrLf + openActions);
+                    throw new Exception("TimedAction is niet geend. Los dit op door te zorgen dat elk code-pad (ook bij exceptions) resulteert in het end van de action. " + Microsoft.VisualBasic.Constants.vbCrLf + openActions);
                 }
             }
             else
@@ -169,7 +169,7 @@ namespace Cydetec.Data.Shared
                     }
 
                     openActions += "Expected last action name: " + name;
-                    throw new Exception("TimedAction end matcht niet met start. Los dit op door te zorgen dat elk code-pad (ook bij exceptions) resulteert in het end van de action. " + Constants.vbCrLf + openActions);
+                    throw new Exception("TimedAction end matcht niet met start. Los dit op door te zorgen dat elk code-pad (ook bij exceptions) resulteert in het end van de action. " + Microsoft.VisualBasic.Constants.vbCrLf + openActions);
                 }
             }
 

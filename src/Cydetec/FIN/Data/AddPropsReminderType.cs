@@ -1,5 +1,5 @@
 using System;
-using Cydetec.Data.Client.ClientGlobalModule;
+using static Cydetec.Data.Client.ClientGlobalModule;
 
 namespace Cydetec.FIN.Data
 {

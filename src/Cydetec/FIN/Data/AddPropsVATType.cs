@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using ZTS.Data.Exchange;
-using ZTS;
 using Cydetec.Data.Client;
-using Cydetec.Data.DBAccess;
-using Cydetec.ZMQ;
-using Cydetec.ZMQCommander.BL.BARCODE;
 
 namespace Cydetec.FIN.Data
 {

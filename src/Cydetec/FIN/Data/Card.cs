@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Web;
 
 using Cydetec.Data.Client;
-using Cydetec.Data.DataLayer;
 using Cydetec.Data.Shared;
 using Cydetec.FIN.Data;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using Cydetec.FIN.Shared;
 using Cydetec.Data.Shared;
 using Cydetec.Data.Client;
 

@@ -1,6 +1,5 @@
-using modTFObjectManager;
+using static Cydetec.FIN.Data.modTFObjectManager;
 using Cydetec.Data.Client;
-using Cydetec.Data.SecurityNS;
 using Cydetec.Data.Shared;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -6,7 +6,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Cydetec.Data.Client;
 using Cydetec.Data;
-using Cydetec.Data.Client.ExchangeTypes;
 using Cydetec.Data.Shared;
 
 namespace Cydetec.FIN.Data

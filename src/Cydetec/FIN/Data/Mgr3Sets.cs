@@ -1,9 +1,4 @@
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.Interfaces;
-using Cydetec.Data.Utility;
-using Cydetec.Data.Interfaces;
-using Cydetec.Data.Model;
-using Cydetec.ZMQ;
 
 namespace Cydetec.FIN.Data {
 /// <summary>

@@ -7,7 +7,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
-using Cydetec.His.Data.AgendaManager;
 namespace Cydetec.FIN.Data
 {
 	/// <summary>

@@ -1,14 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using modTT = Cydetec.Data.Client.modTT;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Management;
 using System.Web;
-using Cydetec.Data.DBMutations.Exchange;
 using System.Xml.XPath;
 
 namespace Cydetec.FIN.Data

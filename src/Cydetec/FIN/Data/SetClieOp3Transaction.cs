@@ -1,6 +1,5 @@
 using System;
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.Entities;
 
 namespace Cydetec.FIN.Data
 {
@@ -23,6 +22,13 @@ namespace Cydetec.FIN.Data
     public ClieOp3Transaction Item(int index)
     {
       return (ClieOp3Transaction)GetItem(index);
+    }
+
+    // The default member of the set, as in the VB source: set[i] is Item(i).
+    [System.Runtime.CompilerServices.IndexerName("ItemAt")]
+    public ClieOp3Transaction this[int index]
+    {
+    	get { return Item(index); }
     }
 
 

@@ -1,6 +1,5 @@
 using System;
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.Entities;
 
 namespace Cydetec.FIN.Data
 {

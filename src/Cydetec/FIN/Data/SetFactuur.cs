@@ -1,12 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using ZTS.Data.Exchange;
-using ZTS;
 using Cydetec.Data.Client;
-using Cydetec.Data.DBAccess;
-using Cydetec.ZMQ;
-using Cydetec.ZMQCommander.BL.BARCODE;
 
 namespace Cydetec.FIN.Data
 {
@@ -33,6 +28,13 @@ namespace Cydetec.FIN.Data
 		public factuur Item(int index)
 		{
 			return (factuur) GetItem(index);
+		}
+
+		// The default member of the set, as in the VB source: set[i] is Item(i).
+		[System.Runtime.CompilerServices.IndexerName("ItemAt")]
+		public factuur this[int index]
+		{
+			get { return Item(index); }
 		}
 		protected override void Init()
 		{

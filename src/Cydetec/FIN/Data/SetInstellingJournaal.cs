@@ -1,4 +1,4 @@
-using modTFObjectManager;
+using static Cydetec.FIN.Data.modTFObjectManager;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
 using Microsoft.VisualBasic;

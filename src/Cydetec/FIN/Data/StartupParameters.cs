@@ -200,8 +200,8 @@ namespace Cydetec.FIN.Data
                 // For example, app.exe looks for app.config.xml and then app.config in its own
                 // folder.
                 FileInfo exe = new FileInfo(Assembly.GetEntryAssembly().Location);
-                FileInfo configXml = new FileInfo(exe.Directory.FullName + @"\" + exe.NameWithoutExtension() + ".config.xml");
-                FileInfo config = new FileInfo(exe.Directory.FullName + @"\" + exe.NameWithoutExtension() + ".config");
+                FileInfo configXml = new FileInfo(Path.Combine(exe.Directory.FullName, exe.NameWithoutExtension() + ".config.xml"));
+                FileInfo config = new FileInfo(Path.Combine(exe.Directory.FullName, exe.NameWithoutExtension() + ".config"));
                 if (configXml.Exists)
                 {
                     LoadStartupParametersFromFile(configXml);
@@ -363,8 +363,8 @@ namespace Cydetec.FIN.Data
             // Without arguments it saves only to a file that already exists; when neither file
             // exists, nothing is written.
             FileInfo exe = new FileInfo(Assembly.GetEntryAssembly().Location);
-            FileInfo configXml = new FileInfo(exe.Directory.FullName + @"\" + exe.NameWithoutExtension()  + ".config.xml");
-            FileInfo config = new FileInfo(exe.Directory.FullName + @"\" + exe.NameWithoutExtension() + ".config");
+            FileInfo configXml = new FileInfo(Path.Combine(exe.Directory.FullName, exe.NameWithoutExtension() + ".config.xml"));
+            FileInfo config = new FileInfo(Path.Combine(exe.Directory.FullName, exe.NameWithoutExtension() + ".config"));
             if (configXml.Exists)
             {
                 SaveStartupParametersToFile(configXml);

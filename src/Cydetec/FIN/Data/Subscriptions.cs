@@ -1,5 +1,4 @@
 using Cydetec.Data.Client;
-using TELib;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 

@@ -3,7 +3,6 @@ using System.Collections;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Cydetec.Data.Client;
-using Cydetec.ZMQCommander;
 
 namespace Cydetec.FIN.Data
 {

@@ -115,7 +115,6 @@ namespace Cydetec.FIN.Data
 			return HisSet;
 		}
 
-        public delegate void SetExtraRefreshedEventHandler();
 
 		public event SetExtraRefreshedEventHandler SetExtraRefreshed
 		{
@@ -317,7 +316,6 @@ namespace Cydetec.FIN.Data
 			return HisSet;
 		}
 
-        public delegate void SetCostCentreRefreshedEventHandler();
 
 		public event SetCostCentreRefreshedEventHandler SetCostCentreRefreshed
 		{
@@ -506,7 +504,6 @@ namespace Cydetec.FIN.Data
             return HisSet;
         }
 
-        public delegate void SetClieOp3RefreshedEventHandler();
 
 		public event SetClieOp3RefreshedEventHandler SetClieOp3Refreshed
 		{
@@ -691,7 +688,6 @@ namespace Cydetec.FIN.Data
 			return HisSet;
 		}
 
-        public delegate void SetClieOp3TypeRefreshedEventHandler();
 
 		public event SetClieOp3TypeRefreshedEventHandler SetClieOp3TypeRefreshed
 		{
@@ -874,7 +870,6 @@ namespace Cydetec.FIN.Data
 			return HisSet;
 		}
 
-        public delegate void SetClieOp3TransactionRefreshedEventHandler();
 
 		public event SetClieOp3TransactionRefreshedEventHandler SetClieOp3TransactionRefreshed
 		{

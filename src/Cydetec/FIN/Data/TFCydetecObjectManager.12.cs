@@ -4,8 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.FIN.DataSets.Op3;
-using Cydetec.His;
 using Cydetec.Data.Client;
 
 namespace Cydetec.FIN.Data

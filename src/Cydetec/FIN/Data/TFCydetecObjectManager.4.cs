@@ -32,7 +32,7 @@ namespace Cydetec.FIN.Data
                 // The handler runs synchronously inside the setter, so a slow or throwing listener
                 // delays or aborts the assignment's caller. The field is already updated before
                 // any listener runs.
-                if ( OnChangedCurrentProductsEvent != null ) { OnChangedCurrentProductsEvent(value); }
+                if ( OnChangedCurrentProducts != null ) { OnChangedCurrentProducts(value); }
             }
         }
 
@@ -59,11 +59,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        /// <summary>
-        /// Listeners receive only the new id. To react to a change they must look up the record
-        /// themselves.
-        /// </summary>
-        public delegate void OnChangedCurrentProductPriceEventHandler(int id);
 
         public event OnChangedCurrentProductPriceEventHandler OnChangedCurrentProductPrice
         {
@@ -98,7 +93,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        public delegate void OnChangedCurrentFactuurDetailEventHandler(int id);
 
         public event OnChangedCurrentFactuurDetailEventHandler OnChangedCurrentFactuurDetail
         {
@@ -130,7 +124,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        public delegate void OnChangedCurrentSubscriptionsEventHandler(int id);
 
         public event OnChangedCurrentSubscriptionsEventHandler OnChangedCurrentSubscriptions
         {
@@ -162,7 +155,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        public delegate void OnChangedCurrentBalanceEventHandler(int id);
 
         public event OnChangedCurrentBalanceEventHandler OnChangedCurrentBalance
         {
@@ -194,7 +186,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        public delegate void OnChangedCurrentDebitCreditEventHandler(int id);
 
         public event OnChangedCurrentDebitCreditEventHandler OnChangedCurrentDebitCredit
         {
@@ -226,7 +217,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        public delegate void OnChangedCurrentIncExcEventHandler(int id);
 
         public event OnChangedCurrentIncExcEventHandler OnChangedCurrentIncExc
         {
@@ -258,7 +248,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        public delegate void OnChangedCurrentTypeEventHandler(int id);
 
         public event OnChangedCurrentTypeEventHandler OnChangedCurrentType
         {
@@ -290,7 +279,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        public delegate void OnChangedCurrentFactuurStatusEventHandler(int id);
 
         public event OnChangedCurrentFactuurStatusEventHandler OnChangedCurrentFactuurStatus
         {
@@ -322,7 +310,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        public delegate void OnChangedCurrentViewTypeEventHandler(int id);
 
         public event OnChangedCurrentViewTypeEventHandler OnChangedCurrentViewType
         {
@@ -354,7 +341,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        public delegate void OnChangedCurrentExtraTypeEventHandler(int id);
 
         public event OnChangedCurrentExtraTypeEventHandler OnChangedCurrentExtraType
         {
@@ -386,7 +372,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        public delegate void OnChangedCurrentClieOp3TransactionStatusEventHandler(int id);
 
         public event OnChangedCurrentClieOp3TransactionStatusEventHandler OnChangedCurrentClieOp3TransactionStatus
         {
@@ -418,7 +403,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        public delegate void OnChangedCurrentClieOp3StatusEventHandler(int id);
 
         public event OnChangedCurrentClieOp3StatusEventHandler OnChangedCurrentClieOp3Status
         {
@@ -450,7 +434,6 @@ namespace Cydetec.FIN.Data
 
         #region "event"
 
-        public delegate void OnChangedCurrentTepo_StatusEventHandler(int id);
 
         public event OnChangedCurrentTepo_StatusEventHandler OnChangedCurrentTepo_Status
         {

@@ -6,7 +6,6 @@ namespace Cydetec.FIN.Data
 	using Microsoft.VisualBasic.CompilerServices;
 
 	using Cydetec.Data.Client;
-    using Cydetec.ZMQCommander;
 
     public partial class TFCydetecObjectManager : baseCydetecObjectManager
     {

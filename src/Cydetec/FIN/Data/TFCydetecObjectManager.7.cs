@@ -688,7 +688,6 @@ namespace Cydetec.FIN.Data
         }
 
         // Making of: SetLoginUser HisObjectManager Event
-        public delegate void SetLoginUserRefreshedEventHandler();
         /// <summary>
         /// Adding and removing handlers is synchronized, so subscribers on different threads do not
         /// lose each other's changes to the delegate.
@@ -882,7 +881,6 @@ namespace Cydetec.FIN.Data
         }
 
         // Making of: SetLoginSession HisObjectManager Event
-        public delegate void SetLoginSessionRefreshedEventHandler();
         /// <summary>
         /// Adding and removing handlers is synchronized, so subscribers on different threads do not
         /// lose each other's changes to the delegate.
@@ -1067,7 +1065,6 @@ namespace Cydetec.FIN.Data
         }
 
         // Making of: SetRelationFIN HisObjectManager Event
-        public delegate void SetRelationFINRefreshedEventHandler();
         /// <summary>
         /// Adding and removing handlers is synchronized, so subscribers on different threads do not
         /// lose each other's changes to the delegate.

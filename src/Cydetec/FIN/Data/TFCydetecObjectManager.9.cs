@@ -58,11 +58,6 @@ namespace Cydetec.FIN.Data
             RaiseStatusChanged();
             return _SetYearFIN;
         }
-        /// <summary>
-        /// Listeners take no arguments. They must read the replaced set list themselves after the
-        /// event fires.
-        /// </summary>
-        public delegate void SetVATTypeRefreshedEventHandler();
         public event SetVATTypeRefreshedEventHandler SetVATTypeRefreshed
         {
             // Synchronized accessors lock on the instance, so adding and removing handlers from
@@ -234,10 +229,6 @@ namespace Cydetec.FIN.Data
             RaiseStatusChanged();
             return _SetVATType;
         }
-        /// <summary>
-        /// Raised after the period list is replaced.
-        /// </summary>
-        public delegate void SetPeriodRefreshedEventHandler();
         public event SetPeriodRefreshedEventHandler SetPeriodRefreshed
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -376,10 +367,6 @@ namespace Cydetec.FIN.Data
             RaiseStatusChanged();
             return _SetPeriod;
         }
-        /// <summary>
-        /// Raised after the card VAT type list is replaced.
-        /// </summary>
-        public delegate void SetCardVATTypeRefreshedEventHandler();
         public event SetCardVATTypeRefreshedEventHandler SetCardVATTypeRefreshed
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -514,10 +501,6 @@ namespace Cydetec.FIN.Data
             RaiseStatusChanged();
             return _SetCardVATType;
         }
-        /// <summary>
-        /// Raised after the relation type list is replaced.
-        /// </summary>
-        public delegate void SetRelTypeRefreshedEventHandler();
         public event SetRelTypeRefreshedEventHandler SetRelTypeRefreshed
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -651,10 +634,6 @@ namespace Cydetec.FIN.Data
             RaiseStatusChanged();
             return _SetRelType;
         }
-        /// <summary>
-        /// Raised after the invoice list is replaced.
-        /// </summary>
-        public delegate void SetFactuurRefreshedEventHandler();
         public event SetFactuurRefreshedEventHandler SetFactuurRefreshed
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -789,10 +768,6 @@ namespace Cydetec.FIN.Data
             RaiseStatusChanged();
             return _SetFactuur;
         }
-        /// <summary>
-        /// Only the event is declared here. Its refresh logic is not in this file.
-        /// </summary>
-        public delegate void SetJournalTypeRefreshedEventHandler();
         public event SetJournalTypeRefreshedEventHandler SetJournalTypeRefreshed
         {
             [MethodImpl(MethodImplOptions.Synchronized)]

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 using System.Data;
 using System.Data.SqlClient;
 using Cydetec.Data.Shared;
 using Cydetec.Data.Server;
 using System.Windows.Forms;
 using System.Collections;
-using Cydetec.ZMQ;
 
 namespace Cydetec.FIN.Data
 {

@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using Cydetec.Data;
 using Cydetec.Data.Server;
 using Cydetec.Data.Shared;
-using Cydetec.Data.DBMutations.Exchange;
 using System.Collections.Generic;
 using static Cydetec.Data.Server.modSvcBase;
 
@@ -16,7 +15,7 @@ namespace Cydetec.FIN.Data
             CydetecReply cydetecReply = new CydetecReply();
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "AddExportClieOp3TypeItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(Name) + "," + DQ(SenderId) + "," + DQ(InitiatorName) + "," + DQ(InitiatorBankAccount) + "," + DQ(InitiatorCity) + "," + dbBoolean(isDuplicate) + "," + dbBoolean(isCollectWaitProcedure) + "," + dbBoolean(isPayment) + "," + dbBoolean(isTest) + "," + DQ(PermanentDescription));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref NewValues);
@@ -34,7 +33,7 @@ namespace Cydetec.FIN.Data
                DQ(InitiatorBankAccount) + "," + DQ(InitiatorCity) + "," + dbBoolean(isDuplicate) + "," + 
                dbBoolean(isCollectWaitProcedure) + "," + dbBoolean(isPayment) + "," + dbBoolean(isTest) + "," + DQ(PermanentDescription));
 
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref NewValues);
@@ -64,7 +63,7 @@ namespace Cydetec.FIN.Data
                 DQ(ReceiverAccount) + "," + DQ(ReceiverName) + "," + DQ(ReceiverCity) + "," + DQ(ClieOp3TransactionStatus) + 
                 "," + dbInteger(ClieOp3Id) + "," + dbInteger(FactuurId));
 
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref NewValues);
@@ -75,7 +74,7 @@ namespace Cydetec.FIN.Data
             CydetecReply cydetecReply = new CydetecReply();
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "DelClieOp3TransactionItem", SessionId, (Id).ToString());
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref NewValues);
@@ -87,7 +86,7 @@ namespace Cydetec.FIN.Data
             CydetecReply cydetecReply = new CydetecReply();
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "MergeClieOp3Transaction", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             int StatusCode = 0;
             string NewValues = "";
@@ -100,7 +99,7 @@ namespace Cydetec.FIN.Data
             CydetecReply cydetecReply = new CydetecReply();
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "AddExportClieOp3TransactionItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(TypeTransaction) + "," + dbInteger(Amount100) + "," + DQ(PaymentCharacteristic) + "," + DQ(Description) + "," + DQ(PayerAccount) + "," + DQ(PayerName) + "," + DQ(PayerCity) + "," + DQ(ReceiverAccount) + "," + DQ(ReceiverName) + "," + DQ(ReceiverCity) + "," + DQ(ClieOp3TransactionStatus) + "," + dbInteger(ClieOp3Id) + "," + dbInteger(FactuurId));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref NewValues);
@@ -114,7 +113,7 @@ namespace Cydetec.FIN.Data
 
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "EditClieOp3TransactionItem", SessionId, (TargetId).ToString() + "," + DQ(TypeTransaction) + "," + dbInteger(Amount100) + "," + DQ(PaymentCharacteristic) + "," + DQ(Description) + "," + DQ(PayerAccount) + "," + DQ(PayerName) + "," + DQ(PayerCity) + "," + DQ(ReceiverAccount) + "," + DQ(ReceiverName) + "," + DQ(ReceiverCity) + "," + DQ(ClieOp3TransactionStatus) + "," + dbInteger(ClieOp3Id) + "," + dbInteger(FactuurId));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref NewValues);
@@ -140,7 +139,7 @@ namespace Cydetec.FIN.Data
 
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "AddGebruikersInstellingItem", SessionId, dbInteger(GebruikersInstellingGebruikerId) + "," + DQ(GebruikersInstellingNaam) + "," + DQ(GebruikersInstellingWaarde) + "," + DQ(GebruikersInstellingMemo));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref NewValues);
@@ -151,7 +150,7 @@ namespace Cydetec.FIN.Data
             CydetecReply cydetecReply = new CydetecReply();
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "DelGebruikersInstellingItem", SessionId, (Id).ToString());
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref NewValues);
@@ -163,7 +162,7 @@ namespace Cydetec.FIN.Data
             CydetecReply cydetecReply = new CydetecReply();
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "MergeGebruikersInstelling", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             int StatusCode = 0;
             string NewValues = "";
@@ -177,7 +176,7 @@ namespace Cydetec.FIN.Data
 
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "AddExportGebruikersInstellingItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + dbInteger(GebruikersInstellingGebruikerId) + "," + DQ(GebruikersInstellingNaam) + "," + DQ(GebruikersInstellingWaarde) + "," + DQ(GebruikersInstellingMemo));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref NewValues);
@@ -191,7 +190,7 @@ namespace Cydetec.FIN.Data
 
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "EditGebruikersInstellingItem", SessionId, (TargetId).ToString() + "," + dbInteger(GebruikersInstellingGebruikerId) + "," + DQ(GebruikersInstellingNaam) + "," + DQ(GebruikersInstellingWaarde) + "," + DQ(GebruikersInstellingMemo));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref NewValues);
@@ -218,7 +217,7 @@ namespace Cydetec.FIN.Data
 
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "AddProductsItem", SessionId, DQ(Description) + "," + DQ(Memocode) + "," + DQ(Unit) + "," + dbBoolean(isSubscription) + "," + DQ(SubscriptionPeriod) + "," + DQ(SubscriptionCancelPeriod) + "," + dbInteger(CardId));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref NewValues);
@@ -229,7 +228,7 @@ namespace Cydetec.FIN.Data
             CydetecReply cydetecReply = new CydetecReply();
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "DelProductsItem", SessionId, (Id).ToString());
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref NewValues);
@@ -241,7 +240,7 @@ namespace Cydetec.FIN.Data
             CydetecReply cydetecReply = new CydetecReply();
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "MergeProducts", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             int StatusCode = 0;
             string NewValues = "";
@@ -255,7 +254,7 @@ namespace Cydetec.FIN.Data
 
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "AddExportProductsItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(Description) + "," + DQ(Memocode) + "," + DQ(Unit) + "," + dbBoolean(isSubscription) + "," + DQ(SubscriptionPeriod) + "," + DQ(SubscriptionCancelPeriod) + "," + dbInteger(CardId));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref NewValues);
@@ -269,7 +268,7 @@ namespace Cydetec.FIN.Data
 
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "EditProductsItem", SessionId, (TargetId).ToString() + "," + DQ(Description) + "," + DQ(Memocode) + "," + DQ(Unit) + "," + dbBoolean(isSubscription) + "," + DQ(SubscriptionPeriod) + "," + DQ(SubscriptionCancelPeriod) + "," + dbInteger(CardId));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref NewValues);
@@ -295,7 +294,7 @@ namespace Cydetec.FIN.Data
 
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "AddProductPriceItem", SessionId, DQ(Year) + "," + DQ(Price) + "," + dbInteger(ProductsId) + "," + dbInteger(YearFINId));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref NewValues);
@@ -306,7 +305,7 @@ namespace Cydetec.FIN.Data
             CydetecReply cydetecReply = new CydetecReply();
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "DelProductPriceItem", SessionId, (Id).ToString());
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             string NewValues = "";
             cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref NewValues);
@@ -318,7 +317,7 @@ namespace Cydetec.FIN.Data
             CydetecReply cydetecReply = new CydetecReply();
 
             IEnumerable<System.Data.IDataReader> reader = RunProcedureDbNameFast("TF", "MergeProductPrice", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
-            cydetecReply.LoadFromFast(reader, result: true);
+            cydetecReply.LoadFromFast(reader, true);
 
             int StatusCode = 0;
             string NewValues = "";

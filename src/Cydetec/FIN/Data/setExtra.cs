@@ -2,7 +2,6 @@ using Cydetec.Data.Client;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Cydetec.FIN.Data;
-using modTT = Cydetec.Data.Client.modTT;
 using Cydetec.Data.Shared;
 using Microsoft.VisualBasic;
 
@@ -23,6 +22,13 @@ namespace Cydetec.FIN.Data
   new public Extra Item(int index)
   { 
    return (Extra)GetItem(index);
+  }
+
+  // The default member of the set, as in the VB source: set[i] is Item(i).
+  [System.Runtime.CompilerServices.IndexerName("ItemAt")]
+  public Extra this[int index]
+  {
+  	get { return Item(index); }
   }
 
   protected override void Init()

@@ -61,7 +61,8 @@ namespace Cydetec.Framework.Algorithms
         public double GetValue(string s)
         {
             var queue = new Queue<string>();
-            // Parentheses are not padded here; the text must already be in prefix order.
+            // Parentheses are not padded here; the text must already be in the order Parse
+            // returns.
             string[] tokens = s.Split(new[] {' '}, StringSplitOptions.RemoveEmptyEntries);
             foreach (var token in tokens)
             {
@@ -77,15 +78,15 @@ namespace Cydetec.Framework.Algorithms
         /// <returns>The result of the expression.</returns>
         public double GetValue(Queue<string> tokens)
         {
-            // Tokens are read in prefix order: an operator, then its left operand, then its right,
-            // each possibly a whole sub-expression. Dequeue throws InvalidOperationException when
-            // an operand is missing.
+            // Tokens are read in the order Parse returns (reversed RPN): an operator, then its
+            // right operand, then its left, each possibly a whole sub-expression. Dequeue throws
+            // InvalidOperationException when an operand is missing.
             string first = tokens.Dequeue();
             if (IsOperator(first))
             {
-                // Left must be consumed first: "- 5 2" gives 3, not -3.
-                double left = GetValue(tokens);
+                // Right must be consumed first: "- 2 5" (Parse of "5 - 2") gives 3, not -3.
                 double right = GetValue(tokens);
+                double left = GetValue(tokens);
                 switch (first)
                 {
                     case "+":

@@ -1,5 +1,4 @@
 using Framework = Cydetec.Framework;
-using Label = Cydetec.Framework.Barcode.Label;
 
 namespace Cydetec.Framework.Barcode
 {

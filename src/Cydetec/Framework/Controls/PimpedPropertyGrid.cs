@@ -8,8 +8,6 @@ using System.Drawing.Design;
 using System.ComponentModel;
 using Cydetec.Framework.Editors;
 using System.ComponentModel.Design;
-using CydetecExchange;
-using Cydetec.Framework2.Attributes;
 
 namespace Cydetec.Framework.Controls {
     public partial class PimpedPropertyGrid : UserControl {

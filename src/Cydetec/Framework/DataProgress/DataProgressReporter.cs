@@ -19,6 +19,14 @@ namespace Cydetec.Framework.DataProgress
         DateTime TimeStampStart;
         bool HasStarted;
 
+        /// <summary>
+        /// Reports progress every timeInterval milliseconds, in chunks of at least dataMinimum.
+        /// </summary>
+        public DataProgressReporter(long dataMinimum, int timeInterval)
+            : this(dataMinimum, timeInterval, null, null)
+        {
+        }
+
         private DataProgressReporter(long dataMinimum, int? timeInterval, long? dataInterval, double? dataPercentageInterval)
         {
             if (dataMinimum <= 0)

@@ -3,19 +3,6 @@ using System.ComponentModel;
 
 namespace Cydetec.Framework.Editors
 {
-    public enum CaptionOrientationMode
-    {
-        /// <summary>
-        /// Left is what GetOrientation returns when no attribute is present.
-        /// </summary>
-        Left,       // Default
-
-        Center,
-        Right,
-        Top,
-        Bottom,
-    }
-
 
     [AttributeUsage(AttributeTargets.Class
         | AttributeTargets.Struct

@@ -1,6 +1,5 @@
 using Cydetec.Framework;
 using System.Windows.Forms;
-using Cydetec.Libraries.Winforms.Editors;
 
 namespace Cydetec.Framework.Editors
 {

@@ -1,4 +1,3 @@
-using GoogleMapsApi;
 using System.Xml.Serialization;
 using Framework = Cydetec.Framework;
 

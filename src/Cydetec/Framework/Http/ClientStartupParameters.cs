@@ -18,7 +18,7 @@ namespace Cydetec.Framework.Http
 	{
 		private HttpConnectionType _HttpConnectionType;
 		/// <summary>
-		/// [Default: HttpConnectionType.Plain] Connection to server will be made plain or encrypted.
+		/// [Default: HttpConnectionType.Unsecure] Connection to server will be made plain or encrypted.
 		/// </summary>
 		public HttpConnectionType HttpConnectionType { get { return _HttpConnectionType; } set { _HttpConnectionType = value; } }
 		
@@ -133,7 +133,7 @@ namespace Cydetec.Framework.Http
 		
 		public Uri ToUri()
 		{
-			// GetScheme throws for any connection type other than Plain or Secure.
+			// GetScheme throws for any connection type other than Unsecure or Secure.
 			return new Uri(string.Format("{0}://{1}:{2}/", HttpConnectionType.GetScheme(), Hostname, Port));
 		}
 	}

@@ -77,7 +77,7 @@ namespace Cydetec.Framework.Http
         {
         	if (type == HttpConnectionType.Secure)
         		return "https";
-        	else if (type == HttpConnectionType.Plain)
+        	else if (type == HttpConnectionType.Unsecure)
         		return "http";
         	
         	throw new System.ArgumentException("Unknown HttpConnectionType '" + type + "'");

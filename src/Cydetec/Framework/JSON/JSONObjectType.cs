@@ -1,8 +1,5 @@
 using System;
-using Newtonsoft.Json.Linq;
 using String = System.String;
-using JSON = Newtonsoft.Json;
-using Newtonsoft.Json;
 using static Cydetec.Framework.JSON.JSONObject;
 
 namespace Cydetec.Framework.JSON

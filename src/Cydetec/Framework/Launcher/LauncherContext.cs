@@ -1,9 +1,6 @@
 using System;
-using Cydetec.His.Data.AgendaManager;
 using System.IO;
 using System.Xml.Serialization;
-using Cydetec.Data.DBMutations.Exchange;
-using Cydetec.Security;
 using Cydetec.Framework;
 
 namespace Cydetec.Framework.Launcher

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Cydetec.His.Data.AgendaManager;
 using System.IO;
-using Cydetec.Data.DBMutations.Exchange;
-using Cydetec.Security;
 
 namespace Cydetec.Framework.Launcher
 {

@@ -5,7 +5,7 @@ namespace Cydetec.Framework.Mathmatics
 	/// <summary>
 	/// Vector with values in three dimensions and a w
 	/// </summary>
-	public struct Vector4I
+	public struct Vector4F
 	{
 		
 		/// <summary>
@@ -15,7 +15,7 @@ namespace Cydetec.Framework.Mathmatics
 		/// <param name="y">The _Y.</param>
 		/// <param name="z">The _Z.</param>
 		/// <param name="w">The _W.</param>
-		public Vector4I(float x, float y, float z, float w)
+		public Vector4F(float x, float y, float z, float w)
 		{
 			_X = x;
 			_Y = y;
@@ -65,7 +65,7 @@ namespace Cydetec.Framework.Mathmatics
 		/// <param name="s">The S.</param>
 		/// <returns></returns>
 		/// <exception cref="System.InvalidCastException">Can't cast string  + s +  to Vector - parse error.</exception>
-		public static implicit operator Vector4I(string s)
+		public static implicit operator Vector4F(string s)
 		{
 			// Needs exactly four parts split on ',' or ';', so "(1,2,3,4)" parses and a three-part
 			// string throws InvalidCastException.
@@ -78,7 +78,7 @@ namespace Cydetec.Framework.Mathmatics
 			// read by float.Parse with the current culture.
 			parts[0] = parts[0].Replace("(", "").Replace("[", "");
 			parts[3] = parts[3].Replace(")", "").Replace("]", "");
-			return new Vector4I(float.Parse(parts[0].Trim()), float.Parse(parts[1].Trim()), float.Parse(parts[2].Trim()), float.Parse(parts[3].Trim()));
+			return new Vector4F(float.Parse(parts[0].Trim()), float.Parse(parts[1].Trim()), float.Parse(parts[2].Trim()), float.Parse(parts[3].Trim()));
 		}
 		
 		/// <summary>
@@ -87,9 +87,9 @@ namespace Cydetec.Framework.Mathmatics
 		/// <param name="v1">The v1.</param>
 		/// <param name="v2">The v2.</param>
 		/// <returns></returns>
-		public static Vector4I operator +(Vector4I v1, Vector4I v2)
+		public static Vector4F operator +(Vector4F v1, Vector4F v2)
 		{
-			return new Vector4I(v1.X + v2.X, v1.Y + v2.Y, v1.Z + v2.Z, v1.W + v2.W);
+			return new Vector4F(v1.X + v2.X, v1.Y + v2.Y, v1.Z + v2.Z, v1.W + v2.W);
 		}
 		
 		/// <summary>
@@ -98,9 +98,9 @@ namespace Cydetec.Framework.Mathmatics
 		/// <param name="v1">The v1.</param>
 		/// <param name="v2">The v2.</param>
 		/// <returns></returns>
-		public static Vector4I operator -(Vector4I v1, Vector4I v2)
+		public static Vector4F operator -(Vector4F v1, Vector4F v2)
 		{
-			return new Vector4I(v1.X - v2.X, v1.Y - v2.Y, v1.Z - v2.Z, v1.W - v2.W);
+			return new Vector4F(v1.X - v2.X, v1.Y - v2.Y, v1.Z - v2.Z, v1.W - v2.W);
 		}
 		
 		/// <summary>
@@ -109,7 +109,7 @@ namespace Cydetec.Framework.Mathmatics
 		/// <param name="v1">The v1.</param>
 		/// <param name="v2">The v2.</param>
 		/// <returns></returns>
-		public static float operator *(Vector4I v1, Vector4I v2)
+		public static float operator *(Vector4F v1, Vector4F v2)
 		{
 			// All four components take part, so a vector from ToVector4 with W = 1 has
 			// LengthSquared one larger than the three-dimensional original.
@@ -122,9 +122,9 @@ namespace Cydetec.Framework.Mathmatics
 		/// <param name="v1">The v1.</param>
 		/// <param name="n">The n.</param>
 		/// <returns></returns>
-		public static Vector4I operator *(Vector4I v1, float n)
+		public static Vector4F operator *(Vector4F v1, float n)
 		{
-			return new Vector4I(v1.X * n, v1.Y * n, v1.Z * n, v1.W * n);
+			return new Vector4F(v1.X * n, v1.Y * n, v1.Z * n, v1.W * n);
 		}
 		
 		/// <summary>
@@ -133,9 +133,9 @@ namespace Cydetec.Framework.Mathmatics
 		/// <param name="v1">The v1.</param>
 		/// <param name="n">The n.</param>
 		/// <returns></returns>
-		public static Vector4I operator /(Vector4I v1, float n)
+		public static Vector4F operator /(Vector4F v1, float n)
 		{
-			return new Vector4I(v1.X / n, v1.Y / n, v1.Z / n, v1.W / n);
+			return new Vector4F(v1.X / n, v1.Y / n, v1.Z / n, v1.W / n);
 		}
 		
 		
@@ -162,10 +162,10 @@ namespace Cydetec.Framework.Mathmatics
 		/// Converts this instance to a 3 dimensional Vector.
 		/// </summary>
 		/// <returns></returns>
-		public VectorI ToVector3()
+		public VectorF ToVector3()
 		{
 			// W is dropped without dividing X, Y and Z by it.
-			return new VectorI(X, Y, Z);
+			return new VectorF(X, Y, Z);
 		}
 		
 		/// <summary>
@@ -191,34 +191,34 @@ namespace Cydetec.Framework.Mathmatics
 		/// Gets a zero vector
 		/// </summary>
 		/// <name>Zero</name>
-		public static readonly Vector4I Zero = new Vector4I(0, 0, 0, 0);
+		public static readonly Vector4F Zero = new Vector4F(0, 0, 0, 0);
 	
 		/// <summary>
 		/// 
 		/// Gets a vector with 1 on x and 0 on all other values
 		/// </summary>
 		/// <name>UnitX</name>
-		public static readonly Vector4I UnitX = new Vector4I(1, 0, 0, 0);
+		public static readonly Vector4F UnitX = new Vector4F(1, 0, 0, 0);
 	
 		/// <summary>
 		/// Gets a vector with 1 on y and 0 on all other values
 		/// </summary>
 		/// <name>UnitY</name>
-		public static readonly Vector4I UnitY = new Vector4I(0, 1, 0, 0);
+		public static readonly Vector4F UnitY = new Vector4F(0, 1, 0, 0);
 	
 		/// <summary>
 		/// 
 		/// Gets a vector with 1 on z and 0 on all other values
 		/// </summary>
 		/// <name>UnitZ</name>
-		public static readonly Vector4I UnitZ = new Vector4I(0, 0, 1, 0);
+		public static readonly Vector4F UnitZ = new Vector4F(0, 0, 1, 0);
 	
 		/// <summary>
 		/// 
 		/// Gets a vector with 1 on w and 0 on all other values
 		/// </summary>
 		/// <name>UnitW</name>
-		public static readonly Vector4I UnitW = new Vector4I(0, 0, 0, 1);
+		public static readonly Vector4F UnitW = new Vector4F(0, 0, 0, 1);
 		
 		#endregion
 		

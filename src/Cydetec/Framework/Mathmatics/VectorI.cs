@@ -8,7 +8,7 @@ namespace Cydetec.Framework.Mathmatics
 	/// <summary>
 	/// Vector object with with three dimensions
 	/// </summary>
-	public struct VectorI
+	public struct VectorF
 	{
 		/// <summary>
 		/// Reads or sets the X value of the vector
@@ -43,7 +43,7 @@ namespace Cydetec.Framework.Mathmatics
 		/// <param name="x">The _X.</param>
 		/// <param name="y">The _Y.</param>
 		/// <param name="z">The _Z.</param>
-		public VectorI(float x, float y, float z)
+		public VectorF(float x, float y, float z)
 		{
 			_X = x;
 			_Y = y;
@@ -56,7 +56,7 @@ namespace Cydetec.Framework.Mathmatics
 		/// <param name="s">The S.</param>
 		/// <returns></returns>
 		/// <exception cref="System.InvalidCastException">Can't cast string  + s +  to Vector - parse error.</exception>
-		public static implicit operator VectorI(string s)
+		public static implicit operator VectorF(string s)
 		{
 			// Accepts ',' or ';' as separator and needs exactly three parts, so "(1,2,3)" and
 			// "[1;2;3]" both parse while "1,2" throws InvalidCastException.
@@ -69,7 +69,7 @@ namespace Cydetec.Framework.Mathmatics
 			// brackets elsewhere stay in the text and reach ToFloat.
 			parts[0] = parts[0].Replace("(", "").Replace("[", "");
 			parts[2] = parts[2].Replace(")", "").Replace("]", "");
-			return new VectorI(parts[0].ToFloat(), parts[1].ToFloat(), parts[2].ToFloat());
+			return new VectorF(parts[0].ToFloat(), parts[1].ToFloat(), parts[2].ToFloat());
 		}
 		
 		/// <summary>Additions the operator.</summary>
@@ -78,9 +78,9 @@ namespace Cydetec.Framework.Mathmatics
 		/// <returns>
 		/// The result vector
 		/// </returns>
-		public static VectorI operator +(VectorI v1, VectorI v2)
+		public static VectorF operator +(VectorF v1, VectorF v2)
 		{
-			return new VectorI(v1.X + v2.X, v1.Y + v2.Y, v1.Z + v2.Z);
+			return new VectorF(v1.X + v2.X, v1.Y + v2.Y, v1.Z + v2.Z);
 		}
 		
 		/// <summary>
@@ -91,9 +91,9 @@ namespace Cydetec.Framework.Mathmatics
 		/// <returns>
 		/// The result vector
 		/// </returns>
-		public static VectorI operator -(VectorI v1, VectorI v2)
+		public static VectorF operator -(VectorF v1, VectorF v2)
 		{
-			return new VectorI(v1.X - v2.X, v1.Y - v2.Y, v1.Z - v2.Z);
+			return new VectorF(v1.X - v2.X, v1.Y - v2.Y, v1.Z - v2.Z);
 		}
 		
 		/// <summary>
@@ -104,7 +104,7 @@ namespace Cydetec.Framework.Mathmatics
 		/// <returns>
 		/// The result of the dot product.
 		/// </returns>
-		public static float operator *(VectorI v1, VectorI v2)
+		public static float operator *(VectorF v1, VectorF v2)
 		{
 			return (v1.X * v2.X) + (v1.Y * v2.Y) + (v1.Z * v2.Z);
 		}
@@ -117,9 +117,9 @@ namespace Cydetec.Framework.Mathmatics
 		/// <returns>
 		/// The result vector
 		/// </returns>
-		public static VectorI operator *(VectorI v1, float n)
+		public static VectorF operator *(VectorF v1, float n)
 		{
-			return new VectorI(v1.X * n, v1.Y * n, v1.Z * n);
+			return new VectorF(v1.X * n, v1.Y * n, v1.Z * n);
 		}
 		
 		/// <summary>
@@ -128,16 +128,16 @@ namespace Cydetec.Framework.Mathmatics
 		/// <param name="v1">The v1.</param>
 		/// <param name="n">The n.</param>
 		/// <returns></returns>
-		public static VectorI operator /(VectorI v1, float n)
+		public static VectorF operator /(VectorF v1, float n)
 		{
-			return new VectorI(v1.X / n, v1.Y / n, v1.Z / n);
+			return new VectorF(v1.X / n, v1.Y / n, v1.Z / n);
 		}
 		
 		/// <summary>
 		/// Normalizes this instance.
 		/// </summary>
 		/// <returns></returns>
-		public VectorI Normalize()
+		public VectorF Normalize()
 		{
 			// A zero-length vector divides by zero here; float division then gives NaN components
 			// rather than throwing.
@@ -150,11 +150,11 @@ namespace Cydetec.Framework.Mathmatics
 		/// <param name="a">A.</param>
 		/// <param name="b">The b.</param>
 		/// <returns></returns>
-		public static VectorI Cross(VectorI a, VectorI b)
+		public static VectorF Cross(VectorF a, VectorF b)
 		{
 			// Right-handed cross product: UnitX crossed with UnitY gives UnitZ, and swapping the
 			// arguments negates the result.
-			return new VectorI(a.Y * b.Z - a.Z * b.Y,a.Z*b.X - a.X * b.Z,a.X*b.Y-a.Y*b.X);
+			return new VectorF(a.Y * b.Z - a.Z * b.Y,a.Z*b.X - a.X * b.Z,a.X*b.Y-a.Y*b.X);
 		}
 		
 		/// <summary>
@@ -181,9 +181,9 @@ namespace Cydetec.Framework.Mathmatics
 		/// </summary>
 		/// <name>XY</name>
 		/// <returns></returns>
-		public VectorI XY()
+		public VectorF XY()
 		{
-			return new VectorI(X, Y, 0);
+			return new VectorF(X, Y, 0);
 		}
 		
 		/// <summary>
@@ -191,9 +191,9 @@ namespace Cydetec.Framework.Mathmatics
 		/// </summary>
 		/// <name>XZ</name>
 		/// <returns></returns>
-		public VectorI XZ()
+		public VectorF XZ()
 		{
-			return new VectorI(X, 0, Z);
+			return new VectorF(X, 0, Z);
 		}
 		
 		/// <summary>
@@ -201,9 +201,9 @@ namespace Cydetec.Framework.Mathmatics
 		/// </summary>
 		/// <name>YZ</name>
 		/// <returns></returns>
-		public VectorI YZ()
+		public VectorF YZ()
 		{
-			return new VectorI(0, Y, Z);
+			return new VectorF(0, Y, Z);
 		}
 		
 		/// <summary>
@@ -228,33 +228,33 @@ namespace Cydetec.Framework.Mathmatics
 		/// Converts this instance to a 4 dimensional vector.
 		/// </summary>
 		/// <returns></returns>
-		public Vector4I ToVector4()
+		public Vector4F ToVector4()
 		{
 			// W is set to 1, so ToVector4().ToVector3() returns the original vector.
-			return new Vector4I(X, Y, Z, 1.0f);
+			return new Vector4F(X, Y, Z, 1.0f);
 		}
 
 		/// <summary>
 		/// Takes the larger value of each axis separately, so the result can differ from both
 		/// inputs: Max((1,5,0),(3,2,0)) is (3,5,0).
 		/// </summary>
-		public static VectorI Max(VectorI v1, VectorI v2)
+		public static VectorF Max(VectorF v1, VectorF v2)
 		{
-			return new VectorI(Math.Max(v1.X,v2.X),Math.Max(v1.Y,v2.Y),Math.Max(v1.Z,v2.Z));
+			return new VectorF(Math.Max(v1.X,v2.X),Math.Max(v1.Y,v2.Y),Math.Max(v1.Z,v2.Z));
 		}
-		public static VectorI Min(VectorI v1, VectorI v2)
+		public static VectorF Min(VectorF v1, VectorF v2)
 		{
-			return new VectorI(Math.Min(v1.X, v2.X), Math.Min(v1.Y, v2.Y), Math.Min(v1.Z, v2.Z));
+			return new VectorF(Math.Min(v1.X, v2.X), Math.Min(v1.Y, v2.Y), Math.Min(v1.Z, v2.Z));
 		}
 		/// <summary>
 		/// Walks the box from "from" to "to" inclusive with X varying fastest, then Y, then Z. A
 		/// zero or negative step on an axis whose from is not past to never ends the loop.
 		/// </summary>
-		public static IEnumerable<VectorI> Enum(VectorI from,VectorI to,VectorI step)
+		public static IEnumerable<VectorF> Enum(VectorF from,VectorF to,VectorF step)
 		{
 			// Each yielded value is a copy of the struct, so changing pos afterwards does not
 			// alter items already returned.
-			for (VectorI pos = new VectorI() { Z = from.Z }; pos.Z <= to.Z; pos.Z += step.Z)
+			for (VectorF pos = new VectorF() { Z = from.Z }; pos.Z <= to.Z; pos.Z += step.Z)
 				for (pos.Y = from.Y; pos.Y <= to.Y; pos.Y += step.Y)
 					for (pos.X = from.X; pos.X <= to.X; pos.X += step.X)
 						yield return pos;
@@ -265,27 +265,27 @@ namespace Cydetec.Framework.Mathmatics
 		/// Gets a zero vector
 		/// </summary>
 		/// <name>Zero</name>
-		public static readonly VectorI Zero = new VectorI(0, 0, 0);
+		public static readonly VectorF Zero = new VectorF(0, 0, 0);
 	
 		/// <summary>
 		/// 
 		/// Gets a vector with 1 on x and 0 on all other values
 		/// </summary>
 		/// <name>UnitX</name>
-		public static readonly VectorI UnitX = new VectorI(1, 0, 0);
+		public static readonly VectorF UnitX = new VectorF(1, 0, 0);
 	
 		/// <summary>
 		/// Gets a vector with 1 on y and 0 on all other values
 		/// </summary>
 		/// <name>UnitY</name>
-		public static readonly VectorI UnitY = new VectorI(0, 1, 0);
+		public static readonly VectorF UnitY = new VectorF(0, 1, 0);
 	
 		/// <summary>
 		/// 
 		/// Gets a vector with 1 on z and 0 on all other values
 		/// </summary>
 		/// <name>UnitZ</name>
-		public static readonly VectorI UnitZ = new VectorI(0, 0, 1);
+		public static readonly VectorF UnitZ = new VectorF(0, 0, 1);
 #endregion
 
 		#region Private Variables

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Cydetec.Framework.Pimpers.TabularView;
 
 namespace Cydetec.Framework.Pimpers
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.IO;
 
 using Cydetec.Framework;
-using Cydetec.Framework.Persistence;
 
 namespace Cydetec.Framework.Pimpers
 {

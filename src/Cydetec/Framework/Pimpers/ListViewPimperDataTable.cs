@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Cydetec.Framework.LinqEmu;
-using Cydetec.Framework.Diagnostics;
-using Cydetec.Framework.Design;
 using System.Drawing.Printing;
 using System.Text;
 
@@ -492,7 +490,7 @@ namespace Cydetec.Framework.Pimpers {
             view.SafeInvoke(() => {
                 sortColumn = new List<PimpedColumnHeader>();
                 sortColumn.Add(header);
-                sortOrder = new DefaultDictionary<PimpedColumnHeader, SortOrder>();
+                sortOrder = new DefaultDictionary<PimpedColumnHeader, SortOrder>(SortOrder.None);
                 sortOrder[header] = order;
                 view.Sort();
                 view.Invalidate();

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.Attributes;
 using Cydetec.Data.Shared;
 using Cydetec.His.Data;
 using Cydetec.ZMQCommander;

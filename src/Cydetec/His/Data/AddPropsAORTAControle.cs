@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Web;
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.Attributes;
 using Cydetec.Data.Shared;
 using Cydetec.His.Data;
 using Cydetec.ZMQCommander;

@@ -1,7 +1,6 @@
 using System;
 using Cydetec.Data.Shared;
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.ClientWinUI2;
 
 namespace Cydetec.His.Data
 {

@@ -1,7 +1,7 @@
 using System;
 
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.ClientGlobalModule;
+using static Cydetec.Data.Client.ClientGlobalModule;
 
 namespace Cydetec.His.Data
 {

@@ -19,7 +19,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public static void AddPropertiesToSetObjectProperties()
         {
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(ObjectDbName: "ZIndex", CydetecObjectName: "DuurBerekenbaar", Property: "Name", PropertyData: "String", PropertyType: "Simple", Params: "", SearchOnly: false);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("ZIndex", "DuurBerekenbaar", "Name", "String", "Simple", "", false);
         }
     }
 }

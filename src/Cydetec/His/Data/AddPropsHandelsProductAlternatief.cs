@@ -22,11 +22,11 @@ namespace Cydetec.His.Data
         /// </summary>
         public static void AddPropertiesToSetObjectProperties()
         {
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(ObjectDbName: "ZIndex", CydetecObjectName: "HandelsProductAlternatief", Property: "RedenAlternatiefHandelsProduct", PropertyData: "String", PropertyType: "CodeTable", Params: "", SearchOnly: false);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(ObjectDbName: "ZIndex", CydetecObjectName: "HandelsProductAlternatief", Property: "UZOVI", PropertyData: "Integer", PropertyType: "Simple", Params: "", SearchOnly: false);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(ObjectDbName: "ZIndex", CydetecObjectName: "HandelsProductAlternatief", Property: "BeginDatum", PropertyData: "Datetime", PropertyType: "Simple", Params: "", SearchOnly: false);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(ObjectDbName: "ZIndex", CydetecObjectName: "HandelsProductAlternatief", Property: "EindDatum", PropertyData: "Datetime", PropertyType: "Simple", Params: "", SearchOnly: false);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(ObjectDbName: "ZIndex", CydetecObjectName: "HandelsProductAlternatief", Property: "Tekst", PropertyData: "String", PropertyType: "Simple", Params: "", SearchOnly: false);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("ZIndex", "HandelsProductAlternatief", "RedenAlternatiefHandelsProduct", "String", "CodeTable", "", false);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("ZIndex", "HandelsProductAlternatief", "UZOVI", "Integer", "Simple", "", false);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("ZIndex", "HandelsProductAlternatief", "BeginDatum", "Datetime", "Simple", "", false);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("ZIndex", "HandelsProductAlternatief", "EindDatum", "Datetime", "Simple", "", false);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("ZIndex", "HandelsProductAlternatief", "Tekst", "String", "Simple", "", false);
         }
     }
 }

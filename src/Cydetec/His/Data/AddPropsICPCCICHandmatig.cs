@@ -1,6 +1,6 @@
 using System;
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.ClientGlobalModule;
+using static Cydetec.Data.Client.ClientGlobalModule;
 
 namespace Cydetec.His.Data
 {

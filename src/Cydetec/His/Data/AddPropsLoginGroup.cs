@@ -4,15 +4,10 @@ namespace Cydetec.His.Data
 	using System.Windows.Forms;
 	using Microsoft.VisualBasic;
 	using Microsoft.VisualBasic.CompilerServices;
-	using Cydetec.BaseDataMgr;
-	using Cydetec.BaseLib;
-	using Cydetec.BaseObjMgr;
 	using Cydetec.Data;
 	using Cydetec.Data.Client;
-	using Cydetec.Data.Client.ClientGlobalModule;
-	using Cydetec.Data.Exchange;
+	using static Cydetec.Data.Client.ClientGlobalModule;
 	using Cydetec.Data.Shared;
-	using Cydetec.RegBlock;
 	
 	public class AddPropsLoginGroup
 	{

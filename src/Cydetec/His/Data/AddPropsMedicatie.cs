@@ -26,79 +26,79 @@ namespace Cydetec.His.Data
         {
             // Geneesmiddel is the only "Xtra" object field, and it is registered without an
             // Integer Id companion.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"Geneesmiddel", fieldtype:"Geneesmiddel", groupname:"Xtra");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"PRKCode", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"HPKCode", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"Einddatum", fieldtype:"Datetime", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"Etikettekst", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"DoseringCode", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"AantalHerhalingen", fieldtype:"Integer", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"EigenEtiketTekst", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"AantalDagen", fieldtype:"Integer", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"ATCode", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"DoseringTekst", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"MedicatieControleEindDatum", fieldtype:"Datetime", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"OmschrijvingGeneesmiddel", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"AantalEenheden", fieldtype:"Integer", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"Waarschuwingen", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"GPKCode", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"RedenGebruik", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"RedenICPC", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"ToedieningswegCode", fieldtype:"String", groupname:"Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "Geneesmiddel", "Geneesmiddel", "Xtra");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "PRKCode", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "HPKCode", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "Einddatum", "Datetime", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "Etikettekst", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "DoseringCode", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "AantalHerhalingen", "Integer", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "EigenEtiketTekst", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "AantalDagen", "Integer", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "ATCode", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "DoseringTekst", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "MedicatieControleEindDatum", "Datetime", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "OmschrijvingGeneesmiddel", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "AantalEenheden", "Integer", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "Waarschuwingen", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "GPKCode", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "RedenGebruik", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "RedenICPC", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "ToedieningswegCode", "String", "Simple");
             // Voorschrijver is a plain String field, separate from the VoorschrijverZorgverlener
             // reference registered below.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"Voorschrijver", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"BasisEenheidProductCode", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"BasisEenheidProductOmschrijving", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"BasisEenheidProductNummer", fieldtype:"String", groupname:"Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "Voorschrijver", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "BasisEenheidProductCode", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "BasisEenheidProductOmschrijving", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "BasisEenheidProductNummer", "String", "Simple");
             // DeelcontactRegel is the Medicatie reference marked "BaseObject". All the other
             // references use "Object".
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"DeelcontactRegelId", fieldtype:"Integer", groupname:"ObjectId");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"DeelcontactRegel", fieldtype:"DeelcontactRegel", groupname:"BaseObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"MedewerkerId", fieldtype:"Integer", groupname:"ObjectId");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"Medewerker", fieldtype:"Medewerker", groupname:"Object");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "DeelcontactRegelId", "Integer", "ObjectId");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "DeelcontactRegel", "DeelcontactRegel", "BaseObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "MedewerkerId", "Integer", "ObjectId");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "Medewerker", "Medewerker", "Object");
             // The Voorschrijver, Goedkeurder and Snel prefixes separate fields that share a type.
             // VoorschrijverZorgverlener and GoedkeurderZorgverlener are both Zorgverlener, and
             // SnelPatient and Patient are both Patient.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"VoorschrijverZorgverlenerId", fieldtype:"Integer", groupname:"ObjectId");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"VoorschrijverZorgverlener", fieldtype:"Zorgverlener", groupname:"Object");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"ReceptBriefId", fieldtype:"Integer", groupname:"ObjectId");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"ReceptBrief", fieldtype:"ReceptBrief", groupname:"Object");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"MedicatieProfielRegelId", fieldtype:"Integer", groupname:"ObjectId");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"MedicatieProfielRegel", fieldtype:"MedicatieProfielRegel", groupname:"Object");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"SnelPatientId", fieldtype:"Integer", groupname:"ObjectId");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"SnelPatient", fieldtype:"Patient", groupname:"Object");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "VoorschrijverZorgverlenerId", "Integer", "ObjectId");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "VoorschrijverZorgverlener", "Zorgverlener", "Object");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "ReceptBriefId", "Integer", "ObjectId");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "ReceptBrief", "ReceptBrief", "Object");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "MedicatieProfielRegelId", "Integer", "ObjectId");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "MedicatieProfielRegel", "MedicatieProfielRegel", "Object");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "SnelPatientId", "Integer", "ObjectId");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "SnelPatient", "Patient", "Object");
             // SOEP, RegelType and SoortAttentie are String fields in the "CodeTable" group. From
-            // here through Patient, every entry passes doSerialize:true. The entries above leave
-            // it out and take the parameter default.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"SOEP", fieldtype:"String", groupname:"CodeTable", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"RegelType", fieldtype:"String", groupname:"CodeTable", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"SoortAttentie", fieldtype:"String", groupname:"CodeTable", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"IsPersoonlijkeWerkaantekening", fieldtype:"Boolean", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"DatumInvoer", fieldtype:"Datetime", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"IsVoorgeschiedenis", fieldtype:"Boolean", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"IsGoedgekeurd", fieldtype:"Boolean", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"DispText", fieldtype:"String", groupname:"Simple", doSerialize:true);
+            // here through Patient, every entry passes IsInherited true. The entries above leave
+            // it out and are not marked inherited.
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "SOEP", "String", "CodeTable", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "RegelType", "String", "CodeTable", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "SoortAttentie", "String", "CodeTable", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "IsPersoonlijkeWerkaantekening", "Boolean", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "DatumInvoer", "Datetime", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "IsVoorgeschiedenis", "Boolean", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "IsGoedgekeurd", "Boolean", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "DispText", "String", "Simple", true);
             // Deelcontact, GoedkeurderZorgverlener and Patient are the only Medicatie Id/object
             // pairs flagged for serialization. The earlier pairs such as SnelPatient are not
             // flagged.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"DeelcontactId", fieldtype:"Integer", groupname:"ObjectId", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"Deelcontact", fieldtype:"Deelcontact", groupname:"Object", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"GoedkeurderZorgverlenerId", fieldtype:"Integer", groupname:"ObjectId", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"GoedkeurderZorgverlener", fieldtype:"Zorgverlener", groupname:"Object", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"PatientId", fieldtype:"Integer", groupname:"ObjectId", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"Patient", fieldtype:"Patient", groupname:"Object", doSerialize:true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "DeelcontactId", "Integer", "ObjectId", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "Deelcontact", "Deelcontact", "Object", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "GoedkeurderZorgverlenerId", "Integer", "ObjectId", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "GoedkeurderZorgverlener", "Zorgverlener", "Object", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "PatientId", "Integer", "ObjectId", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "Patient", "Patient", "Object", true);
             // The GestopteMedicatie collection follows the four-entry pattern (lijst, last, has,
             // first). All four must keep GestopteMedicatie and setGestopteMedicatie as their
             // types.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"lijstGestopteMedicatie", fieldtype:"setGestopteMedicatie", groupname:"ObjectSet");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"lastGestopteMedicatie", fieldtype:"GestopteMedicatie", groupname:"LastObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"hasGestopteMedicatie", fieldtype:"Boolean", groupname:"HasObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"firstGestopteMedicatie", fieldtype:"GestopteMedicatie", groupname:"FirstObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "lijstGestopteMedicatie", "setGestopteMedicatie", "ObjectSet");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "lastGestopteMedicatie", "GestopteMedicatie", "LastObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "hasGestopteMedicatie", "Boolean", "HasObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "firstGestopteMedicatie", "GestopteMedicatie", "FirstObject");
             
             // isUsed is registered last in the "Xtra" group, as in the other types. Its fieldtype
             // string is passed exactly as written.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medicatie", fieldname:"isUsed", fieldtype:"boolean", groupname:"Xtra");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medicatie", "isUsed", "boolean", "Xtra");
         }
     }
 }

@@ -1,9 +1,6 @@
 using Microsoft.VisualBasic;
 using System;
-using Cydetec.Core.AgendaManager.Utilities;
 using Cydetec.Data.Client;
-using Cydetec.Data.DBMutations.MutationBase;
-using Cydetec.Data.DBMutations.MutationBase.Serializers;
 using Cydetec.Data.Shared;
 
 namespace Cydetec.His.Data

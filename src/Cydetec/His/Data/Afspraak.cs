@@ -5,7 +5,7 @@ using System.Web;
 
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
-using Cydetec.Data.Pretty;
+using Datum = Cydetec.UI.Datum;
 
 using OBRIFEN;
     

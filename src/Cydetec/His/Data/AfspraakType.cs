@@ -2,8 +2,6 @@ namespace Cydetec.His.Data
 {
 	using Cydetec.Data.Client;
 	using Cydetec.Data.Shared;
-	using Cydetec.Data.SBL;
-	using Cydetec.Data.SBL.Tools;
 	using OBRIFEN;
 	using System;
 	using System.Web;

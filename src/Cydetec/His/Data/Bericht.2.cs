@@ -1,9 +1,6 @@
 using System;
 
 using Cydetec.ZMQ;
-using Cydetec.XMLSerializer;
-using Cydetec.Log;
-using Cydetec.Data.DBLayer;
 using System.Collections.Generic;
 using Cydetec.Data.DBMutations.Exchange;
 using Cydetec.His.Data.AgendaManager;

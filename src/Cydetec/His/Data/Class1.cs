@@ -6,7 +6,6 @@ using Cydetec.Data.Shared;
 using Cydetec;
 using System.Web;
 using Microsoft.VisualBasic.CompilerServices;
-using His.Gen;
 
 namespace Cydetec.His.Data
 {

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using Cydetec.Data.Shared;
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.ClientWinUI2;
 
 namespace Cydetec.His.Data
 {

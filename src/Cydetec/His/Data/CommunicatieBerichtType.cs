@@ -1,4 +1,3 @@
-using Framework = Cydetec.Data.Framework;
 using System.Data.SqlClient;
 
 namespace Cydetec.His.Data

@@ -1,7 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using hisdata.Cydetec.His.Data.DatabaseCommands.Datasets;
-using hisdata.Cydetec.His.Data.Entities.Columns;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace Cydetec.His.Data

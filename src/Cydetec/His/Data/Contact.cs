@@ -4,9 +4,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Collections.Generic;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
-using pb = global::Google.ProtocolBuffers;
-using Cydetec.Misc.Miscellaneous;
-using Cydetec.Data.Pretty;
+using Datum = Cydetec.UI.Datum;
 
 namespace Cydetec.His.Data
 {
@@ -913,64 +911,64 @@ namespace Cydetec.His.Data
 				// Exchange values without a matching local text are stored as "Onbekend".
 				switch (value.Enumerator())
 				{
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Telefonisch:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Telefonisch:
 						this.ContactType = "Telefonisch";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Consult:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Consult:
 						this.ContactType = "Consult";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_SpoedconsultRTDKeizersHoeve:
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_BegeleideInschrijving:
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Bezwaarmaken:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_SpoedconsultRTDKeizersHoeve:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_BegeleideInschrijving:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Bezwaarmaken:
 						this.ContactType = "Onbekend";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Visite:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Visite:
 						this.ContactType = "Visite";
 						break;
 					// SnelleOpKamer and DubbelConsult are both stored as "Consult > 20 min", which
 					// the getter reads back as DubbelConsult.
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_SnelleOpKamer:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_SnelleOpKamer:
 						this.ContactType = "Consult > 20 min";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Inzien:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Inzien:
 						this.ContactType = "Inzien";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_AuteurRapportagekeuring:
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Communicatie:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_AuteurRapportagekeuring:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Communicatie:
 						this.ContactType = "Onbekend";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Email:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Email:
 						this.ContactType = "EMail";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Onbekend:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Onbekend:
 						this.ContactType = "Onbekend";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_DubbelConsult:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_DubbelConsult:
 						this.ContactType = "Consult > 20 min";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_HalfConsult:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_HalfConsult:
 						this.ContactType = "Half consult";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Bijzonder:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Bijzonder:
 						this.ContactType = "Onbekend";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Herhaalrecept:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Herhaalrecept:
 						this.ContactType = "Herhaalrecept";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_ConsultenInzien:
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Supervisie:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_ConsultenInzien:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Supervisie:
 						this.ContactType = "Onbekend";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Protocol:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Protocol:
 						this.ContactType = "Protocol";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Onvoltooid_protocol:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Onvoltooid_protocol:
 						this.ContactType = "Niet-voltooid protocol";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Formulier:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Formulier:
 						this.ContactType = "Formulier";
 						break;
-					case OBRIFEN.His_Contact_Contacttype.His_Contact_Contacttype_Onvoltooid_formulier:
+					case OBRIFEN.enumHis_Contact_Contacttype.His_Contact_Contacttype_Onvoltooid_formulier:
 						this.ContactType = "Niet-voltooid formulier";
 						break;
 					default:
@@ -1046,7 +1044,7 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override string DisplayText()
 		{
-			return Cydetec.Data.Pretty.Datum.ShortDayName(Datum.DayOfWeek) + " " + Cydetec.Data.Pretty.Datum.DutchDate(Datum);
+			return Cydetec.UI.Datum.ShortDayName(Datum.DayOfWeek) + " " + Cydetec.UI.Datum.DutchDate(Datum);
 		}
 
 		private string TypeOmschrijving()

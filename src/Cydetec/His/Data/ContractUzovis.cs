@@ -1,6 +1,5 @@
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using Cydetec.Conversions;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
 

@@ -7,6 +7,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Cydetec.Data.Client;
 using Cydetec.IO;
+using Serializer = Cydetec.IO.Serializer;
 using OBRIFEN;
 
 namespace Cydetec.His.Data
@@ -1150,7 +1151,7 @@ namespace Cydetec.His.Data
         {
             get
             {
-                global::Cydetec.Data.Formulieren.StoredAntwoorden StoredAntwoorden;
+                global::Cydetec.His.Data.StoredAntwoorden StoredAntwoorden;
                 string Context;
                 // For a form message the form name is the whole description. Any failure here,
                 // such as a missing deelcontact, contact or message, or a body that does not
@@ -1159,7 +1160,7 @@ namespace Cydetec.His.Data
                 {
                     if(Deelcontact().Contact().BronBericht().BerichtType == "formulier")
                     {
-                        StoredAntwoorden = Serializer.DeserializeFromString<global::Cydetec.Data.Formulieren.StoredAntwoorden>(Deelcontact().Contact().BronBericht().Body, null);
+                        StoredAntwoorden = Serializer.DeserializeFromString<global::Cydetec.His.Data.StoredAntwoorden>(Deelcontact().Contact().BronBericht().Body, null);
                         Context = StoredAntwoorden.Formuliernaam;
                         return Context;
                     }

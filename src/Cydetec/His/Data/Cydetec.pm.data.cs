@@ -8,21 +8,10 @@ namespace Cydetec.His.Data
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using Cydetec;
-    using Cydetec.Business;
     using Cydetec.Data;
     using Cydetec.Data.Client;
     using Cydetec.Data.DBMutations.Exchange;
-    using Cydetec.geenGDTGlobalModule;
-    using Cydetec.His.Data.Rapportage;
-    using Cydetec.Ldt;
-    using Cydetec.Klaarzet;
-    using Cydetec.ReportManager;
-    using Cydetec.Ris.Data;
-    using Cydetec.ZFI;
-    using Cydetec.ZGC;
-    using Cydetec.ZGT;
     using Cydetec.ZMQCommander;
-    using Cydetec.ZMQLaboratorium;
     using ClientGlobalModule = Cydetec.Data.Client.ClientGlobalModule;
 
     /// <summary>

@@ -6,8 +6,6 @@ using Cydetec.Data;
 using Cydetec.Data.Shared;
 using System.Web;
 using Cydetec.His.Data;
-using genZIndex = Cydetec.His.Data.Service.ZIndex;
-using GlobalStuff = Cydetec.His.Data.GlobalModule;
 namespace Cydetec.His.Data
 {
     // BasiseenheidProduct

@@ -65,7 +65,7 @@ namespace Cydetec.His.Data {
 			this.SystemName = "Kontrakt";
 			// SystemName must be set first, because it is the key into DBConnectionInfos. The
 			// startup parameters must hold an entry named "Kontrakt" before this runs.
-			this.DatabaseName = Cydetec.Data.Server.StartupParameters.@Current.DBConnectionInfos[this.SystemName].@DBName;
+			this.DatabaseName = StartupParameters.@Current.DBConnectionInfos[this.SystemName].@DBName;
 			Cydetec.His.Data.modSystemDescriptionKontrakt.KontraktVoorwaardeDescription.@SystemDescription = this;
 			this.Objects.Add("Voorwaarde", Cydetec.His.Data.modSystemDescriptionKontrakt.KontraktVoorwaardeDescription);
 			// The third constructor argument is false for every field registered in this method.

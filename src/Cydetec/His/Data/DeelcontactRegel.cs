@@ -3,7 +3,6 @@ using Microsoft.VisualBasic;
 using Cydetec.Data.Client;
 
 using Cydetec.Data.Shared;
-using Cydetec.Guis.Util;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 namespace Cydetec.His.Data

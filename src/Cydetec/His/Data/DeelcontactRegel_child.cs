@@ -4,7 +4,6 @@ using Microsoft.VisualBasic;
 using Cydetec.Data.Client;
 
 using Cydetec.Data.Shared;
-using Cydetec.Guis.Util;
 using System.Windows.Forms;
 using System.Web;
 using Microsoft.VisualBasic.CompilerServices;

@@ -10,7 +10,6 @@ using System.Data;
 using static System.Web.HttpUtility;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
-using Cydetec.Data.Exchange;
 
 namespace Cydetec.His.Data
 {

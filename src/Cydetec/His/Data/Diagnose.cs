@@ -5,8 +5,6 @@ using System.Web;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using OBRIFEN;
-using CommanderCommon.Impl;
-using CommanderCommon.Data;
 using Cydetec.Data.DBMutations;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.VisualBasic;
-using Cydetec.ZMQCommander.Methods;
 
 
 namespace Cydetec.His.Data

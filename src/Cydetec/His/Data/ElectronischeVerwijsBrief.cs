@@ -1,4 +1,3 @@
-using hisdata.Cydetec.His.Data.Entities.Columns;
 
 
 namespace Cydetec.His.Data

@@ -6,8 +6,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 using Cydetec.Data.Client;
-using Cydetec.Data.SchemaBase;
-using cydetec.shared;
 
 
 namespace Cydetec.His.Data

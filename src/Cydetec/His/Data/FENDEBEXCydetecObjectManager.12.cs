@@ -25,10 +25,10 @@ namespace Cydetec.His.Data
 					// All three keys must match. CompareString with false compares binary, so case
 					// matters, and it treats null as an empty string, so a null Query finds an
 					// entry stored with "". The & evaluates all three comparisons every time.
-					if (Operators.CompareString(((global::Cydetec.Data.Client.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.Data.Client.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.Data.Client.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I]).Options, Options, false) == 0)
+					if (Operators.CompareString(((global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I]).Options, Options, false) == 0)
 					{
-						resultHisInterface = (global::Cydetec.His.Data.SetAanduidingNaamgebruik)((global::Cydetec.Data.Client.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I]).HisSet;
-						global::Cydetec.Data.Client.MgrSetAanduidingNaamgebruik expr_EB = (global::Cydetec.Data.Client.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I];
+						resultHisInterface = (global::Cydetec.His.Data.SetAanduidingNaamgebruik)((global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I]).HisSet;
+						global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik expr_EB = (global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I];
 						// This runs in a checked block, so an overflowing count throws instead of
 						// wrapping.
 						expr_EB.ReferenceCount++;
@@ -43,7 +43,7 @@ namespace Cydetec.His.Data
 					resultHisInterface.Q = Query;
 					resultHisInterface.OrderBy = OrderBy;
 					resultHisInterface.Options = Options;
-					global::Cydetec.Data.Client.MgrSetAanduidingNaamgebruik Mgr = new global::Cydetec.Data.Client.MgrSetAanduidingNaamgebruik();
+					global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik Mgr = new global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik();
 					Mgr.Query = Query;
 					Mgr.OrderBy = OrderBy;
 					Mgr.Options = Options;
@@ -119,16 +119,16 @@ namespace Cydetec.His.Data
 						ArrayList TempListSetAangifteplichtigeInfectieziekte = new global::System.Collections.ArrayList();
 						global::Cydetec.His.Data.SetAangifteplichtigeInfectieziekte Mgr = null;
 						int I = 0;
-						global::Cydetec.Data.Client.MgrSetAangifteplichtigeInfectieziekte TmpMgr;
+						global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte TmpMgr;
 						for (; I < MyListSetAangifteplichtigeInfectieziekte.Count && Mgr == null; I++)
 						{
 							Mgr = new global::Cydetec.His.Data.SetAangifteplichtigeInfectieziekte();
 							Mgr.parentIsObjectManager = true;
-							Mgr.Q = ((global::Cydetec.Data.Client.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).Query;
+							Mgr.Q = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).Query;
 							// Each rebuilt entry copies only the Query of the old one. It starts
 							// with one reference and is not marked loaded.
-							TmpMgr = new global::Cydetec.Data.Client.MgrSetAangifteplichtigeInfectieziekte();
-							TmpMgr.Query = ((global::Cydetec.Data.Client.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).Query;
+							TmpMgr = new global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte();
+							TmpMgr.Query = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).Query;
 							TmpMgr.HisSet = Mgr;
 							TempListSetAangifteplichtigeInfectieziekte.Add(TmpMgr);
 							TmpMgr.Loaded = false;
@@ -239,10 +239,10 @@ namespace Cydetec.His.Data
 				for (int I = 0; I < this.MyListSetAangifteplichtigeInfectieziekte.Count && resultHisInterface == null; I++)
 				{
 					// A null key matches an empty one, and case matters.
-					if (Operators.CompareString(((global::Cydetec.Data.Client.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.Data.Client.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.Data.Client.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I]).Options, Options, false) == 0)
+					if (Operators.CompareString(((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I]).Options, Options, false) == 0)
 					{
-						resultHisInterface = (global::Cydetec.His.Data.SetAangifteplichtigeInfectieziekte)((global::Cydetec.Data.Client.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I]).HisSet;
-						global::Cydetec.Data.Client.MgrSetAangifteplichtigeInfectieziekte expr_EB = (global::Cydetec.Data.Client.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I];
+						resultHisInterface = (global::Cydetec.His.Data.SetAangifteplichtigeInfectieziekte)((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I]).HisSet;
+						global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte expr_EB = (global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I];
 						expr_EB.ReferenceCount++;
 					}
 				}
@@ -254,7 +254,7 @@ namespace Cydetec.His.Data
 					resultHisInterface.Q = Query;
 					resultHisInterface.OrderBy = OrderBy;
 					resultHisInterface.Options = Options;
-					global::Cydetec.Data.Client.MgrSetAangifteplichtigeInfectieziekte Mgr = new global::Cydetec.Data.Client.MgrSetAangifteplichtigeInfectieziekte();
+					global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte Mgr = new global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte();
 					Mgr.Query = Query;
 					Mgr.OrderBy = OrderBy;
 					Mgr.Options = Options;
@@ -319,14 +319,14 @@ namespace Cydetec.His.Data
 						ArrayList TempListSetFamilieRelatie = new global::System.Collections.ArrayList();
 						global::Cydetec.His.Data.SetFamilieRelatie Mgr = null;
 						int I = 0;
-						global::Cydetec.Data.Client.MgrSetFamilieRelatie TmpMgr;
+						global::Cydetec.His.Data.MgrSetFamilieRelatie TmpMgr;
 						for (; I < MyListSetFamilieRelatie.Count && Mgr == null; I++)
 						{
 							Mgr = new global::Cydetec.His.Data.SetFamilieRelatie();
 							Mgr.parentIsObjectManager = true;
-							Mgr.Q = ((global::Cydetec.Data.Client.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).Query;
-							TmpMgr = new global::Cydetec.Data.Client.MgrSetFamilieRelatie();
-							TmpMgr.Query = ((global::Cydetec.Data.Client.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).Query;
+							Mgr.Q = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).Query;
+							TmpMgr = new global::Cydetec.His.Data.MgrSetFamilieRelatie();
+							TmpMgr.Query = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).Query;
 							TmpMgr.HisSet = Mgr;
 							TempListSetFamilieRelatie.Add(TmpMgr);
 							TmpMgr.Loaded = false;
@@ -428,10 +428,10 @@ namespace Cydetec.His.Data
 				for (int I = 0; I < this.MyListSetFamilieRelatie.Count && resultHisInterface == null; I++)
 				{
 					// Binary comparison, with null equal to an empty string.
-					if (Operators.CompareString(((global::Cydetec.Data.Client.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.Data.Client.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.Data.Client.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I]).Options, Options, false) == 0)
+					if (Operators.CompareString(((global::Cydetec.His.Data.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I]).Options, Options, false) == 0)
 					{
-						resultHisInterface = (global::Cydetec.His.Data.SetFamilieRelatie)((global::Cydetec.Data.Client.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I]).HisSet;
-						global::Cydetec.Data.Client.MgrSetFamilieRelatie expr_EB = (global::Cydetec.Data.Client.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I];
+						resultHisInterface = (global::Cydetec.His.Data.SetFamilieRelatie)((global::Cydetec.His.Data.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I]).HisSet;
+						global::Cydetec.His.Data.MgrSetFamilieRelatie expr_EB = (global::Cydetec.His.Data.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I];
 						// Checked increment, so an overflow throws.
 						expr_EB.ReferenceCount++;
 					}
@@ -443,7 +443,7 @@ namespace Cydetec.His.Data
 					resultHisInterface.Q = Query;
 					resultHisInterface.OrderBy = OrderBy;
 					resultHisInterface.Options = Options;
-					global::Cydetec.Data.Client.MgrSetFamilieRelatie Mgr = new global::Cydetec.Data.Client.MgrSetFamilieRelatie();
+					global::Cydetec.His.Data.MgrSetFamilieRelatie Mgr = new global::Cydetec.His.Data.MgrSetFamilieRelatie();
 					Mgr.Query = Query;
 					Mgr.OrderBy = OrderBy;
 					Mgr.Options = Options;
@@ -508,16 +508,16 @@ namespace Cydetec.His.Data
 						ArrayList TempListSetICPCCICAutomatisch = new global::System.Collections.ArrayList();
 						global::Cydetec.His.Data.SetICPCCICAutomatisch Mgr = null;
 						int I = 0;
-						global::Cydetec.Data.Client.MgrSetICPCCICAutomatisch TmpMgr;
+						global::Cydetec.His.Data.MgrSetICPCCICAutomatisch TmpMgr;
 						for (; I < MyListSetICPCCICAutomatisch.Count && Mgr == null; I++)
 						{
 							Mgr = new global::Cydetec.His.Data.SetICPCCICAutomatisch();
 							Mgr.parentIsObjectManager = true;
-							Mgr.Q = ((global::Cydetec.Data.Client.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).Query;
-							TmpMgr = new global::Cydetec.Data.Client.MgrSetICPCCICAutomatisch();
+							Mgr.Q = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).Query;
+							TmpMgr = new global::Cydetec.His.Data.MgrSetICPCCICAutomatisch();
 							// Only the Query carries over. The count is reset to one and the entry
 							// is not loaded.
-							TmpMgr.Query = ((global::Cydetec.Data.Client.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).Query;
+							TmpMgr.Query = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).Query;
 							TmpMgr.HisSet = Mgr;
 							TempListSetICPCCICAutomatisch.Add(TmpMgr);
 							TmpMgr.Loaded = false;
@@ -614,10 +614,10 @@ namespace Cydetec.His.Data
 				for (int I = 0; I < this.MyListSetICPCCICAutomatisch.Count && resultHisInterface == null; I++)
 				{
 					// All three keys must match, with case mattering and null treated as empty.
-					if (Operators.CompareString(((global::Cydetec.Data.Client.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.Data.Client.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.Data.Client.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I]).Options, Options, false) == 0)
+					if (Operators.CompareString(((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I]).Options, Options, false) == 0)
 					{
-						resultHisInterface = (global::Cydetec.His.Data.SetICPCCICAutomatisch)((global::Cydetec.Data.Client.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I]).HisSet;
-						global::Cydetec.Data.Client.MgrSetICPCCICAutomatisch expr_EB = (global::Cydetec.Data.Client.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I];
+						resultHisInterface = (global::Cydetec.His.Data.SetICPCCICAutomatisch)((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I]).HisSet;
+						global::Cydetec.His.Data.MgrSetICPCCICAutomatisch expr_EB = (global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I];
 						expr_EB.ReferenceCount++;
 					}
 				}
@@ -628,7 +628,7 @@ namespace Cydetec.His.Data
 					resultHisInterface.Q = Query;
 					resultHisInterface.OrderBy = OrderBy;
 					resultHisInterface.Options = Options;
-					global::Cydetec.Data.Client.MgrSetICPCCICAutomatisch Mgr = new global::Cydetec.Data.Client.MgrSetICPCCICAutomatisch();
+					global::Cydetec.His.Data.MgrSetICPCCICAutomatisch Mgr = new global::Cydetec.His.Data.MgrSetICPCCICAutomatisch();
 					Mgr.Query = Query;
 					Mgr.OrderBy = OrderBy;
 					Mgr.Options = Options;
@@ -693,14 +693,14 @@ namespace Cydetec.His.Data
 						ArrayList TempListSetICPCCICHandmatig = new global::System.Collections.ArrayList();
 						global::Cydetec.His.Data.SetICPCCICHandmatig Mgr = null;
 						int I = 0;
-						global::Cydetec.Data.Client.MgrSetICPCCICHandmatig TmpMgr;
+						global::Cydetec.His.Data.MgrSetICPCCICHandmatig TmpMgr;
 						for (; I < MyListSetICPCCICHandmatig.Count && Mgr == null; I++)
 						{
 							Mgr = new global::Cydetec.His.Data.SetICPCCICHandmatig();
 							Mgr.parentIsObjectManager = true;
-							Mgr.Q = ((global::Cydetec.Data.Client.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).Query;
-							TmpMgr = new global::Cydetec.Data.Client.MgrSetICPCCICHandmatig();
-							TmpMgr.Query = ((global::Cydetec.Data.Client.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).Query;
+							Mgr.Q = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).Query;
+							TmpMgr = new global::Cydetec.His.Data.MgrSetICPCCICHandmatig();
+							TmpMgr.Query = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).Query;
 							TmpMgr.HisSet = Mgr;
 							TempListSetICPCCICHandmatig.Add(TmpMgr);
 							TmpMgr.Loaded = false;
@@ -799,10 +799,10 @@ namespace Cydetec.His.Data
 			{
 				for (int I = 0; I < this.MyListSetICPCCICHandmatig.Count && resultHisInterface == null; I++)
 				{
-					if (Operators.CompareString(((global::Cydetec.Data.Client.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.Data.Client.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.Data.Client.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I]).Options, Options, false) == 0)
+					if (Operators.CompareString(((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I]).Options, Options, false) == 0)
 					{
-						resultHisInterface = (global::Cydetec.His.Data.SetICPCCICHandmatig)((global::Cydetec.Data.Client.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I]).HisSet;
-						global::Cydetec.Data.Client.MgrSetICPCCICHandmatig expr_EB = (global::Cydetec.Data.Client.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I];
+						resultHisInterface = (global::Cydetec.His.Data.SetICPCCICHandmatig)((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I]).HisSet;
+						global::Cydetec.His.Data.MgrSetICPCCICHandmatig expr_EB = (global::Cydetec.His.Data.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I];
 						// Checked increment, so an overflow throws.
 						expr_EB.ReferenceCount++;
 					}
@@ -814,7 +814,7 @@ namespace Cydetec.His.Data
 					resultHisInterface.Q = Query;
 					resultHisInterface.OrderBy = OrderBy;
 					resultHisInterface.Options = Options;
-					global::Cydetec.Data.Client.MgrSetICPCCICHandmatig Mgr = new global::Cydetec.Data.Client.MgrSetICPCCICHandmatig();
+					global::Cydetec.His.Data.MgrSetICPCCICHandmatig Mgr = new global::Cydetec.His.Data.MgrSetICPCCICHandmatig();
 					Mgr.Query = Query;
 					Mgr.OrderBy = OrderBy;
 					Mgr.Options = Options;

@@ -501,13 +501,9 @@ namespace Cydetec.His.Data
         /// </summary>
         public delegate void SetAanduidingNaamgebruikRefreshedEventHandler();
         public delegate void SetAangifteplichtigeInfectieziekteRefreshedEventHandler();
-        public delegate void SetBurgelijkeStaatRefreshedEventHandler();
         public delegate void SetCodeOpleidingRefreshedEventHandler();
-        public delegate void SetDienstVerbandRefreshedEventHandler();
         public delegate void SetDoseringConversieRefreshedEventHandler();
         public delegate void SetFamilieRelatieRefreshedEventHandler();
-        public delegate void SetFunctieRefreshedEventHandler();
-        public delegate void SetGeslachtRefreshedEventHandler();
         public delegate void SetGroepscodeDerdenRefreshedEventHandler();
         public delegate void SetICPCCICAutomatischRefreshedEventHandler();
         public delegate void SetICPCCICHandmatigRefreshedEventHandler();
@@ -519,11 +515,8 @@ namespace Cydetec.His.Data
         public delegate void SetLandenRefreshedEventHandler();
         public delegate void SetOorspronkelijkeVoorschrijverRefreshedEventHandler();
         public delegate void SetPatientBriefRefreshedEventHandler();
-        public delegate void SetPositieWoonverbandRefreshedEventHandler();
         public delegate void SetRedenInschrijvingRefreshedEventHandler();
-        public delegate void SetRedenVertrekRefreshedEventHandler();
         public delegate void SetSocialeLaagRefreshedEventHandler();
-        public delegate void SetSoortBetalerRefreshedEventHandler();
         public delegate void SetSoortContactRefreshedEventHandler();
         public delegate void SetSoortDerdeRefreshedEventHandler();
         public delegate void SetSoortKeuringRefreshedEventHandler();
@@ -539,8 +532,6 @@ namespace Cydetec.His.Data
         public delegate void SetTitulatuurRefreshedEventHandler();
         public delegate void SetTypeHuisvestingRefreshedEventHandler();
         public delegate void SetVerrichtingRefreshedEventHandler();
-        public delegate void SetWoonverbandTypeRefreshedEventHandler();
         public delegate void SetWordtRefreshedEventHandler();
-        public delegate void SetsoortpatientRefreshedEventHandler();
     }
 }

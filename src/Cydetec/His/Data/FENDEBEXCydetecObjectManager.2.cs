@@ -3,7 +3,6 @@ namespace Cydetec.His.Data {
     using System.Collections;
     using System.Runtime.CompilerServices;
     using Cydetec.Data.Client;
-    using Cydetec.His.Data.FENDEBEXServicesModule;
 
     public partial class FENDEBEXCydetecObjectManager : baseCydetecObjectManager {
         public FENDEBEXCydetecObjectManager() {

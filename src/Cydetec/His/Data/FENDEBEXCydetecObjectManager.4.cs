@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using Cydetec.Data.Client;
 using System.Windows.Forms;
-using SharpVectors.Dom;
 using Cydetec.Data.DBMutations.Exchange;
 
 

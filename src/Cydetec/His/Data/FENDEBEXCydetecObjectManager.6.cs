@@ -322,8 +322,8 @@ namespace Cydetec.His.Data
             {
                 // Null is treated as an empty string on both sides, so a null Code matches an
                 // entry whose code is null or empty. The comparison is ordinal and case-sensitive.
-                if ((iSet[i].Code ?? "") == (Code ?? ""))
-                    return iSet[i].Id;
+                if ((iSet.Item(i).Code ?? "") == (Code ?? ""))
+                    return iSet.Item(i).Id;
             }
 
             // -1 means no entry has this code. Passing it on to Functie gives null rather than a

@@ -65,7 +65,7 @@ namespace Cydetec.His.Data
 			SetVerzekeraar VerzekeraarSet;
 			// A blank or whitespace-only Uzovi is replaced by the code UNKNOWN in the query, so
 			// the query always has a value. The result is null when no insurer matches.
-			if (Strings.Compare(Uzovi.Trim(), "", false) != 0)
+			if (string.Compare(Uzovi.Trim(), "", false) != 0)
 			{
 				VerzekeraarSet = modKontraktObjectManager.KontraktObjectsMgr.SetVerzekeraar("uzovi:" + Uzovi);
 			}
@@ -88,7 +88,7 @@ namespace Cydetec.His.Data
 			{
 				return Omschrijving.Substring(22);
 			}
-			else if (Strings.Compare(Uzovi.Trim(), "", false) == 0)
+			else if (string.Compare(Uzovi.Trim(), "", false) == 0)
 			{
 				if (BetalerPersoonId != - 1)
 				{
@@ -1026,127 +1026,127 @@ namespace Cydetec.His.Data
 		public override object GetPropertyByName(string Name)
 		{
 			string u = Name.ToUpper();
-			if (Strings.Compare(u, "ISBETAALD", false) == 0)
+			if (string.Compare(u, "ISBETAALD", false) == 0)
 			{
 				return IsBetaald;
 			}
-			else if (Strings.Compare(u, "FACTUURNUMMER", false) == 0)
+			else if (string.Compare(u, "FACTUURNUMMER", false) == 0)
 			{
 				return FactuurNummer;
 			}
-			else if (Strings.Compare(u, "DATUM", false) == 0)
+			else if (string.Compare(u, "DATUM", false) == 0)
 			{
 				return Datum;
 			}
-			else if (Strings.Compare(u, "FACTUURSTATUS", false) == 0)
+			else if (string.Compare(u, "FACTUURSTATUS", false) == 0)
 			{
 				return FactuurStatus;
 			}
-			else if (Strings.Compare(u, "VECOZOBESTAND", false) == 0)
+			else if (string.Compare(u, "VECOZOBESTAND", false) == 0)
 			{
 				return VecozoBestand;
 			}
-			else if (Strings.Compare(u, "UZOVI", false) == 0)
+			else if (string.Compare(u, "UZOVI", false) == 0)
 			{
 				return Uzovi;
 			}
-			else if (Strings.Compare(u, "AGBPRAKTIJK", false) == 0)
+			else if (string.Compare(u, "AGBPRAKTIJK", false) == 0)
 			{
 				return AGBPraktijk;
 			}
-			else if (Strings.Compare(u, "BEGINDATUM", false) == 0)
+			else if (string.Compare(u, "BEGINDATUM", false) == 0)
 			{
 				return BeginDatum;
 			}
-			else if (Strings.Compare(u, "EINDDATUM", false) == 0)
+			else if (string.Compare(u, "EINDDATUM", false) == 0)
 			{
 				return EindDatum;
 			}
-			else if (Strings.Compare(u, "AGBZORGVERLENER", false) == 0)
+			else if (string.Compare(u, "AGBZORGVERLENER", false) == 0)
 			{
 				return AGBZorgverlener;
 			}
-			else if (Strings.Compare(u, "VECOZOID", false) == 0)
+			else if (string.Compare(u, "VECOZOID", false) == 0)
 			{
 				return VecozoId;
 			}
-			else if (Strings.Compare(u, "OMSCHRIJVING", false) == 0)
+			else if (string.Compare(u, "OMSCHRIJVING", false) == 0)
 			{
 				return Omschrijving;
 			}
-			else if (Strings.Compare(u, "ISEXPORTED", false) == 0)
+			else if (string.Compare(u, "ISEXPORTED", false) == 0)
 			{
 				return IsExported;
 			}
-			else if (Strings.Compare(u, "RETOURONTVANGEN", false) == 0)
+			else if (string.Compare(u, "RETOURONTVANGEN", false) == 0)
 			{
 				return RetourOntvangen;
 			}
-			else if (Strings.Compare(u, "BETALERPERSOONID", false) == 0)
+			else if (string.Compare(u, "BETALERPERSOONID", false) == 0)
 			{
 				return BetalerPersoonId;
 			}
-			else if (Strings.Compare(u, "BETALERPERSOON", false) == 0)
+			else if (string.Compare(u, "BETALERPERSOON", false) == 0)
 			{
 				return BetalerPersoon();
 			}
-			else if (Strings.Compare(u, "BETALERORGANISATIEID", false) == 0)
+			else if (string.Compare(u, "BETALERORGANISATIEID", false) == 0)
 			{
 				return BetalerOrganisatieId;
 			}
-			else if (Strings.Compare(u, "BETALERORGANISATIE", false) == 0)
+			else if (string.Compare(u, "BETALERORGANISATIE", false) == 0)
 			{
 				return BetalerOrganisatie();
 			}
-			else if (Strings.Compare(u, "PARENTFACTUURID", false) == 0)
+			else if (string.Compare(u, "PARENTFACTUURID", false) == 0)
 			{
 				return ParentFactuurId;
 			}
-			else if (Strings.Compare(u, "PARENTFACTUUR", false) == 0)
+			else if (string.Compare(u, "PARENTFACTUUR", false) == 0)
 			{
 				return ParentFactuur();
 			}
-			else if (Strings.Compare(u, "BETALERTELEFOONBOEKCONTACTID", false) == 0)
+			else if (string.Compare(u, "BETALERTELEFOONBOEKCONTACTID", false) == 0)
 			{
 				return BetalerTelefoonBoekContactId;
 			}
-			else if (Strings.Compare(u, "BETALERTELEFOONBOEKCONTACT", false) == 0)
+			else if (string.Compare(u, "BETALERTELEFOONBOEKCONTACT", false) == 0)
 			{
 				return BetalerTelefoonBoekContact();
 			}
-			else if (Strings.Compare(u, "LIJSTFINANCIEELREGEL", false) == 0)
+			else if (string.Compare(u, "LIJSTFINANCIEELREGEL", false) == 0)
 			{
 				return lijstFinancieelRegel;
 			}
-			else if (Strings.Compare(u, "LASTFINANCIEELREGEL", false) == 0)
+			else if (string.Compare(u, "LASTFINANCIEELREGEL", false) == 0)
 			{
 				return lastFinancieelRegel;
 			}
-			else if (Strings.Compare(u, "HASFINANCIEELREGEL", false) == 0)
+			else if (string.Compare(u, "HASFINANCIEELREGEL", false) == 0)
 			{
 				return hasFinancieelRegel;
 			}
-			else if (Strings.Compare(u, "FIRSTFINANCIEELREGEL", false) == 0)
+			else if (string.Compare(u, "FIRSTFINANCIEELREGEL", false) == 0)
 			{
 				return firstFinancieelRegel;
 			}
-			else if (Strings.Compare(u, "LIJSTPARENTFACTUUR", false) == 0)
+			else if (string.Compare(u, "LIJSTPARENTFACTUUR", false) == 0)
 			{
 				return lijstParentFactuur;
 			}
-			else if (Strings.Compare(u, "LASTPARENTFACTUUR", false) == 0)
+			else if (string.Compare(u, "LASTPARENTFACTUUR", false) == 0)
 			{
 				return lastParentFactuur;
 			}
-			else if (Strings.Compare(u, "HASPARENTFACTUUR", false) == 0)
+			else if (string.Compare(u, "HASPARENTFACTUUR", false) == 0)
 			{
 				return hasParentFactuur;
 			}
-			else if (Strings.Compare(u, "FIRSTPARENTFACTUUR", false) == 0)
+			else if (string.Compare(u, "FIRSTPARENTFACTUUR", false) == 0)
 			{
 				return firstParentFactuur;
 			}
-			else if (Strings.Compare(u, "ISUSED", false) == 0)
+			else if (string.Compare(u, "ISUSED", false) == 0)
 			{
 				return isUsed;
 			}
@@ -1159,55 +1159,55 @@ namespace Cydetec.His.Data
 		public override void SetPropertyByName(string Name, string Value)
 		{
 			string u = Name.ToUpper();
-			if (Strings.Compare(u, "ISBETAALD", false) == 0)
+			if (string.Compare(u, "ISBETAALD", false) == 0)
 			{
 				IsBetaald = Conversions.ToBoolean(Value);
 			}
-			else if (Strings.Compare(u, "FACTUURNUMMER", false) == 0)
+			else if (string.Compare(u, "FACTUURNUMMER", false) == 0)
 			{
 				FactuurNummer = Value;
 			}
-			else if (Strings.Compare(u, "DATUM", false) == 0)
+			else if (string.Compare(u, "DATUM", false) == 0)
 			{
 				Datum = Conversions.ToDate(Value);
 			}
-			else if (Strings.Compare(u, "VECOZOBESTAND", false) == 0)
+			else if (string.Compare(u, "VECOZOBESTAND", false) == 0)
 			{
 				VecozoBestand = Value;
 			}
-			else if (Strings.Compare(u, "UZOVI", false) == 0)
+			else if (string.Compare(u, "UZOVI", false) == 0)
 			{
 				Uzovi = Value;
 			}
-			else if (Strings.Compare(u, "AGBPRAKTIJK", false) == 0)
+			else if (string.Compare(u, "AGBPRAKTIJK", false) == 0)
 			{
 				AGBPraktijk = Value;
 			}
-			else if (Strings.Compare(u, "BEGINDATUM", false) == 0)
+			else if (string.Compare(u, "BEGINDATUM", false) == 0)
 			{
 				BeginDatum = Conversions.ToDate(Value);
 			}
-			else if (Strings.Compare(u, "EINDDATUM", false) == 0)
+			else if (string.Compare(u, "EINDDATUM", false) == 0)
 			{
 				EindDatum = Conversions.ToDate(Value);
 			}
-			else if (Strings.Compare(u, "AGBZORGVERLENER", false) == 0)
+			else if (string.Compare(u, "AGBZORGVERLENER", false) == 0)
 			{
 				AGBZorgverlener = Value;
 			}
-			else if (Strings.Compare(u, "VECOZOID", false) == 0)
+			else if (string.Compare(u, "VECOZOID", false) == 0)
 			{
 				VecozoId = Value;
 			}
-			else if (Strings.Compare(u, "OMSCHRIJVING", false) == 0)
+			else if (string.Compare(u, "OMSCHRIJVING", false) == 0)
 			{
 				Omschrijving = Value;
 			}
-			else if (Strings.Compare(u, "ISEXPORTED", false) == 0)
+			else if (string.Compare(u, "ISEXPORTED", false) == 0)
 			{
 				IsExported = Conversions.ToBoolean(Value);
 			}
-			else if (Strings.Compare(u, "RETOURONTVANGEN", false) == 0)
+			else if (string.Compare(u, "RETOURONTVANGEN", false) == 0)
 			{
 				RetourOntvangen = Conversions.ToBoolean(Value);
 			}

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.ListAdapters;
 
 namespace Cydetec.His.Data
 {

@@ -1,12 +1,9 @@
 using System;
 using Cydetec.Data.Shared;
-using Cydetec.Data.Shared.Entities;
 using Cydetec.Data.Client;
 using Cydetec.His.Data;
 using System.Collections.Generic;
 using System.Linq;
-using Cydetec.Data.Datafactory;
-using Cydetec.His.Data.Extension;
 using System.Web;
 using Microsoft.VisualBasic.CompilerServices;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Microsoft.VisualBasic;
-using Cydetec.Conversions;
-using Cydetec.Exceptions;
 using Cydetec.IO;
 using Cydetec.Framework.LinqEmu;
 using Cydetec.Data.Shared;

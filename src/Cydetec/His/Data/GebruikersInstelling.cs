@@ -70,10 +70,10 @@ public class GebruikersInstelling : CydetecObject
 	public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 	{
 		int q = 0;
-		while (q < Data.Client.modHisObjectManager.HisObjectsMgr.MyListSetGebruikersInstelling.Count)
+		while (q < modHisObjectManager.HisObjectsMgr.MyListSetGebruikersInstelling.Count)
 		{
 
-		    SetGebruikersInstelling s = (Cydetec.His.Data.SetGebruikersInstelling)((Cydetec.His.Data.MgrSetGebruikersInstelling)Data.Client.modHisObjectManager.HisObjectsMgr.MyListSetGebruikersInstelling[q]).HisSet;
+		    SetGebruikersInstelling s = (Cydetec.His.Data.SetGebruikersInstelling)((Cydetec.His.Data.MgrSetGebruikersInstelling)modHisObjectManager.HisObjectsMgr.MyListSetGebruikersInstelling[q]).HisSet;
 		    if (s.Contains(id, ref ResultSet, ref RecordNumber))
 		    {
 		        return;
@@ -92,11 +92,11 @@ public class GebruikersInstelling : CydetecObject
 	public static void RefreshObjectMgr()
 	{
 
-	    Data.Client.modHisObjectManager.HisObjectsMgr.DelayedRefreshSetGebruikersInstelling();
-        Data.Client.modHisObjectManager.HisObjectsMgr.DelayedRefreshSetInstellingAgenda();
-        Data.Client.modHisObjectManager.HisObjectsMgr.DelayedRefreshSetInstellingWachtkamer();
-        Data.Client.modHisObjectManager.HisObjectsMgr.DelayedRefreshSetInstellingPostkamer();
-        Data.Client.modHisObjectManager.HisObjectsMgr.DelayedRefreshSetGebruikersInstellingBig();
+	    modHisObjectManager.HisObjectsMgr.DelayedRefreshSetGebruikersInstelling();
+        modHisObjectManager.HisObjectsMgr.DelayedRefreshSetInstellingAgenda();
+        modHisObjectManager.HisObjectsMgr.DelayedRefreshSetInstellingWachtkamer();
+        modHisObjectManager.HisObjectsMgr.DelayedRefreshSetInstellingPostkamer();
+        modHisObjectManager.HisObjectsMgr.DelayedRefreshSetGebruikersInstellingBig();
 	}
 
 	public System.String SettingValue
@@ -246,7 +246,7 @@ public class GebruikersInstelling : CydetecObject
 	            {
 	                // Queries the derived set by id and takes the first item; one match is
 	                // expected for a single id.
-	                return Data.Client.modHisObjectManager.HisObjectsMgr.SetInstellingAgenda("id:" + InstellingAgendaId).Item(0);
+	                return modHisObjectManager.HisObjectsMgr.SetInstellingAgenda("id:" + InstellingAgendaId).Item(0);
 	            }
 	            return null;
 	        }
@@ -278,7 +278,7 @@ public class GebruikersInstelling : CydetecObject
 	        {
 	            if (isInstellingWachtkamer)
 	            {
-	                return Data.Client.modHisObjectManager.HisObjectsMgr.SetInstellingWachtkamer("id:" + InstellingWachtkamerId).Item(0);
+	                return modHisObjectManager.HisObjectsMgr.SetInstellingWachtkamer("id:" + InstellingWachtkamerId).Item(0);
 	            }
 	            return null;
 	        }
@@ -310,7 +310,7 @@ public class GebruikersInstelling : CydetecObject
 	        {
 	            if (isInstellingPostkamer)
 	            {
-	                return Data.Client.modHisObjectManager.HisObjectsMgr.SetInstellingPostkamer("id:" + InstellingPostkamerId).Item(0);
+	                return modHisObjectManager.HisObjectsMgr.SetInstellingPostkamer("id:" + InstellingPostkamerId).Item(0);
 	            }
 	            return null;
 	        }
@@ -342,7 +342,7 @@ public class GebruikersInstelling : CydetecObject
 	        {
 	            if (isGebruikersInstellingBig)
 	            {
-	                return Data.Client.modHisObjectManager.HisObjectsMgr.SetGebruikersInstellingBig("id:" + GebruikersInstellingBigId).Item(0);
+	                return modHisObjectManager.HisObjectsMgr.SetGebruikersInstellingBig("id:" + GebruikersInstellingBigId).Item(0);
 	            }
 	            return null;
 	        }

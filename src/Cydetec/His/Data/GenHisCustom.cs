@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using Cydetec.Data.Server;
 using Cydetec.Data.Shared;
 using System.Data.SqlClient;
-using ExchangeDBAccess;
-using Cydetec.Data.Server.DbAccess;
 
 using Cydetec.His.Data;
-using Cydetec.Data.Server.DbAccess.Mssql;
-using Cydetec.Data.Server.DesignTime;
 
 namespace Cydetec.His.Data
 {

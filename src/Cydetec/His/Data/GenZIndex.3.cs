@@ -5,7 +5,6 @@ using Cydetec.Data.Server;
 using Cydetec.Data.Shared;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.Data.Interfaces;
 
 
 
@@ -37,7 +36,7 @@ namespace Cydetec.His.Data
             // Arguments go to the procedure as one comma-separated string, so their order must
             // match the procedure's parameter list exactly. A swapped pair of ints still runs,
             // just with the wrong values.
-            res = this.RunProcedureDbNameFast("ZIndex", "MergeBasiseenheidProduct", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+            res = RunProcedureDbNameFast("ZIndex", "MergeBasiseenheidProduct", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
             reply.LoadFromFast(res, true);
             retXml = "";
             // statusCode starts at 0, so if the reply leaves it unchanged, the merge is reported
@@ -179,7 +178,7 @@ namespace Cydetec.His.Data
             int statusCode = 0;
 
 
-            res = this.RunProcedureDbNameFast("ZIndex", "MergeZIndexICPC", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+            res = RunProcedureDbNameFast("ZIndex", "MergeZIndexICPC", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
             reply.LoadFromFast(res, true);
             retXml = "";
             reply.AnswerFast( ref statusCode, ref statusString, ref retXml);
@@ -299,7 +298,7 @@ namespace Cydetec.His.Data
             int statusCode = 0;
 
 
-            res = this.RunProcedureDbNameFast("ZIndex", "MergeNaam", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+            res = RunProcedureDbNameFast("ZIndex", "MergeNaam", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
             reply.LoadFromFast(res, true);
             retXml = "";
             reply.AnswerFast( ref statusCode, ref statusString, ref retXml);
@@ -413,7 +412,7 @@ namespace Cydetec.His.Data
             int statusCode = 0;
 
 
-            res = this.RunProcedureDbNameFast("ZIndex", "MergeDubbelMedicatie", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+            res = RunProcedureDbNameFast("ZIndex", "MergeDubbelMedicatie", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
             reply.LoadFromFast(res, true);
             retXml = "";
             reply.AnswerFast( ref statusCode, ref statusString, ref retXml);
@@ -528,7 +527,7 @@ namespace Cydetec.His.Data
             int statusCode = 0;
 
 
-            res = this.RunProcedureDbNameFast("ZIndex", "MergeTekst", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+            res = RunProcedureDbNameFast("ZIndex", "MergeTekst", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
             reply.LoadFromFast(res, true);
             retXml = "";
             reply.AnswerFast( ref statusCode, ref statusString, ref retXml);

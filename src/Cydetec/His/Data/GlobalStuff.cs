@@ -102,7 +102,7 @@ namespace Cydetec.His.Data
             }
             else
             {
-                return modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:\"" + Naam + "\"")[0];
+                return modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:\"" + Naam + "\"").Item(0);
             }
         }
         /// <summary>
@@ -113,7 +113,7 @@ namespace Cydetec.His.Data
         {
             if (modHisObjectManager.HisObjectsMgr.SetAfspraakType("").Count > 0)
             {
-                return modHisObjectManager.HisObjectsMgr.SetAfspraakType("")[0];
+                return modHisObjectManager.HisObjectsMgr.SetAfspraakType("").Item(0);
             }
             AfspraakType L = new AfspraakType();
             L = new AfspraakType();

@@ -6,7 +6,6 @@ using Cydetec.Data.Client;
 using Cydetec.His.Data;
 using Microsoft.VisualBasic;
 using System.Threading;
-using Cydetec.Data.RuleValidator;
 
 namespace Cydetec.His.Data
 {

@@ -1,5 +1,4 @@
 using System.Linq;
-using Cydetec.Data.Mutations;
 using Cydetec.Data.Client;
 using Cydetec.ZMQ;
 using System.Data.Common;
@@ -14,7 +13,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" MagAutoriseren changed from Command line
-        public delegate void OnChangedCurrentMagAutoriserenEventHandler(int e) ;
         /// <summary>
         /// Raised by the CurMagAutoriserenId setter with the newly stored id as its only argument.
         /// Subscribers receive just the id, not the previous value, so a listener that needs the
@@ -57,7 +55,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" MedicatieProfielStatus changed from Command line
-        public delegate void OnChangedCurrentMedicatieProfielStatusEventHandler(int e) ;
         /// <summary>
         /// Carries the new CurMedicatieProfielStatusId to listeners after it has been stored.
         /// </summary>
@@ -86,7 +83,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" ProfielRegelType changed from Command line
-        public delegate void OnChangedCurrentProfielRegelTypeEventHandler(int e) ;
         /// <summary>
         /// Raised with the new ProfielRegelType id whenever CurProfielRegelTypeId is assigned.
         /// </summary>
@@ -115,7 +111,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" ContactType changed from Command line
-        public delegate void OnChangedCurrentContactTypeEventHandler(int e) ;
         /// <summary>
         /// Listeners get the new ContactType id and have to track the previous one themselves if
         /// they need it.
@@ -144,7 +139,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" TypeObject changed from Command line
-        public delegate void OnChangedCurrentTypeObjectEventHandler(int e) ;
         /// <summary>
         /// Raised for every assignment to CurTypeObjectId.
         /// </summary>
@@ -172,7 +166,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" FreqType changed from Command line
-        public delegate void OnChangedCurrentFreqTypeEventHandler(int e) ;
         /// <summary>
         /// Notifies listeners of the new FreqType id.
         /// </summary>
@@ -201,7 +194,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" FreqSubType changed from Command line
-        public delegate void OnChangedCurrentFreqSubTypeEventHandler(int e) ;
         /// <summary>
         /// Raised whenever CurFreqSubTypeId is set.
         /// </summary>
@@ -229,7 +221,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" FreqRelativeInterval changed from Command line
-        public delegate void OnChangedCurrentFreqRelativeIntervalEventHandler(int e) ;
         /// <summary>
         /// Carries the new FreqRelativeInterval id.
         /// </summary>
@@ -258,7 +249,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" EpiAttentieSoort changed from Command line
-        public delegate void OnChangedCurrentEpiAttentieSoortEventHandler(int e) ;
         /// <summary>
         /// Raised after CurEpiAttentieSoortId has stored its new value.
         /// </summary>
@@ -287,7 +277,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" GezienType changed from Command line
-        public delegate void OnChangedCurrentGezienTypeEventHandler(int e) ;
         /// <summary>
         /// Notifies with the new GezienType id.
         /// </summary>
@@ -315,7 +304,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" GekoppeldType changed from Command line
-        public delegate void OnChangedCurrentGekoppeldTypeEventHandler(int e) ;
         /// <summary>
         /// Raised for each assignment to CurGekoppeldTypeId.
         /// </summary>
@@ -343,7 +331,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" VecozoStatus changed from Command line
-        public delegate void OnChangedCurrentVecozoStatusEventHandler(int e) ;
         /// <summary>
         /// Carries the new VecozoStatus id to listeners.
         /// </summary>
@@ -371,7 +358,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" SoortFinancieelRegel changed from Command line
-        public delegate void OnChangedCurrentSoortFinancieelRegelEventHandler(int e) ;
         /// <summary>
         /// Raised whenever CurSoortFinancieelRegelId is assigned.
         /// </summary>
@@ -399,7 +385,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" ReceptAfdrukken changed from Command line
-        public delegate void OnChangedCurrentReceptAfdrukkenEventHandler(int e) ;
         /// <summary>
         /// Notifies with the new ReceptAfdrukken id.
         /// </summary>
@@ -427,7 +412,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" Koppeling changed from Command line
-        public delegate void OnChangedCurrentKoppelingEventHandler(int e) ;
         /// <summary>
         /// Raised for every assignment to CurKoppelingId.
         /// </summary>
@@ -455,7 +439,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" Woonplaats changed from Command line
-        public delegate void OnChangedCurrentWoonplaatsEventHandler(int e) ;
         /// <summary>
         /// Carries the new Woonplaats id.
         /// </summary>
@@ -483,7 +466,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" SoortAttentie changed from Command line
-        public delegate void OnChangedCurrentSoortAttentieEventHandler(int e) ;
         /// <summary>
         /// Raised after CurSoortAttentieId changes.
         /// </summary>
@@ -511,7 +493,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" BerichtType changed from Command line
-        public delegate void OnChangedCurrentBerichtTypeEventHandler(int e) ;
         /// <summary>
         /// Notifies with the new BerichtType id.
         /// </summary>
@@ -539,7 +520,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" MetingStatus changed from Command line
-        public delegate void OnChangedCurrentMetingStatusEventHandler(int e) ;
         /// <summary>
         /// Raised for each assignment to CurMetingStatusId.
         /// </summary>
@@ -567,7 +547,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" PrinterType changed from Command line
-        public delegate void OnChangedCurrentPrinterTypeEventHandler(int e) ;
         /// <summary>
         /// Carries the new PrinterType id.
         /// </summary>
@@ -595,7 +574,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" BerichtStatus changed from Command line
-        public delegate void OnChangedCurrentBerichtStatusEventHandler(int e) ;
         /// <summary>
         /// Raised whenever CurBerichtStatusId is set.
         /// </summary>
@@ -623,7 +601,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" MetingEenheid changed from Command line
-        public delegate void OnChangedCurrentMetingEenheidEventHandler(int e) ;
         /// <summary>
         /// Notifies with the new MetingEenheid id.
         /// </summary>
@@ -651,7 +628,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" TypeCommunicatie changed from Command line
-        public delegate void OnChangedCurrentTypeCommunicatieEventHandler(int e) ;
         /// <summary>
         /// Raised for every assignment to CurTypeCommunicatieId.
         /// </summary>
@@ -679,7 +655,6 @@ namespace Cydetec.His.Data
 
 
         #region Definition of Event for "Current" WaarschuwingType changed from Command line
-        public delegate void OnChangedCurrentWaarschuwingTypeEventHandler(int e) ;
         /// <summary>
         /// Carries the new WaarschuwingType id to listeners.
         /// </summary>

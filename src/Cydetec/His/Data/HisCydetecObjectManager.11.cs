@@ -8,11 +8,6 @@ namespace Cydetec.His.Data {
     public partial class HisCydetecObjectManager : baseCydetecObjectManager {
         #region event handlers
         /// <summary>
-        /// The signature carries only a sender object, and for these properties that object is the
-        /// selected id. Changing the signature breaks every screen that subscribes.
-        /// </summary>
-        public delegate void OnChangedCurrentTableTypeEventHandler(object sender);
-        /// <summary>
         /// Both accessors are instance methods marked Synchronized, so they lock on this manager.
         /// Concurrent subscribe and unsubscribe calls cannot lose each other's update. Delegates
         /// are immutable, so Combine and Remove build a new list each time. Removing a handler that
@@ -36,14 +31,12 @@ namespace Cydetec.His.Data {
                 // removes the last listener between the test and the call, the local still holds
                 // the earlier list, so the call never hits a null delegate.
                 OnChangedCurrentTableTypeEventHandler handler = OnChangedCurrentTableTypeEvent;
-                // The new id is passed in the sender slot, boxed as an object, not the manager
-                // itself. Listeners must unbox it to int, and must not cast sender to
-                // HisCydetecObjectManager. Every selection event below follows the same rule.
+                // The new id is passed as the only argument, not the manager itself. Every
+                // selection event below follows the same rule.
                 if (handler != null) handler(value);
             }
         }
 
-        public delegate void OnChangedCurrentRegelStatusEventHandler(object sender);
         /// <summary>
         /// Subscription works like OnChangedCurrentTableType: the manager is locked and the
         /// delegate list is rebuilt.
@@ -63,19 +56,16 @@ namespace Cydetec.His.Data {
             }
         }
 
-        public delegate void OnChangedCurrentVerzekeraarStatusEventHandler(object sender);
         public event OnChangedCurrentVerzekeraarStatusEventHandler OnChangedCurrentVerzekeraarStatus { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentVerzekeraarStatusEvent = (OnChangedCurrentVerzekeraarStatusEventHandler) System.Delegate.Combine(OnChangedCurrentVerzekeraarStatusEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentVerzekeraarStatusEvent = (OnChangedCurrentVerzekeraarStatusEventHandler)System.Delegate.Remove(OnChangedCurrentVerzekeraarStatusEvent, value); } }
         public int CurVerzekeraarStatusId {
             get { return MyCurVerzekeraarStatusId; }
             set {
                 MyCurVerzekeraarStatusId = value;
                 OnChangedCurrentVerzekeraarStatusEventHandler handler = OnChangedCurrentVerzekeraarStatusEvent;
-                // The id is boxed into sender, so handlers compare it as an int after unboxing.
                 if (handler != null) handler(value);
             }
         }
 
-        public delegate void OnChangedCurrentFactuurStatusEventHandler(object sender);
         public event OnChangedCurrentFactuurStatusEventHandler OnChangedCurrentFactuurStatus { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentFactuurStatusEvent = (OnChangedCurrentFactuurStatusEventHandler) System.Delegate.Combine(OnChangedCurrentFactuurStatusEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentFactuurStatusEvent = (OnChangedCurrentFactuurStatusEventHandler)System.Delegate.Remove(OnChangedCurrentFactuurStatusEvent, value); } }
         public int CurFactuurStatusId {
             get { return MyCurFactuurStatusId; }
@@ -88,7 +78,6 @@ namespace Cydetec.His.Data {
             }
         }
 
-        public delegate void OnChangedCurrentBSNStatusEventHandler(object sender);
         public event OnChangedCurrentBSNStatusEventHandler OnChangedCurrentBSNStatus { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentBSNStatusEvent = (OnChangedCurrentBSNStatusEventHandler) System.Delegate.Combine(OnChangedCurrentBSNStatusEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentBSNStatusEvent = (OnChangedCurrentBSNStatusEventHandler)System.Delegate.Remove(OnChangedCurrentBSNStatusEvent, value); } }
         public int CurBSNStatusId {
             get { return MyCurBSNStatusId; }
@@ -101,7 +90,6 @@ namespace Cydetec.His.Data {
             }
         }
 
-        public delegate void OnChangedCurrentWIDStatusEventHandler(object sender);
         public event OnChangedCurrentWIDStatusEventHandler OnChangedCurrentWIDStatus { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentWIDStatusEvent = (OnChangedCurrentWIDStatusEventHandler) System.Delegate.Combine(OnChangedCurrentWIDStatusEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentWIDStatusEvent = (OnChangedCurrentWIDStatusEventHandler)System.Delegate.Remove(OnChangedCurrentWIDStatusEvent, value); } }
         public int CurWIDStatusId {
             get { return MyCurWIDStatusId; }
@@ -114,7 +102,6 @@ namespace Cydetec.His.Data {
             }
         }
 
-        public delegate void OnChangedCurrentDossierStatusEventHandler(object sender);
         public event OnChangedCurrentDossierStatusEventHandler OnChangedCurrentDossierStatus { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentDossierStatusEvent = (OnChangedCurrentDossierStatusEventHandler) System.Delegate.Combine(OnChangedCurrentDossierStatusEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentDossierStatusEvent = (OnChangedCurrentDossierStatusEventHandler)System.Delegate.Remove(OnChangedCurrentDossierStatusEvent, value); } }
         public int CurDossierStatusId {
             get { return MyCurDossierStatusId; }
@@ -127,19 +114,17 @@ namespace Cydetec.His.Data {
             }
         }
 
-        public delegate void OnChangedCurrentLogTypeEventHandler(object sender);
         public event OnChangedCurrentLogTypeEventHandler OnChangedCurrentLogType { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentLogTypeEvent = (OnChangedCurrentLogTypeEventHandler) System.Delegate.Combine(OnChangedCurrentLogTypeEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentLogTypeEvent = (OnChangedCurrentLogTypeEventHandler)System.Delegate.Remove(OnChangedCurrentLogTypeEvent, value); } }
         public int CurLogTypeId {
             get { return MyCurLogTypeId; }
             set {
-                // Listeners here receive the id, not the manager, in their sender argument.
+                // Listeners here receive the id, not the manager, as their argument.
                 MyCurLogTypeId = value;
                 OnChangedCurrentLogTypeEventHandler handler = OnChangedCurrentLogTypeEvent;
                 if (handler != null) handler(value);
             }
         }
 
-        public delegate void OnChangedCurrentRolEventHandler(object sender);
         public event OnChangedCurrentRolEventHandler OnChangedCurrentRol { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentRolEvent = (OnChangedCurrentRolEventHandler) System.Delegate.Combine(OnChangedCurrentRolEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentRolEvent = (OnChangedCurrentRolEventHandler)System.Delegate.Remove(OnChangedCurrentRolEvent, value); } }
         public int CurRolId {
             get { return MyCurRolId; }
@@ -151,7 +136,6 @@ namespace Cydetec.His.Data {
             }
         }
 
-        public delegate void OnChangedCurrentContactSoortEventHandler(object sender);
         public event OnChangedCurrentContactSoortEventHandler OnChangedCurrentContactSoort { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentContactSoortEvent = (OnChangedCurrentContactSoortEventHandler) System.Delegate.Combine(OnChangedCurrentContactSoortEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentContactSoortEvent = (OnChangedCurrentContactSoortEventHandler)System.Delegate.Remove(OnChangedCurrentContactSoortEvent, value); } }
         public int CurContactSoortId {
             get { return MyCurContactSoortId; }
@@ -163,7 +147,6 @@ namespace Cydetec.His.Data {
             }
         }
 
-        public delegate void OnChangedCurrentLandEventHandler(object sender);
         public event OnChangedCurrentLandEventHandler OnChangedCurrentLand { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentLandEvent = (OnChangedCurrentLandEventHandler) System.Delegate.Combine(OnChangedCurrentLandEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentLandEvent = (OnChangedCurrentLandEventHandler)System.Delegate.Remove(OnChangedCurrentLandEvent, value); } }
         public int CurLandId {
             get { return MyCurLandId; }
@@ -176,7 +159,6 @@ namespace Cydetec.His.Data {
             }
         }
 
-        public delegate void OnChangedCurrentSoortAORTAControleEventHandler(object sender);
         public event OnChangedCurrentSoortAORTAControleEventHandler OnChangedCurrentSoortAORTAControle { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentSoortAORTAControleEvent = (OnChangedCurrentSoortAORTAControleEventHandler) System.Delegate.Combine(OnChangedCurrentSoortAORTAControleEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentSoortAORTAControleEvent = (OnChangedCurrentSoortAORTAControleEventHandler)System.Delegate.Remove(OnChangedCurrentSoortAORTAControleEvent, value); } }
         public int CurSoortAORTAControleId {
             get { return MyCurSoortAORTAControleId; }
@@ -189,7 +171,6 @@ namespace Cydetec.His.Data {
             }
         }
 
-        public delegate void OnChangedCurrentMetaNaamEventHandler(object sender);
         public event OnChangedCurrentMetaNaamEventHandler OnChangedCurrentMetaNaam { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentMetaNaamEvent = (OnChangedCurrentMetaNaamEventHandler) System.Delegate.Combine(OnChangedCurrentMetaNaamEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentMetaNaamEvent = (OnChangedCurrentMetaNaamEventHandler)System.Delegate.Remove(OnChangedCurrentMetaNaamEvent, value); } }
         public int CurMetaNaamId {
             get { return MyCurMetaNaamId; }
@@ -201,23 +182,21 @@ namespace Cydetec.His.Data {
             }
         }
 
-        public delegate void OnChangedCurrentFactureerToDoTypeEventHandler(object sender);
         public event OnChangedCurrentFactureerToDoTypeEventHandler OnChangedCurrentFactureerToDoType { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentFactureerToDoTypeEvent = (OnChangedCurrentFactureerToDoTypeEventHandler) System.Delegate.Combine(OnChangedCurrentFactureerToDoTypeEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentFactureerToDoTypeEvent = (OnChangedCurrentFactureerToDoTypeEventHandler)System.Delegate.Remove(OnChangedCurrentFactureerToDoTypeEvent, value); } }
         public int CurFactureerToDoTypeId {
             get { return MyCurFactureerToDoTypeId; }
             set {
-                // Handlers receive the boxed new id as sender.
+                // Handlers receive the new id.
                 MyCurFactureerToDoTypeId = value;
                 OnChangedCurrentFactureerToDoTypeEventHandler handler = OnChangedCurrentFactureerToDoTypeEvent;
                 if (handler != null) handler(value);
             }
         }
 
-        public delegate void OnChangedCurrentAutoFactLogTypeEventHandler(object sender);
         public event OnChangedCurrentAutoFactLogTypeEventHandler OnChangedCurrentAutoFactLogType { [MethodImpl(MethodImplOptions.Synchronized)] add { OnChangedCurrentAutoFactLogTypeEvent = (OnChangedCurrentAutoFactLogTypeEventHandler) System.Delegate.Combine(OnChangedCurrentAutoFactLogTypeEvent, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { OnChangedCurrentAutoFactLogTypeEvent = (OnChangedCurrentAutoFactLogTypeEventHandler)System.Delegate.Remove(OnChangedCurrentAutoFactLogTypeEvent, value); } }
         /// <summary>
         /// New selection lists follow this same pattern: a delegate type, a synchronized event, and
-        /// a setter that stores the id before raising. Screens depend on the id arriving as sender
+        /// a setter that stores the id before raising. Screens depend on the id arriving as the argument
         /// and on the field being set before notification.
         /// </summary>
         public int CurAutoFactLogTypeId {

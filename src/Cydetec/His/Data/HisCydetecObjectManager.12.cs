@@ -7,11 +7,8 @@ using Cydetec.Data.DBMutations.Exchange;
 
 using Cydetec.Data;
 
-using Cydetec.Schema;
-using Cydetec.Labels;
 using Cydetec.ZMQ;
 using Cydetec.ZMQCommander;
-using Cydetec.Data.DBMutations.Validation;
 using Microsoft.VisualBasic;
 
 

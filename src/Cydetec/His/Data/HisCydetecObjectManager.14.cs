@@ -1,7 +1,6 @@
 using System.Security.Cryptography;
 using Cydetec.Data;
 using Cydetec.Data.Client;
-using Cydetec.Data.Admin;
 using System.Data.SqlClient;
 namespace Cydetec.His.Data
 {

@@ -1,7 +1,5 @@
 using System.Web;
 using Cydetec.His.Data;
-using Cydetec.Interfaces;
-using Cydetec.Core.Objects;
 using Cydetec.Data.Client;
 
 namespace Cydetec.His.Data {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Cydetec.Data.Client;
-using Cydetec.Data.Rum;
 using Cydetec.Data;
 using Microsoft.VisualBasic;
 

@@ -15,56 +15,7 @@ namespace Cydetec.His.Data {
     /// lookup costs a single hash probe. Getters never return null for an Id other than -1: an
     /// unknown Id creates an empty placeholder.
     /// </summary>
-    public class HisCydetecObjectManager : baseCydetecObjectManager {
-        private ArrayList _ListInstelling;
-
-        private ArrayList _ListTelefoonNummer;
-
-        private Dictionary<int, object> _ListBericht;
-
-        private ArrayList _ListDerde;
-
-        private Dictionary<int, object> _ListCorrespondentieIn;
-
-        private Dictionary<int, object> _ListLabBepalingMeting;
-
-        private ArrayList _ListAgenda;
-
-        private ArrayList _ListSpecialeAgenda;
-
-        private ArrayList _ListMedewerkerAgenda;
-
-        private ArrayList _ListTijdsblok;
-
-        private Dictionary<int, object> _ListAfspraak;
-
-        private ArrayList _ListAfspraakType;
-
-        private Dictionary<int, object> _ListVrijeRegel;
-
-        private ArrayList _ListEMail;
-
-        private ArrayList _ListPrinter;
-
-        private ArrayList _ListWerkstation;
-
-        private ArrayList _ListRapport;
-
-        private Dictionary<int, object> _ListLoginUser;
-
-        private ArrayList _ListLoginGroup;
-
-        private ArrayList _ListLoginRightsSet;
-
-        private ArrayList _ListLoginRight;
-
-        private ArrayList _ListLoginUserGroup;
-
-        private ArrayList _ListLoginGroupRightsSet;
-
-        private ArrayList _ListLoginRightsSetRight;
-
-        private ArrayList _ListLoginSession;
+    public partial class HisCydetecObjectManager : baseCydetecObjectManager {
 
         /// <summary>
         /// Getter pattern shared by all record types below. Id -1 returns null and adds nothing to

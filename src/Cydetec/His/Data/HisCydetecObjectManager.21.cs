@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Cydetec.ZMQCommander;
-using Cydetec.ZMQ.lib;
-using Cydetec.Data.Util;
 using Cydetec.Data.Client;
 
 namespace Cydetec.His.Data

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Cydetec.Data.Client;
 using Cydetec.ZMQCommander;
-using Cydetec.ZMQINTERFACE.Server;
-using Cydetec.Lib.GUI;
 using System.Linq;
 
 namespace Cydetec.His.Data

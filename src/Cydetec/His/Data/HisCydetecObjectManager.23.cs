@@ -1,5 +1,4 @@
 using System;
-using ZMQ;
 using Cydetec.ZMQCommander;
 namespace Cydetec.His.Data
 {

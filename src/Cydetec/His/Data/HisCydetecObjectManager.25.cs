@@ -1,12 +1,10 @@
 using System;
 using System.Collections;
 using System.Threading;
-using DataAccessLayer;
 
 
 
 using Cydetec.Data.Client;
-using Cydetec.Data.Actor;
 using System.Collections.Generic;
 
 using Cydetec.Data;

@@ -64,9 +64,9 @@ namespace Cydetec.His.Data
 			{
 				// The clear happens under the lock on the agenda manager's own collection, so it
 				// does not interleave with other code that locks that same object.
-				lock (AgendaManager.HisAgendaManager.Mgr)
+				lock (HisAgendaManager.Mgr)
 				{
-					AgendaManager.HisAgendaManager.Mgr.Clear();
+					HisAgendaManager.Mgr.Clear();
 				}
 			}
 		}

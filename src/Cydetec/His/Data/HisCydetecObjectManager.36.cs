@@ -11,8 +11,6 @@ namespace Cydetec.His.Data
 	using System.Runtime.Serialization;
 	using Microsoft.VisualBasic;
 	using Cydetec.Data.Client;
-	using Cydetec.Data.Exchange;
-	using Cydetec.Exchange;
 	using Microsoft.VisualBasic.CompilerServices;
 	using Cydetec.His.Data;
 	#endregion

@@ -25,10 +25,10 @@ namespace Cydetec.His.Data
                 // CompareString with TextCompare false compares ordinally and case-sensitively,
                 // and treats null and "" as equal, so a null Query matches an entry stored with
                 // "".
-                if (((Operators.CompareString(((Cydetec.Data.Client.MgrSetUICommando)this.MyListSetUICommando[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.Data.Client.MgrSetUICommando)this.MyListSetUICommando[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.Data.Client.MgrSetUICommando)this.MyListSetUICommando[num]).Options, Options, false) == 0))
+                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[num]).Options, Options, false) == 0))
                 {
-                    setUICommando = (SetUICommando)((Cydetec.Data.Client.MgrSetUICommando)this.MyListSetUICommando[num]).HisSet;
-                    Cydetec.Data.Client.MgrSetUICommando existingMgr = (Cydetec.Data.Client.MgrSetUICommando)this.MyListSetUICommando[num];
+                    setUICommando = (SetUICommando)((Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[num]).HisSet;
+                    Cydetec.His.Data.MgrSetUICommando existingMgr = (Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[num];
                     // The checked add throws OverflowException instead of wrapping if the count
                     // ever reaches Int32.MaxValue.
                     existingMgr.ReferenceCount = checked(existingMgr.ReferenceCount + 1);
@@ -45,7 +45,7 @@ namespace Cydetec.His.Data
                 setUICommando.Q = Query;
                 setUICommando.OrderBy = OrderBy;
                 setUICommando.Options = Options;
-                Cydetec.Data.Client.MgrSetUICommando mgrSetUICommando = new Cydetec.Data.Client.MgrSetUICommando();
+                Cydetec.His.Data.MgrSetUICommando mgrSetUICommando = new Cydetec.His.Data.MgrSetUICommando();
                 mgrSetUICommando.Query = Query;
                 mgrSetUICommando.OrderBy = OrderBy;
                 mgrSetUICommando.Options = Options;
@@ -119,9 +119,9 @@ namespace Cydetec.His.Data
             {
                 setGebruikerFunctietoets = new SetGebruikerFunctietoets();
                 setGebruikerFunctietoets.parentIsObjectManager = true;
-                setGebruikerFunctietoets.Q = ((Cydetec.Data.Client.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Query;
-                Cydetec.Data.Client.MgrSetGebruikerFunctietoets mgrSetGebruikerFunctietoets = new Cydetec.Data.Client.MgrSetGebruikerFunctietoets();
-                mgrSetGebruikerFunctietoets.Query = ((Cydetec.Data.Client.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Query;
+                setGebruikerFunctietoets.Q = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Query;
+                Cydetec.His.Data.MgrSetGebruikerFunctietoets mgrSetGebruikerFunctietoets = new Cydetec.His.Data.MgrSetGebruikerFunctietoets();
+                mgrSetGebruikerFunctietoets.Query = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Query;
                 mgrSetGebruikerFunctietoets.HisSet = setGebruikerFunctietoets;
                 // Rebuilt entries start unloaded with one reference, as on first creation.
                 mgrSetGebruikerFunctietoets.Loaded = false;
@@ -220,10 +220,10 @@ namespace Cydetec.His.Data
             while (num < this.MyListSetGebruikerFunctietoets.Count & setGebruikerFunctietoets == null)
             {
                 // Ordinal, case-sensitive match on all three strings; null and "" count as equal.
-                if (((Operators.CompareString(((Cydetec.Data.Client.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.Data.Client.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.Data.Client.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Options, Options, false) == 0))
+                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Options, Options, false) == 0))
                 {
-                    setGebruikerFunctietoets = (SetGebruikerFunctietoets)((Cydetec.Data.Client.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).HisSet;
-                    Cydetec.Data.Client.MgrSetGebruikerFunctietoets existingMgr = (Cydetec.Data.Client.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num];
+                    setGebruikerFunctietoets = (SetGebruikerFunctietoets)((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).HisSet;
+                    Cydetec.His.Data.MgrSetGebruikerFunctietoets existingMgr = (Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num];
                     // Overflow of the count throws instead of wrapping.
                     existingMgr.ReferenceCount = checked(existingMgr.ReferenceCount + 1);
                 }
@@ -236,7 +236,7 @@ namespace Cydetec.His.Data
                 setGebruikerFunctietoets.Q = Query;
                 setGebruikerFunctietoets.OrderBy = OrderBy;
                 setGebruikerFunctietoets.Options = Options;
-                Cydetec.Data.Client.MgrSetGebruikerFunctietoets mgrSetGebruikerFunctietoets = new Cydetec.Data.Client.MgrSetGebruikerFunctietoets();
+                Cydetec.His.Data.MgrSetGebruikerFunctietoets mgrSetGebruikerFunctietoets = new Cydetec.His.Data.MgrSetGebruikerFunctietoets();
                 mgrSetGebruikerFunctietoets.Query = Query;
                 mgrSetGebruikerFunctietoets.OrderBy = OrderBy;
                 mgrSetGebruikerFunctietoets.Options = Options;
@@ -301,9 +301,9 @@ namespace Cydetec.His.Data
             {
                 setPatientContraindicatie = new SetPatientContraindicatie();
                 setPatientContraindicatie.parentIsObjectManager = true;
-                setPatientContraindicatie.Q = ((Cydetec.Data.Client.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Query;
-                Cydetec.Data.Client.MgrSetPatientContraindicatie mgrSetPatientContraindicatie = new Cydetec.Data.Client.MgrSetPatientContraindicatie();
-                mgrSetPatientContraindicatie.Query = ((Cydetec.Data.Client.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Query;
+                setPatientContraindicatie.Q = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Query;
+                Cydetec.His.Data.MgrSetPatientContraindicatie mgrSetPatientContraindicatie = new Cydetec.His.Data.MgrSetPatientContraindicatie();
+                mgrSetPatientContraindicatie.Query = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Query;
                 mgrSetPatientContraindicatie.HisSet = setPatientContraindicatie;
                 mgrSetPatientContraindicatie.Loaded = false;
                 mgrSetPatientContraindicatie.ReferenceCount = 1;
@@ -394,10 +394,10 @@ namespace Cydetec.His.Data
             while (num < this.MyListSetPatientContraindicatie.Count & setPatientContraindicatie == null)
             {
                 // Ordinal match on all three keys; null equals "".
-                if (((Operators.CompareString(((Cydetec.Data.Client.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.Data.Client.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.Data.Client.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Options, Options, false) == 0))
+                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Options, Options, false) == 0))
                 {
-                    setPatientContraindicatie = (SetPatientContraindicatie)((Cydetec.Data.Client.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).HisSet;
-                    Cydetec.Data.Client.MgrSetPatientContraindicatie existingMgr = (Cydetec.Data.Client.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num];
+                    setPatientContraindicatie = (SetPatientContraindicatie)((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).HisSet;
+                    Cydetec.His.Data.MgrSetPatientContraindicatie existingMgr = (Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num];
                     existingMgr.ReferenceCount = checked(existingMgr.ReferenceCount + 1);
                 }
                 num = checked(num + 1);
@@ -409,7 +409,7 @@ namespace Cydetec.His.Data
                 setPatientContraindicatie.Q = Query;
                 setPatientContraindicatie.OrderBy = OrderBy;
                 setPatientContraindicatie.Options = Options;
-                Cydetec.Data.Client.MgrSetPatientContraindicatie mgrSetPatientContraindicatie = new Cydetec.Data.Client.MgrSetPatientContraindicatie();
+                Cydetec.His.Data.MgrSetPatientContraindicatie mgrSetPatientContraindicatie = new Cydetec.His.Data.MgrSetPatientContraindicatie();
                 mgrSetPatientContraindicatie.Query = Query;
                 mgrSetPatientContraindicatie.OrderBy = OrderBy;
                 mgrSetPatientContraindicatie.Options = Options;
@@ -470,9 +470,9 @@ namespace Cydetec.His.Data
             {
                 setEigenRuiter = new SetEigenRuiter();
                 setEigenRuiter.parentIsObjectManager = true;
-                setEigenRuiter.Q = ((Cydetec.Data.Client.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Query;
-                Cydetec.Data.Client.MgrSetEigenRuiter mgrSetEigenRuiter = new Cydetec.Data.Client.MgrSetEigenRuiter();
-                mgrSetEigenRuiter.Query = ((Cydetec.Data.Client.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Query;
+                setEigenRuiter.Q = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Query;
+                Cydetec.His.Data.MgrSetEigenRuiter mgrSetEigenRuiter = new Cydetec.His.Data.MgrSetEigenRuiter();
+                mgrSetEigenRuiter.Query = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Query;
                 mgrSetEigenRuiter.HisSet = setEigenRuiter;
                 mgrSetEigenRuiter.Loaded = false;
                 mgrSetEigenRuiter.ReferenceCount = 1;
@@ -561,10 +561,10 @@ namespace Cydetec.His.Data
             int num = 0;
             while (num < this.MyListSetEigenRuiter.Count & setEigenRuiter == null)
             {
-                if (((Operators.CompareString(((Cydetec.Data.Client.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.Data.Client.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.Data.Client.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Options, Options, false) == 0))
+                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Options, Options, false) == 0))
                 {
-                    setEigenRuiter = (SetEigenRuiter)((Cydetec.Data.Client.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).HisSet;
-                    Cydetec.Data.Client.MgrSetEigenRuiter existingMgr = (Cydetec.Data.Client.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num];
+                    setEigenRuiter = (SetEigenRuiter)((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).HisSet;
+                    Cydetec.His.Data.MgrSetEigenRuiter existingMgr = (Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num];
                     existingMgr.ReferenceCount = checked(existingMgr.ReferenceCount + 1);
                 }
                 num = checked(num + 1);
@@ -576,7 +576,7 @@ namespace Cydetec.His.Data
                 setEigenRuiter.Q = Query;
                 setEigenRuiter.OrderBy = OrderBy;
                 setEigenRuiter.Options = Options;
-                Cydetec.Data.Client.MgrSetEigenRuiter mgrSetEigenRuiter = new Cydetec.Data.Client.MgrSetEigenRuiter();
+                Cydetec.His.Data.MgrSetEigenRuiter mgrSetEigenRuiter = new Cydetec.His.Data.MgrSetEigenRuiter();
                 mgrSetEigenRuiter.Query = Query;
                 mgrSetEigenRuiter.OrderBy = OrderBy;
                 mgrSetEigenRuiter.Options = Options;
@@ -637,9 +637,9 @@ namespace Cydetec.His.Data
             {
                 setStoredSelectie = new SetStoredSelectie();
                 setStoredSelectie.parentIsObjectManager = true;
-                setStoredSelectie.Q = ((Cydetec.Data.Client.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Query;
-                Cydetec.Data.Client.MgrSetStoredSelectie mgrSetStoredSelectie = new Cydetec.Data.Client.MgrSetStoredSelectie();
-                mgrSetStoredSelectie.Query = ((Cydetec.Data.Client.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Query;
+                setStoredSelectie.Q = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Query;
+                Cydetec.His.Data.MgrSetStoredSelectie mgrSetStoredSelectie = new Cydetec.His.Data.MgrSetStoredSelectie();
+                mgrSetStoredSelectie.Query = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Query;
                 mgrSetStoredSelectie.HisSet = setStoredSelectie;
                 mgrSetStoredSelectie.Loaded = false;
                 mgrSetStoredSelectie.ReferenceCount = 1;
@@ -727,10 +727,10 @@ namespace Cydetec.His.Data
             int num = 0;
             while (num < this.MyListSetStoredSelectie.Count & setStoredSelectie == null)
             {
-                if (((Operators.CompareString(((Cydetec.Data.Client.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.Data.Client.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.Data.Client.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Options, Options, false) == 0))
+                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Options, Options, false) == 0))
                 {
-                    setStoredSelectie = (SetStoredSelectie)((Cydetec.Data.Client.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).HisSet;
-                    Cydetec.Data.Client.MgrSetStoredSelectie existingMgr = (Cydetec.Data.Client.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num];
+                    setStoredSelectie = (SetStoredSelectie)((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).HisSet;
+                    Cydetec.His.Data.MgrSetStoredSelectie existingMgr = (Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num];
                     existingMgr.ReferenceCount = checked(existingMgr.ReferenceCount + 1);
                 }
                 num = checked(num + 1);
@@ -742,7 +742,7 @@ namespace Cydetec.His.Data
                 setStoredSelectie.Q = Query;
                 setStoredSelectie.OrderBy = OrderBy;
                 setStoredSelectie.Options = Options;
-                Cydetec.Data.Client.MgrSetStoredSelectie mgrSetStoredSelectie = new Cydetec.Data.Client.MgrSetStoredSelectie();
+                Cydetec.His.Data.MgrSetStoredSelectie mgrSetStoredSelectie = new Cydetec.His.Data.MgrSetStoredSelectie();
                 mgrSetStoredSelectie.Query = Query;
                 mgrSetStoredSelectie.OrderBy = OrderBy;
                 mgrSetStoredSelectie.Options = Options;
@@ -803,9 +803,9 @@ namespace Cydetec.His.Data
             {
                 setInstellingWachtkamer = new SetInstellingWachtkamer();
                 setInstellingWachtkamer.parentIsObjectManager = true;
-                setInstellingWachtkamer.Q = ((Cydetec.Data.Client.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).Query;
-                Cydetec.Data.Client.MgrSetInstellingWachtkamer mgrSetInstellingWachtkamer = new Cydetec.Data.Client.MgrSetInstellingWachtkamer();
-                mgrSetInstellingWachtkamer.Query = ((Cydetec.Data.Client.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).Query;
+                setInstellingWachtkamer.Q = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).Query;
+                Cydetec.His.Data.MgrSetInstellingWachtkamer mgrSetInstellingWachtkamer = new Cydetec.His.Data.MgrSetInstellingWachtkamer();
+                mgrSetInstellingWachtkamer.Query = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).Query;
                 mgrSetInstellingWachtkamer.HisSet = setInstellingWachtkamer;
                 mgrSetInstellingWachtkamer.Loaded = false;
                 mgrSetInstellingWachtkamer.ReferenceCount = 1;

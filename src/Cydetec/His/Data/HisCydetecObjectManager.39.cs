@@ -4,7 +4,6 @@ namespace Cydetec.His.Data {
     using System.Collections;
     using System.Runtime.CompilerServices;
     using System.Threading;
-    using Cydetec.Data.Agenda;
     using Cydetec.Data;
     using Cydetec.Data.Client;
     using Cydetec.His.Data.My;
@@ -128,8 +127,6 @@ namespace Cydetec.His.Data {
                 this.SetSoortDerdeSettingRefreshedEvent = (SetSoortDerdeSettingRefreshedEventHandler)Delegate.Remove(this.SetSoortDerdeSettingRefreshedEvent, value);
             }
         }
-
-        public ArrayList MyListSetSoortDerdeSetting = new ArrayList();
 
 
         /// <summary>

@@ -11,22 +11,7 @@ namespace Cydetec.His.Data
 {
     public partial class HisCydetecObjectManager : baseCydetecObjectManager
     {
-        /// <summary>
-        /// Every Refresh and InternalRefresh method reads this without a null check, so it must be
-        /// assigned before any of them run.
-        /// </summary>
-        public HisMaxChkSumIds RefreshSets;
-        /// <summary>
-        /// The per-type caches below are emptied on each rebuild of their matching set list, so the
-        /// next read starts empty after a checksum change.
-        /// </summary>
-        private ArrayList _ListWerkstationInstelling;
-        private ArrayList _ListMedicatieWaarschuwing;
-        private ArrayList _ListBerichtGezienDoor;
-        private Dictionary<Int32, Object> _ListFinancieelRegel;
-
         public delegate void SetAgendaBlokkadeRefreshedEventHandler();
-        private SetAgendaBlokkadeRefreshedEventHandler SetAgendaBlokkadeRefreshedEvent;
         /// <summary>
         /// Add and remove take the lock on this object, so subscribing and unsubscribing from
         /// several threads cannot lose a handler during Delegate.Combine or Delegate.Remove.
@@ -48,7 +33,6 @@ namespace Cydetec.His.Data
                 }
             }
         }
-        public ArrayList MyListSetAgendaBlokkade = new ArrayList();
         /// <summary>
         /// The shorter overloads fill in empty strings for Query, OrderBy and Options and true for
         /// Quick. An empty-argument call and an explicit ("", "", "", true) call therefore return
@@ -128,7 +112,6 @@ namespace Cydetec.His.Data
         }
 
         public delegate void SetWerkstationInstellingRefreshedEventHandler ();
-        private SetWerkstationInstellingRefreshedEventHandler SetWerkstationInstellingRefreshedEvent;
         public event SetWerkstationInstellingRefreshedEventHandler SetWerkstationInstellingRefreshed
         {
             add
@@ -146,7 +129,6 @@ namespace Cydetec.His.Data
                 }
             }
         }
-        public ArrayList MyListSetWerkstationInstelling = new ArrayList();
 
         /// <summary>
         /// SetMaxIds runs first so the comparison below sees the current server checksum ids.
@@ -307,7 +289,6 @@ namespace Cydetec.His.Data
         }
 
         public delegate void SetMedicatieWaarschuwingRefreshedEventHandler ();
-        private SetMedicatieWaarschuwingRefreshedEventHandler SetMedicatieWaarschuwingRefreshedEvent;
         public event SetMedicatieWaarschuwingRefreshedEventHandler SetMedicatieWaarschuwingRefreshed
         {
             add
@@ -325,7 +306,6 @@ namespace Cydetec.His.Data
                 }
             }
         }
-        public ArrayList MyListSetMedicatieWaarschuwing = new ArrayList();
 
         /// <summary>
         /// Same steps as the workstation refresh: SetMaxIds first, then a rebuild only when the
@@ -460,7 +440,6 @@ namespace Cydetec.His.Data
         }
 
         public delegate void SetBerichtGezienDoorRefreshedEventHandler ();
-        private SetBerichtGezienDoorRefreshedEventHandler SetBerichtGezienDoorRefreshedEvent;
         public event SetBerichtGezienDoorRefreshedEventHandler SetBerichtGezienDoorRefreshed
         {
             add
@@ -478,7 +457,6 @@ namespace Cydetec.His.Data
                 }
             }
         }
-        public ArrayList MyListSetBerichtGezienDoor = new ArrayList();
 
         /// <summary>
         /// SetMaxIds first, then a rebuild only when the message-read checksum id differs from the
@@ -613,7 +591,6 @@ namespace Cydetec.His.Data
         }
 
         public delegate void SetFinancieelRegelRefreshedEventHandler ();
-        private SetFinancieelRegelRefreshedEventHandler SetFinancieelRegelRefreshedEvent;
         public event SetFinancieelRegelRefreshedEventHandler SetFinancieelRegelRefreshed
         {
             add
@@ -631,7 +608,6 @@ namespace Cydetec.His.Data
                 }
             }
         }
-        public ArrayList MyListSetFinancieelRegel = new ArrayList();
 
         /// <summary>
         /// SetMaxIds first, then a rebuild only when the financial-line checksum id has moved.
@@ -768,7 +744,6 @@ namespace Cydetec.His.Data
         }
 
         public delegate void SetFactuurRefreshedEventHandler();
-        private SetFactuurRefreshedEventHandler SetFactuurRefreshedEvent;
         /// <summary>
         /// This uses the same locked add and remove pattern as the other Refreshed events.
         /// </summary>

@@ -35,10 +35,10 @@ namespace Cydetec.His.Data
                 }
                 _ListPatientVerzekering.Clear();
                 var tmpList = new ArrayList();
-                HisSets.SetPatientVerzekering aPatientVerzekeringSet = null;
+                SetPatientVerzekering aPatientVerzekeringSet = null;
                 for (int i = 0; (i < MyListSetPatientVerzekering.Count) & (aPatientVerzekeringSet == null); i++)
                 {
-                    aPatientVerzekeringSet = new HisSets.SetPatientVerzekering();
+                    aPatientVerzekeringSet = new SetPatientVerzekering();
                     aPatientVerzekeringSet.parentIsObjectManager = true;
                     aPatientVerzekeringSet.Q = ((MgrSetPatientVerzekering) MyListSetPatientVerzekering[i]).Query;
                     var tmpMgrSet = new MgrSetPatientVerzekering();
@@ -100,31 +100,31 @@ namespace Cydetec.His.Data
         /// true. Because lookup treats "" and null alike, these calls all share one cached set per
         /// type.
         /// </summary>
-        public HisSets.SetPatientVerzekering SetPatientVerzekering()
+        public SetPatientVerzekering SetPatientVerzekering()
         {
             return this.SetPatientVerzekering("", "", "", true);
         }
-        public HisSets.SetPatientVerzekering SetPatientVerzekering(string Query)
+        public SetPatientVerzekering SetPatientVerzekering(string Query)
         {
             return this.SetPatientVerzekering(Query, "", "", true);
         }
-        public HisSets.SetPatientVerzekering SetPatientVerzekering(string Query, string OrderBy)
+        public SetPatientVerzekering SetPatientVerzekering(string Query, string OrderBy)
         {
             return this.SetPatientVerzekering(Query, OrderBy, "", true);
         }
-        public HisSets.SetPatientVerzekering SetPatientVerzekering(string Query, string OrderBy, string Options)
+        public SetPatientVerzekering SetPatientVerzekering(string Query, string OrderBy, string Options)
         {
             return this.SetPatientVerzekering(Query, OrderBy, Options, true);
         }
-        public HisSets.SetPatientVerzekering SetPatientVerzekering(bool Quick)
+        public SetPatientVerzekering SetPatientVerzekering(bool Quick)
         {
             return this.SetPatientVerzekering("", "", "", Quick);
         }
-        public HisSets.SetPatientVerzekering SetPatientVerzekering(string Query, bool Quick)
+        public SetPatientVerzekering SetPatientVerzekering(string Query, bool Quick)
         {
             return this.SetPatientVerzekering(Query, "", "", Quick);
         }
-        public HisSets.SetPatientVerzekering SetPatientVerzekering(string Query, string OrderBy, bool Quick)
+        public SetPatientVerzekering SetPatientVerzekering(string Query, string OrderBy, bool Quick)
         {
             return this.SetPatientVerzekering(Query, OrderBy, "", Quick);
         }
@@ -132,9 +132,9 @@ namespace Cydetec.His.Data
         /// Returns the shared set for this exact Query, OrderBy and Options combination, creating
         /// and registering it on first use.
         /// </summary>
-        public HisSets.SetPatientVerzekering SetPatientVerzekering(string Query, string OrderBy, string Options, bool Quick)
+        public SetPatientVerzekering SetPatientVerzekering(string Query, string OrderBy, string Options, bool Quick)
         {
-            HisSets.SetPatientVerzekering aPatientVerzekeringSet = null;
+            SetPatientVerzekering aPatientVerzekeringSet = null;
             for (int i = 0; (i < MyListSetPatientVerzekering.Count) & (aPatientVerzekeringSet == null); i++)
             {
                 // Operators.CompareString with false compares by binary order and treats null the
@@ -148,7 +148,7 @@ namespace Cydetec.His.Data
                 {
                     // On a hit the cached set is shared, and each request counts as one more
                     // reference to it.
-                    aPatientVerzekeringSet = (HisSets.SetPatientVerzekering) ((MgrSetPatientVerzekering) MyListSetPatientVerzekering[i]).HisSet;
+                    aPatientVerzekeringSet = (SetPatientVerzekering) ((MgrSetPatientVerzekering) MyListSetPatientVerzekering[i]).HisSet;
                     ((MgrSetPatientVerzekering) MyListSetPatientVerzekering[i]).ReferenceCount = ((MgrSetPatientVerzekering) MyListSetPatientVerzekering[i]).ReferenceCount + 1;
                 }
             }
@@ -156,7 +156,7 @@ namespace Cydetec.His.Data
             // Loaded stays false until something else fills it.
             if (aPatientVerzekeringSet == null)
             {
-                aPatientVerzekeringSet = new HisSets.SetPatientVerzekering();
+                aPatientVerzekeringSet = new SetPatientVerzekering();
                 aPatientVerzekeringSet.parentIsObjectManager = true;
                 aPatientVerzekeringSet.Q = Query;
                 aPatientVerzekeringSet.OrderBy = OrderBy;
@@ -219,10 +219,10 @@ namespace Cydetec.His.Data
                 }
                 _ListMedewerkerLogin.Clear();
                 var tmpList = new ArrayList();
-                HisSets.SetMedewerkerLogin aMedewerkerLoginSet = null;
+                SetMedewerkerLogin aMedewerkerLoginSet = null;
                 for (int i = 0; (i < MyListSetMedewerkerLogin.Count) & (aMedewerkerLoginSet == null); i++)
                 {
-                    aMedewerkerLoginSet = new HisSets.SetMedewerkerLogin();
+                    aMedewerkerLoginSet = new SetMedewerkerLogin();
                     aMedewerkerLoginSet.parentIsObjectManager = true;
                     aMedewerkerLoginSet.Q = ((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).Query;
                     var tmpMgrSet = new MgrSetMedewerkerLogin();
@@ -271,31 +271,31 @@ namespace Cydetec.His.Data
         }
 
 
-        public HisSets.SetMedewerkerLogin SetMedewerkerLogin()
+        public SetMedewerkerLogin SetMedewerkerLogin()
         {
             return this.SetMedewerkerLogin("", "", "", true);
         }
-        public HisSets.SetMedewerkerLogin SetMedewerkerLogin(string Query)
+        public SetMedewerkerLogin SetMedewerkerLogin(string Query)
         {
             return this.SetMedewerkerLogin(Query, "", "", true);
         }
-        public HisSets.SetMedewerkerLogin SetMedewerkerLogin(string Query, string OrderBy)
+        public SetMedewerkerLogin SetMedewerkerLogin(string Query, string OrderBy)
         {
             return this.SetMedewerkerLogin(Query, OrderBy, "", true);
         }
-        public HisSets.SetMedewerkerLogin SetMedewerkerLogin(string Query, string OrderBy, string Options)
+        public SetMedewerkerLogin SetMedewerkerLogin(string Query, string OrderBy, string Options)
         {
             return this.SetMedewerkerLogin(Query, OrderBy, Options, true);
         }
-        public HisSets.SetMedewerkerLogin SetMedewerkerLogin(bool Quick)
+        public SetMedewerkerLogin SetMedewerkerLogin(bool Quick)
         {
             return this.SetMedewerkerLogin("", "", "", Quick);
         }
-        public HisSets.SetMedewerkerLogin SetMedewerkerLogin(string Query, bool Quick)
+        public SetMedewerkerLogin SetMedewerkerLogin(string Query, bool Quick)
         {
             return this.SetMedewerkerLogin(Query, "", "", Quick);
         }
-        public HisSets.SetMedewerkerLogin SetMedewerkerLogin(string Query, string OrderBy, bool Quick)
+        public SetMedewerkerLogin SetMedewerkerLogin(string Query, string OrderBy, bool Quick)
         {
             return this.SetMedewerkerLogin(Query, OrderBy, "", Quick);
         }
@@ -303,9 +303,9 @@ namespace Cydetec.His.Data
         /// Cache lookup keyed by Query, OrderBy and Options with binary, null-as-empty comparison.
         /// A hit adds one reference; a miss registers a new unloaded set with a count of 1.
         /// </summary>
-        public HisSets.SetMedewerkerLogin SetMedewerkerLogin(string Query, string OrderBy, string Options, bool Quick)
+        public SetMedewerkerLogin SetMedewerkerLogin(string Query, string OrderBy, string Options, bool Quick)
         {
-            HisSets.SetMedewerkerLogin aMedewerkerLoginSet = null;
+            SetMedewerkerLogin aMedewerkerLoginSet = null;
             for (int i = 0; (i < MyListSetMedewerkerLogin.Count) & (aMedewerkerLoginSet == null); i++)
             {
                 if ((Operators.CompareString(((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).Query, Query, false) == 0)
@@ -313,13 +313,13 @@ namespace Cydetec.His.Data
                     & (Operators.CompareString(((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).Options, Options, false) == 0
                         ))
                 {
-                    aMedewerkerLoginSet = (HisSets.SetMedewerkerLogin) ((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).HisSet;
+                    aMedewerkerLoginSet = (SetMedewerkerLogin) ((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).HisSet;
                     ((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).ReferenceCount = ((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).ReferenceCount + 1;
                 }
             }
             if (aMedewerkerLoginSet == null)
             {
-                aMedewerkerLoginSet = new HisSets.SetMedewerkerLogin();
+                aMedewerkerLoginSet = new SetMedewerkerLogin();
                 aMedewerkerLoginSet.parentIsObjectManager = true;
                 aMedewerkerLoginSet.Q = Query;
                 aMedewerkerLoginSet.OrderBy = OrderBy;
@@ -382,10 +382,10 @@ namespace Cydetec.His.Data
                 }
                 _ListWoonverbandMemo.Clear();
                 var tmpList = new ArrayList();
-                HisSets.SetWoonverbandMemo aWoonverbandMemoSet = null;
+                SetWoonverbandMemo aWoonverbandMemoSet = null;
                 for (int i = 0; (i < MyListSetWoonverbandMemo.Count) & (aWoonverbandMemoSet == null); i++)
                 {
-                    aWoonverbandMemoSet = new HisSets.SetWoonverbandMemo();
+                    aWoonverbandMemoSet = new SetWoonverbandMemo();
                     aWoonverbandMemoSet.parentIsObjectManager = true;
                     aWoonverbandMemoSet.Q = ((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).Query;
                     var tmpMgrSet = new MgrSetWoonverbandMemo();
@@ -434,31 +434,31 @@ namespace Cydetec.His.Data
         }
 
 
-        public HisSets.SetWoonverbandMemo SetWoonverbandMemo()
+        public SetWoonverbandMemo SetWoonverbandMemo()
         {
             return this.SetWoonverbandMemo("", "", "", true);
         }
-        public HisSets.SetWoonverbandMemo SetWoonverbandMemo(string Query)
+        public SetWoonverbandMemo SetWoonverbandMemo(string Query)
         {
             return this.SetWoonverbandMemo(Query, "", "", true);
         }
-        public HisSets.SetWoonverbandMemo SetWoonverbandMemo(string Query, string OrderBy)
+        public SetWoonverbandMemo SetWoonverbandMemo(string Query, string OrderBy)
         {
             return this.SetWoonverbandMemo(Query, OrderBy, "", true);
         }
-        public HisSets.SetWoonverbandMemo SetWoonverbandMemo(string Query, string OrderBy, string Options)
+        public SetWoonverbandMemo SetWoonverbandMemo(string Query, string OrderBy, string Options)
         {
             return this.SetWoonverbandMemo(Query, OrderBy, Options, true);
         }
-        public HisSets.SetWoonverbandMemo SetWoonverbandMemo(bool Quick)
+        public SetWoonverbandMemo SetWoonverbandMemo(bool Quick)
         {
             return this.SetWoonverbandMemo("", "", "", Quick);
         }
-        public HisSets.SetWoonverbandMemo SetWoonverbandMemo(string Query, bool Quick)
+        public SetWoonverbandMemo SetWoonverbandMemo(string Query, bool Quick)
         {
             return this.SetWoonverbandMemo(Query, "", "", Quick);
         }
-        public HisSets.SetWoonverbandMemo SetWoonverbandMemo(string Query, string OrderBy, bool Quick)
+        public SetWoonverbandMemo SetWoonverbandMemo(string Query, string OrderBy, bool Quick)
         {
             return this.SetWoonverbandMemo(Query, OrderBy, "", Quick);
         }
@@ -466,9 +466,9 @@ namespace Cydetec.His.Data
         /// Shared lookup: identical keys return the same set instance and raise its reference
         /// count.
         /// </summary>
-        public HisSets.SetWoonverbandMemo SetWoonverbandMemo(string Query, string OrderBy, string Options, bool Quick)
+        public SetWoonverbandMemo SetWoonverbandMemo(string Query, string OrderBy, string Options, bool Quick)
         {
-            HisSets.SetWoonverbandMemo aWoonverbandMemoSet = null;
+            SetWoonverbandMemo aWoonverbandMemoSet = null;
             for (int i = 0; (i < MyListSetWoonverbandMemo.Count) & (aWoonverbandMemoSet == null); i++)
             {
                 if ((Operators.CompareString(((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).Query, Query, false) == 0)
@@ -476,13 +476,13 @@ namespace Cydetec.His.Data
                     & (Operators.CompareString(((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).Options, Options, false) == 0
                         ))
                 {
-                    aWoonverbandMemoSet = (HisSets.SetWoonverbandMemo) ((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).HisSet;
+                    aWoonverbandMemoSet = (SetWoonverbandMemo) ((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).HisSet;
                     ((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).ReferenceCount = ((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).ReferenceCount + 1;
                 }
             }
             if (aWoonverbandMemoSet == null)
             {
-                aWoonverbandMemoSet = new HisSets.SetWoonverbandMemo();
+                aWoonverbandMemoSet = new SetWoonverbandMemo();
                 aWoonverbandMemoSet.parentIsObjectManager = true;
                 aWoonverbandMemoSet.Q = Query;
                 aWoonverbandMemoSet.OrderBy = OrderBy;
@@ -543,10 +543,10 @@ namespace Cydetec.His.Data
                 }
                 _ListWerkstationReceptPrinter.Clear();
                 var tmpList = new ArrayList();
-                HisSets.SetWerkstationReceptPrinter aWerkstationReceptPrinterSet = null;
+                SetWerkstationReceptPrinter aWerkstationReceptPrinterSet = null;
                 for (int i = 0; (i < MyListSetWerkstationReceptPrinter.Count) & (aWerkstationReceptPrinterSet == null); i++)
                 {
-                    aWerkstationReceptPrinterSet = new HisSets.SetWerkstationReceptPrinter();
+                    aWerkstationReceptPrinterSet = new SetWerkstationReceptPrinter();
                     aWerkstationReceptPrinterSet.parentIsObjectManager = true;
                     aWerkstationReceptPrinterSet.Q = ((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).Query;
                     var tmpMgrSet = new MgrSetWerkstationReceptPrinter();
@@ -595,31 +595,31 @@ namespace Cydetec.His.Data
         }
 
 
-        public HisSets.SetWerkstationReceptPrinter SetWerkstationReceptPrinter()
+        public SetWerkstationReceptPrinter SetWerkstationReceptPrinter()
         {
             return this.SetWerkstationReceptPrinter("", "", "", true);
         }
-        public HisSets.SetWerkstationReceptPrinter SetWerkstationReceptPrinter(string Query)
+        public SetWerkstationReceptPrinter SetWerkstationReceptPrinter(string Query)
         {
             return this.SetWerkstationReceptPrinter(Query, "", "", true);
         }
-        public HisSets.SetWerkstationReceptPrinter SetWerkstationReceptPrinter(string Query, string OrderBy)
+        public SetWerkstationReceptPrinter SetWerkstationReceptPrinter(string Query, string OrderBy)
         {
             return this.SetWerkstationReceptPrinter(Query, OrderBy, "", true);
         }
-        public HisSets.SetWerkstationReceptPrinter SetWerkstationReceptPrinter(string Query, string OrderBy, string Options)
+        public SetWerkstationReceptPrinter SetWerkstationReceptPrinter(string Query, string OrderBy, string Options)
         {
             return this.SetWerkstationReceptPrinter(Query, OrderBy, Options, true);
         }
-        public HisSets.SetWerkstationReceptPrinter SetWerkstationReceptPrinter(bool Quick)
+        public SetWerkstationReceptPrinter SetWerkstationReceptPrinter(bool Quick)
         {
             return this.SetWerkstationReceptPrinter("", "", "", Quick);
         }
-        public HisSets.SetWerkstationReceptPrinter SetWerkstationReceptPrinter(string Query, bool Quick)
+        public SetWerkstationReceptPrinter SetWerkstationReceptPrinter(string Query, bool Quick)
         {
             return this.SetWerkstationReceptPrinter(Query, "", "", Quick);
         }
-        public HisSets.SetWerkstationReceptPrinter SetWerkstationReceptPrinter(string Query, string OrderBy, bool Quick)
+        public SetWerkstationReceptPrinter SetWerkstationReceptPrinter(string Query, string OrderBy, bool Quick)
         {
             return this.SetWerkstationReceptPrinter(Query, OrderBy, "", Quick);
         }
@@ -627,9 +627,9 @@ namespace Cydetec.His.Data
         /// Looks up the printer set by all three keys; null and "" match each other. A new entry
         /// starts at a reference count of 1 and is not loaded.
         /// </summary>
-        public HisSets.SetWerkstationReceptPrinter SetWerkstationReceptPrinter(string Query, string OrderBy, string Options, bool Quick)
+        public SetWerkstationReceptPrinter SetWerkstationReceptPrinter(string Query, string OrderBy, string Options, bool Quick)
         {
-            HisSets.SetWerkstationReceptPrinter aWerkstationReceptPrinterSet = null;
+            SetWerkstationReceptPrinter aWerkstationReceptPrinterSet = null;
             for (int i = 0; (i < MyListSetWerkstationReceptPrinter.Count) & (aWerkstationReceptPrinterSet == null); i++)
             {
                 if ((Operators.CompareString(((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).Query, Query, false) == 0)
@@ -637,13 +637,13 @@ namespace Cydetec.His.Data
                     & (Operators.CompareString(((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).Options, Options, false) == 0
                         ))
                 {
-                    aWerkstationReceptPrinterSet = (HisSets.SetWerkstationReceptPrinter) ((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).HisSet;
+                    aWerkstationReceptPrinterSet = (SetWerkstationReceptPrinter) ((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).HisSet;
                     ((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).ReferenceCount = ((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).ReferenceCount + 1;
                 }
             }
             if (aWerkstationReceptPrinterSet == null)
             {
-                aWerkstationReceptPrinterSet = new HisSets.SetWerkstationReceptPrinter();
+                aWerkstationReceptPrinterSet = new SetWerkstationReceptPrinter();
                 aWerkstationReceptPrinterSet.parentIsObjectManager = true;
                 aWerkstationReceptPrinterSet.Q = Query;
                 aWerkstationReceptPrinterSet.OrderBy = OrderBy;
@@ -702,10 +702,10 @@ namespace Cydetec.His.Data
                 }
                 _ListScanner.Clear();
                 var tmpList = new ArrayList();
-                HisSets.SetScanner aScannerSet = null;
+                SetScanner aScannerSet = null;
                 for (int i = 0; (i < MyListSetScanner.Count) & (aScannerSet == null); i++)
                 {
-                    aScannerSet = new HisSets.SetScanner();
+                    aScannerSet = new SetScanner();
                     aScannerSet.parentIsObjectManager = true;
                     aScannerSet.Q = ((MgrSetScanner) MyListSetScanner[i]).Query;
                     var tmpMgrSet = new MgrSetScanner();
@@ -754,31 +754,31 @@ namespace Cydetec.His.Data
         }
 
 
-        public HisSets.SetScanner SetScanner()
+        public SetScanner SetScanner()
         {
             return this.SetScanner("", "", "", true);
         }
-        public HisSets.SetScanner SetScanner(string Query)
+        public SetScanner SetScanner(string Query)
         {
             return this.SetScanner(Query, "", "", true);
         }
-        public HisSets.SetScanner SetScanner(string Query, string OrderBy)
+        public SetScanner SetScanner(string Query, string OrderBy)
         {
             return this.SetScanner(Query, OrderBy, "", true);
         }
-        public HisSets.SetScanner SetScanner(string Query, string OrderBy, string Options)
+        public SetScanner SetScanner(string Query, string OrderBy, string Options)
         {
             return this.SetScanner(Query, OrderBy, Options, true);
         }
-        public HisSets.SetScanner SetScanner(bool Quick)
+        public SetScanner SetScanner(bool Quick)
         {
             return this.SetScanner("", "", "", Quick);
         }
-        public HisSets.SetScanner SetScanner(string Query, bool Quick)
+        public SetScanner SetScanner(string Query, bool Quick)
         {
             return this.SetScanner(Query, "", "", Quick);
         }
-        public HisSets.SetScanner SetScanner(string Query, string OrderBy, bool Quick)
+        public SetScanner SetScanner(string Query, string OrderBy, bool Quick)
         {
             return this.SetScanner(Query, OrderBy, "", Quick);
         }
@@ -786,9 +786,9 @@ namespace Cydetec.His.Data
         /// One set per distinct key combination is kept. Each request for an existing combination
         /// adds a reference instead of creating a set.
         /// </summary>
-        public HisSets.SetScanner SetScanner(string Query, string OrderBy, string Options, bool Quick)
+        public SetScanner SetScanner(string Query, string OrderBy, string Options, bool Quick)
         {
-            HisSets.SetScanner aScannerSet = null;
+            SetScanner aScannerSet = null;
             for (int i = 0; (i < MyListSetScanner.Count) & (aScannerSet == null); i++)
             {
                 if ((Operators.CompareString(((MgrSetScanner) MyListSetScanner[i]).Query, Query, false) == 0)
@@ -796,13 +796,13 @@ namespace Cydetec.His.Data
                     & (Operators.CompareString(((MgrSetScanner) MyListSetScanner[i]).Options, Options, false) == 0
                         ))
                 {
-                    aScannerSet = (HisSets.SetScanner) ((MgrSetScanner) MyListSetScanner[i]).HisSet;
+                    aScannerSet = (SetScanner) ((MgrSetScanner) MyListSetScanner[i]).HisSet;
                     ((MgrSetScanner) MyListSetScanner[i]).ReferenceCount = ((MgrSetScanner) MyListSetScanner[i]).ReferenceCount + 1;
                 }
             }
             if (aScannerSet == null)
             {
-                aScannerSet = new HisSets.SetScanner();
+                aScannerSet = new SetScanner();
                 aScannerSet.parentIsObjectManager = true;
                 aScannerSet.Q = Query;
                 aScannerSet.OrderBy = OrderBy;

@@ -1,7 +1,6 @@
 namespace Cydetec.His.Data
 {
     using Cydetec.Data.Client;
-	using Cydetec.Data.Expressions;
 
 
 

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using Cydetec.Data;
 using Cydetec.Data.Client;
-using Cydetec.Data.Interfaces;
 
 namespace Cydetec.His.Data
 {

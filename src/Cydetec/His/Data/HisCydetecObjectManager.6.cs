@@ -20,7 +20,7 @@ namespace Cydetec.His.Data
                 MyCurLoginSessionId = value;
                 // The null-conditional call reads the delegate once, so having no subscribers is a
                 // no-op rather than a NullReferenceException.
-                OnChangedCurrentLoginSessionEvent?.Invoke(value);
+                OnChangedCurrentLoginSession?.Invoke(value);
             }
         }
 

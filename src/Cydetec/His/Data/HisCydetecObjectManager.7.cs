@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Cydetec.Client.Services;
 using Cydetec.Data;
 using Cydetec.Data.Client;
 

@@ -5,7 +5,6 @@ namespace Cydetec.His.Data
     using System.Collections;
     using System.Threading;
     using Cydetec.Data.Client;
-    using Cydetec.Data.DataTypes;
 
     public partial class HisCydetecObjectManager : baseCydetecObjectManager
     {
@@ -870,51 +869,21 @@ namespace Cydetec.His.Data
 
         public delegate void SetAfspraakStatusRefreshedEventHandler();
 
-        public delegate void SetAfspraakTypeRefreshedEventHandler();
-
-        public delegate void SetAgendaBlokkadeRefreshedEventHandler();
-
-        public delegate void SetAgendaRefreshedEventHandler();
-
-        public delegate void SetAgendaWeekSchemaRefreshedEventHandler();
-
         public delegate void SetApotheekRefreshedEventHandler();
 
         public delegate void SetAutoFactLogTypeRefreshedEventHandler();
 
         public delegate void SetBSNStatusRefreshedEventHandler();
 
-        public delegate void SetBerichtGezienDoorRefreshedEventHandler();
-
-        public delegate void SetBerichtRefreshedEventHandler();
-
-        public delegate void SetBerichtStatusRefreshedEventHandler();
-
-        public delegate void SetBerichtTypeRefreshedEventHandler();
-
-        public delegate void SetBriefsjabloonRefreshedEventHandler();
-
-        public delegate void SetContactRefreshedEventHandler();
-
         public delegate void SetContactSoortRefreshedEventHandler();
 
         public delegate void SetContactTypeRefreshedEventHandler();
 
-        public delegate void SetContraindicatieRefreshedEventHandler();
-
-        public delegate void SetCorrespondentieInRefreshedEventHandler();
-
         public delegate void SetCorrespondentieRefreshedEventHandler();
-
-        private delegate void SetDeelcontactRefreshedEventHandler();
 
         private delegate void SetDeelcontactRegelRefreshedEventHandler();
 
-        public delegate void SetDerdeRefreshedEventHandler();
-
         public delegate void SetDiagnoseRefreshedEventHandler();
-
-        public delegate void SetDocumentPageRefreshedEventHandler();
 
         public delegate void SetDocumentRefreshedEventHandler();
 
@@ -922,25 +891,15 @@ namespace Cydetec.His.Data
 
         public delegate void SetDossierStatusRefreshedEventHandler();
 
-        public delegate void SetEMailRefreshedEventHandler();
-
         public delegate void SetEdiPartijRefreshedEventHandler();
 
         public delegate void SetEigenRuiterRefreshedEventHandler();
 
         public delegate void SetEpiAttentieSoortRefreshedEventHandler();
 
-        public delegate void SetEpisodeRefreshedEventHandler();
-
-        public delegate void SetExtra4RefreshedEventHandler();
-
         public delegate void SetFactureerToDoTypeRefreshedEventHandler();
 
-        public delegate void SetFactuurRefreshedEventHandler();
-
         public delegate void SetFactuurStatusRefreshedEventHandler();
-
-        public delegate void SetFinancieelRegelRefreshedEventHandler();
 
         public delegate void SetFreqRelativeIntervalRefreshedEventHandler();
 

@@ -7,8 +7,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using Cydetec.Data.Client;
 using Cydetec.Data.DBMutations.Exchange;
 using Cydetec.ZMQ;
-using Cydetec.ZMQCommander.Client;
-using Cydetec.ZMQCommander.Exchange;
 namespace Cydetec.His.Data
 {
 	public partial class HisCydetecObjectManager : baseCydetecObjectManager

@@ -22,7 +22,6 @@ using Cydetec.Data.Shared;
 
 
 
-using LandeVio.Data;
 
 
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
 using System.Web;
-using Cydetec.Data.Shared.DataTypes;
-using Cydetec.Data.Shared.DataTypes.XmlElements;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Xml.Serialization;

@@ -35,7 +35,7 @@ namespace Cydetec.His.Data
             SetICPC S = modFENDEBEXObjectManager.FENDEBEXObjectsMgr.SetICPC("code:\"" + ICPCCode + "\"");
             if (S.Count > 0)
             {
-                return S[0];
+                return S.Item(0);
             }
             return null;
         }

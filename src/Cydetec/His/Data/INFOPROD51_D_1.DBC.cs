@@ -8,7 +8,6 @@ namespace Cydetec.His.Data
 	using System.Web;
 	using System.Data;
 	using Cydetec.Data.Client;
-	using Cydetec.Data.Mutations;
 	using Cydetec.Data.Shared;
 	
 	
@@ -818,7 +817,6 @@ namespace Cydetec.His.Data
 	using Microsoft.VisualBasic;
 	using System;
 	using Cydetec.Data.Client;
-	using Cydetec.Data.Enums;
 	
 	/// <summary>
 	/// Registers the ZoekMedicatie property names, types and kinds under "ZIndex" so they can be

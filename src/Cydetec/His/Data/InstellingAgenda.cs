@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 using Cydetec.Data.Client;
 using System.Web;
 using Cydetec.Data.Shared;

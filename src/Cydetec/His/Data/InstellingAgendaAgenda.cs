@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
 namespace Cydetec.His.Data
@@ -53,7 +54,7 @@ namespace Cydetec.His.Data
 		{
 			// A link refresh only schedules a delayed refresh of the cached link sets instead of
 			// reloading them now.
-			HisObjectManager m = modHisObjectManager.HisObjectsMgr;
+			HisCydetecObjectManager m = modHisObjectManager.HisObjectsMgr;
 			m.DelayedRefreshSetInstellingAgendaAgenda();
 		}
 

@@ -38,10 +38,10 @@ public class InstellingDefinitie : CydetecObject
 	public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 	{
 		int q = 0;
-		while (q < Data.Client.modHisObjectManager.HisObjectsMgr.MyListSetInstellingDefinitie.Count)
+		while (q < modHisObjectManager.HisObjectsMgr.MyListSetInstellingDefinitie.Count)
 		{
 
-		    SetInstellingDefinitie s = (Cydetec.His.Data.SetInstellingDefinitie)((Cydetec.His.Data.MgrSetInstellingDefinitie)Data.Client.modHisObjectManager.HisObjectsMgr.MyListSetInstellingDefinitie[q]).HisSet;
+		    SetInstellingDefinitie s = (Cydetec.His.Data.SetInstellingDefinitie)((Cydetec.His.Data.MgrSetInstellingDefinitie)modHisObjectManager.HisObjectsMgr.MyListSetInstellingDefinitie[q]).HisSet;
 		    if (s.Contains(id, ref ResultSet, ref RecordNumber))
 		    {
 		        return;
@@ -54,7 +54,7 @@ public class InstellingDefinitie : CydetecObject
 	public static void RefreshObjectMgr()
 	{
 
-	    Data.Client.modHisObjectManager.HisObjectsMgr.DelayedRefreshSetInstellingDefinitie();
+	    modHisObjectManager.HisObjectsMgr.DelayedRefreshSetInstellingDefinitie();
 	}
 
 	/// <summary>
@@ -110,7 +110,7 @@ public class InstellingDefinitie : CydetecObject
 		{
 			// Each access runs a fresh set lookup by InstellingDefinitieId. The last/has/first
 			// members below call it more than once per access.
-			return Data.Client.modHisObjectManager.HisObjectsMgr.SetGebruikersInstelling("InstellingDefinitieId:" + Id);
+			return modHisObjectManager.HisObjectsMgr.SetGebruikersInstelling("InstellingDefinitieId:" + Id);
 		}
 	}
 
@@ -157,7 +157,7 @@ public class InstellingDefinitie : CydetecObject
 	{
 		get
 		{
-			return Data.Client.modHisObjectManager.HisObjectsMgr.SetPraktijkInstelling("InstellingDefinitieId:" + Id);
+			return modHisObjectManager.HisObjectsMgr.SetPraktijkInstelling("InstellingDefinitieId:" + Id);
 		}
 	}
 
@@ -202,7 +202,7 @@ public class InstellingDefinitie : CydetecObject
 	{
 		get
 		{
-			return Data.Client.modHisObjectManager.HisObjectsMgr.SetWerkstationInstelling("InstellingDefinitieId:" + Id);
+			return modHisObjectManager.HisObjectsMgr.SetWerkstationInstelling("InstellingDefinitieId:" + Id);
 		}
 	}
 

@@ -6,8 +6,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
 using Cydetec.His.Data;
-using Cydetec.His.Communication;
-using ClientGlobalModule;
+using static Cydetec.Data.Client.ClientGlobalModule;
 
 namespace Cydetec.His.Data
 {

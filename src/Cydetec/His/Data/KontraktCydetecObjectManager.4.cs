@@ -413,23 +413,6 @@ namespace Cydetec.His.Data
         }
 
 
-        public event SetVoorwaardeRefreshedEventHandler SetVoorwaardeRefreshed
-        {
-            // Synchronized accessors lock this instance, so concurrent subscribe and unsubscribe
-            // calls do not lose each other's handlers.
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.SetVoorwaardeRefreshedEvent = (SetVoorwaardeRefreshedEventHandler)System.Delegate.Combine(this.SetVoorwaardeRefreshedEvent, value);
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.SetVoorwaardeRefreshedEvent = (SetVoorwaardeRefreshedEventHandler)System.Delegate.Remove(this.SetVoorwaardeRefreshedEvent, value);
-            }
-
-        }
-
         /// <summary>
         /// Reads the current checksum ids first, and rebuilds only when the Voorwaarde checksum
         /// differs from the one seen at the last rebuild.
@@ -620,21 +603,6 @@ namespace Cydetec.His.Data
         }
 
 
-        public event SetContractVerrichtingRefreshedEventHandler SetContractVerrichtingRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.SetContractVerrichtingRefreshedEvent = (SetContractVerrichtingRefreshedEventHandler)System.Delegate.Combine(this.SetContractVerrichtingRefreshedEvent, value);
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.SetContractVerrichtingRefreshedEvent = (SetContractVerrichtingRefreshedEventHandler)System.Delegate.Remove(this.SetContractVerrichtingRefreshedEvent, value);
-            }
-
-        }
-
         /// <summary>
         /// Reads the checksum ids, then rebuilds ContractVerrichting sets only if that checksum
         /// changed since the last rebuild.
@@ -802,21 +770,6 @@ namespace Cydetec.His.Data
         }
 
 
-        public event SetNVerrichtingRefreshedEventHandler SetNVerrichtingRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.SetNVerrichtingRefreshedEvent = (SetNVerrichtingRefreshedEventHandler)System.Delegate.Combine(this.SetNVerrichtingRefreshedEvent, value);
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.SetNVerrichtingRefreshedEvent = (SetNVerrichtingRefreshedEventHandler)System.Delegate.Remove(this.SetNVerrichtingRefreshedEvent, value);
-            }
-
-        }
-
         /// <summary>
         /// Rebuilds NVerrichting sets only when its checksum id differs from the one recorded at
         /// the last rebuild.
@@ -978,21 +931,6 @@ namespace Cydetec.His.Data
             return mSet;
         }
 
-
-        public event SetZorgModuleRefreshedEventHandler SetZorgModuleRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                this.SetZorgModuleRefreshedEvent = (SetZorgModuleRefreshedEventHandler)System.Delegate.Combine(this.SetZorgModuleRefreshedEvent, value);
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                this.SetZorgModuleRefreshedEvent = (SetZorgModuleRefreshedEventHandler)System.Delegate.Remove(this.SetZorgModuleRefreshedEvent, value);
-            }
-
-        }
 
         /// <summary>
         /// Reads the checksum ids and rebuilds ZorgModule sets only when that checksum has changed.

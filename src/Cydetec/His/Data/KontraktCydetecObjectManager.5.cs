@@ -241,18 +241,6 @@ namespace Cydetec.His.Data {
 			RaiseStatusChanged();
 			return LocalHisSet;
 		}
-		public event SetContractRefreshedEventHandler SetContractRefreshed {
-			// Subscribing and unsubscribing are synchronized on this instance, so listeners added
-			// from different threads are not lost when the delegates are combined.
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			add {
-				SetContractRefreshedEvent = (SetContractRefreshedEventHandler)Delegate.Combine(SetContractRefreshedEvent, value);
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove {
-				SetContractRefreshedEvent = (SetContractRefreshedEventHandler)Delegate.Remove(SetContractRefreshedEvent, value);
-			}
-		}
 		#endregion
 		#region SetIniatiefVerrichting
 		/// <summary>
@@ -360,16 +348,6 @@ namespace Cydetec.His.Data {
 			RaiseStatusChanged();
 			return LocalHisSet;
 		}
-		public event SetIniatiefVerrichtingRefreshedEventHandler SetIniatiefVerrichtingRefreshed {
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			add {
-				SetIniatiefVerrichtingRefreshedEvent = (SetIniatiefVerrichtingRefreshedEventHandler)Delegate.Combine(SetIniatiefVerrichtingRefreshedEvent, value);
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove {
-				SetIniatiefVerrichtingRefreshedEvent = (SetIniatiefVerrichtingRefreshedEventHandler)Delegate.Remove(SetIniatiefVerrichtingRefreshedEvent, value);
-			}
-		}
 		#endregion
 		#region SetContractModule
 		/// <summary>
@@ -475,16 +453,6 @@ namespace Cydetec.His.Data {
 			}
 			RaiseStatusChanged();
 			return LocalHisSet;
-		}
-		public event SetContractModuleRefreshedEventHandler SetContractModuleRefreshed {
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			add {
-				SetContractModuleRefreshedEvent = (SetContractModuleRefreshedEventHandler)Delegate.Combine(SetContractModuleRefreshedEvent, value);
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove {
-				SetContractModuleRefreshedEvent = (SetContractModuleRefreshedEventHandler)Delegate.Remove(SetContractModuleRefreshedEvent, value);
-			}
 		}
 		#endregion
 		#region SetAchterstands
@@ -592,16 +560,6 @@ namespace Cydetec.His.Data {
 			RaiseStatusChanged();
 			return LocalHisSet;
 		}
-		public event SetAchterstandsRefreshedEventHandler SetAchterstandsRefreshed {
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			add {
-				SetAchterstandsRefreshedEvent = (SetAchterstandsRefreshedEventHandler)Delegate.Combine(SetAchterstandsRefreshedEvent, value);
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove {
-				SetAchterstandsRefreshedEvent = (SetAchterstandsRefreshedEventHandler)Delegate.Remove(SetAchterstandsRefreshedEvent, value);
-			}
-		}
 		#endregion
 		#region SetVerrichtingTab
 		/// <summary>
@@ -612,18 +570,6 @@ namespace Cydetec.His.Data {
 			RefreshSets.SetMaxIds();
 			if (RefreshSets.lastVerrichtingTabChkSumMaxId != RefreshSets.VerrichtingTabChkSumMaxId) {
 				InternalRefreshSetVerrichtingTab();
-			}
-		}
-		public event SetVerrichtingTabRefreshedEventHandler SetVerrichtingTabRefreshed {
-			// Subscribing and unsubscribing are synchronized on this instance, in the same way as
-			// the other refresh events.
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			add {
-				SetVerrichtingTabRefreshedEvent = (SetVerrichtingTabRefreshedEventHandler)Delegate.Combine(SetVerrichtingTabRefreshedEvent, value);
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove {
-				SetVerrichtingTabRefreshedEvent = (SetVerrichtingTabRefreshedEventHandler)Delegate.Remove(SetVerrichtingTabRefreshedEvent, value);
 			}
 		}
 		#endregion

@@ -168,23 +168,6 @@ namespace Cydetec.His.Data
 			return HisSet;
 		} //SetVerrichtingTab
 		
-		public event SetVerzekeraarRefreshedEventHandler SetVerzekeraarRefreshed
-        {
-            // Synchronized locks on this instance, so subscribers added or removed from several
-            // threads do not overwrite each other's changes.
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                SetVerzekeraarRefreshedEvent = (SetVerzekeraarRefreshedEventHandler)System.Delegate.Combine(SetVerzekeraarRefreshedEvent, value);
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                SetVerzekeraarRefreshedEvent = (SetVerzekeraarRefreshedEventHandler)System.Delegate.Remove(SetVerzekeraarRefreshedEvent, value);
-            }
-        }
-
 		/// <summary>
 		/// Reads the current server ids and rebuilds only if the insurer checksum changed since the
 		/// last refresh.
@@ -370,21 +353,6 @@ namespace Cydetec.His.Data
 			return HisSet;
 		} //SetVerzekeraar
 		
-		public event SetFormulierDefRefreshedEventHandler SetFormulierDefRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                SetFormulierDefRefreshedEvent = (SetFormulierDefRefreshedEventHandler)System.Delegate.Combine(SetFormulierDefRefreshedEvent, value);
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                SetFormulierDefRefreshedEvent = (SetFormulierDefRefreshedEventHandler)System.Delegate.Remove(SetFormulierDefRefreshedEvent, value);
-            }
-        }
-
 		/// <summary>
 		/// Reads the server ids and rebuilds form definition sets only if their checksum changed.
 		/// </summary>
@@ -533,21 +501,6 @@ namespace Cydetec.His.Data
 			return HisSet;
 		} //SetFormulierDef
 		
-		public event SetFormulierVeldRefreshedEventHandler SetFormulierVeldRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                SetFormulierVeldRefreshedEvent = (SetFormulierVeldRefreshedEventHandler)System.Delegate.Combine(SetFormulierVeldRefreshedEvent, value);
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                SetFormulierVeldRefreshedEvent = (SetFormulierVeldRefreshedEventHandler)System.Delegate.Remove(SetFormulierVeldRefreshedEvent, value);
-            }
-        }
-
 		/// <summary>
 		/// Reads the server ids and rebuilds form field sets only if their checksum changed.
 		/// </summary>
@@ -693,21 +646,6 @@ namespace Cydetec.His.Data
 			return HisSet;
 		} //SetFormulierVeld
 		
-		public event SetApoRefreshedEventHandler SetApoRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                SetApoRefreshedEvent = (SetApoRefreshedEventHandler)System.Delegate.Combine(SetApoRefreshedEvent, value);
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                SetApoRefreshedEvent = (SetApoRefreshedEventHandler)System.Delegate.Remove(SetApoRefreshedEvent, value);
-            }
-        }
-
 		/// <summary>
 		/// Reads the server ids and rebuilds pharmacy sets only if their checksum changed.
 		/// </summary>
@@ -853,22 +791,5 @@ namespace Cydetec.His.Data
 			return HisSet;
 		} //SetApo
 		
-		/// <summary>
-		/// Accessors are synchronized on this instance, like the other refresh events.
-		/// </summary>
-		public event SetSoortPolisRefreshedEventHandler SetSoortPolisRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                SetSoortPolisRefreshedEvent = (SetSoortPolisRefreshedEventHandler)System.Delegate.Combine(SetSoortPolisRefreshedEvent, value);
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                SetSoortPolisRefreshedEvent = (SetSoortPolisRefreshedEventHandler)System.Delegate.Remove(SetSoortPolisRefreshedEvent, value);
-            }
-        }
 	}
 }

@@ -175,25 +175,6 @@ namespace Cydetec.His.Data
         #region Public Functions and Properties for SetSoortSelectie
 
         /// <summary>
-        /// The add and remove accessors are synchronized, so they lock on this manager instance. A
-        /// handler added or removed while a refresh is raising the event takes effect from the next
-        /// raise.
-        /// </summary>
-        public event SetSoortSelectieRefreshedEventHandler SetSoortSelectieRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                SetSoortSelectieRefreshedEvent = (SetSoortSelectieRefreshedEventHandler)Delegate.Combine(SetSoortSelectieRefreshedEvent, value);
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                SetSoortSelectieRefreshedEvent = (SetSoortSelectieRefreshedEventHandler)Delegate.Remove(SetSoortSelectieRefreshedEvent, value);
-            }
-        }
-
-        /// <summary>
         /// This follows the same rebuild as RefreshSetSoortPolis. The old entries are replaced, at
         /// most one new entry is built from the first cached query, and listeners are told
         /// afterwards.
@@ -323,23 +304,6 @@ namespace Cydetec.His.Data
         #region Public Functions and Properties for SetFactuurPeriode
 
         /// <summary>
-        /// Accessors lock on this instance, the same as the other refreshed events.
-        /// </summary>
-        public event SetFactuurPeriodeRefreshedEventHandler SetFactuurPeriodeRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                SetFactuurPeriodeRefreshedEvent = (SetFactuurPeriodeRefreshedEventHandler)Delegate.Combine(SetFactuurPeriodeRefreshedEvent, value);
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                SetFactuurPeriodeRefreshedEvent = (SetFactuurPeriodeRefreshedEventHandler)Delegate.Remove(SetFactuurPeriodeRefreshedEvent, value);
-            }
-        }
-
-        /// <summary>
         /// This rebuilds the invoice-period cache in the same way. Sets handed out earlier are left
         /// as they are, and at most one entry, for the first query, survives with a count of 1.
         /// </summary>
@@ -463,23 +427,6 @@ namespace Cydetec.His.Data
         #endregion
 
         #region Public Functions and Properties for SetModuleType
-
-        /// <summary>
-        /// Accessors lock on this instance.
-        /// </summary>
-        public event SetModuleTypeRefreshedEventHandler SetModuleTypeRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                SetModuleTypeRefreshedEvent = (SetModuleTypeRefreshedEventHandler)Delegate.Combine(SetModuleTypeRefreshedEvent, value);
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                SetModuleTypeRefreshedEvent = (SetModuleTypeRefreshedEventHandler)Delegate.Remove(SetModuleTypeRefreshedEvent, value);
-            }
-        }
 
         /// <summary>
         /// This rebuilds the module-type cache. The new list has at most one entry, taken from the
@@ -607,23 +554,6 @@ namespace Cydetec.His.Data
         #region Public Functions and Properties for SetFormulierVeldType
 
         /// <summary>
-        /// Accessors lock on this instance.
-        /// </summary>
-        public event SetFormulierVeldTypeRefreshedEventHandler SetFormulierVeldTypeRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                SetFormulierVeldTypeRefreshedEvent = (SetFormulierVeldTypeRefreshedEventHandler)Delegate.Combine(SetFormulierVeldTypeRefreshedEvent, value);
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                SetFormulierVeldTypeRefreshedEvent = (SetFormulierVeldTypeRefreshedEventHandler)Delegate.Remove(SetFormulierVeldTypeRefreshedEvent, value);
-            }
-        }
-
-        /// <summary>
         /// This rebuilds the form-field-type cache. At most one entry, for the first query, is kept
         /// with only Query copied, Loaded false and a count of 1.
         /// </summary>
@@ -749,23 +679,6 @@ namespace Cydetec.His.Data
         #region Public Functions and Properties for SetFormulierType
 
         /// <summary>
-        /// Accessors lock on this instance.
-        /// </summary>
-        public event SetFormulierTypeRefreshedEventHandler SetFormulierTypeRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                SetFormulierTypeRefreshedEvent = (SetFormulierTypeRefreshedEventHandler)Delegate.Combine(SetFormulierTypeRefreshedEvent, value);
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                SetFormulierTypeRefreshedEvent = (SetFormulierTypeRefreshedEventHandler)Delegate.Remove(SetFormulierTypeRefreshedEvent, value);
-            }
-        }
-
-        /// <summary>
         /// This rebuilds the form-type cache the same way. Sets handed out earlier stay as they
         /// are, and at most the first query is kept.
         /// </summary>
@@ -889,23 +802,6 @@ namespace Cydetec.His.Data
         #endregion
 
         #region Public Functions and Properties for SetVerrichtingType
-
-        /// <summary>
-        /// Accessors lock on this instance.
-        /// </summary>
-        public event SetVerrichtingTypeRefreshedEventHandler SetVerrichtingTypeRefreshed
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add
-            {
-                SetVerrichtingTypeRefreshedEvent = (SetVerrichtingTypeRefreshedEventHandler)Delegate.Combine(SetVerrichtingTypeRefreshedEvent, value);
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove
-            {
-                SetVerrichtingTypeRefreshedEvent = (SetVerrichtingTypeRefreshedEventHandler)Delegate.Remove(SetVerrichtingTypeRefreshedEvent, value);
-            }
-        }
 
         /// <summary>
         /// This rebuilds the procedure-type cache. The new list holds at most one entry, from the

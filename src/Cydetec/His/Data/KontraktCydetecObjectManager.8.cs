@@ -1,12 +1,9 @@
-using AgendaManager;
 using System.Data;
 using System.Linq;
 using System.Text;
 using System.Threading;
 using Cydetec.Data.Client;
-using Cydetec.His.Data.Properties;
 using Cydetec;
-using Cydetec.Exchange;
 
 namespace Cydetec.His.Data
 { 
@@ -99,48 +96,7 @@ namespace Cydetec.His.Data
         #endregion
         #region Events
 
-        public delegate void SetAchterstandsRefreshedEventHandler();
-        public delegate void SetApoRefreshedEventHandler();
-        public delegate void SetContractRefreshedEventHandler();
-        public delegate void SetContractModuleRefreshedEventHandler();
-        public delegate void SetContractVerrichtingRefreshedEventHandler();
-        public delegate void SetFactuurPeriodeRefreshedEventHandler();
-        public delegate void SetFormulierDefRefreshedEventHandler();
-        public delegate void SetFormulierTypeRefreshedEventHandler();
-        public delegate void SetFormulierVeldRefreshedEventHandler();
-        public delegate void SetFormulierVeldTypeRefreshedEventHandler();
-        public delegate void SetIniatiefVerrichtingRefreshedEventHandler();
-        public delegate void SetModuleTypeRefreshedEventHandler();
-        public delegate void SetNVerrichtingRefreshedEventHandler();
-        public delegate void SetSoortPolisRefreshedEventHandler();
-        public delegate void SetSoortSelectieRefreshedEventHandler();
-        public delegate void SetVerrichtingTabRefreshedEventHandler();
-        public delegate void SetVerzekeraarRefreshedEventHandler();
         public delegate void SetVerzekeringRefreshedEventHandler();
-        public delegate void SetVerrichtingTypeRefreshedEventHandler();
-        public delegate void SetVoorwaardeRefreshedEventHandler();
-        public delegate void SetZorgModuleRefreshedEventHandler();
-        public delegate void OnChangedCurrentAchterstandsEventHandler(int Id);
-        public delegate void OnChangedCurrentApoEventHandler(int Id);
-        public delegate void OnChangedCurrentContractEventHandler(int Id);
-        public delegate void OnChangedCurrentContractModuleEventHandler(int Id);
-        public delegate void OnChangedCurrentContractVerrichtingEventHandler(int Id);
-        public delegate void OnChangedCurrentFactuurPeriodeEventHandler(int Id);
-        public delegate void OnChangedCurrentFormulierDefEventHandler(int Id);
-        public delegate void OnChangedCurrentFormulierTypeEventHandler(int Id);
-        public delegate void OnChangedCurrentFormulierVeldEventHandler(int Id);
-        public delegate void OnChangedCurrentFormulierVeldTypeEventHandler(int Id);
-        public delegate void OnChangedCurrentIniatiefVerrichtingEventHandler(int Id);
-        public delegate void OnChangedCurrentModuleTypeEventHandler(int Id);
-        public delegate void OnChangedCurrentNVerrichtingEventHandler(int Id);
-        public delegate void OnChangedCurrentSoortPolisEventHandler(int Id);
-        public delegate void OnChangedCurrentSoortSelectieEventHandler(int Id);
-        public delegate void OnChangedCurrentVerrichtingTabEventHandler(int Id);
-        public delegate void OnChangedCurrentVerzekeraarEventHandler(int Id);
-        public delegate void OnChangedCurrentVerzekeringEventHandler(int Id);
-        public delegate void OnChangedCurrentVerrichtingTypeEventHandler(int Id);
-        public delegate void OnChangedCurrentVoorwaardeEventHandler(int Id);
-        public delegate void OnChangedCurrentZorgModuleEventHandler(int Id);
 
         #endregion
     }

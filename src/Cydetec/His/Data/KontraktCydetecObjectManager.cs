@@ -5,9 +5,6 @@ using System.Data.OleDb;
 using Microsoft.VisualBasic;
 using Cydetec.Data;
 using Cydetec.Data.Client;
-using Cydetec.CydetecClient;
-using Cydetec.Windows;
-using Cydetec.Communication.InterPC;
 using Cydetec.ZMQ;
 namespace Cydetec.His.Data
 {

@@ -8,10 +8,9 @@ namespace Cydetec.His.Data
 	using System.Data;
 	using System.Windows.Forms;
 	using System.Web;
-	using Cydetec.BaseLib;
 	using Cydetec.Data;
 	using Cydetec.Data.Client;
-	using Cydetec.Data.Client.ClientGlobalModule;
+	using static Cydetec.Data.Client.ClientGlobalModule;
 	using Cydetec.Data.Shared;
 	
 	/// <summary>

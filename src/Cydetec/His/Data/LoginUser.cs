@@ -5,7 +5,6 @@ using static Microsoft.VisualBasic.CompilerServices.Operators;
 using static Microsoft.VisualBasic.CompilerServices.Conversions;
 using Cydetec.Data.Shared;
 using System.Collections.Generic;
-using static Cydetec.Data.Client.Global;
 using System.Web;
 
 namespace Cydetec.His.Data
@@ -436,7 +435,7 @@ namespace Cydetec.His.Data
         {
             get
             {
-                return (Convert.ToBoolean((((((lijstLoginUserGroup.Count > 0)) | ((lijstLoginSession.Count > 0))) | ((lijstGebruikersInstelling.Count > 0))) | ((lijstGebruikerFunctietoets.Count > 0))) | ((lijstTelefoonBoekContact.Count > 0))) ? 1 : 0);
+                return (Convert.ToBoolean((((((lijstLoginUserGroup.Count > 0)) | ((lijstLoginSession.Count > 0))) | ((lijstGebruikersInstelling.Count > 0))) | ((lijstGebruikerFunctietoets.Count > 0))) | ((lijstTelefoonBoekContact.Count > 0))));
 
             }
         }

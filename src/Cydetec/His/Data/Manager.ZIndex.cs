@@ -1,7 +1,4 @@
-using Cydetec.ZMQCommander.Common;
 using System.Collections;
-using Cydetec.Data.Client.Common.FillDataGridView;
-using Cydetec.His.Data.SFInternalDb;
 using Cydetec.Data.Client;
 
 namespace Cydetec.His.Data

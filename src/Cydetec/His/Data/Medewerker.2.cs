@@ -28,118 +28,117 @@ namespace Cydetec.His.Data
         {
             // ForceZorgverlener is the only "XtraObject" entry. Unlike the "Object" fields further
             // down, the Xtra fields are registered without an Integer Id companion field.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"ForceZorgverlener", fieldtype:"Zorgverlener", groupname:"XtraObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"hasUnfinishedPrintRequests", fieldtype:"Boolean", groupname:"Xtra");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"HasOpenAangiften", fieldtype:"Boolean", groupname:"Xtra");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"ForceAgenda", fieldtype:"MedewerkerAgenda", groupname:"Xtra");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"AutoCodeerSregel", fieldtype:"Boolean", groupname:"Xtra");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"AutoCodeerEregel", fieldtype:"Boolean", groupname:"Xtra");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "ForceZorgverlener", "Zorgverlener", "XtraObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "hasUnfinishedPrintRequests", "Boolean", "Xtra");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "HasOpenAangiften", "Boolean", "Xtra");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "ForceAgenda", "MedewerkerAgenda", "Xtra");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "AutoCodeerSregel", "Boolean", "Xtra");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "AutoCodeerEregel", "Boolean", "Xtra");
             // MagAutoriseren is the only Medewerker field in the "CodeTable" group, even though
             // its type is String.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"MagAutoriseren", fieldtype:"String", groupname:"CodeTable");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"ShowSystemMessages", fieldtype:"Boolean", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"MagJournaalRegelsWijzigen", fieldtype:"Boolean", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"IsExtern", fieldtype:"Boolean", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"IsInactief", fieldtype:"Boolean", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"LaatsteAgendaInstellingNr", fieldtype:"Integer", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"LaatsteDaglijstInstellingNr", fieldtype:"Integer", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"LaatstePostkamerInstellingNr", fieldtype:"Integer", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"MedewerkerUzi", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"isArts", fieldtype:"Boolean", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"FunctieMemocode", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"DienstverbandMemoCode", fieldtype:"String", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"MedicatieMoetGeautoriseerd", fieldtype:"Boolean", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"DefaultToonWachtkamer", fieldtype:"Boolean", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"WaarschuwBijNieuwePRK", fieldtype:"Boolean", groupname:"Simple");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"EMail", fieldtype:"String", groupname:"Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "MagAutoriseren", "String", "CodeTable");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "ShowSystemMessages", "Boolean", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "MagJournaalRegelsWijzigen", "Boolean", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "IsExtern", "Boolean", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "IsInactief", "Boolean", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "LaatsteAgendaInstellingNr", "Integer", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "LaatsteDaglijstInstellingNr", "Integer", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "LaatstePostkamerInstellingNr", "Integer", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "MedewerkerUzi", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "isArts", "Boolean", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "FunctieMemocode", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "DienstverbandMemoCode", "String", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "MedicatieMoetGeautoriseerd", "Boolean", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "DefaultToonWachtkamer", "Boolean", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "WaarschuwBijNieuwePRK", "Boolean", "Simple");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "EMail", "String", "Simple");
             // Object references are registered as pairs: an Integer Id field in group "ObjectId"
             // comes directly before the object field it belongs to. Persoon is the one reference
             // registered as "BaseObject" rather than "Object". Keep new references in the same
             // Id-then-object order.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"PersoonId", fieldtype:"Integer", groupname:"ObjectId");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"Persoon", fieldtype:"Persoon", groupname:"BaseObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"ZorgverlenerId", fieldtype:"Integer", groupname:"ObjectId");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"Zorgverlener", fieldtype:"Zorgverlener", groupname:"Object");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"PraktijkId", fieldtype:"Integer", groupname:"ObjectId");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"Praktijk", fieldtype:"Praktijk", groupname:"Object");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "PersoonId", "Integer", "ObjectId");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "Persoon", "Persoon", "BaseObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "ZorgverlenerId", "Integer", "ObjectId");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "Zorgverlener", "Zorgverlener", "Object");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "PraktijkId", "Integer", "ObjectId");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "Praktijk", "Praktijk", "Object");
             // OverSeerPraktijk reuses the type Praktijk. The field name, not the type, tells it
             // apart from the Praktijk reference above.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"OverSeerPraktijkId", fieldtype:"Integer", groupname:"ObjectId");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"OverSeerPraktijk", fieldtype:"Praktijk", groupname:"Object");
-            // From here through Woonverband, entries pass doSerialize:true. The entries above
-            // leave it out, so they take whatever default AddObjectProperties declares for that
-            // parameter.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"Voorletters", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"Achternaam", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"Meisjesnaam", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"Tussenvoegsel", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"Voornaam", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"ImportWoonverbandNummer", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"MedixID", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"ImportBetalerPersoonId", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"ImportBetalerDerdeNAWId", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"GeboorteDatum", fieldtype:"Datetime", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"SOFI", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"TussenvoegselMeisjesnaam", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"OverlijdensDatum", fieldtype:"Datetime", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"PositieWoonverbandMemoCode", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"GeslachtMemoCode", fieldtype:"String", groupname:"Simple", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"TitulatuurMemoCode", fieldtype:"String", groupname:"Simple", doSerialize:true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "OverSeerPraktijkId", "Integer", "ObjectId");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "OverSeerPraktijk", "Praktijk", "Object");
+            // From here through Woonverband, entries pass IsInherited true. The entries above
+            // leave it out, so they are not marked inherited.
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "Voorletters", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "Achternaam", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "Meisjesnaam", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "Tussenvoegsel", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "Voornaam", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "ImportWoonverbandNummer", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "MedixID", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "ImportBetalerPersoonId", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "ImportBetalerDerdeNAWId", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "GeboorteDatum", "Datetime", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "SOFI", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "TussenvoegselMeisjesnaam", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "OverlijdensDatum", "Datetime", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "PositieWoonverbandMemoCode", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "GeslachtMemoCode", "String", "Simple", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "TitulatuurMemoCode", "String", "Simple", true);
             // The only Id/object pair flagged for serialization, unlike the PersoonId,
             // ZorgverlenerId, PraktijkId and OverSeerPraktijkId pairs above.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"WoonverbandId", fieldtype:"Integer", groupname:"ObjectId", doSerialize:true);
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"Woonverband", fieldtype:"Woonverband", groupname:"Object", doSerialize:true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "WoonverbandId", "Integer", "ObjectId", true);
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "Woonverband", "Woonverband", "Object", true);
             // Each related collection is registered as four entries sharing one suffix: lijstX of
             // type setX in group "ObjectSet", lastX and firstX of the element type in "LastObject"
             // and "FirstObject", and hasX as Boolean in "HasObject". Add or remove all four
             // together so that their element types stay the same.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lijstMedicatie", fieldtype:"setMedicatie", groupname:"ObjectSet");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lastMedicatie", fieldtype:"Medicatie", groupname:"LastObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"hasMedicatie", fieldtype:"Boolean", groupname:"HasObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"firstMedicatie", fieldtype:"Medicatie", groupname:"FirstObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lijstContact", fieldtype:"setContact", groupname:"ObjectSet");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lastContact", fieldtype:"Contact", groupname:"LastObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"hasContact", fieldtype:"Boolean", groupname:"HasObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"firstContact", fieldtype:"Contact", groupname:"FirstObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lijstMedewerkerAgenda", fieldtype:"setMedewerkerAgenda", groupname:"ObjectSet");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lastMedewerkerAgenda", fieldtype:"MedewerkerAgenda", groupname:"LastObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"hasMedewerkerAgenda", fieldtype:"Boolean", groupname:"HasObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"firstMedewerkerAgenda", fieldtype:"MedewerkerAgenda", groupname:"FirstObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lijstBerichtGezienDoor", fieldtype:"setBerichtGezienDoor", groupname:"ObjectSet");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lastBerichtGezienDoor", fieldtype:"BerichtGezienDoor", groupname:"LastObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"hasBerichtGezienDoor", fieldtype:"Boolean", groupname:"HasObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"firstBerichtGezienDoor", fieldtype:"BerichtGezienDoor", groupname:"FirstObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lijstMedewerkerLogin", fieldtype:"setMedewerkerLogin", groupname:"ObjectSet");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lastMedewerkerLogin", fieldtype:"MedewerkerLogin", groupname:"LastObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"hasMedewerkerLogin", fieldtype:"Boolean", groupname:"HasObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"firstMedewerkerLogin", fieldtype:"MedewerkerLogin", groupname:"FirstObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lijstMedicatie", "setMedicatie", "ObjectSet");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lastMedicatie", "Medicatie", "LastObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "hasMedicatie", "Boolean", "HasObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "firstMedicatie", "Medicatie", "FirstObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lijstContact", "setContact", "ObjectSet");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lastContact", "Contact", "LastObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "hasContact", "Boolean", "HasObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "firstContact", "Contact", "FirstObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lijstMedewerkerAgenda", "setMedewerkerAgenda", "ObjectSet");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lastMedewerkerAgenda", "MedewerkerAgenda", "LastObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "hasMedewerkerAgenda", "Boolean", "HasObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "firstMedewerkerAgenda", "MedewerkerAgenda", "FirstObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lijstBerichtGezienDoor", "setBerichtGezienDoor", "ObjectSet");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lastBerichtGezienDoor", "BerichtGezienDoor", "LastObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "hasBerichtGezienDoor", "Boolean", "HasObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "firstBerichtGezienDoor", "BerichtGezienDoor", "FirstObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lijstMedewerkerLogin", "setMedewerkerLogin", "ObjectSet");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lastMedewerkerLogin", "MedewerkerLogin", "LastObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "hasMedewerkerLogin", "Boolean", "HasObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "firstMedewerkerLogin", "MedewerkerLogin", "FirstObject");
             // Mandaat appears in two collections. The role prefixes Mandateerder and Gemandateerde
             // keep the eight field names apart, while both use setMandaat and Mandaat as their
             // types.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lijstMandateerderMandaat", fieldtype:"setMandaat", groupname:"ObjectSet");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lastMandateerderMandaat", fieldtype:"Mandaat", groupname:"LastObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"hasMandateerderMandaat", fieldtype:"Boolean", groupname:"HasObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"firstMandateerderMandaat", fieldtype:"Mandaat", groupname:"FirstObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lijstGemandateerdeMandaat", fieldtype:"setMandaat", groupname:"ObjectSet");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lastGemandateerdeMandaat", fieldtype:"Mandaat", groupname:"LastObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"hasGemandateerdeMandaat", fieldtype:"Boolean", groupname:"HasObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"firstGemandateerdeMandaat", fieldtype:"Mandaat", groupname:"FirstObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lijstLoginUser", fieldtype:"setLoginUser", groupname:"ObjectSet");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lastLoginUser", fieldtype:"LoginUser", groupname:"LastObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"hasLoginUser", fieldtype:"Boolean", groupname:"HasObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"firstLoginUser", fieldtype:"LoginUser", groupname:"FirstObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lijstMedewerkerMemo", fieldtype:"setMedewerkerMemo", groupname:"ObjectSet");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lastMedewerkerMemo", fieldtype:"MedewerkerMemo", groupname:"LastObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"hasMedewerkerMemo", fieldtype:"Boolean", groupname:"HasObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"firstMedewerkerMemo", fieldtype:"MedewerkerMemo", groupname:"FirstObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lijstMedewerkerPatientWiki", fieldtype:"setMedewerkerPatientWiki", groupname:"ObjectSet");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"lastMedewerkerPatientWiki", fieldtype:"MedewerkerPatientWiki", groupname:"LastObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"hasMedewerkerPatientWiki", fieldtype:"Boolean", groupname:"HasObject");
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"firstMedewerkerPatientWiki", fieldtype:"MedewerkerPatientWiki", groupname:"FirstObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lijstMandateerderMandaat", "setMandaat", "ObjectSet");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lastMandateerderMandaat", "Mandaat", "LastObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "hasMandateerderMandaat", "Boolean", "HasObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "firstMandateerderMandaat", "Mandaat", "FirstObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lijstGemandateerdeMandaat", "setMandaat", "ObjectSet");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lastGemandateerdeMandaat", "Mandaat", "LastObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "hasGemandateerdeMandaat", "Boolean", "HasObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "firstGemandateerdeMandaat", "Mandaat", "FirstObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lijstLoginUser", "setLoginUser", "ObjectSet");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lastLoginUser", "LoginUser", "LastObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "hasLoginUser", "Boolean", "HasObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "firstLoginUser", "LoginUser", "FirstObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lijstMedewerkerMemo", "setMedewerkerMemo", "ObjectSet");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lastMedewerkerMemo", "MedewerkerMemo", "LastObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "hasMedewerkerMemo", "Boolean", "HasObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "firstMedewerkerMemo", "MedewerkerMemo", "FirstObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lijstMedewerkerPatientWiki", "setMedewerkerPatientWiki", "ObjectSet");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "lastMedewerkerPatientWiki", "MedewerkerPatientWiki", "LastObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "hasMedewerkerPatientWiki", "Boolean", "HasObject");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "firstMedewerkerPatientWiki", "MedewerkerPatientWiki", "FirstObject");
             
             // isUsed is registered last, apart from the collection blocks, in the "Xtra" group.
             // Its fieldtype string is passed exactly as written here.
-            ClientGlobalModule.SetObjectsProperties.AddObjectProperties(System:"His", objecttype:"Medewerker", fieldname:"isUsed", fieldtype:"boolean", groupname:"Xtra");
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "Medewerker", "isUsed", "boolean", "Xtra");
         }
 
     }

@@ -5,11 +5,8 @@ using System.Collections.Generic;
 using Cydetec.Data.Shared;
 using Cydetec.Data.Client;
 using OBRIFEN;
-using Cydetec.His.DataGeneric;
 using System.Web;
 using System.Data.SqlClient;
-using Cydetec.His.SharedGeneric;
-using AgendaManagerMod;
 
 namespace Cydetec.His.Data
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Cydetec.Data;
-using Cydetec.CommonValue;
 using Cydetec.Data.Client;
 using Cydetec.His.Data;
 

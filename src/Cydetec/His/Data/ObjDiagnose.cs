@@ -6,7 +6,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
 using OBRIFEN;
-using Cydetec.Data.TepmCllIntAL;
 using Cydetec.Framework;
 using Cydetec.His.Data;
 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.ClientGlobalModule;
+using static Cydetec.Data.Client.ClientGlobalModule;
 using Cydetec.Data.Shared;
-using Cydetec.Data.Shared.DataTypes;
-using Cydetec.Data.Shared.DataTypes.XmlElements;
 using System.Web;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

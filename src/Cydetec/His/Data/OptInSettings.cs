@@ -1,5 +1,5 @@
 using System;
-using Cydetec.Data.Pretty;
+using Datum = Cydetec.UI.Datum;
 using Microsoft.VisualBasic;
 
 

@@ -3,7 +3,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
-using Cydetec.Data.Exchange;
 using Cydetec.Data;
 
 namespace Cydetec.His.Data

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Cydetec.Data.Client;
-using Cydetec.Data.DBAccess;
 using System.Security.Cryptography;
 
 namespace Cydetec.His.Data

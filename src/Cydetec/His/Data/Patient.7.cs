@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Cydetec.Data.Client;
-using Cydetec.Data.Configuration;
 using Cydetec.Data.Shared;
 using Cydetec.His.Data;
 using static Cydetec.His.Data.modHisObjectManager;

@@ -2,7 +2,6 @@ using System.Linq;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using Cydetec.Data.Util;
 namespace Cydetec.His.Data
 {
     public partial class Patient : Cydetec.Data.Client.CydetecObject
@@ -586,7 +585,7 @@ namespace Cydetec.His.Data
         {
             get
             {
-                return Cydetec.Data.Pretty.Datum.CalcAgeAsString(GeboorteDatum, OverlijdensDatum);
+                return Cydetec.UI.Datum.CalcAgeAsString(GeboorteDatum, OverlijdensDatum);
             }
         }
 
@@ -742,7 +741,7 @@ namespace Cydetec.His.Data
             {
                 if (Codes.Item(teller).isUitgebreideVrijeRegel)
                 {
-                    VoorgeschiedenisAsStringRet = VoorgeschiedenisAsStringRet + Cydetec.Data.Pretty.Datum.DutchDate(Codes.Item(teller).DatumInvoer) + "\t" + Codes.Item(teller).UitgebreideVrijeRegel.Tekst.Replace("\n", "\r\n") + "\r\n";
+                    VoorgeschiedenisAsStringRet = VoorgeschiedenisAsStringRet + Cydetec.UI.Datum.DutchDate(Codes.Item(teller).DatumInvoer) + "\t" + Codes.Item(teller).UitgebreideVrijeRegel.Tekst.Replace("\n", "\r\n") + "\r\n";
                     continue;
                 }
 
@@ -750,7 +749,7 @@ namespace Cydetec.His.Data
                 {
                     continue;
                 }
-                VoorgeschiedenisAsStringRet = VoorgeschiedenisAsStringRet + Cydetec.Data.Pretty.Datum.DutchDate(Codes.Item(teller).DatumInvoer) + "\t" + Codes.Item(teller).KorteOmschrijving + "\r\n";
+                VoorgeschiedenisAsStringRet = VoorgeschiedenisAsStringRet + Cydetec.UI.Datum.DutchDate(Codes.Item(teller).DatumInvoer) + "\t" + Codes.Item(teller).KorteOmschrijving + "\r\n";
             }
             return VoorgeschiedenisAsStringRet;
         }
@@ -763,7 +762,7 @@ namespace Cydetec.His.Data
             var Codes = modHisObjectManager.HisObjectsMgr.SetDeelcontactRegel("patientid:" + Conversions.ToString(Id) + " and not soortattentie:Geen", "datuminvoer desc");
             var loopTo = Codes.Count - 1;
             for (int teller = 0; teller <= loopTo; teller++)
-                AttentieregelsAsStringRet = AttentieregelsAsStringRet + Cydetec.Data.Pretty.Datum.DutchDate(Codes.Item(teller).DatumInvoer) + "\t" + Codes.Item(teller).KorteOmschrijving + "\r\n";
+                AttentieregelsAsStringRet = AttentieregelsAsStringRet + Cydetec.UI.Datum.DutchDate(Codes.Item(teller).DatumInvoer) + "\t" + Codes.Item(teller).KorteOmschrijving + "\r\n";
             return AttentieregelsAsStringRet;
         }
     }

@@ -2,25 +2,11 @@ using System;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using Cydetec.Data.Client;
-using Cydetec.Data.Pretty;
+using Datum = Cydetec.UI.Datum;
 
 
 namespace Cydetec.His.Data {
     public partial class Patient : CydetecObject {
-
-        /// <summary>
-        /// Orders medication oldest first by DatumInvoer; equal entry dates compare as 0, so their
-        /// relative order is left to the sort.
-        /// </summary>
-        private class MedicatieSort : IComparer<Medicatie> {
-
-            // Compare wants 0 for equal; -1 when x precedes y; 1 when y precedes x
-            public int Compare(Medicatie x, Medicatie y) {
-                if (DateTime.Compare(x.DatumInvoer, y.DatumInvoer) < 0) { return -1; }
-                if (DateTime.Compare(x.DatumInvoer, y.DatumInvoer) > 0) { return 1; }
-                return 0;
-            }
-        }
 
         /// <summary>
         /// One line per lab measurement, newest entry first; returns an empty string when there are
@@ -30,8 +16,8 @@ namespace Cydetec.His.Data {
             string Result = "";
             SetLabBepalingMeting lMetingen = modHisObjectManager.HisObjectsMgr.SetLabBepalingMeting("deelcontactregel:patientid:" + Id, "datuminvoer desc");
             for (int i = 0; i < (lMetingen.Count); i++) {
-                Result += Datum.DutchDate(lMetingen[i].DatumInvoer) + "\t" +
-                    lMetingen[i].KorteOmschrijving + "\r\n";
+                Result += Datum.DutchDate(lMetingen.Item(i).DatumInvoer) + "\t" +
+                    lMetingen.Item(i).KorteOmschrijving + "\r\n";
             }
             return Result;
         }
@@ -47,17 +33,17 @@ namespace Cydetec.His.Data {
                 Result = "Geen episoden aanwezig\r\n";
             } else {
                 for (int i = 0; i < (lEpisoden.Count); i++) {
-                    string s1 = Datum.DutchDateNoCentury(lEpisoden[i].BeginDatum);
+                    string s1 = Datum.DutchDateNoCentury(lEpisoden.Item(i).BeginDatum);
                     // A begin date of 1900-01-01 is treated as unset and shown empty; this text
                     // only matches if DutchDateNoCentury returns that exact form.
                     if (s1 == "01-01-1900") { s1 = ""; }
-                    string s2 = Datum.DutchDateNoCentury(lEpisoden[i].EindDatum);
+                    string s2 = Datum.DutchDateNoCentury(lEpisoden.Item(i).EindDatum);
                     // An unset end date is blanked only when the formatted text is exactly
                     // "1-1-00", so an open episode shows as "(begin)" without " / ".
                     if (s2 == "1-1-00") { s2 = ""; }
                     if (s2 != "") { s2 = " / " + s2; }
                     string DateStr = " (" + s1 + s2 + ")";
-                    Result += lEpisoden[i].ICPCCode + "\t" + lEpisoden[i].CydetecName + DateStr + "\r\n";
+                    Result += lEpisoden.Item(i).ICPCCode + "\t" + lEpisoden.Item(i).CydetecName + DateStr + "\r\n";
                 }
             }
             return Result;
@@ -74,11 +60,11 @@ namespace Cydetec.His.Data {
                 Result = "Geen episoden aanwezig\r\n";
             } else {
                 for (int i = 0; i < (lEpisoden.Count); i++) {
-                    string s1 = lEpisoden[i].BeginDatum.Year.ToString();
-                    string s2 = lEpisoden[i].EindDatum.Year.ToString();
+                    string s1 = lEpisoden.Item(i).BeginDatum.Year.ToString();
+                    string s2 = lEpisoden.Item(i).EindDatum.Year.ToString();
                     if (s2 == "1900") { s2 = ""; }
                     if (s2 != "") { s2 = " (-" + s2 + ")"; }
-                    Result += s1 + "\t" + lEpisoden[i].ICPCCode + "\t" + lEpisoden[i].CydetecName + s2 + "\r\n";
+                    Result += s1 + "\t" + lEpisoden.Item(i).ICPCCode + "\t" + lEpisoden.Item(i).CydetecName + s2 + "\r\n";
                 }
             }
             return Result;
@@ -92,7 +78,7 @@ namespace Cydetec.His.Data {
             string Result = "";
             __SetMedicatieProfielRegel lMedicatieRegels = modHisObjectManager.HisObjectsMgr.__SetMedicatieProfielRegel("medicatieprofiel:patientid:" + this.Id, "medicatiecontroleeinddatum desc");
             for (int i = 0; i < (lMedicatieRegels.Count); i++) {
-                MedicatieProfielRegel lMedicatieRegel = lMedicatieRegels[i];
+                MedicatieProfielRegel lMedicatieRegel = lMedicatieRegels.Item(i);
                 bool Actief = DateTime.Compare(lMedicatieRegel.EindDatum, DateAndTime.Now.AddDays(-60)) >= 0;
                 if (lMedicatieRegel.IsGestopt) { Actief = false; }
                 if (Actief) {
@@ -119,7 +105,7 @@ namespace Cydetec.His.Data {
             string Result = "";
             __SetMedicatieProfielRegel lMedicatieRegels = modHisObjectManager.HisObjectsMgr.__SetMedicatieProfielRegel("medicatieprofiel:patientid:" + this.Id, "medicatiecontroleeinddatum desc");
             for (int i = 0; i < (lMedicatieRegels.Count); i++) {
-                MedicatieProfielRegel lMedicatieRegel = lMedicatieRegels[i];
+                MedicatieProfielRegel lMedicatieRegel = lMedicatieRegels.Item(i);
                 if (lMedicatieRegel.ProfielRegelType == "Chronisch") {
                     var rt = lMedicatieRegel.ProfielRegelType;
                     if (rt == "Chronisch") { Result += "\t(Chronisch)"; }
@@ -142,7 +128,7 @@ namespace Cydetec.His.Data {
             string Result = "";
 	        SetRuiter lRuiters = modHisObjectManager.HisObjectsMgr.SetRuiter("snelpatientid:" + Id);
 	        for (int i = 0; i < (lRuiters.Count); i++) {
-                Result += lRuiters[i].RuiterCode + "\t" + lRuiters[i].Tekst + "\n";
+                Result += lRuiters.Item(i).RuiterCode + "\t" + lRuiters.Item(i).Tekst + "\n";
 	        }
 	        return Result;
         }
@@ -162,7 +148,7 @@ namespace Cydetec.His.Data {
                 Result = "Geen contraindicaties aanwezig\r\n";
             } else {
                 for (int i = 0; i < (lContraIndicaties.Count); i++) {
-                    Result += lContraIndicaties[i].Tekst + "\r\n";
+                    Result += lContraIndicaties.Item(i).Tekst + "\r\n";
                 }
             }
             return Result;
@@ -220,8 +206,8 @@ namespace Cydetec.His.Data {
                 // contact.
                 for (int LcDeelId = 0; LcDeelId < (lDeelcontacten.Count); LcDeelId++) {
                     for (int FinRegel = 0; FinRegel < (lFinancieleRegels.Count); FinRegel++) {
-                        if (lFinancieleRegels[FinRegel].DeelcontactId == lDeelcontacten[LcDeelId].Id) {
-                            if (lFinancieleRegels[FinRegel].Uzovi == "12005") {
+                        if (lFinancieleRegels.Item(FinRegel).DeelcontactId == lDeelcontacten.Item(LcDeelId).Id) {
+                            if (lFinancieleRegels.Item(FinRegel).Uzovi == "12005") {
                                 SluitContactUit = true;
                             }
                         }
@@ -230,10 +216,10 @@ namespace Cydetec.His.Data {
 
                 // A contact containing a free line with the exact text "Leeg contact" is left out.
                 for (int LcDeelId = 0; LcDeelId < (lDeelcontacten.Count); LcDeelId++) {
-                    if (lDeelcontacten[LcDeelId].ContactId == lContacten[i3].Id) {
+                    if (lDeelcontacten.Item(LcDeelId).ContactId == lContacten.Item(i3).Id) {
                         for (int Vrij = 0; Vrij < (lVrijeRegels.Count); Vrij++) {
-                            if (lVrijeRegels[Vrij].DeelcontactId == lDeelcontacten[LcDeelId].Id) {
-                                if (lVrijeRegels[Vrij].Tekst == "Leeg contact") {
+                            if (lVrijeRegels.Item(Vrij).DeelcontactId == lDeelcontacten.Item(LcDeelId).Id) {
+                                if (lVrijeRegels.Item(Vrij).Tekst == "Leeg contact") {
                                     SluitContactUit2 = true;
                                 }
                             }
@@ -246,18 +232,18 @@ namespace Cydetec.His.Data {
                 if (!(SluitContactUit | SluitContactUit2)) {
                     Aantal += 1;
                     for (int j = 0; j < (lDeelcontacten.Count); j++) {
-                        if (lDeelcontacten[j].ContactId == lContacten[i3].Id) {
+                        if (lDeelcontacten.Item(j).ContactId == lContacten.Item(i3).Id) {
                             for (int i = 0; i < (lDeelcontactRegels.Count); i++) {
-                                if (lDeelcontactRegels[i].DeelcontactId == lDeelcontacten[j].Id) {
+                                if (lDeelcontactRegels.Item(i).DeelcontactId == lDeelcontacten.Item(j).Id) {
 
                                     // Lines of type "$" and "M" are never printed.
-                                    if (!(lDeelcontactRegels[i].RegelType == "$") & !(lDeelcontactRegels[i].RegelType == "M")) {
+                                    if (!(lDeelcontactRegels.Item(i).RegelType == "$") & !(lDeelcontactRegels.Item(i).RegelType == "M")) {
 
                                         string s;
-                                        if (lDeelcontactRegels[i].isUitgebreideVrijeRegel) {
-                                            s = lDeelcontactRegels[i].UitgebreideVrijeRegel.Tekst;
+                                        if (lDeelcontactRegels.Item(i).isUitgebreideVrijeRegel) {
+                                            s = lDeelcontactRegels.Item(i).UitgebreideVrijeRegel.Tekst;
                                         } else {
-                                            s = lDeelcontactRegels[i].KorteOmschrijving;
+                                            s = lDeelcontactRegels.Item(i).KorteOmschrijving;
                                         }
                                         // Strips the "Med: " prefix and the "(geen derde)" marker
                                         // from the short description before printing.
@@ -265,12 +251,12 @@ namespace Cydetec.His.Data {
 
                                         // Extended free lines are printed with their full text
                                         // exactly as stored.
-                                        if (lDeelcontactRegels[i].isUitgebreideVrijeRegel) {
-                                            s = lDeelcontactRegels[i].UitgebreideVrijeRegel.Tekst;
+                                        if (lDeelcontactRegels.Item(i).isUitgebreideVrijeRegel) {
+                                            s = lDeelcontactRegels.Item(i).UitgebreideVrijeRegel.Tekst;
                                         }
 
                                         // Output format is date, tab, SOEP code, tab, text, CRLF.
-                                        Result += Datum.DutchDate(lDeelcontactRegels[i].DatumInvoer) + "\t" + lDeelcontactRegels[i].SOEP + "\t" + s + "\r\n";
+                                        Result += Datum.DutchDate(lDeelcontactRegels.Item(i).DatumInvoer) + "\t" + lDeelcontactRegels.Item(i).SOEP + "\t" + s + "\r\n";
 
                                         AantalGetoond += 1;
                                     }

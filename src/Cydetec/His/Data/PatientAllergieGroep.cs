@@ -2,10 +2,8 @@ using System;
 using Microsoft.VisualBasic;
 using Cydetec.Data.Shared;
 using Cydetec.Data.Client;
-using Cydetec.Data.XTR.ObjectMailer;
 
 using Cydetec.ZMQ;
-using Cydetec.Data.XTR;
 namespace Cydetec.His.Data
 {
 	public class PatientAllergieGroep : PatientAllergie

@@ -4,7 +4,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using OBRIFEN;
 using OBRIFEN.Protocollen;
-using Cydetec.Data.Pretty;
+using Datum = Cydetec.UI.Datum;
 using Cydetec.Data.Shared;
 
 namespace Cydetec.His.Data
@@ -235,7 +235,7 @@ namespace Cydetec.His.Data
 				modHisObjectManager.HisObjectsMgr.RefreshSetMedicatieProfiel();
 				mprofs = modHisObjectManager.HisObjectsMgr.SetMedicatieProfiel("PatientId:" + Id, false);
 			}
-			return mprofs[0];
+			return mprofs.Item(0);
 		}
 
 		public string MedicatieAsString()
@@ -246,7 +246,7 @@ namespace Cydetec.His.Data
 			int loopTo = MedicatieProfiel().__lijstMedicatieProfielRegel.Count - 1;
 			for (int i = 0; i <= loopTo; i++)
 			{
-				MedicatieProfielRegel mp = MedicatieProfiel().__lijstMedicatieProfielRegel[i];
+				MedicatieProfielRegel mp = MedicatieProfiel().__lijstMedicatieProfielRegel.Item(i);
 				// A line is included when it is chronic, or when its end date or its control end
 				// date is today or later. The | operators evaluate all three conditions.
 				if (mp.ProfielRegelType == ("Chronisch") | mp.EindDatum.CompareTo(DateAndTime.Now) >= 0 | mp.MedicatieControleEinddatum.CompareTo(DateAndTime.Now) >= 0)
@@ -487,7 +487,7 @@ namespace Cydetec.His.Data
 
             public int Compare(Medicatie x, Medicatie y)
 			{
-			    return (x.Deelcontactregel.DatumInvoer).CompareTo((y.Deelcontactregel.DatumInvoer));
+			    return (x.DeelcontactRegel().DatumInvoer).CompareTo((y.DeelcontactRegel().DatumInvoer));
 			}
             #endregion IComparer<Medicatie> Members
         }
@@ -558,7 +558,7 @@ namespace Cydetec.His.Data
 				}
 			   
                 // testOutput is built for every prescription but never returned.
-                testOutput += Cydetec.Data.Pretty.Datum.DutchDate(med.DatumInvoer) + "tot" + Cydetec.Data.Pretty.Datum.DutchDate(med.Einddatum) + "\r\n";
+                testOutput += Cydetec.UI.Datum.DutchDate(med.DatumInvoer) + "tot" + Cydetec.UI.Datum.DutchDate(med.Einddatum) + "\r\n";
 
 				if (Gefonde)
                     testOutput += "Gefonde!" + "\r\n";
@@ -701,7 +701,7 @@ namespace Cydetec.His.Data
 			
             if (labs.Count == 0)
 				return null;
-			return labs[0];
+			return labs.Item(0);
 		}
 
 		public List<OBRIFEN.enumHis_PatientKenmerk> AdministratievePatientkenmerken()

@@ -7,7 +7,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using HIS = Cydetec.His.Data;
 using System.Web;
 using Cydetec.Data.Client;
-using Cydetec.Data.Pretty;
+using Datum = Cydetec.UI.Datum;
 using Cydetec.Data.Shared;
 using OBRIFEN;
 

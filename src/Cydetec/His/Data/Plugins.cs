@@ -6,8 +6,8 @@ namespace Cydetec.His.Data
 	using Cydetec.Data.DBMutations.Exchange;
 	using Cydetec.Framework.LinqEmu;
 	using Cydetec.His;
-	using Cydetec.His.Data.Exceptions;
 	using Cydetec.IO;
+	using Serializer = Cydetec.IO.Serializer;
 	using Cydetec.ZMQCommander;
 	using System.Web;
 
@@ -76,7 +76,7 @@ namespace Cydetec.His.Data
 				var S = modHisObjectManager.HisObjectsMgr.SetPraktijkInstellingBig(Q);
 				if (S.Count == 0)
 					throw new Exception("Plugin " + Naam + " niet gevonden in de database");
-				S[0].Delete();
+				S.Item(0).Delete();
 				// Both setting caches are cleared so later queries see the deletion.
 				modHisObjectManager.HisObjectsMgr.ClearCacheSetPraktijkInstelling();
 				modHisObjectManager.HisObjectsMgr.ClearCacheSetPraktijkInstellingBig();
@@ -136,7 +136,7 @@ namespace Cydetec.His.Data
 				InstDef.Store();
 			}
 			else
-				InstDef = SIDef[0];
+				InstDef = SIDef.Item(0);
 			modHisObjectManager.HisObjectsMgr.ClearCacheSetInstellingDefinitie();
 			string Q = "praktijkinstelling:(instellingdefinitieid:" + InstDef.Id;
 			Q += " settingvalue:\"" + HttpUtility.HtmlEncode(Plugin.Identifier) + "\"";
@@ -161,9 +161,9 @@ namespace Cydetec.His.Data
 			}
 			else
 			{
-				PSB[0].MemoValue = Serializer.SerializeToString(Plugin);
-				PSB[0].Changed();
-				PSB[0].Store();
+				PSB.Item(0).MemoValue = Serializer.SerializeToString(Plugin);
+				PSB.Item(0).Changed();
+				PSB.Item(0).Store();
 			}
 			modHisObjectManager.HisObjectsMgr.ClearCacheSetPraktijkInstelling();
 			modHisObjectManager.HisObjectsMgr.ClearCacheSetPraktijkInstellingBig();
@@ -190,14 +190,14 @@ namespace Cydetec.His.Data
 			Q += " AND PraktijkInstelling:SettingValue:\"" + HttpUtility.HtmlEncode(PluginIdentifier) + "\"";
 			var Data = modHisObjectManager.HisObjectsMgr.SetPraktijkInstellingBig(Q);
 			if (Data.Count > 0)
-				Iets.PraktijkInstellingen = Serializer.DeserializeFromString<ListCydetec_Plugin_Instelling>(Data[0].MemoValue);
+				Iets.PraktijkInstellingen = Serializer.DeserializeFromString<ListCydetec_Plugin_Instelling>(Data.Item(0).MemoValue);
 			else
 				Iets.PraktijkInstellingen = new ListCydetec_Plugin_Instelling();
 			Q = "GebruikersInstelling:InstellingDefinitie:CydetecName:PluginSettings" + " AND GebruikersInstelling:LoginUserId:" + modHisObjectManager.LoggedOnUserId;
 			Q += " AND GebruikersInstelling:SettingValue:\"" + HttpUtility.HtmlEncode(PluginIdentifier) + "\"";
 			var Data2 = modHisObjectManager.HisObjectsMgr.SetGebruikersInstellingBig(Q);
 			if (Data2.Count > 0)
-				Iets.GebruikersInstellingen = Serializer.DeserializeFromString< ListCydetec_Plugin_Instelling>(Data2[0].MemoValue);
+				Iets.GebruikersInstellingen = Serializer.DeserializeFromString< ListCydetec_Plugin_Instelling>(Data2.Item(0).MemoValue);
 			else
 				Iets.GebruikersInstellingen = new ListCydetec_Plugin_Instelling();
 			return Iets;

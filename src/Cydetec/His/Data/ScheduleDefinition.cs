@@ -6,13 +6,8 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Net.Security;
 using System.ComponentModel.Design;
 using System.Management;
-using Cydetec.His.Data.Shared;
-using Cydetec.Shared.Utils;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
-using Cydetec.Global.Shared;
-using Cydetec.Security.Client;
-using Cydetec.Shared;
 using Cydetec.His.Data.AgendaManager;
 
 namespace Cydetec.His.Data
@@ -716,7 +711,7 @@ namespace Cydetec.His.Data
                 if (lijstSchedule.Count == 0) {
                     return null;
                 } else {
-                    return (Schedule)lijstSchedule[this.lijstSchedule.Count - 1];
+                    return (Schedule)lijstSchedule.Item(this.lijstSchedule.Count - 1);
                 }
             }
         }
@@ -740,7 +735,7 @@ namespace Cydetec.His.Data
                 if (lijstSchedule.Count == 0) {
                     return null;
                 } else {
-                    return (Schedule)lijstSchedule[0];
+                    return (Schedule)lijstSchedule.Item(0);
                 }
             }
         }

@@ -2,9 +2,8 @@ using System.Collections.Generic;
 
 using Microsoft.VisualBasic;
 using Cydetec.Data.Shared;
-using Cydetec.Data.Client.ClientGlobalModule;
+using static Cydetec.Data.Client.ClientGlobalModule;
 using Cydetec.Data.Client;
-using Cydetec.Data.Shared.Exchange;
 
 using System.Windows.Forms;
 using System.Collections.Generic;

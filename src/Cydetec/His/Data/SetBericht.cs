@@ -1,5 +1,4 @@
 using Cydetec.Data.Client;
-using static Cydetec.Data.Client.Global;
 using static Cydetec.His.Data.modHisObjectManager;
 
 namespace Cydetec.His.Data

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Microsoft.VisualBasic.CompilerServices;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
-using Cydetec.Data.DotNetClientTools;
 
 namespace Cydetec.His.Data
 {

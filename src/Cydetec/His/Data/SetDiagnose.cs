@@ -4,10 +4,7 @@ using Cydetec.Data.Shared;
 using Cydetec.Framework;
 using Cydetec.His.Data;
 using Cydetec.His.Data.AgendaManager;
-using Cydetec.ZMQ.Common;
-using Cydetec.ZMQ.Common.ZMQSockets;
 using OBRIFEN;
-using Cydetec.Data.TepmCllIntAL;
 
 namespace Cydetec.His.Data
 {

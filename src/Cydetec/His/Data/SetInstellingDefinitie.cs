@@ -18,7 +18,7 @@ public class SetInstellingDefinitie : ObjectSet
 
 	public override object CreateItem(int Id)
 	{
-		return Data.Client.modHisObjectManager.HisObjectsMgr.InstellingDefinitie(Id);
+		return modHisObjectManager.HisObjectsMgr.InstellingDefinitie(Id);
 	}
 
 	public InstellingDefinitie Item(int index)

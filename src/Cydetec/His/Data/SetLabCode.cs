@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.ClientWinUI2;
 using Cydetec.Data.Shared;
 
 namespace Cydetec.His.Data

@@ -3,7 +3,6 @@ using static Microsoft.VisualBasic.CompilerServices.Operators;
 using static Microsoft.VisualBasic.CompilerServices.Conversions;
 using Cydetec.Data.Shared;
 using System.Collections.Generic;
-using static Cydetec.Data.Client.Global;
 
 namespace Cydetec.His.Data
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using GlobalStuff = Cydetec.Data.Client.ClientGlobalModule;
 using Cydetec.Data.Shared;
 using Cydetec.Data.Client;
-using modHisObjectManager = Cydetec.His.Data.HisClientGlobalModule;
 
 namespace Cydetec.His.Data
 {

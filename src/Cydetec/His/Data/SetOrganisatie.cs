@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Cydetec.Data.Client;
-using modHisObjectManager = Cydetec.His.Data.ClientGlobalModule;
 
 namespace Cydetec.His.Data
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.His.Global;
 
 namespace Cydetec.His.Data
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using Cydetec.Data.Client;
-using Cydetec.Data.DBMutations.MutationBase;
 using Cydetec.Data.Shared;
 
 namespace Cydetec.His.Data

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using HTTP_Clients;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
 
-using Cydetec.Tools.Generics;
 
 namespace Cydetec.His.Data
 {

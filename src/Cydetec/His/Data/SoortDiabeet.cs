@@ -1,6 +1,3 @@
-using Cydetec.Data.PRM;
-using Cydetec.Data.Framework;
-using Framework = Cydetec.Data.Framework;
 
 namespace Cydetec.His.Data
 {

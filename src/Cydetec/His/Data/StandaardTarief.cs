@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using Cydetec.Data;
 using Cydetec.Data.Client;
-using Cydetec.Data.Entities;
-using Cydetec.Data.Objects;
 using System.Web;
 
 using Microsoft.VisualBasic;

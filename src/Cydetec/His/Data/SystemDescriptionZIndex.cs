@@ -38,7 +38,7 @@ namespace Cydetec.His.Data
 			SystemName = "ZIndex";
 			// The database name comes from the startup connection settings keyed by "ZIndex", so
 			// that entry must be present before this class is constructed.
-			DatabaseName = Cydetec.Data.Server.StartupParameters.Current.DBConnectionInfos[SystemName].DBName;
+			DatabaseName = StartupParameters.Current.DBConnectionInfos[SystemName].DBName;
 			
 			#region "MemoCode"
 			// MemoCode is declared as the target of MUSTHAVE links from the product and name

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Web;
 using Cydetec.Data.Client;
 using static Cydetec.Data.Client.ClientGlobalModule;
-using static Cydetec.Data.Client.DbSvcManager;
-using static Cydetec.Data.Client.Global;
 using static Cydetec.His.Data.modHisObjectManager;
 
 

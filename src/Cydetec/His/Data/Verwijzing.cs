@@ -6,7 +6,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Web;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
-using Cydetec.Data.Pretty;
+using Datum = Cydetec.UI.Datum;
 
 namespace Cydetec.His.Data
 {
@@ -919,7 +919,7 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override string DisplayText()
 		{
-			return Cydetec.Data.Pretty.Datum.DutchDate(DatumInvoer) + " " + SoortVerwijzingMemoCode + " " + Samenvatting + ".";
+			return Cydetec.UI.Datum.DutchDate(DatumInvoer) + " " + SoortVerwijzingMemoCode + " " + Samenvatting + ".";
 		}
 
 		/// <summary>

@@ -462,7 +462,7 @@ namespace Cydetec.His.Data
         /// </summary>
         protected override bool RecLoad(int Id, ref List<object[]> XMLResults, ref int StatusCode, ref string StatusString)
         {
-            base.GlobalStuff.SvcZindex().QuickDoVoorschrijfProductQuery(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref XMLResults, "ID:" + Conversions.ToString(Id), this.OrderBy, this.Options, false);
+            GlobalStuff.SvcZindex().QuickDoVoorschrijfProductQuery(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref XMLResults, "ID:" + Conversions.ToString(Id), this.OrderBy, this.Options, false);
             return (StatusCode == 0);
         }
 
@@ -471,7 +471,7 @@ namespace Cydetec.His.Data
         /// </summary>
         protected override bool Remove(int Id, ref int StatusCode, ref string StatusString)
         {
-            base.GlobalStuff.SvcZindex().DelVoorschrijfProduct(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id);
+            GlobalStuff.SvcZindex().DelVoorschrijfProduct(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id);
             return (StatusCode == 0);
         }
 
@@ -492,7 +492,7 @@ namespace Cydetec.His.Data
         /// </summary>
         protected override bool SaveNew(ref int NewId, ref int NewUid, ref int StatusCode, ref string StatusString)
         {
-            base.GlobalStuff.SvcZindex().AddVoorschrijfProduct(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, this._PRKode, HttpUtility.HtmlEncode(this._ProductOmschrijving), HttpUtility.HtmlEncode(this._EtiketNaam), this._HeeftHandelsproduct, this._GPKode, HttpUtility.HtmlEncode(this._ProfielOmschrijving), this._GeenDoseringNodig, this._nmnr, this._DoseringControleNodig, this._BevatVergift, HttpUtility.HtmlEncode(this._ATC), HttpUtility.HtmlEncode(this._ZoekTekst), this._IsOpiaat, this._MemoCodeId, this._GeneriekProductId, this._ClassificatieId, this._WerkzameSamenstellingId, this._ToedieningswegId);
+            GlobalStuff.SvcZindex().AddVoorschrijfProduct(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, this._PRKode, HttpUtility.HtmlEncode(this._ProductOmschrijving), HttpUtility.HtmlEncode(this._EtiketNaam), this._HeeftHandelsproduct, this._GPKode, HttpUtility.HtmlEncode(this._ProfielOmschrijving), this._GeenDoseringNodig, this._nmnr, this._DoseringControleNodig, this._BevatVergift, HttpUtility.HtmlEncode(this._ATC), HttpUtility.HtmlEncode(this._ZoekTekst), this._IsOpiaat, this._MemoCodeId, this._GeneriekProductId, this._ClassificatieId, this._WerkzameSamenstellingId, this._ToedieningswegId);
             return (StatusCode == 0);
         }
 
@@ -503,7 +503,7 @@ namespace Cydetec.His.Data
         /// </summary>
         protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
         {
-            genZIndex genZIndex = base.GlobalStuff.SvcZindex();
+            genZIndex genZIndex = GlobalStuff.SvcZindex();
             string SessionId = BaseGlobal.SessionId;
             bool IsActive = this.isActive;
             DateTime MutatieDatum = this.MutatieDatum;

@@ -5,7 +5,6 @@ namespace Cydetec.His.Data
     using System.Runtime.CompilerServices;
     using System.Threading;
     using Cydetec.Data.Client;
-    using Cydetec.His.Data.HelperClasses.zIndex;
     using Cydetec.ZMQCommander;
 
     public partial class ZIndexCydetecObjectManager : baseCydetecObjectManager

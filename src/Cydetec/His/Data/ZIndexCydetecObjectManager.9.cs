@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Cydetec.Data.Client;
-using Cydetec.Data.Workengine;
 using Cydetec.Data;
 
 namespace Cydetec.His.Data

@@ -194,7 +194,7 @@ namespace Cydetec.His.Data
                 {
                     return null;
                 }
-                return lijstPatient[lijstPatient.Count - 1];
+                return lijstPatient.Item(lijstPatient.Count - 1);
             }
         }
         public Boolean hasPatient { get { return lijstPatient.Count > 0; } }
@@ -206,7 +206,7 @@ namespace Cydetec.His.Data
                 {
                     return null;
                 }
-                return lijstPatient[0];
+                return lijstPatient.Item(0);
             }
         }
         /// <summary>
@@ -227,7 +227,7 @@ namespace Cydetec.His.Data
                 {
                     return null;
                 }
-                return lijstVoorschrijverMedicatie[lijstVoorschrijverMedicatie.Count - 1];
+                return lijstVoorschrijverMedicatie.Item(lijstVoorschrijverMedicatie.Count - 1);
             }
         }
         public Boolean hasVoorschrijverMedicatie { get { return lijstVoorschrijverMedicatie.Count > 0; } }
@@ -239,7 +239,7 @@ namespace Cydetec.His.Data
                 {
                     return null;
                 }
-                return lijstVoorschrijverMedicatie[0];
+                return lijstVoorschrijverMedicatie.Item(0);
             }
         }
         public void AddMedewerker(Medewerker Medewerker)
@@ -256,7 +256,7 @@ namespace Cydetec.His.Data
                 {
                     return null;
                 }
-                return lijstMedewerker[lijstMedewerker.Count - 1];
+                return lijstMedewerker.Item(lijstMedewerker.Count - 1);
             }
         }
         public Boolean hasMedewerker { get { return lijstMedewerker.Count > 0; } }
@@ -268,7 +268,7 @@ namespace Cydetec.His.Data
                 {
                     return null;
                 }
-                return lijstMedewerker[0];
+                return lijstMedewerker.Item(0);
             }
         }
         public void AddDerde(Derde Derde)
@@ -285,7 +285,7 @@ namespace Cydetec.His.Data
                 {
                     return null;
                 }
-                return lijstDerde[lijstDerde.Count - 1];
+                return lijstDerde.Item(lijstDerde.Count - 1);
             }
         }
         public Boolean hasDerde { get { return lijstDerde.Count > 0; } }
@@ -297,7 +297,7 @@ namespace Cydetec.His.Data
                 {
                     return null;
                 }
-                return lijstDerde[0];
+                return lijstDerde.Item(0);
             }
         }
         /// <summary>
@@ -317,7 +317,7 @@ namespace Cydetec.His.Data
                 {
                     return null;
                 }
-                return lijstGoedkeurderDeelcontactRegel[lijstGoedkeurderDeelcontactRegel.Count - 1];
+                return lijstGoedkeurderDeelcontactRegel.Item(lijstGoedkeurderDeelcontactRegel.Count - 1);
             }
         }
         public Boolean hasGoedkeurderDeelcontactRegel { get { return lijstGoedkeurderDeelcontactRegel.Count > 0; } }
@@ -329,7 +329,7 @@ namespace Cydetec.His.Data
                 {
                     return null;
                 }
-                return lijstGoedkeurderDeelcontactRegel[0];
+                return lijstGoedkeurderDeelcontactRegel.Item(0);
             }
         }
         /// <summary>
@@ -350,7 +350,7 @@ namespace Cydetec.His.Data
                 {
                     return null;
                 }
-                return lijstOntvangerZorgverlenerFinancieelRegel[lijstOntvangerZorgverlenerFinancieelRegel.Count - 1];
+                return lijstOntvangerZorgverlenerFinancieelRegel.Item(lijstOntvangerZorgverlenerFinancieelRegel.Count - 1);
             }
         }
         public Boolean hasOntvangerZorgverlenerFinancieelRegel { get { return lijstOntvangerZorgverlenerFinancieelRegel.Count > 0; } }
@@ -362,7 +362,7 @@ namespace Cydetec.His.Data
                 {
                     return null;
                 }
-                return lijstOntvangerZorgverlenerFinancieelRegel[0];
+                return lijstOntvangerZorgverlenerFinancieelRegel.Item(0);
             }
         }
 
@@ -532,7 +532,7 @@ namespace Cydetec.His.Data
             SetZorgverlener Sz = modHisObjectManager.HisObjectsMgr.SetZorgverlener("CydetecName:" + name, "id desc", "top 1");
             if (Sz.Count > 0)
             {
-                return Sz[0];
+                return Sz.Item(0);
             }
             Zorgverlener Z = new Zorgverlener();
             Z.Empty();
@@ -555,7 +555,7 @@ namespace Cydetec.His.Data
             {
                 // Indexing an empty staff set is expected to throw here, which sends control to
                 // the catch branch.
-                Medewerker M = lijstMedewerker[0];
+                Medewerker M = lijstMedewerker.Item(0);
                 R.Naam = M.OBRIFEN_Naam();
                 if (M.isArts)
                 {
@@ -591,11 +591,11 @@ namespace Cydetec.His.Data
         {
             if (lijstDerde.Count > 0)
             {
-                return AGB + " " + lijstDerde[0].DisplayText();
+                return AGB + " " + lijstDerde.Item(0).DisplayText();
             }
             else if (lijstMedewerker.Count > 0)
             {
-                return AGB + " " + lijstMedewerker[0].DisplayText();
+                return AGB + " " + lijstMedewerker.Item(0).DisplayText();
             }
             else
             {

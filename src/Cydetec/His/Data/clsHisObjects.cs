@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Cydetec.Data.Client;
-using Cydetec.Data.Client.ClientGlobalModule;
+using static Cydetec.Data.Client.ClientGlobalModule;
 
 namespace Cydetec.His.Data
 {

@@ -20,7 +20,9 @@ namespace Cydetec.His.Data {
         }
         static genCydetecObjectmailer() {
             DBName = "CydetecObjectmailer";
-            ConnectionString = StartupParameters.Current.DBConnectionInfos[DBName].ConnectionString;
+            // The mailer objects live in the TM database (SystemDescriptionCydetecObjectmailer), whose
+            // connection entry is "TM"; no "CydetecObjectmailer" entry is ever made.
+            ConnectionString = StartupParameters.Current.DBConnectionInfos["TM"].ConnectionString;
         }
         public static System.Collections.Generic.IEnumerable<System.Data.IDataReader> RunQueryDbNameFast(string ignoreDBName, string ignoreSessionsId, string Query) {
             System.Collections.Generic.IEnumerable<System.Data.IDataReader> RunQueryDbNameFast;

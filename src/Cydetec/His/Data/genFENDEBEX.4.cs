@@ -18,7 +18,7 @@ namespace Cydetec.His.Data
             // TargetId is concatenated as a plain integer, while the text fields go through DQ.
             // Keep that split when adding a field, or the comma-joined argument list sent to the
             // procedure changes shape.
-            QR = this.RunProcedureDbNameFast("FENDEBEX", "EditTypeHuisvestingItem", SessionId, TargetId + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            QR = RunProcedureDbNameFast("FENDEBEX", "EditTypeHuisvestingItem", SessionId, TargetId + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
             TR.LoadFromFast(QR, true);
             // The edit reply carries no rows the caller needs, so the XML output of AnswerFast is
             // received into a local and discarded.
@@ -59,7 +59,7 @@ namespace Cydetec.His.Data
 			QueryResult QR;
 			// The three text fields are sent in the order Code, Omschrijving, MemoCode, and the
 			// stored procedure must expect exactly that order.
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "AddCodeOpleidingItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+			QR = RunProcedureDbNameFast("FENDEBEX", "AddCodeOpleidingItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             // AnswerAdd, not AnswerFast, is used here because an add must also return the new id
@@ -78,7 +78,7 @@ namespace Cydetec.His.Data
 			QueryResult QR;
 			// Id is sent with ToString here, while merge uses dbInteger. Keep each method's
 			// existing formatting when editing.
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "DelCodeOpleidingItem", SessionId, Id.ToString());
+			QR = RunProcedureDbNameFast("FENDEBEX", "DelCodeOpleidingItem", SessionId, Id.ToString());
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerFast(ref StatusCode, ref StatusString, ref DummyXMLResults);
@@ -97,7 +97,7 @@ namespace Cydetec.His.Data
 			QueryResult QR;
 			// Obj1Id and Obj2Id go to the procedure in that order, so swapping them changes which
 			// record the procedure is given first.
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "MergeCodeOpleiding", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+			QR = RunProcedureDbNameFast("FENDEBEX", "MergeCodeOpleiding", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             // This starts at 0, so a success result depends on AnswerFast overwriting it with the
@@ -120,7 +120,7 @@ namespace Cydetec.His.Data
 			// The argument order here (Active, date, user, Uid, then the fields) must match the
 			// parameter order of AddExportCodeOpleidingItem, because the arguments are sent as one
 			// comma-joined string.
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "AddExportCodeOpleidingItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+			QR = RunProcedureDbNameFast("FENDEBEX", "AddExportCodeOpleidingItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
             TR.LoadFromFast(QR, true);
             string XMLResults = "";
             // Unlike the plain add, this reads the new uid back into the caller's own Uid variable
@@ -138,7 +138,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "EditCodeOpleidingItem", SessionId, TargetId + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+			QR = RunProcedureDbNameFast("FENDEBEX", "EditCodeOpleidingItem", SessionId, TargetId + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerFast(ref StatusCode, ref StatusString, ref DummyXMLResults);
@@ -170,7 +170,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "AddICPCItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving));
+			QR = RunProcedureDbNameFast("FENDEBEX", "AddICPCItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref DummyXMLResults);
@@ -181,7 +181,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "DelICPCItem", SessionId, Id.ToString());
+			QR = RunProcedureDbNameFast("FENDEBEX", "DelICPCItem", SessionId, Id.ToString());
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerFast(ref StatusCode, ref StatusString, ref DummyXMLResults);
@@ -194,7 +194,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "MergeICPC", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+			QR = RunProcedureDbNameFast("FENDEBEX", "MergeICPC", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             int OutStatusCode = 0;
@@ -209,7 +209,7 @@ namespace Cydetec.His.Data
 			QueryResult QR;
 			// ICPC import sends six values: the four mutation fields, then Code and Omschrijving.
 			// There is no MemoCode.
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "AddExportICPCItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving));
+			QR = RunProcedureDbNameFast("FENDEBEX", "AddExportICPCItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving));
             TR.LoadFromFast(QR, true);
             string XMLResults = "";
             TR.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref XMLResults);
@@ -223,7 +223,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "EditICPCItem", SessionId, TargetId + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving));
+			QR = RunProcedureDbNameFast("FENDEBEX", "EditICPCItem", SessionId, TargetId + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerFast(ref StatusCode, ref StatusString, ref DummyXMLResults);
@@ -255,7 +255,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "AddLabCodeItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+			QR = RunProcedureDbNameFast("FENDEBEX", "AddLabCodeItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref DummyXMLResults);
@@ -266,7 +266,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "DelLabCodeItem", SessionId, Id.ToString());
+			QR = RunProcedureDbNameFast("FENDEBEX", "DelLabCodeItem", SessionId, Id.ToString());
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerFast(ref StatusCode, ref StatusString, ref DummyXMLResults);
@@ -279,7 +279,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "MergeLabCode", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+			QR = RunProcedureDbNameFast("FENDEBEX", "MergeLabCode", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             int OutStatusCode = 0;
@@ -292,7 +292,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "AddExportLabCodeItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+			QR = RunProcedureDbNameFast("FENDEBEX", "AddExportLabCodeItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
             TR.LoadFromFast(QR, true);
             string XMLResults = "";
             TR.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref XMLResults);
@@ -306,7 +306,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "EditLabCodeItem", SessionId, TargetId + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+			QR = RunProcedureDbNameFast("FENDEBEX", "EditLabCodeItem", SessionId, TargetId + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerFast(ref StatusCode, ref StatusString, ref DummyXMLResults);
@@ -339,7 +339,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "AddAanduidingNaamgebruikItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+			QR = RunProcedureDbNameFast("FENDEBEX", "AddAanduidingNaamgebruikItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref DummyXMLResults);
@@ -350,7 +350,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "DelAanduidingNaamgebruikItem", SessionId, Id.ToString());
+			QR = RunProcedureDbNameFast("FENDEBEX", "DelAanduidingNaamgebruikItem", SessionId, Id.ToString());
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerFast(ref StatusCode, ref StatusString, ref DummyXMLResults);
@@ -363,7 +363,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "MergeAanduidingNaamgebruik", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+			QR = RunProcedureDbNameFast("FENDEBEX", "MergeAanduidingNaamgebruik", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             int OutStatusCode = 0;
@@ -376,7 +376,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "AddExportAanduidingNaamgebruikItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+			QR = RunProcedureDbNameFast("FENDEBEX", "AddExportAanduidingNaamgebruikItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
             TR.LoadFromFast(QR, true);
             string XMLResults = "";
             TR.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref XMLResults);
@@ -390,7 +390,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
             QueryResult QR;
-            QR = this.RunProcedureDbNameFast("FENDEBEX", "EditAanduidingNaamgebruikItem", SessionId, TargetId + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            QR = RunProcedureDbNameFast("FENDEBEX", "EditAanduidingNaamgebruikItem", SessionId, TargetId + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerFast(ref StatusCode, ref StatusString, ref DummyXMLResults);
@@ -424,7 +424,7 @@ namespace Cydetec.His.Data
             TR = new CydetecReply();
 			QueryResult QR;
 			// MemoCode comes first here, unlike the other tables where Code comes first.
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "AddAangifteplichtigeInfectieziekteItem", SessionId, modSvcBase.DQ(MemoCode) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(Categorie) + "," + modSvcBase.DQ(ICPCode));
+			QR = RunProcedureDbNameFast("FENDEBEX", "AddAangifteplichtigeInfectieziekteItem", SessionId, modSvcBase.DQ(MemoCode) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(Categorie) + "," + modSvcBase.DQ(ICPCode));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref DummyXMLResults);
@@ -435,7 +435,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "DelAangifteplichtigeInfectieziekteItem", SessionId, Id.ToString());
+			QR = RunProcedureDbNameFast("FENDEBEX", "DelAangifteplichtigeInfectieziekteItem", SessionId, Id.ToString());
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerFast(ref StatusCode, ref StatusString, ref DummyXMLResults);
@@ -448,7 +448,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "MergeAangifteplichtigeInfectieziekte", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+			QR = RunProcedureDbNameFast("FENDEBEX", "MergeAangifteplichtigeInfectieziekte", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             int OutStatusCode = 0;
@@ -463,7 +463,7 @@ namespace Cydetec.His.Data
 			QueryResult QR;
 			// The import sends the four mutation fields, then the four data fields in the same
 			// order as the plain add.
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "AddExportAangifteplichtigeInfectieziekteItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(MemoCode) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(Categorie) + "," + modSvcBase.DQ(ICPCode));
+			QR = RunProcedureDbNameFast("FENDEBEX", "AddExportAangifteplichtigeInfectieziekteItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(MemoCode) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(Categorie) + "," + modSvcBase.DQ(ICPCode));
             TR.LoadFromFast(QR, true);
             string XMLResults = "";
             TR.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref XMLResults);
@@ -478,7 +478,7 @@ namespace Cydetec.His.Data
             TR = new CydetecReply();
             QueryResult QR;
             // The edit uses the same field order as the add, with TargetId in front.
-            QR = this.RunProcedureDbNameFast("FENDEBEX", "EditAangifteplichtigeInfectieziekteItem", SessionId, TargetId + "," + modSvcBase.DQ(MemoCode) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(Categorie) + "," + modSvcBase.DQ(ICPCode));
+            QR = RunProcedureDbNameFast("FENDEBEX", "EditAangifteplichtigeInfectieziekteItem", SessionId, TargetId + "," + modSvcBase.DQ(MemoCode) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(Categorie) + "," + modSvcBase.DQ(ICPCode));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerFast(ref StatusCode, ref StatusString, ref DummyXMLResults);
@@ -511,7 +511,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "AddFamilieRelatieItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+			QR = RunProcedureDbNameFast("FENDEBEX", "AddFamilieRelatieItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref DummyXMLResults);
@@ -522,7 +522,7 @@ namespace Cydetec.His.Data
             CydetecReply TR;
             TR = new CydetecReply();
 			QueryResult QR;
-			QR = this.RunProcedureDbNameFast("FENDEBEX", "DelFamilieRelatieItem", SessionId, Id.ToString());
+			QR = RunProcedureDbNameFast("FENDEBEX", "DelFamilieRelatieItem", SessionId, Id.ToString());
             TR.LoadFromFast(QR, true);
             string DummyXMLResults = "";
             TR.AnswerFast(ref StatusCode, ref StatusString, ref DummyXMLResults);

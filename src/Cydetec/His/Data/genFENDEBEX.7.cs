@@ -16,7 +16,7 @@ namespace Cydetec.His.Data
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
 
 			// Call the query
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "AddExportTijdseenhedenItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "AddExportTijdseenhedenItem", SessionId,
 				 modSvcBase.dbBoolean(Active) + "," +
 				modSvcBase.dbDate(MutatieDatum, false) + "," +
 				modSvcBase.dbInteger(MutatieUser) + "," +
@@ -42,7 +42,7 @@ namespace Cydetec.His.Data
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
 
 			// Call the query
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "EditTijdseenhedenItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "EditTijdseenhedenItem", SessionId,
 				 Convert.ToString(TargetId) + "," +
 				modSvcBase.DQ(Nummer) + "," +
 				modSvcBase.DQ(Code) + "," +
@@ -73,7 +73,7 @@ namespace Cydetec.His.Data
 		public void AddTitulatuur(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Code, string MemoCode, string Omschrijving, string Field4)
 		{
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "AddTitulatuurItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "AddTitulatuurItem", SessionId,
 				modSvcBase.DQ(Code) + "," +
 				modSvcBase.DQ(MemoCode) + "," +
 				modSvcBase.DQ(Omschrijving) + "," +
@@ -86,7 +86,7 @@ namespace Cydetec.His.Data
 		public void DelTitulatuur(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "DelTitulatuurItem", SessionId, Convert.ToString(Id));
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "DelTitulatuurItem", SessionId, Convert.ToString(Id));
 			reply.LoadFromFast(queryResult, true);
 			string logicalKey = "";
 			reply.AnswerFast(ref StatusCode, ref StatusString, ref logicalKey);
@@ -96,7 +96,7 @@ namespace Cydetec.His.Data
 		{
 			string statusString = "";
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "MergeTitulatuur", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "MergeTitulatuur", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
 			reply.LoadFromFast(queryResult, true);
 			string logicalKey = "";
 
@@ -111,7 +111,7 @@ namespace Cydetec.His.Data
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
 
 			// Call the query
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "AddExportTitulatuurItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "AddExportTitulatuurItem", SessionId,
 				 modSvcBase.dbBoolean(Active) + "," +
 				modSvcBase.dbDate(MutatieDatum, false) + "," +
 				modSvcBase.dbInteger(MutatieUser) + "," +
@@ -137,7 +137,7 @@ namespace Cydetec.His.Data
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
 
 			// Call the query
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "EditTitulatuurItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "EditTitulatuurItem", SessionId,
 				 Convert.ToString(TargetId) + "," +
 				modSvcBase.DQ(Code) + "," +
 				modSvcBase.DQ(MemoCode) + "," +
@@ -168,7 +168,7 @@ namespace Cydetec.His.Data
 		public void AddPatientBrief(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string BriefNummer, string BriefBody, string BriefTitel)
 		{
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "AddPatientBriefItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "AddPatientBriefItem", SessionId,
 				modSvcBase.DQ(BriefNummer) + "," +
 				modSvcBase.DQ(BriefBody) + "," +
 				modSvcBase.DQ(BriefTitel));
@@ -180,7 +180,7 @@ namespace Cydetec.His.Data
 		public void DelPatientBrief(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "DelPatientBriefItem", SessionId, Convert.ToString(Id));
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "DelPatientBriefItem", SessionId, Convert.ToString(Id));
 			reply.LoadFromFast(queryResult, true);
 			string logicalKey = "";
 			reply.AnswerFast(ref StatusCode, ref StatusString, ref logicalKey);
@@ -190,7 +190,7 @@ namespace Cydetec.His.Data
 		{
 			string statusString = "";
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "MergePatientBrief", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "MergePatientBrief", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
 			reply.LoadFromFast(queryResult, true);
 			string logicalKey = "";
 
@@ -205,7 +205,7 @@ namespace Cydetec.His.Data
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
 
 			// Call the query
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "AddExportPatientBriefItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "AddExportPatientBriefItem", SessionId,
 				 modSvcBase.dbBoolean(Active) + "," +
 				modSvcBase.dbDate(MutatieDatum, false) + "," +
 				modSvcBase.dbInteger(MutatieUser) + "," +
@@ -230,7 +230,7 @@ namespace Cydetec.His.Data
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
 
 			// Call the query
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "EditPatientBriefItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "EditPatientBriefItem", SessionId,
 				 Convert.ToString(TargetId) + "," +
 				modSvcBase.DQ(BriefNummer) + "," +
 				modSvcBase.DQ(BriefBody) + "," +
@@ -260,7 +260,7 @@ namespace Cydetec.His.Data
 		public void AddICPCPatientBrief(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string ICPC, string BriefNummer)
 		{
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "AddICPCPatientBriefItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "AddICPCPatientBriefItem", SessionId,
 				modSvcBase.DQ(ICPC) + "," +
 				modSvcBase.DQ(BriefNummer));
 			reply.LoadFromFast(queryResult, true);
@@ -271,7 +271,7 @@ namespace Cydetec.His.Data
 		public void DelICPCPatientBrief(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "DelICPCPatientBriefItem", SessionId, Convert.ToString(Id));
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "DelICPCPatientBriefItem", SessionId, Convert.ToString(Id));
 			reply.LoadFromFast(queryResult, true);
 			string logicalKey = "";
 			reply.AnswerFast(ref StatusCode, ref StatusString, ref logicalKey);
@@ -281,7 +281,7 @@ namespace Cydetec.His.Data
 		{
 			string statusString = "";
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "MergeICPCPatientBrief", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "MergeICPCPatientBrief", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
 			reply.LoadFromFast(queryResult, true);
 			string logicalKey = "";
 
@@ -296,7 +296,7 @@ namespace Cydetec.His.Data
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
 
 			// Call the query
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "AddExportICPCPatientBriefItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "AddExportICPCPatientBriefItem", SessionId,
 				 modSvcBase.dbBoolean(Active) + "," +
 				modSvcBase.dbDate(MutatieDatum, false) + "," +
 				modSvcBase.dbInteger(MutatieUser) + "," +
@@ -320,7 +320,7 @@ namespace Cydetec.His.Data
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
 
 			// Call the query
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "EditICPCPatientBriefItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "EditICPCPatientBriefItem", SessionId,
 				 Convert.ToString(TargetId) + "," +
 				modSvcBase.DQ(ICPC) + "," +
 				modSvcBase.DQ(BriefNummer));
@@ -349,7 +349,7 @@ namespace Cydetec.His.Data
 		public void AddDoseringConversie(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Omschrijving, string Code)
 		{
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "AddDoseringConversieItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "AddDoseringConversieItem", SessionId,
 				modSvcBase.DQ(Omschrijving) + "," +
 				modSvcBase.DQ(Code));
 			reply.LoadFromFast(queryResult, true);
@@ -360,7 +360,7 @@ namespace Cydetec.His.Data
 		public void DelDoseringConversie(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "DelDoseringConversieItem", SessionId, Convert.ToString(Id));
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "DelDoseringConversieItem", SessionId, Convert.ToString(Id));
 			reply.LoadFromFast(queryResult, true);
 			string logicalKey = "";
 			reply.AnswerFast(ref StatusCode, ref StatusString, ref logicalKey);
@@ -370,7 +370,7 @@ namespace Cydetec.His.Data
 		{
 			string statusString = "";
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "MergeDoseringConversie", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "MergeDoseringConversie", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
 			reply.LoadFromFast(queryResult, true);
 			string logicalKey = "";
 
@@ -385,7 +385,7 @@ namespace Cydetec.His.Data
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
 
 			// Call the query
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "AddExportDoseringConversieItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "AddExportDoseringConversieItem", SessionId,
 				 modSvcBase.dbBoolean(Active) + "," +
 				modSvcBase.dbDate(MutatieDatum, false) + "," +
 				modSvcBase.dbInteger(MutatieUser) + "," +
@@ -409,7 +409,7 @@ namespace Cydetec.His.Data
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
 
 			// Call the query
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "EditDoseringConversieItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "EditDoseringConversieItem", SessionId,
 				 Convert.ToString(TargetId) + "," +
 				modSvcBase.DQ(Omschrijving) + "," +
 				modSvcBase.DQ(Code));
@@ -438,7 +438,7 @@ namespace Cydetec.His.Data
 		public void AddStandaardFunctietoets(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Toets, string Parameters, string Context, string Commando)
 		{
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "AddStandaardFunctietoetsItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "AddStandaardFunctietoetsItem", SessionId,
 				modSvcBase.DQ(Toets) + "," +
 				modSvcBase.DQ(Parameters) + "," +
 				modSvcBase.DQ(Context) + "," +
@@ -451,7 +451,7 @@ namespace Cydetec.His.Data
 		public void DelStandaardFunctietoets(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "DelStandaardFunctietoetsItem", SessionId, Convert.ToString(Id));
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "DelStandaardFunctietoetsItem", SessionId, Convert.ToString(Id));
 			reply.LoadFromFast(queryResult, true);
 			string logicalKey = "";
 			reply.AnswerFast(ref StatusCode, ref StatusString, ref logicalKey);
@@ -461,7 +461,7 @@ namespace Cydetec.His.Data
 		{
 			string statusString = "";
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "MergeStandaardFunctietoets", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "MergeStandaardFunctietoets", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
 			reply.LoadFromFast(queryResult, true);
 			string logicalKey = "";
 
@@ -476,7 +476,7 @@ namespace Cydetec.His.Data
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
 
 			// Call the query
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "AddExportStandaardFunctietoetsItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "AddExportStandaardFunctietoetsItem", SessionId,
 				 modSvcBase.dbBoolean(Active) + "," +
 				modSvcBase.dbDate(MutatieDatum, false) + "," +
 				modSvcBase.dbInteger(MutatieUser) + "," +
@@ -502,7 +502,7 @@ namespace Cydetec.His.Data
 			Cydetec.Data.Server.CydetecReply reply = new Cydetec.Data.Server.CydetecReply();
 
 			// Call the query
-			Cydetec.Data.Server.QueryResult queryResult = this.RunProcedureDbNameFast("FENDEBEX", "EditStandaardFunctietoetsItem", SessionId,
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("FENDEBEX", "EditStandaardFunctietoetsItem", SessionId,
 				 Convert.ToString(TargetId) + "," +
 				modSvcBase.DQ(Toets) + "," +
 				modSvcBase.DQ(Parameters) + "," +

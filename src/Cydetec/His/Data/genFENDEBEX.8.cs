@@ -3,18 +3,9 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.Data.Exchange;
-using Cydetec.Data.Mutation;
-using Cydetec.Data.Mutation.Common.Backup;
-using Cydetec.Data.Query;
 using Cydetec.Data.Server;
 using Cydetec.Data.Shared;
-using Cydetec.Data.Zip;
 using Cydetec.His.Data;
-using Cydetec.Model.Common;
-using Cydetec.Model.Data;
-using Cydetec.Model.Description;
-using Cydetec.Model.Server;
 
 namespace Cydetec.His.Data
 {
@@ -44,7 +35,7 @@ namespace Cydetec.His.Data
 			array[6] = modSvcBase.DQ(GeslachtMemoCode);
 			array[7] = ",";
 			array[8] = modSvcBase.dbBoolean(Overleden);
-			reply.LoadFromFast(this.RunProcedureDbNameFast(dbName, procName, session, string.Concat(array)), true);
+			reply.LoadFromFast(RunProcedureDbNameFast(dbName, procName, session, string.Concat(array)), true);
 			string Answer = "";
 			reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Answer);
 		}
@@ -52,7 +43,7 @@ namespace Cydetec.His.Data
 		public void DelStandaardAanspreekVorm(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			CydetecReply reply = new CydetecReply();
-			reply.LoadFromFast(this.RunProcedureDbNameFast("FENDEBEX", "DelStandaardAanspreekVormItem", SessionId, Conversions.ToString(Id)), true);
+			reply.LoadFromFast(RunProcedureDbNameFast("FENDEBEX", "DelStandaardAanspreekVormItem", SessionId, Conversions.ToString(Id)), true);
 			string Answer = "";
 			reply.AnswerFast(ref StatusCode, ref StatusString, ref Answer);
 		}
@@ -67,7 +58,7 @@ namespace Cydetec.His.Data
 			CydetecReply serverReply = new CydetecReply();
 			// Obj1Id is sent before Obj2Id, and that order decides which record the server keeps,
 			// so callers must not swap them.
-			serverReply.LoadFromFast(this.RunProcedureDbNameFast("FENDEBEX", "MergeStandaardAanspreekVorm", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id)), true);
+			serverReply.LoadFromFast(RunProcedureDbNameFast("FENDEBEX", "MergeStandaardAanspreekVorm", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id)), true);
 			string AnswerXml = "";
 			int StatusCode = 0;
 			serverReply.AnswerFast(ref StatusCode, ref StatusString, ref AnswerXml);
@@ -105,7 +96,7 @@ namespace Cydetec.His.Data
 			array[14] = modSvcBase.DQ(GeslachtMemoCode);
 			array[15] = ",";
 			array[16] = modSvcBase.dbBoolean(Overleden);
-			reply.LoadFromFast(this.RunProcedureDbNameFast(dbName, procName, session, string.Concat(array)), true);
+			reply.LoadFromFast(RunProcedureDbNameFast(dbName, procName, session, string.Concat(array)), true);
 			string Answer = "";
 			// Uid is passed by ref and is overwritten here with the Uid the server reports back.
 			reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref Answer);
@@ -136,7 +127,7 @@ namespace Cydetec.His.Data
 			array[8] = modSvcBase.DQ(GeslachtMemoCode);
 			array[9] = ",";
 			array[10] = modSvcBase.dbBoolean(Overleden);
-			reply.LoadFromFast(this.RunProcedureDbNameFast(dbName, procName, session, string.Concat(array)), true);
+			reply.LoadFromFast(RunProcedureDbNameFast(dbName, procName, session, string.Concat(array)), true);
 			string Answer = "";
 			reply.AnswerFast(ref StatusCode, ref StatusString, ref Answer);
 		}
@@ -163,7 +154,7 @@ namespace Cydetec.His.Data
 		{
 			CydetecReply reply = new CydetecReply();
 			// The Wordt add procedure takes no values, so an empty argument string is sent.
-			reply.LoadFromFast(this.RunProcedureDbNameFast("FENDEBEX", "AddWordtItem", SessionId, ""), true);
+			reply.LoadFromFast(RunProcedureDbNameFast("FENDEBEX", "AddWordtItem", SessionId, ""), true);
 			string Answer = "";
 			reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Answer);
 		}
@@ -171,7 +162,7 @@ namespace Cydetec.His.Data
 		public void DelWordt(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			CydetecReply reply = new CydetecReply();
-			reply.LoadFromFast(this.RunProcedureDbNameFast("FENDEBEX", "DelWordtItem", SessionId, Conversions.ToString(Id)), true);
+			reply.LoadFromFast(RunProcedureDbNameFast("FENDEBEX", "DelWordtItem", SessionId, Conversions.ToString(Id)), true);
 			string Answer = "";
 			reply.AnswerFast(ref StatusCode, ref StatusString, ref Answer);
 		}
@@ -180,7 +171,7 @@ namespace Cydetec.His.Data
 		{
 			string StatusString = "";
 			CydetecReply serverReply = new CydetecReply();
-			serverReply.LoadFromFast(this.RunProcedureDbNameFast("FENDEBEX", "MergeWordt", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id)), true);
+			serverReply.LoadFromFast(RunProcedureDbNameFast("FENDEBEX", "MergeWordt", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id)), true);
 			string AnswerXml = "";
 			int StatusCode = 0;
 			serverReply.AnswerFast(ref StatusCode, ref StatusString, ref AnswerXml);
@@ -202,7 +193,7 @@ namespace Cydetec.His.Data
 			array[4] = modSvcBase.dbInteger(MutatieUser);
 			array[5] = ",";
 			array[6] = modSvcBase.dbInteger(Uid);
-			reply.LoadFromFast(this.RunProcedureDbNameFast(dbName, procName, session, string.Concat(array)), true);
+			reply.LoadFromFast(RunProcedureDbNameFast(dbName, procName, session, string.Concat(array)), true);
 			string Answer = "";
 			reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref Answer);
 			new ResultSet().SetXmlResults(Answer);
@@ -214,7 +205,7 @@ namespace Cydetec.His.Data
 		public void EditWordt(string SessionId, ref int StatusCode, ref string StatusString, int TargetId)
 		{
 			CydetecReply reply = new CydetecReply();
-			reply.LoadFromFast(this.RunProcedureDbNameFast("FENDEBEX", "EditWordtItem", SessionId, Conversions.ToString(TargetId)), true);
+			reply.LoadFromFast(RunProcedureDbNameFast("FENDEBEX", "EditWordtItem", SessionId, Conversions.ToString(TargetId)), true);
 			string Answer = "";
 			reply.AnswerFast(ref StatusCode, ref StatusString, ref Answer);
 		}

@@ -1,7 +1,6 @@
     using System;
     using System.Windows.Forms;
     using System.Collections.Generic;
-    using Cydetec.Data.Gui;
     using System.Data.SqlClient;
     using Cydetec.Data.Server;
     using static Cydetec.Data.Server.modSvcBase;

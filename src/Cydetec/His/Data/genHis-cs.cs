@@ -17,7 +17,7 @@ namespace Cydetec.His.Data
             int MedicatieProfielRegelId, int SnelPatientId)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult dbres = this.RunProcedureDbNameFast(
+            QueryResult dbres = RunProcedureDbNameFast(
                 "His",
                 "AddExportMedicatieItem",
                 SessionId, (dbBoolean(Active) + "," + dbDate(MutatieDatum) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(PRKCode) + "," + DQ(HPKCode) + "," + dbDateTime(Einddatum) + "," + DQ(Etikettekst) + "," + DQ(DoseringCode) + "," + dbInteger(AantalHerhalingen) + "," + DQ(EigenEtiketTekst) + "," + dbInteger(AantalDagen) + "," + DQ(ATCode) + "," + DQ(DoseringTekst) + "," + dbDateTime(MedicatieControleEindDatum) + "," + DQ(OmschrijvingGeneesmiddel) + "," + dbInteger(AantalEenheden) + "," + DQ(Waarschuwingen) + "," + DQ(GPKCode) + "," + DQ(RedenGebruik) + "," + DQ(RedenICPC) + "," + DQ(ToedieningswegCode) + "," + DQ(Voorschrijver) + "," + DQ(BasisEenheidProductCode) + "," + DQ(BasisEenheidProductOmschrijving) + "," + DQ(BasisEenheidProductNummer) + "," + dbInteger(DeelcontactRegelId) + "," + dbInteger(MedewerkerId) + "," + dbInteger(VoorschrijverZorgverlenerId) + "," + dbInteger(ReceptBriefId) + "," + dbInteger(MedicatieProfielRegelId) + "," + dbInteger(SnelPatientId)));
@@ -44,7 +44,7 @@ namespace Cydetec.His.Data
             int PatientId)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult dbres = this.RunProcedureDbNameFast(
+            QueryResult dbres = RunProcedureDbNameFast(
                 "His",
                 "EditMedicatieItem",
                 SessionId, (Convert.ToString(TargetId) + "," + DQ(PRKCode) + "," + DQ(HPKCode) + "," + dbDateTime(Einddatum) + "," + DQ(Etikettekst) + "," + DQ(DoseringCode) + "," + dbInteger(AantalHerhalingen) + "," + DQ(EigenEtiketTekst) + "," + dbInteger(AantalDagen) + "," + DQ(ATCode) + "," + DQ(DoseringTekst) + "," + dbDateTime(MedicatieControleEindDatum) + "," + DQ(OmschrijvingGeneesmiddel) + "," + dbInteger(AantalEenheden) + "," + DQ(Waarschuwingen) + "," + DQ(GPKCode) + "," + DQ(RedenGebruik) + "," + DQ(RedenICPC) + "," + DQ(ToedieningswegCode) + "," + DQ(Voorschrijver) + "," + DQ(BasisEenheidProductCode) + "," + DQ(BasisEenheidProductOmschrijving) + "," + DQ(BasisEenheidProductNummer) + "," + dbInteger(MedewerkerId) + "," + dbInteger(VoorschrijverZorgverlenerId) + "," + dbInteger(ReceptBriefId) + "," + dbInteger(MedicatieProfielRegelId) + "," + dbInteger(SnelPatientId) + "," + DQ(SOEP) + "," + DQ(RegelType) + "," + DQ(SoortAttentie) + "," + dbBoolean(IsPersoonlijkeWerkaantekening) + "," + dbDateTime(DatumInvoer) + "," + dbBoolean(IsVoorgeschiedenis) + "," + dbBoolean(IsGoedgekeurd) + "," + DQ(DispText) + "," + dbInteger(DeelcontactId) + "," + dbInteger(GoedkeurderZorgverlenerId) + "," + dbInteger(PatientId)));
@@ -88,7 +88,7 @@ namespace Cydetec.His.Data
                 string TitulatuurMemoCode, int WoonverbandId)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult dbres = this.RunProcedureDbNameFast(
+            QueryResult dbres = RunProcedureDbNameFast(
                 "His",
                 "AddMedewerkerItem",
                 SessionId, (DQ(MagAutoriseren) + "," + dbBoolean(ShowSystemMessages) + "," + dbBoolean(MagJournaalRegelsWijzigen) + "," + dbBoolean(IsExtern) + "," + dbBoolean(IsInactief) + "," + dbInteger(LaatsteAgendaInstellingNr) + "," + dbInteger(LaatsteDaglijstInstellingNr) + "," + dbInteger(LaatstePostkamerInstellingNr) + "," + DQ(MedewerkerUzi) + "," + dbBoolean(isArts) + "," + DQ(FunctieMemocode) + "," + DQ(DienstverbandMemoCode) + "," + dbBoolean(MedicatieMoetGeautoriseerd) + "," + dbBoolean(DefaultToonWachtkamer) + "," + dbBoolean(WaarschuwBijNieuwePRK) + "," + DQ(EMail) + "," + dbInteger(ZorgverlenerId) + "," + dbInteger(PraktijkId) + "," + dbInteger(OverSeerPraktijkId) + "," + DQ(Voorletters) + "," + DQ(Achternaam) + "," + DQ(Meisjesnaam) + "," + DQ(Tussenvoegsel) + "," + DQ(Voornaam) + "," + DQ(ImportWoonverbandNummer) + "," + DQ(MedixID) + "," + DQ(ImportBetalerPersoonId) + "," + DQ(ImportBetalerDerdeNAWId) + "," + dbDateTime(GeboorteDatum) + "," + DQ(SOFI) + "," + DQ(TussenvoegselMeisjesnaam) + "," + dbDateTime(OverlijdensDatum) + "," + DQ(PositieWoonverbandMemoCode) + "," + DQ(GeslachtMemoCode) + "," + DQ(TitulatuurMemoCode) + "," + dbInteger(WoonverbandId)));
@@ -105,7 +105,7 @@ namespace Cydetec.His.Data
         public void DelMedewerker(string SessionId, ref int StatusCode, ref string StatusString, int Id)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult dbres = this.RunProcedureDbNameFast(
+            QueryResult dbres = RunProcedureDbNameFast(
                 "His",
                 "DelMedewerkerItem",
                 SessionId, Convert.ToString(Id));
@@ -121,7 +121,7 @@ namespace Cydetec.His.Data
         {
             string AgentName = "";
             CydetecReply reply = new CydetecReply();
-            QueryResult dbres = this.RunProcedureDbNameFast(
+            QueryResult dbres = RunProcedureDbNameFast(
                 "His",
                 "MergeMedewerker",
                 SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
@@ -144,7 +144,7 @@ namespace Cydetec.His.Data
             int PersoonId, int ZorgverlenerId, int PraktijkId, int OverSeerPraktijkId)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult dbres = this.RunProcedureDbNameFast(
+            QueryResult dbres = RunProcedureDbNameFast(
                 "His",
                 "AddExportMedewerkerItem",
                 SessionId, (dbBoolean(Active) + "," + dbDate(MutatieDatum) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(MagAutoriseren) + "," + dbBoolean(ShowSystemMessages) + "," + dbBoolean(MagJournaalRegelsWijzigen) + "," + dbBoolean(IsExtern) + "," + dbBoolean(IsInactief) + "," + dbInteger(LaatsteAgendaInstellingNr) + "," + dbInteger(LaatsteDaglijstInstellingNr) + "," + dbInteger(LaatstePostkamerInstellingNr) + "," + DQ(MedewerkerUzi) + "," + dbBoolean(isArts) + "," + DQ(FunctieMemocode) + "," + DQ(DienstverbandMemoCode) + "," + dbBoolean(MedicatieMoetGeautoriseerd) + "," + dbBoolean(DefaultToonWachtkamer) + "," + dbBoolean(WaarschuwBijNieuwePRK) + "," + DQ(EMail) + "," + dbInteger(PersoonId) + "," + dbInteger(ZorgverlenerId) + "," + dbInteger(PraktijkId) + "," + dbInteger(OverSeerPraktijkId)));
@@ -172,7 +172,7 @@ namespace Cydetec.His.Data
             string TitulatuurMemoCode, int WoonverbandId)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult dbres = this.RunProcedureDbNameFast(
+            QueryResult dbres = RunProcedureDbNameFast(
                 "His",
                 "EditMedewerkerItem",
                 SessionId, (Convert.ToString(TargetId) + "," + DQ(MagAutoriseren) + "," + dbBoolean(ShowSystemMessages) + "," + dbBoolean(MagJournaalRegelsWijzigen) + "," + dbBoolean(IsExtern) + "," + dbBoolean(IsInactief) + "," + dbInteger(LaatsteAgendaInstellingNr) + "," + dbInteger(LaatsteDaglijstInstellingNr) + "," + dbInteger(LaatstePostkamerInstellingNr) + "," + DQ(MedewerkerUzi) + "," + dbBoolean(isArts) + "," + DQ(FunctieMemocode) + "," + DQ(DienstverbandMemoCode) + "," + dbBoolean(MedicatieMoetGeautoriseerd) + "," + dbBoolean(DefaultToonWachtkamer) + "," + dbBoolean(WaarschuwBijNieuwePRK) + "," + DQ(EMail) + "," + dbInteger(ZorgverlenerId) + "," + dbInteger(PraktijkId) + "," + dbInteger(OverSeerPraktijkId) + "," + DQ(Voorletters) + "," + DQ(Achternaam) + "," + DQ(Meisjesnaam) + "," + DQ(Tussenvoegsel) + "," + DQ(Voornaam) + "," + DQ(ImportWoonverbandNummer) + "," + DQ(MedixID) + "," + DQ(ImportBetalerPersoonId) + "," + DQ(ImportBetalerDerdeNAWId) + "," + dbDateTime(GeboorteDatum) + "," + DQ(SOFI) + "," + DQ(TussenvoegselMeisjesnaam) + "," + dbDateTime(OverlijdensDatum) + "," + DQ(PositieWoonverbandMemoCode) + "," + DQ(GeslachtMemoCode) + "," + DQ(TitulatuurMemoCode) + "," + dbInteger(WoonverbandId)));

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Cydetec.Data.Server;
 using Cydetec.Data.Shared;
-using Cydetec.Shared;
 
 namespace Cydetec.His.Data
 {

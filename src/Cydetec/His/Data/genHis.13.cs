@@ -6,18 +6,16 @@ namespace Cydetec.His.Data
 	using System.Collections.Generic;
 	using System.Data.SqlClient;
 	
-	using Cydetec.Logger;
 	using Cydetec.Data.Server;
 	using Cydetec.Data.Shared;
 	using Cydetec.Data;
 	using Cydetec.ZMQCommander;
-  using us.zoom.zmq;
 	
 	public partial class genHis {
 
         public void AddExportLoginRightsSet(string SessionId, bool Active, System.DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string SetName, string Description) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "AddExportLoginRightsSetItem", SessionId, ( Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "AddExportLoginRightsSetItem", SessionId, ( Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + (","
@@ -32,7 +30,7 @@ namespace Cydetec.His.Data
 		
 		public void EditLoginRightsSet(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string SetName, string Description) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "EditLoginRightsSetItem", SessionId, (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(TargetId) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "EditLoginRightsSetItem", SessionId, (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(TargetId) + (","
                             + (Cydetec.Data.Server.modSvcBase.DQ(SetName) + (","
                             + Cydetec.Data.Server.modSvcBase.DQ(Description))))));
             CydetecReply.LoadFromFast(Result, true);
@@ -55,7 +53,7 @@ namespace Cydetec.His.Data
 
         public void AddLoginRight(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string RightName, string Description) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "AddLoginRightItem", SessionId, (Cydetec.Data.Server.modSvcBase.DQ(RightName) + ("," + Cydetec.Data.Server.modSvcBase.DQ(Description))));
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "AddLoginRightItem", SessionId, (Cydetec.Data.Server.modSvcBase.DQ(RightName) + ("," + Cydetec.Data.Server.modSvcBase.DQ(Description))));
             CydetecReply.LoadFromFast(Result, true);
             string XmlResult = "";
             CydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref XmlResult);
@@ -63,7 +61,7 @@ namespace Cydetec.His.Data
 		
 		public void DelLoginRight(string SessionId, ref int StatusCode, ref string StatusString, int Id) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "DelLoginRightItem", SessionId, Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Id));
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "DelLoginRightItem", SessionId, Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Id));
             CydetecReply.LoadFromFast(Result, true);
             string XmlResult = "";
             CydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref XmlResult);
@@ -72,7 +70,7 @@ namespace Cydetec.His.Data
         public bool MergeLoginRight(string SessionId, int Obj1Id, int Obj2Id) {
             string StatusString = "";
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "MergeLoginRight", SessionId, (Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + ("," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id))));
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "MergeLoginRight", SessionId, (Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + ("," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id))));
             CydetecReply.LoadFromFast(Result, true);
             string XmlResult = "";
             int StatusCode = 0;
@@ -82,7 +80,7 @@ namespace Cydetec.His.Data
 		
 		public void AddExportLoginRight(string SessionId, bool Active, System.DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string RightName, string Description) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "AddExportLoginRightItem", SessionId, ( Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "AddExportLoginRightItem", SessionId, ( Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + (","
@@ -97,7 +95,7 @@ namespace Cydetec.His.Data
 		
 		public void EditLoginRight(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string RightName, string Description) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "EditLoginRightItem", SessionId, (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(TargetId) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "EditLoginRightItem", SessionId, (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(TargetId) + (","
                             + (Cydetec.Data.Server.modSvcBase.DQ(RightName) + (","
                             + Cydetec.Data.Server.modSvcBase.DQ(Description))))));
             CydetecReply.LoadFromFast(Result, true);
@@ -120,7 +118,7 @@ namespace Cydetec.His.Data
 
         public void AddLoginUserGroup(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, bool isGrant, int LoginUserId, int LoginGroupId) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "AddLoginUserGroupItem", SessionId, (Cydetec.Data.Server.modSvcBase.dbBoolean(isGrant) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "AddLoginUserGroupItem", SessionId, (Cydetec.Data.Server.modSvcBase.dbBoolean(isGrant) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(LoginUserId) + (","
                             + Cydetec.Data.Server.modSvcBase.dbInteger(LoginGroupId))))));
             CydetecReply.LoadFromFast(Result, true);
@@ -130,7 +128,7 @@ namespace Cydetec.His.Data
 		
 		public void DelLoginUserGroup(string SessionId, ref int StatusCode, ref string StatusString, int Id) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "DelLoginUserGroupItem", SessionId, Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Id));
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "DelLoginUserGroupItem", SessionId, Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Id));
             CydetecReply.LoadFromFast(Result, true);
             string XmlResult = "";
             CydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref XmlResult);
@@ -139,7 +137,7 @@ namespace Cydetec.His.Data
         public bool MergeLoginUserGroup(string SessionId, int Obj1Id, int Obj2Id) {
             string StatusString = "";
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "MergeLoginUserGroup", SessionId, (Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + ("," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id))));
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "MergeLoginUserGroup", SessionId, (Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + ("," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id))));
             CydetecReply.LoadFromFast(Result, true);
             string XmlResult = "";
             int StatusCode = 0;
@@ -149,7 +147,7 @@ namespace Cydetec.His.Data
 		
 		public void AddExportLoginUserGroup(string SessionId, bool Active, System.DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, bool isGrant, int LoginUserId, int LoginGroupId) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "AddExportLoginUserGroupItem", SessionId, ( Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "AddExportLoginUserGroupItem", SessionId, ( Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + (","
@@ -165,7 +163,7 @@ namespace Cydetec.His.Data
 		
 		public void EditLoginUserGroup(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, bool isGrant, int LoginUserId, int LoginGroupId) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "EditLoginUserGroupItem", SessionId, (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(TargetId) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "EditLoginUserGroupItem", SessionId, (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(TargetId) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbBoolean(isGrant) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(LoginUserId) + (","
                             + Cydetec.Data.Server.modSvcBase.dbInteger(LoginGroupId))))))));
@@ -189,7 +187,7 @@ namespace Cydetec.His.Data
 
         public void AddLoginGroupRightsSet(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, bool isGrant, int LoginGroupId, int LoginRightsSetId) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "AddLoginGroupRightsSetItem", SessionId, (Cydetec.Data.Server.modSvcBase.dbBoolean(isGrant) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "AddLoginGroupRightsSetItem", SessionId, (Cydetec.Data.Server.modSvcBase.dbBoolean(isGrant) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(LoginGroupId) + (","
                             + Cydetec.Data.Server.modSvcBase.dbInteger(LoginRightsSetId))))));
             CydetecReply.LoadFromFast(Result, true);
@@ -199,7 +197,7 @@ namespace Cydetec.His.Data
 		
 		public void DelLoginGroupRightsSet(string SessionId, ref int StatusCode, ref string StatusString, int Id) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "DelLoginGroupRightsSetItem", SessionId, Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Id));
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "DelLoginGroupRightsSetItem", SessionId, Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Id));
             CydetecReply.LoadFromFast(Result, true);
             string XmlResult = "";
             CydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref XmlResult);
@@ -208,7 +206,7 @@ namespace Cydetec.His.Data
         public bool MergeLoginGroupRightsSet(string SessionId, int Obj1Id, int Obj2Id) {
             string StatusString = "";
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "MergeLoginGroupRightsSet", SessionId, (Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + ("," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id))));
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "MergeLoginGroupRightsSet", SessionId, (Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + ("," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id))));
             CydetecReply.LoadFromFast(Result, true);
             string XmlResult = "";
             int StatusCode = 0;
@@ -218,7 +216,7 @@ namespace Cydetec.His.Data
 		
 		public void AddExportLoginGroupRightsSet(string SessionId, bool Active, System.DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, bool isGrant, int LoginGroupId, int LoginRightsSetId) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "AddExportLoginGroupRightsSetItem", SessionId, ( Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "AddExportLoginGroupRightsSetItem", SessionId, ( Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + (","
@@ -234,7 +232,7 @@ namespace Cydetec.His.Data
 		
 		public void EditLoginGroupRightsSet(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, bool isGrant, int LoginGroupId, int LoginRightsSetId) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "EditLoginGroupRightsSetItem", SessionId, (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(TargetId) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "EditLoginGroupRightsSetItem", SessionId, (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(TargetId) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbBoolean(isGrant) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(LoginGroupId) + (","
                             + Cydetec.Data.Server.modSvcBase.dbInteger(LoginRightsSetId))))))));
@@ -258,7 +256,7 @@ namespace Cydetec.His.Data
 
         public void AddLoginRightsSetRight(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, bool isGrant, int LoginRightsSetId, int LoginRightId) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "AddLoginRightsSetRightItem", SessionId, (Cydetec.Data.Server.modSvcBase.dbBoolean(isGrant) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "AddLoginRightsSetRightItem", SessionId, (Cydetec.Data.Server.modSvcBase.dbBoolean(isGrant) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(LoginRightsSetId) + (","
                             + Cydetec.Data.Server.modSvcBase.dbInteger(LoginRightId))))));
             CydetecReply.LoadFromFast(Result, true);
@@ -268,7 +266,7 @@ namespace Cydetec.His.Data
 		
 		public void DelLoginRightsSetRight(string SessionId, ref int StatusCode, ref string StatusString, int Id) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "DelLoginRightsSetRightItem", SessionId, Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Id));
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "DelLoginRightsSetRightItem", SessionId, Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Id));
             CydetecReply.LoadFromFast(Result, true);
             string XmlResult = "";
             CydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref XmlResult);
@@ -277,7 +275,7 @@ namespace Cydetec.His.Data
         public bool MergeLoginRightsSetRight(string SessionId, int Obj1Id, int Obj2Id) {
             string StatusString = "";
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "MergeLoginRightsSetRight", SessionId, (Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + ("," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id))));
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "MergeLoginRightsSetRight", SessionId, (Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + ("," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id))));
             CydetecReply.LoadFromFast(Result, true);
             string XmlResult = "";
             int StatusCode = 0;
@@ -287,7 +285,7 @@ namespace Cydetec.His.Data
 		
 		public void AddExportLoginRightsSetRight(string SessionId, bool Active, System.DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, bool isGrant, int LoginRightsSetId, int LoginRightId) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "AddExportLoginRightsSetRightItem", SessionId, ( Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "AddExportLoginRightsSetRightItem", SessionId, ( Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + (","
@@ -303,7 +301,7 @@ namespace Cydetec.His.Data
 		
 		public void EditLoginRightsSetRight(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, bool isGrant, int LoginRightsSetId, int LoginRightId) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "EditLoginRightsSetRightItem", SessionId, (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(TargetId) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "EditLoginRightsSetRightItem", SessionId, (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(TargetId) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbBoolean(isGrant) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(LoginRightsSetId) + (","
                             + Cydetec.Data.Server.modSvcBase.dbInteger(LoginRightId))))))));
@@ -327,7 +325,7 @@ namespace Cydetec.His.Data
 
         public void AddLoginSession(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, System.DateTime logintime, string LoginSessionId, int LoginUserId) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "AddLoginSessionItem", SessionId, (Cydetec.Data.Server.modSvcBase.dbDateTime(logintime, false) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "AddLoginSessionItem", SessionId, (Cydetec.Data.Server.modSvcBase.dbDateTime(logintime, false) + (","
                             + (Cydetec.Data.Server.modSvcBase.DQ(LoginSessionId) + (","
                             + Cydetec.Data.Server.modSvcBase.dbInteger(LoginUserId))))));
             CydetecReply.LoadFromFast(Result, true);
@@ -337,7 +335,7 @@ namespace Cydetec.His.Data
 		
 		public void DelLoginSession(string SessionId, ref int StatusCode, ref string StatusString, int Id) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "DelLoginSessionItem", SessionId, Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Id));
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "DelLoginSessionItem", SessionId, Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Id));
             CydetecReply.LoadFromFast(Result, true);
             string XmlResult = "";
             CydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref XmlResult);
@@ -346,7 +344,7 @@ namespace Cydetec.His.Data
         public bool MergeLoginSession(string SessionId, int Obj1Id, int Obj2Id) {
             string StatusString = "";
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "MergeLoginSession", SessionId, (Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + ("," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id))));
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "MergeLoginSession", SessionId, (Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + ("," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id))));
             CydetecReply.LoadFromFast(Result, true);
             string XmlResult = "";
             int StatusCode = 0;
@@ -356,7 +354,7 @@ namespace Cydetec.His.Data
 		
 		public void AddExportLoginSession(string SessionId, bool Active, System.DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, System.DateTime logintime, string LoginSessionId, int LoginUserId) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "AddExportLoginSessionItem", SessionId, ( Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "AddExportLoginSessionItem", SessionId, ( Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + (","
@@ -372,7 +370,7 @@ namespace Cydetec.His.Data
 		
 		public void EditLoginSession(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, System.DateTime logintime, string LoginSessionId, int LoginUserId) {
             Cydetec.Data.Server.CydetecReply CydetecReply = new Cydetec.Data.Server.CydetecReply();
-            Cydetec.Data.Server.QueryResult Result = this.RunProcedureDbNameFast("His", "EditLoginSessionItem", SessionId, (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(TargetId) + (","
+            Cydetec.Data.Server.QueryResult Result = RunProcedureDbNameFast("His", "EditLoginSessionItem", SessionId, (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(TargetId) + (","
                             + (Cydetec.Data.Server.modSvcBase.dbDateTime(logintime, false) + (","
                             + (Cydetec.Data.Server.modSvcBase.DQ(LoginSessionId) + (","
                             + Cydetec.Data.Server.modSvcBase.dbInteger(LoginUserId))))))));

@@ -30,7 +30,7 @@ namespace Cydetec.His.Data
     public void AddZiekenhuis(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Naam, string OrganisatieType, string ImportId, string TelefoonNummer, string Bank, string Giro, bool VerwijzingenStandaardPrinten, bool VerwijzingenStandaardMailen, string SoortDerdeMemoCode, string GroepsCodeDerdeMemocode, int AdresId)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "AddZiekenhuisItem", SessionId, DQ(Naam) + "," + DQ(OrganisatieType) + "," + DQ(ImportId) + "," + DQ(TelefoonNummer) + "," + DQ(Bank) + "," + DQ(Giro) + "," + dbBoolean(VerwijzingenStandaardPrinten) + "," + dbBoolean(VerwijzingenStandaardMailen) + "," + DQ(SoortDerdeMemoCode) + "," + DQ(GroepsCodeDerdeMemocode) + "," + dbInteger(AdresId));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddZiekenhuisItem", SessionId, DQ(Naam) + "," + DQ(OrganisatieType) + "," + DQ(ImportId) + "," + DQ(TelefoonNummer) + "," + DQ(Bank) + "," + DQ(Giro) + "," + dbBoolean(VerwijzingenStandaardPrinten) + "," + dbBoolean(VerwijzingenStandaardMailen) + "," + DQ(SoortDerdeMemoCode) + "," + DQ(GroepsCodeDerdeMemocode) + "," + dbInteger(AdresId));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
@@ -41,7 +41,7 @@ namespace Cydetec.His.Data
     public void DelZiekenhuis(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "DelZiekenhuisItem", SessionId, Conversions.ToString(Id));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelZiekenhuisItem", SessionId, Conversions.ToString(Id));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
@@ -53,7 +53,7 @@ namespace Cydetec.His.Data
     {
       string StatusString = "";
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "MergeZiekenhuis", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "MergeZiekenhuis", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       int Result = 0;
@@ -67,7 +67,7 @@ namespace Cydetec.His.Data
     public void AddExportZiekenhuis(string SessionId, bool Active, System.DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, int InstellingId)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "AddExportZiekenhuisItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + dbInteger(InstellingId));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddExportZiekenhuisItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + dbInteger(InstellingId));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref Options);
@@ -80,7 +80,7 @@ namespace Cydetec.His.Data
     public void EditZiekenhuis(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Naam, string OrganisatieType, string ImportId, string TelefoonNummer, string Bank, string Giro, bool VerwijzingenStandaardPrinten, bool VerwijzingenStandaardMailen, string SoortDerdeMemoCode, string GroepsCodeDerdeMemocode, int AdresId)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "EditZiekenhuisItem", SessionId, TargetId + "," + DQ(Naam) + "," + DQ(OrganisatieType) + "," + DQ(ImportId) + "," + DQ(TelefoonNummer) + "," + DQ(Bank) + "," + DQ(Giro) + "," + dbBoolean(VerwijzingenStandaardPrinten) + "," + dbBoolean(VerwijzingenStandaardMailen) + "," + DQ(SoortDerdeMemoCode) + "," + DQ(GroepsCodeDerdeMemocode) + "," + dbInteger(AdresId));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditZiekenhuisItem", SessionId, TargetId + "," + DQ(Naam) + "," + DQ(OrganisatieType) + "," + DQ(ImportId) + "," + DQ(TelefoonNummer) + "," + DQ(Bank) + "," + DQ(Giro) + "," + dbBoolean(VerwijzingenStandaardPrinten) + "," + dbBoolean(VerwijzingenStandaardMailen) + "," + DQ(SoortDerdeMemoCode) + "," + DQ(GroepsCodeDerdeMemocode) + "," + dbInteger(AdresId));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
@@ -109,7 +109,7 @@ namespace Cydetec.His.Data
     public void AddEdiPartij(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string EdiString, int OrganisatieId)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "AddEdiPartijItem", SessionId, DQ(EdiString) + "," + dbInteger(OrganisatieId));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddEdiPartijItem", SessionId, DQ(EdiString) + "," + dbInteger(OrganisatieId));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
@@ -120,7 +120,7 @@ namespace Cydetec.His.Data
     public void DelEdiPartij(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "DelEdiPartijItem", SessionId, Conversions.ToString(Id));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelEdiPartijItem", SessionId, Conversions.ToString(Id));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
@@ -132,7 +132,7 @@ namespace Cydetec.His.Data
     {
       string StatusString = "";
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "MergeEdiPartij", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "MergeEdiPartij", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       int Result = 0;
@@ -146,7 +146,7 @@ namespace Cydetec.His.Data
     public void AddExportEdiPartij(string SessionId, bool Active, System.DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string EdiString, int OrganisatieId)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "AddExportEdiPartijItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(EdiString) + "," + dbInteger(OrganisatieId));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddExportEdiPartijItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(EdiString) + "," + dbInteger(OrganisatieId));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref Options);
@@ -159,7 +159,7 @@ namespace Cydetec.His.Data
     public void EditEdiPartij(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string EdiString, int OrganisatieId)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "EditEdiPartijItem", SessionId, TargetId + "," + DQ(EdiString) + "," + dbInteger(OrganisatieId));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditEdiPartijItem", SessionId, TargetId + "," + DQ(EdiString) + "," + dbInteger(OrganisatieId));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
@@ -188,7 +188,7 @@ namespace Cydetec.His.Data
     public void AddRuiter(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string RuiterCode, string Tekst, string FENDEBEXRuiterCode, int EigenRuiterId, int SnelPatientId, string SOEP, string RegelType, string SoortAttentie, bool IsPersoonlijkeWerkaantekening, System.DateTime DatumInvoer, bool IsVoorgeschiedenis, bool IsGoedgekeurd, string DispText, int DeelcontactId, int GoedkeurderZorgverlenerId, int PatientId)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "AddRuiterItem", SessionId, DQ(RuiterCode) + "," + DQ(Tekst) + "," + DQ(FENDEBEXRuiterCode) + "," + dbInteger(EigenRuiterId) + "," + dbInteger(SnelPatientId) + "," + DQ(SOEP) + "," + DQ(RegelType) + "," + DQ(SoortAttentie) + "," + dbBoolean(IsPersoonlijkeWerkaantekening) + "," + dbDateTime(DatumInvoer, false) + "," + dbBoolean(IsVoorgeschiedenis) + "," + dbBoolean(IsGoedgekeurd) + "," + DQ(DispText) + "," + dbInteger(DeelcontactId) + "," + dbInteger(GoedkeurderZorgverlenerId) + "," + dbInteger(PatientId));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddRuiterItem", SessionId, DQ(RuiterCode) + "," + DQ(Tekst) + "," + DQ(FENDEBEXRuiterCode) + "," + dbInteger(EigenRuiterId) + "," + dbInteger(SnelPatientId) + "," + DQ(SOEP) + "," + DQ(RegelType) + "," + DQ(SoortAttentie) + "," + dbBoolean(IsPersoonlijkeWerkaantekening) + "," + dbDateTime(DatumInvoer, false) + "," + dbBoolean(IsVoorgeschiedenis) + "," + dbBoolean(IsGoedgekeurd) + "," + DQ(DispText) + "," + dbInteger(DeelcontactId) + "," + dbInteger(GoedkeurderZorgverlenerId) + "," + dbInteger(PatientId));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
@@ -199,7 +199,7 @@ namespace Cydetec.His.Data
     public void DelRuiter(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "DelRuiterItem", SessionId, Conversions.ToString(Id));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelRuiterItem", SessionId, Conversions.ToString(Id));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
@@ -211,7 +211,7 @@ namespace Cydetec.His.Data
     {
       string StatusString = "";
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "MergeRuiter", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "MergeRuiter", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       int Result = 0;
@@ -225,7 +225,7 @@ namespace Cydetec.His.Data
     public void AddExportRuiter(string SessionId, bool Active, System.DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string RuiterCode, string Tekst, string FENDEBEXRuiterCode, int DeelcontactRegelId, int EigenRuiterId, int SnelPatientId)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "AddExportRuiterItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(RuiterCode) + "," + DQ(Tekst) + "," + DQ(FENDEBEXRuiterCode) + "," + dbInteger(DeelcontactRegelId) + "," + dbInteger(EigenRuiterId) + "," + dbInteger(SnelPatientId));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddExportRuiterItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(RuiterCode) + "," + DQ(Tekst) + "," + DQ(FENDEBEXRuiterCode) + "," + dbInteger(DeelcontactRegelId) + "," + dbInteger(EigenRuiterId) + "," + dbInteger(SnelPatientId));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref Options);
@@ -238,7 +238,7 @@ namespace Cydetec.His.Data
     public void EditRuiter(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string RuiterCode, string Tekst, string FENDEBEXRuiterCode, int EigenRuiterId, int SnelPatientId, string SOEP, string RegelType, string SoortAttentie, bool IsPersoonlijkeWerkaantekening, System.DateTime DatumInvoer, bool IsVoorgeschiedenis, bool IsGoedgekeurd, string DispText, int DeelcontactId, int GoedkeurderZorgverlenerId, int PatientId)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "EditRuiterItem", SessionId, TargetId + "," + DQ(RuiterCode) + "," + DQ(Tekst) + "," + DQ(FENDEBEXRuiterCode) + "," + dbInteger(EigenRuiterId) + "," + dbInteger(SnelPatientId) + "," + DQ(SOEP) + "," + DQ(RegelType) + "," + DQ(SoortAttentie) + "," + dbBoolean(IsPersoonlijkeWerkaantekening) + "," + dbDateTime(DatumInvoer, false) + "," + dbBoolean(IsVoorgeschiedenis) + "," + dbBoolean(IsGoedgekeurd) + "," + DQ(DispText) + "," + dbInteger(DeelcontactId) + "," + dbInteger(GoedkeurderZorgverlenerId) + "," + dbInteger(PatientId));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditRuiterItem", SessionId, TargetId + "," + DQ(RuiterCode) + "," + DQ(Tekst) + "," + DQ(FENDEBEXRuiterCode) + "," + dbInteger(EigenRuiterId) + "," + dbInteger(SnelPatientId) + "," + DQ(SOEP) + "," + DQ(RegelType) + "," + DQ(SoortAttentie) + "," + dbBoolean(IsPersoonlijkeWerkaantekening) + "," + dbDateTime(DatumInvoer, false) + "," + dbBoolean(IsVoorgeschiedenis) + "," + dbBoolean(IsGoedgekeurd) + "," + DQ(DispText) + "," + dbInteger(DeelcontactId) + "," + dbInteger(GoedkeurderZorgverlenerId) + "," + dbInteger(PatientId));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
@@ -267,7 +267,7 @@ namespace Cydetec.His.Data
     public void AddDocument(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string DocumentType)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "AddDocumentItem", SessionId, DQ(DocumentType));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddDocumentItem", SessionId, DQ(DocumentType));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
@@ -278,7 +278,7 @@ namespace Cydetec.His.Data
     public void DelDocument(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "DelDocumentItem", SessionId, Conversions.ToString(Id));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelDocumentItem", SessionId, Conversions.ToString(Id));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
@@ -290,7 +290,7 @@ namespace Cydetec.His.Data
     {
       string StatusString = "";
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "MergeDocument", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "MergeDocument", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       int Result = 0;
@@ -304,7 +304,7 @@ namespace Cydetec.His.Data
     public void AddExportDocument(string SessionId, bool Active, System.DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string DocumentType)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "AddExportDocumentItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(DocumentType));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddExportDocumentItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(DocumentType));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref Options);
@@ -317,7 +317,7 @@ namespace Cydetec.His.Data
     public void EditDocument(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string DocumentType)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "EditDocumentItem", SessionId, Conversions.ToString(TargetId) + "," + DQ(DocumentType));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditDocumentItem", SessionId, Conversions.ToString(TargetId) + "," + DQ(DocumentType));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
@@ -346,7 +346,7 @@ namespace Cydetec.His.Data
     public void AddDocumentPage(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Bestandsnaam, string Title, int DocumentId)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "AddDocumentPageItem", SessionId, DQ(Bestandsnaam) + "," + DQ(Title) + "," + dbInteger(DocumentId));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddDocumentPageItem", SessionId, DQ(Bestandsnaam) + "," + DQ(Title) + "," + dbInteger(DocumentId));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
@@ -357,7 +357,7 @@ namespace Cydetec.His.Data
     public void DelDocumentPage(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "DelDocumentPageItem", SessionId, Conversions.ToString(Id));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelDocumentPageItem", SessionId, Conversions.ToString(Id));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
@@ -369,7 +369,7 @@ namespace Cydetec.His.Data
     {
       string StatusString = "";
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "MergeDocumentPage", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "MergeDocumentPage", SessionId, dbInteger(Obj1Id) + "," + dbInteger(Obj2Id));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       int Result = 0;
@@ -383,7 +383,7 @@ namespace Cydetec.His.Data
     public void AddExportDocumentPage(string SessionId, bool Active, System.DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string Bestandsnaam, string Title, int DocumentId)
     {
       CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = this.RunProcedureDbNameFast("His", "AddExportDocumentPageItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(Bestandsnaam) + "," + DQ(Title) + "," + dbInteger(DocumentId));
+      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddExportDocumentPageItem", SessionId, dbBoolean(Active) + "," + dbDate(MutatieDatum, false) + "," + dbInteger(MutatieUser) + "," + dbInteger(Uid) + "," + DQ(Bestandsnaam) + "," + DQ(Title) + "," + dbInteger(DocumentId));
       myReply.LoadFromFast(PRQueryResult, true);
       string Options = "";
       myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref Options);

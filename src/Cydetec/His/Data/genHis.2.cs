@@ -8,21 +8,13 @@ using System.Security.Cryptography;
 using System.Web;
 using System.Windows.Forms;
 using Cydetec.Data.DBMutations.Exchange;
-using Cydetec.Data.DBMutations.Exchange.Q;
 using Cydetec.Data.Server;
-using Cydetec.Basic;
-using Cydetec.Data.DB.Shared;
-using Cydetec.Data.SIT;
 using Cydetec.Framework;
 using Cydetec.His.Data;
 
 
 using Microsoft.VisualBasic.CompilerServices;
-using Cydetec.Data.Utilities;
-using Cydetec.Data.Server.Code;
 using Cydetec.Data;
-using Cydetec.Basic.Backup;
-using Cydetec.Framework.DynamicForms;
 using Cydetec.ZMQ;
 
 namespace Cydetec.His.Data

@@ -4,10 +4,8 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
 using System.Web;
-using Cydetec.Common;
 using Cydetec.Data.Shared;
 using Cydetec.Data.Server;
-using Cydetec.Data.Materials;
 
 
 

@@ -12,12 +12,6 @@ namespace Cydetec.His.Data
 	{
 
 		/// <summary>
-		/// Shared by every instance and used only by the QuickDo query methods. It must be set
-		/// before the first query runs. The add, edit, delete and merge calls reach the database
-		/// through RunProcedureDbNameFast with the database name "His" instead.
-		/// </summary>
-		public static string ConnectionString;
-		/// <summary>
 		/// SessionId is accepted but never handed to CydetecQuery, which runs against the static
 		/// ConnectionString. SelectionOnly and the three text filters are passed through unchanged.
 		/// An empty Query, OrderBy or Options leaves that part to CydetecQuery's defaults.

@@ -12,7 +12,6 @@ using global::System.Reflection;
 using global::System.Text;
 using global::System.Threading;
 using global::Microsoft.VisualBasic;
-using global::Cydetec.Data.Queries;
 using global::Cydetec.Data.Server;
 
 namespace Cydetec.His.Data
@@ -28,7 +27,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			QueryResult queryResult = this.RunQueryDbNameFast("His", SessionId, queryFreqSubType.SQL + OrderBy, false);
+			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryFreqSubType.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
@@ -36,7 +35,7 @@ namespace Cydetec.His.Data
 		public void AddFreqSubType(string SessionId, ref int StatusCode, ref string Statusstring, ref int NewId, ref int NewUid, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "AddFreqSubTypeItem", SessionId, modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "AddFreqSubTypeItem", SessionId, modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string Notification = "";
 			cydetecReply.AnswerAdd(ref StatusCode, ref Statusstring, ref NewId, ref NewUid, ref Notification);
@@ -45,7 +44,7 @@ namespace Cydetec.His.Data
 		public void DelFreqSubType(string SessionId, ref int StatusCode, ref string Statusstring, int Id)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "DelFreqSubTypeItem", SessionId, Conversions.ToString(Id));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "DelFreqSubTypeItem", SessionId, Conversions.ToString(Id));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -54,7 +53,7 @@ namespace Cydetec.His.Data
 		public void EditFreqSubType(string SessionId, ref int StatusCode, ref string Statusstring, int TargetId, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "EditFreqSubTypeItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "EditFreqSubTypeItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -69,7 +68,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			quickCydetecReply.LoadFromFast(this.RunQueryDbNameFast("His", SessionId, queryFreqRelativeInterval.SQL + OrderBy, true), false);
+			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryFreqRelativeInterval.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
 
@@ -82,7 +81,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			QueryResult queryResult = this.RunQueryDbNameFast("His", SessionId, queryFreqRelativeInterval.SQL + OrderBy, false);
+			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryFreqRelativeInterval.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
@@ -90,7 +89,7 @@ namespace Cydetec.His.Data
 		public void AddFreqRelativeInterval(string SessionId, ref int StatusCode, ref string Statusstring, ref int NewId, ref int NewUid, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "AddFreqRelativeIntervalItem", SessionId, modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "AddFreqRelativeIntervalItem", SessionId, modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string Notification = "";
 			cydetecReply.AnswerAdd(ref StatusCode, ref Statusstring, ref NewId, ref NewUid, ref Notification);
@@ -99,7 +98,7 @@ namespace Cydetec.His.Data
 		public void DelFreqRelativeInterval(string SessionId, ref int StatusCode, ref string Statusstring, int Id)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "DelFreqRelativeIntervalItem", SessionId, Conversions.ToString(Id));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "DelFreqRelativeIntervalItem", SessionId, Conversions.ToString(Id));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -108,7 +107,7 @@ namespace Cydetec.His.Data
 		public void EditFreqRelativeInterval(string SessionId, ref int StatusCode, ref string Statusstring, int TargetId, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "EditFreqRelativeIntervalItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "EditFreqRelativeIntervalItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -123,7 +122,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			quickCydetecReply.LoadFromFast(this.RunQueryDbNameFast("His", SessionId, queryEpiAttentieSoort.SQL + OrderBy, true), false);
+			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryEpiAttentieSoort.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
 
@@ -136,7 +135,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			QueryResult queryResult = this.RunQueryDbNameFast("His", SessionId, queryEpiAttentieSoort.SQL + OrderBy, false);
+			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryEpiAttentieSoort.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
@@ -144,7 +143,7 @@ namespace Cydetec.His.Data
 		public void AddEpiAttentieSoort(string SessionId, ref int StatusCode, ref string Statusstring, ref int NewId, ref int NewUid, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "AddEpiAttentieSoortItem", SessionId, modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "AddEpiAttentieSoortItem", SessionId, modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string Notification = "";
 			cydetecReply.AnswerAdd(ref StatusCode, ref Statusstring, ref NewId, ref NewUid, ref Notification);
@@ -153,7 +152,7 @@ namespace Cydetec.His.Data
 		public void DelEpiAttentieSoort(string SessionId, ref int StatusCode, ref string Statusstring, int Id)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "DelEpiAttentieSoortItem", SessionId, Conversions.ToString(Id));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "DelEpiAttentieSoortItem", SessionId, Conversions.ToString(Id));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -162,7 +161,7 @@ namespace Cydetec.His.Data
 		public void EditEpiAttentieSoort(string SessionId, ref int StatusCode, ref string Statusstring, int TargetId, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "EditEpiAttentieSoortItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "EditEpiAttentieSoortItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -177,7 +176,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			quickCydetecReply.LoadFromFast(this.RunQueryDbNameFast("His", SessionId, queryGezienType.SQL + OrderBy, true), false);
+			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryGezienType.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
 
@@ -190,7 +189,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			QueryResult queryResult = this.RunQueryDbNameFast("His", SessionId, queryGezienType.SQL + OrderBy, false);
+			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryGezienType.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
@@ -198,7 +197,7 @@ namespace Cydetec.His.Data
 		public void AddGezienType(string SessionId, ref int StatusCode, ref string Statusstring, ref int NewId, ref int NewUid, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "AddGezienTypeItem", SessionId, modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "AddGezienTypeItem", SessionId, modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string Notification = "";
 			cydetecReply.AnswerAdd(ref StatusCode, ref Statusstring, ref NewId, ref NewUid, ref Notification);
@@ -207,7 +206,7 @@ namespace Cydetec.His.Data
 		public void DelGezienType(string SessionId, ref int StatusCode, ref string Statusstring, int Id)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "DelGezienTypeItem", SessionId, Conversions.ToString(Id));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "DelGezienTypeItem", SessionId, Conversions.ToString(Id));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -216,7 +215,7 @@ namespace Cydetec.His.Data
 		public void EditGezienType(string SessionId, ref int StatusCode, ref string Statusstring, int TargetId, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "EditGezienTypeItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "EditGezienTypeItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -231,7 +230,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			quickCydetecReply.LoadFromFast(this.RunQueryDbNameFast("His", SessionId, queryGekoppeldType.SQL + OrderBy, true), false);
+			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryGekoppeldType.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
 
@@ -244,7 +243,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			QueryResult queryResult = this.RunQueryDbNameFast("His", SessionId, queryGekoppeldType.SQL + OrderBy, false);
+			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryGekoppeldType.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
@@ -252,7 +251,7 @@ namespace Cydetec.His.Data
 		public void AddGekoppeldType(string SessionId, ref int StatusCode, ref string Statusstring, ref int NewId, ref int NewUid, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "AddGekoppeldTypeItem", SessionId, modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "AddGekoppeldTypeItem", SessionId, modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string Notification = "";
 			cydetecReply.AnswerAdd(ref StatusCode, ref Statusstring, ref NewId, ref NewUid, ref Notification);
@@ -261,7 +260,7 @@ namespace Cydetec.His.Data
 		public void DelGekoppeldType(string SessionId, ref int StatusCode, ref string Statusstring, int Id)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "DelGekoppeldTypeItem", SessionId, Conversions.ToString(Id));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "DelGekoppeldTypeItem", SessionId, Conversions.ToString(Id));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -270,7 +269,7 @@ namespace Cydetec.His.Data
 		public void EditGekoppeldType(string SessionId, ref int StatusCode, ref string Statusstring, int TargetId, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "EditGekoppeldTypeItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "EditGekoppeldTypeItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -300,7 +299,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			QueryResult queryResult = this.RunQueryDbNameFast("His", SessionId, queryVecozoStatus.SQL + OrderBy, false);
+			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryVecozoStatus.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
@@ -308,7 +307,7 @@ namespace Cydetec.His.Data
 		public void AddVecozoStatus(string SessionId, ref int StatusCode, ref string Statusstring, ref int NewId, ref int NewUid, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "AddVecozoStatusItem", SessionId, modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "AddVecozoStatusItem", SessionId, modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string Notification = "";
 			cydetecReply.AnswerAdd(ref StatusCode, ref Statusstring, ref NewId, ref NewUid, ref Notification);
@@ -317,7 +316,7 @@ namespace Cydetec.His.Data
 		public void DelVecozoStatus(string SessionId, ref int StatusCode, ref string Statusstring, int Id)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "DelVecozoStatusItem", SessionId, Conversions.ToString(Id));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "DelVecozoStatusItem", SessionId, Conversions.ToString(Id));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -326,7 +325,7 @@ namespace Cydetec.His.Data
 		public void EditVecozoStatus(string SessionId, ref int StatusCode, ref string Statusstring, int TargetId, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "EditVecozoStatusItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "EditVecozoStatusItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -341,7 +340,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			quickCydetecReply.LoadFromFast(this.RunQueryDbNameFast("His", SessionId, querySoortFinancieelRegel.SQL + OrderBy, true), false);
+			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, querySoortFinancieelRegel.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
 
@@ -354,7 +353,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			QueryResult queryResult = this.RunQueryDbNameFast("His", SessionId, querySoortFinancieelRegel.SQL + OrderBy, false);
+			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, querySoortFinancieelRegel.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
@@ -362,7 +361,7 @@ namespace Cydetec.His.Data
 		public void AddSoortFinancieelRegel(string SessionId, ref int StatusCode, ref string Statusstring, ref int NewId, ref int NewUid, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "AddSoortFinancieelRegelItem", SessionId, modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "AddSoortFinancieelRegelItem", SessionId, modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string Notification = "";
 			cydetecReply.AnswerAdd(ref StatusCode, ref Statusstring, ref NewId, ref NewUid, ref Notification);
@@ -371,7 +370,7 @@ namespace Cydetec.His.Data
 		public void DelSoortFinancieelRegel(string SessionId, ref int StatusCode, ref string Statusstring, int Id)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "DelSoortFinancieelRegelItem", SessionId, Conversions.ToString(Id));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "DelSoortFinancieelRegelItem", SessionId, Conversions.ToString(Id));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -380,7 +379,7 @@ namespace Cydetec.His.Data
 		public void EditSoortFinancieelRegel(string SessionId, ref int StatusCode, ref string Statusstring, int TargetId, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "EditSoortFinancieelRegelItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "EditSoortFinancieelRegelItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -395,7 +394,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			quickCydetecReply.LoadFromFast(this.RunQueryDbNameFast("His", SessionId, queryReceptAfdrukken.SQL + OrderBy, true), false);
+			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryReceptAfdrukken.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
 
@@ -408,7 +407,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			QueryResult queryResult = this.RunQueryDbNameFast("His", SessionId, queryReceptAfdrukken.SQL + OrderBy, false);
+			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryReceptAfdrukken.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
@@ -416,7 +415,7 @@ namespace Cydetec.His.Data
 		public void AddReceptAfdrukken(string SessionId, ref int StatusCode, ref string Statusstring, ref int NewId, ref int NewUid, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "AddReceptAfdrukkenItem", SessionId, modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "AddReceptAfdrukkenItem", SessionId, modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string Notification = "";
 			cydetecReply.AnswerAdd(ref StatusCode, ref Statusstring, ref NewId, ref NewUid, ref Notification);
@@ -425,7 +424,7 @@ namespace Cydetec.His.Data
 		public void DelReceptAfdrukken(string SessionId, ref int StatusCode, ref string Statusstring, int Id)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "DelReceptAfdrukkenItem", SessionId, Conversions.ToString(Id));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "DelReceptAfdrukkenItem", SessionId, Conversions.ToString(Id));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -434,7 +433,7 @@ namespace Cydetec.His.Data
 		public void EditReceptAfdrukken(string SessionId, ref int StatusCode, ref string Statusstring, int TargetId, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "EditReceptAfdrukkenItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "EditReceptAfdrukkenItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -449,7 +448,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			quickCydetecReply.LoadFromFast(this.RunQueryDbNameFast("His", SessionId, queryKoppeling.SQL + OrderBy, true), false);
+			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryKoppeling.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
 
@@ -462,7 +461,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			QueryResult queryResult = this.RunQueryDbNameFast("His", SessionId, queryKoppeling.SQL + OrderBy, false);
+			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryKoppeling.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
@@ -470,7 +469,7 @@ namespace Cydetec.His.Data
 		public void AddKoppeling(string SessionId, ref int StatusCode, ref string Statusstring, ref int NewId, ref int NewUid, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "AddKoppelingItem", SessionId, modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "AddKoppelingItem", SessionId, modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string Notification = "";
 			cydetecReply.AnswerAdd(ref StatusCode, ref Statusstring, ref NewId, ref NewUid, ref Notification);
@@ -479,7 +478,7 @@ namespace Cydetec.His.Data
 		public void DelKoppeling(string SessionId, ref int StatusCode, ref string Statusstring, int Id)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "DelKoppelingItem", SessionId, Conversions.ToString(Id));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "DelKoppelingItem", SessionId, Conversions.ToString(Id));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -488,7 +487,7 @@ namespace Cydetec.His.Data
 		public void EditKoppeling(string SessionId, ref int StatusCode, ref string Statusstring, int TargetId, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "EditKoppelingItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "EditKoppelingItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -503,7 +502,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			quickCydetecReply.LoadFromFast(this.RunQueryDbNameFast("His", SessionId, queryWoonplaats.SQL + OrderBy, true), false);
+			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryWoonplaats.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
 
@@ -516,7 +515,7 @@ namespace Cydetec.His.Data
 			{
 				OrderBy = " Order By " + OrderBy;
 			}
-			QueryResult queryResult = this.RunQueryDbNameFast("His", SessionId, queryWoonplaats.SQL + OrderBy, false);
+			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryWoonplaats.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 		}
@@ -524,7 +523,7 @@ namespace Cydetec.His.Data
 		public void AddWoonplaats(string SessionId, ref int StatusCode, ref string Statusstring, ref int NewId, ref int NewUid, string Name)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "AddWoonplaatsItem", SessionId, modSvcBase.DQ(Name));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "AddWoonplaatsItem", SessionId, modSvcBase.DQ(Name));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string Notification = "";
 			cydetecReply.AnswerAdd(ref StatusCode, ref Statusstring, ref NewId, ref NewUid, ref Notification);
@@ -533,7 +532,7 @@ namespace Cydetec.His.Data
 		public void DelWoonplaats(string SessionId, ref int StatusCode, ref string Statusstring, int Id)
 		{
 			CydetecReply cydetecReply = new CydetecReply();
-			QueryResult queryResult = this.RunProcedureDbNameFast("His", "DelWoonplaatsItem", SessionId, Conversions.ToString(Id));
+			QueryResult queryResult = RunProcedureDbNameFast("His", "DelWoonplaatsItem", SessionId, Conversions.ToString(Id));
 			cydetecReply.LoadFromFast(queryResult, true);
 			string XMLResults = "";
 			cydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);

@@ -6,7 +6,6 @@ using System.Web;
 using System.Web.SessionState;
 using Microsoft.VisualBasic.CompilerServices;
 using Cydetec.Data.Server;
-using Cydetec.His.PMD.Server;
 namespace Cydetec.His.Data
 {
     public partial class genHis

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using Cydetec.Data;
-using Cydetec.Data.Forms;
 using Cydetec.Data.Server;
 using Cydetec.Data.Shared;
 

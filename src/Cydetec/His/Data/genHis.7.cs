@@ -4,12 +4,10 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using Cydetec.Xml;
 using Cydetec.Data.Shared;
 using Cydetec.Data.Server;
 using Cydetec.ZMQ;
 using Cydetec.ZMQCommander;
-using Cydetec.DotNetHelp;
 
 
 namespace Cydetec.His.Data

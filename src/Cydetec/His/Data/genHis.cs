@@ -8,7 +8,6 @@ using Cydetec.Data.Client;
 using Cydetec.Data.Server;
 using Cydetec.Data.Shared;
 using Cydetec.Framework.DB;
-using Cydetec.Framework.Versioning;
 using Cydetec.His.Data;
 using Microsoft.VisualBasic;
 

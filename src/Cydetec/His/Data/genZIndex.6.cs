@@ -5,11 +5,8 @@ using System.Data.SqlClient;
 using System.Web.Configuration;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using Cydetec.Utilities;
-using Cydetec.ERP.Data.BaseKernel; 
 using Cydetec.Data.Server;
 using Cydetec.Data.Shared;
-using Cydetec.Projects;
 
 
 

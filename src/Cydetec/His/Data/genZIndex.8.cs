@@ -92,7 +92,7 @@ namespace Cydetec.His.Data
         {
             Cydetec.Data.Server.CydetecQuery QueryObj = new Cydetec.Data.Server.CydetecQuery();
             QueryObj.ObjectsMgr = GlobalStuff.SystemDescriptionZIndex;
-            QueryObj.ObjectType = Cydetec.Internal.ZIndex.SystemDescription.modSystemDescriptionZIndex.ZIndexHPKGroepDescription;
+            QueryObj.ObjectType = modSystemDescriptionZIndex.ZIndexHPKGroepDescription;
             // UseUID is set for every query method in this class, so results are keyed the same
             // way across all record types.
             QueryObj.UseUID = true;
@@ -183,7 +183,7 @@ namespace Cydetec.His.Data
             QueryObj.ObjectsMgr = GlobalStuff.SystemDescriptionZIndex;
             // Uses the cross-group description. The rest of the setup matches the other query
             // methods.
-            QueryObj.ObjectType = Cydetec.Internal.ZIndex.SystemDescription.modSystemDescriptionZIndex.ZIndexKruisGroepDescription;
+            QueryObj.ObjectType = modSystemDescriptionZIndex.ZIndexKruisGroepDescription;
             QueryObj.UseUID = true;
             QueryObj.SelectionOnly = SelectionOnly;
             QueryObj.Query = Query;
@@ -267,7 +267,7 @@ namespace Cydetec.His.Data
             QueryObj.ObjectsMgr = GlobalStuff.SystemDescriptionZIndex;
             // Query over alternative search-medication records. The result rows depend on the
             // Query, OrderBy and Options strings passed in unchanged.
-            QueryObj.ObjectType = Cydetec.Internal.ZIndex.SystemDescription.modSystemDescriptionZIndex.ZIndexZoekMedicatieAlternatiefDescription;
+            QueryObj.ObjectType = modSystemDescriptionZIndex.ZIndexZoekMedicatieAlternatiefDescription;
             QueryObj.UseUID = true;
             QueryObj.SelectionOnly = SelectionOnly;
             QueryObj.Query = Query;
@@ -366,7 +366,7 @@ namespace Cydetec.His.Data
             Cydetec.Data.Server.CydetecQuery QueryObj = new Cydetec.Data.Server.CydetecQuery();
             QueryObj.ObjectsMgr = GlobalStuff.SystemDescriptionZIndex;
             // Query over prescribing-product alternatives.
-            QueryObj.ObjectType = Cydetec.Internal.ZIndex.SystemDescription.modSystemDescriptionZIndex.ZIndexVoorschrijfProductAlternatiefDescription;
+            QueryObj.ObjectType = modSystemDescriptionZIndex.ZIndexVoorschrijfProductAlternatiefDescription;
             QueryObj.UseUID = true;
             QueryObj.SelectionOnly = SelectionOnly;
             QueryObj.Query = Query;
@@ -463,7 +463,7 @@ namespace Cydetec.His.Data
             QueryObj.ObjectsMgr = GlobalStuff.SystemDescriptionZIndex;
             // Query over trade-product alternatives. The setup is the same as the other query
             // methods, differing only in the object description.
-            QueryObj.ObjectType = Cydetec.Internal.ZIndex.SystemDescription.modSystemDescriptionZIndex.ZIndexHandelsProductAlternatiefDescription;
+            QueryObj.ObjectType = modSystemDescriptionZIndex.ZIndexHandelsProductAlternatiefDescription;
             QueryObj.UseUID = true;
             QueryObj.SelectionOnly = SelectionOnly;
             QueryObj.Query = Query;

@@ -25,7 +25,7 @@ namespace Cydetec.His.Data
                 OrderBy = " Order By " + CheckedOrderBy(OrderBy);
             }
 
-            jr.LoadFromFast(this.RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, true), false);
+            jr.LoadFromFast(RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, true), false);
             jr.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
 
@@ -42,7 +42,7 @@ namespace Cydetec.His.Data
                 OrderBy = " Order By " + CheckedOrderBy(OrderBy);
             }
 
-            jr.LoadFromFast(this.RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, false), false);
+            jr.LoadFromFast(RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, false), false);
             jr.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
 

@@ -50,7 +50,7 @@ namespace Cydetec.His.Data
 
             // The true flag here, versus false in DoRedenGebruikQuery, selects the return form
             // that suits QuickCydetecReply.
-            jr.LoadFromFast(this.RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, true), false);
+            jr.LoadFromFast(RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, true), false);
             jr.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
 
@@ -67,7 +67,7 @@ namespace Cydetec.His.Data
                 OrderBy = " Order By " + CheckedOrderBy(OrderBy);
             }
 
-            var x = (IEnumerable<IDataReader>)this.RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, false);
+            var x = (IEnumerable<IDataReader>)RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, false);
             jr.LoadFromFast(x, false);
             jr.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }

@@ -24,7 +24,7 @@ namespace Cydetec.His.Data
                 OrderBy = " Order By " + CheckedOrderBy(OrderBy);
             }
 
-            jr.LoadFromFast(this.RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, true), false);
+            jr.LoadFromFast(RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, true), false);
             jr.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
 
@@ -41,7 +41,7 @@ namespace Cydetec.His.Data
                 OrderBy = " Order By " + CheckedOrderBy(OrderBy);
             }
 
-            jr.LoadFromFast(this.RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, false), false);
+            jr.LoadFromFast(RunQueryDbNameFast("ZIndex", SessionId, query.SQL + OrderBy, false), false);
             jr.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
 

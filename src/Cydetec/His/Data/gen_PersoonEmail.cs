@@ -6,7 +6,6 @@ namespace Cydetec.His.Data
   using CT = Cydetec.Data.Client.ClientGlobalModule;
   using Cydetec.Data.Client;
   using Cydetec.Data.Shared;
-  using Cydetec.Data.Kernel;
   using Microsoft.VisualBasic.CompilerServices;
   using System.Web;
 

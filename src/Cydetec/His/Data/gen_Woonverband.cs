@@ -4,7 +4,6 @@ using Microsoft.VisualBasic;
 using CT = Cydetec.Data.Client.ClientGlobalModule;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
-using Cydetec.Data.Kernel;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Web;
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Data.Common;
 
-using Cydetec.Data.SqlClient.Interface;
 using Cydetec.Data.Client;
 using Microsoft.VisualBasic;
 using Cydetec.Data;

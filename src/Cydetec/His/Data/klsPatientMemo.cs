@@ -6,7 +6,6 @@ using System.Linq;
 using GlobalStuff = Cydetec.Data.Client.ClientGlobalModule;
 using Cydetec.Data.Shared;
 using Cydetec.Data.Client;
-using modHisObjectManager = Cydetec.His.Data.HisClientGlobalModule;
 
 namespace Cydetec.His.Data
 {
@@ -339,15 +338,15 @@ namespace Cydetec.His.Data
 	{
 		public static void AddPropertiesToSetObjectProperties()
 		{
-			GlobalStuff.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "PatientId", "Integer", "ObjectId", "", false);
-			GlobalStuff.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "Patient", "Patient", "Object", "", false);
-			GlobalStuff.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "MemoId", "Integer", "ObjectId", "", false);
-			GlobalStuff.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "Memo", "Memo", "BaseObject", "", false);
+			ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "PatientId", "Integer", "ObjectId", "", false);
+			ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "Patient", "Patient", "Object", "", false);
+			ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "MemoId", "Integer", "ObjectId", "", false);
+			ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "Memo", "Memo", "BaseObject", "", false);
 			// The last argument is true for Tekst, IsPrioriteit and Datum and false for the id and
 			// object properties.
-			GlobalStuff.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "Tekst", "String", "Simple", "", true);
-			GlobalStuff.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "IsPrioriteit", "Boolean", "Simple", "", true);
-			GlobalStuff.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "Datum", "Datetime", "Simple", "", true);
+			ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "Tekst", "String", "Simple", "", true);
+			ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "IsPrioriteit", "Boolean", "Simple", "", true);
+			ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "PatientMemo", "Datum", "Datetime", "Simple", "", true);
 		}
 	}
 }

@@ -6,7 +6,6 @@ using System.Linq;
 using GlobalStuff = Cydetec.Data.Client.ClientGlobalModule;
 using Cydetec.Data.Shared;
 using Cydetec.Data.Client;
-using modHisObjectManager = Cydetec.His.Data.HisClientGlobalModule;
 
 namespace Cydetec.His.Data
 {
@@ -344,7 +343,7 @@ namespace Cydetec.His.Data
 				{
 					return;
 				}
-				this.MetaWaarde = Conversions.ToString((int)value) + "|" + Cydetec.Data.Pretty.Datum.DutchDate(Datum) + "|" + Omschrijving;
+				this.MetaWaarde = Conversions.ToString((int)value) + "|" + Cydetec.UI.Datum.DutchDate(Datum) + "|" + Omschrijving;
 			}
 		}
 		public DateTime Datum
@@ -373,7 +372,7 @@ namespace Cydetec.His.Data
 				{
 					return;
 				}
-				this.MetaWaarde = Conversions.ToString((int)ReminderType) + "|" + Cydetec.Data.Pretty.Datum.DutchDate(value) + "|" + Omschrijving;
+				this.MetaWaarde = Conversions.ToString((int)ReminderType) + "|" + Cydetec.UI.Datum.DutchDate(value) + "|" + Omschrijving;
 			}
 		}
 		public string Omschrijving
@@ -403,7 +402,7 @@ namespace Cydetec.His.Data
 				}
 				// The text is not escaped, so a '|' inside it would shift the parts on the next
 				// read.
-				this.MetaWaarde = Conversions.ToString((int)ReminderType) + "|" + Cydetec.Data.Pretty.Datum.DutchDate(Datum) + "|" + value;
+				this.MetaWaarde = Conversions.ToString((int)ReminderType) + "|" + Cydetec.UI.Datum.DutchDate(Datum) + "|" + value;
 			}
 		}
 		
@@ -427,10 +426,10 @@ namespace Cydetec.His.Data
 		{
 			// Registers the properties under the "His" module; Patient is an object property
 			// derived from PatientId.
-			GlobalStuff.SetObjectsProperties.AddObjectProperties("His", "PatientMeta", "MetaNaam", "String", "CodeTable", "", false);
-			GlobalStuff.SetObjectsProperties.AddObjectProperties("His", "PatientMeta", "MetaWaarde", "String", "Simple", "", false);
-			GlobalStuff.SetObjectsProperties.AddObjectProperties("His", "PatientMeta", "PatientId", "Integer", "ObjectId", "", false);
-			GlobalStuff.SetObjectsProperties.AddObjectProperties("His", "PatientMeta", "Patient", "Patient", "Object", "", false);
+			ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "PatientMeta", "MetaNaam", "String", "CodeTable", "", false);
+			ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "PatientMeta", "MetaWaarde", "String", "Simple", "", false);
+			ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "PatientMeta", "PatientId", "Integer", "ObjectId", "", false);
+			ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "PatientMeta", "Patient", "Patient", "Object", "", false);
 		}
 	}
 }

@@ -3,10 +3,8 @@ using System.Globalization;
 using Microsoft.VisualBasic;
 using Cydetec.Data.Shared;
 using Cydetec.Data.Client;
-using Cydetec.Data.XTR.ObjectMailer;
 
 using Cydetec.ZMQ;
-using Cydetec.Data.XTR;
 namespace Cydetec.His.Data
 {
 	public static class modDutch

@@ -161,7 +161,7 @@ namespace Cydetec.His.Data
             {
                 // Only the first match is checked. Looking up by Id is expected to give at most
                 // one user.
-                if (myUser[0].UserName.ToLower() == "su")
+                if (myUser.Item(0).UserName.ToLower() == "su")
                 {
                     _AllMyRights = HisObjectsMgr.SetLoginRight("", "RightName", true);
                 }

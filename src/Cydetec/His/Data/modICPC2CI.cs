@@ -109,7 +109,7 @@ namespace Cydetec.His.Data
         {
             try
             {
-                ContraindicatieDef tt = modZIndexObjectManager.ZIndexObjectsMgr.SetContraindicatieDef("TSITNR:" + CIcode)[0];
+                ContraindicatieDef tt = modZIndexObjectManager.ZIndexObjectsMgr.SetContraindicatieDef("TSITNR:" + CIcode).Item(0);
                 PatientContraindicatie tt2 = new PatientContraindicatie();
 
                 tt2.Empty();
@@ -308,7 +308,7 @@ namespace Cydetec.His.Data
                 // A record that is already stored keeps its state, so the transition below starts
                 // from the previous state. A new record starts at Onbekend.
                 if (pm.Count > 0)
-                    ke = EpisodeCIKoppelStatus.GetEpisodeCIKoppelStatusByString(pm[0].MetaWaarde);
+                    ke = EpisodeCIKoppelStatus.GetEpisodeCIKoppelStatusByString(pm.Item(0).MetaWaarde);
                 else
                 {
                     ke = new EpisodeCIKoppelStatus();
@@ -325,7 +325,7 @@ namespace Cydetec.His.Data
                 {
                     SetPatientContraindicatie pzi = modHisObjectManager.HisObjectsMgr.SetPatientContraindicatie("patientid:" + PatientId + " thitnr:" + ke.ci);
                     if( pzi.Count > 0)
-                        pc = pzi[0];
+                        pc = pzi.Item(0);
                         
                 }
                
@@ -337,7 +337,7 @@ namespace Cydetec.His.Data
                 // row is created. Either way, the new serialized state replaces the old one.
                 if (pm.Count > 0)
                 {
-                    mt = pm[0];
+                    mt = pm.Item(0);
                     mt.Changed();
                 }
                 else

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Cydetec.Data.Shared;
-using Cydetec.His.Data.Shared;
 namespace Cydetec.His.Data
 {
 	public static class modProfielFunctions

@@ -10,19 +10,8 @@ using System.Security.Cryptography;
 using System.Web;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Cydetec.Emulation;
-using Cydetec.Enum;
 using Cydetec.Framework;
-using Cydetec.Framework.PerfTimer;
 using Cydetec.Tools.Disassemble;
-using Cydetec.Tools.DynamicSql;
-using Cydetec.Visualization;
-using LibraryUsage = Cydetec.Data.DBMutations.Exchange.LibraryUsage;
-using LibraryUsageExchangeType = Cydetec.Data.DBMutations.Exchange.LibraryUsageExchangeType;
-using LibraryUsageMutation = Cydetec.Data.DBMutations.Exchange.LibraryUsageMutation;
-using WebReference = Cydetec.Data.DBMutations.Exchange.WebReference;
-using WebReferenceExchangeType = Cydetec.Data.DBMutations.Exchange.WebReferenceExchangeType;
-using WebReferenceMutation = Cydetec.Data.DBMutations.Exchange.WebReferenceMutation;
 using Cydetec.PackageManagement.Distribution;
 
 namespace Cydetec.PackageManagement.Deploy

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Cydetec.Framework.DB;
 using Cydetec.Framework;
-using Cydetec.EventSystem;
 
 namespace Cydetec.PackageManagement.Deploy
 {

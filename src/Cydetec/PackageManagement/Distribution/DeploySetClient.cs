@@ -254,7 +254,7 @@ namespace Cydetec.PackageManagement.Distribution
         /// someone has subscribed. Null is checked first because raising an event with no
         /// subscribers would throw.
         /// </summary>
-        private void HttpClient_ProxySettingsForced(object sender, ClientEventArgs e)
+        private void HttpClient_ProxySettingsForced(object sender, Cydetec.Framework.Http.ClientEventArgs e)
         {
             if (ProxySettingsForced != null)
             {
@@ -262,7 +262,7 @@ namespace Cydetec.PackageManagement.Distribution
             }
         }
 
-        private void HttpClient_DetectingProxySettings(object sender, ClientEventArgs e)
+        private void HttpClient_DetectingProxySettings(object sender, Cydetec.Framework.Http.ClientEventArgs e)
         {
             if (DetectingProxySettings != null)
             {
@@ -270,7 +270,7 @@ namespace Cydetec.PackageManagement.Distribution
             }
         }
 
-        private void HttpClient_ProxySettingsDetected(object sender, ClientEventArgs e)
+        private void HttpClient_ProxySettingsDetected(object sender, Cydetec.Framework.Http.ClientEventArgs e)
         {
             if (ProxySettingsDetected != null)
             {
@@ -278,7 +278,7 @@ namespace Cydetec.PackageManagement.Distribution
             }
         }
 
-        private void HttpClient_Connected(object sender, ClientEventArgs e)
+        private void HttpClient_Connected(object sender, Cydetec.Framework.Http.ClientEventArgs e)
         {
             if (Connected != null)
             {
@@ -286,7 +286,7 @@ namespace Cydetec.PackageManagement.Distribution
             }
         }
 
-        private void HttpClient_Disconnected(object sender, ClientEventArgs args)
+        private void HttpClient_Disconnected(object sender, Cydetec.Framework.Http.ClientEventArgs args)
         {
             if (Disconnected != null)
             {

@@ -65,12 +65,14 @@ namespace Cydetec.PackageManagement.Distribution
         }
 
         /// <summary>
-        /// A response built from a stream leaves Bytes null until Bytes is set explicitly.
+        /// A response built from a stream reads it whole into Bytes, which the XML carries.
         /// </summary>
         public DeploySetDataResponse(Stream stream)
             : this()
         {
-            DeploySetStream = stream;
+            var bytes = new MemoryStream();
+            stream.CopyTo(bytes);
+            Bytes = bytes.ToArray();
         }
     }
 }

@@ -47,12 +47,14 @@ namespace Cydetec.PackageManagement.Distribution
         }
 
         /// <summary>
-        /// Built from a stream, Bytes stays null; only the stream holds the data.
+        /// Built from a stream, the stream is read whole into Bytes, which the XML carries.
         /// </summary>
         public DeploySetInstallationInfoResponse(Stream stream)
             : this()
         {
-            this._InstallationInfoStream = stream;
+            var bytes = new MemoryStream();
+            stream.CopyTo(bytes);
+            this.Bytes = bytes.ToArray();
         }
 
         #endregion

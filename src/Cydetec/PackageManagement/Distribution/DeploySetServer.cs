@@ -138,7 +138,7 @@ namespace Cydetec.PackageManagement.Distribution
                         RespondingFailed(sender, args);
                 };
 
-                HttpServer.Stopped += delegate (object sender, ServerEventArgs args)
+                HttpServer.Stopped += delegate (object sender, Cydetec.Framework.Http.ServerEventArgs args)
                 {
                     if (Stopped != null)
                         Stopped(sender, args);
@@ -165,7 +165,7 @@ namespace Cydetec.PackageManagement.Distribution
 
         private HttpServer HttpServer;
 
-        private void HttpServer_Starting(object sender, ServerEventArgs e)
+        private void HttpServer_Starting(object sender, Cydetec.Framework.Http.ServerEventArgs e)
         {
             if (Starting != null)
                 Starting(sender, e);

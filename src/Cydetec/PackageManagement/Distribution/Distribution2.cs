@@ -128,8 +128,6 @@ namespace Cydetec.PackageManagement.Distribution
                 var packageListXmlSerializer = new XmlSerializer(typeof(PackageListResponseZipped));
                 using (var writer = System.Xml.XmlWriter.Create(builder))
                 {
-                    // Serializing calls the Bytes getter, so a zipped response built from a Stream
-                    // serializes a null Bytes unless Bytes was also assigned.
                     packageListXmlSerializer.Serialize(writer, PackageListResponseZipped);
                 }
             }
@@ -174,8 +172,7 @@ namespace Cydetec.PackageManagement.Distribution
     public class PackageListResponseZipped
     {
         /// <summary>
-        /// The stream is held beside the bytes and is not serialized. It comes either from the
-        /// Stream constructor or from the Bytes setter.
+        /// The stream is held beside the bytes and is not serialized; the Bytes setter builds it.
         /// </summary>
         private Stream _PackageListStream;
         private Byte[] _Bytes;
@@ -211,7 +208,9 @@ namespace Cydetec.PackageManagement.Distribution
 
         public PackageListResponseZipped(Stream stream) : this()
         {
-            _PackageListStream = stream;
+            var bytes = new MemoryStream();
+            stream.CopyTo(bytes);
+            Bytes = bytes.ToArray();
         }
     }
 

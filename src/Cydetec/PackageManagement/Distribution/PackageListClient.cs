@@ -44,7 +44,7 @@ namespace Cydetec.PackageManagement.Distribution
 			/// </summary>
 			public bool Equals(StartupParameters other)
 			{
-				return Extensions.SequenceEqual<ClientStartupParameters>(Servers, other.Servers);
+				return Cydetec.Framework.Extensions.SequenceEqual<ClientStartupParameters>(Servers, other.Servers);
 			}
 
 			public override bool Equals(object obj)
@@ -149,22 +149,22 @@ namespace Cydetec.PackageManagement.Distribution
 			}
 		}
 		
-		private void HttpClient_ProxySettingsForced(object sender, ClientEventArgs e)
+		private void HttpClient_ProxySettingsForced(object sender, Cydetec.Framework.Http.ClientEventArgs e)
 		{
 			if (ProxySettingsForced != null) { ProxySettingsForced(sender, e); }
 		}
 
-		private void HttpClient_DetectingProxySettings(object sender, ClientEventArgs e)
+		private void HttpClient_DetectingProxySettings(object sender, Cydetec.Framework.Http.ClientEventArgs e)
 		{
 			if (DetectingProxySettings != null) { DetectingProxySettings(sender, e); }
 		}
 
-		private void HttpClient_ProxySettingsDetected(object sender, ClientEventArgs e)
+		private void HttpClient_ProxySettingsDetected(object sender, Cydetec.Framework.Http.ClientEventArgs e)
 		{
 			if (ProxySettingsDetected != null) { ProxySettingsDetected(sender, e); }
 		}
 
-		private void HttpClient_Connected(object sender, ClientEventArgs e)
+		private void HttpClient_Connected(object sender, Cydetec.Framework.Http.ClientEventArgs e)
 		{
 			if (Connected != null) { Connected(sender, e); }
 		}

@@ -5,7 +5,6 @@ using System.Threading;
 using System.Xml.Serialization;
 using System.IO;
 using Cydetec.Framework.Http;
-using Cydetec.EventSystem;
 using System.Net;
 using Ionic.Zip;
 
@@ -109,7 +108,7 @@ namespace Cydetec.PackageManagement.Distribution
 
         public PackageListServer(StartupParameters parms) : this(parms, true) { }
 
-        private void HttpServer_Starting(object sender, ServerEventArgs e) { if (_Starting != null) _Starting(sender, e); }
+        private void HttpServer_Starting(object sender, Cydetec.Framework.Http.ServerEventArgs e) { if (_Starting != null) _Starting(sender, e); }
 
         /// <summary>
         /// Builds the response while holding the reader lock, so a Reload cannot replace the list

@@ -145,7 +145,8 @@ namespace Cydetec.PackageManagement.Installer
 
         public static DirectoryInfo GetRootDirectory()
         {
-            return new DirectoryInfo(@"C:\");
+            // The setting CYDETEC_ROOT (environment) moves the root elsewhere, e.g. under Mono.
+            return new DirectoryInfo(Environment.GetEnvironmentVariable("CYDETEC_ROOT") ?? @"C:\");
         }
 
         public static DirectoryInfo GetProgramFilesDirectory()

@@ -41,7 +41,7 @@ namespace Cydetec.PackageManagement.Installer
 				Upgradable = false,
 				DeployInfo = new DeployInfo
 				{
-					BaseDirectoryPath = new SerializableDictionary<BaseDirectoryType, string>
+					BaseDirectoryPath = new SerializableDictionary<string, string>
 				                        {
 				                            { BaseDirectoryType.Target, targetDirectory.FullName + "\\" }
 				                        }
@@ -65,12 +65,11 @@ namespace Cydetec.PackageManagement.Installer
                                                                                                 new[] { "bin" },
                                                                                                 new Dictionary<string, FileInstallInfo>
                                                                                                 {
-                                                                                                    { @"bin\Ionic.Zip.dll", new FileInstallInfo("Ionic_Zip_dll", TpmClientApplicationInstaller.ModificationDate) },
-                                                                                                    { @"bin\Cydetec.Framework2.dll", new FileInstallInfo("Cydetec_Framework2_dll", TpmClientApplicationInstaller.ModificationDate) },
+                                                                                                    { @"bin\DotNetZip.dll", new FileInstallInfo("Ionic_Zip_dll", TpmClientApplicationInstaller.ModificationDate) },
+                                                                                                    { @"bin\Cydetec.Framework.dll", new FileInstallInfo("Cydetec_Framework2_dll", TpmClientApplicationInstaller.ModificationDate) },
                                                                                                     { @"bin\Cydetec.HisDb.VersionChecker.dll", new FileInstallInfo("Cydetec_HisDb_VersionChecker_dll", TpmClientApplicationInstaller.ModificationDate) },
                                                                                                     { @"bin\Cydetec.PackageManagement.dll", new FileInstallInfo("Cydetec_PackageManagement_dll", TpmClientApplicationInstaller.ModificationDate) },
-                                                                                                    { @"bin\Cydetec.PackageManagement.SelfUpgrade.dll", new FileInstallInfo("Cydetec_PackageManagement_SelfUpgrade_dll", TpmClientApplicationInstaller.ModificationDate) },
-                                                                                                    { @"bin\Cydetec.Tools.dll", new FileInstallInfo("Cydetec_Tools_dll", TpmClientApplicationInstaller.ModificationDate) },
+                                                                                                    // Cydetec.Tools and Cydetec.PackageManagement.SelfUpgrade are built into Cydetec.Framework.dll and Cydetec.PackageManagement.dll.
                                                                                                 },
                                                                                                 "Cydetec.HisDb.VersionChecker.dll",
                                                                                                 global => global.CydetecHis.First().DBConnectionInfos["His"].MergeCommonStartupParameters(global.Common).ConnectionString);
@@ -83,12 +82,11 @@ namespace Cydetec.PackageManagement.Installer
 																								new[] { "bin" },
 																								new Dictionary<string, FileInstallInfo>
 																								{
-																									{ @"bin\Ionic.Zip.dll", new FileInstallInfo("Ionic_Zip_dll", TpmClientApplicationInstaller.ModificationDate) },
-																									{ @"bin\Cydetec.Framework2.dll", new FileInstallInfo("Cydetec_Framework2_dll", TpmClientApplicationInstaller.ModificationDate) },
+																									{ @"bin\DotNetZip.dll", new FileInstallInfo("Ionic_Zip_dll", TpmClientApplicationInstaller.ModificationDate) },
+																									{ @"bin\Cydetec.Framework.dll", new FileInstallInfo("Cydetec_Framework2_dll", TpmClientApplicationInstaller.ModificationDate) },
 																									{ @"bin\Cydetec.FinDb.VersionChecker.dll", new FileInstallInfo("Cydetec_FinDb_VersionChecker_dll", TpmClientApplicationInstaller.ModificationDate) },
 																									{ @"bin\Cydetec.PackageManagement.dll", new FileInstallInfo("Cydetec_PackageManagement_dll", TpmClientApplicationInstaller.ModificationDate) },
-																									{ @"bin\Cydetec.PackageManagement.SelfUpgrade.dll", new FileInstallInfo("Cydetec_PackageManagement_SelfUpgrade_dll", TpmClientApplicationInstaller.ModificationDate) },
-																									{ @"bin\Cydetec.Tools.dll", new FileInstallInfo("Cydetec_Tools_dll", TpmClientApplicationInstaller.ModificationDate) },
+																									// Cydetec.Tools and Cydetec.PackageManagement.SelfUpgrade are built into Cydetec.Framework.dll and Cydetec.PackageManagement.dll.
 																								},
                                                                                                 "Cydetec.FinDb.VersionChecker.dll",
 																								global => global.CydetecFin.First().DBConnectionInfos["TF"].MergeCommonStartupParameters(global.Common).ConnectionString);

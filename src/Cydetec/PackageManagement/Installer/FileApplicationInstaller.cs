@@ -448,13 +448,13 @@ namespace Cydetec.PackageManagement.Installer
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.StartMenu).Replace("\\" + Environment.UserName + "\\", @"\All Users\").Replace(@"\Users\All Users\", @"\ProgramData\"));
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.Programs).Replace("\\" + Environment.UserName + "\\", @"\All Users\").Replace(@"\Users\All Users\", @"\ProgramData\") + @"\Cydetec");
 
-                TryAddDirectory(list, @"C:\Users\Public\Desktop");
-                TryAddDirectory(list, @"C:\Users\Public\Bureaublad");
-                TryAddDirectory(list, @"C:\Users\Default\Desktop");
-                TryAddDirectory(list, @"C:\Users\Default\Bureaublad");
-                TryAddDirectory(list, @"C:\ProgramData\Desktop");
-                TryAddDirectory(list, @"C:\ProgramData\Bureaublad");
-                TryAddDirectory(list, @"C:\ProgramData\Microsoft\Windows\Start Menu\Programs");
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"Users\Public\Desktop"));
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"Users\Public\Bureaublad"));
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"Users\Default\Desktop"));
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"Users\Default\Bureaublad"));
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"ProgramData\Desktop"));
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"ProgramData\Bureaublad"));
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"ProgramData\Microsoft\Windows\Start Menu\Programs"));
 
                 return list;
             }
@@ -473,7 +473,7 @@ namespace Cydetec.PackageManagement.Installer
                     }
                     catch(UnauthorizedAccessException)
                     {
-                        if (di.FullName != @"C:\ProgramData\Desktop" && di.FullName != @"C:\ProgramData\Bureaublad")
+                        if (di.FullName != Path.Combine(GetRootDirectory().FullName, @"ProgramData\Desktop") && di.FullName != Path.Combine(GetRootDirectory().FullName, @"ProgramData\Bureaublad"))
                         {
                             throw;
                         }
@@ -505,22 +505,22 @@ namespace Cydetec.PackageManagement.Installer
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.Desktop).Replace("\\" + Environment.UserName + "\\", @"\Public\"));
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory).Replace("\\" + Environment.UserName + "\\", @"\Public\").Replace(@"\Desktop", @"\Bureaublad"));
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.Desktop).Replace("\\" + Environment.UserName + "\\", @"\Public\").Replace(@"\Desktop", @"\Bureaublad"));
-                TryAddDirectory(list, @"C:\Users\Public\Desktop");
-                TryAddDirectory(list, @"C:\Users\Public\Bureaublad");
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"Users\Public\Desktop"));
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"Users\Public\Bureaublad"));
 
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory).Replace("\\" + Environment.UserName + "\\", @"\Default\"));
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.Desktop).Replace("\\" + Environment.UserName + "\\", @"\Default\"));
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory).Replace("\\" + Environment.UserName + "\\", @"\Default\").Replace(@"\Desktop", @"\Bureaublad"));
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.Desktop).Replace("\\" + Environment.UserName + "\\", @"\Default\").Replace(@"\Desktop", @"\Bureaublad"));
-                TryAddDirectory(list, @"C:\Users\Default\Desktop");
-                TryAddDirectory(list, @"C:\Users\Default\Bureaublad");
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"Users\Default\Desktop"));
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"Users\Default\Bureaublad"));
 
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory).Replace("\\" + Environment.UserName + "\\", @"\All Users\").Replace(@"\Users\All Users\", @"\ProgramData\"));
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.Desktop).Replace("\\" + Environment.UserName + "\\", @"\All Users\").Replace(@"\Users\All Users\", @"\ProgramData\"));
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory).Replace("\\" + Environment.UserName + "\\", @"\All Users\").Replace(@"\Users\All Users\", @"\ProgramData\").Replace(@"\Desktop", @"\Bureaublad"));
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.Desktop).Replace("\\" + Environment.UserName + "\\", @"\All Users\").Replace(@"\Users\All Users\", @"\ProgramData\").Replace(@"\Desktop", @"\Bureaublad"));
-                TryAddDirectory(list, @"C:\ProgramData\Desktop");
-                TryAddDirectory(list, @"C:\ProgramData\Bureaublad");
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"ProgramData\Desktop"));
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"ProgramData\Bureaublad"));
             }
 
             foreach (DirectoryInfo dir in list)
@@ -558,7 +558,7 @@ namespace Cydetec.PackageManagement.Installer
                 // that case it would be returned as the all-users directory if it exists.
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.Programs).Replace("\\" + Environment.UserName + "\\", @"\All Users\").Replace(@"\Users\All Users\", @"\ProgramData\"));
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.Programs).Replace("\\" + Environment.UserName + "\\", @"\All Users\").Replace(@"\Users\All Users\" + @"AppData\Roaming\", @"\ProgramData\"));
-                TryAddDirectory(list, @"C:\ProgramData\Microsoft\Windows\Start Menu\Programs");
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"ProgramData\Microsoft\Windows\Start Menu\Programs"));
             }
 
             foreach (DirectoryInfo dir in list)

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using Cydetec.Framework;
 using Cydetec.Framework.LinqEmu;
-using Cydetec.PackageManagement.MiddleTier;
 
 using System.Security.AccessControl;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using Cydetec.Framework;
 using Cydetec.Framework.LinqEmu;
-using Cydetec.PackageManagement.MiddleTier;
 
 using System.Diagnostics;
 using System.Text.RegularExpressions;
@@ -228,7 +227,7 @@ namespace Cydetec.PackageManagement.Installer
 
                 // Compares only permanent subscriptions, in order; other subscriptions do not
                 // count as a difference.
-                if (!elementsInCurSubscriptionsThatHaveToStayForever.SequenceEqual(newSubscription.UsabilitySubscriptions)) changed = true;
+                if (!Cydetec.Framework.Extensions.SequenceEqual(elementsInCurSubscriptionsThatHaveToStayForever, newSubscription.UsabilitySubscriptions)) changed = true;
             }
 
             
@@ -309,7 +308,10 @@ namespace Cydetec.PackageManagement.Installer
             var re = new Regex(@"^TpmClient|TpmAppLauncher$", RegexOptions.IgnoreCase);
             foreach (var proc in Process.GetProcesses())
             {
-                if (re.IsMatch(proc.ProcessName)) cntClient++;
+                // Mono reads the name only when asked; a process that ended meanwhile has none.
+                string name;
+                try { name = proc.ProcessName; } catch (InvalidOperationException) { continue; }
+                if (re.IsMatch(name)) cntClient++;
             }
 
             return (cntClient > 0);

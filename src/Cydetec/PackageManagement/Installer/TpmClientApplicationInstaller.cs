@@ -44,12 +44,11 @@ namespace Cydetec.PackageManagement.Installer
 												new Dictionary<string, FileInstallInfo>
 												{
 													{"\\bin\\" + tpmLatestClientVersion + ".version", new FileInstallInfo("xxxxx_version", ModificationDate, true)},
-													{"\\bin\\Ionic.Zip.dll", new FileInstallInfo("Ionic_Zip_dll", ModificationDate, true)},
-													{"\\bin\\Cydetec.Data.Shared.dll", new FileInstallInfo("Cydetec_Data_Shared_dll", ModificationDate, true)},
-													{"\\bin\\Cydetec.Framework2.dll", new FileInstallInfo("Cydetec_Framework2_dll", ModificationDate, true)},
+													{"\\bin\\DotNetZip.dll", new FileInstallInfo("Ionic_Zip_dll", ModificationDate, true)},
+													{"\\bin\\Cydetec.Data.dll", new FileInstallInfo("Cydetec_Data_Shared_dll", ModificationDate, true)},
+													{"\\bin\\Cydetec.Framework.dll", new FileInstallInfo("Cydetec_Framework2_dll", ModificationDate, true)},
 													{"\\bin\\Cydetec.PackageManagement.dll", new FileInstallInfo("Cydetec_PackageManagement_dll", ModificationDate, true)},
-													{"\\bin\\Cydetec.PackageManagement.SelfUpgrade.dll", new FileInstallInfo("Cydetec_PackageManagement_SelfUpgrade_dll", ModificationDate, true)},
-													{"\\bin\\Cydetec.Tools.dll", new FileInstallInfo("Cydetec_Tools_dll", ModificationDate, true)},
+													// Cydetec.Tools and Cydetec.PackageManagement.SelfUpgrade are built into Cydetec.Framework.dll and Cydetec.PackageManagement.dll.
 													{"\\bin\\Cydetec.UI.dll", new FileInstallInfo("Cydetec_UI_dll", ModificationDate, true)},
 													{"\\bin\\TpmAppLauncher.exe", new FileInstallInfo("TpmAppLauncher_exe", ModificationDate, true)},
 													{"\\bin\\TpmClient.exe", new FileInstallInfo("TpmClient_exe", ModificationDate, true)},
@@ -70,7 +69,7 @@ namespace Cydetec.PackageManagement.Installer
 			                                        Upgradable = true,
 			                                        DeployInfo = new DeployInfo
 			                                                     {
-			                                                         BaseDirectoryPath = new SerializableDictionary<BaseDirectoryType, string>
+			                                                         BaseDirectoryPath = new SerializableDictionary<string, string>
 			                                                                             {
 			                                                                                 {BaseDirectoryType.Target, targetDirectory.FullName + "\\"}
 			                                                                             }

@@ -26,7 +26,7 @@ namespace Cydetec.PackageManagement.VersionCheck
 			(
 				this.AssemblyFilePath == other.AssemblyFilePath
 				&& this.TypeName == other.TypeName
-				&& this.Arguments.SequenceEqual(other.Arguments)
+				&& Cydetec.Framework.Extensions.SequenceEqual(this.Arguments, other.Arguments)
 			);
 		}
 

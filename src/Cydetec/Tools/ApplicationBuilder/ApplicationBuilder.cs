@@ -268,7 +268,7 @@ namespace Cydetec.Tools.ApplicationBuilder {
 
 					if (switchToBranch != branchName) {
 						SubVer.SvnResult switchResult = Svn.Switch(dir, switchToBranch);
-						if (switchResult.Type != SubVer.SvnResultType.OK) {
+						if (switchResult.Type != SubVer.SvnResultType.NoErrors) {
 							throw new ApplicationBuildException(switchResult.Message);
 						}
 						Log("Switching solution succeeded: '" + dir + "' to branch '" + switchToBranch + "'");
@@ -286,7 +286,7 @@ namespace Cydetec.Tools.ApplicationBuilder {
 			if (doUpdate) {
 				foreach (string dir in dirs) {
 					SubVer.SvnResult updateResult = Svn.Update(dir);
-					if (updateResult.Type != SubVer.SvnResultType.OK) {
+					if (updateResult.Type != SubVer.SvnResultType.NoErrors) {
 						throw new ApplicationBuildException(updateResult.Message);
 					}
 					Log("Updating solution succeeded: '" + dir + "'");
@@ -297,7 +297,7 @@ namespace Cydetec.Tools.ApplicationBuilder {
 				if (skipUntilProject != null) {
 					string dirUpdateAnyway = dirs[0];
 					SubVer.SvnResult updateResult = Svn.Update(dirUpdateAnyway);
-					if (updateResult.Type != SubVer.SvnResultType.OK) {
+					if (updateResult.Type != SubVer.SvnResultType.NoErrors) {
 						throw new ApplicationBuildException(updateResult.Message);
 					}
 					Log("Updating solution succeeded: '" + dirUpdateAnyway + "'");

@@ -222,7 +222,7 @@ namespace Cydetec.Tools.BranchSwitcher
 				if (currentBranches[s] != null && targetBranches[s] != currentBranches[s])
 				{
 					SvnResult result = Svn.Switch(s, targetBranches[s]);
-					if (result.Type != SvnResultType.Success)
+					if (result.Type != SvnResultType.NoErrors)
 						throw new BranchSwitchException(result.Message);
 
 					Log("Switching solution succeeded: '" + s + "' to branch '" + targetBranches[s] + "'");
@@ -274,7 +274,7 @@ namespace Cydetec.Tools.BranchSwitcher
 				foreach (string s in paths)
 				{
 					SvnResult result = Svn.Update(s);
-					if (result.Type != SvnResultType.Success)
+					if (result.Type != SvnResultType.NoErrors)
 						throw new BranchSwitchException(result.Message);
 
 					Log("Updating solution succeeded: '" + s + "'");

@@ -6,6 +6,7 @@ using System.Text;
 using System.IO;
 using Cydetec.Framework;
 using System.Text.RegularExpressions;
+using Crc32 = Force.Crc32.Crc32Algorithm;
 
 namespace Cydetec.Tools.Disassemble
 {

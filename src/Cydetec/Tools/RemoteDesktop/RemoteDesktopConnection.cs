@@ -52,7 +52,7 @@ namespace Cydetec.Tools.RemoteDesktop
             {
                 string rdpFileName;
                 string rdpArgs;
-                if (this.ConnectionInfo.Type == RemoteDesktopType.RDP)
+                if (this.ConnectionInfo.Type == RemoteDesktopType.MSTSC)
                 {
                     rdpFileName = this.BinDir.FullName + "\\mstsc.exe";
 

@@ -131,10 +131,10 @@ namespace Cydetec.Tools.Subversion
                 throw new SvnException(SvnResult.GetMessage(stdoutput, stderror));
             }
 
-            // The value runs from after the 10-character label "Revision: " to the next CRLF, so
-            // the output must contain both.
+            // The value runs from after the 10-character label "Revision: " to the next line end,
+            // so the output must contain both.
             int from = stdoutput.IndexOf("Revision: ") + 10;
-            int to = stdoutput.IndexOf("\r\n", from);
+            int to = stdoutput.IndexOf("\n", from);
 
             return int.Parse(stdoutput.Substring(from, to - from));
         }
@@ -152,9 +152,9 @@ namespace Cydetec.Tools.Subversion
 
             // Same parsing as GetRevision; the 5 skips the label "URL: ".
             int from = stdoutput.IndexOf("URL: ") + 5;
-            int to = stdoutput.IndexOf("\r\n", from);
+            int to = stdoutput.IndexOf("\n", from);
 
-            return stdoutput.Substring(from, to - from);
+            return stdoutput.Substring(from, to - from).TrimEnd('\r');
         }
 
         /// <summary>
@@ -234,7 +234,8 @@ namespace Cydetec.Tools.Subversion
         {
             Process p = new Process();
 
-            p.StartInfo.FileName = fileName;
+            // Mono takes the quotes as part of the file name; .NET adds its own anyway.
+            p.StartInfo.FileName = fileName.Trim('"');
             p.StartInfo.Arguments = arguments;
             p.StartInfo.UseShellExecute = false;
             p.StartInfo.RedirectStandardInput = true;

@@ -5,7 +5,6 @@ using System.Threading;
 using System.Timers;
 using Cydetec.Framework;
 using Cydetec.Tools.Logging;
-using Cydetec.Tools.Mail;
 using System.Text;
 using Timer = System.Timers.Timer;
 using Cydetec.Tools.Tasks;

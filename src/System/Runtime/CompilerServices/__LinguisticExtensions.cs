@@ -1,14 +1,3 @@
-namespace System.Runtime.CompilerServices
-{
-	/// <summary>
-	/// Declares the attribute the C# compiler needs for extension methods when System.Core is not
-	/// referenced.
-	/// </summary>
-	public class ExtensionAttribute : Attribute
-	{
-	}
-}
-
 namespace Cydetec.Framework
 {
 	using System;

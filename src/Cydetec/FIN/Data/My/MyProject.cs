@@ -93,7 +93,7 @@ namespace Cydetec.FIN.Data.My
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [DebuggerHidden()]
-            internal new Type GetType()
+            internal new global::System.Type GetType()
             {
                 return typeof(MyProject.MyWebServices);
             }

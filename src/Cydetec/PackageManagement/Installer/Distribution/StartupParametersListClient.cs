@@ -255,7 +255,7 @@ namespace Cydetec.PackageManagement.Installer.Distribution
         public event ResponseReceivedEventHandler ResponseReceived;
         public event TestingConnectionEventHandler TestingConnection;
 
-        private void HttpClient_ProxySettingsForced(object sender, ClientEventArgs e)
+        private void HttpClient_ProxySettingsForced(object sender, Cydetec.Framework.Http.ClientEventArgs e)
         {
             if (ProxySettingsForced != null)
             {
@@ -263,7 +263,7 @@ namespace Cydetec.PackageManagement.Installer.Distribution
             }
         }
 
-        private void HttpClient_DetectingProxySettings(object sender, ClientEventArgs e)
+        private void HttpClient_DetectingProxySettings(object sender, Cydetec.Framework.Http.ClientEventArgs e)
         {
             if (DetectingProxySettings != null)
             {
@@ -271,7 +271,7 @@ namespace Cydetec.PackageManagement.Installer.Distribution
             }
         }
 
-        private void HttpClient_ProxySettingsDetected(object sender, ClientEventArgs e)
+        private void HttpClient_ProxySettingsDetected(object sender, Cydetec.Framework.Http.ClientEventArgs e)
         {
             if (ProxySettingsDetected != null)
             {
@@ -279,7 +279,7 @@ namespace Cydetec.PackageManagement.Installer.Distribution
             }
         }
 
-        private void HttpClient_Connected(object sender, ClientEventArgs e)
+        private void HttpClient_Connected(object sender, Cydetec.Framework.Http.ClientEventArgs e)
         {
             if (Connected != null)
             {

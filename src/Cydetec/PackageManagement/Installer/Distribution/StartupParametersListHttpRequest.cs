@@ -5,6 +5,7 @@ using System.Text;
 
 using Cydetec.Framework;
 using Cydetec.Framework.Http;
+using Cydetec.PackageManagement.Distribution;
 
 namespace Cydetec.PackageManagement.Installer.Distribution
 {

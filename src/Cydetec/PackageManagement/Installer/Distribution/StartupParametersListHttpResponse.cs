@@ -5,6 +5,7 @@ using System.Text;
 using System.Xml;
 using Cydetec.Framework;
 using Cydetec.Framework.Http;
+using Cydetec.PackageManagement.Distribution;
 
 namespace Cydetec.PackageManagement.Installer.Distribution
 {
@@ -27,11 +28,11 @@ namespace Cydetec.PackageManagement.Installer.Distribution
         private StartupParametersListHttpResponse(int startupParametersListResponseVersion)
         {
             StartupParametersListResponseVersion = startupParametersListResponseVersion;
-            Headers[@"Content-Type"] = @"text/xml; charset=utf-8";
-            Headers[@"Developer"] = @"Cydetec BV Netherlands";
-            Headers[@"MessageType"] = @"StartupParametersListHttpResponse";
-            Headers[@"ResponseVersion"] = StartupParametersListResponseVersion.ToString();
-            Headers[@"Comment"] = @"This is a response containing a StartupParametersList as defined in Cydetec.PackageManagement.Installer";
+            this[@"Content-Type"] = @"text/xml; charset=utf-8";
+            this[@"Developer"] = @"Cydetec BV Netherlands";
+            this[@"MessageType"] = @"StartupParametersListHttpResponse";
+            this[@"ResponseVersion"] = StartupParametersListResponseVersion.ToString();
+            this[@"Comment"] = @"This is a response containing a StartupParametersList as defined in Cydetec.PackageManagement.Installer";
         }
 
         /// <summary>

@@ -77,7 +77,7 @@ namespace Cydetec.PackageManagement.Installer.WinInstaller
                 return;
             }
 
-            // Only checks whether the token lists the built-in Administrators group.
+            // Only checks whether the user is in the built-in Administrators role.
             if (!RunAsAdministrator())
             {
                 MessageBox.Show("Dit programma heeft Administrator rechten nodig. Zorg dat u Administrator rechten hebt en run dan dit programma nogmaals als Administrator.");
@@ -434,13 +434,7 @@ namespace Cydetec.PackageManagement.Installer.WinInstaller
             //Prepare windows principal  
             WindowsIdentity identity = WindowsIdentity.GetCurrent();
             // Needs system.security.principal  
-            SecurityIdentifier s = new SecurityIdentifier(WellKnownSidType.BuiltinAdministratorsSid, null);
-
-            foreach (IdentityReference group in identity.Groups)
-            {
-                if (group.Value == s.Value) return true;
-            }
-            return false;
+            return new WindowsPrincipal(identity).IsInRole(WindowsBuiltInRole.Administrator);
         }
 
         private void RemoveOldStuff()

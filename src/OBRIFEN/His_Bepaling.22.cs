@@ -1,13 +1,6 @@
 using System;
-using Cydetec.Repository.Interface;
-using Cydetec.Generic.Constants;
-using ZMQCommander;
-using Cydetec.Exceptions;
-using Cydetec.His.Data.Referentie;
-using ZeroMQ;
 
-namespace Cydetec.His.Data.Referentie {
-  namespace OBRIFEN {
+namespace OBRIFEN {
     public partial class His_Bepaling : BaseOBRIFENAntwoordKeuze, IEquatable<His_Bepaling> {
       #region static properties
       /// <summary>
@@ -213,5 +206,4 @@ namespace Cydetec.His.Data.Referentie {
       public static His_Bepaling FENDEBEX_Bepaling_Kweek_schimmel_huid { get {return new His_Bepaling( enumHis_Bepaling.FENDEBEX_Bepaling_Kweek_schimmel_huid); } }
       #endregion
     }
-  }  
 }

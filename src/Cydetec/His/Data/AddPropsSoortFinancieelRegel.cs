@@ -1,0 +1,17 @@
+using System;
+using Cydetec.Data.Client;
+namespace Cydetec.His.Data
+{
+    /// <summary>
+    /// Registers the single "Name" property of the His "SoortFinancieelRegel" object with the shared property
+    /// registry, so generic code can find it by name.
+    /// </summary>
+    public class AddPropsSoortFinancieelRegel
+    {
+        public static void AddPropertiesToSetObjectProperties()
+        {
+            ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His", "SoortFinancieelRegel", "Name", "String", "Simple", "", false);
+        }
+    }
+	
+}

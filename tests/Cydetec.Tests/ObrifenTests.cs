@@ -1,0 +1,296 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using System.Xml.Serialization;
+using OBRIFEN;
+using OBRIFEN.Protocollen;
+using Xunit;
+
+namespace Cydetec.Tests
+{
+    public class ObrifenTests
+    {
+        /// <summary>A message server as a host would run it: it answers the ping request.</summary>
+        private class PingServer : OBRIFENServer
+        {
+            public string Gebruiker;
+
+            public override OBRIFEN_Communicatie_Antwoord DoeVerzoek(OBRIFEN_Communicatie_Verzoek Verzoek)
+            {
+                Gebruiker = ((OBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord)Verzoek.Identificatie).Gebruikersnaam;
+                if (Verzoek is OBRIFEN_Communicatie_Ping_Verzoek)
+                {
+                    return new OBRIFEN_Communicatie_Ping_Antwoord(OBRIFEN_Communicatie_Status.OBRIFEN_Communicatie_Status_Verzoek_is_geslaagd, "pong", Verzoek.OntvangerEntiteit);
+                }
+                return new OBRIFEN_Communicatie_Antwoord(OBRIFEN_Communicatie_Status.OBRIFEN_Communicatie_Status_Methode_niet_geimplementeerd, "", "");
+            }
+            public override void Init() { }
+            public override string Name() { return "Ping"; }
+            public override string Description() { return ""; }
+            public override string ExtendedDescription() { return ""; }
+            public override string[] GetAllRequestNames() { return new[] { "OBRIFEN_Communicatie_Ping_Verzoek" }; }
+            public override string RequestDescription(string RequestName) { return ""; }
+            public override string RequestExample(string RequestName) { return ""; }
+            public override string ResultExample(string RequestName) { return ""; }
+        }
+
+        private static His_Patient Patient(DateTime Geboortedatum)
+        {
+            var naam = new OBRIFEN_Naam();
+            naam.Voornaam = "Jan";
+            naam.Voorletters = "J.";
+            naam.Eigennaam = "Vries";
+            naam.TussenvoegselEigennaam = "de";
+            naam.NaamGebruik = FENDEBEX_Naamgebruik.FENDEBEX_Naamgebruik_Eigen_naam;
+            var patient = new His_Patient();
+            patient.Administratief.Naam = naam;
+            patient.Administratief.Geboortedatum = Geboortedatum;
+            patient.Administratief.Geslacht = FENDEBEX_Geslacht.FENDEBEX_Geslacht_Man;
+            patient.Administratief.BSN = "111222333";
+            return patient;
+        }
+
+        [Fact]
+        public void RequestIsAnsweredThroughTheServerAsXml()
+        {
+            var server = new PingServer();
+            var verzoek = new OBRIFEN_Communicatie_Ping_Verzoek(new OBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord("piet", "geheim"), "127.0.0.1", "Switchboard");
+
+            string antwoordXml = server.DoeVerzoek(server.SerializeObject(verzoek));
+
+            Assert.Equal("piet", server.Gebruiker);
+            var antwoord = (OBRIFEN_Communicatie_Ping_Antwoord)new XmlSerializer(typeof(OBRIFEN_Communicatie_Ping_Antwoord)).Deserialize(new StringReader(antwoordXml.TrimStart('\uFEFF')));
+            Assert.Equal("pong", antwoord.StatusTekst);
+            Assert.Equal("Switchboard", antwoord.UitgebreideStatus);
+            Assert.Equal(OBRIFEN_Communicatie_Status.OBRIFEN_Communicatie_Status_Verzoek_is_geslaagd, antwoord.CommunicatieStatus);
+
+            // The root element names the request type; an unknown one is refused.
+            Assert.ThrowsAny<Exception>(() => server.DoeVerzoek("<?xml version=\"1.0\"?><Bestaat_Niet_Verzoek a=\"1\"/>"));
+        }
+
+        [Fact]
+        public void PatientDossierIsSavedAndLoaded()
+        {
+            string pad = Path.Combine(Path.GetTempPath(), "obrifen-" + Guid.NewGuid().ToString("N") + ".xml");
+            try
+            {
+                var patient = Patient(new DateTime(1970, 5, 17));
+                Serializer.His_PatientToFile(patient, pad);
+                His_Patient gelezen = Serializer.His_PatientFromFile(pad);
+
+                Assert.Equal("Vries", gelezen.Administratief.Naam.Eigennaam);
+                Assert.Equal(new DateTime(1970, 5, 17), gelezen.Administratief.Geboortedatum);
+                Assert.Equal(FENDEBEX_Geslacht.FENDEBEX_Geslacht_Man, gelezen.Administratief.Geslacht);
+                Assert.Equal(FENDEBEX_Naamgebruik.FENDEBEX_Naamgebruik_Eigen_naam, gelezen.Administratief.Naam.NaamGebruik);
+                // The wire form of a coded value is its member name.
+                Assert.Contains("<NaamGebruik>FENDEBEX_Naamgebruik_Eigen_naam</NaamGebruik>", File.ReadAllText(pad));
+            }
+            finally
+            {
+                File.Delete(pad);
+            }
+        }
+
+        [Fact]
+        public void ObjectsAndChoicesAreCreatedByName()
+        {
+            Assert.IsType<His_Patient>(modNewObjectByName.NewObjectByName("His.Patient"));
+            Assert.Null(modNewObjectByName.NewObjectByName("Bestaat.Niet"));
+            Assert.ThrowsAny<Exception>(() => modNewObjectByName.NewObjectByName(""));
+
+            var keuze = NewAntwoordKeuzeByName.AntwoordKeuzeByName("His.Status");
+            Assert.IsType<His_Status>(keuze);
+            Assert.Equal("OBRIFEN_NietGevuld", keuze.EnumNaam);
+
+            var lijst = (List<enumHis_Status>)ListEnumByListString.GetListEnumByListOfString("His.Status", new List<string> { "His_Status_Ja", "His_Status_Nee" });
+            Assert.Equal(new List<enumHis_Status> { enumHis_Status.His_Status_Ja, enumHis_Status.His_Status_Nee }, lijst);
+        }
+
+        [Fact]
+        public void EveryObjectIsCreatedByItsOwnIdentifier()
+        {
+            var fout = new List<string>();
+            foreach (Type t in typeof(BaseOBRIFENObject).Assembly.GetTypes())
+            {
+                if (t.IsAbstract || !typeof(BaseOBRIFENObject).IsAssignableFrom(t) || t.GetConstructor(Type.EmptyTypes) == null)
+                    continue;
+                var obj = (BaseOBRIFENObject)Activator.CreateInstance(t);
+                var nieuw = modNewObjectByName.NewObjectByName(obj.OBRIFENIdentifier());
+                if (nieuw == null || nieuw.GetType() != t)
+                    fout.Add(t.Name + " " + obj.OBRIFENIdentifier());
+            }
+            Assert.Empty(fout);
+        }
+
+        [Fact]
+        public void FieldsAreReadAndWrittenByPath()
+        {
+            var veld = new His_Veld();
+            veld.SetValue("/Naam", "Geboortedatum");
+            Assert.Equal("Geboortedatum", veld.GetValue("/Naam"));
+            Assert.Equal("Geboortedatum", veld.StringValue("/Naam"));
+            Assert.Equal("Geboortedatum", veld["/Naam"]);
+            Assert.Same(veld, veld.GetValue(""));
+            Assert.Equal("Onbekend: /Bestaat", veld.GetValue("/Bestaat"));
+            Assert.ThrowsAny<Exception>(() => veld.SetValue("", "x"));
+
+            var patient = Patient(new DateTime(1970, 5, 17));
+            Assert.Equal("Vries", patient.GetValue("/Administratief/Naam/Eigennaam"));
+            Assert.Equal(patient.VolledigeNaam(), patient["/VolledigeNaam"]);
+        }
+
+        [Fact]
+        public void XmlInnerTextIsWellFormedAlsoForEmptyFields()
+        {
+            var veld = new His_Veld();
+            veld.Naam = "Leeftijd";
+            Assert.Equal(veld.XMLInnerText(""), veld.XMLInnerText());
+            var doc = new XmlDocument();
+            doc.LoadXml("<His_Veld>" + veld.XMLInnerText() + "</His_Veld>");
+            Assert.Equal("Leeftijd", doc.DocumentElement["Naam"].InnerText);
+            Assert.NotNull(doc.DocumentElement["Beschrijving"]);
+            Assert.Equal("Leeftijd", veld.XMLInnerText("/Naam"));
+            Assert.ThrowsAny<Exception>(() => veld.XMLInnerText("/Bestaat"));
+        }
+
+        [Fact]
+        public void ListsGiveIdsAndParentsAndClonesKeepThem()
+        {
+            var eigenaar = new His_Patient();
+            var lijst = new ListHis_Veld();
+            lijst.Parent = eigenaar;
+            var veld = new His_Veld();
+            veld.Id = -1;
+            veld.Naam = "A";
+            lijst.Add(veld);
+            Assert.True(veld.Id <= -1000);
+            Assert.Same(eigenaar, veld.ParentObject);
+
+            var bewaard = new His_Veld(7);
+            lijst.Add(bewaard);
+            Assert.Equal(7, bewaard.Id);
+
+            ListHis_Veld kopie = lijst.Clone();
+            Assert.Equal(new[] { veld.Id, 7 }, kopie.Select(v => v.Id));
+            Assert.NotSame(veld, kopie[0]);
+            Assert.Equal("A", kopie[0].Naam);
+
+            int een = ModNewIds.NewId(enumOBRIFEN_Object.His_Formulier);
+            Assert.Equal(een - 1, ModNewIds.NewId(enumOBRIFEN_Object.His_Formulier));
+
+            OBRIFEN_Communicatie_Verzoek verzoek = new OBRIFEN_Communicatie_Ping_Verzoek(new OBRIFEN_Communicatie_Identificatie_Anoniem(), "127.0.0.1", "Switchboard");
+            Assert.IsType<OBRIFEN_Communicatie_Ping_Verzoek>(verzoek.Clone());
+            Assert.Equal(verzoek.Id, verzoek.Clone().Id);
+        }
+
+        [Fact]
+        public void CodedValuesCompareDescribeAndListTheirOptions()
+        {
+            var ja = His_Status.His_Status_Ja;
+            Assert.Equal(ja, new His_Status(enumHis_Status.His_Status_Ja));
+            Assert.Equal(ja.GetHashCode(), His_Status.His_Status_Ja.GetHashCode());
+            Assert.NotEqual(ja, His_Status.His_Status_Nee);
+            Assert.Equal("Ja", ja.Omschrijving());
+            Assert.Equal(ja.Omschrijving(), ja.ToString());
+            var chol = His_Bepaling.FENDEBEX_Bepaling_Cholesterol_totaal;
+            Assert.Equal("Cholesterol totaal", chol.Omschrijving());
+            Assert.Equal(chol, His_Bepaling.ByOmschrijving("Cholesterol totaal"));
+
+            List<His_Status> opties = His_Status.AllOptions();
+            Assert.Equal(His_Status.OBRIFEN_NietGevuld, opties[0]);
+            Assert.Contains(ja, opties);
+            Assert.Equal("", His_Status.OBRIFEN_NietGevuld.Omschrijving());
+
+            Assert.Throws<KeyNotFoundException>(() => ja.EnumNaam = "3");
+            ja.EnumNaam = "His_Status_Nee";
+            Assert.Equal(enumHis_Status.His_Status_Nee, ja.Enumerator());
+        }
+
+        [Fact]
+        public void AgeMarkersFollowTheAgeInMonths()
+        {
+            List<enumHis_PatientKenmerk> his = modLeeftijd.BerekenPatientKenmerkLeeftijd(60);
+            Assert.Contains(enumHis_PatientKenmerk.FENDEBEX_PatientKenmerk_Leeftijd_van_5_jaar_tot_6_jaar, his);
+            Assert.DoesNotContain(enumHis_PatientKenmerk.FENDEBEX_PatientKenmerk_Leeftijd_tot_5_jaar, his);
+
+            List<enumFENDEBEX_PatientKenmerk> fendebex = modLeeftijd.BerekenFENDEBEXPatientKenmerkLeeftijd(59);
+            Assert.Contains(enumFENDEBEX_PatientKenmerk.FENDEBEX_PatientKenmerk_Leeftijd_tot_5_jaar, fendebex);
+            Assert.DoesNotContain(enumFENDEBEX_PatientKenmerk.FENDEBEX_PatientKenmerk_Leeftijd_van_5_jaar_tot_6_jaar, fendebex);
+        }
+
+        [Fact]
+        public void LabConclusionsAreOneCachedTable()
+        {
+            List<His_BepalingPKCConclusie> regels = ModConclusies.BepalingConclusies();
+            Assert.Same(regels, ModConclusies.BepalingConclusies());
+            var cholesterol = regels.First(r => r.Bepaling.Equals(His_Bepaling.FENDEBEX_Bepaling_Cholesterol_totaal));
+            Assert.Equal(OBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Groter_dan, cholesterol.VergelijkingOperator);
+            Assert.Equal(5000, cholesterol.WaardeNumeriek1000);
+            Assert.Contains(regels, r => r.Bepaling.Equals(His_Bepaling.FENDEBEX_Bepaling_Quetelet_index_BMI_patient));
+        }
+
+        [Fact]
+        public void DosageIsBuiltFromItsParts()
+        {
+            ZIndex_Dosering dosering = ModZIndex_Dosering.GetDosering(2000, 3, "2 maal daags", false, (DateTime?)null, (int?)null, "zo nodig");
+            Assert.Equal(2000, dosering.Aantal1000);
+            Assert.Equal(3, dosering.AantalHerhalingen);
+            Assert.Equal("2 maal daags", dosering.DoseringOmschrijving);
+        }
+
+        [Fact]
+        public void PatientAgeNameAndAnonymisation()
+        {
+            DateTime vandaag = DateTime.Today;
+            var patient = Patient(vandaag.AddYears(-30).AddDays(1));
+            Assert.Equal(29, patient.LeeftijdJaren());
+            Assert.Equal(359, patient.LeeftijdMaanden());
+            Assert.Equal("Jan de Vries", patient.VolledigeNaam());
+
+            patient.Anonimiseer("Anoniem", "Straat");
+            Assert.Equal("Anoniem", patient.VolledigeNaam());
+            Assert.Equal("123456789", patient.Administratief.BSN);
+        }
+
+        [Fact]
+        public void ConditionsReadAsDutchText()
+        {
+            var groter = new His_Voorwaarde_Numeriek(false, OBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Groter_dan, 2500);
+            Assert.Equal(" > " + Convert.ToString(2.5), groter.ToString());
+            var ongelijk = new His_Voorwaarde_Numeriek(false, OBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Ongelijk_aan, 1000);
+            Assert.Equal(" <> " + Convert.ToString(1.0), ongelijk.ToString());
+            var datum = new His_Voorwaarde_Datum(false, new DateTime(2021, 3, 5), OBRIFEN_VergelijkingOperator.OBRIFEN_VergelijkingOperator_Kleiner_dan_of_gelijk_aan);
+            Assert.Equal(" voor of op 05-03-2021", datum.ToString());
+            Assert.ThrowsAny<Exception>(() => new His_Voorwaarde_Numeriek().ToString());
+        }
+
+        [Fact]
+        public void LabResultsReadAsText()
+        {
+            var uitslag = new His_Uitslag_Numeriek(DateTime.Today, His_Bepaling.FENDEBEX_Bepaling_Cholesterol_totaal, "Cholesterol", "", His_Uitslag_Afwijkend.His_Uitslag_Afwijkend_Wijkt_af, "", 5250, 3500, 7000);
+            Assert.Equal("5,25 (3,5-7)*", uitslag.WaardeToString(true));
+            Assert.Equal("5,25", uitslag.WaardeToString(false));
+            His_Uitslag basis = uitslag;
+            Assert.Equal("5,25 (3,5-7)*", basis.WaardeToString());
+
+            var janee = new His_Uitslag_JaNee(DateTime.Today, His_Bepaling.OBRIFEN_NietGevuld, "Roker", "", His_Uitslag_Afwijkend.His_Uitslag_Afwijkend_Wijkt_niet_af, "af en toe", true);
+            Assert.Equal("Ja (af en toe)", janee.WaardeToString(true));
+        }
+
+        [Fact]
+        public void TypedResultsSurviveTheXmlOfAList()
+        {
+            var lijst = new ListHis_Uitslag();
+            lijst.Add(new His_Uitslag_Numeriek(new DateTime(2020, 1, 2), His_Bepaling.FENDEBEX_Bepaling_Cholesterol_totaal, "Cholesterol", "", His_Uitslag_Afwijkend.OBRIFEN_NietGevuld, "", 5250, -1, -1));
+            var xs = new XmlSerializer(typeof(ListHis_Uitslag));
+            var sw = new StringWriter();
+            xs.Serialize(sw, lijst);
+            var terug = (ListHis_Uitslag)xs.Deserialize(new StringReader(sw.ToString()));
+            var numeriek = Assert.IsType<His_Uitslag_Numeriek>(Assert.Single(terug));
+            Assert.Equal(5250, numeriek.Waarde1000);
+            Assert.Equal(His_Bepaling.FENDEBEX_Bepaling_Cholesterol_totaal, numeriek.Bepaling);
+        }
+    }
+}

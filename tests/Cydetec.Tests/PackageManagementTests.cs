@@ -1,0 +1,412 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Cydetec.Framework;
+using Cydetec.Framework.Http;
+using Cydetec.PackageManagement;
+using Cydetec.PackageManagement.Deploy;
+using Cydetec.PackageManagement.Distribution;
+using Cydetec.PackageManagement.SelfUpgrade;
+using Cydetec.PackageManagement.VersionCheck;
+using Xunit;
+
+namespace Cydetec.Tests
+{
+    public class PackageManagementTests : IDisposable
+    {
+        readonly string dir;
+
+        public PackageManagementTests()
+        {
+            dir = Path.Combine(Path.GetTempPath(), "pmtests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(dir, true); } catch (Exception) { }
+        }
+
+        #region helpers
+
+        string P(params string[] parts)
+        {
+            return Path.Combine(dir, Path.Combine(parts));
+        }
+
+        static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        static ClientStartupParameters Loopback(int port)
+        {
+            return new ClientStartupParameters { HttpConnectionType = HttpConnectionType.Unsecure, Hostname = "127.0.0.1", Port = port };
+        }
+
+        static PackageVersion Demo(int version)
+        {
+            return new PackageVersion("Demo", version) { Usability = Usability.Stable };
+        }
+
+        /// <summary>Version 1: bin/a.txt, bin/old.txt; version 2: bin/a.txt changed, bin/old.txt gone, doc/new.txt added.</summary>
+        void WriteBuild(string path, int version)
+        {
+            Directory.CreateDirectory(Path.Combine(path, "bin"));
+            File.WriteAllText(Path.Combine(path, "bin", "a.txt"), "a version " + version);
+            if (version == 1)
+                File.WriteAllText(Path.Combine(path, "bin", "old.txt"), "old");
+            else
+            {
+                Directory.CreateDirectory(Path.Combine(path, "doc"));
+                File.WriteAllText(Path.Combine(path, "doc", "new.txt"), "new");
+            }
+        }
+
+        /// <summary>The package server's files: a full deploy set of Demo-1 and, when asked, the delta
+        /// set from 1 to 2, both made by DeploySetCreator.</summary>
+        void CreatePackages(ClientStartupParameters deploySetServer, bool withVersion2)
+        {
+            Directory.CreateDirectory(P("server", "deploySets"));
+            Util.Serialize(new PackageList(), P("server", "PackageList.xml"));
+            Util.Serialize(new List<DeploySetServerInfo>(), P("server", "DeploySets.xml"));
+            WriteBuild(P("build1"), 1);
+            DeploySetCreator.CreateFilePackage(P("build1"), "Demo", 1, Usability.Stable, -1, P("server", "DeploySets.xml"), new DirectoryInfo(P("server", "deploySets")),
+                P("server", "PackageList.xml"), deploySetServer, new int[0], CreatePackageVersionOptions.PackageIsNew | CreatePackageVersionOptions.CreateFullVersion);
+            if (!withVersion2) return;
+            WriteBuild(P("build2"), 2);
+            // The creator keeps a backup of both lists named after the current second.
+            Thread.Sleep(1100);
+            DeploySetCreator.CreateFilePackage(P("build2"), "Demo", 2, Usability.Stable, 1, P("server", "DeploySets.xml"), new DirectoryInfo(P("server", "deploySets")),
+                P("server", "PackageList.xml"), deploySetServer, new[] { 1 }, CreatePackageVersionOptions.None);
+        }
+
+        Server StartServer(int packageListPort, int deploySetPort)
+        {
+            return new Server(new Server.StartupParameters
+            {
+                PackageListServerParms = new PackageListServer.StartupParameters { HttpParms = new HttpServer.StartupParameters { Port = packageListPort }, PackageListFilePath = P("server", "PackageList.xml") },
+                DeploySetServerParms = new DeploySetServer.StartupParameters { HttpParms = new HttpServer.StartupParameters { Port = deploySetPort }, DeploySetsFilePath = P("server", "DeploySets.xml") },
+                DisassemblerPath = "monodis",
+                ComposedCrc32ValuesFilePath = P("server", "ComposedCrc32.xml")
+            });
+        }
+
+        static InstallationInfo InstalledAt(string target)
+        {
+            return new InstallationInfo { Installed = true, Upgradable = true, DeployInfo = new DeployInfo { BaseDirectoryPath = new SerializableDictionary<string, string> { { BaseDirectoryType.Target, target + "/" } } } };
+        }
+
+        Client.StartupParameters ClientParms(int packageListPort, int deploySetPort, SerializableDictionary<PackageVersion, InstallationInfo> installed)
+        {
+            Directory.CreateDirectory(P("client", "temp"));
+            Util.Serialize(installed, P("client", "InstalledPackages.xml"));
+            return new Client.StartupParameters
+            {
+                PackageListClientParms = new PackageListClient.StartupParameters { Servers = new List<ClientStartupParameters> { Loopback(packageListPort) } },
+                DefaultDeploySetClientParms = new DeploySetClient.StartupParameters { Server = Loopback(deploySetPort) },
+                PackageTreeSearcherParms = new Client.PackageTreeSearcher.StartupParameters
+                {
+                    RelationTypes = new List<RelationType> { RelationType.DependsOn },
+                    Compatibilities = new List<Compatibility> { Compatibility.Compatible, Compatibility.Unknown },
+                    DefaultSubscription = new SubscriptionInfo
+                    {
+                        UsabilitySubscriptions = new List<UsabilitySubscription> { new UsabilitySubscriptionPermanent { Usability = Usability.Stable } },
+                        AvailabilityStatuses = new List<AvailabilityStatus> { AvailabilityStatus.Downloadable }
+                    },
+                    PackageSubscriptionsFilePath = P("client", "PackageSubscriptions.xml")
+                },
+                TemporaryDirectoryPath = P("client", "temp") + "/",
+                InstallationInfosDirectoryPath = P("client", "installationInfos") + "/",
+                InstalledPackageListFilePath = P("client", "InstalledPackages.xml"),
+                PackageListFilePath = P("client", "CurrentPackageList.xml")
+            };
+        }
+
+        static void CopyDirectory(string from, string to)
+        {
+            foreach (var file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+            {
+                string target = to + file.Substring(from.Length);
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+        }
+
+        #endregion
+
+        #region package server and client over HTTP
+
+        [Fact]
+        public void ServersHandOutPackageListAndDeploySetOverLoopback()
+        {
+            int plPort = FreePort(), dsPort = FreePort();
+            CreatePackages(Loopback(dsPort), true);
+            using (StartServer(plPort, dsPort))
+            {
+                PackageList list = new PackageListClient(new PackageListClient.StartupParameters { Servers = new List<ClientStartupParameters> { Loopback(plPort) } }).GetPackageList();
+                Assert.Equal(new[] { 1, 2 }, list.PackageVersions.Keys.Select(pv => pv.Version).OrderBy(v => v).ToArray());
+                var availability = (AvailabilityDownloadable)list.PackageVersions[Demo(2)];
+                Assert.Equal(dsPort, availability.DeploySetServers.Keys.Single().Port);
+
+                var client = new DeploySetClient(new DeploySetClient.StartupParameters { Server = Loopback(dsPort) });
+                var request = new DeploySetRequest { PackageVersion = Demo(2), InstalledVersion = 1 };
+                DeploySetInfoResponse info = client.GetDeploySetInfoResponse(request);
+                Assert.True(info.Available);
+                string zipPath = P("server", "deploySets", info.FileName);
+                Assert.Equal(new FileInfo(zipPath).Length, info.Size);
+
+                var downloaded = new MemoryStream();
+                client.GetDeploySet(request).CopyTo(downloaded);
+                Assert.Equal(File.ReadAllBytes(zipPath), downloaded.ToArray());
+            }
+        }
+
+        [Fact]
+        public void ClientUpdatesListChecksVersionsAndUpgradesFromDeploySet()
+        {
+            int plPort = FreePort(), dsPort = FreePort();
+            CreatePackages(Loopback(dsPort), true);
+            CopyDirectory(P("build1"), P("target"));
+            var installed = new SerializableDictionary<PackageVersion, InstallationInfo> { { Demo(1), InstalledAt(P("target")) } };
+            using (StartServer(plPort, dsPort))
+            using (var client = new Client(ClientParms(plPort, dsPort, installed), null))
+            {
+                client.UpdatePackageList();
+                client.CheckVersions();
+                Assert.False(client.MustUpgrade("Demo"));
+                Assert.Equal(2, client.UpgradePackage("Demo"));
+                Assert.Equal(2, client.GetInstalledVersion("Demo").Version);
+                Assert.Null(client.UpgradePackage("Demo"));
+            }
+            Assert.Equal("a version 2", File.ReadAllText(P("target", "bin", "a.txt")));
+            Assert.True(File.Exists(P("target", "doc", "new.txt")));
+            Assert.False(File.Exists(P("target", "bin", "old.txt")));
+            var saved = Util.Deserialize<SerializableDictionary<PackageVersion, InstallationInfo>>(P("client", "InstalledPackages.xml"));
+            Assert.Equal(2, saved.Keys.Single().Version);
+        }
+
+        [Fact]
+        public void ClientInstallsOnlyWithFilledOutInstallationInfo()
+        {
+            int plPort = FreePort(), dsPort = FreePort();
+            CreatePackages(Loopback(dsPort), false);
+            // A fresh install needs an installable entry and an InstallationInfo template on the server.
+            var list = Util.Deserialize<PackageList>(P("server", "PackageList.xml"));
+            ((AvailabilityDownloadable)list.PackageVersions[Demo(1)]).DeploySetServers.Values.Single().Installable = true;
+            Util.Serialize(list, P("server", "PackageList.xml"));
+            string template = P("server", "InstallationInfo-Demo-1.xml");
+            string xml = Util.Serialize(InstalledAt(P("target")));
+            File.WriteAllText(template, xml.Substring(xml.IndexOf("?>") + 2) + "<!-- I AM DONE: NO -->");
+            var sets = Util.Deserialize<List<DeploySetServerInfo>>(P("server", "DeploySets.xml"));
+            sets.Single().InstallationInfoFilePath = template;
+            Util.Serialize(sets, P("server", "DeploySets.xml"));
+
+            // The installer makes the application folder before the client installs into it.
+            Directory.CreateDirectory(P("target", "bin"));
+            using (StartServer(plPort, dsPort))
+            using (var client = new Client(ClientParms(plPort, dsPort, new SerializableDictionary<PackageVersion, InstallationInfo>()), null))
+            {
+                client.UpdatePackageList();
+                var ex = Assert.Throws<DeployException>(() => client.InstallPackage("Demo"));
+                string downloaded = Directory.GetFiles(P("client", "installationInfos")).Single();
+                Assert.Contains(Path.GetFileName(downloaded), ex.Message);
+                Assert.False(File.Exists(P("target", "bin", "a.txt")));
+
+                File.WriteAllText(downloaded, File.ReadAllText(downloaded).Replace("I AM DONE: NO", "I AM DONE: YES"));
+                client.InstallPackage("Demo");
+                Assert.Equal(1, client.GetInstalledVersion("Demo").Version);
+            }
+            Assert.Equal("a version 1", File.ReadAllText(P("target", "bin", "a.txt")));
+        }
+
+        #endregion
+
+        #region deploy sets
+
+        [Fact]
+        public void DeltaDeploySetTurnsVersion1IntoVersion2()
+        {
+            CreatePackages(Loopback(9), true);
+            CopyDirectory(P("build1"), P("target"));
+            Directory.CreateDirectory(P("install"));
+            var info = new DeployInfo
+            {
+                DeploySetFilePath = P("server", "deploySets", "Demo-1-2.zip"),
+                BaseDirectoryPath = new SerializableDictionary<string, string> { { BaseDirectoryType.Target, P("target") + "/" }, { BaseDirectoryType.Install, P("install") + "/" } }
+            };
+            using (var deployer = new Deployer(info))
+            {
+                deployer.Init();
+                Assert.Null(deployer.Check());
+                Assert.Equal(DeployResultType.Success, deployer.Run().Type);
+                deployer.Finalize();
+            }
+            Assert.Equal("a version 2", File.ReadAllText(P("target", "bin", "a.txt")));
+            Assert.True(File.Exists(P("target", "doc", "new.txt")));
+            Assert.False(File.Exists(P("target", "bin", "old.txt")));
+            // The package list offers version 2 as an upgrade from 1 on the given server.
+            var list = Util.Deserialize<PackageList>(P("server", "PackageList.xml"));
+            Assert.True(list.PackageVersions[Demo(2)] is AvailabilityDownloadable);
+        }
+
+        [Fact]
+        public void DeployCheckStopsDeploymentWhileAFileIsInUse()
+        {
+            CreatePackages(Loopback(9), true);
+            CopyDirectory(P("build1"), P("target"));
+            Directory.CreateDirectory(P("install"));
+            var info = new DeployInfo
+            {
+                DeploySetFilePath = P("server", "deploySets", "Demo-1-2.zip"),
+                BaseDirectoryPath = new SerializableDictionary<string, string> { { BaseDirectoryType.Target, P("target") + "/" }, { BaseDirectoryType.Install, P("install") + "/" } }
+            };
+            using (new FileStream(P("target", "bin", "a.txt"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            using (var deployer = new Deployer(info))
+            {
+                deployer.Init();
+                Assert.IsType<DeployCheckFilesNotInUse>(deployer.Check());
+            }
+            Assert.Equal("a version 1", File.ReadAllText(P("target", "bin", "a.txt")));
+        }
+
+        #endregion
+
+        #region dependency search
+
+        /// <summary>A-2 depends on B; B-1 is not compatible with A-2, B-2 has no entry.</summary>
+        Client ClientWithDependencies(bool b2Available)
+        {
+            var a1 = new PackageVersion("A", 1) { Usability = Usability.Stable };
+            var a2 = new PackageVersion("A", 2) { Usability = Usability.Stable };
+            var b1 = new PackageVersion("B", 1) { Usability = Usability.Stable };
+            var b2 = new PackageVersion("B", 2) { Usability = Usability.Stable };
+            var list = new PackageList();
+            foreach (var pv in new[] { a1, a2, b1, b2 })
+            {
+                list.PackageVersions[pv] = pv == b2 && !b2Available
+                    ? new Availability(AvailabilityStatus.Unavailable)
+                    : new AvailabilityDownloadable { DeploySetServers = new SerializableDictionary<ClientStartupParameters, Upgradability> { { Loopback(9), new Upgradability { Installable = true, UpgradableFrom = new List<VersionCollection> { new VersionCollectionAll() } } } } };
+            }
+            list.Relations.Add(new Relation { X = a2, Y = new PackageInfo("B"), Type = RelationType.DependsOn });
+            list.Compatibility[new Tup<PackageVersion, PackageVersion>(a2, b1)] = Compatibility.NotCompatible;
+            var installed = new SerializableDictionary<PackageVersion, InstallationInfo> { { a1, InstalledAt(P("a")) }, { b1, InstalledAt(P("b")) } };
+            var parms = ClientParms(9, 9, installed);
+            Util.Serialize(list, parms.PackageListFilePath);
+            return new Client(parms, null);
+        }
+
+        [Fact]
+        public void TreeSearcherUpgradesDependencyPastAnIncompatibleVersion()
+        {
+            using (var client = ClientWithDependencies(true))
+            {
+                var searcher = new Client.PackageTreeSearcher(client, ClientParms(9, 9, client.Installed).PackageTreeSearcherParms);
+                var requests = searcher.GetDeploySetRequestList(new DeploySetRequest { PackageVersion = new PackageVersion("A", 2), InstalledVersion = 1 });
+                Assert.Equal(new[] { "A-2 from 1", "B-2 from 1" }, requests.Select(r => r.PackageVersion.PackageInfo.Name + "-" + r.PackageVersion.Version + " from " + r.InstalledVersion).ToArray());
+            }
+        }
+
+        [Fact]
+        public void TreeSearcherFindsNoSetWhenOnlyAnIncompatibleDependencyIsLeft()
+        {
+            using (var client = ClientWithDependencies(false))
+            {
+                var searcher = new Client.PackageTreeSearcher(client, ClientParms(9, 9, client.Installed).PackageTreeSearcherParms);
+                Assert.Throws<AcceptablePackageVersionSetNotAvailableException>(() =>
+                    searcher.GetDeploySetRequestList(new DeploySetRequest { PackageVersion = new PackageVersion("A", 2), InstalledVersion = 1 }));
+            }
+        }
+
+        #endregion
+
+        #region version check
+
+        static string LibraryPath
+        {
+            get { return typeof(Client).Assembly.Location; }
+        }
+
+        [Fact]
+        public void VersionCheckRunnerReadsTheVersionFile()
+        {
+            Directory.CreateDirectory(P("bin"));
+            File.WriteAllText(P("bin", "34392.version"), "");
+            var runner = new VersionCheckRunner(new VersionCheckerInfo { AssemblyFilePath = LibraryPath, TypeName = "VersionFileChecker", Arguments = new[] { P("bin") } });
+            Assert.Equal(34392, runner.GetVersion());
+        }
+
+        [Fact]
+        public void VersionCheckFailuresAreVersionCheckExceptions()
+        {
+            Directory.CreateDirectory(P("bin"));
+            File.WriteAllText(P("bin", "latest.version"), "");
+            var badFile = new VersionCheckRunner(new VersionCheckerInfo { AssemblyFilePath = LibraryPath, TypeName = "VersionFileChecker", Arguments = new[] { P("bin") } });
+            Assert.IsType<FormatException>(Assert.Throws<VersionCheckException>(() => badFile.GetVersion()).InnerException);
+            var badType = new VersionCheckRunner(new VersionCheckerInfo { AssemblyFilePath = LibraryPath, TypeName = "NoSuchChecker", Arguments = new[] { P("bin") } });
+            Assert.Throws<VersionCheckException>(() => badType.GetVersion());
+        }
+
+        #endregion
+
+        #region self upgrade
+
+        class UpgradableApp : ISelfUpgradable
+        {
+            public readonly ManualResetEvent Done = new ManualResetEvent(false);
+            public UpgradeEventArgs Marked;
+            public Exception Exception;
+
+            public void Init(ISelfUpgradableStartupParameters parms) { }
+
+            public void Upgrade() { }
+
+            public void PrepareForUpgrade(object sender, UpgradeEventArgs e)
+            {
+                Marked = e;
+                Done.Set();
+            }
+
+            public void HandleException(Exception e)
+            {
+                Exception = e;
+                Done.Set();
+            }
+        }
+
+        [Fact]
+        public void SelfUpgradeMarksTheApplicationUpgradable()
+        {
+            int plPort = FreePort(), dsPort = FreePort();
+            CreatePackages(Loopback(dsPort), true);
+            // The checker loads the client from the TpmClient bin folder in its own AppDomain.
+            string bin = P("tpmclient", "bin") + "/";
+            CopyDirectory(Path.GetDirectoryName(LibraryPath), P("tpmclient", "bin"));
+            var installed = new SerializableDictionary<PackageVersion, InstallationInfo>
+            {
+                { new PackageVersion("TpmClient", 1) { Usability = Usability.Stable }, InstalledAt(P("tpmclient")) },
+                { Demo(1), InstalledAt(P("target")) }
+            };
+            Util.Serialize(ClientParms(plPort, dsPort, installed), bin + "TpmClient.xml");
+            var app = new UpgradableApp();
+            using (StartServer(plPort, dsPort))
+            {
+                SelfUpgrade.Init(app, new ISelfUpgradableStartupParameters { PackageName = "Demo", TpmClientBinPath = bin, Period = 3600000 });
+                SelfUpgrade.CheckForUpgrades();
+                Assert.True(app.Done.WaitOne(30000));
+            }
+            Assert.Null(app.Exception);
+            Assert.Equal("Demo", app.Marked.PackageName);
+        }
+
+        #endregion
+    }
+}
