@@ -117,6 +117,51 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void StartupParametersAreTakenFromAnOldSettingsFileAndWrittenBack()
+        {
+            string dir = TempDir();
+            var saved = StartupParameters.Current;
+            try
+            {
+                string password = modCydetecSettings.EncryptPassword("geheim");
+                var old = new CydetecSettingsDef();
+                old.Values = new[] { "KlantNummer=42", "SMTP=127.0.0.1", "debug=True", "BugReceiverEmail=bugs@example.org",
+                    "ShowBackGround=false", "CydetecHisSuPassEncrypted=" + password, "CreateCreditInvoiceNrMethod=" }
+                    .Select(v => v.Split(new[] { '=' }, 2)).Select(v => new SettingNameValue { Name = v[0], Value = v[1] }).ToArray();
+                old.dsnlist = new[] { "TF", "His", "FENDEBEX", "ZIndex", "Kontrakt", "TM" }
+                    .Select(d => new DSN { Database = d, ho = "Data Source=127.0.0.1;Initial Catalog=" + d + "Db;User Id=sa;Password=[dbpasswordencrypted]", EncryptedPassword = password }).ToArray();
+                var file = new FileInfo(Path.Combine(dir, "fin.config"));
+                Util.Serialize<CydetecSettingsDef>(old, file.FullName);
+
+                CallPrivate("LoadStartupParametersFromFileOld", file);
+
+                var p = StartupParameters.Current;
+                Assert.Equal(42, p.Praktijknummer);
+                Assert.True(p.Debug);
+                Assert.False(p.ShowBackGround);
+                Assert.Equal(CreateCreditInvoiceNrMethod.CydetecHis, p.CreateCreditInvoiceNrMethod);
+                // The password stays encrypted in the parameters and is read back through them.
+                Assert.Equal(password, p.CydetecHisSuPassEncrypted);
+                Assert.Equal("geheim", p.CydetecHisSuPass());
+                Assert.Equal("Data Source=127.0.0.1,1433;Initial Catalog=TFDb;User Id=sa;Password=geheim;", p.DBConnectionInfos["TF"].ConnectionString);
+                Assert.Equal(6, p.DBConnectionInfos.Count);
+
+                // Writing back changes only the credit invoice number method of the old file.
+                p.CreateCreditInvoiceNrMethod = CreateCreditInvoiceNrMethod.BookNrAndRelationNr;
+                CallPrivate("SaveStartupParametersToFileOld", file);
+                var back = Util.Deserialize<CydetecSettingsDef>(file.FullName);
+                Assert.Equal(old.Values.Length, back.Values.Length);
+                Assert.Equal("BookNrAndRelationNr", back.Value("CreateCreditInvoiceNrMethod"));
+                Assert.Equal("42", back.Value("KlantNummer"));
+            }
+            finally
+            {
+                StartupParameters.Current = saved;
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void AskedStartupParametersBuildTheConnectionsAndAreRemembered()
         {
             string[] last = null;

@@ -778,6 +778,62 @@ namespace Cydetec.Tests
 
         #region Medication and pharmacies
 
+        static MedicatieProfielRegel ProfielRegel(int Id, string PRK, string HPK)
+        {
+            MedicatieProfielRegel r = new MedicatieProfielRegel();
+            r.Empty();
+            r.PRKCode = PRK;
+            r.HPKCode = HPK;
+            r.Id = Id;
+            return r;
+        }
+
+        [Fact]
+        public void ProfileLinesOfTheSameProductAreMerged()
+        {
+            MedicatieProfielRegel a = ProfielRegel(1, "P1", "H1");
+            MedicatieProfielRegel b = ProfielRegel(2, "P1", "H1");
+            MedicatieProfielRegel c = ProfielRegel(3, "P1", "H2");
+            List<MedicatieProfielRegel> same = modProfielFunctions.GetSamenvoegRegels(new List<MedicatieProfielRegel> { a, b, c }, "P1", "H1");
+            Assert.Equal(new[] { 1, 2 }, same.Select(r => r.Id).ToArray());
+
+            a.Opmerking = "Start";
+            b.IsGestopt = true;
+            b.StopReden = "Allergie";
+            b.Opmerking = "Zie brief";
+            Commander.Take();
+            Commander.Answer = (cmd, sql) => sql.Contains("Item ") ? Status(0, 0) : Database(cmd, sql);
+            modProfielFunctions.VoegSamen(same);
+
+            Assert.True(a.IsGestopt);
+            Assert.Equal("Allergie", a.StopReden);
+            Assert.Equal("Start\r\nZie brief", a.Opmerking);
+            List<string[]> requests = Commander.Take();
+            Assert.Contains(requests, r => r[2].StartsWith("SELECT") && r[2].Contains("FROM Medicatie") && r[2].Contains("MedicatieProfielRegelId = 2"));
+            // Neither line has prescriptions left, so after the merge both lines go.
+            Assert.Equal(new[] { "DelMedicatieProfielRegelItem 'sessie1', 2", "DelMedicatieProfielRegelItem 'sessie1', 1" }, requests.Select(r => r[2]).Where(q => q.StartsWith("Del")).ToArray());
+        }
+
+        [Fact]
+        public void ProductTextComesFromTheZIndexProduct()
+        {
+            object[] product = new object[30];
+            product[0] = 5;
+            product[4] = 12345;
+            product[6] = "AMOXICILLINE 500MG CAPSULE";
+            Commander.Answer = (c, sql) => sql.Contains("FROM VoorschrijfProduct") && sql.Contains("12345") ? new List<object[]> { product } : Database(c, sql);
+
+            OBRIFEN.ZIndex_Product p = new OBRIFEN.ZIndex_Product();
+            p.Voorschrijfniveau = new OBRIFEN.ZIndex_Voorschrijfniveau(OBRIFEN.enumZIndex_Voorschrijfniveau.ZIndex_Voorschrijfniveau_VoorschrijfProduct);
+            p.PRK = "12345";
+            OBRIFENHelper.FillMedicatieOmschrijving(p);
+            Assert.Equal("AMOXICILLINE 500MG CAPSULE", p.MedicatieOmschrijving);
+
+            p.PRK = "999";
+            OBRIFENHelper.FillMedicatieOmschrijving(p);
+            Assert.Equal("Onbekend voorschrijfproduct", p.MedicatieOmschrijving);
+        }
+
         [Fact]
         public void DoseCodesGiveTheLabelText()
         {
@@ -792,6 +848,29 @@ namespace Cydetec.Tests
             // Unknown time unit and unit of use are marked, free text is kept as it is.
             Assert.Equal("3 maal ?? 1 ??", new Dosering("3X1ST").EtiketDosering());
             Assert.True(new Dosering(";zo nodig").VrijeDosering());
+        }
+
+        [Fact]
+        public void PreferredPrescriptionsAreReadFromThePracticeSetting()
+        {
+            OBRIFEN.His_VoorkeursVoorschriften stored = new OBRIFEN.His_VoorkeursVoorschriften();
+            stored.Voorkeuren = new OBRIFEN.ListHis_VoorkeursVoorschrift();
+            OBRIFEN.His_VoorkeursVoorschrift amoxi = new OBRIFEN.His_VoorkeursVoorschrift();
+            amoxi.Zoeknaam = "Amoxi";
+            stored.Voorkeuren.Add(amoxi);
+            System.Text.StringBuilder memo = new System.Text.StringBuilder();
+            using (System.Xml.XmlWriter w = System.Xml.XmlWriter.Create(memo))
+            {
+                new System.Xml.Serialization.XmlSerializer(typeof(OBRIFEN.His_VoorkeursVoorschriften)).Serialize(w, stored);
+            }
+            Commander.Answer = (c, sql) =>
+                sql.Contains("FROM InstellingDefinitie") && sql.Contains("VoorkeursVoorschriften") ? new List<object[]> { new object[] { 61, 161, new DateTime(2026, 1, 1), 1, "VoorkeursVoorschriften" } }
+                : sql.Contains("FROM PraktijkInstellingBig") && sql.Contains("61") ? new List<object[]> { new object[] { 62, 162, new DateTime(2026, 1, 1), 1, memo.ToString(), "SerializedSetting", 61, 1, null } }
+                : Database(c, sql);
+
+            VoorkeursVoorschriften.RefreshVoorkeursVoorschriften();
+            Assert.Equal("Amoxi", VoorkeursVoorschriften.GetVoorkeursVoorschrift("amoxi").Zoeknaam);
+            Assert.Throws<VoorkeursVoorschriftException>(() => VoorkeursVoorschriften.GetVoorkeursVoorschrift("onbekend"));
         }
 
         [Fact]

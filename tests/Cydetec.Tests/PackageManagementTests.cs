@@ -228,6 +228,34 @@ namespace Cydetec.Tests
             Assert.Equal("a version 1", File.ReadAllText(P("target", "bin", "a.txt")));
         }
 
+        [Fact]
+        public void CombiServerDispatchesOnMessageTypeOverOnePort()
+        {
+            int port = FreePort();
+            CreatePackages(Loopback(port), true);
+            var server = new CombiServer(new CombiServer.StartupParameters
+            {
+                HttpParms = new HttpServer.StartupParameters { Port = port },
+                PackageListFilePath = P("server", "PackageList.xml"),
+                DeploySetsFilePath = P("server", "DeploySets.xml"),
+                DisassemblerPath = "monodis",
+                ComposedCrc32ValuesFilePath = P("server", "ComposedCrc32.xml")
+            });
+            PackageList list = new PackageListClient(new PackageListClient.StartupParameters { Servers = new List<ClientStartupParameters> { Loopback(port) } }).GetPackageList();
+            Assert.Equal(2, list.PackageVersions.Count);
+            var info = new DeploySetClient(new DeploySetClient.StartupParameters { Server = Loopback(port) }).GetDeploySetInfoResponse(new DeploySetRequest { PackageVersion = Demo(2), InstalledVersion = 1 });
+            Assert.True(info.Available);
+
+            var request = new HttpRequest(Loopback(port));
+            request["MessageType"] = "Bogus";
+            using (var http = HttpClient.Create(Loopback(port)))
+            {
+                HttpResponse response = http.Request(request);
+                Assert.Contains("400", response.StatusLine);
+                Assert.Contains("Unknown MessageType 'Bogus'", response.BodyText);
+            }
+        }
+
         #endregion
 
         #region deploy sets

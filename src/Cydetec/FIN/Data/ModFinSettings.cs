@@ -33,7 +33,7 @@ namespace Cydetec.FIN.Data
             p.BugReceiverEmail = ts.BugReceiverEmail();
             p.Debug = ts.Debug();
             p.ShowBackGround = ts.ShowBackGround();
-            p.CydetecHisSuPassEncrypted = ts.CydetecHisSuPass();
+            p.CydetecHisSuPassEncrypted = ts.CydetecHisSuPassEncrypted();
             p.SmtpHostname = ts.SMTP();
             // The port is always 25 because the old settings file supplies only the host name.
             p.SmtpPort = 25;
@@ -84,9 +84,9 @@ namespace Cydetec.FIN.Data
                 return _Settings.GetDsn(key);
             }
             
-            public string CydetecHisSuPass()
+            public string CydetecHisSuPassEncrypted()
             {
-                return modCydetecSettings.DecryptPassword(_Settings.Value("CydetecHisSuPassEncrypted"));
+                return _Settings.Value("CydetecHisSuPassEncrypted");
             }
 
 

@@ -24,13 +24,6 @@ namespace Cydetec.FIN.Data
       return (ClieOp3Transaction)GetItem(index);
     }
 
-    // The default member of the set, as in the VB source: set[i] is Item(i).
-    [System.Runtime.CompilerServices.IndexerName("ItemAt")]
-    public ClieOp3Transaction this[int index]
-    {
-    	get { return Item(index); }
-    }
-
 
     protected override void Init()
     {

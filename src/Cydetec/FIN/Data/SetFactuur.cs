@@ -29,13 +29,6 @@ namespace Cydetec.FIN.Data
 		{
 			return (factuur) GetItem(index);
 		}
-
-		// The default member of the set, as in the VB source: set[i] is Item(i).
-		[System.Runtime.CompilerServices.IndexerName("ItemAt")]
-		public factuur this[int index]
-		{
-			get { return Item(index); }
-		}
 		protected override void Init()
 		{
 			// Provide info for the set

@@ -31,13 +31,6 @@ namespace Cydetec.FIN.Data
 		{
 			return (FactuurDetail) GetItem( index );
 		}
-
-		// The default member of the set, as in the VB source: set[i] is Item(i).
-		[System.Runtime.CompilerServices.IndexerName("ItemAt")]
-		public FactuurDetail this[int index]
-		{
-			get { return Item(index); }
-		}
 		
 		
 		//----------------------------------------

@@ -16,13 +16,6 @@ namespace Cydetec.FIN.Data {
            return (Journal)(GetItem(index));
         }
 
-        // The default member of the set, as in the VB source: set[i] is Item(i).
-        [System.Runtime.CompilerServices.IndexerName("ItemAt")]
-        public Journal this[int index]
-        {
-        	get { return Item(index); }
-        }
-
         protected override void Init() {
             ObjectType = "Journal";
             FieldCount = 19;

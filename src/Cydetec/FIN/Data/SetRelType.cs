@@ -25,13 +25,6 @@ namespace Cydetec.FIN.Data
 		{
 			return (RelType) GetItem(index);
 		}
-
-		// The default member of the set, as in the VB source: set[i] is Item(i).
-		[System.Runtime.CompilerServices.IndexerName("ItemAt")]
-		public RelType this[int index]
-		{
-			get { return Item(index); }
-		}
 		protected override void Init()
 		{
 			// Provide info for the set

@@ -22,13 +22,6 @@ namespace Cydetec.FIN.Data
         {
             return (Reminder)GetItem(index);
         }
-
-        // The default member of the set, as in the VB source: set[i] is Item(i).
-        [System.Runtime.CompilerServices.IndexerName("ItemAt")]
-        public Reminder this[int index]
-        {
-        	get { return Item(index); }
-        }
         
 
         protected override void Init()

@@ -56,19 +56,19 @@ namespace Cydetec.FIN.Data {
 
 			if (type == (int) FinType.sale) {
 				SetRelType rt = modTFObjectManager.TFObjectsMgr.SetRelType("Type:\"Debiteur\" and SystemFINId:" + systemFinId.ToString());
-				if(rt.Count > 0) return rt[0].Card();
+				if(rt.Count > 0) return rt.Item(0).Card();
 			} else if (type == (int) FinType.purchase) {
 				SetRelType rt = modTFObjectManager.TFObjectsMgr.SetRelType("Type:\"Crediteur\" and SystemFINId:" + systemFinId.ToString());
-				if(rt.Count > 0) return rt[0].Card();
+				if(rt.Count > 0) return rt.Item(0).Card();
 			}
 			else if (type == (int) FinType.ocr && lijstJournal.Count>0) {
-				if (lijstJournal[0].AmountDebet!=0) {
+				if (lijstJournal.Item(0).AmountDebet!=0) {
 				    SetRelType rt = modTFObjectManager.TFObjectsMgr.SetRelType("Type:\"Debiteur\" and SystemFINId:" + systemFinId.ToString());
-				    if(rt.Count > 0) return rt[0].Card();
+				    if(rt.Count > 0) return rt.Item(0).Card();
 				}
 				else {
 				    SetRelType rt = modTFObjectManager.TFObjectsMgr.SetRelType("Type:\"Crediteur\" and SystemFINId:" + systemFinId.ToString());
-				    if(rt.Count > 0) return rt[0].Card();
+				    if(rt.Count > 0) return rt.Item(0).Card();
 				}
 			}
 			return null;
@@ -153,8 +153,8 @@ namespace Cydetec.FIN.Data {
 			get { 
 				SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString(), "mutatiedatum,id");
 				if (_journal.Count == 0) return false;
-				if (int.Parse(_journal[0].JournalType().PrefixNumber) == (int) FinType.sale) return true;
-				if(_journal[0].AmountDebet != 0) return true;
+				if (int.Parse(_journal.Item(0).JournalType().PrefixNumber) == (int) FinType.sale) return true;
+				if(_journal.Item(0).AmountDebet != 0) return true;
 				return false;
 			}
 		}
@@ -174,24 +174,24 @@ namespace Cydetec.FIN.Data {
 				if(isFactuurDebet) {
 					SetRelType _rel = modTFObjectManager.TFObjectsMgr.SetRelType("Type:\"Debiteur\" and SystemFINId:" + RelationFIN().SystemFINId.ToString());
 					if(_rel.Count > 0) {
-						SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString() + " cardid:" + _rel[0].CardId.ToString() + " bookingdate<=:" + datum.ToString("MM/dd/yyyy"), "mutatiedatum,id");
+						SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString() + " cardid:" + _rel.Item(0).CardId.ToString() + " bookingdate<=:" + datum.ToString("MM/dd/yyyy"), "mutatiedatum,id");
 						int value = 0;
 						int looper = 0;
 						int count = _journal.Count-1;
 						for(looper= 0; looper <= count; looper++) {
-							value +=  _journal[looper].AmountDebet;
+							value +=  _journal.Item(looper).AmountDebet;
 						}
 						return value;
 					} else return 0;
 				} else {
 					SetRelType _rel = modTFObjectManager.TFObjectsMgr.SetRelType("Type:\"Crediteur\" and SystemFINId:" + RelationFIN().SystemFINId.ToString());
 					if(_rel.Count > 0) {
-						SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString() + " cardid:" + _rel[0].CardId.ToString() + " bookingdate<=:" + datum.ToString("MM/dd/yyyy"), "mutatiedatum,id");
+						SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString() + " cardid:" + _rel.Item(0).CardId.ToString() + " bookingdate<=:" + datum.ToString("MM/dd/yyyy"), "mutatiedatum,id");
 						int value = 0;
 						int looper = 0;
 						int count = _journal.Count-1;
 						for(looper= 0; looper <= count; looper++) {
-							value +=  _journal[looper].AmountCredit;
+							value +=  _journal.Item(looper).AmountCredit;
 						}
 						return value;
 					} else return 0;
@@ -209,24 +209,24 @@ namespace Cydetec.FIN.Data {
 				if(isFactuurDebet) {
 					SetRelType _rel = modTFObjectManager.TFObjectsMgr.SetRelType("Type:\"Debiteur\" and SystemFINId:" + RelationFIN().SystemFINId.ToString());
 					if(_rel.Count > 0) {
-						SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString() + " cardid:" + _rel[0].CardId.ToString(), "mutatiedatum,id");
+						SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString() + " cardid:" + _rel.Item(0).CardId.ToString(), "mutatiedatum,id");
 						int value = 0;
 						int looper = 0;
 						int count = _journal.Count-1;
 						for(looper= 0; looper <= count; looper++) {
-							if(int.Parse(_journal[looper].YearFIN().Number) <= yearfin) value +=  _journal[looper].AmountDebet;
+							if(int.Parse(_journal.Item(looper).YearFIN().Number) <= yearfin) value +=  _journal.Item(looper).AmountDebet;
 						}
 						return value;
 					} else return 0;
 				} else {
 					SetRelType _rel = modTFObjectManager.TFObjectsMgr.SetRelType("Type:\"Crediteur\" and SystemFINId:" + RelationFIN().SystemFINId.ToString());
 					if(_rel.Count > 0) {
-						SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString() + " cardid:" + _rel[0].CardId.ToString(), "mutatiedatum,id");
+						SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString() + " cardid:" + _rel.Item(0).CardId.ToString(), "mutatiedatum,id");
 						int value = 0;
 						int looper = 0;
 						int count = _journal.Count-1;
 						for(looper= 0; looper <= count; looper++) {
-							if(int.Parse(_journal[looper].YearFIN().Number) <= yearfin) value +=  _journal[looper].AmountCredit;
+							if(int.Parse(_journal.Item(looper).YearFIN().Number) <= yearfin) value +=  _journal.Item(looper).AmountCredit;
 						}
 						return value;
 					} else return 0;
@@ -244,24 +244,24 @@ namespace Cydetec.FIN.Data {
 				if(isFactuurDebet) {
 					SetRelType _rel = modTFObjectManager.TFObjectsMgr.SetRelType("Type:\"Debiteur\" and SystemFINId:" + RelationFIN().SystemFINId.ToString());
 					if(_rel.Count > 0) {
-						SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString() + " cardid:" + _rel[0].CardId.ToString(), "mutatiedatum,id");
+						SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString() + " cardid:" + _rel.Item(0).CardId.ToString(), "mutatiedatum,id");
 						int value = 0;
 						int looper = 0;
 						int count = _journal.Count-1;
 						for(looper= 0; looper <= count; looper++) {
-							value +=  (_journal[looper].AmountDebet - _journal[looper].AmountCredit);
+							value +=  (_journal.Item(looper).AmountDebet - _journal.Item(looper).AmountCredit);
 						}
 						return value;
 					} else return 0;
 				} else {
 					SetRelType _rel = modTFObjectManager.TFObjectsMgr.SetRelType("Type:\"Crediteur\" and SystemFINId:" + RelationFIN().SystemFINId.ToString());
 					if(_rel.Count > 0) {
-						SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString() + " cardid:" + _rel[0].CardId.ToString(), "mutatiedatum,id");
+						SetJournal _journal = modTFObjectManager.TFObjectsMgr.SetJournal("factuurid:" + Id.ToString() + " cardid:" + _rel.Item(0).CardId.ToString(), "mutatiedatum,id");
 						int value = 0;
 						int looper = 0;
 						int count = _journal.Count-1;
 						for(looper= 0; looper <= count; looper++) {
-							value +=  (_journal[looper].AmountCredit - _journal[looper].AmountDebet);
+							value +=  (_journal.Item(looper).AmountCredit - _journal.Item(looper).AmountDebet);
 						}
 						return value;
 					} else return 0;
@@ -723,7 +723,7 @@ namespace Cydetec.FIN.Data {
 		public factuur lastParentFactuur { 
 			get {
 				if (lijstParentFactuur.Count == 0) return null;
-				return lijstParentFactuur[lijstParentFactuur.Count-1];
+				return lijstParentFactuur.Item(lijstParentFactuur.Count-1);
 			}
 		}
 		public bool hasParentFactuur { 
@@ -734,7 +734,7 @@ namespace Cydetec.FIN.Data {
 		public factuur firstParentFactuur { 
 			get {
 				if (lijstParentFactuur.Count == 0) return null;
-				return lijstParentFactuur[0];
+				return lijstParentFactuur.Item(0);
 			}
 		}
 		public void AddJournal(Journal Journal ) 
@@ -750,7 +750,7 @@ namespace Cydetec.FIN.Data {
 		public Journal lastJournal { 
 			get {
 				if (lijstJournal.Count == 0) return null;
-				return lijstJournal[lijstJournal.Count-1];
+				return lijstJournal.Item(lijstJournal.Count-1);
 			}
 		}
 		public bool hasJournal { 
@@ -761,7 +761,7 @@ namespace Cydetec.FIN.Data {
 		public Journal firstJournal { 
 			get {
 				if (lijstJournal.Count == 0) return null;
-				return lijstJournal[0];
+				return lijstJournal.Item(0);
 			}
 		}
 		public void AddReminder(Reminder Reminder ) 
@@ -777,7 +777,7 @@ namespace Cydetec.FIN.Data {
 		public Reminder lastReminder { 
 			get {
 				if (lijstReminder.Count == 0) return null;
-				return lijstReminder[lijstReminder.Count-1];
+				return lijstReminder.Item(lijstReminder.Count-1);
 			}
 		}
 		public bool hasReminder { 
@@ -788,7 +788,7 @@ namespace Cydetec.FIN.Data {
 		public Reminder firstReminder { 
 			get {
 				if (lijstReminder.Count == 0) return null;
-				return lijstReminder[0];
+				return lijstReminder.Item(0);
 			}
 		}
 		public void AddExtra(Extra Extra ) 
@@ -804,7 +804,7 @@ namespace Cydetec.FIN.Data {
 		public Extra lastExtra { 
 			get {
 				if (lijstExtra.Count == 0) return null;
-				return lijstExtra[lijstExtra.Count-1];
+				return lijstExtra.Item(lijstExtra.Count-1);
 			}
 		}
 		public bool hasExtra { 
@@ -815,7 +815,7 @@ namespace Cydetec.FIN.Data {
 		public Extra firstExtra { 
 			get {
 				if (lijstExtra.Count == 0) return null;
-				return lijstExtra[0];
+				return lijstExtra.Item(0);
 			}
 		}
 		public void AddClieOp3Transaction(ClieOp3Transaction ClieOp3Transaction ) 
@@ -831,7 +831,7 @@ namespace Cydetec.FIN.Data {
 		public ClieOp3Transaction lastClieOp3Transaction { 
 			get {
 				if (lijstClieOp3Transaction.Count == 0) return null;
-				return lijstClieOp3Transaction[lijstClieOp3Transaction.Count-1];
+				return lijstClieOp3Transaction.Item(lijstClieOp3Transaction.Count-1);
 			}
 		}
 		public bool hasClieOp3Transaction { 
@@ -842,7 +842,7 @@ namespace Cydetec.FIN.Data {
 		public ClieOp3Transaction firstClieOp3Transaction { 
 			get {
 				if (lijstClieOp3Transaction.Count == 0) return null;
-				return lijstClieOp3Transaction[0];
+				return lijstClieOp3Transaction.Item(0);
 			}
 		}
 		public void AddFactuurDetail(FactuurDetail FactuurDetail ) 
@@ -858,7 +858,7 @@ namespace Cydetec.FIN.Data {
 		public FactuurDetail lastFactuurDetail { 
 			get {
 				if (lijstFactuurDetail.Count == 0) return null;
-				return lijstFactuurDetail[lijstFactuurDetail.Count-1];
+				return lijstFactuurDetail.Item(lijstFactuurDetail.Count-1);
 			}
 		}
 		public bool hasFactuurDetail { 
@@ -869,7 +869,7 @@ namespace Cydetec.FIN.Data {
 		public FactuurDetail firstFactuurDetail { 
 			get {
 				if (lijstFactuurDetail.Count == 0) return null;
-				return lijstFactuurDetail[0];
+				return lijstFactuurDetail.Item(0);
 			}
 		}
 		/// <summary>

@@ -24,13 +24,6 @@ namespace Cydetec.FIN.Data
    return (Extra)GetItem(index);
   }
 
-  // The default member of the set, as in the VB source: set[i] is Item(i).
-  [System.Runtime.CompilerServices.IndexerName("ItemAt")]
-  public Extra this[int index]
-  {
-  	get { return Item(index); }
-  }
-
   protected override void Init()
   {
    ObjectType="Extra";

@@ -53,7 +53,7 @@ namespace Cydetec.His.Data
         }
         //------------------------------------------------------------------
         //Refreshes the managed object
-        public static void RefreshObjectMgr()
+        public override void RefreshObjectMgr()
         {
             modHisObjectManager.HisObjectsMgr.DelayedRefreshSetLoginRightsSetRight();
         }

@@ -1,0 +1,1 @@
+echo "Demo 2 started $(date)" >> /tmp/cydetec-demo/client/started.txt

@@ -1,0 +1,398 @@
+// Stands in for the stored procedures of the Cydetec databases on Microsoft SQL Server: the families
+// Add<X>Item, AddExport<X>Item, Edit<X>Item, Del<X>Item and Merge<X>, carried out on the table of
+// object X with the parameter lists of the schema's ProcedureParameters table; GetLastUpdateIds;
+// the sessions over LoginUser/LoginSession (Login, monologin, Logout, GetSessionInfo); and
+// sp_executesql for parameterized text.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+
+namespace SqlServerStandIn
+{
+    partial class Engine
+    {
+        static readonly Dictionary<string, string[]> SessionProcedures = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "Login", new[] { "username", "password", "SessionId", "UserId", "StatusCode", "StatusString" } },
+            { "monologin", new[] { "username", "password", "SessionId", "UserId", "StatusCode", "StatusString" } },
+            { "Logout", new[] { "SessionId", "StatusCode", "StatusString" } },
+            { "GetSessionInfo", new[] { "SessionId", "UserId", "UserName", "StatusCode", "StatusString" } },
+        };
+
+        public List<StatementResult> ExecuteProcedure(string name, List<RpcParam> parameters, out int status)
+        {
+            status = 0;
+            name = name.Split('.').Last().Trim('[', ']');
+            var results = new List<StatementResult>();
+            if (name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
+            {
+                var named = parameters.Skip(2).Select(p => new RpcParam { Name = p.Name, Value = p.Value }).ToList();
+                results.Add(Execute(Translate(Convert.ToString(parameters[0].Value)), named));
+                return results;
+            }
+            Match m;
+            if (SessionProcedures.ContainsKey(name))
+                SessionProcedure(name, Bind(SessionProcedures[name], parameters), results);
+            else if (name.Equals("GetLastUpdateIds", StringComparison.OrdinalIgnoreCase))
+                results.Add(LastUpdateIds());
+            else if ((m = Regex.Match(name, "^AddExport(\\w+)Item$", RegexOptions.IgnoreCase)).Success && TableExists(m.Groups[1].Value))
+                results.Add(AddItem(m.Groups[1].Value, Bind(name, parameters), true));
+            else if ((m = Regex.Match(name, "^Add(\\w+)Item$", RegexOptions.IgnoreCase)).Success && TableExists(m.Groups[1].Value))
+                results.Add(AddItem(m.Groups[1].Value, Bind(name, parameters), false));
+            else if ((m = Regex.Match(name, "^Edit(\\w+)Item$", RegexOptions.IgnoreCase)).Success && TableExists(m.Groups[1].Value))
+                results.Add(EditItem(m.Groups[1].Value, Bind(name, parameters)));
+            else if ((m = Regex.Match(name, "^Del(\\w+)Item$", RegexOptions.IgnoreCase)).Success && TableExists(m.Groups[1].Value))
+                results.Add(DelItem(m.Groups[1].Value, parameters));
+            else if ((m = Regex.Match(name, "^Merge(\\w+)$", RegexOptions.IgnoreCase)).Success && TableExists(m.Groups[1].Value))
+                results.Add(Merge(m.Groups[1].Value, parameters));
+            else
+                throw new SqlError(2812, "Could not find stored procedure '" + name + "'.");
+            return results;
+        }
+
+        // ---- parameters ----
+
+        /// <summary>The parameter names of a procedure, in order, from the schema's ProcedureParameters.</summary>
+        string[] ParameterNames(string procedure)
+        {
+            if (!TableExists("ProcedureParameters"))
+                return null;
+            var set = Query("SELECT Parameters FROM ProcedureParameters WHERE Name = @Name COLLATE NOCASE", new List<RpcParam> { new RpcParam { Name = "@Name", Value = procedure } });
+            if (set.Rows.Count == 0)
+                return null;
+            return Convert.ToString(set.Rows[0][0]).Split(',').Select(s => s.Trim()).ToArray();
+        }
+
+        Dictionary<string, RpcParam> Bind(string procedure, List<RpcParam> parameters)
+        {
+            return Bind(ParameterNames(procedure), parameters);
+        }
+
+        /// <summary>Names each argument: by its own name when given, else by its position in the list.</summary>
+        static Dictionary<string, RpcParam> Bind(string[] names, List<RpcParam> parameters)
+        {
+            var bound = new Dictionary<string, RpcParam>(StringComparer.OrdinalIgnoreCase);
+            for (int i = 0; i < parameters.Count; i++)
+            {
+                string name = parameters[i].Name.TrimStart('@');
+                if (name == "")
+                {
+                    if (names == null || i >= names.Length)
+                        throw new SqlError(8144, "Procedure or function has too many arguments specified.");
+                    name = names[i];
+                }
+                bound[name] = parameters[i];
+            }
+            return bound;
+        }
+
+        static object Arg(Dictionary<string, RpcParam> bound, string name)
+        {
+            RpcParam p;
+            return bound.TryGetValue(name, out p) ? p.Value : null;
+        }
+
+        static void SetOutput(Dictionary<string, RpcParam> bound, string name, object value)
+        {
+            RpcParam p;
+            if (bound.TryGetValue(name, out p))
+                p.Value = value;
+        }
+
+        // ---- tables ----
+
+        bool TableExists(string table)
+        {
+            var set = Query("SELECT count(*) FROM sqlite_master WHERE type = 'table' AND name = @Name COLLATE NOCASE", new List<RpcParam> { new RpcParam { Name = "@Name", Value = table } });
+            return Convert.ToInt64(set.Rows[0][0]) > 0;
+        }
+
+        List<string> Columns(string table)
+        {
+            return Query("PRAGMA table_info(" + table + ")", null).Rows.Select(r => Convert.ToString(r[1])).ToList();
+        }
+
+        /// <summary>The LoginUser id of a session, 0 when the session is unknown.</summary>
+        long SessionUser(object sessionId)
+        {
+            if (!TableExists("LoginSession"))
+                return 0;
+            var set = Query("SELECT LoginUserId FROM LoginSession WHERE LoginSessionId = @Id", new List<RpcParam> { new RpcParam { Name = "@Id", Value = Convert.ToString(sessionId) } });
+            return set.Rows.Count == 0 || set.Rows[0][0] == null ? 0 : Convert.ToInt64(set.Rows[0][0]);
+        }
+
+        long NextUid(string table)
+        {
+            return Convert.ToInt64(Query("SELECT ifnull(max(Uid), 0) + 1 FROM " + table, null).Rows[0][0]);
+        }
+
+        static StatementResult StatusRow(int code, string text, long newId, long newUid)
+        {
+            var set = new ResultSet
+            {
+                Names = new[] { "StatusCode", "StatusString", "NewId", "NewUid" },
+                Types = new[] { TdsType.Int(), TdsType.NVarChar(false), TdsType.Int(), TdsType.Int() },
+            };
+            set.Rows.Add(new object[] { code, text, newId, newUid });
+            return new StatementResult { Set = set };
+        }
+
+        // ---- the procedure families ----
+
+        static bool IsStamp(string column)
+        {
+            return column.Equals("id", StringComparison.OrdinalIgnoreCase) || column.Equals("Uid", StringComparison.OrdinalIgnoreCase)
+                || column.Equals("Mutatiedatum", StringComparison.OrdinalIgnoreCase) || column.Equals("MutatieUser", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>The id of a code table's row by its Name; a new name is added. An empty name is null.</summary>
+        object CodeId(string table, object name)
+        {
+            string text = Convert.ToString(name);
+            if (string.IsNullOrEmpty(text))
+                return null;
+            var p = new List<RpcParam> { new RpcParam { Name = "@Name", Value = text } };
+            var set = Query("SELECT id FROM " + table + " WHERE Name = @Name", p);
+            if (set.Rows.Count > 0)
+                return set.Rows[0][0];
+            Execute("INSERT INTO " + table + " (Name) VALUES (@Name)", p);
+            return Query("SELECT last_insert_rowid()", null).Rows[0][0];
+        }
+
+        /// <summary>The column values of a table from the bound arguments: its own fields, code table
+        /// fields (F given by name, stored as FId) and, for a base object (column TId of a table T whose
+        /// columns take the arguments left), the id of the base row added or edited with them.</summary>
+        List<RpcParam> Values(string table, Dictionary<string, RpcParam> bound, HashSet<string> used, bool export, object baseIdsOf)
+        {
+            var columns = Columns(table);
+            var values = new List<RpcParam>();
+            foreach (var column in columns)
+            {
+                if (IsStamp(column) && !(export && !column.Equals("id", StringComparison.OrdinalIgnoreCase)))
+                    continue;
+                if (bound.ContainsKey(column))
+                {
+                    values.Add(new RpcParam { Name = "@" + column, Value = ToSqlite(bound[column].Value) });
+                    used.Add(column);
+                    continue;
+                }
+                if (!column.EndsWith("Id", StringComparison.OrdinalIgnoreCase))
+                    continue;
+                string other = column.Substring(0, column.Length - 2);
+                if (other == "" || !TableExists(other))
+                    continue;
+                if (bound.ContainsKey(other) && Columns(other).Contains("Name", StringComparer.OrdinalIgnoreCase))
+                {
+                    values.Add(new RpcParam { Name = "@" + column, Value = CodeId(other, bound[other].Value) });
+                    used.Add(other);
+                    continue;
+                }
+                var otherColumns = Columns(other);
+                if (bound.Keys.Any(k => !used.Contains(k) && !IsStamp(k) && !k.Equals("Active", StringComparison.OrdinalIgnoreCase) && otherColumns.Contains(k, StringComparer.OrdinalIgnoreCase)))
+                {
+                    object baseId = null;
+                    if (baseIdsOf != null)
+                    {
+                        var row = Query("SELECT " + column + " FROM " + table + " WHERE id = @Id", new List<RpcParam> { new RpcParam { Name = "@Id", Value = baseIdsOf } }).Rows;
+                        baseId = row.Count > 0 ? row[0][0] : null;
+                    }
+                    if (baseId != null)
+                    {
+                        EditRow(other, Convert.ToInt64(baseId), bound, used);
+                    }
+                    else
+                    {
+                        long uid;
+                        baseId = AddRow(other, bound, used, export, out uid);
+                    }
+                    values.Add(new RpcParam { Name = "@" + column, Value = baseId });
+                }
+            }
+            return values;
+        }
+
+        long AddRow(string table, Dictionary<string, RpcParam> bound, HashSet<string> used, bool export, out long uid)
+        {
+            var values = Values(table, bound, used, export, null);
+            uid = NextUid(table);
+            if (!export)
+            {
+                values.Add(new RpcParam { Name = "@Uid", Value = uid });
+                values.Add(new RpcParam { Name = "@Mutatiedatum", Value = FormatDate(DateTime.Now) });
+                values.Add(new RpcParam { Name = "@MutatieUser", Value = SessionUser(Arg(bound, "SessionId")) });
+            }
+            else if (Arg(bound, "Uid") != null && Convert.ToInt64(Arg(bound, "Uid")) != 0)
+            {
+                uid = Convert.ToInt64(Arg(bound, "Uid"));
+            }
+            else
+            {
+                values.RemoveAll(v => v.Name.Equals("@Uid", StringComparison.OrdinalIgnoreCase));
+                values.Add(new RpcParam { Name = "@Uid", Value = uid });
+            }
+            if (values.Count == 0)
+                Execute("INSERT INTO " + table + " DEFAULT VALUES", null);
+            else
+                Execute("INSERT INTO " + table + " (" + string.Join(", ", values.Select(v => v.Name.Substring(1))) + ") VALUES (" + string.Join(", ", values.Select(v => v.Name)) + ")", values);
+            return Convert.ToInt64(Query("SELECT last_insert_rowid()", null).Rows[0][0]);
+        }
+
+        long EditRow(string table, long id, Dictionary<string, RpcParam> bound, HashSet<string> used)
+        {
+            var values = Values(table, bound, used, false, id);
+            long uid = NextUid(table);
+            values.Add(new RpcParam { Name = "@Uid", Value = uid });
+            values.Add(new RpcParam { Name = "@Mutatiedatum", Value = FormatDate(DateTime.Now) });
+            values.Add(new RpcParam { Name = "@MutatieUser", Value = SessionUser(Arg(bound, "SessionId")) });
+            var count = Execute("UPDATE " + table + " SET " + string.Join(", ", values.Select(v => v.Name.Substring(1) + " = " + v.Name)) + " WHERE id = @TargetId",
+                values.Concat(new[] { new RpcParam { Name = "@TargetId", Value = id } }).ToList()).RowCount;
+            return count == 0 ? -1 : uid;
+        }
+
+        /// <summary>Add<X>Item: the given fields; Uid, Mutatiedatum and MutatieUser from the session.
+        /// AddExport<X>Item: Active, Mutatiedatum, MutatieUser and Uid as given.</summary>
+        StatementResult AddItem(string table, Dictionary<string, RpcParam> bound, bool export)
+        {
+            long uid;
+            var used = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            long id = AddRow(table, bound, used, export, out uid);
+            // A base row added for this object points back at it (INHERITEDBY column XId).
+            foreach (var column in Columns(table))
+                if (column.EndsWith("Id", StringComparison.OrdinalIgnoreCase) && column.Length > 2 && !bound.ContainsKey(column)
+                    && TableExists(column.Substring(0, column.Length - 2)) && Columns(column.Substring(0, column.Length - 2)).Contains(table + "Id", StringComparer.OrdinalIgnoreCase))
+                    Execute("UPDATE " + column.Substring(0, column.Length - 2) + " SET " + table + "Id = @Id WHERE id = (SELECT " + column + " FROM " + table + " WHERE id = @Id)", new List<RpcParam> { new RpcParam { Name = "@Id", Value = id } });
+            return StatusRow(0, "OK", id, uid);
+        }
+
+        /// <summary>Edit<X>Item: the first argument after the session (TargetId) is the id; the given fields are updated.</summary>
+        StatementResult EditItem(string table, Dictionary<string, RpcParam> bound)
+        {
+            var idParam = bound.FirstOrDefault(b => b.Key.Equals("TargetId", StringComparison.OrdinalIgnoreCase) || b.Key.Equals("Id", StringComparison.OrdinalIgnoreCase));
+            if (idParam.Value == null)
+                throw new SqlError(201, "Procedure 'Edit" + table + "Item' expects parameter '@TargetId', which was not supplied.");
+            long id = Convert.ToInt64(idParam.Value.Value);
+            var used = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { idParam.Key };
+            long uid = EditRow(table, id, bound, used);
+            if (uid < 0)
+                return StatusRow(1, table + " " + id + " not found", id, 0);
+            return StatusRow(0, "OK", id, uid);
+        }
+
+        /// <summary>Del<X>Item SessionId, Id.</summary>
+        StatementResult DelItem(string table, List<RpcParam> parameters)
+        {
+            long id = Convert.ToInt64(parameters[1].Value);
+            var count = Execute("DELETE FROM " + table + " WHERE id = @Id", new List<RpcParam> { new RpcParam { Name = "@Id", Value = id } }).RowCount;
+            if (count == 0)
+                return StatusRow(1, table + " " + id + " not found", id, 0);
+            return StatusRow(0, "OK", id, 0);
+        }
+
+        /// <summary>Merge<X> SessionId, Id1, Id2: every reference to the second (a column ending in XId)
+        /// is pointed at the first, then the second is removed.</summary>
+        StatementResult Merge(string table, List<RpcParam> parameters)
+        {
+            long keep = Convert.ToInt64(parameters[1].Value);
+            long drop = Convert.ToInt64(parameters[2].Value);
+            var ids = new List<RpcParam> { new RpcParam { Name = "@Keep", Value = keep }, new RpcParam { Name = "@Drop", Value = drop } };
+            var tables = Query("SELECT name FROM sqlite_master WHERE type = 'table'", null).Rows.Select(r => Convert.ToString(r[0])).ToList();
+            foreach (var other in tables)
+                foreach (var column in Columns(other))
+                    if (column.EndsWith(table + "Id", StringComparison.OrdinalIgnoreCase))
+                        Execute("UPDATE " + other + " SET " + column + " = @Keep WHERE " + column + " = @Drop", ids);
+            Execute("DELETE FROM " + table + " WHERE id = @Drop", ids);
+            return StatusRow(0, "OK", keep, 0);
+        }
+
+        /// <summary>GetLastUpdateIds: the highest Uid of each table the schema lists, in its order.</summary>
+        StatementResult LastUpdateIds()
+        {
+            string[] tables = ParameterNames("GetLastUpdateIds") ?? new string[0];
+            var set = new ResultSet { Names = tables.Select(t => t + "ChkSumMaxId").ToArray(), Types = tables.Select(t => TdsType.Int()).ToArray() };
+            set.Rows.Add(tables.Select(t => (object)Convert.ToInt64(Query("SELECT ifnull(max(Uid), 0) FROM " + t, null).Rows[0][0])).ToArray());
+            return new StatementResult { Set = set };
+        }
+
+        // ---- sessions ----
+
+        void SessionProcedure(string name, Dictionary<string, RpcParam> bound, List<StatementResult> results)
+        {
+            int code = 0;
+            string text = "OK";
+            switch (name.ToLowerInvariant())
+            {
+                case "login":
+                case "monologin":
+                    {
+                        var user = Query("SELECT id FROM LoginUser WHERE UserName = @UserName AND Password = @Password", new List<RpcParam>
+                        {
+                            new RpcParam { Name = "@UserName", Value = Convert.ToString(Arg(bound, "username")) },
+                            new RpcParam { Name = "@Password", Value = Convert.ToString(Arg(bound, "password")) },
+                        });
+                        string sessionId = "";
+                        long userId = 0;
+                        if (user.Rows.Count == 0)
+                        {
+                            code = 1;
+                            text = "Onbekende gebruiker of verkeerd wachtwoord";
+                        }
+                        else
+                        {
+                            userId = Convert.ToInt64(user.Rows[0][0]);
+                            sessionId = Guid.NewGuid().ToString();
+                            Execute("INSERT INTO LoginSession (LoginTime, LoginSessionId, LoginUserId, Uid, Mutatiedatum, MutatieUser, Active) VALUES (@Now, @SessionId, @UserId, @Uid, @Now, @UserId, 1)", new List<RpcParam>
+                            {
+                                new RpcParam { Name = "@Now", Value = FormatDate(DateTime.Now) },
+                                new RpcParam { Name = "@SessionId", Value = sessionId },
+                                new RpcParam { Name = "@UserId", Value = userId },
+                                new RpcParam { Name = "@Uid", Value = NextUid("LoginSession") },
+                            });
+                        }
+                        SetOutput(bound, "SessionId", sessionId);
+                        SetOutput(bound, "UserId", userId);
+                        if (name.Equals("monologin", StringComparison.OrdinalIgnoreCase))
+                        {
+                            var set = new ResultSet
+                            {
+                                Names = new[] { "SessionId", "UserId", "StatusCode", "StatusString" },
+                                Types = new[] { TdsType.NVarChar(false), TdsType.Int(), TdsType.Int(), TdsType.NVarChar(false) },
+                            };
+                            set.Rows.Add(new object[] { sessionId, userId, code, text });
+                            results.Add(new StatementResult { Set = set });
+                        }
+                        break;
+                    }
+                case "logout":
+                    {
+                        var count = Execute("DELETE FROM LoginSession WHERE LoginSessionId = @SessionId", new List<RpcParam> { new RpcParam { Name = "@SessionId", Value = Convert.ToString(Arg(bound, "SessionId")) } }).RowCount;
+                        if (count == 0)
+                        {
+                            code = 1;
+                            text = "Onbekende sessie";
+                        }
+                        break;
+                    }
+                case "getsessioninfo":
+                    {
+                        var user = Query("SELECT u.id, u.UserName FROM LoginSession s JOIN LoginUser u ON u.id = s.LoginUserId WHERE s.LoginSessionId = @SessionId", new List<RpcParam> { new RpcParam { Name = "@SessionId", Value = Convert.ToString(Arg(bound, "SessionId")) } });
+                        if (user.Rows.Count == 0)
+                        {
+                            code = 1;
+                            text = "Onbekende sessie";
+                            SetOutput(bound, "UserId", 0);
+                            SetOutput(bound, "UserName", "");
+                        }
+                        else
+                        {
+                            SetOutput(bound, "UserId", user.Rows[0][0]);
+                            SetOutput(bound, "UserName", user.Rows[0][1]);
+                        }
+                        break;
+                    }
+            }
+            SetOutput(bound, "StatusCode", code);
+            SetOutput(bound, "StatusString", text);
+        }
+    }
+}
