@@ -31,17 +31,21 @@ namespace SqlServerStandIn
             SqliteFunction.RegisterFunction(typeof(DateDiffFunction));
             SqliteFunction.RegisterFunction(typeof(DateAddFunction));
             SqliteFunction.RegisterFunction(typeof(DatePartFunction));
+            SqliteFunction.RegisterFunction(typeof(DbIdFunction));
         }
 
-        public Engine(string folder, string database)
+        readonly int spid;
+
+        public Engine(string folder, string database, int spid)
         {
             this.folder = folder;
+            this.spid = spid;
             Database = database;
             connection = new SqliteConnection("Data Source=" + CatalogFile(database) + ";Version=3");
             connection.Open();
             Run("PRAGMA busy_timeout = 10000");
-            Run("CREATE TEMP VIEW IF NOT EXISTS INFORMATION_SCHEMA_TABLES AS SELECT name TABLE_NAME, 'BASE TABLE' TABLE_TYPE FROM sqlite_master WHERE type = 'table' UNION ALL SELECT name, 'VIEW' FROM sqlite_master WHERE type = 'view'");
-            Run("CREATE TEMP VIEW IF NOT EXISTS INFORMATION_SCHEMA_COLUMNS AS SELECT m.name TABLE_NAME, p.name COLUMN_NAME, p.type DATA_TYPE FROM sqlite_master m, pragma_table_info(m.name) p WHERE m.type IN ('table', 'view')");
+            Run("CREATE TEMP VIEW IF NOT EXISTS INFORMATION_SCHEMA_TABLES AS SELECT name COLLATE NOCASE TABLE_NAME, 'BASE TABLE' TABLE_TYPE FROM sqlite_master WHERE type = 'table' UNION ALL SELECT name, 'VIEW' FROM sqlite_master WHERE type = 'view'");
+            Run("CREATE TEMP VIEW IF NOT EXISTS INFORMATION_SCHEMA_COLUMNS AS SELECT m.name COLLATE NOCASE TABLE_NAME, p.name COLLATE NOCASE COLUMN_NAME, p.type DATA_TYPE FROM sqlite_master m, pragma_table_info(m.name) p WHERE m.type IN ('table', 'view')");
         }
 
         /// <summary>The file of a catalog; a new one gets the schema of its family (the name without its number).</summary>
@@ -61,10 +65,12 @@ namespace SqlServerStandIn
                         cn.Open();
                         if (schema != null)
                         {
+                            using (var transaction = cn.BeginTransaction())
                             using (var cmd = cn.CreateCommand())
                             {
                                 cmd.CommandText = new StreamReader(schema).ReadToEnd();
                                 cmd.ExecuteNonQuery();
+                                transaction.Commit();
                             }
                         }
                     }
@@ -92,6 +98,17 @@ namespace SqlServerStandIn
         public List<StatementResult> ExecuteBatch(string sql)
         {
             var results = new List<StatementResult>();
+            // The loop of DeployStepKillDBProcesses: KILL every session whose current database is
+            // the one named, walking sysprocesses by spid.
+            var kill = Regex.Match(sql, @"^\s*DECLARE\s+@spid\b.*\bDB_ID\s*\(\s*'((?:[^']|'')*)'\s*\).*\bWHILE\s+@@ROWCOUNT\s*<>\s*0.*EXEC\s*\(\s*'KILL '\s*\+\s*@spid\s*\)", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (kill.Success)
+            {
+                string name = kill.Groups[1].Value.Replace("''", "'");
+                foreach (var session in TdsSession.Sessions.Values)
+                    if (session.Spid != spid && string.Equals(session.Database, name, StringComparison.OrdinalIgnoreCase))
+                        session.Kill();
+                return results;
+            }
             foreach (string statement in SplitStatements(sql))
                 ExecuteStatement(statement, results);
             return results;
@@ -134,6 +151,15 @@ namespace SqlServerStandIn
                 int status;
                 results.AddRange(ExecuteProcedure(m.Groups[1].Value, parameters, out status));
                 return;
+            }
+            if (Regex.IsMatch(s, @"\bsysprocesses\b", RegexOptions.IgnoreCase))
+            {
+                s = Regex.Replace(s, @"(\bmaster\s*\.\s*(dbo)?\s*\.\s*)?\bsysprocesses\b", "temp.sysprocesses", RegexOptions.IgnoreCase);
+                Run("CREATE TEMP TABLE IF NOT EXISTS sysprocesses (spid int, dbid int)");
+                Run("DELETE FROM temp.sysprocesses");
+                foreach (var session in TdsSession.Sessions.Values)
+                    if (session.Database != null)
+                        Execute("INSERT INTO temp.sysprocesses VALUES (@spid, @dbid)", new List<RpcParam> { new RpcParam { Name = "@spid", Value = session.Spid }, new RpcParam { Name = "@dbid", Value = DbId(session.Database) } });
             }
             results.Add(Execute(Translate(s), null));
         }
@@ -284,7 +310,7 @@ namespace SqlServerStandIn
 
         // ---- T-SQL to SQLite ----
 
-        /// <summary>Splits a batch at semicolons and GO lines outside literals and brackets.</summary>
+        /// <summary>Splits a batch at semicolons outside literals, brackets and parentheses.</summary>
         static List<string> SplitStatements(string sql)
         {
             var list = new List<string>();
@@ -314,13 +340,6 @@ namespace SqlServerStandIn
                 {
                     list.Add(current.ToString());
                     current.Length = 0;
-                    continue;
-                }
-                if ((i == 0 || sql[i - 1] == '\n') && Regex.IsMatch(sql.Substring(i, Math.Min(4, sql.Length - i)), @"^go\s*($|\r|\n)", RegexOptions.IgnoreCase))
-                {
-                    list.Add(current.ToString());
-                    current.Length = 0;
-                    i += 1;
                     continue;
                 }
                 current.Append(c);
@@ -375,6 +394,13 @@ namespace SqlServerStandIn
             }
             sb.Append(TranslateCode(sql.Substring(pos)));
             string result = sb.ToString().Trim();
+            // Text compares without regard to case, as under SQL Server's default collation.
+            if (Regex.IsMatch(result, @"^(create|alter)\s+table\b", RegexOptions.IgnoreCase))
+            {
+                result = Regex.Replace(result, @"\b(n?(?:var)?char\s*\(\s*\d+\s*\)|n?text)(?!\s+collate)", "$1 COLLATE NOCASE", RegexOptions.IgnoreCase);
+                // SQL Server takes a comma after the last column.
+                result = Regex.Replace(result, @",\s*\)\s*$", ")");
+            }
             var top = Regex.Match(result, @"^select\s+(distinct\s+)?top\s*\(?\s*(\d+)\s*\)?\s", RegexOptions.IgnoreCase);
             if (top.Success)
                 result = "SELECT " + top.Groups[1].Value + result.Substring(top.Length) + " LIMIT " + top.Groups[2].Value;
@@ -442,6 +468,30 @@ namespace SqlServerStandIn
         }
 
         // ---- T-SQL functions ----
+
+        static readonly Dictionary<string, int> DatabaseIds = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase) { { "master", 1 } };
+
+        /// <summary>DB_ID: a number per catalog, given in the order the catalogs are first named.</summary>
+        static int DbId(string database)
+        {
+            lock (DatabaseIds)
+            {
+                int id;
+                if (!DatabaseIds.TryGetValue(database, out id))
+                    DatabaseIds[database] = id = DatabaseIds.Count + 4;
+                return id;
+            }
+        }
+
+        [SqliteFunction(Name = "db_id", Arguments = 1, FuncType = FunctionType.Scalar)]
+        class DbIdFunction : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (args[0] == null || args[0] is DBNull) return null;
+                return (long)DbId(Convert.ToString(args[0]));
+            }
+        }
 
         [SqliteFunction(Name = "getdate", Arguments = 0, FuncType = FunctionType.Scalar)]
         class GetDateFunction : SqliteFunction

@@ -113,6 +113,21 @@ namespace SqlServerStandIn
             return Query("PRAGMA table_info(" + table + ")", null).Rows.Select(r => Convert.ToString(r[1])).ToList();
         }
 
+        /// <summary>A value for a column: a date sent as text ('MM/dd/yyyy HH:mm:ss') is stored in the one date form.</summary>
+        object ColumnValue(string table, string column, object value)
+        {
+            if (value is string)
+            {
+                var type = Query("SELECT type FROM pragma_table_info(@Table) WHERE name = @Column COLLATE NOCASE", new List<RpcParam> { new RpcParam { Name = "@Table", Value = table }, new RpcParam { Name = "@Column", Value = column } });
+                if (type.Rows.Count > 0 && Convert.ToString(type.Rows[0][0]).StartsWith("datetime", StringComparison.OrdinalIgnoreCase))
+                {
+                    DateTime? date = ParseDate((string)value);
+                    return date.HasValue ? (object)FormatDate(date.Value) : DBNull.Value;
+                }
+            }
+            return ToSqlite(value);
+        }
+
         /// <summary>The LoginUser id of a session, 0 when the session is unknown.</summary>
         long SessionUser(object sessionId)
         {
@@ -173,7 +188,7 @@ namespace SqlServerStandIn
                     continue;
                 if (bound.ContainsKey(column))
                 {
-                    values.Add(new RpcParam { Name = "@" + column, Value = ToSqlite(bound[column].Value) });
+                    values.Add(new RpcParam { Name = "@" + column, Value = ColumnValue(table, column, bound[column].Value) });
                     used.Add(column);
                     continue;
                 }

@@ -354,6 +354,18 @@ namespace SqlServerStandIn
     /// <summary>One client connection: reads TDS messages and answers them from its Engine.</summary>
     class TdsSession
     {
+        /// <summary>The open sessions by spid, for sysprocesses and KILL.</summary>
+        public static readonly System.Collections.Concurrent.ConcurrentDictionary<int, TdsSession> Sessions = new System.Collections.Concurrent.ConcurrentDictionary<int, TdsSession>();
+        static int lastSpid = 50;
+        public readonly int Spid = System.Threading.Interlocked.Increment(ref lastSpid);
+
+        public string Database { get { return engine == null ? null : engine.Database; } }
+
+        public void Kill()
+        {
+            client.Close();
+        }
+
         readonly TcpClient client;
         readonly NetworkStream stream;
         readonly string dataFolder;
@@ -369,6 +381,7 @@ namespace SqlServerStandIn
 
         public void Run()
         {
+            Sessions[Spid] = this;
             try
             {
                 while (true)
@@ -392,6 +405,8 @@ namespace SqlServerStandIn
             catch (Exception e) { Console.Error.WriteLine(e); }
             finally
             {
+                TdsSession gone;
+                Sessions.TryRemove(Spid, out gone);
                 if (engine != null) engine.Dispose();
                 client.Close();
             }
@@ -492,7 +507,7 @@ namespace SqlServerStandIn
             string database = LoginString(p, 68);
             try
             {
-                engine = new Engine(dataFolder, database == "" ? "master" : database);
+                engine = new Engine(dataFolder, database == "" ? "master" : database, Spid);
             }
             catch (SqlError e)
             {

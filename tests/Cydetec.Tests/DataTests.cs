@@ -525,7 +525,7 @@ namespace Cydetec.Tests
             Assert.Equal("12", rs.globalAsString("newid"));
 
             // A refusal: the status and its text come back; no rows is no error.
-            rows[0] = new object[] { "StatusCode", 5, "StatusString", "<geen> rechten & zo" };
+            rows[0] = new object[] { "StatusCode", 5, "StatusString", "<geen> rechten & zo", "NewId", null, "NewUid", DBNull.Value };
             reply.LoadFromFast(new QueryResult(rows), true);
             reply.AnswerFast(ref status, ref statusString, ref xml);
             Assert.Equal(5, status);

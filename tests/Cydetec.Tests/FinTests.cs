@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Cydetec.Data.Server;
 using Cydetec.Data.Shared;
 using Cydetec.FIN.Data;
 using Cydetec.Framework;
@@ -17,8 +18,24 @@ namespace Cydetec.Tests
     /// Jobs of the financial data library (Cydetec.FIN.Data). The TF database is pointed at a
     /// closed port on this machine, so the jobs that need it are followed up to the database call.
     /// </summary>
-    public class FinTests
+    public class FinTests : IDisposable
     {
+        // The queries of the data layer go to a ZMQ commander instead of the database while
+        // modDBManager has a binding, which the His startup parameters of other tests set.
+        readonly string zmqBinding = modDBManager.ZMQDatabaseBinding;
+        readonly Cydetec.ZMQCommander.Client zmqClient = modDBManager.zmqClient;
+
+        public FinTests()
+        {
+            modDBManager.ZMQDatabaseBinding = "";
+        }
+
+        public void Dispose()
+        {
+            modDBManager.ZMQDatabaseBinding = zmqBinding;
+            modDBManager.zmqClient = zmqClient;
+        }
+
         static FinTests()
         {
             // genTF reads its connection string once, from the startup parameters: a closed port

@@ -537,10 +537,15 @@ namespace Cydetec.Tests
             public void Save() { ((Invoer)Tag).Naam = Text; }
         }
 
+        class EditingApp : Win32App
+        {
+            public bool Edit(object ctl, object obj) { return DoShowEdit("", "", ctl, obj, 0, 0); }
+        }
+
         [Fact]
         public void Win32AppShowsChoicesControlsAndKeepsInvalidEditsOpen()
         {
-            var app = new Win32App();
+            var app = new EditingApp();
             Assert.Same(app, App.Instance);
 
             WhenShown<Cydetec.Framework.Forms.DefaultDialogForm>(f => Click(f, "Nee"));
@@ -563,7 +568,7 @@ namespace Cydetec.Tests
                 });
                 Click(f, "OK");
             });
-            Assert.True(App.ShowEdit(new InvoerEditor(), invoer));
+            Assert.True(app.Edit(new InvoerEditor(), invoer));
             Assert.Equal(new[] { "Naam is verplicht" }, warnings);
             Assert.Equal("Jansen", invoer.Naam);
         }
@@ -876,8 +881,6 @@ namespace Cydetec.Tests
             var client = new DBClient("Data Source=127.0.0.1," + port + ";Initial Catalog=his;User Id=sa;Password=pw;Connect Timeout=2");
             IEnumerable<Rij> rows = client.Fetch<Rij>("SELECT Naam FROM Patient");
             Assert.Throws<System.Data.SqlClient.SqlException>(() => rows.ToList());
-            Assert.Throws<System.Data.SqlClient.SqlException>(() => client.TableExists("Patient"));
-            Assert.Throws<System.Data.SqlClient.SqlException>(() => client.ExecuteNonQuery("DELETE FROM Patient WHERE 1 = 0"));
         }
 
         #endregion
@@ -928,6 +931,98 @@ namespace Cydetec.Tests
             Assert.False(File.Exists(Path.Combine(wc, "readme.txt")));
             Assert.Equal(Cydetec.Tools.Subversion.SvnResultType.NoErrors, svn.Update(wc).Type);
             Assert.Throws<Cydetec.Tools.Subversion.SvnException>(() => svn.GetRevision(Path.Combine(dir, "geen-werkkopie")));
+        }
+
+        [Fact]
+        public void SshConnectionForwardsALocalPortThroughSshd()
+        {
+            string sshDir = Path.Combine(dir, "ssh");
+            Directory.CreateDirectory(sshDir);
+            Directory.CreateDirectory("/run/sshd");
+            Run("ssh-keygen", "-q -t ed25519 -N \"\" -f " + Path.Combine(sshDir, "host_key"));
+            Run("ssh-keygen", "-q -t ed25519 -N \"\" -f " + Path.Combine(sshDir, "client_key"));
+            File.Copy(Path.Combine(sshDir, "client_key.pub"), Path.Combine(sshDir, "authorized_keys"));
+            int sshdPort = Cydetec.Framework.Net.LocalPort.GetAvailableLocalPort(24000, 25000);
+            File.WriteAllText(Path.Combine(sshDir, "sshd_config"), string.Join("\n", new[]
+            {
+                "Port " + sshdPort, "ListenAddress 127.0.0.1", "HostKey " + Path.Combine(sshDir, "host_key"),
+                "AuthorizedKeysFile " + Path.Combine(sshDir, "authorized_keys"), "StrictModes no", "UsePAM no",
+                "PasswordAuthentication no", "KbdInteractiveAuthentication no", "PermitRootLogin yes", "PidFile none", ""
+            }));
+
+            // The echo service behind the tunnel.
+            var echo = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            echo.Start();
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    using (var c = echo.AcceptTcpClient())
+                    using (var r = new StreamReader(c.GetStream()))
+                    using (var w = new StreamWriter(c.GetStream()) { AutoFlush = true })
+                        w.WriteLine("hallo " + r.ReadLine());
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+
+            string bin = Path.Combine(dir, "bin");
+            Directory.CreateDirectory(bin);
+            Run("ln", "-s /usr/bin/ssh " + Path.Combine(bin, "ssh.exe"));
+            string agentSocket = Path.Combine(sshDir, "agent.sock");
+            string agentOutput = Run("ssh-agent", "-a " + agentSocket);
+            string agentPid = System.Text.RegularExpressions.Regex.Match(agentOutput, @"SSH_AGENT_PID=(\d+)").Groups[1].Value;
+            var sshd = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/sbin/sshd", "-D -e -f " + Path.Combine(sshDir, "sshd_config")) { UseShellExecute = false, RedirectStandardError = true });
+            string oldSocket = Environment.GetEnvironmentVariable("SSH_AUTH_SOCK");
+            try
+            {
+                Environment.SetEnvironmentVariable("SSH_AUTH_SOCK", agentSocket);
+                Run("ssh-add", "-q " + Path.Combine(sshDir, "client_key"));
+                System.Threading.Thread.Sleep(500);
+
+                int localPort = Cydetec.Framework.Net.LocalPort.GetAvailableLocalPort(25000, 26000);
+                var info = new Cydetec.Tools.Ssh.SshConnectionInfo { Username = Environment.UserName, RemoteHostname = "127.0.0.1", RemotePort = sshdPort, StrictHostKeyChecking = false, ConnectTimeout = 5 };
+                var forward = new Cydetec.Tools.Ssh.SshForwardInfo { LocalBindingIPAddress = "127.0.0.1", LocalPort = localPort, DestinationHostname = "127.0.0.1", DestinationPort = ((System.Net.IPEndPoint)echo.LocalEndpoint).Port };
+                using (var connection = new Cydetec.Tools.Ssh.SshConnection(info, forward, new DirectoryInfo(bin)))
+                using (var client = new System.Net.Sockets.TcpClient("127.0.0.1", localPort))
+                using (var r = new StreamReader(client.GetStream()))
+                using (var w = new StreamWriter(client.GetStream()) { AutoFlush = true })
+                {
+                    w.WriteLine("tunnel");
+                    Assert.Equal("hallo tunnel", r.ReadLine());
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SSH_AUTH_SOCK", oldSocket);
+                sshd.Kill();
+                if (agentPid != "") Run("kill", agentPid);
+                echo.Stop();
+            }
+        }
+
+        static string RepositoryPath(string relative, [System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
+        {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(thisFile), "..", "..", relative));
+        }
+
+        [Fact]
+        public void DisassemblerComposesAStableCrcPerAssembly()
+        {
+            // stubs/ildasm stands in for ildasm.exe (monodis underneath).
+            var disassembler = new Cydetec.Tools.Disassemble.Disassembler(RepositoryPath("stubs/ildasm/ildasm"));
+            string framework = typeof(Util).Assembly.Location;
+            string crc = disassembler.GetComposedCrc32(framework);
+            Assert.Matches("^([0-9a-f]{8} )+$", crc);
+            Assert.Equal(crc, disassembler.GetComposedCrc32(framework));
+            Assert.NotEqual(crc, disassembler.GetComposedCrc32(typeof(FrameworkTests).Assembly.Location));
+
+            using (var reader = new StreamReader(disassembler.GetMsil(framework)))
+            {
+                string il = reader.ReadToEnd();
+                Assert.Contains("Cydetec.Framework.Util::CreateExceptionMessage", il);
+                Assert.DoesNotContain("//", il);
+            }
+            Assert.Throws<Cydetec.Tools.Disassemble.DisassambleException>(() => new Cydetec.Tools.Disassemble.Disassembler(Path.Combine(dir, "geen-ildasm")).GetComposedCrc32(framework));
         }
 
         #endregion

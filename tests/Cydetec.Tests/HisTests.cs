@@ -183,11 +183,9 @@ namespace Cydetec.Tests
         {
             public List<AM.Afspraak> Afspraken = new List<AM.Afspraak>();
             public List<DateTime> LoadedFrom = new List<DateTime>();
-            public int AgendaLoads;
 
             public override List<int> LoadAgendas()
             {
-                AgendaLoads++;
                 return Afspraken.Select(a => a.AgendaId).Distinct().ToList();
             }
 
@@ -223,10 +221,6 @@ namespace Cydetec.Tests
 
             Assert.NotSame(range, mgr.GetDateRange(7, range.To.AddDays(1)));
             Assert.Equal(range.To.AddDays(1), mgr.LoadedFrom[1]);
-
-            Assert.Equal(new List<int> { 7 }, mgr.Agendas());
-            mgr.Agendas();
-            Assert.Equal(1, mgr.AgendaLoads);
         }
 
         [Fact]

@@ -47,6 +47,22 @@ namespace Cydetec.Tests
             return port;
         }
 
+        /// <summary>HttpServer.Create starts listening on a thread of its own; wait until it does.</summary>
+        static void WaitUntilListening(int port)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                try
+                {
+                    using (new TcpClient("127.0.0.1", port)) return;
+                }
+                catch (SocketException)
+                {
+                    Thread.Sleep(50);
+                }
+            }
+        }
+
         static ClientStartupParameters Loopback(int port)
         {
             return new ClientStartupParameters { HttpConnectionType = HttpConnectionType.Unsecure, Hostname = "127.0.0.1", Port = port };
@@ -91,13 +107,16 @@ namespace Cydetec.Tests
 
         Server StartServer(int packageListPort, int deploySetPort)
         {
-            return new Server(new Server.StartupParameters
+            var server = new Server(new Server.StartupParameters
             {
                 PackageListServerParms = new PackageListServer.StartupParameters { HttpParms = new HttpServer.StartupParameters { Port = packageListPort }, PackageListFilePath = P("server", "PackageList.xml") },
                 DeploySetServerParms = new DeploySetServer.StartupParameters { HttpParms = new HttpServer.StartupParameters { Port = deploySetPort }, DeploySetsFilePath = P("server", "DeploySets.xml") },
                 DisassemblerPath = "monodis",
                 ComposedCrc32ValuesFilePath = P("server", "ComposedCrc32.xml")
             });
+            WaitUntilListening(packageListPort);
+            WaitUntilListening(deploySetPort);
+            return server;
         }
 
         static InstallationInfo InstalledAt(string target)
@@ -233,26 +252,30 @@ namespace Cydetec.Tests
         {
             int port = FreePort();
             CreatePackages(Loopback(port), true);
-            var server = new CombiServer(new CombiServer.StartupParameters
+            var parms = new CombiServer.StartupParameters
             {
                 HttpParms = new HttpServer.StartupParameters { Port = port },
                 PackageListFilePath = P("server", "PackageList.xml"),
                 DeploySetsFilePath = P("server", "DeploySets.xml"),
                 DisassemblerPath = "monodis",
                 ComposedCrc32ValuesFilePath = P("server", "ComposedCrc32.xml")
-            });
-            PackageList list = new PackageListClient(new PackageListClient.StartupParameters { Servers = new List<ClientStartupParameters> { Loopback(port) } }).GetPackageList();
-            Assert.Equal(2, list.PackageVersions.Count);
-            var info = new DeploySetClient(new DeploySetClient.StartupParameters { Server = Loopback(port) }).GetDeploySetInfoResponse(new DeploySetRequest { PackageVersion = Demo(2), InstalledVersion = 1 });
-            Assert.True(info.Available);
-
-            var request = new HttpRequest(Loopback(port));
-            request["MessageType"] = "Bogus";
-            using (var http = HttpClient.Create(Loopback(port)))
+            };
+            using (new CombiServer(parms))
             {
-                HttpResponse response = http.Request(request);
-                Assert.Contains("400", response.StatusLine);
-                Assert.Contains("Unknown MessageType 'Bogus'", response.BodyText);
+                WaitUntilListening(port);
+                PackageList list = new PackageListClient(new PackageListClient.StartupParameters { Servers = new List<ClientStartupParameters> { Loopback(port) } }).GetPackageList();
+                Assert.Equal(2, list.PackageVersions.Count);
+                var info = new DeploySetClient(new DeploySetClient.StartupParameters { Server = Loopback(port) }).GetDeploySetInfoResponse(new DeploySetRequest { PackageVersion = Demo(2), InstalledVersion = 1 });
+                Assert.True(info.Available);
+
+                var request = new HttpRequest(Loopback(port)) { BodyText = "" };
+                request["MessageType"] = "Bogus";
+                using (var http = HttpClient.Create(Loopback(port)))
+                {
+                    HttpResponse response = http.Request(request);
+                    Assert.Contains("400", response.StatusLine);
+                    Assert.Contains("Unknown MessageType 'Bogus'", response.BodyText);
+                }
             }
         }
 

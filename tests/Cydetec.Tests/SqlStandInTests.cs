@@ -5,8 +5,12 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using Cydetec.Data.Client;
 using Cydetec.Data.Server;
+using Cydetec.Data.Shared;
+using Cydetec.Framework;
 using Cydetec.Framework.DB;
+using Cydetec.His.Data;
 using Xunit;
 
 namespace Cydetec.Tests
@@ -292,6 +296,364 @@ namespace Cydetec.Tests
 
             var after = db.ExecuteReader("GetLastUpdateIds 'sessie'").Select(r => Enumerable.Range(0, r.FieldCount).Select(i => Convert.ToInt32(r[i])).ToArray()).Single();
             Assert.Equal(5, after[3]);
+        }
+
+        #endregion
+
+        #region His services (genHis, the His object manager) against the stand-in
+
+        /// <summary>Points the His services at a fresh HisAcht catalog of the stand-in (startup
+        /// parameters without the ZMQ commander, the connection string genHis read, the database name
+        /// the His description put in its queries) and puts everything back afterwards.</summary>
+        void WithHisDatabase(Action<DBClient, string> job)
+        {
+            string catalog;
+            var db = NewHisDatabase(out catalog);
+            bool autoLoad = StartupParameters.AutoLoadOnce;
+            StartupParameters.AutoLoadOnce = false;
+            StartupParameters saved = StartupParameters.Current;
+            var sp = new StartupParameters { CydetecZMQCommanderConnection = "", UsesPublisher = false, MailTo = new List<string>() };
+            sp.DBConnectionInfos = new SerializableDictionary<string, DBConnectionInfo>();
+            var catalogs = new Dictionary<string, string> { { "His", catalog }, { "FENDEBEX", "FENDEBEXTwee" }, { "ZIndex", "ZIndexAcht" }, { "Kontrakt", "ZorgElf" }, { "TM", "TMEen" } };
+            foreach (var c in catalogs)
+                sp.DBConnectionInfos[c.Key] = new DBConnectionInfo { DBHostname = "127.0.0.1", DBPort = server.Port, DBName = c.Value, DBUsername = "sa", DBPassword = "standin" };
+            StartupParameters.Current = sp;
+            try
+            {
+                // genHis and GlobalStuff read the startup parameters in their type initializers, so
+                // they are first touched in a method of their own, after the parameters are set.
+                RunOnHisDatabase(db, catalog, job);
+            }
+            finally
+            {
+                StartupParameters.Current = saved;
+                StartupParameters.AutoLoadOnce = autoLoad;
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static void RunOnHisDatabase(DBClient db, string catalog, Action<DBClient, string> job)
+        {
+            string savedConnection = genHis.ConnectionString;
+            string savedName = GlobalStuff.SystemDescriptionHis.DatabaseName;
+            string savedSession = BaseGlobal.SessionId;
+            try
+            {
+                genHis.ConnectionString = db.ConnectionString;
+                GlobalStuff.SystemDescriptionHis.DatabaseName = catalog;
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                job(db, catalog);
+            }
+            finally
+            {
+                genHis.ConnectionString = savedConnection;
+                GlobalStuff.SystemDescriptionHis.DatabaseName = savedName;
+                BaseGlobal.SessionId = savedSession;
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+            }
+        }
+
+        [Fact]
+        public void His_LogsInAndOut()
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                db.ExecuteNonQuery("insert into LoginUser (UserName, Password) values ('jan', 'geheim')");
+                var svc = GlobalStuff.SvcHis();
+                string sessionId = "";
+                int userId = 0, statusCode = -1;
+                string statusString = "";
+                svc.Login("jan", "geheim", ref sessionId, ref userId, ref statusCode, ref statusString);
+                Assert.Equal(0, statusCode);
+                Assert.Equal(db.ExecuteScalar<int>("select id from LoginUser"), userId);
+                Assert.Equal(sessionId, db.ExecuteScalar<string>("select LoginSessionId from LoginSession where LoginUserId = " + userId));
+
+                svc.Logout(sessionId, ref statusCode, ref statusString);
+                Assert.Equal(0, statusCode);
+                Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from LoginSession"));
+
+                string none = "";
+                svc.Login("jan", "fout", ref none, ref userId, ref statusCode, ref statusString);
+                Assert.NotEqual(0, statusCode);
+            });
+        }
+
+        [Fact]
+        public void His_StoresEditsLoadsAndDeletesObjects()
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                BaseGlobal.SessionId = "sessie";
+                var griep = new Melding { Omschrijving = "Griepprik", Datum = new DateTime(2026, 10, 1) };
+                griep.Store();
+                Assert.NotEqual(0, griep.Id);
+                var oud = new Melding { Omschrijving = "Griep oud", Datum = new DateTime(2025, 10, 1) };
+                oud.Store();
+                new Melding { Omschrijving = "Bloeddruk", Datum = new DateTime(2026, 1, 1) }.Store();
+                Assert.Equal(3, db.ExecuteScalar<int>("select count(*) from Melding"));
+
+                // A set with a filter and an order, as the screens ask it.
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                SetMelding set = modHisObjectManager.HisObjectsMgr.SetMelding("Omschrijving~:griep", "Datum");
+                Assert.Equal(2, set.Count);
+                Assert.Equal(oud.Id, set.Item(0).Id);
+                Assert.Equal("Griepprik", set.Item(1).Omschrijving);
+                Assert.Equal(new DateTime(2026, 10, 1), set.Item(1).Datum);
+
+                griep.Omschrijving = "Griepprik 2026";
+                griep.Store();
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Assert.Equal("Griepprik 2026", modHisObjectManager.HisObjectsMgr.Melding(griep.Id).Omschrijving);
+
+                griep.Delete();
+                Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from Melding where id = " + griep.Id));
+            });
+        }
+
+        [Fact]
+        public void His_MergeAndExportAddAndChangeDetection()
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                var svc = GlobalStuff.SvcHis();
+                int statusCode = -1, newId = 0, uid = 77;
+                string statusString = "";
+                svc.AddExportCydetecSystem("sessie", true, new DateTime(2024, 2, 3), 5, ref uid, ref statusCode, ref statusString, ref newId, "Extern");
+                Assert.Equal(0, statusCode);
+                Assert.Equal(77, db.ExecuteScalar<int>("select Uid from CydetecSystem where id = " + newId));
+                Assert.Equal("Extern", db.ExecuteScalar<string>("select SystemName from CydetecSystem where id = " + newId));
+
+                db.ExecuteNonQuery("insert into Contact (Uid) values (1)");
+                db.ExecuteNonQuery("insert into Contact (Uid) values (2)");
+                db.ExecuteNonQuery("insert into Deelcontact (Uid, ContactId) values (3, 2)");
+                Assert.True(svc.MergeContact("sessie", 1, 2));
+                Assert.Equal(1, db.ExecuteScalar<int>("select ContactId from Deelcontact"));
+                Assert.Equal(1, db.ExecuteScalar<int>("select count(*) from Contact"));
+
+                // GetMaxChkSumIds: one highest Uid per record kind, in the order of its parameters.
+                var method = typeof(genHis).GetMethod("GetMaxChkSumIds");
+                var args = new object[method.GetParameters().Length];
+                args[0] = "sessie";
+                for (int i = 1; i < args.Length; i++) args[i] = 0;
+                method.Invoke(svc, args);
+                Assert.Equal(77, args[1]);
+                Assert.Equal(1, args[5]);
+                var m = new Melding { Omschrijving = "Nieuw", Datum = DateTime.Today };
+                BaseGlobal.SessionId = "sessie";
+                m.Store();
+                int before = (int)args[Array.FindIndex(method.GetParameters(), p => p.Name == "MeldingChkSumMaxId")];
+                method.Invoke(svc, args);
+                Assert.True((int)args[Array.FindIndex(method.GetParameters(), p => p.Name == "MeldingChkSumMaxId")] > before);
+            });
+        }
+
+        [Fact]
+        public void His_ImportsPharmaciesFromAFileAndUpdatesTheLocalOnes()
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                BaseGlobal.SessionId = "sessie";
+                // ApotheekInfo keeps the client it made from genHis's connection string.
+                typeof(ApotheekInfo).GetField("DBClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+                const string header = "Agb,Emailadres,Leverancier,Naam,Straatnaam,Huisnummer,Postcode,Plaatsnaam,ProcessesAssistentInfo,Telefoon,Contactpersoon,Fax\r\n";
+                string file = Path.Combine(server.DataFolder, "apotheken.csv");
+                File.WriteAllText(file, header
+                    + "02001234,info@dorp.nl,Pharmacom,Apotheek Dorp,Kerkstraat,12a,1234AB,Dorp,true,0201234567,Jansen,\r\n"
+                    + "02005678,,Microbais,Apotheek Stad,Markt,3,5678CD,Stad,false,,,\r\n");
+                ApotheekImport.ImportApotheken(file);
+                Assert.Equal(2, ApotheekInfo.GetAll().Count());
+                ApotheekInfo dorp = ApotheekInfo.GetApotheekInfo("02001234");
+                Assert.Equal("Apotheek Dorp", dorp.Naam);
+                Assert.Equal("12a", dorp.Huisnummer);
+                Assert.True(dorp.ProcessesAssistentInfo);
+
+                Apotheek lokaal = ApotheekImport.AddLokaleApotheek(dorp);
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Adres adres = modHisObjectManager.HisObjectsMgr.Apotheek(lokaal.Id).Adres();
+                Assert.Equal("Kerkstraat", adres.StraatNaam);
+                Assert.Equal(12, adres.Huisnummer);
+                Assert.Equal("a", adres.HuisnummerToevoeging);
+
+                // The next file moves Dorp and drops Stad; the local pharmacy's address follows.
+                File.WriteAllText(file, header + "02001234,info@dorp.nl,Pharmacom,Apotheek Dorp,Kerkplein,1,1234AC,Dorp,true,0201234567,Jansen,\r\n");
+                ApotheekImport.ImportApotheken(file);
+                Assert.Equal("02001234", ApotheekInfo.GetAll().Single().Agb);
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                adres = modHisObjectManager.HisObjectsMgr.Apotheek(lokaal.Id).Adres();
+                Assert.Equal("Kerkplein", adres.StraatNaam);
+                Assert.Equal("1234AC", adres.Postcode);
+            });
+        }
+
+        #endregion
+
+        #region FIN services (genTF, the TF object manager) against the stand-in
+
+        /// <summary>Points the FIN services at a fresh CydetecFinVier catalog of the stand-in (the
+        /// startup parameters, the connection string genTF read, the database name the TF description
+        /// put in its queries) and puts everything back afterwards.</summary>
+        void WithFinDatabase(Action<DBClient, string> job)
+        {
+            string catalog = "CydetecFinVier" + System.Threading.Interlocked.Increment(ref catalogNumber);
+            var db = new DBClient(server.ConnectionString(catalog));
+            var saved = Cydetec.FIN.Data.StartupParameters.Current;
+            var sp = new Cydetec.FIN.Data.StartupParameters { Praktijknaam = "Praktijk", SmtpPort = 25 };
+            sp.DBConnectionInfos = new SerializableDictionary<string, DBConnectionInfo>();
+            sp.DBConnectionInfos["TF"] = new DBConnectionInfo { DBHostname = "127.0.0.1", DBPort = server.Port, DBName = catalog, DBUsername = "sa", DBPassword = "standin" };
+            Cydetec.FIN.Data.StartupParameters.Current = sp;
+            try
+            {
+                RunOnFinDatabase(db, catalog, job);
+            }
+            finally
+            {
+                Cydetec.FIN.Data.StartupParameters.Current = saved;
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static void RunOnFinDatabase(DBClient db, string catalog, Action<DBClient, string> job)
+        {
+            var connection = typeof(Cydetec.FIN.Data.genTF).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            object savedConnection = connection.GetValue(null);
+            string savedName = Cydetec.FIN.Data.GlobalStuff.SystemDescriptionTF.DatabaseName;
+            string savedSession = BaseGlobal.SessionId;
+            try
+            {
+                connection.SetValue(null, db.ConnectionString);
+                Cydetec.FIN.Data.GlobalStuff.SystemDescriptionTF.DatabaseName = catalog;
+                Cydetec.FIN.Data.modTFObjectManager.TFObjectsMgr.ClearAll();
+                BaseGlobal.SessionId = "sessie";
+                job(db, catalog);
+            }
+            finally
+            {
+                connection.SetValue(null, savedConnection);
+                Cydetec.FIN.Data.GlobalStuff.SystemDescriptionTF.DatabaseName = savedName;
+                BaseGlobal.SessionId = savedSession;
+                Cydetec.FIN.Data.modTFObjectManager.TFObjectsMgr.ClearAll();
+            }
+        }
+
+        /// <summary>The upgrade loop of modCheckVersion.CheckVersion, without its question box.</summary>
+        static int UpgradeFinDatabase()
+        {
+            var getVersion = typeof(Cydetec.FIN.Data.modCheckVersion).GetMethod("GetDbVersion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            int version = (int)getVersion.Invoke(null, null);
+            int first = version;
+            while (version < Cydetec.FIN.Data.modCheckVersion.currentVersion)
+            {
+                typeof(Cydetec.FIN.Data.modCheckVersion).Assembly.GetType("Cydetec.FIN.Data.modUpdate2Version" + (version + 1)).GetMethod("Update").Invoke(null, null);
+                version = (int)getVersion.Invoke(null, null);
+            }
+            return first;
+        }
+
+        [Fact]
+        public void Fin_UpgradesAnEmptyDatabaseToTheCurrentVersion()
+        {
+            WithFinDatabase((db, catalog) =>
+            {
+                Assert.False(db.TableExists("Journal"));
+                Assert.Equal(0, UpgradeFinDatabase());
+                Assert.Equal(Cydetec.FIN.Data.modCheckVersion.currentVersion, db.ExecuteScalar<int>("Select version from version"));
+                Assert.True(db.TableExists("Journal"));
+                Assert.True(db.TableColumnExists("Factuur", "FactuurNumber"));
+                Assert.Equal(Cydetec.FIN.Data.modCheckVersion.currentVersion, UpgradeFinDatabase());
+            });
+        }
+
+        [Fact]
+        public void Fin_YearEndCloseTypeIsKeptPerYear()
+        {
+            WithFinDatabase((db, catalog) =>
+            {
+                UpgradeFinDatabase();
+                // The first call finds no table typejaarafsluiting, makes it and records the year.
+                Cydetec.FIN.Data.modJaarAfsluiting.SetTypeJaarAfsluiting("2025", Cydetec.FIN.Data.modJaarAfsluiting.EnumTypeJAarAfsluiting.nieuw);
+                Assert.Equal(Cydetec.FIN.Data.modJaarAfsluiting.EnumTypeJAarAfsluiting.nieuw, Cydetec.FIN.Data.modJaarAfsluiting.GetTypeJaarAfsluiting("2025"));
+                Assert.Equal(Cydetec.FIN.Data.modJaarAfsluiting.EnumTypeJAarAfsluiting.oud, Cydetec.FIN.Data.modJaarAfsluiting.GetTypeJaarAfsluiting("2024"));
+                Assert.Equal(2, db.ExecuteScalar<int>("select count(*) from typejaarafsluiting"));
+            });
+        }
+
+        [Fact]
+        public void Fin_BooksAnInvoiceWithItsJournalsAndClosesItWhenPaid()
+        {
+            WithFinDatabase((db, catalog) =>
+            {
+                UpgradeFinDatabase();
+                var sale = new Cydetec.FIN.Data.JournalType { Description = "Verkoop", PrefixNumber = "01", SystemFINId = 1 };
+                sale.Store();
+                var debtors = new Cydetec.FIN.Data.Card { Code = "1300", Description = "Debiteuren", DebitCredit = "D", SystemFINId = 1 };
+                debtors.Store();
+                new Cydetec.FIN.Data.RelType { Type = "Debiteur", CardId = debtors.Id, SystemFINId = 1 }.Store();
+                var customer = new Cydetec.FIN.Data.Relationfin { RelName = "Klant", SystemFINId = 1 };
+                customer.Store();
+                var year = new Cydetec.FIN.Data.YearFIN { Number = "2026", SystemFINId = 1 };
+                year.Store();
+
+                var invoice = new Cydetec.FIN.Data.factuur { FactuurNumber = "2026-001", Amount = 12100, FactuurStatus = "Aangemaakt", FactuurDatum = new DateTime(2026, 12, 1), RelationFINId = customer.Id };
+                invoice.Store();
+                Assert.NotEqual(0, invoice.Id);
+                Assert.Equal("Active", db.ExecuteScalar<string>("select s.Name from Factuur f join FactuurStatus s on s.id = f.FactuurStatusId where f.id = " + invoice.Id));
+
+                invoice.AddJournal(new Cydetec.FIN.Data.Journal { BookingDate = new DateTime(2026, 12, 1), Description = "Factuur 2026-001", AmountDebet = 12100, CardId = debtors.Id, JournalTypeId = sale.Id, YearFINId = year.Id });
+                Cydetec.FIN.Data.modTFObjectManager.TFObjectsMgr.ClearAll();
+                Assert.Equal(12100, invoice.BedragOpenstaand);
+
+                invoice.AddJournal(new Cydetec.FIN.Data.Journal { BookingDate = new DateTime(2026, 12, 20), Description = "Betaling", AmountCredit = 12100, CardId = debtors.Id, JournalTypeId = sale.Id, YearFINId = year.Id });
+                Cydetec.FIN.Data.modTFObjectManager.TFObjectsMgr.ClearAll();
+                Assert.Equal(2, Cydetec.FIN.Data.modTFObjectManager.TFObjectsMgr.Factuur(invoice.Id).lijstJournal.Count);
+                Assert.Equal(0, invoice.BedragOpenstaand);
+                invoice.Changed();
+                invoice.Store();
+                Assert.Equal("Finished", db.ExecuteScalar<string>("select s.Name from Factuur f join FactuurStatus s on s.id = f.FactuurStatusId where f.id = " + invoice.Id));
+            });
+        }
+
+        #endregion
+
+        #region Package deploy steps with SQL
+
+        [Fact]
+        public void Deploy_SqlScriptStepRunsAndDatabaseInUseCheckSeesTheSessions()
+        {
+            string catalog = "Deploy" + System.Threading.Interlocked.Increment(ref catalogNumber);
+            Func<string, string> connection = name => server.ConnectionString(name);
+            var step = new Cydetec.PackageManagement.Deploy.DeployStepExecuteSqlScript
+            {
+                Info = new Cydetec.PackageManagement.Deploy.DeployStepExecuteSqlScriptInfo
+                {
+                    Database = catalog,
+                    Script = "CREATE TABLE Instelling (Naam varchar(50) not null primary key, Waarde varchar(50) null,);\r\nINSERT INTO Instelling (Naam, Waarde) VALUES ('versie', '2.1')",
+                },
+                GetDatabaseConnectionString = name => connection(name),
+            };
+            Assert.IsType<Cydetec.PackageManagement.Deploy.DeployStepResultSuccess>(step.Run());
+            Assert.Equal("2.1", new DBClient(connection(catalog)).ExecuteScalar<string>("select Waarde from Instelling where Naam = 'VERSIE'"));
+
+            var check = new Cydetec.PackageManagement.Deploy.DeployCheckDBNotInUse
+            {
+                Info = new Cydetec.PackageManagement.Deploy.DeployCheckDBNotInUseInfo { Database = catalog },
+                GetDatabaseConnectionString = name => connection(name),
+            };
+            using (var open = new SqlConnection(connection(catalog) + ";Pooling=false"))
+            {
+                open.Open();
+                Assert.False(check.Run());
+
+                // The kill step ends the other sessions on that database.
+                var kill = new Cydetec.PackageManagement.Deploy.DeployStepKillDBProcesses
+                {
+                    Info = new Cydetec.PackageManagement.Deploy.DeployStepKillDBProcessesInfo { Database = catalog },
+                    GetDatabaseConnectionString = name => connection(name),
+                };
+                Assert.IsType<Cydetec.PackageManagement.Deploy.DeployStepResultSuccess>(kill.Run());
+                Assert.ThrowsAny<Exception>(() => new SqlCommand("select 1", open).ExecuteScalar());
+            }
+            SqlConnection.ClearAllPools();
+            Assert.True(check.Run());
         }
 
         #endregion

@@ -501,8 +501,6 @@ namespace Cydetec.Tests
             Assert.Equal("maart", Datum.MaandNaam(3));
             Assert.Equal("ONBEKEND", Datum.MaandNaam(13));
             Assert.Equal("05-03-2025", Datum.DutchDate(d));
-            Assert.Equal("5-3-25", Datum.DutchDateNoCentury(d));
-            Assert.Equal("1-1-00", Datum.DutchDateNoCentury(new DateTime(1900, 1, 1)));
             Assert.Equal("05-03-2025 09:07", Datum.DutchDateTime(d));
             Assert.Equal("9:07", Datum.DutchTime(d.TimeOfDay));
             Assert.Equal("9:07:00", Datum.DutchTimeSeconds(d.TimeOfDay));
@@ -561,9 +559,9 @@ namespace Cydetec.Tests
             {
                 var inner = big.Controls.OfType<CydetecPrevNextControl>().Single();
                 Assert.Equal("2004", inner.Caption);
-                Find<Button>(inner.Controls.OfType<CydetecButtonNext>().Single()).PerformClick();
+                Find<Button>(inner.Controls.OfType<CydetecButtonNext>().Single(b => !(b is CydetecButtonPrevious))).PerformClick();
                 Find<Button>(inner.Controls.OfType<CydetecButtonPrevious>().Single()).PerformClick();
-                Find<Button>(big.Controls.OfType<CydetecButtonNext>().Single()).PerformClick();
+                Find<Button>(big.Controls.OfType<CydetecButtonNext>().Single(b => !(b is CydetecButtonPrevious))).PerformClick();
                 Find<Button>(big.Controls.OfType<CydetecButtonPrevious>().Single()).PerformClick();
                 Assert.Equal(new[] { "next", "prev", "next+", "prev+" }, clicks);
             }

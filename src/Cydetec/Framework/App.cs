@@ -59,56 +59,20 @@ namespace Cydetec.Framework
 			return Instance.DoShowControl(ctl, title, description, buttons);
 		}
 
-		public static void ShowMessage(string title, string message) {
-			Instance.DoShowMessage(title, message, 0, 0);
-		}
-
 		public static void ShowWarning(string title, string warning) {
 			Instance.DoShowWarning(title, warning, 0, 0);
 		}
 
-		public static string ShowChoice(string title, string message, params string[] choices) {
-			return Instance.DoShowChoice(title, message, choices, 0, 0);
-		}
-
-		public static T ShowSelect<T>(string title, string description, IEnumerable<T> choices, Fun<T, string> toString) {
-			return Instance.DoShowSelect(title, description, choices, toString, 0, 0);
-		}
-
-		public static bool ShowPropertyGrid(string title, string description, object obj) {
-			return Instance.DoShowPropertyGrid(title, description, obj);
-		}
-
 		/// <summary>
-		/// Runs the action on a worker thread behind a wait form. With marquee the form shows
-		/// running progress until the action reports a task of its own.
+		/// Runs the action on a worker thread behind a wait form, which runs a marquee until the
+		/// action starts an Operation and then shows its progress, whatever marquee says.
 		/// </summary>
 		public static void ShowWait(Act action, bool marquee) {
 			Instance.DoShowWait(action, "Even geduld a.u.b...", "", 0, 0);
 		}
 
-		public static bool ShowException(Exception ex, bool allowRethrow) {
-			return Instance.DoShowException(ex, allowRethrow);
-		}
-
-		public static void HandleException(Exception ex) {
-			Instance.DoHandleException(ex);
-		}
-
-		public static bool ShowEdit(object ctl, object obj) {
-			return Instance.DoShowEdit(Translate(obj), "", ctl, obj, 0, 0);
-		}
-
 		public static void ShowView(object obj) {
 			Instance.DoShowView(Translate(obj), "", obj, 0, 0);
-		}
-
-		public static bool ShowOpenFile(string title, string filterName, string extension, ref string path) {
-			return Instance.DoShowOpenFile(title, filterName, extension, ref path);
-		}
-
-		public static bool ShowSaveFile(string title, string filterName, string extension, ref string path) {
-			return Instance.DoShowSaveFile(title, filterName, extension, ref path);
 		}
 
 		public static string Translate(object o) {

@@ -51,6 +51,16 @@ namespace Cydetec.PackageManagement
             HttpServer.Stopped += Server_Stopped;
         }
 
+        /// <summary>
+        /// Stops this instance's HttpServer, which carries the sub-servers' traffic, then
+        /// disposes those as a Server does.
+        /// </summary>
+        public override void Dispose()
+        {
+            HttpServer.Dispose();
+            base.Dispose();
+        }
+
         public HttpStatusCode GetContent(HttpRequest request, out HttpResponse httpResponse)
         {
             // Dispatch is by the MessageType field; any other value, including a missing one,

@@ -417,7 +417,7 @@ namespace Cydetec.PackageManagement
 
 		#region IDisposable Member
 
-		public void Dispose()
+		public virtual void Dispose()
 		{
 			// Both servers are disposed before the shared CRC dictionary is written. It is written
 			// even if the file did not exist at start-up.

@@ -2,24 +2,24 @@
 -- description, code tables (id, Name), index tables; ProcedureParameters holds the parameter names of the
 -- Add/Edit/AddExport/Del procedures in the order the gen* callers pass them, and GetLastUpdateIds the tables
 -- whose highest Uid it reports, in its column order.
-CREATE TABLE Formular (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, Code nvarchar(255), Titel nvarchar(255), Omschrijving ntext, Bron nvarchar(255));
+CREATE TABLE Formular (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, Code nvarchar(255) COLLATE NOCASE, Titel nvarchar(255) COLLATE NOCASE, Omschrijving ntext COLLATE NOCASE, Bron nvarchar(255) COLLATE NOCASE);
 CREATE TABLE indexFormular (id int, wordid int);
-CREATE TABLE FormTekst (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ICPCBegin nvarchar(255), Tekst ntext, Titel nvarchar(255), FormularId int);
+CREATE TABLE FormTekst (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ICPCBegin nvarchar(255) COLLATE NOCASE, Tekst ntext COLLATE NOCASE, Titel nvarchar(255) COLLATE NOCASE, FormularId int);
 CREATE TABLE indexFormTekst (id int, wordid int);
-CREATE TABLE ICPCPatBrief (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ICPCBegin nvarchar(255), BriefNummer nvarchar(255), URL nvarchar(255), Titel nvarchar(255));
+CREATE TABLE ICPCPatBrief (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ICPCBegin nvarchar(255) COLLATE NOCASE, BriefNummer nvarchar(255) COLLATE NOCASE, URL nvarchar(255) COLLATE NOCASE, Titel nvarchar(255) COLLATE NOCASE);
 CREATE TABLE indexICPCPatBrief (id int, wordid int);
-CREATE TABLE ICPCPatFolder (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ICPCBegin nvarchar(255), Nummer nvarchar(255), Titel nvarchar(255), URL nvarchar(255));
+CREATE TABLE ICPCPatFolder (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ICPCBegin nvarchar(255) COLLATE NOCASE, Nummer nvarchar(255) COLLATE NOCASE, Titel nvarchar(255) COLLATE NOCASE, URL nvarchar(255) COLLATE NOCASE);
 CREATE TABLE indexICPCPatFolder (id int, wordid int);
-CREATE TABLE Magist (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ToedieningswegCode nvarchar(255), Omschrijving nvarchar(255), Zoektekst nvarchar(255));
+CREATE TABLE Magist (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ToedieningswegCode nvarchar(255) COLLATE NOCASE, Omschrijving nvarchar(255) COLLATE NOCASE, Zoektekst nvarchar(255) COLLATE NOCASE);
 CREATE TABLE indexMagist (id int, wordid int);
-CREATE TABLE MagistraalTabel (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, Titel nvarchar(255), Code nvarchar(255), Omschrijving nvarchar(255));
+CREATE TABLE MagistraalTabel (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, Titel nvarchar(255) COLLATE NOCASE, Code nvarchar(255) COLLATE NOCASE, Omschrijving nvarchar(255) COLLATE NOCASE);
 CREATE TABLE indexMagistraalTabel (id int, wordid int);
-CREATE TABLE ICPCStandaard (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ICPCBegin nvarchar(255), URL nvarchar(255), Titel nvarchar(255), Nummer nvarchar(255));
+CREATE TABLE ICPCStandaard (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ICPCBegin nvarchar(255) COLLATE NOCASE, URL nvarchar(255) COLLATE NOCASE, Titel nvarchar(255) COLLATE NOCASE, Nummer nvarchar(255) COLLATE NOCASE);
 CREATE TABLE indexICPCStandaard (id int, wordid int);
-CREATE TABLE ICPCZiekte (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ICPCBegin nvarchar(255), Titel nvarchar(255), URL nvarchar(255), Nummer nvarchar(255));
+CREATE TABLE ICPCZiekte (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ICPCBegin nvarchar(255) COLLATE NOCASE, Titel nvarchar(255) COLLATE NOCASE, URL nvarchar(255) COLLATE NOCASE, Nummer nvarchar(255) COLLATE NOCASE);
 CREATE TABLE indexICPCZiekte (id int, wordid int);
-CREATE TABLE indexwords (id INTEGER PRIMARY KEY AUTOINCREMENT, word nvarchar(255));
-CREATE TABLE ProcedureParameters (Name nvarchar(255) PRIMARY KEY, Parameters ntext);
+CREATE TABLE indexwords (id INTEGER PRIMARY KEY AUTOINCREMENT, word nvarchar(255) COLLATE NOCASE);
+CREATE TABLE ProcedureParameters (Name nvarchar(255) COLLATE NOCASE PRIMARY KEY, Parameters ntext);
 INSERT INTO ProcedureParameters VALUES ('AddExportFormTekstItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,ICPCBegin,Tekst,Titel,FormularId');
 INSERT INTO ProcedureParameters VALUES ('AddExportFormularItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Code,Titel,Omschrijving,Bron');
 INSERT INTO ProcedureParameters VALUES ('AddExportICPCPatBriefItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,ICPCBegin,BriefNummer,URL,Titel');

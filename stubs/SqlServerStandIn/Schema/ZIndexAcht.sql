@@ -82,8 +82,8 @@ CREATE TABLE VoorschrijfProductAlternatief (id INTEGER PRIMARY KEY AUTOINCREMENT
 CREATE TABLE indexVoorschrijfProductAlternatief (id int, wordid int);
 CREATE TABLE HandelsProductAlternatief (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1);
 CREATE TABLE indexHandelsProductAlternatief (id int, wordid int);
-CREATE TABLE indexwords (id INTEGER PRIMARY KEY AUTOINCREMENT, word nvarchar(255));
-CREATE TABLE ProcedureParameters (Name nvarchar(255) PRIMARY KEY, Parameters ntext);
+CREATE TABLE indexwords (id INTEGER PRIMARY KEY AUTOINCREMENT, word nvarchar(255) COLLATE NOCASE);
+CREATE TABLE ProcedureParameters (Name nvarchar(255) COLLATE NOCASE PRIMARY KEY, Parameters ntext);
 INSERT INTO ProcedureParameters VALUES ('AddAanvullendeTekstItem', 'SessionId,Code,Omschrijving,DuurBerekenbaar');
 INSERT INTO ProcedureParameters VALUES ('AddAllergieDefItem', 'SessionId');
 INSERT INTO ProcedureParameters VALUES ('AddArtikelItem', 'SessionId,Omschrijving,ATCode,HandelsProductId');

@@ -116,7 +116,7 @@ namespace Cydetec.Data.Server
                     // The status itself is written once, at the top of GLOBAL.
                     if (Name == "STATUSCODE")
                     {
-                        myStatusCode = Convert.ToInt32(Values[FieldNum]);
+                        myStatusCode = AsInteger(Values[FieldNum]);
                         continue;
                     }
                     if (Name == "STATUSSTRING")
@@ -126,11 +126,11 @@ namespace Cydetec.Data.Server
                     }
                     if (Name == "NEWID")
                     {
-                        myNewId = Convert.ToInt32(Values[FieldNum]);
+                        myNewId = AsInteger(Values[FieldNum]);
                     }
                     else if (Name == "NEWUID")
                     {
-                        myNewUid = Convert.ToInt32(Values[FieldNum]);
+                        myNewUid = AsInteger(Values[FieldNum]);
                     }
                 }
                 Name = XmlConvert.EncodeLocalName(Name);
@@ -140,6 +140,16 @@ namespace Cydetec.Data.Server
             {
                 Target.Append("</RECORD>");
             }
+        }
+
+        // A refused Add may leave NewId and NewUid empty.
+        private static int AsInteger(object Value)
+        {
+            if (Value == null || Value is DBNull)
+            {
+                return 0;
+            }
+            return Convert.ToInt32(Value);
         }
 
         private static string AsText(object Value)

@@ -164,7 +164,6 @@ namespace Cydetec.His.Data.AgendaManager
     public abstract class AgendaManager
     {
         private readonly Dictionary<int, List<DateRange>> _Ranges = new Dictionary<int, List<DateRange>>();
-        private List<int> _Agendas;
 
         /// <summary>Number of days loaded at once per agenda.</summary>
         public int CachingDateRangeDayCount = 7;
@@ -180,21 +179,6 @@ namespace Cydetec.His.Data.AgendaManager
         public abstract List<int> LoadAgendas();
 
         public abstract DateRange LoadAgendaDateRange(DateRange DateRange);
-
-        /// <summary>
-        /// Ids of the agendas, loaded once until the next Clear.
-        /// </summary>
-        public List<int> Agendas()
-        {
-            lock (this)
-            {
-                if (_Agendas == null)
-                {
-                    _Agendas = LoadAgendas();
-                }
-                return _Agendas;
-            }
-        }
 
         /// <summary>
         /// The cached range of the agenda that holds Date, loaded (CachingDateRangeDayCount days,
@@ -234,14 +218,13 @@ namespace Cydetec.His.Data.AgendaManager
         }
 
         /// <summary>
-        /// Forgets all agendas and ranges; they are loaded again on the next request.
+        /// Forgets all ranges; they are loaded again on the next request.
         /// </summary>
         public void Clear()
         {
             lock (this)
             {
                 _Ranges.Clear();
-                _Agendas = null;
             }
         }
 

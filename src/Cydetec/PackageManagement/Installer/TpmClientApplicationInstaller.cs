@@ -52,7 +52,17 @@ namespace Cydetec.PackageManagement.Installer
 													{"\\bin\\Cydetec.UI.dll", new FileInstallInfo("Cydetec_UI_dll", ModificationDate, true)},
 													{"\\bin\\TpmAppLauncher.exe", new FileInstallInfo("TpmAppLauncher_exe", ModificationDate, true)},
 													{"\\bin\\TpmClient.exe", new FileInstallInfo("TpmClient_exe", ModificationDate, true)},
-													{"\\bin\\TpmShowUpgrading.exe", new FileInstallInfo("TpmShowUpgrading_exe", ModificationDate, true)}
+													{"\\bin\\TpmShowUpgrading.exe", new FileInstallInfo("TpmShowUpgrading_exe", ModificationDate, true)},
+													// System.Resources.Extensions and what it needs read the bitmaps of TpmAppLauncher and Cydetec.UI.
+													{"\\bin\\System.Resources.Extensions.dll", new FileInstallInfo("System_Resources_Extensions_dll", ModificationDate, true)},
+													{"\\bin\\System.Memory.dll", new FileInstallInfo("System_Memory_dll", ModificationDate, true)},
+													{"\\bin\\System.Buffers.dll", new FileInstallInfo("System_Buffers_dll", ModificationDate, true)},
+													{"\\bin\\System.Runtime.CompilerServices.Unsafe.dll", new FileInstallInfo("System_Runtime_CompilerServices_Unsafe_dll", ModificationDate, true)},
+													{"\\bin\\System.Numerics.Vectors.dll", new FileInstallInfo("System_Numerics_Vectors_dll", ModificationDate, true)},
+													{"\\bin\\System.Formats.Nrbf.dll", new FileInstallInfo("System_Formats_Nrbf_dll", ModificationDate, true)},
+													{"\\bin\\System.Reflection.Metadata.dll", new FileInstallInfo("System_Reflection_Metadata_dll", ModificationDate, true)},
+													{"\\bin\\System.Collections.Immutable.dll", new FileInstallInfo("System_Collections_Immutable_dll", ModificationDate, true)},
+													{"\\bin\\Microsoft.Bcl.HashCode.dll", new FileInstallInfo("Microsoft_Bcl_HashCode_dll", ModificationDate, true)}
 												});
 
 		}

@@ -303,7 +303,8 @@ namespace Cydetec.Tools.Ssh
                                     }
 
                                         // If not, everything's ok!
-                                    else if (this.ForwardInfo != null && line.ToLower().Contains("channel 0: new [port listener]"))
+                                    // Newer OpenSSH writes "channel 0: new port-listener [port listener]".
+                                    else if (this.ForwardInfo != null && line.ToLower().Contains("channel 0: new") && line.ToLower().Contains("[port listener]"))
                                     {
                                         return;
                                     }

@@ -19,8 +19,6 @@ namespace Cydetec.His.Data.My.Resources
 	{
 		private static System.Resources.ResourceManager resourceMan;
 
-		private static System.Globalization.CultureInfo resourceCulture;
-
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		internal static ResourceManager ResourceManager
 		{
@@ -35,24 +33,11 @@ namespace Cydetec.His.Data.My.Resources
 			}
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		internal static System.Globalization.CultureInfo Culture
-		{
-			get
-			{
-				return resourceCulture;
-			}
-			set
-			{
-				resourceCulture = value;
-			}
-		}
-
 		internal static string CustomQuery
 		{
 			get
 			{
-				return ResourceManager.GetString("CustomQuery", resourceCulture);
+				return ResourceManager.GetString("CustomQuery");
 			}
 		}
 	}
