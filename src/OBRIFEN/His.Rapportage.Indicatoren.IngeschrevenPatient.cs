@@ -30,7 +30,7 @@ public class His_Rapportage_Indicatoren_IngeschrevenPatient: BaseOBRIFENObject {
 	}
 	public His_Rapportage_Indicatoren_IngeschrevenPatient():base() {
 		// Starts as the "not filled" sex value rather than null, so a fresh record serialises a
-		// Geslacht element instead of a bare closing tag.
+		// filled Geslacht element instead of an empty one.
 		_Geslacht = new FENDEBEX_Geslacht(enumFENDEBEX_Geslacht.OBRIFEN_NietGevuld);
 		// Each construction draws a new id; the Id overload and Clone overwrite it afterwards, so
 		// an id is consumed even then.

@@ -9,7 +9,8 @@ namespace OBRIFEN
     /// country codes) are not part of this code base. A description is made from the member
     /// name: without the prefix the members share, underscores as spaces; "not filled in" has
     /// none. Codes of the tables are unknown: a code reads as "" or 0, and a lookup by code
-    /// gives OBRIFEN_NietGevuld. The SOEP letters are the initials of the SOEP parts.
+    /// gives OBRIFEN_NietGevuld. The SOEP letters are the initials of the SOEP parts; a month's
+    /// code is its number.
     /// </summary>
     public static class MoreInfo
     {
@@ -238,7 +239,7 @@ namespace OBRIFEN
 
         public static int CodeGetalByOBRIFEN_Maand(enumOBRIFEN_Maand Value)
         {
-            return 0;
+            return (int)Value;
         }
 
         public static int CodeGetalByOBRIFEN_TypeTelefoonNummer(enumOBRIFEN_TypeTelefoonNummer Value)
@@ -1083,7 +1084,7 @@ namespace OBRIFEN
 
         public static enumOBRIFEN_Maand OBRIFEN_MaandByOBRIFEN_Meta_NumeriekeCode(int Value)
         {
-            return NietGevuld<enumOBRIFEN_Maand>();
+            return Value >= 1 && Value <= 12 ? (enumOBRIFEN_Maand)Value : enumOBRIFEN_Maand.OBRIFEN_NietGevuld;
         }
 
         public static string OBRIFEN_MaandOmschrijving(enumOBRIFEN_Maand Value)

@@ -153,8 +153,8 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Fields are written in a fixed order without escaping. A null field writes only a closing
-        /// tag.
+        /// Fields are written in a fixed order without escaping. A null field writes an empty
+        /// element.
         /// </summary>
         public override string XMLInnerText(string Path)
         {

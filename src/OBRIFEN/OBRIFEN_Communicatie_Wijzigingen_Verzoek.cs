@@ -152,8 +152,8 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// The full text ("") leaves out Wijzigingen. When a string field is null, only a closing
-		/// tag is written.
+		/// The full text ("") leaves out Wijzigingen. When a string field is null, an empty
+		/// element is written.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{

@@ -142,8 +142,6 @@ namespace SqlServerStandIn
                 ExecuteStatement(exists ? then : otherwise, results);
                 return;
             }
-            if (Regex.IsMatch(s, @"^(set|use|print)\b", RegexOptions.IgnoreCase))
-                return;
             if ((m = Regex.Match(s, @"^(?:exec(?:ute)?\s+)?((?:\[?\w+\]?\.)*\[?\w+\]?)(\s+(.*))?$", RegexOptions.IgnoreCase | RegexOptions.Singleline)).Success
                 && (!SqlKeyword.IsMatch(s) || Regex.IsMatch(s, @"^exec(ute)?\s", RegexOptions.IgnoreCase)))
             {
@@ -194,6 +192,7 @@ namespace SqlServerStandIn
             if (message.Contains("no such table")) return 208;
             if (message.Contains("no such column")) return 207;
             if (message.Contains("UNIQUE constraint")) return 2627;
+            if (message.Contains("already exists")) return 2714;
             if (message.Contains("syntax error")) return 102;
             return 50000;
         }
@@ -297,7 +296,7 @@ namespace SqlServerStandIn
         static readonly string[] DateFormats =
         {
             "yyyy-MM-dd HH:mm:ss.fff", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-ddTHH:mm:ss.fff",
-            "M/d/yyyy H:mm:ss", "M/d/yyyy H:mm", "M/d/yyyy", "yyyy/M/d H:mm:ss", "yyyy/M/d", "yyyyMMdd", "yyyyMMdd H:mm:ss",
+            "M/d/yyyy H:mm:ss", "M/d/yyyy H:mm", "M/d/yyyy", "M-d-yyyy H:mm:ss", "M-d-yyyy", "yyyy/M/d H:mm:ss", "yyyy/M/d", "yyyyMMdd", "yyyyMMdd H:mm:ss",
         };
 
         internal static DateTime? ParseDate(string s)

@@ -36,6 +36,12 @@ namespace SqlServerStandIn
                 SessionProcedure(name, Bind(SessionProcedures[name], parameters), results);
             else if (name.Equals("GetLastUpdateIds", StringComparison.OrdinalIgnoreCase))
                 results.Add(LastUpdateIds());
+            else if (name.Equals("TrekMetingenGelijk", StringComparison.OrdinalIgnoreCase))
+                Repoint("MetingType", Convert.ToInt64(Arg(Bind(new[] { "OudId", "NieuwId" }, parameters), "NieuwId")), Convert.ToInt64(Arg(Bind(new[] { "OudId", "NieuwId" }, parameters), "OudId")));
+            else if (name.Equals("TransCleanPrinter", StringComparison.OrdinalIgnoreCase))
+                results.Add(CleanPrinter(parameters));
+            else if (name.Equals("VerwijderRetourEnAntwoord", StringComparison.OrdinalIgnoreCase))
+                results.Add(RemoveReturn(parameters));
             else if ((m = Regex.Match(name, "^AddExport(\\w+)Item$", RegexOptions.IgnoreCase)).Success && TableExists(m.Groups[1].Value))
                 results.Add(AddItem(m.Groups[1].Value, Bind(name, parameters), true));
             else if ((m = Regex.Match(name, "^Add(\\w+)Item$", RegexOptions.IgnoreCase)).Success && TableExists(m.Groups[1].Value))
@@ -310,14 +316,40 @@ namespace SqlServerStandIn
         {
             long keep = Convert.ToInt64(parameters[1].Value);
             long drop = Convert.ToInt64(parameters[2].Value);
+            Repoint(table, keep, drop);
+            Execute("DELETE FROM " + table + " WHERE id = @Drop", new List<RpcParam> { new RpcParam { Name = "@Drop", Value = drop } });
+            return StatusRow(0, "OK", keep, 0);
+        }
+
+        /// <summary>Points every reference to row drop of a table (a column ending in TableId) at row keep.
+        /// TrekMetingenGelijk @OudId, @NieuwId does this for MetingType.</summary>
+        void Repoint(string table, long keep, long drop)
+        {
             var ids = new List<RpcParam> { new RpcParam { Name = "@Keep", Value = keep }, new RpcParam { Name = "@Drop", Value = drop } };
             var tables = Query("SELECT name FROM sqlite_master WHERE type = 'table'", null).Rows.Select(r => Convert.ToString(r[0])).ToList();
             foreach (var other in tables)
                 foreach (var column in Columns(other))
                     if (column.EndsWith(table + "Id", StringComparison.OrdinalIgnoreCase))
                         Execute("UPDATE " + other + " SET " + column + " = @Keep WHERE " + column + " = @Drop", ids);
-            Execute("DELETE FROM " + table + " WHERE id = @Drop", ids);
-            return StatusRow(0, "OK", keep, 0);
+        }
+
+        /// <summary>TransCleanPrinter SessionId: empties the print buffer of the session's user.</summary>
+        StatementResult CleanPrinter(List<RpcParam> parameters)
+        {
+            long user = SessionUser(parameters.Count > 0 ? parameters[0].Value : null);
+            var count = Execute("DELETE FROM PrintBufferItem WHERE MutatieUser = @User", new List<RpcParam> { new RpcParam { Name = "@User", Value = user } }).RowCount;
+            return StatusRow(0, "OK", count, 0);
+        }
+
+        /// <summary>VerwijderRetourEnAntwoord SessionId, FactuurId: the invoice has no return file any
+        /// more, and its lines lose the insurer's answer (status and granted amount).</summary>
+        StatementResult RemoveReturn(List<RpcParam> parameters)
+        {
+            var id = new List<RpcParam> { new RpcParam { Name = "@Id", Value = Convert.ToInt64(parameters[1].Value) } };
+            if (Execute("UPDATE Factuur SET RetourOntvangen = 0 WHERE id = @Id", id).RowCount == 0)
+                return StatusRow(1, "Factuur " + parameters[1].Value + " not found", 0, 0);
+            Execute("UPDATE FinancieelRegel SET VerzekeraarStatusId = NULL, Toegekend100 = NULL WHERE FactuurId = @Id", id);
+            return StatusRow(0, "OK", Convert.ToInt64(parameters[1].Value), 0);
         }
 
         /// <summary>GetLastUpdateIds: the highest Uid of each table the schema lists, in its order.</summary>

@@ -363,6 +363,8 @@ namespace SqlServerStandIn
 
         public void Kill()
         {
+            TdsSession gone;
+            Sessions.TryRemove(Spid, out gone);
             client.Close();
         }
 

@@ -23,7 +23,6 @@ namespace Cydetec.Tests
         // The queries of the data layer go to a ZMQ commander instead of the database while
         // modDBManager has a binding, which the His startup parameters of other tests set.
         readonly string zmqBinding = modDBManager.ZMQDatabaseBinding;
-        readonly Cydetec.ZMQCommander.Client zmqClient = modDBManager.zmqClient;
 
         public FinTests()
         {
@@ -33,7 +32,6 @@ namespace Cydetec.Tests
         public void Dispose()
         {
             modDBManager.ZMQDatabaseBinding = zmqBinding;
-            modDBManager.zmqClient = zmqClient;
         }
 
         static FinTests()

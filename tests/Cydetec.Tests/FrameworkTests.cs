@@ -319,6 +319,30 @@ namespace Cydetec.Tests
             Assert.Equal(8080, back.Port);
         }
 
+        [Fact]
+        public void KillProcessEndsTheProcessesOfATaskName()
+        {
+            string name = "fwslp" + new Random().Next(10000, 99999);
+            string program = Path.Combine(dir, name);
+            File.Copy("/bin/sleep", program);
+            Run("chmod", "+x " + program);
+            var victim = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(program, "60") { UseShellExecute = false });
+            var bystander = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/bin/sleep", "60") { UseShellExecute = false });
+            bool written = !File.Exists("/pskill.exe");
+            try
+            {
+                Cydetec.IO.modIO.KillProcess(name);
+                Assert.True(victim.WaitForExit(5000));
+                Assert.False(bystander.HasExited);
+            }
+            finally
+            {
+                if (!victim.HasExited) victim.Kill();
+                bystander.Kill();
+                if (written) File.Delete("/pskill.exe");
+            }
+        }
+
         #endregion
 
         #region Tools
@@ -486,7 +510,8 @@ namespace Cydetec.Tests
 
         /// <summary>
         /// Runs act on the first visible form of type T as soon as one shows up (polled by a
-        /// WinForms timer, so it also runs inside a modal dialog's message loop).
+        /// WinForms timer, so it also runs inside a modal dialog's message loop). When act fails
+        /// the form is closed, so a failing test cannot leave a modal dialog waiting.
         /// </summary>
         static void WhenShown<T>(Action<T> act) where T : System.Windows.Forms.Form
         {
@@ -498,7 +523,8 @@ namespace Cydetec.Tests
                 {
                     timer.Stop();
                     timer.Dispose();
-                    act(form);
+                    try { act(form); }
+                    catch (Exception) { form.Close(); }
                 }
             };
             timer.Start();
@@ -887,14 +913,26 @@ namespace Cydetec.Tests
 
         #region Svn and Ssh
 
-        static string Run(string file, string arguments)
+        /// <summary>
+        /// A port nothing listens on: the one the system hands out for port 0.
+        /// </summary>
+        static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        static string Run(string file, string arguments, bool mustSucceed = true)
         {
             var info = new System.Diagnostics.ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             using (var p = System.Diagnostics.Process.Start(info))
             {
                 string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
                 p.WaitForExit();
-                Assert.True(p.ExitCode == 0, file + " " + arguments + ": " + output);
+                Assert.True(p.ExitCode == 0 || !mustSucceed, file + " " + arguments + ": " + output);
                 return output;
             }
         }
@@ -942,7 +980,7 @@ namespace Cydetec.Tests
             Run("ssh-keygen", "-q -t ed25519 -N \"\" -f " + Path.Combine(sshDir, "host_key"));
             Run("ssh-keygen", "-q -t ed25519 -N \"\" -f " + Path.Combine(sshDir, "client_key"));
             File.Copy(Path.Combine(sshDir, "client_key.pub"), Path.Combine(sshDir, "authorized_keys"));
-            int sshdPort = Cydetec.Framework.Net.LocalPort.GetAvailableLocalPort(24000, 25000);
+            int sshdPort = FreePort();
             File.WriteAllText(Path.Combine(sshDir, "sshd_config"), string.Join("\n", new[]
             {
                 "Port " + sshdPort, "ListenAddress 127.0.0.1", "HostKey " + Path.Combine(sshDir, "host_key"),
@@ -979,10 +1017,31 @@ namespace Cydetec.Tests
                 Run("ssh-add", "-q " + Path.Combine(sshDir, "client_key"));
                 System.Threading.Thread.Sleep(500);
 
-                int localPort = Cydetec.Framework.Net.LocalPort.GetAvailableLocalPort(25000, 26000);
+                // ssh disables forwarding for a known host whose key changed, as a new sshd key does.
+                Run("ssh-keygen", "-R [127.0.0.1]:" + sshdPort, false);
+
+                int localPort = FreePort();
                 var info = new Cydetec.Tools.Ssh.SshConnectionInfo { Username = Environment.UserName, RemoteHostname = "127.0.0.1", RemotePort = sshdPort, StrictHostKeyChecking = false, ConnectTimeout = 5 };
                 var forward = new Cydetec.Tools.Ssh.SshForwardInfo { LocalBindingIPAddress = "127.0.0.1", LocalPort = localPort, DestinationHostname = "127.0.0.1", DestinationPort = ((System.Net.IPEndPoint)echo.LocalEndpoint).Port };
-                using (var connection = new Cydetec.Tools.Ssh.SshConnection(info, forward, new DirectoryInfo(bin)))
+
+                // Start waits for ssh to report the forward; stopping sshd ends a wait that lasts too long.
+                Cydetec.Tools.Ssh.SshConnection started = null;
+                Exception failure = null;
+                var starter = new System.Threading.Thread(() =>
+                {
+                    try { started = new Cydetec.Tools.Ssh.SshConnection(info, forward, new DirectoryInfo(bin)); }
+                    catch (Exception e) { failure = e; }
+                }) { IsBackground = true };
+                starter.Start();
+                if (!starter.Join(20000))
+                {
+                    sshd.Kill();
+                    starter.Join(5000);
+                }
+                Assert.Null(failure);
+                Assert.NotNull(started);
+
+                using (var connection = started)
                 using (var client = new System.Net.Sockets.TcpClient("127.0.0.1", localPort))
                 using (var r = new StreamReader(client.GetStream()))
                 using (var w = new StreamWriter(client.GetStream()) { AutoFlush = true })
@@ -994,7 +1053,8 @@ namespace Cydetec.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("SSH_AUTH_SOCK", oldSocket);
-                sshd.Kill();
+                Run("ssh-keygen", "-R [127.0.0.1]:" + sshdPort, false);
+                if (!sshd.HasExited) sshd.Kill();
                 if (agentPid != "") Run("kill", agentPid);
                 echo.Stop();
             }

@@ -48,19 +48,27 @@ namespace Cydetec.Tests
         {
             HisCydetecObjectManager his = His;
             List<int> seen = new List<int>();
-            his.OnChangedCurrentTableType += id => seen.Add(id);
-            his.OnChangedCurrentMagAutoriseren += id => seen.Add(-id);
-            his.OnChangedCurrentLoginSession += id => seen.Add(id * 100);
+            HisCydetecObjectManager.OnChangedCurrentTableTypeEventHandler tableType = id => seen.Add(id);
+            HisCydetecObjectManager.OnChangedCurrentMagAutoriserenEventHandler magAutoriseren = id => seen.Add(-id);
+            HisCydetecObjectManager.OnChangedCurrentLoginSessionEventHandler loginSession = id => seen.Add(id * 100);
+            his.OnChangedCurrentTableType += tableType;
+            his.OnChangedCurrentMagAutoriseren += magAutoriseren;
+            his.OnChangedCurrentLoginSession += loginSession;
             his.CurTableTypeId = 12;
             his.CurMagAutoriserenId = 5;
             his.CurLoginSessionId = 4;
+            his.OnChangedCurrentTableType -= tableType;
+            his.OnChangedCurrentMagAutoriseren -= magAutoriseren;
+            his.OnChangedCurrentLoginSession -= loginSession;
             Assert.Equal(new List<int> { 12, -5, 400 }, seen);
             Assert.Equal(12, his.CurTableTypeId);
 
             KontraktCydetecObjectManager kontrakt = modKontraktObjectManager.KontraktObjectsMgr;
             int apo = 0;
-            kontrakt.OnChangedCurrentApo += id => apo = id;
+            KontraktCydetecObjectManager.OnChangedCurrentApoEventHandler apoHandler = id => apo = id;
+            kontrakt.OnChangedCurrentApo += apoHandler;
             kontrakt.CurApoId = 33;
+            kontrakt.OnChangedCurrentApo -= apoHandler;
             Assert.Equal(33, apo);
             Assert.Equal(33, kontrakt.CurApoId);
         }

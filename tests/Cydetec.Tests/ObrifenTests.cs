@@ -197,6 +197,8 @@ namespace Cydetec.Tests
             var chol = His_Bepaling.FENDEBEX_Bepaling_Cholesterol_totaal;
             Assert.Equal("Cholesterol totaal", chol.Omschrijving());
             Assert.Equal(chol, His_Bepaling.ByOmschrijving("Cholesterol totaal"));
+            Assert.Equal(3, OBRIFEN_Maand.OBRIFEN_Maand_Maart.CodeGetal());
+            Assert.Equal(OBRIFEN_Maand.OBRIFEN_Maand_Maart, OBRIFEN_Maand.ByCodeGetal(3));
 
             List<His_Status> opties = His_Status.AllOptions();
             Assert.Equal(His_Status.OBRIFEN_NietGevuld, opties[0]);

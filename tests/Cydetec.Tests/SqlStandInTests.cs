@@ -46,7 +46,7 @@ namespace Cydetec.Tests
         /// <summary>Next to the tests (project reference), else in the stand-in's own build output.</summary>
         static string FindExe()
         {
-            string here = AppDomain.CurrentDomain.BaseDirectory;
+            string here = Path.GetDirectoryName(typeof(SqlStandInProcess).Assembly.Location);
             string exe = Path.Combine(here, "SqlServerStandIn.exe");
             if (File.Exists(exe))
                 return exe;
@@ -258,46 +258,6 @@ namespace Cydetec.Tests
             Assert.NotEqual(0, statusCode);
         }
 
-        [Fact]
-        public void AddExportItem_KeepsTheGivenActiveMutationAndUid()
-        {
-            string catalog;
-            var db = NewHisDatabase(out catalog);
-            int statusCode = -1, newId = 0, newUid = 0;
-            string statusString = "", xml = "";
-            Reply(db.ExecuteReader("AddExportCydetecSystemItem 'sessie', 0, '05/06/2020 07:08:09', 12, 345, 'Oud'")).AnswerAdd(ref statusCode, ref statusString, ref newId, ref newUid, ref xml);
-            Assert.Equal(0, statusCode);
-            Assert.Equal(345, newUid);
-            var row = db.ExecuteCachedReader("select Active, Mutatiedatum, MutatieUser, Uid, SystemName from CydetecSystem where id = " + newId).Rows[0];
-            Assert.Equal(false, row["Active"]);
-            Assert.Equal(new DateTime(2020, 5, 6, 7, 8, 9), row["Mutatiedatum"]);
-            Assert.Equal(12, row["MutatieUser"]);
-            Assert.Equal(345, row["Uid"]);
-        }
-
-        [Fact]
-        public void MergeAndGetLastUpdateIds_RepointReferencesAndReportTheHighestUids()
-        {
-            string catalog;
-            var db = NewHisDatabase(out catalog);
-            db.ExecuteNonQuery("insert into Contact (Uid, PatientId) values (1, 2)");
-            db.ExecuteNonQuery("insert into Contact (Uid, PatientId) values (2, 3)");
-            db.ExecuteNonQuery("insert into Patient (id, Uid) values (2, 5)");
-            db.ExecuteNonQuery("insert into Patient (id, Uid) values (3, 6)");
-
-            var before = db.ExecuteReader("GetLastUpdateIds 'sessie'").Select(r => Enumerable.Range(0, r.FieldCount).Select(i => Convert.ToInt32(r[i])).ToArray()).Single();
-            Assert.Equal(137, before.Length);
-            Assert.Equal(6, before[3]);
-            Assert.Equal(2, before[4]);
-
-            db.ExecuteReader("MergePatient 'sessie', 2, 3").Count();
-            Assert.Equal(2, db.ExecuteScalar<int>("select count(*) from Contact where PatientId = 2"));
-            Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from Patient where id = 3"));
-
-            var after = db.ExecuteReader("GetLastUpdateIds 'sessie'").Select(r => Enumerable.Range(0, r.FieldCount).Select(i => Convert.ToInt32(r[i])).ToArray()).Single();
-            Assert.Equal(5, after[3]);
-        }
-
         #endregion
 
         #region His services (genHis, the His object manager) against the stand-in
@@ -309,6 +269,10 @@ namespace Cydetec.Tests
         {
             string catalog;
             var db = NewHisDatabase(out catalog);
+            // The His services read the startup parameters once, when first touched; in this suite
+            // those are the parameters of HisTests, so they are made with those before ours are set.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(HisTests).TypeHandle);
+            TouchHisServices();
             bool autoLoad = StartupParameters.AutoLoadOnce;
             StartupParameters.AutoLoadOnce = false;
             StartupParameters saved = StartupParameters.Current;
@@ -329,6 +293,13 @@ namespace Cydetec.Tests
                 StartupParameters.Current = saved;
                 StartupParameters.AutoLoadOnce = autoLoad;
             }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static void TouchHisServices()
+        {
+            GC.KeepAlive(genHis.ConnectionString);
+            GC.KeepAlive(GlobalStuff.SystemDescriptionHis);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -448,6 +419,20 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void His_TrekMetingenGelijkMovesTheMeasurementsToTheNewType()
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                db.ExecuteNonQuery("insert into MetingType (id, Naam) values (4, 'RR oud')");
+                db.ExecuteNonQuery("insert into MetingType (id, Naam) values (9, 'RR')");
+                db.ExecuteNonQuery("insert into GroepMetingType (MetingTypeId) values (4)");
+                db.ExecuteNonQuery("insert into GroepMetingType (MetingTypeId) values (9)");
+                GlobalStuff.SvcHis().TrekMetingenGelijk(4, 9);
+                Assert.Equal(2, db.ExecuteScalar<int>("select count(*) from GroepMetingType where MetingTypeId = 9"));
+            });
+        }
+
+        [Fact]
         public void His_ImportsPharmaciesFromAFileAndUpdatesTheLocalOnes()
         {
             WithHisDatabase((db, catalog) =>
@@ -516,6 +501,10 @@ namespace Cydetec.Tests
         {
             var connection = typeof(Cydetec.FIN.Data.genTF).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
             object savedConnection = connection.GetValue(null);
+            // The sets are loaded over the ZMQ commander when the His startup parameters named one.
+            var binding = typeof(modDBManager).GetField("_ZMQDatabaseBinding", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            object savedBinding = binding.GetValue(null);
+            binding.SetValue(null, "");
             string savedName = Cydetec.FIN.Data.GlobalStuff.SystemDescriptionTF.DatabaseName;
             string savedSession = BaseGlobal.SessionId;
             try
@@ -529,6 +518,7 @@ namespace Cydetec.Tests
             finally
             {
                 connection.SetValue(null, savedConnection);
+                binding.SetValue(null, savedBinding);
                 Cydetec.FIN.Data.GlobalStuff.SystemDescriptionTF.DatabaseName = savedName;
                 BaseGlobal.SessionId = savedSession;
                 Cydetec.FIN.Data.modTFObjectManager.TFObjectsMgr.ClearAll();
@@ -620,7 +610,8 @@ namespace Cydetec.Tests
         public void Deploy_SqlScriptStepRunsAndDatabaseInUseCheckSeesTheSessions()
         {
             string catalog = "Deploy" + System.Threading.Interlocked.Increment(ref catalogNumber);
-            Func<string, string> connection = name => server.ConnectionString(name);
+            // Unpooled, so that a closed connection ends its session on the server.
+            Func<string, string> connection = name => server.ConnectionString(name) + ";Pooling=false";
             var step = new Cydetec.PackageManagement.Deploy.DeployStepExecuteSqlScript
             {
                 Info = new Cydetec.PackageManagement.Deploy.DeployStepExecuteSqlScriptInfo
@@ -638,7 +629,7 @@ namespace Cydetec.Tests
                 Info = new Cydetec.PackageManagement.Deploy.DeployCheckDBNotInUseInfo { Database = catalog },
                 GetDatabaseConnectionString = name => connection(name),
             };
-            using (var open = new SqlConnection(connection(catalog) + ";Pooling=false"))
+            using (var open = new SqlConnection(connection(catalog)))
             {
                 open.Open();
                 Assert.False(check.Run());
@@ -652,7 +643,6 @@ namespace Cydetec.Tests
                 Assert.IsType<Cydetec.PackageManagement.Deploy.DeployStepResultSuccess>(kill.Run());
                 Assert.ThrowsAny<Exception>(() => new SqlCommand("select 1", open).ExecuteScalar());
             }
-            SqlConnection.ClearAllPools();
             Assert.True(check.Run());
         }
 

@@ -28,7 +28,6 @@ namespace Cydetec.Tests
         readonly CommanderServer Server;
         readonly bool AutoLoadBefore = StartupParameters.AutoLoadOnce;
         readonly StartupParameters Before;
-        readonly string DatabaseBefore;
 
         public ZmqStandInTests()
         {
@@ -44,9 +43,6 @@ namespace Cydetec.Tests
             StartupParameters.AutoLoadOnce = false;
             Before = StartupParameters.Current;
             Use(Server.CommanderEndpoint);
-            // The His description keeps the catalog name it first saw.
-            DatabaseBefore = GlobalStuff.SystemDescriptionHis.DatabaseName;
-            GlobalStuff.SystemDescriptionHis.DatabaseName = Catalog;
             BaseGlobal.SessionId = "sessie1";
             modHisObjectManager.HisObjectsMgr.ClearAll();
         }
@@ -60,7 +56,6 @@ namespace Cydetec.Tests
             modHisObjectManager.HisObjectsMgr.RefreshSets.StopRefresh();
             modHisObjectManager.HisObjectsMgr.ClearAll();
             SetLastPing(DateTime.Now);
-            GlobalStuff.SystemDescriptionHis.DatabaseName = DatabaseBefore;
             Server.Dispose();
             if (Sql != null)
             {
@@ -89,7 +84,8 @@ namespace Cydetec.Tests
             {
                 DBConnectionInfo info = new DBConnectionInfo();
                 info.DBHostname = "127.0.0.1";
-                info.DBName = name == "His" ? Catalog : name + "Acht";
+                // Only named in query conditions; the commander has its own connections.
+                info.DBName = name + "Test";
                 info.DBUsername = "sa";
                 info.DBPassword = "sa";
                 sp.DBConnectionInfos.Add(name, info);
@@ -165,11 +161,12 @@ namespace Cydetec.Tests
             overig.Store();
             Assert.NotEqual(griep.Id, overig.Id);
 
-            SetMelding set = modHisObjectManager.HisObjectsMgr.SetMelding("Omschrijving~:griep", "Datum");
-            Assert.Equal(1, set.Count);
+            SetMelding set = modHisObjectManager.HisObjectsMgr.SetMelding("", "Datum");
+            Assert.Equal(2, set.Count);
             Assert.Equal(griep.Id, set.Item(0).Id);
             Assert.Equal("Griepprik & meer", set.Item(0).Omschrijving);
             Assert.Equal(new DateTime(2026, 10, 1), set.Item(0).Datum);
+            Assert.Equal("Praktijk gesloten", set.Item(1).Omschrijving);
 
             griep.Omschrijving = "Griepprik 2027";
             griep.Store();

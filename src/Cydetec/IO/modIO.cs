@@ -214,19 +214,25 @@ namespace Cydetec.IO
 		}
 
 		/// <summary>
-		/// Writes the embedded pskill resource to the root of drive C on first use, then runs it
-		/// synchronously with TaskName as its argument; writing there can need elevated rights.
+		/// c:\pskill.exe on Windows, /pskill.exe under Mono on Linux.
+		/// </summary>
+		private static readonly string PsKillPath = System.IO.Path.Combine(System.IO.Path.GetPathRoot(System.IO.Path.GetTempPath()), "pskill.exe");
+
+		/// <summary>
+		/// Writes the embedded pskill resource to the root of the system drive on first use, then
+		/// runs it synchronously with TaskName as its argument; writing there can need elevated
+		/// rights.
 		/// </summary>
 		public static void KillProcess(string TaskName)
 		{
-			if (! System.IO.File.Exists("c:\\pskill.exe"))
+			if (! System.IO.File.Exists(PsKillPath))
 			{
 				// CreateFile swallows errors, so a failed write shows up only when StartApp fails
 				// to start the file.
-				CreateFile("c:\\pskill.exe", My.Resources.Resource1.pskill);
+				CreateFile(PsKillPath, My.Resources.Resource1.pskill);
 			}
 			
-			StartApp("c:\\pskill.exe", TaskName, true);
+			StartApp(PsKillPath, TaskName, true);
 		}
 
 		public static void MakeWriteAble(string Filename)
