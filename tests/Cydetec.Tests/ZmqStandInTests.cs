@@ -16,12 +16,10 @@ namespace Cydetec.Tests
 {
     // The commander transport, the file transfer and the mutation feed of Cydetec.His.Data, run over
     // the ZMQ commander stand-in (stubs/ZMQCommanderServer, in this process) and the SQL Server
-    // stand-in (stubs/SqlServerStandIn, started with mono), both on free ports of 127.0.0.1.
+    // stand-in (stubs/SqlServerStandIn, started with mono by SqlStandInProcess where a test needs the
+    // database, with a fresh data folder), both on free ports of 127.0.0.1.
     public class ZmqStandInTests : IDisposable
     {
-        static int Catalogs;
-        // A fresh His catalog for each test.
-        readonly string Catalog = "HisAcht" + Interlocked.Increment(ref Catalogs);
         SqlStandInProcess Sql;
         readonly string Folder = Path.Combine(Path.GetTempPath(), "zmq-standin-" + Guid.NewGuid().ToString("N"));
         readonly Settings ServerSettings = new Settings();
@@ -67,7 +65,7 @@ namespace Cydetec.Tests
             }
             else
             {
-                modDBManagerBinding("");
+                Cydetec.Data.Server.modDBManager.ZMQDatabaseBinding = "";
                 modZMQCommander.ZMQCommanderConnectionString = "";
             }
             StartupParameters.AutoLoadOnce = AutoLoadBefore;
@@ -97,16 +95,11 @@ namespace Cydetec.Tests
             StartupParameters.Current = sp;
         }
 
-        static void modDBManagerBinding(string Binding)
-        {
-            Cydetec.Data.Server.modDBManager.ZMQDatabaseBinding = Binding;
-        }
-
         // Starts the SQL Server stand-in and gives the commander its His catalog.
         void StartDatabase()
         {
             Sql = new SqlStandInProcess();
-            ServerSettings.ConnectionStrings["His"] = Sql.ConnectionString(Catalog);
+            ServerSettings.ConnectionStrings["His"] = Sql.ConnectionString("HisAcht");
         }
 
         static void SetLastPing(DateTime Time)
@@ -214,7 +207,7 @@ namespace Cydetec.Tests
             StartDatabase();
             // This workstation reads the publisher; the other one stores through the commander.
             Use("");
-            modDBManagerBinding(Server.CommanderEndpoint);
+            Cydetec.Data.Server.modDBManager.ZMQDatabaseBinding = Server.CommanderEndpoint;
             HisCydetecObjectManager mgr = modHisObjectManager.HisObjectsMgr;
             SetEpisode episodes = mgr.SetEpisode();
             SetBericht berichten = mgr.SetBericht();
@@ -265,12 +258,13 @@ namespace Cydetec.Tests
             SetLastPing(DateTime.Now);
             MutationsSubscriber.StartSubscriber(true);
             WaitForPing();
-            // A minute without handled messages counts as a missed ping, the pings that arrived
-            // since make up for it.
+            // A minute without handled messages counts as a missed ping; the pings that arrived
+            // since make up for it, so five ticks bring no fallback.
             SetLastPing(DateTime.Now.AddMinutes(-2));
-            MutationsSubscriber.OnTick(null, EventArgs.Empty);
-            MutationsSubscriber.OnTick(null, EventArgs.Empty);
-            MutationsSubscriber.OnTick(null, EventArgs.Empty);
+            for (int i = 0; i < 5; i++)
+            {
+                MutationsSubscriber.OnTick(null, EventArgs.Empty);
+            }
             Assert.True(MutationsSubscriber.SubscriberIsStarted());
 
             // The publisher stops: after five missed minutes the subscriber gives way to polling.
