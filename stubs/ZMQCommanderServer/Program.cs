@@ -24,6 +24,7 @@ namespace ZMQCommanderServer
                 {
                     tmpServer.Start();
                     Console.WriteLine("ZMQ commander stand-in: requests on " + tmpServer.CommanderEndpoint + ", publications on " + tmpServer.PublisherEndpoint + ", files in " + System.IO.Path.GetFullPath(tmpSettings.FileFolder));
+                    Console.Out.Flush();
                     tmpStop.WaitOne();
                 }
             }

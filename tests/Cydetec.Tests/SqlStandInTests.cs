@@ -502,9 +502,8 @@ namespace Cydetec.Tests
             var connection = typeof(Cydetec.FIN.Data.genTF).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
             object savedConnection = connection.GetValue(null);
             // The sets are loaded over the ZMQ commander when the His startup parameters named one.
-            var binding = typeof(modDBManager).GetField("_ZMQDatabaseBinding", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-            object savedBinding = binding.GetValue(null);
-            binding.SetValue(null, "");
+            string savedBinding = modDBManager.ZMQDatabaseBinding;
+            modDBManager.ZMQDatabaseBinding = "";
             string savedName = Cydetec.FIN.Data.GlobalStuff.SystemDescriptionTF.DatabaseName;
             string savedSession = BaseGlobal.SessionId;
             try
@@ -518,7 +517,7 @@ namespace Cydetec.Tests
             finally
             {
                 connection.SetValue(null, savedConnection);
-                binding.SetValue(null, savedBinding);
+                modDBManager.ZMQDatabaseBinding = savedBinding;
                 Cydetec.FIN.Data.GlobalStuff.SystemDescriptionTF.DatabaseName = savedName;
                 BaseGlobal.SessionId = savedSession;
                 Cydetec.FIN.Data.modTFObjectManager.TFObjectsMgr.ClearAll();

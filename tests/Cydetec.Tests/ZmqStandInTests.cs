@@ -4,45 +4,36 @@ using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Cydetec.Data.Client;
 using Cydetec.Data.Shared;
 using Cydetec.Framework;
 using Cydetec.His.Data;
 using Xunit;
-using ZMQCommanderServer;
 
 namespace Cydetec.Tests
 {
     // The commander transport, the file transfer and the mutation feed of Cydetec.His.Data, run over
-    // the ZMQ commander stand-in (stubs/ZMQCommanderServer, in this process) and the SQL Server
-    // stand-in (stubs/SqlServerStandIn, started with mono by SqlStandInProcess where a test needs the
-    // database, with a fresh data folder), both on free ports of 127.0.0.1.
+    // the ZMQ commander stand-in (stubs/ZMQCommanderServer) and, where a test needs the database, the
+    // SQL Server stand-in (stubs/SqlServerStandIn, by SqlStandInProcess), both started with mono on
+    // free ports of 127.0.0.1 with fresh folders.
     public class ZmqStandInTests : IDisposable
     {
-        SqlStandInProcess Sql;
         readonly string Folder = Path.Combine(Path.GetTempPath(), "zmq-standin-" + Guid.NewGuid().ToString("N"));
-        readonly Settings ServerSettings = new Settings();
-        readonly CommanderServer Server;
         readonly bool AutoLoadBefore = StartupParameters.AutoLoadOnce;
         readonly StartupParameters Before;
+        SqlStandInProcess Sql;
+        Process Commander;
+        string CommanderEndpoint;
+        string PublisherEndpoint;
 
         public ZmqStandInTests()
         {
             Directory.CreateDirectory(Folder);
-            ServerSettings.CommanderAddress = "tcp://127.0.0.1:*";
-            ServerSettings.PublisherAddress = "tcp://127.0.0.1:*";
-            ServerSettings.FileFolder = Path.Combine(Folder, "files");
-            ServerSettings.PingInterval = 100;
-            ServerSettings.MutationTypes.AddRange(new[] { "Afspraak", "Bericht", "Episode", "Medicatie" });
-            Server = new CommanderServer(ServerSettings);
-            Server.Start();
-
             StartupParameters.AutoLoadOnce = false;
             Before = StartupParameters.Current;
-            Use(Server.CommanderEndpoint);
             BaseGlobal.SessionId = "sessie1";
-            modHisObjectManager.HisObjectsMgr.ClearAll();
         }
 
         public void Dispose()
@@ -54,7 +45,7 @@ namespace Cydetec.Tests
             modHisObjectManager.HisObjectsMgr.RefreshSets.StopRefresh();
             modHisObjectManager.HisObjectsMgr.ClearAll();
             SetLastPing(DateTime.Now);
-            Server.Dispose();
+            StopCommander();
             if (Sql != null)
             {
                 Sql.Dispose();
@@ -70,6 +61,62 @@ namespace Cydetec.Tests
             }
             StartupParameters.AutoLoadOnce = AutoLoadBefore;
             Directory.Delete(Folder, true);
+        }
+
+        // Starts the commander stand-in (after the SQL Server stand-in when asked) and makes this
+        // workstation use it.
+        void Start(bool WithDatabase)
+        {
+            string arguments = "\"" + FindCommander() + "\" CommanderAddress=tcp://127.0.0.1:* PublisherAddress=tcp://127.0.0.1:* PingInterval=100"
+                + " MutationTypes=Afspraak,Bericht,Episode,Medicatie \"FileFolder=" + Path.Combine(Folder, "files") + "\"";
+            if (WithDatabase)
+            {
+                Sql = new SqlStandInProcess();
+                arguments += " \"ConnectionString.His=" + Sql.ConnectionString("HisAcht") + "\"";
+            }
+            ProcessStartInfo psi = new ProcessStartInfo("mono", arguments);
+            psi.UseShellExecute = false;
+            psi.RedirectStandardOutput = true;
+            Commander = Process.Start(psi);
+            string line = Commander.StandardOutput.ReadLine() ?? "";
+            Match started = Regex.Match(line, "requests on (\\S+), publications on (\\S+),");
+            Assert.True(started.Success, "ZMQCommanderServer did not start: " + line);
+            CommanderEndpoint = started.Groups[1].Value;
+            PublisherEndpoint = started.Groups[2].Value;
+            Process running = Commander;
+            Thread drain = new Thread(() => { while (running.StandardOutput.ReadLine() != null) { } });
+            drain.IsBackground = true;
+            drain.Start();
+            Use(CommanderEndpoint);
+            modHisObjectManager.HisObjectsMgr.ClearAll();
+        }
+
+        void StopCommander()
+        {
+            if (Commander != null && !Commander.HasExited)
+            {
+                Commander.Kill();
+                Commander.WaitForExit();
+            }
+        }
+
+        // Next to the tests (project reference), else in the stand-in's own build output.
+        static string FindCommander()
+        {
+            string here = Path.GetDirectoryName(typeof(ZmqStandInTests).Assembly.Location);
+            string exe = Path.Combine(here, "ZMQCommanderServer.exe");
+            for (DirectoryInfo dir = new DirectoryInfo(here); dir != null && !File.Exists(exe); dir = dir.Parent)
+            {
+                foreach (string candidate in new[] { Path.Combine(dir.FullName, "ZMQCommanderServer", "debug", "ZMQCommanderServer.exe"),
+                                                     Path.Combine(dir.FullName, "stubs", "ZMQCommanderServer", "bin", "Debug", "net48", "ZMQCommanderServer.exe") })
+                {
+                    if (File.Exists(candidate))
+                    {
+                        exe = candidate;
+                    }
+                }
+            }
+            return exe;
         }
 
         // This workstation: the commander (none: straight to the database, mutations from the
@@ -89,17 +136,10 @@ namespace Cydetec.Tests
                 sp.DBConnectionInfos.Add(name, info);
             }
             sp.UsesPublisher = true;
-            sp.PublisherConnectionString = Server.PublisherEndpoint;
+            sp.PublisherConnectionString = PublisherEndpoint;
             sp.MailTo = new List<string>();
             sp.CydetecZMQCommanderConnection = Commander;
             StartupParameters.Current = sp;
-        }
-
-        // Starts the SQL Server stand-in and gives the commander its His catalog.
-        void StartDatabase()
-        {
-            Sql = new SqlStandInProcess();
-            ServerSettings.ConnectionStrings["His"] = Sql.ConnectionString("HisAcht");
         }
 
         static void SetLastPing(DateTime Time)
@@ -143,7 +183,7 @@ namespace Cydetec.Tests
         [Fact]
         public void HisSetLoadAndStoreRunOnTheDatabaseThroughTheCommander()
         {
-            StartDatabase();
+            Start(true);
             Melding griep = new Melding();
             griep.Omschrijving = "Griepprik & meer";
             griep.Datum = new DateTime(2026, 10, 1);
@@ -173,6 +213,7 @@ namespace Cydetec.Tests
         [Fact]
         public void FileUploadThenDownloadThroughTheCommander()
         {
+            Start(false);
             genHis his = new genHis();
             string status = "";
             byte[] brief = Encoding.UTF8.GetBytes("Verwijsbrief " + Guid.NewGuid());
@@ -190,6 +231,7 @@ namespace Cydetec.Tests
         [Fact]
         public void FileTransferFailuresComeBackAsAStatus()
         {
+            Start(false);
             genHis his = new genHis();
             string status = "";
             byte[] back = null;
@@ -204,10 +246,10 @@ namespace Cydetec.Tests
         [Fact]
         public void SubscriberClearsTheMatchingCacheWhenAnotherClientChangesARecord()
         {
-            StartDatabase();
+            Start(true);
             // This workstation reads the publisher; the other one stores through the commander.
             Use("");
-            Cydetec.Data.Server.modDBManager.ZMQDatabaseBinding = Server.CommanderEndpoint;
+            Cydetec.Data.Server.modDBManager.ZMQDatabaseBinding = CommanderEndpoint;
             HisCydetecObjectManager mgr = modHisObjectManager.HisObjectsMgr;
             SetEpisode episodes = mgr.SetEpisode();
             SetBericht berichten = mgr.SetBericht();
@@ -228,7 +270,7 @@ namespace Cydetec.Tests
         [Fact]
         public void WithTheCommanderTheSubscriberPollsItsMutations()
         {
-            StartDatabase();
+            Start(true);
             HisCydetecObjectManager mgr = modHisObjectManager.HisObjectsMgr;
             SetEpisode episodes = mgr.SetEpisode();
             SetBericht berichten = mgr.SetBericht();
@@ -254,6 +296,7 @@ namespace Cydetec.Tests
         [Fact]
         public void SubscriberFallsBackToDatabasePollingWhenThePingsStop()
         {
+            Start(false);
             Use("");
             SetLastPing(DateTime.Now);
             MutationsSubscriber.StartSubscriber(true);
@@ -268,7 +311,7 @@ namespace Cydetec.Tests
             Assert.True(MutationsSubscriber.SubscriberIsStarted());
 
             // The publisher stops: after five missed minutes the subscriber gives way to polling.
-            Server.Dispose();
+            StopCommander();
             Thread.Sleep(200);
             MutationsSubscriber.OnTick(null, EventArgs.Empty);
             SetLastPing(DateTime.Now.AddMinutes(-2));
@@ -279,7 +322,7 @@ namespace Cydetec.Tests
             }
             MutationsException timeout = Assert.Throws<MutationsException>(() => MutationsSubscriber.OnTick(null, EventArgs.Empty));
             Assert.Contains("Ping timed out", timeout.Message);
-            Assert.Contains(Server.PublisherEndpoint, timeout.Message);
+            Assert.Contains(PublisherEndpoint, timeout.Message);
             Assert.False(MutationsSubscriber.SubscriberIsStarted());
         }
     }

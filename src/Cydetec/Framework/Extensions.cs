@@ -187,10 +187,7 @@ namespace Cydetec.Framework
 
         public static bool IsAdministrator(this WindowsIdentity identity)
         {
-            string administrators = Security.GroupAdministrators.Value;
-            foreach (IdentityReference group in identity.Groups)
-                if (group.Value == administrators) return true;
-            return false;
+            return new WindowsPrincipal(identity).IsInRole(WindowsBuiltInRole.Administrator);
         }
 
         #endregion

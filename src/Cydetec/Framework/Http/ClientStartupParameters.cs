@@ -116,13 +116,12 @@ namespace Cydetec.Framework.Http
 		}
 		
 		/// <summary>
-		/// Must use the same fields as Equals, so equal objects hash alike; a null Hostname throws
-		/// here.
+		/// Must use the same fields as Equals, so equal objects hash alike.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			// Xor'ed hashcodes might be bad, but as we only use them in dictionaries, it should be fine.
-			return this.HttpConnectionType.GetHashCode() ^ this.Hostname.GetHashCode() ^ this.Port.GetHashCode();
+			return this.HttpConnectionType.GetHashCode() ^ (this.Hostname == null ? 0 : this.Hostname.GetHashCode()) ^ this.Port.GetHashCode();
 		}
 		#endregion
 

@@ -16,6 +16,11 @@ namespace Cydetec.Framework.IO {
 		}
 
 		public static ProcessUserInfo GetUserInfo(int processId) {
+			// WMI exists only on Windows; elsewhere the owner of the process's /proc folder is asked.
+			if(Environment.OSVersion.Platform == PlatformID.Unix) {
+				var owner = new Mono.Unix.UnixFileInfo("/proc/" + processId).OwnerUser;
+				return new ProcessUserInfo(owner.UserName, Environment.UserDomainName, owner.UserId.ToString());
+			}
 			// processId is an int, so only digits reach the query text.
 			ManagementObjectSearcher query = new ManagementObjectSearcher("Select * from Win32_Process Where ProcessID = '" + processId + "'");
 			// Exactly one match is required. Get runs the query again for the loop below.

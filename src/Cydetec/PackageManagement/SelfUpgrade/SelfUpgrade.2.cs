@@ -191,7 +191,11 @@ namespace Cydetec.PackageManagement.SelfUpgrade
             {
                 writer.Write(script);
             }
-            Process.Start(new ProcessStartInfo { FileName = scriptPath, UseShellExecute = true, WindowStyle = ProcessWindowStyle.Hidden });
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                // A .bat can't run here; TpmClient is started straight away (Mono runs the .exe).
+                Process.Start(new ProcessStartInfo(TpmClientBinPath + "TpmClient.exe", "upgrade " + UpgradePackageName) { WorkingDirectory = TpmClientBinPath, UseShellExecute = false });
+            else
+                Process.Start(new ProcessStartInfo { FileName = scriptPath, UseShellExecute = true, WindowStyle = ProcessWindowStyle.Hidden });
         }
 
         /// <summary>
