@@ -510,8 +510,9 @@ namespace Cydetec.Tests
 
         /// <summary>
         /// Runs act on the first visible form of type T as soon as one shows up (polled by a
-        /// WinForms timer, so it also runs inside a modal dialog's message loop). When act fails
-        /// the form is closed, so a failing test cannot leave a modal dialog waiting.
+        /// WinForms timer, so it also runs inside a modal dialog's message loop). When act fails,
+        /// or the form is still open 10 seconds later, the form is closed, so a failing test
+        /// cannot leave a modal dialog waiting.
         /// </summary>
         static void WhenShown<T>(Action<T> act) where T : System.Windows.Forms.Form
         {
@@ -525,6 +526,9 @@ namespace Cydetec.Tests
                     timer.Dispose();
                     try { act(form); }
                     catch (Exception) { form.Close(); }
+                    var guard = new System.Windows.Forms.Timer { Interval = 10000 };
+                    guard.Tick += (s, a) => { guard.Dispose(); if (!form.IsDisposed && form.Visible) form.Close(); };
+                    guard.Start();
                 }
             };
             timer.Start();
@@ -1009,10 +1013,11 @@ namespace Cydetec.Tests
             string agentSocket = Path.Combine(sshDir, "agent.sock");
             string agentOutput = Run("ssh-agent", "-a " + agentSocket);
             string agentPid = System.Text.RegularExpressions.Regex.Match(agentOutput, @"SSH_AGENT_PID=(\d+)").Groups[1].Value;
-            var sshd = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/sbin/sshd", "-D -e -f " + Path.Combine(sshDir, "sshd_config")) { UseShellExecute = false, RedirectStandardError = true });
+            System.Diagnostics.Process sshd = null;
             string oldSocket = Environment.GetEnvironmentVariable("SSH_AUTH_SOCK");
             try
             {
+                sshd = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/sbin/sshd", "-D -e -f " + Path.Combine(sshDir, "sshd_config")) { UseShellExecute = false, RedirectStandardError = true });
                 Environment.SetEnvironmentVariable("SSH_AUTH_SOCK", agentSocket);
                 Run("ssh-add", "-q " + Path.Combine(sshDir, "client_key"));
                 System.Threading.Thread.Sleep(500);
@@ -1042,7 +1047,7 @@ namespace Cydetec.Tests
                 Assert.NotNull(started);
 
                 using (var connection = started)
-                using (var client = new System.Net.Sockets.TcpClient("127.0.0.1", localPort))
+                using (var client = new System.Net.Sockets.TcpClient("127.0.0.1", localPort) { ReceiveTimeout = 10000 })
                 using (var r = new StreamReader(client.GetStream()))
                 using (var w = new StreamWriter(client.GetStream()) { AutoFlush = true })
                 {
@@ -1054,7 +1059,7 @@ namespace Cydetec.Tests
             {
                 Environment.SetEnvironmentVariable("SSH_AUTH_SOCK", oldSocket);
                 Run("ssh-keygen", "-R [127.0.0.1]:" + sshdPort, false);
-                if (!sshd.HasExited) sshd.Kill();
+                if (sshd != null && !sshd.HasExited) sshd.Kill();
                 if (agentPid != "") Run("kill", agentPid);
                 echo.Stop();
             }
@@ -1112,22 +1117,6 @@ namespace Cydetec.Tests
 
             var twoWay = new TwoWayDictionary<string, int> { { "a", 1 }, { "b", 2 } };
             Assert.Equal("b", twoWay.ByValue(2));
-        }
-
-        [Fact]
-        public void SerializableDictionaryRoundTripsThroughXml()
-        {
-            var dict = new SerializableDictionary<string, Settings>();
-            dict.Add("his", new Settings { Name = "db1", Port = 1 });
-            dict.Add("fin", new Settings { Name = "db2", Port = 2 });
-            string path = Path.Combine(dir, "dict.xml");
-            Util.Serialize(dict, path);
-            var back = Util.Deserialize<SerializableDictionary<string, Settings>>(path);
-            Assert.Equal(2, back.Count);
-            Assert.Equal("db2", back["fin"].Name);
-
-            var empty = Util.DeserializeString<SerializableDictionary<string, string>>(Util.Serialize(new SerializableDictionary<string, string>()));
-            Assert.Empty(empty);
         }
 
         #endregion

@@ -330,7 +330,7 @@ namespace Cydetec.Tests
             Assert.Equal(new DateTime(2026, 10, 1), m.Datum);
             Assert.Equal(3, m.CydetecSystemId);
 
-            string sql = Commander.Take().Single(r => r[0] == "ExecuteQuery")[2];
+            string sql = Commander.Take().Single(r => r[0] == "ExecuteQuery" && r[2].Contains("FROM Melding"))[2];
             Assert.StartsWith("SELECT  Melding.id Id, Melding.Uid Uid, Melding.Mutatiedatum MutatieDatum, Melding.MutatieUser MutatieUser , Omschrijving, Datum, IsVervallen, CydetecSystemId FROM Melding WHERE (", sql);
             Assert.Contains("HisTest..Melding.Omschrijving like '%griep%'", sql);
             Assert.EndsWith(" Order By Datum", sql);
@@ -340,7 +340,9 @@ namespace Cydetec.Tests
         public void StoreAndDeleteCallTheItemProcedures()
         {
             Commander.Take();
-            Commander.Answer = (c, sql) => Status(0, 12);
+            int status = 0;
+            // The change counters are read by the refresh of the Melding sets after each store and delete.
+            Commander.Answer = (c, sql) => sql.StartsWith("GetLastUpdateIds") ? Database(c, sql) : Status(status, status == 0 ? 12 : 0);
             Melding m = new Melding();
             m.Omschrijving = "Let op: A&B";
             m.Datum = new DateTime(2026, 3, 4);
@@ -349,6 +351,7 @@ namespace Cydetec.Tests
             m.Omschrijving = "Vervallen";
             m.Store();
             m.Delete();
+            Assert.True(SpinWait.SpinUntil(() => { lock (Commander.Requests) { return Commander.Requests.Count(r => r[2].StartsWith("GetLastUpdateIds")) >= 3; } }, 10000));
 
             List<string> calls = Commander.Take().Where(r => r[0] == "ExecuteQuery" && r[2].Contains("Item ")).Select(r => r[2]).ToList();
             Assert.Equal(3, calls.Count);
@@ -356,10 +359,24 @@ namespace Cydetec.Tests
             Assert.Equal("EditMeldingItem 'sessie1', 12,'Vervallen','03/04/2026 00:00:00',0,-1", calls[1]);
             Assert.Equal("DelMeldingItem 'sessie1', 12", calls[2]);
 
-            Commander.Answer = (c, sql) => Status(-3, 0);
+            status = -3;
             Melding bad = new Melding();
             Assert.Throws<GeneralObjectsException>(() => bad.Store());
             Assert.Equal(0, bad.Id);
+        }
+
+        [Fact]
+        public void EpisodeListShowsUnsetDatesEmpty()
+        {
+            modHisObjectManager.HisObjectsMgr.ClearAll();
+            Commander.Answer = (c, sql) => sql.Contains("FROM Episode")
+                ? new List<object[]> {
+                    new object[] { 2, 102, new DateTime(2026, 1, 2), 1, "Hoest", new DateTime(2026, 3, 4), new DateTime(1900, 1, 1), false, false, "R05", 5, "" },
+                    new object[] { 1, 101, new DateTime(2026, 1, 2), 1, "Moe", new DateTime(1900, 1, 1), new DateTime(2025, 6, 7), true, false, "A04", 5, "" } }
+                : Database(c, sql);
+            Patient p = new Patient();
+            p.Id = 5;
+            Assert.Equal("R05\tHoest (4-3-26)\r\nA04\tMoe ( / 7-6-25)\r\n", p.EpisodenAsString());
         }
 
         [Fact]

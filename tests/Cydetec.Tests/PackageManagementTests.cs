@@ -1,18 +1,30 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Security.Principal;
+using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using Cydetec.Framework;
 using Cydetec.Framework.Http;
 using Cydetec.PackageManagement;
 using Cydetec.PackageManagement.Deploy;
+using Cydetec.PackageManagement.ApplicationLauncher;
 using Cydetec.PackageManagement.Distribution;
+using Cydetec.PackageManagement.Installer;
+using Cydetec.PackageManagement.Installer.Distribution;
+using Cydetec.PackageManagement.Installer.WinInstaller;
 using Cydetec.PackageManagement.SelfUpgrade;
 using Cydetec.PackageManagement.VersionCheck;
 using Xunit;
+using Launcher = Cydetec.PackageManagement.ApplicationLauncher.ApplicationLauncher;
+using InstallerWindow = Cydetec.PackageManagement.Installer.WinInstaller.WinInstaller;
 
 namespace Cydetec.Tests
 {
@@ -456,6 +468,430 @@ namespace Cydetec.Tests
             }
             Assert.Null(app.Exception);
             Assert.Equal("Demo", app.Marked.PackageName);
+        }
+
+        [Fact]
+        public void SelfUpgradeStartsTpmClientWhichUpgradesThePackage()
+        {
+            int plPort = FreePort(), dsPort = FreePort();
+            CreatePackages(Loopback(dsPort), true);
+            CopyDirectory(P("build1"), P("target"));
+            // TpmClient.exe (built with the tests) runs from the TpmClient bin folder with its TpmClient.xml.
+            string bin = P("tpmclient", "bin") + "/";
+            CopyDirectory(Path.GetDirectoryName(LibraryPath), P("tpmclient", "bin"));
+            var installed = new SerializableDictionary<PackageVersion, InstallationInfo>
+            {
+                { new PackageVersion("TpmClient", 1) { Usability = Usability.Stable }, InstalledAt(P("tpmclient")) },
+                { Demo(1), InstalledAt(P("target")) }
+            };
+            Util.Serialize(ClientParms(plPort, dsPort, installed), bin + "TpmClient.xml");
+            var app = new UpgradableApp();
+            using (StartServer(plPort, dsPort))
+            {
+                SelfUpgrade.Init(app, new ISelfUpgradableStartupParameters { PackageName = "Demo", TpmClientBinPath = bin, Period = 3600000 });
+                SelfUpgrade.CheckForUpgrades();
+                Assert.True(app.Done.WaitOne(30000));
+                SelfUpgrade.Upgrade();
+                Wait(() => File.ReadAllText(P("target", "bin", "a.txt")) == "a version 2");
+            }
+            Assert.True(File.Exists(P("target", "doc", "new.txt")));
+        }
+
+        #endregion
+
+        #region launcher window
+
+        static void Wait(Func<bool> done)
+        {
+            var until = DateTime.Now.AddSeconds(30);
+            // A message box would hold the test: it is closed by code.
+            using (new System.Threading.Timer(_ => CloseMessageBoxes(), null, 500, 500))
+                while (!done())
+                {
+                    if (DateTime.Now > until) throw new TimeoutException();
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+        }
+
+        static void CloseMessageBoxes()
+        {
+            try
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    box.BeginInvoke(new Action(box.Close));
+            }
+            catch (InvalidOperationException) { }
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        static void Click(object form, string button)
+        {
+            Field<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>Installed: TpmClient-1 (up to date on the server) and Demo-1 in target/.</summary>
+        void PrepareLauncher(int plPort, int dsPort)
+        {
+            var list = Util.Deserialize<PackageList>(P("server", "PackageList.xml"));
+            list.PackageVersions[new PackageVersion("TpmClient", 1) { Usability = Usability.Stable }] = new AvailabilityDownloadable { DeploySetServers = new SerializableDictionary<ClientStartupParameters, Upgradability>() };
+            Util.Serialize(list, P("server", "PackageList.xml"));
+            CopyDirectory(P("build1"), P("target"));
+            var installed = new SerializableDictionary<PackageVersion, InstallationInfo>
+            {
+                { new PackageVersion("TpmClient", 1) { Usability = Usability.Stable }, InstalledAt(P("tpmclient")) },
+                { Demo(1), InstalledAt(P("target")) }
+            };
+            Util.Serialize(ClientParms(plPort, dsPort, installed), P("client", "TpmClient.xml"));
+            File.WriteAllText(P("start.sh"), "echo started > '" + P("started.txt") + "'\n");
+        }
+
+        /// <summary>The launcher window for Demo, shown; its worker starts on Shown.</summary>
+        Launcher ShowLauncher(bool autostart, int? smtpPort = null)
+        {
+            var parms = new Launcher.StartupParameters
+            {
+                ClientParmsFilePath = P("client", "TpmClient.xml"),
+                SendMailOnFailure = smtpPort != null,
+                SmtpServer = "127.0.0.1",
+                SmtpPort = smtpPort,
+                MailFrom = "tpmapplauncher@localhost",
+                MailTo = new List<string> { "beheer@localhost" }
+            };
+            var launcher = new Launcher(parms, new LaunchInfo { ApplicationName = "Demo", LaunchFileName = "/bin/sh", LaunchArguments = P("start.sh") });
+            Field<CheckBox>(launcher, "cbAutostart").Checked = autostart;
+            launcher.Show();
+            return launcher;
+        }
+
+        void WaitUntilStarted()
+        {
+            Wait(() => File.Exists(P("started.txt")));
+        }
+
+        [Fact]
+        public void LauncherUpgradesThePackageAndStartsTheProgram()
+        {
+            int plPort = FreePort(), dsPort = FreePort();
+            CreatePackages(Loopback(dsPort), true);
+            PrepareLauncher(plPort, dsPort);
+            using (StartServer(plPort, dsPort))
+            using (var launcher = ShowLauncher(true))
+            {
+                Wait(() => !launcher.Visible);
+                WaitUntilStarted();
+            }
+            Assert.Equal("a version 2", File.ReadAllText(P("target", "bin", "a.txt")));
+            Assert.Equal(2, Util.Deserialize<SerializableDictionary<PackageVersion, InstallationInfo>>(P("client", "InstalledPackages.xml")).Keys.Single(pv => pv.PackageInfo.Name == "Demo").Version);
+        }
+
+        [Fact]
+        public void LauncherShowsDetailsAndLaunchesByButtonWithoutAutostart()
+        {
+            int plPort = FreePort(), dsPort = FreePort();
+            CreatePackages(Loopback(dsPort), false);
+            PrepareLauncher(plPort, dsPort);
+            using (StartServer(plPort, dsPort))
+            using (var launcher = ShowLauncher(false))
+            {
+                var btnLaunch = Field<Control>(launcher, "btnLaunch");
+                Wait(() => btnLaunch.Visible);
+                Assert.Contains("Demo is already up-to-date", Field<Control>(launcher, "tbLog").Text);
+                int height = launcher.Height;
+                Click(launcher, "btnShowDetails");
+                Assert.True(Field<Control>(launcher, "tbLog").Visible);
+                Assert.True(launcher.Height > height);
+                Click(launcher, "btnShowDetails");
+                Assert.Equal(height, launcher.Height);
+                Assert.False(File.Exists(P("started.txt")));
+                Click(launcher, "btnLaunch");
+                WaitUntilStarted();
+                Assert.False(launcher.Visible);
+            }
+        }
+
+        [Fact]
+        public void LauncherAbortButtonStopsAStalledDownload()
+        {
+            int plPort = FreePort();
+            // The deploy-set server accepts the connection and never answers.
+            var stalled = new TcpListener(IPAddress.Loopback, 0);
+            stalled.Start();
+            int dsPort = ((IPEndPoint)stalled.LocalEndpoint).Port;
+            CreatePackages(Loopback(dsPort), true);
+            PrepareLauncher(plPort, dsPort);
+            try
+            {
+                using (new PackageListServer(new PackageListServer.StartupParameters { HttpParms = new HttpServer.StartupParameters { Port = plPort }, PackageListFilePath = P("server", "PackageList.xml") }))
+                using (var launcher = ShowLauncher(false))
+                {
+                    WaitUntilListening(plPort);
+                    var btnAbort = Field<Control>(launcher, "btnAbort");
+                    Wait(() => btnAbort.Visible);
+                    Click(launcher, "btnAbort");
+                    var btnLaunch = Field<Control>(launcher, "btnLaunch");
+                    Wait(() => btnLaunch.Visible);
+                    Assert.Contains("Upgrade onderbroken", Field<Control>(launcher, "tbLog").Text);
+                    Assert.False(btnAbort.Visible);
+                    Click(launcher, "btnClose");
+                    Assert.False(launcher.Visible);
+                }
+            }
+            finally
+            {
+                stalled.Stop();
+            }
+            Assert.Equal("a version 1", File.ReadAllText(P("target", "bin", "a.txt")));
+        }
+
+        [Fact]
+        public void LauncherAsksYesOrNoForADeprecatedVersion()
+        {
+            int plPort = FreePort(), dsPort = FreePort();
+            CreatePackages(Loopback(dsPort), false);
+            var list = Util.Deserialize<PackageList>(P("server", "PackageList.xml"));
+            list.PackageVersions.Keys.Single().Usability = Usability.Deprecated;
+            Util.Serialize(list, P("server", "PackageList.xml"));
+            PrepareLauncher(plPort, dsPort);
+            using (StartServer(plPort, dsPort))
+            {
+                foreach (bool yes in new[] { false, true })
+                {
+                    using (var launcher = ShowLauncher(true))
+                    {
+                        var btnYes = Field<Control>(launcher, "btnYes");
+                        Wait(() => btnYes.Visible);
+                        Assert.True(Field<Control>(launcher, "btnNo").Visible);
+                        Assert.Contains("VEROUDERD", Field<Control>(launcher, "tbLog").Text);
+                        Click(launcher, yes ? "btnYes" : "btnNo");
+                        Assert.False(launcher.Visible);
+                    }
+                    if (yes) WaitUntilStarted();
+                    else Assert.False(File.Exists(P("started.txt")));
+                }
+            }
+        }
+
+        /// <summary>A loopback SMTP listener that takes one mail and keeps its DATA lines.</summary>
+        static int SmtpSink(StringBuilder mail, ManualResetEvent received)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() =>
+            {
+                using (var client = listener.AcceptTcpClient())
+                using (var stream = client.GetStream())
+                {
+                    var reader = new StreamReader(stream);
+                    var writer = new StreamWriter(stream) { AutoFlush = true, NewLine = "\r\n" };
+                    writer.WriteLine("220 localhost");
+                    string line;
+                    bool data = false;
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        if (data)
+                        {
+                            if (line == ".") { data = false; received.Set(); writer.WriteLine("250 OK"); }
+                            else mail.AppendLine(line);
+                        }
+                        else if (line.StartsWith("DATA")) { data = true; writer.WriteLine("354 go ahead"); }
+                        else if (line.StartsWith("QUIT")) { writer.WriteLine("221 bye"); break; }
+                        else writer.WriteLine("250 OK");
+                    }
+                }
+                listener.Stop();
+            }) { IsBackground = true }.Start();
+            return ((IPEndPoint)listener.LocalEndpoint).Port;
+        }
+
+        [Fact]
+        public void LauncherMailsTheFailureWhenThePackageServerIsDown()
+        {
+            CreatePackages(Loopback(9), false);
+            PrepareLauncher(FreePort(), 9);
+            var mail = new StringBuilder();
+            var received = new ManualResetEvent(false);
+            int smtpPort = SmtpSink(mail, received);
+            using (var launcher = ShowLauncher(false, smtpPort))
+            {
+                var btnLaunch = Field<Control>(launcher, "btnLaunch");
+                Wait(() => btnLaunch.Visible);
+                Assert.True(received.WaitOne(10000));
+                Assert.Contains("Er is een fout opgetreden tijdens het upgraden", Field<Control>(launcher, "lblLog").Text);
+                Click(launcher, "btnClose");
+            }
+            string text = mail.ToString();
+            Assert.Contains("Subject: Cydetec.PackageManagement.ApplicationLauncher exception", text);
+            Assert.Contains("Package Version: TpmClient", text);
+            Assert.Contains("Exception Type: Cydetec.PackageManagement.PackageListDownloadException", text);
+        }
+
+        [Fact]
+        public void CloseProcessesDialogListsTheRunningInstancesAndAnswersYesOrNo()
+        {
+            // A running instance under a name of its own.
+            string name = "pm" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            File.Copy("/bin/sleep", P(name));
+            using (var process = Process.Start(new ProcessStartInfo(P(name), "30") { UseShellExecute = false }))
+            {
+                try
+                {
+                    bool admin = new WindowsPrincipal(WindowsIdentity.GetCurrent()).IsInRole(WindowsBuiltInRole.Administrator);
+                    foreach (var answer in new[] { DialogResult.Yes, DialogResult.No })
+                        using (var form = new CloseProcessesForm(new LaunchInfo { ApplicationName = "Demo", LaunchFileName = P(name) }, false, UserLanguage.English))
+                        {
+                            form.Show();
+                            // An administrator sees the owners and may kill every instance.
+                            Assert.Equal(admin, form.KillProcesses);
+                            if (admin) Assert.Contains("List of users:\r\n" + Environment.UserDomainName + "\\" + Environment.UserName, Field<Control>(form, "lblText").Text);
+                            Click(form, answer == DialogResult.Yes ? "btnYes" : "btnNo");
+                            Assert.Equal(answer, form.DialogResult);
+                            Assert.False(form.Visible);
+                        }
+                }
+                finally
+                {
+                    process.Kill();
+                }
+            }
+        }
+
+        #endregion
+
+        #region installer window
+
+        static string SamplesPath([CallerFilePath] string testFile = "")
+        {
+            return Path.Combine(Path.GetDirectoryName(testFile), "..", "..", "samples");
+        }
+
+        InstallerWindow ShowInstaller()
+        {
+            // Each window joins the static log event and never leaves it; a new process would start without the earlier ones.
+            typeof(ApplicationInstaller).GetField("LogAppended", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            var window = new InstallerWindow(Path.Combine(SamplesPath(), "installer", "StartupParametersList.xml"));
+            window.Show();
+            var btnOK = Field<Button>(window, "btnOK");
+            Wait(() => btnOK.Enabled && btnOK.Text == "Uitvoeren");
+            return window;
+        }
+
+        static ApplicationInfoControl Row(InstallerWindow window)
+        {
+            return Field<Control>(window, "applicationInfosControl1").Controls.OfType<ApplicationInfoControl>().Single();
+        }
+
+        static void Execute(InstallerWindow window)
+        {
+            Field<CheckBox>(window, "cbAutoClose").Checked = false;
+            var btnOK = Field<Button>(window, "btnOK");
+            btnOK.PerformClick();
+            Wait(() => btnOK.Text == "Uitvoeren geslaagd" || Field<Control>(window, "tbLog").Text.Contains("MISLUKT"));
+            Assert.True(btnOK.Text == "Uitvoeren geslaagd", Field<Control>(window, "tbLog").Text);
+        }
+
+        [Fact]
+        public void InstallerInstallsRepairsAndRemovesUnderTheConfiguredRoot()
+        {
+            string oldRoot = Environment.GetEnvironmentVariable("CYDETEC_ROOT"), oldDesktop = Environment.GetEnvironmentVariable("XDG_DESKTOP_DIR");
+            // The root holds what a Windows system drive does: Program Files, the public desktop, the start menu.
+            Directory.CreateDirectory(P("root", "Program Files"));
+            Directory.CreateDirectory(P("root", "ProgramData", "Microsoft", "Windows", "Start Menu", "Programs"));
+            Directory.CreateDirectory(P("root", "Users", "Public", "Desktop"));
+            Environment.SetEnvironmentVariable("CYDETEC_ROOT", P("root"));
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", P("root", "Users", "Public", "Desktop"));
+            try
+            {
+                string cydetec = P("root", "Program Files", "Cydetec");
+                using (var window = ShowInstaller())
+                {
+                    var row = Row(window);
+                    Assert.Equal("CydetecFin", Field<Control>(row, "lblApplicationName").Text);
+                    Assert.Equal("Niet geïnstalleerd", Field<Control>(row, "lblStatus").Text);
+                    Field<RadioButton>(row, "rbInstall").Checked = true;
+                    Execute(window);
+                }
+                Assert.True(File.Exists(Path.Combine(cydetec, "TpmClient", "bin", "TpmClient.xml")));
+                Assert.True(File.Exists(Path.Combine(cydetec, "TpmClient", "bin", "TpmAppLauncher.xml")));
+                Assert.True(File.Exists(Path.Combine(cydetec, "Common", "Common.config.xml")));
+                Assert.Contains(Util.Deserialize<SerializableDictionary<PackageVersion, InstallationInfo>>(Path.Combine(cydetec, "TpmClient", "InstalledPackages.xml")).Keys, pv => pv.PackageInfo.Name == "CydetecFin");
+                Assert.NotEmpty(Directory.GetFiles(P("root", "Users", "Public", "Desktop"), "*.lnk"));
+                string[] appFiles = Directory.GetFiles(Path.Combine(cydetec, "CydetecFin"), "*", SearchOption.AllDirectories);
+                Assert.NotEmpty(appFiles);
+
+                File.Delete(appFiles[0]);
+                using (var window = ShowInstaller())
+                {
+                    Assert.Equal("Reparatie nodig", Field<Control>(Row(window), "lblStatus").Text);
+                    Execute(window);
+                }
+                Assert.True(File.Exists(appFiles[0]));
+
+                using (var window = ShowInstaller())
+                {
+                    var row = Row(window);
+                    Assert.Equal("OK", Field<Control>(row, "lblStatus").Text);
+                    Field<RadioButton>(row, "rbRemove").Checked = true;
+                    Execute(window);
+                }
+                Assert.False(Directory.Exists(Path.Combine(cydetec, "CydetecFin")));
+                Assert.DoesNotContain(Util.Deserialize<SerializableDictionary<PackageVersion, InstallationInfo>>(Path.Combine(cydetec, "TpmClient", "InstalledPackages.xml")).Keys, pv => pv.PackageInfo.Name == "CydetecFin");
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CYDETEC_ROOT", oldRoot);
+                Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", oldDesktop);
+            }
+        }
+
+        [Fact]
+        public void SettingsServerIsFoundAtTheRememberedHostAndHandsOutTheList()
+        {
+            int port = FreePort();
+            string list = Path.Combine(SamplesPath(), "installer", "StartupParametersList.xml");
+            string key = @"HKEY_CURRENT_USER\" + StartupParametersListClient.RegistryKey;
+            object old = Microsoft.Win32.Registry.GetValue(key, "ServerHostname", null);
+            Microsoft.Win32.Registry.SetValue(key, "ServerHostname", "127.0.0.1");
+            try
+            {
+                using (new StartupParametersListServer(new StartupParametersListServer.StartupParameters { HttpParms = new HttpServer.StartupParameters { Port = port }, StartupParametersListFilePath = list }))
+                {
+                    WaitUntilListening(port);
+                    var client = new StartupParametersListClient();
+                    client.SearchServer(port);
+                    Assert.Equal("127.0.0.1", client.Server.Hostname);
+                    StartupParametersList received = client.GetStartupParametersList();
+                    Assert.Equal("Demopraktijk", received.Common.PraktijkNaam);
+                    Assert.Equal(Util.Deserialize<StartupParametersList>(list).CydetecFin.Single().Praktijknummer, received.CydetecFin.Single().Praktijknummer);
+                }
+            }
+            finally
+            {
+                if (old != null) Microsoft.Win32.Registry.SetValue(key, "ServerHostname", old);
+                else using (var subKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(StartupParametersListClient.RegistryKey)) subKey.DeleteValue("ServerHostname");
+            }
+        }
+
+        [Fact]
+        public void AskHostnameFormClosesWithOkOrCancelAndHandsBackHostAndPort()
+        {
+            foreach (var button in new[] { "btnOK", "btnCancel" })
+                using (var form = new AskHostnameForm())
+                {
+                    form.Shown += delegate
+                    {
+                        Field<TextBox>(form, "tbHostname").Text = " 127.0.0.1 ";
+                        Field<NumericUpDown>(form, "nudPort").Value = 9099;
+                        Click(form, button);
+                    };
+                    Assert.Equal(button == "btnOK" ? DialogResult.OK : DialogResult.Cancel, form.ShowDialog());
+                    Assert.Equal("127.0.0.1", form.Hostname);
+                    Assert.Equal(9099, form.Port);
+                }
         }
 
         #endregion

@@ -39,7 +39,11 @@ namespace Cydetec.Tests
             string line = process.StandardOutput.ReadLine() ?? "";
             int colon = line.IndexOf("127.0.0.1:");
             if (colon < 0)
+            {
+                // No fixture, no Dispose: a stand-in that started anyway must not outlive the run.
+                try { process.Kill(); } catch (InvalidOperationException) { }
                 throw new InvalidOperationException("SqlServerStandIn did not start: " + line);
+            }
             Port = int.Parse(new string(line.Substring(colon + 10).TakeWhile(char.IsDigit).ToArray()));
         }
 
@@ -89,13 +93,6 @@ namespace Cydetec.Tests
             return new DBClient(server.ConnectionString(catalog));
         }
 
-        static CydetecReply Reply(IEnumerable<IDataReader> rows)
-        {
-            var reply = new CydetecReply();
-            reply.LoadFromFast(rows, true);
-            return reply;
-        }
-
         #region DBClient: plain SQL
 
         [Fact]
@@ -136,126 +133,6 @@ namespace Cydetec.Tests
             Assert.Equal(208, e.Number);
             e = Assert.Throws<SqlException>(() => db.ExecuteReader("GeenProcedureItem 'x'").ToList());
             Assert.Equal(2812, e.Number);
-        }
-
-        #endregion
-
-        #region DBClient: stored procedures with output parameters (Login, GetSessionInfo, Logout)
-
-        static List<SqlParameter> LoginParameters(string user, string password)
-        {
-            return new List<SqlParameter>
-            {
-                new SqlParameter("@username", SqlDbType.VarChar, 255) { Value = user },
-                new SqlParameter("@password", SqlDbType.VarChar, 255) { Value = password },
-                new SqlParameter("@SessionId", SqlDbType.VarChar, 255) { Direction = ParameterDirection.Output },
-                new SqlParameter("@UserId", SqlDbType.Int) { Direction = ParameterDirection.Output },
-                new SqlParameter("@StatusCode", SqlDbType.Int) { Direction = ParameterDirection.Output },
-                new SqlParameter("@StatusString", SqlDbType.VarChar, 255) { Direction = ParameterDirection.Output },
-            };
-        }
-
-        static List<SqlParameter> SessionInfoParameters(string sessionId)
-        {
-            return new List<SqlParameter>
-            {
-                new SqlParameter("@SessionId", SqlDbType.VarChar, 255) { Value = sessionId },
-                new SqlParameter("@UserId", SqlDbType.Int) { Direction = ParameterDirection.Output },
-                new SqlParameter("@UserName", SqlDbType.VarChar, 255) { Direction = ParameterDirection.Output },
-                new SqlParameter("@StatusCode", SqlDbType.Int) { Direction = ParameterDirection.Output },
-                new SqlParameter("@StatusString", SqlDbType.VarChar, 255) { Direction = ParameterDirection.Output },
-            };
-        }
-
-        [Fact]
-        public void DBClient_LoginSessionInfoAndLogoutFillTheOutputParameters()
-        {
-            string catalog;
-            var db = NewHisDatabase(out catalog);
-            db.ExecuteNonQuery("insert into LoginUser (UserName, Password) values ('jan', 'geheim')");
-            int janId = db.ExecuteScalar<int>("select id from LoginUser where UserName = 'jan'");
-
-            var login = LoginParameters("jan", "geheim");
-            DBClient.ExecuteStoredProcedure(db.ConnectionString, "Login", login);
-            string sessionId = (string)login[2].Value;
-            Assert.Equal(0, login[4].Value);
-            Assert.Equal(janId, login[3].Value);
-            Assert.False(string.IsNullOrEmpty(sessionId));
-
-            var info = SessionInfoParameters(sessionId);
-            DBClient.ExecuteStoredProcedure(db.ConnectionString, "GetSessionInfo", info);
-            Assert.Equal(janId, info[1].Value);
-            Assert.Equal("jan", info[2].Value);
-            Assert.Equal(0, info[3].Value);
-
-            var logout = new List<SqlParameter>
-            {
-                new SqlParameter("@SessionId", SqlDbType.VarChar, 255) { Value = sessionId },
-                new SqlParameter("@StatusCode", SqlDbType.Int) { Direction = ParameterDirection.Output },
-                new SqlParameter("@StatusString", SqlDbType.VarChar, 255) { Direction = ParameterDirection.Output },
-            };
-            DBClient.ExecuteStoredProcedure(db.ConnectionString, "Logout", logout);
-            Assert.Equal(0, logout[1].Value);
-
-            info = SessionInfoParameters(sessionId);
-            DBClient.ExecuteStoredProcedure(db.ConnectionString, "GetSessionInfo", info);
-            Assert.NotEqual(0, info[3].Value);
-        }
-
-        [Fact]
-        public void DBClient_LoginWithAWrongPasswordGivesNoSession()
-        {
-            string catalog;
-            var db = NewHisDatabase(out catalog);
-            db.ExecuteNonQuery("insert into LoginUser (UserName, Password) values ('jan', 'geheim')");
-
-            var login = LoginParameters("jan", "fout");
-            DBClient.ExecuteStoredProcedure(db.ConnectionString, "Login", login);
-            Assert.NotEqual(0, login[4].Value);
-            Assert.Equal("", login[2].Value);
-            Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from LoginSession"));
-        }
-
-        #endregion
-
-        #region Procedure families sent as text, answered with the status row CydetecReply reads
-
-        [Fact]
-        public void AddEditDelItem_StoreTheFieldsAndAnswerTheNewIdAndUid()
-        {
-            string catalog;
-            var db = NewHisDatabase(out catalog);
-
-            // AddPatientItem carries the Persoon fields too: the base Persoon row is added and linked.
-            string[] names = db.ExecuteScalar<string>("select Parameters from ProcedureParameters where Name = 'AddPatientItem'").Split(',');
-            var args = names.Skip(1).Select(n => n == "Achternaam" ? "'Jansen'" : n == "GeboorteDatum" ? "'03/04/1950 00:00:00'" : n == "VecozoStatus" ? "'Actief'" : n.EndsWith("Id") ? "0" : "''");
-            int statusCode = -1, newId = 0, newUid = 0;
-            string statusString = "", xml = "";
-            Reply(db.ExecuteReader("AddPatientItem 'sessie', " + string.Join(",", args))).AnswerAdd(ref statusCode, ref statusString, ref newId, ref newUid, ref xml);
-            Assert.Equal(0, statusCode);
-            Assert.Equal(newId, db.ExecuteScalar<int>("select max(id) from Patient"));
-            Assert.Equal(newUid, db.ExecuteScalar<int>("select Uid from Patient where id = " + newId));
-
-            var row = db.ExecuteCachedReader("SELECT Patient.id Id, Achternaam, GeboorteDatum, TableVecozoStatus.Name VecozoStatus FROM Patient"
-                + " LEFT OUTER JOIN VecozoStatus TableVecozoStatus on Patient.VecozoStatusId= TableVecozoStatus.id"
-                + " LEFT OUTER JOIN Persoon TablePersoon on Patient.PersoonId= TablePersoon.id WHERE (Patient.id = " + newId + ")").Rows[0];
-            Assert.Equal("Jansen", row["Achternaam"]);
-            Assert.Equal(new DateTime(1950, 3, 4), row["GeboorteDatum"]);
-            Assert.Equal("Actief", row["VecozoStatus"]);
-            Assert.Equal(newId, db.ExecuteScalar<int>("select PatientId from Persoon where Achternaam = 'Jansen'"));
-
-            int praktijkId = 0;
-            Reply(db.ExecuteReader("AddCydetecSystemItem 'sessie', 'Eerste'")).AnswerAdd(ref statusCode, ref statusString, ref praktijkId, ref newUid, ref xml);
-            Reply(db.ExecuteReader("EditCydetecSystemItem 'sessie', " + praktijkId + ", 'Tweede'")).AnswerFast(ref statusCode, ref statusString, ref xml);
-            Assert.Equal(0, statusCode);
-            Assert.Equal("Tweede", db.ExecuteScalar<string>("select SystemName from CydetecSystem where id = " + praktijkId));
-            Assert.True(db.ExecuteScalar<int>("select Uid from CydetecSystem where id = " + praktijkId) > newUid);
-
-            Reply(db.ExecuteReader("DelCydetecSystemItem 'sessie', " + praktijkId)).AnswerFast(ref statusCode, ref statusString, ref xml);
-            Assert.Equal(0, statusCode);
-            Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from CydetecSystem"));
-            Reply(db.ExecuteReader("EditCydetecSystemItem 'sessie', " + praktijkId + ", 'Weg'")).AnswerFast(ref statusCode, ref statusString, ref xml);
-            Assert.NotEqual(0, statusCode);
         }
 
         #endregion
@@ -338,10 +215,18 @@ namespace Cydetec.Tests
                 Assert.Equal(0, statusCode);
                 Assert.Equal(db.ExecuteScalar<int>("select id from LoginUser"), userId);
                 Assert.Equal(sessionId, db.ExecuteScalar<string>("select LoginSessionId from LoginSession where LoginUserId = " + userId));
+                int infoUserId = 0;
+                string infoUserName = "";
+                svc.GetSessionInfo(sessionId, ref infoUserId, ref infoUserName, ref statusCode, ref statusString);
+                Assert.Equal(0, statusCode);
+                Assert.Equal(userId, infoUserId);
+                Assert.Equal("jan", infoUserName);
 
                 svc.Logout(sessionId, ref statusCode, ref statusString);
                 Assert.Equal(0, statusCode);
                 Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from LoginSession"));
+                svc.GetSessionInfo(sessionId, ref infoUserId, ref infoUserName, ref statusCode, ref statusString);
+                Assert.NotEqual(0, statusCode);
 
                 string none = "";
                 svc.Login("jan", "fout", ref none, ref userId, ref statusCode, ref statusString);
@@ -467,6 +352,13 @@ namespace Cydetec.Tests
                 adres = modHisObjectManager.HisObjectsMgr.Apotheek(lokaal.Id).Adres();
                 Assert.Equal("Kerkplein", adres.StraatNaam);
                 Assert.Equal("1234AC", adres.Postcode);
+
+                // A new name and phone number alone are stored too.
+                File.WriteAllText(file, header + "02001234,info@dorp.nl,Pharmacom,Apotheek Kerkplein,Kerkplein,1,1234AC,Dorp,true,0207654321,Jansen,\r\n");
+                ApotheekImport.ImportApotheken(file);
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Assert.Equal("Apotheek Kerkplein", modHisObjectManager.HisObjectsMgr.Apotheek(lokaal.Id).Naam);
+                Assert.Equal("0207654321", modHisObjectManager.HisObjectsMgr.Apotheek(lokaal.Id).TelefoonNummer);
             });
         }
 

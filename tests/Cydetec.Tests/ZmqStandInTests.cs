@@ -301,11 +301,12 @@ namespace Cydetec.Tests
             SetLastPing(DateTime.Now);
             MutationsSubscriber.StartSubscriber(true);
             WaitForPing();
-            // A minute without handled messages counts as a missed ping; the pings that arrived
-            // since make up for it, so five ticks bring no fallback.
-            SetLastPing(DateTime.Now.AddMinutes(-2));
+            // Each tick comes more than a minute after the one before; the pings that arrived
+            // meanwhile are handled before the check, so five such ticks bring no fallback.
             for (int i = 0; i < 5; i++)
             {
+                Thread.Sleep(300);
+                SetLastPing(DateTime.Now.AddMinutes(-2));
                 MutationsSubscriber.OnTick(null, EventArgs.Empty);
             }
             Assert.True(MutationsSubscriber.SubscriberIsStarted());

@@ -119,6 +119,7 @@ namespace Cydetec.Framework
         bool ShowMarquee { set; }
     }
 
+    public delegate void LogEvent(object sender, Cydetec.Tools.Logging.LogEntry logEntry);
     public enum NoteType { Unspecified, Boilerplate, Enhancement, Feature, MinorFix, MajorFix }
     public delegate void PopulateImages(object flowDocument, object builder);
     public delegate void ProgressDelegate(Progress progress);

@@ -18,7 +18,7 @@ namespace Cydetec.Framework.IO {
 		public static ProcessUserInfo GetUserInfo(int processId) {
 			// WMI exists only on Windows; elsewhere the owner of the process's /proc folder is asked.
 			if(Environment.OSVersion.Platform == PlatformID.Unix) {
-				var owner = new Mono.Unix.UnixFileInfo("/proc/" + processId).OwnerUser;
+				var owner = new global::Mono.Unix.UnixFileInfo("/proc/" + processId).OwnerUser;
 				return new ProcessUserInfo(owner.UserName, Environment.UserDomainName, owner.UserId.ToString());
 			}
 			// processId is an int, so only digits reach the query text.

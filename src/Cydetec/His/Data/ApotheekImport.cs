@@ -193,8 +193,9 @@ namespace Cydetec.His.Data
         {
             // Name and phone are only set and marked changed here; they are stored at the end, or
             // together with the new address link.
-            if (Operators.CompareString(apotheek.Naam, ai.Naam, false) != 0 ||
-                Operators.CompareString(apotheek.TelefoonNummer, ai.Telefoon, false) != 0)
+            bool naamOfTelefoonGewijzigd = Operators.CompareString(apotheek.Naam, ai.Naam, false) != 0 ||
+                Operators.CompareString(apotheek.TelefoonNummer, ai.Telefoon, false) != 0;
+            if (naamOfTelefoonGewijzigd)
             {
                 apotheek.Naam = ai.Naam;
                 apotheek.TelefoonNummer = ai.Telefoon;
@@ -240,10 +241,7 @@ namespace Cydetec.His.Data
                 }
             }
 
-            // After line 155 these values are equal, so in the shown code this branch is never
-            // taken.
-            if (Operators.CompareString(apotheek.Naam, ai.Naam, false) != 0 ||
-                Operators.CompareString(apotheek.TelefoonNummer, ai.Telefoon, false) != 0)
+            if (naamOfTelefoonGewijzigd)
             {
                 apotheek.Store();
             }

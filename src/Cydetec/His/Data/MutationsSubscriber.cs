@@ -194,18 +194,6 @@ namespace Cydetec.His.Data
         private static void CheckPing()
         {
 
-            // Abs also treats a clock that has moved backwards more than a minute as a missed
-            // ping.
-            if (System.Math.Abs(DateAndTime.Now.Subtract(LastPing).TotalSeconds) > 60)
-            {
-                CheckPingErrorCount += 1;
-                LogMessage("CheckPing");
-            }
-            else
-            {
-                CheckPingErrorCount = 0;
-            }
-
             try
             {
                 if (isThreaded && ThreadedSubscriber.MessageQueueCount() > 0)
@@ -220,6 +208,18 @@ namespace Cydetec.His.Data
                         }
                     }
 
+                }
+
+                // Abs also treats a clock that has moved backwards more than a minute as a missed
+                // ping.
+                if (System.Math.Abs(DateAndTime.Now.Subtract(LastPing).TotalSeconds) > 60)
+                {
+                    CheckPingErrorCount += 1;
+                    LogMessage("CheckPing");
+                }
+                else
+                {
+                    CheckPingErrorCount = 0;
                 }
 
                 // On exactly the second missed minute a refresh is started once; later misses do

@@ -34,9 +34,8 @@ namespace Cydetec.His.Data {
             } else {
                 for (int i = 0; i < (lEpisoden.Count); i++) {
                     string s1 = Datum.DutchDateNoCentury(lEpisoden.Item(i).BeginDatum);
-                    // A begin date of 1900-01-01 is treated as unset and shown empty; this text
-                    // only matches if DutchDateNoCentury returns that exact form.
-                    if (s1 == "01-01-1900") { s1 = ""; }
+                    // A begin date of 1900-01-01 is treated as unset and shown empty.
+                    if (s1 == "1-1-00") { s1 = ""; }
                     string s2 = Datum.DutchDateNoCentury(lEpisoden.Item(i).EindDatum);
                     // An unset end date is blanked only when the formatted text is exactly
                     // "1-1-00", so an open episode shows as "(begin)" without " / ".

@@ -133,6 +133,12 @@ namespace Cydetec.PackageManagement.SelfUpgrade
         /// </summary>
         public static void Upgrade()
         {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                // A .bat can't run here: TpmClient is started straight away (Mono runs the .exe).
+                Process.Start(new ProcessStartInfo(TpmClientBinPath + "TpmClient.exe", "upgrade " + UpgradePackageName) { WorkingDirectory = TpmClientBinPath, UseShellExecute = false });
+                return;
+            }
             DateTime now = DateTime.Now;
             string stamp = now.ToString("yyyy-MM-dd_HH.mm.ss");
             string scriptPath = Path.GetTempPath() + "selfUpgrade_" + stamp + ".bat";
@@ -191,11 +197,7 @@ namespace Cydetec.PackageManagement.SelfUpgrade
             {
                 writer.Write(script);
             }
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-                // A .bat can't run here; TpmClient is started straight away (Mono runs the .exe).
-                Process.Start(new ProcessStartInfo(TpmClientBinPath + "TpmClient.exe", "upgrade " + UpgradePackageName) { WorkingDirectory = TpmClientBinPath, UseShellExecute = false });
-            else
-                Process.Start(new ProcessStartInfo { FileName = scriptPath, UseShellExecute = true, WindowStyle = ProcessWindowStyle.Hidden });
+            Process.Start(new ProcessStartInfo { FileName = scriptPath, UseShellExecute = true, WindowStyle = ProcessWindowStyle.Hidden });
         }
 
         /// <summary>
