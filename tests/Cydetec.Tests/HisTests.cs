@@ -330,7 +330,7 @@ namespace Cydetec.Tests
             Assert.Equal(new DateTime(2026, 10, 1), m.Datum);
             Assert.Equal(3, m.CydetecSystemId);
 
-            string sql = Commander.Take().Single(r => r[0] == "ExecuteQuery" && r[2].Contains("FROM Melding"))[2];
+            string sql = Commander.Take().Single(r => r[0] == "ExecuteQuery")[2];
             Assert.StartsWith("SELECT  Melding.id Id, Melding.Uid Uid, Melding.Mutatiedatum MutatieDatum, Melding.MutatieUser MutatieUser , Omschrijving, Datum, IsVervallen, CydetecSystemId FROM Melding WHERE (", sql);
             Assert.Contains("HisTest..Melding.Omschrijving like '%griep%'", sql);
             Assert.EndsWith(" Order By Datum", sql);
@@ -340,9 +340,7 @@ namespace Cydetec.Tests
         public void StoreAndDeleteCallTheItemProcedures()
         {
             Commander.Take();
-            int status = 0;
-            // The change counters are read by the refresh of the Melding sets after each store and delete.
-            Commander.Answer = (c, sql) => sql.StartsWith("GetLastUpdateIds") ? Database(c, sql) : Status(status, status == 0 ? 12 : 0);
+            Commander.Answer = (c, sql) => Status(0, 12);
             Melding m = new Melding();
             m.Omschrijving = "Let op: A&B";
             m.Datum = new DateTime(2026, 3, 4);
@@ -351,7 +349,6 @@ namespace Cydetec.Tests
             m.Omschrijving = "Vervallen";
             m.Store();
             m.Delete();
-            Assert.True(SpinWait.SpinUntil(() => { lock (Commander.Requests) { return Commander.Requests.Count(r => r[2].StartsWith("GetLastUpdateIds")) >= 3; } }, 10000));
 
             List<string> calls = Commander.Take().Where(r => r[0] == "ExecuteQuery" && r[2].Contains("Item ")).Select(r => r[2]).ToList();
             Assert.Equal(3, calls.Count);
@@ -359,7 +356,7 @@ namespace Cydetec.Tests
             Assert.Equal("EditMeldingItem 'sessie1', 12,'Vervallen','03/04/2026 00:00:00',0,-1", calls[1]);
             Assert.Equal("DelMeldingItem 'sessie1', 12", calls[2]);
 
-            status = -3;
+            Commander.Answer = (c, sql) => Status(-3, 0);
             Melding bad = new Melding();
             Assert.Throws<GeneralObjectsException>(() => bad.Store());
             Assert.Equal(0, bad.Id);

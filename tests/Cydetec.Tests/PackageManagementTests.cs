@@ -446,37 +446,13 @@ namespace Cydetec.Tests
         }
 
         [Fact]
-        public void SelfUpgradeMarksTheApplicationUpgradable()
-        {
-            int plPort = FreePort(), dsPort = FreePort();
-            CreatePackages(Loopback(dsPort), true);
-            // The checker loads the client from the TpmClient bin folder in its own AppDomain.
-            string bin = P("tpmclient", "bin") + "/";
-            CopyDirectory(Path.GetDirectoryName(LibraryPath), P("tpmclient", "bin"));
-            var installed = new SerializableDictionary<PackageVersion, InstallationInfo>
-            {
-                { new PackageVersion("TpmClient", 1) { Usability = Usability.Stable }, InstalledAt(P("tpmclient")) },
-                { Demo(1), InstalledAt(P("target")) }
-            };
-            Util.Serialize(ClientParms(plPort, dsPort, installed), bin + "TpmClient.xml");
-            var app = new UpgradableApp();
-            using (StartServer(plPort, dsPort))
-            {
-                SelfUpgrade.Init(app, new ISelfUpgradableStartupParameters { PackageName = "Demo", TpmClientBinPath = bin, Period = 3600000 });
-                SelfUpgrade.CheckForUpgrades();
-                Assert.True(app.Done.WaitOne(30000));
-            }
-            Assert.Null(app.Exception);
-            Assert.Equal("Demo", app.Marked.PackageName);
-        }
-
-        [Fact]
-        public void SelfUpgradeStartsTpmClientWhichUpgradesThePackage()
+        public void SelfUpgradeMarksTheApplicationAndStartsTpmClientWhichUpgradesIt()
         {
             int plPort = FreePort(), dsPort = FreePort();
             CreatePackages(Loopback(dsPort), true);
             CopyDirectory(P("build1"), P("target"));
-            // TpmClient.exe (built with the tests) runs from the TpmClient bin folder with its TpmClient.xml.
+            // The checker loads the client from the TpmClient bin folder in its own AppDomain; TpmClient.exe
+            // (built with the tests) runs from there with its TpmClient.xml.
             string bin = P("tpmclient", "bin") + "/";
             CopyDirectory(Path.GetDirectoryName(LibraryPath), P("tpmclient", "bin"));
             var installed = new SerializableDictionary<PackageVersion, InstallationInfo>
@@ -491,6 +467,8 @@ namespace Cydetec.Tests
                 SelfUpgrade.Init(app, new ISelfUpgradableStartupParameters { PackageName = "Demo", TpmClientBinPath = bin, Period = 3600000 });
                 SelfUpgrade.CheckForUpgrades();
                 Assert.True(app.Done.WaitOne(30000));
+                Assert.Null(app.Exception);
+                Assert.Equal("Demo", app.Marked.PackageName);
                 SelfUpgrade.Upgrade();
                 Wait(() => File.ReadAllText(P("target", "bin", "a.txt")) == "a version 2");
             }

@@ -99,16 +99,10 @@ namespace Cydetec.Data.Client
 
         /// <summary>
         /// Tells the object manager that the cached sets of this type are out of date; called
-        /// after every store and delete. Most object types declare a static RefreshObjectMgr
-        /// instead of an override; that one is called here.
+        /// after every store and delete.
         /// </summary>
         public virtual void RefreshObjectMgr()
         {
-            System.Reflection.MethodInfo tmpRefresh = GetType().GetMethod("RefreshObjectMgr", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, Type.EmptyTypes, null);
-            if (tmpRefresh != null)
-            {
-                tmpRefresh.Invoke(null, null);
-            }
         }
 
         protected virtual bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
