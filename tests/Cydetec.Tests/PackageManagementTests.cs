@@ -484,12 +484,19 @@ namespace Cydetec.Tests
             var until = DateTime.Now.AddSeconds(30);
             // A message box would hold the test: it is closed by code.
             using (new System.Threading.Timer(_ => CloseMessageBoxes(), null, 500, 500))
-                while (!done())
+                while (!Done(done))
                 {
                     if (DateTime.Now > until) throw new TimeoutException();
                     Application.DoEvents();
                     Thread.Sleep(10);
                 }
+        }
+
+        // A file that the upgrade is replacing may be missing for a moment.
+        static bool Done(Func<bool> done)
+        {
+            try { return done(); }
+            catch (IOException) { return false; }
         }
 
         static void CloseMessageBoxes()
