@@ -1,8 +1,9 @@
 // Stands in for the stored procedures of the Cydetec databases on Microsoft SQL Server: the families
 // Add<X>Item, AddExport<X>Item, Edit<X>Item, Del<X>Item and Merge<X>, carried out on the table of
 // object X with the parameter lists of the schema's ProcedureParameters table; GetLastUpdateIds;
-// the sessions over LoginUser/LoginSession (Login, monologin, Logout, GetSessionInfo); and
-// sp_executesql for parameterized text.
+// the sessions over LoginUser/LoginSession (Login, monologin, Logout, GetSessionInfo); the drug checks
+// of the ZIndex database (SelectMedicatieWaarschuwingen, MedControle); and sp_executesql for
+// parameterized text.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -42,6 +43,10 @@ namespace SqlServerStandIn
                 results.Add(CleanPrinter(parameters));
             else if (name.Equals("VerwijderRetourEnAntwoord", StringComparison.OrdinalIgnoreCase))
                 results.Add(RemoveReturn(parameters));
+            else if (name.Equals("SelectMedicatieWaarschuwingen", StringComparison.OrdinalIgnoreCase))
+                results.Add(MedicationWarnings(Bind(new[] { "SessionId", "Prk", "PrkLijstDubbelMedicatie", "PrkLijstInteractie" }, parameters)));
+            else if (name.Equals("MedControle", StringComparison.OrdinalIgnoreCase))
+                results.Add(DosageCheck(Bind(new[] { "SessionId", "Geslacht", "Leeftijd", "Gewicht", "Opp", "HPK", "PRK", "GPK", "ICPC", "Toedieningsweg" }, parameters)));
             else if ((m = Regex.Match(name, "^AddExport(\\w+)Item$", RegexOptions.IgnoreCase)).Success && TableExists(m.Groups[1].Value))
                 results.Add(AddItem(m.Groups[1].Value, Bind(name, parameters), true));
             else if ((m = Regex.Match(name, "^Add(\\w+)Item$", RegexOptions.IgnoreCase)).Success && TableExists(m.Groups[1].Value))
@@ -359,6 +364,85 @@ namespace SqlServerStandIn
             var set = new ResultSet { Names = tables.Select(t => t + "ChkSumMaxId").ToArray(), Types = tables.Select(t => TdsType.Int()).ToArray() };
             set.Rows.Add(tables.Select(t => (object)Convert.ToInt64(Query("SELECT ifnull(max(Uid), 0) FROM " + t, null).Rows[0][0])).ToArray());
             return new StatementResult { Set = set };
+        }
+
+        // ---- the drug checks of the ZIndex database ----
+
+        /// <summary>The codes of a list (any separator) as parameters @&lt;prefix&gt;0, 1, ..., for an IN (...).</summary>
+        static string CodeList(object list, string prefix, List<RpcParam> parameters)
+        {
+            var names = new List<string>();
+            foreach (Match m in Regex.Matches(Convert.ToString(list), @"\d+"))
+            {
+                names.Add("@" + prefix + names.Count);
+                parameters.Add(new RpcParam { Name = names[names.Count - 1], Value = long.Parse(m.Value) });
+            }
+            return names.Count == 0 ? "NULL" : string.Join(", ", names);
+        }
+
+        /// <summary>A number argument sent as text; null when it is empty.</summary>
+        static object Number(object value)
+        {
+            double d;
+            return double.TryParse(Convert.ToString(value).Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) ? (object)d : null;
+        }
+
+        /// <summary>SelectMedicatieWaarschuwingen SessionId, Prk, PrkLijstDubbelMedicatie, PrkLijstInteractie:
+        /// a row (Omschrijving, Tekst, Prk, Ernst) for each product of the first list that DubbelMedicatie
+        /// pairs with Prk, then for each product of the second list whose generic product Interactie pairs
+        /// with that of Prk. Tekst is the linked text, Prk the other product, Ernst the interaction's
+        /// ErnstNiveauObvAfhandeling id (0 for double medication).</summary>
+        StatementResult MedicationWarnings(Dictionary<string, RpcParam> bound)
+        {
+            var parameters = new List<RpcParam> { new RpcParam { Name = "@Prk", Value = Number(Arg(bound, "Prk")) } };
+            string dubbel = CodeList(Arg(bound, "PrkLijstDubbelMedicatie"), "D", parameters);
+            string interactie = CodeList(Arg(bound, "PrkLijstInteractie"), "I", parameters);
+            return new StatementResult
+            {
+                Set = Query("SELECT 'Dubbelmedicatie: ' || o.ProductOmschrijving Omschrijving, ifnull(t.Body, '') Tekst, CAST(o.PRKode AS TEXT) Prk, 0 Ernst"
+                    + " FROM DubbelMedicatie d JOIN VoorschrijfProduct a ON a.id = d.AVoorschrijfProductId JOIN VoorschrijfProduct b ON b.id = d.BVoorschrijfProductId"
+                    + " JOIN VoorschrijfProduct o ON o.id = CASE WHEN a.PRKode = @Prk THEN b.id ELSE a.id END LEFT JOIN Tekst t ON t.id = d.VoorschrijverTekstId"
+                    + " WHERE (a.PRKode = @Prk AND b.PRKode IN (" + dubbel + ")) OR (b.PRKode = @Prk AND a.PRKode IN (" + dubbel + "))"
+                    + " UNION ALL SELECT 'Interactie: ' || i.Omschrijving, ifnull(t.Body, ''), CAST(o.PRKode AS TEXT), ifnull(i.ErnstNiveauObvAfhandelingId, 0)"
+                    + " FROM Interactie i JOIN VoorschrijfProduct p ON p.PRKode = @Prk JOIN VoorschrijfProduct o ON o.PRKode IN (" + interactie + ")"
+                    + " LEFT JOIN Tekst t ON t.id = i.AchtergrondTekstId"
+                    + " WHERE (i.AGeneriekProductId = p.GeneriekProductId AND i.BGeneriekProductId = o.GeneriekProductId)"
+                    + " OR (i.BGeneriekProductId = p.GeneriekProductId AND i.AGeneriekProductId = o.GeneriekProductId)", parameters)
+            };
+        }
+
+        /// <summary>MedControle SessionId, Geslacht, Leeftijd (months, as the tables), Gewicht (kg), Opp, HPK,
+        /// PRK, GPK, ICPC, Toedieningsweg: for the Dosering1 rows of the product (by PRK, GPK or HPK) whose sex
+        /// fits, a message row (kind 1) when the patient is younger than its minimum age, and a norm row
+        /// (kind 2) for each Dosering2 row whose age, weight, ICPC and route categories fit: frequency,
+        /// time unit, the norms and absolute limits (stored times 1000) and those per kg. The tables hold no
+        /// norms per m2, so those are 0.</summary>
+        StatementResult DosageCheck(Dictionary<string, RpcParam> bound)
+        {
+            var parameters = new List<RpcParam>
+            {
+                new RpcParam { Name = "@Geslacht", Value = Convert.ToString(Arg(bound, "Geslacht")) },
+                new RpcParam { Name = "@Leeftijd", Value = Number(Arg(bound, "Leeftijd")) },
+                new RpcParam { Name = "@Gewicht", Value = Number(Arg(bound, "Gewicht")) },
+                new RpcParam { Name = "@HPK", Value = Number(Arg(bound, "HPK")) },
+                new RpcParam { Name = "@PRK", Value = Number(Arg(bound, "PRK")) },
+                new RpcParam { Name = "@GPK", Value = Number(Arg(bound, "GPK")) },
+                new RpcParam { Name = "@ICPC", Value = Convert.ToString(Arg(bound, "ICPC")) },
+                new RpcParam { Name = "@Toedieningsweg", Value = Number(Arg(bound, "Toedieningsweg")) },
+            };
+            string product = " FROM Dosering1 d1 LEFT JOIN HandelsProduct hp ON hp.id = d1.HandelsProductId LEFT JOIN Dosering1Geslacht g ON g.id = d1.Dosering1GeslachtId"
+                + " WHERE (d1.PRKode = @PRK OR d1.GPKode = @GPK OR hp.HPKode = @HPK) AND (ifnull(g.Name, '') = '' OR @Geslacht = '' OR g.Name = @Geslacht)";
+            return new StatementResult
+            {
+                Set = Query("SELECT 1 Soort, 'Minimumleeftijd ' || d1.MinimumLeeftijdMaanden || ' maanden' Waarde, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL"
+                    + product + " AND @Leeftijd < d1.MinimumLeeftijdMaanden"
+                    + " UNION ALL SELECT 2, ifnull(d2.FrequentieAantal100, 0) / 100, ifnull(te.Omschrijving, ''), d2.NormMinimum1000 / 1000.0, CAST(d2.NormMaximum1000 AS REAL) / 1000.0,"
+                    + " d2.AbsoluutMinimum1000 / 1000.0, d2.AbsoluutMaximum1000 / 1000.0, d2.NormMinimumPerKG, d2.NormMaximumPerKG, d2.AbsoluutMinimumPerKG, d2.AbsoluutMaximumPerKG, 0.0, 0.0, 0.0, 0.0"
+                    + product.Replace(" WHERE ", " JOIN Dosering2 d2 ON d2.Dosering1Id = d1.id LEFT JOIN Tijdseenheid te ON te.id = d2.TijdseenheidId LEFT JOIN ZIndexICPC ic ON ic.id = d2.ZIndexICPCId WHERE ")
+                    + " AND (@Leeftijd IS NULL OR (ifnull(d2.LeeftijdCatMinMaanden, 0) <= @Leeftijd AND (ifnull(d2.LeeftijdCatMaxMaanden, 0) = 0 OR @Leeftijd <= d2.LeeftijdCatMaxMaanden)))"
+                    + " AND (@Gewicht IS NULL OR (ifnull(d2.GewichtCatMinKG1000, 0) <= @Gewicht * 1000 AND (ifnull(d2.GewichtCatMaxKG1000, 0) = 0 OR @Gewicht * 1000 <= d2.GewichtCatMaxKG1000)))"
+                    + " AND (@ICPC = '' OR ic.Code IS NULL OR ic.Code = @ICPC) AND (@Toedieningsweg IS NULL OR ifnull(d2.GPKTWG, 0) = 0 OR d2.GPKTWG = @Toedieningsweg)", parameters)
+            };
         }
 
         // ---- sessions ----

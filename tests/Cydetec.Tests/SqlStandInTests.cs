@@ -362,6 +362,113 @@ namespace Cydetec.Tests
             });
         }
 
+        /// <summary>Inside a His run: points genZIndex and the ZIndex description at a fresh ZIndexAcht
+        /// catalog of the stand-in (genZIndex reads its connection string once).</summary>
+        void WithZIndexDatabase(Action<DBClient> job)
+        {
+            WithHisDatabase((his, hisCatalog) =>
+            {
+                string catalog = "ZIndexAcht" + System.Threading.Interlocked.Increment(ref catalogNumber);
+                var db = new DBClient(server.ConnectionString(catalog));
+                var connection = typeof(genZIndex).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+                object savedConnection = connection.GetValue(null);
+                string savedName = GlobalStuff.SystemDescriptionZIndex.DatabaseName;
+                try
+                {
+                    connection.SetValue(null, db.ConnectionString);
+                    GlobalStuff.SystemDescriptionZIndex.DatabaseName = catalog;
+                    modZIndexObjectManager.ZIndexObjectsMgr.ClearAll();
+                    job(db);
+                }
+                finally
+                {
+                    connection.SetValue(null, savedConnection);
+                    GlobalStuff.SystemDescriptionZIndex.DatabaseName = savedName;
+                    modZIndexObjectManager.ZIndexObjectsMgr.ClearAll();
+                }
+            });
+        }
+
+        [Fact]
+        public void ZIndex_MedicationWarningsForDoubleMedicationAndInteractions()
+        {
+            WithZIndexDatabase(db =>
+            {
+                db.ExecuteNonQuery("insert into GeneriekProduct (id, Omschrijving) values (1, 'Ascal'), (2, 'Warfarine'), (3, 'Paracetamol')");
+                db.ExecuteNonQuery("insert into VoorschrijfProduct (PRKode, ProductOmschrijving, GeneriekProductId) values (1001, 'Ascal 38 mg', 1), (1002, 'Warfarine 1 mg', 2), (1003, 'Ascal 80 mg', 1), (1004, 'Paracetamol 500 mg', 3)");
+                db.ExecuteNonQuery("insert into Tekst (id, Body) values (1, 'Zelfde werkzame stof'), (2, 'Verhoogd bloedingsrisico'), (3, 'Geen actie')");
+                db.ExecuteNonQuery("insert into DubbelMedicatie (AVoorschrijfProductId, BVoorschrijfProductId, VoorschrijverTekstId) values (3, 1, 1)");
+                db.ExecuteNonQuery("insert into ErnstNiveauObvAfhandeling (id, Name) values (5, 'InteractieJ;VervolgActieJ'), (6, 'InteractieN')");
+                db.ExecuteNonQuery("insert into Interactie (Omschrijving, AGeneriekProductId, BGeneriekProductId, AchtergrondTekstId, ErnstNiveauObvAfhandelingId) values ('Bloedingsrisico', 2, 1, 2, 5), ('Licht', 1, 3, 3, 6)");
+
+                var warnings = new SetMedWaarschuwing("1001", "1003", "1002,1003,1004", new Patient()).Item;
+                Assert.Equal(new[] { "Dubbelmedicatie: Ascal 80 mg|Zelfde werkzame stof|1003|0", "Interactie: Bloedingsrisico|Verhoogd bloedingsrisico|1002|2", "Interactie: Licht|Geen actie|1004|6" },
+                    warnings.Select(w => w.Omschrijving + "|" + w.Tekst + "|" + w.Prk + "|" + w.Ernst).ToArray());
+            });
+        }
+
+        [Fact]
+        public void ZIndex_DosageNormsForTheAgeAndWeightOfThePatient()
+        {
+            WithZIndexDatabase(db =>
+            {
+                db.ExecuteNonQuery("insert into Dosering1Geslacht (id, Name) values (1, 'V')");
+                db.ExecuteNonQuery("insert into Tijdseenheid (id, Omschrijving) values (1, 'dag')");
+                db.ExecuteNonQuery("insert into Dosering1 (id, PRKode, Dosering1GeslachtId, MinimumLeeftijdMaanden) values (1, 1001, 1, 24)");
+                db.ExecuteNonQuery("insert into Dosering2 (Dosering1Id, TijdseenheidId, FrequentieAantal100, LeeftijdCatMinMaanden, LeeftijdCatMaxMaanden, GewichtCatMinKG1000, GewichtCatMaxKG1000,"
+                    + " NormMinimum1000, NormMaximum1000, AbsoluutMinimum1000, AbsoluutMaximum1000, NormMinimumPerKG, NormMaximumPerKG, AbsoluutMinimumPerKG, AbsoluutMaximumPerKG)"
+                    + " values (1, 1, 300, 24, 144, 10000, 40000, 500, '1000', 250, 2000, 10, 20, 5, 40), (1, 1, 200, 144, 0, 0, 0, 1000, '2000', 500, 4000, 0, 0, 0, 0)");
+
+                var child = new SetDoseringsData("V", "60", "20", "", "", "1001", "", "", "").Item.Single();
+                Assert.True(child.IsData);
+                Assert.Equal(new object[] { 3, "dag", 0.5, 1.0, 0.25, 2.0, 10.0, 20.0, 5.0, 40.0 },
+                    new object[] { child.FREQ_AANTAL, child.FREQ_EENHEID, child.NORM_MIN, child.NORM_MAX, child.ABS_MIN, child.ABS_MAX, child.NORM_MIN_KG, child.NORM_MAX_KG, child.ABS_MIN_KG, child.ABS_MAX_KG });
+                Assert.Equal(2, new SetDoseringsData("V", "240", "70", "", "", "1001", "", "", "").Item.Single().FREQ_AANTAL);
+                Assert.Empty(new SetDoseringsData("M", "240", "70", "", "", "1001", "", "", "").Item);
+                var baby = new SetDoseringsData("V", "12", "9", "", "", "1001", "", "", "").Item.Single();
+                Assert.False(baby.IsData);
+                Assert.Equal("Minimumleeftijd 24 maanden", baby.MESSAGE);
+            });
+        }
+
+        [Fact]
+        public void Kontrakt_StoresAndLoadsTreatmentsWithTheirCodeTableAndTab()
+        {
+            WithHisDatabase((his, hisCatalog) =>
+            {
+                string catalog = "ZorgElf" + System.Threading.Interlocked.Increment(ref catalogNumber);
+                var db = new DBClient(server.ConnectionString(catalog));
+                var connection = typeof(genKontrakt).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+                object savedConnection = connection.GetValue(null);
+                string savedName = GlobalStuff.SystemDescriptionkontrakt.DatabaseName;
+                try
+                {
+                    connection.SetValue(null, db.ConnectionString);
+                    GlobalStuff.SystemDescriptionkontrakt.DatabaseName = catalog;
+                    modKontraktObjectManager.KontraktObjectsMgr.ClearAll();
+                    var tab = new VerrichtingTab { Naam = "Consulten", Volgorde = "1" };
+                    tab.Store();
+                    var kort = new NVerrichting { Omschrijving = "Consult kort", VerrichtingType = "Consult", EIMCode = "13001", VerrichtingTabId = tab.Id };
+                    kort.Store();
+                    new NVerrichting { Omschrijving = "Visite", VerrichtingType = "Visite", EIMCode = "13011", VerrichtingTabId = tab.Id }.Store();
+                    Assert.Equal(2, db.ExecuteScalar<int>("select count(*) from VerrichtingType"));
+
+                    modKontraktObjectManager.KontraktObjectsMgr.ClearAll();
+                    SetNVerrichting set = modKontraktObjectManager.KontraktObjectsMgr.SetNVerrichting("Omschrijving~:consult");
+                    Assert.Equal(1, set.Count);
+                    Assert.Equal(kort.Id, set.Item(0).Id);
+                    Assert.Equal("Consult", set.Item(0).VerrichtingType);
+                    Assert.Equal("Consulten", set.Item(0).VerrichtingTab().Naam);
+                }
+                finally
+                {
+                    connection.SetValue(null, savedConnection);
+                    GlobalStuff.SystemDescriptionkontrakt.DatabaseName = savedName;
+                    modKontraktObjectManager.KontraktObjectsMgr.ClearAll();
+                }
+            });
+        }
+
         #endregion
 
         #region FIN services (genTF, the TF object manager) against the stand-in

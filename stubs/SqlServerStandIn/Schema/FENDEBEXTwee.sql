@@ -127,6 +127,7 @@ INSERT INTO ProcedureParameters VALUES ('AddExportSoortKeuringItem', 'SessionId,
 INSERT INTO ProcedureParameters VALUES ('AddExportSoortRuiterItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('AddExportSoortTelefoonnummerItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('AddExportSoortVerwijzingItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Code,Omschrijving,MemoCode');
+INSERT INTO ProcedureParameters VALUES ('AddExportStandaardAanspreekVormItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,MinLeeftijd,MaxLeeftijd,Tekst,GeslachtMemoCode,Overleden');
 INSERT INTO ProcedureParameters VALUES ('AddExportStandaardFunctietoetsItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Toets,Parameters,Context,Commando');
 INSERT INTO ProcedureParameters VALUES ('AddExportTABEL21Item', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('AddExportTABEL25YItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Nummer,Omschrijving,Code');
@@ -136,6 +137,7 @@ INSERT INTO ProcedureParameters VALUES ('AddExportTitulatuurItem', 'SessionId,Ac
 INSERT INTO ProcedureParameters VALUES ('AddExportTypeHuisvestingItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('AddExportVerrichtingItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('AddExportWoonverbandTypeItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Code,Omschrijving,MemoCode');
+INSERT INTO ProcedureParameters VALUES ('AddExportWordtItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid');
 INSERT INTO ProcedureParameters VALUES ('AddExportsoortpatientItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('AddFamilieRelatieItem', 'SessionId,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('AddFunctieItem', 'SessionId,Code,Omschrijving,MemoCode');
@@ -162,6 +164,7 @@ INSERT INTO ProcedureParameters VALUES ('AddSoortKeuringItem', 'SessionId,Code,O
 INSERT INTO ProcedureParameters VALUES ('AddSoortRuiterItem', 'SessionId,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('AddSoortTelefoonnummerItem', 'SessionId,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('AddSoortVerwijzingItem', 'SessionId,Code,Omschrijving,MemoCode');
+INSERT INTO ProcedureParameters VALUES ('AddStandaardAanspreekVormItem', 'SessionId,MinLeeftijd,MaxLeeftijd,Tekst,GeslachtMemoCode,Overleden');
 INSERT INTO ProcedureParameters VALUES ('AddStandaardFunctietoetsItem', 'SessionId,Toets,Parameters,Context,Commando');
 INSERT INTO ProcedureParameters VALUES ('AddTABEL21Item', 'SessionId,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('AddTABEL25YItem', 'SessionId,Nummer,Omschrijving,Code');
@@ -204,6 +207,7 @@ INSERT INTO ProcedureParameters VALUES ('EditSoortKeuringItem', 'SessionId,Targe
 INSERT INTO ProcedureParameters VALUES ('EditSoortRuiterItem', 'SessionId,TargetId,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('EditSoortTelefoonnummerItem', 'SessionId,TargetId,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('EditSoortVerwijzingItem', 'SessionId,TargetId,Code,Omschrijving,MemoCode');
+INSERT INTO ProcedureParameters VALUES ('EditStandaardAanspreekVormItem', 'SessionId,TargetId,MinLeeftijd,MaxLeeftijd,Tekst,GeslachtMemoCode,Overleden');
 INSERT INTO ProcedureParameters VALUES ('EditStandaardFunctietoetsItem', 'SessionId,TargetId,Toets,Parameters,Context,Commando');
 INSERT INTO ProcedureParameters VALUES ('EditTABEL21Item', 'SessionId,TargetId,Code,Omschrijving,MemoCode');
 INSERT INTO ProcedureParameters VALUES ('EditTABEL25YItem', 'SessionId,TargetId,Nummer,Omschrijving,Code');

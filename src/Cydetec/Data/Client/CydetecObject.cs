@@ -161,7 +161,10 @@ namespace Cydetec.Data.Client
 
         private void LoadFromResultSet(QuickResultSet ResultSet, int RecNr)
         {
-            UID = ResultSet.AsInteger(RecNr, 1);
+            // A code table's row is (id, Name): only a number in column 1 is the Uid.
+            int uid;
+            if (int.TryParse(ResultSet.AsString(RecNr, 1), out uid))
+                UID = uid;
             QuickLoadSelFromResultSet(ResultSet, RecNr);
             RecLoaded = true;
         }
