@@ -48,19 +48,21 @@ namespace SqlServerStandIn
             Run("CREATE TEMP VIEW IF NOT EXISTS INFORMATION_SCHEMA_COLUMNS AS SELECT m.name COLLATE NOCASE TABLE_NAME, p.name COLLATE NOCASE COLUMN_NAME, p.type DATA_TYPE FROM sqlite_master m, pragma_table_info(m.name) p WHERE m.type IN ('table', 'view')");
         }
 
-        /// <summary>The file of a catalog; a new one gets the schema of its family (the name without its number).</summary>
+        /// <summary>The file of a catalog; a new one gets the schema of its family (the name without its number).
+        /// Catalog names compare without regard to case, as under SQL Server.</summary>
         string CatalogFile(string database)
         {
             if (!Regex.IsMatch(database, "^[A-Za-z_][A-Za-z0-9_]*$"))
                 throw new SqlError(4060, "Cannot open database \"" + database + "\" requested by the login. The login failed.");
-            string file = Path.Combine(folder, database + ".db");
+            string file = Path.Combine(folder, database.ToLowerInvariant() + ".db");
             lock (typeof(Engine))
             {
                 if (!File.Exists(file))
                 {
                     string family = database.TrimEnd("0123456789".ToCharArray());
+                    string resource = Array.Find(typeof(Engine).Assembly.GetManifestResourceNames(), n => n.Equals("Schema." + family + ".sql", StringComparison.OrdinalIgnoreCase));
                     using (var cn = new SqliteConnection("Data Source=" + file + ";Version=3"))
-                    using (var schema = typeof(Engine).Assembly.GetManifestResourceStream("Schema." + family + ".sql"))
+                    using (var schema = resource == null ? null : typeof(Engine).Assembly.GetManifestResourceStream(resource))
                     {
                         cn.Open();
                         if (schema != null)
