@@ -283,12 +283,32 @@ namespace SqlServerStandIn
             long uid;
             var used = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             long id = AddRow(table, bound, used, export, out uid);
-            // A base row added for this object points back at it (INHERITEDBY column XId).
-            foreach (var column in Columns(table))
-                if (column.EndsWith("Id", StringComparison.OrdinalIgnoreCase) && column.Length > 2 && !bound.ContainsKey(column)
-                    && TableExists(column.Substring(0, column.Length - 2)) && Columns(column.Substring(0, column.Length - 2)).Contains(table + "Id", StringComparer.OrdinalIgnoreCase))
-                    Execute("UPDATE " + column.Substring(0, column.Length - 2) + " SET " + table + "Id = @Id WHERE id = (SELECT " + column + " FROM " + table + " WHERE id = @Id)", new List<RpcParam> { new RpcParam { Name = "@Id", Value = id } });
+            PointBack(table, id, table, id, bound);
             return StatusRow(0, "OK", id, uid);
+        }
+
+        /// <summary>The base rows added for a new object point back at it (INHERITEDBY column XId), up the
+        /// whole chain of bases; a base that also has a column for the new object itself (such as
+        /// DeelcontactRegel.VerwijzingId) gets its id too.</summary>
+        void PointBack(string table, long id, string top, long topId, Dictionary<string, RpcParam> bound)
+        {
+            foreach (var column in Columns(table))
+            {
+                string other = column.Length > 2 && column.EndsWith("Id", StringComparison.OrdinalIgnoreCase) ? column.Substring(0, column.Length - 2) : "";
+                if (other == "" || bound.ContainsKey(column) || !TableExists(other) || !Columns(other).Contains(table + "Id", StringComparer.OrdinalIgnoreCase))
+                    continue;
+                var rows = Query("SELECT " + column + " FROM " + table + " WHERE id = @Id", new List<RpcParam> { new RpcParam { Name = "@Id", Value = id } }).Rows;
+                if (rows.Count == 0 || rows[0][0] == null)
+                    continue;
+                var ids = new List<RpcParam> { new RpcParam { Name = "@Id", Value = id }, new RpcParam { Name = "@Base", Value = rows[0][0] }, new RpcParam { Name = "@Top", Value = topId } };
+                Execute("UPDATE " + other + " SET " + table + "Id = @Id WHERE id = @Base", ids);
+                if (table != top && Columns(other).Contains(top + "Id", StringComparer.OrdinalIgnoreCase))
+                    Execute("UPDATE " + other + " SET " + top + "Id = @Top WHERE id = @Base", ids);
+                // The base's column back to this table is skipped, as the given ones are.
+                var skip = new Dictionary<string, RpcParam>(bound, StringComparer.OrdinalIgnoreCase);
+                skip[table + "Id"] = null;
+                PointBack(other, Convert.ToInt64(rows[0][0]), top, topId, skip);
+            }
         }
 
         /// <summary>Edit<X>Item: the first argument after the session (TargetId) is the id; the given fields are updated.</summary>

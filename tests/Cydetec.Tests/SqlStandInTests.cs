@@ -304,6 +304,27 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void His_AReferralIsAContactLineOfThePatient()
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                BaseGlobal.SessionId = "sessie";
+                var verwijzing = new Verwijzing { Datum = new DateTime(2026, 12, 1), Samenvatting = "Naar cardioloog", SOEP = "P", DispText = "Verwijzing cardioloog", PatientId = 7 };
+                verwijzing.Store();
+                new Melding { Omschrijving = "Geen regel", Datum = DateTime.Today }.Store();
+
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                SetDeelcontactRegel lines = modHisObjectManager.HisObjectsMgr.SetDeelcontactRegel("PatientId:7");
+                Assert.Equal(1, lines.Count);
+                DeelcontactRegel line = lines.Item(0);
+                Assert.Equal("P", line.SOEP);
+                Assert.True(line.isVerwijzing);
+                Assert.Equal(verwijzing.Id, line.Verwijzing.Id);
+                Assert.Equal("Naar cardioloog", line.Verwijzing.Samenvatting);
+            });
+        }
+
+        [Fact]
         public void His_TrekMetingenGelijkMovesTheMeasurementsToTheNewType()
         {
             WithHisDatabase((db, catalog) =>
@@ -428,6 +449,41 @@ namespace Cydetec.Tests
                 var baby = new SetDoseringsData("V", "12", "9", "", "", "1001", "", "", "").Item.Single();
                 Assert.False(baby.IsData);
                 Assert.Equal("Minimumleeftijd 24 maanden", baby.MESSAGE);
+            });
+        }
+
+        [Fact]
+        public void Objectmailer_StoresAndLoadsMailInTheTMDatabase()
+        {
+            WithHisDatabase((his, hisCatalog) =>
+            {
+                string catalog = "TMEen" + System.Threading.Interlocked.Increment(ref catalogNumber);
+                var db = new DBClient(server.ConnectionString(catalog));
+                var connection = typeof(genCydetecObjectmailer).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+                object savedConnection = connection.GetValue(null);
+                string savedName = GlobalStuff.SystemDescriptionCydetecObjectMailer.DatabaseName;
+                try
+                {
+                    connection.SetValue(null, db.ConnectionString);
+                    GlobalStuff.SystemDescriptionCydetecObjectMailer.DatabaseName = catalog;
+                    modCydetecObjectmailerObjectManager.TOMObjectsMgr.ClearAll();
+                    var account = new MailAccount { Account = "praktijk", Mailadres = "praktijk@example.org", SMTP = "127.0.0.1", SMTPPort = 25 };
+                    account.Store();
+                    new Mailbox { InOut = "In", MailID = "m1", CydetecObjecttype = "Patient", CydetecObjectbody = "<Patient/>", MailAccountId = account.Id }.Store();
+                    new Mailbox { InOut = "Out", MailID = "m2", CydetecObjecttype = "Patient", CydetecObjectbody = "<Patient/>", MailAccountId = account.Id }.Store();
+
+                    modCydetecObjectmailerObjectManager.TOMObjectsMgr.ClearAll();
+                    SetMailbox inbox = modCydetecObjectmailerObjectManager.TOMObjectsMgr.SetMailbox("InOut:In");
+                    Assert.Equal(1, inbox.Count);
+                    Assert.Equal("m1", inbox.Item(0).MailID);
+                    Assert.Equal("praktijk@example.org", inbox.Item(0).MailAccount().Mailadres);
+                }
+                finally
+                {
+                    connection.SetValue(null, savedConnection);
+                    GlobalStuff.SystemDescriptionCydetecObjectMailer.DatabaseName = savedName;
+                    modCydetecObjectmailerObjectManager.TOMObjectsMgr.ClearAll();
+                }
             });
         }
 

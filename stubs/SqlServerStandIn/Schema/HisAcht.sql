@@ -22,7 +22,7 @@ CREATE TABLE Deelcontact (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatie
 CREATE TABLE indexDeelcontact (id int, wordid int);
 CREATE TABLE Episode (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, CydetecName nvarchar(255) COLLATE NOCASE, BeginDatum datetime, EindDatum datetime, IsGesloten bit DEFAULT 0, WasProbleem bit DEFAULT 0, EpiAttentieSoortId int, ICPCCode nvarchar(255) COLLATE NOCASE, PatientId int);
 CREATE TABLE indexEpisode (id int, wordid int);
-CREATE TABLE DeelcontactRegel (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, SOEPId int, RegelTypeId int, SoortAttentieId int, IsPersoonlijkeWerkaantekening bit DEFAULT 0, DatumInvoer datetime, IsVoorgeschiedenis bit DEFAULT 0, IsGoedgekeurd bit DEFAULT 0, DispText nvarchar(255) COLLATE NOCASE, DeelcontactId int, GoedkeurderZorgverlenerId int, PatientId int, CorrespondentieId int, MedicatieId int, DiagnoseId int, VrijeRegelId int, RuiterId int, LabBepalingMetingId int, ImportMedMutId int, ContraindicatieId int, GestopteMedicatieId int, FinancieelRegelId int, UitgebreideVrijeRegelId int, MedMutId int);
+CREATE TABLE DeelcontactRegel (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, SOEPId int, RegelTypeId int, SoortAttentieId int, IsPersoonlijkeWerkaantekening bit DEFAULT 0, DatumInvoer datetime, IsVoorgeschiedenis bit DEFAULT 0, IsGoedgekeurd bit DEFAULT 0, DispText nvarchar(255) COLLATE NOCASE, DeelcontactId int, GoedkeurderZorgverlenerId int, PatientId int, CorrespondentieId int, MedicatieId int, DiagnoseId int, VrijeRegelId int, RuiterId int, LabBepalingMetingId int, ImportMedMutId int, ContraindicatieId int, GestopteMedicatieId int, FinancieelRegelId int, UitgebreideVrijeRegelId int, MedMutId int, VerwijzingId int, CorrespondentieInId int);
 CREATE TABLE indexDeelcontactRegel (id int, wordid int);
 CREATE TABLE Verwijzing (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, Datum datetime, SoortVerwijzingMemoCode nvarchar(255) COLLATE NOCASE, SoortDerdeMemoCode nvarchar(255) COLLATE NOCASE, CorrespondentieId int, OrganisatieId int, DerdeId int);
 CREATE TABLE indexVerwijzing (id int, wordid int);
@@ -320,6 +320,10 @@ CREATE TABLE FactureerTodo (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutat
 CREATE TABLE AutoFactBatch (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1);
 CREATE TABLE AutoFactBatchLogLine (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1);
 CREATE TABLE AutoFactReport (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1);
+CREATE TABLE FactureerToDoType (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, Name nvarchar(255) COLLATE NOCASE);
+CREATE TABLE indexFactureerToDoType (id int, wordid int);
+CREATE TABLE AutoFactLogType (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, Name nvarchar(255) COLLATE NOCASE);
+CREATE TABLE indexAutoFactLogType (id int, wordid int);
 CREATE TABLE indexwords (id INTEGER PRIMARY KEY AUTOINCREMENT, word nvarchar(255) COLLATE NOCASE);
 CREATE TABLE ProcedureParameters (Name nvarchar(255) COLLATE NOCASE PRIMARY KEY, Parameters ntext);
 INSERT INTO ProcedureParameters VALUES ('AddAORTAControleItem', 'SessionId,SoortAORTAControle,IsGecontroleerd,UZIMedewerker,UZIVerantwoordelijke,DatumControle');

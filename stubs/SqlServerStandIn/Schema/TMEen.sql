@@ -1,5 +1,5 @@
 -- Schema of the TM databases (TMEen<nr>) for the SQL Server stand-in: one table per object
--- description, code tables (id, Name), index tables; ProcedureParameters holds the parameter names of the
+-- description of TM and of CydetecObjectmailer (whose system is TM), code tables (id, Name), index tables; ProcedureParameters holds the parameter names of the
 -- Add/Edit/AddExport/Del procedures in the order the gen* callers pass them, and GetLastUpdateIds the tables
 -- whose highest Uid it reports, in its column order.
 CREATE TABLE Formular (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, Code nvarchar(255) COLLATE NOCASE, Titel nvarchar(255) COLLATE NOCASE, Omschrijving ntext COLLATE NOCASE, Bron nvarchar(255) COLLATE NOCASE);
@@ -18,8 +18,17 @@ CREATE TABLE ICPCStandaard (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutat
 CREATE TABLE indexICPCStandaard (id int, wordid int);
 CREATE TABLE ICPCZiekte (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, ICPCBegin nvarchar(255) COLLATE NOCASE, Titel nvarchar(255) COLLATE NOCASE, URL nvarchar(255) COLLATE NOCASE, Nummer nvarchar(255) COLLATE NOCASE);
 CREATE TABLE indexICPCZiekte (id int, wordid int);
+CREATE TABLE Mailbox (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, InOutId int, MailID nvarchar(255) COLLATE NOCASE, FollowupNumber int, CydetecObjecttypeId int, CydetecObjectbody ntext COLLATE NOCASE, IsRead bit DEFAULT 0, isReplied bit DEFAULT 0, FromMailContactId int, ToMailContactId int, MailAccountId int);
+CREATE TABLE indexMailbox (id int, wordid int);
+CREATE TABLE MailContact (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, Name nvarchar(255) COLLATE NOCASE, Description nvarchar(255) COLLATE NOCASE, Reference nvarchar(255) COLLATE NOCASE, Mailadres nvarchar(255) COLLATE NOCASE, MailAccountId int);
+CREATE TABLE indexMailContact (id int, wordid int);
+CREATE TABLE MailAccount (id INTEGER PRIMARY KEY AUTOINCREMENT, Uid int, Mutatiedatum datetime, MutatieUser int, Active bit DEFAULT 1, Account nvarchar(255) COLLATE NOCASE, Password nvarchar(255) COLLATE NOCASE, SMTP nvarchar(255) COLLATE NOCASE, SMTPPort int, POP3 nvarchar(255) COLLATE NOCASE, POP3Port int, Mailadres nvarchar(255) COLLATE NOCASE);
+CREATE TABLE indexMailAccount (id int, wordid int);
+CREATE TABLE InOut (id INTEGER PRIMARY KEY AUTOINCREMENT, Name nvarchar(255) COLLATE NOCASE);
+CREATE TABLE CydetecObjecttype (id INTEGER PRIMARY KEY AUTOINCREMENT, Name nvarchar(255) COLLATE NOCASE);
 CREATE TABLE indexwords (id INTEGER PRIMARY KEY AUTOINCREMENT, word nvarchar(255) COLLATE NOCASE);
 CREATE TABLE ProcedureParameters (Name nvarchar(255) COLLATE NOCASE PRIMARY KEY, Parameters ntext);
+INSERT INTO ProcedureParameters VALUES ('AddCydetecObjecttypeItem', 'SessionId,Name');
 INSERT INTO ProcedureParameters VALUES ('AddExportFormTekstItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,ICPCBegin,Tekst,Titel,FormularId');
 INSERT INTO ProcedureParameters VALUES ('AddExportFormularItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Code,Titel,Omschrijving,Bron');
 INSERT INTO ProcedureParameters VALUES ('AddExportICPCPatBriefItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,ICPCBegin,BriefNummer,URL,Titel');
@@ -28,20 +37,32 @@ INSERT INTO ProcedureParameters VALUES ('AddExportICPCStandaardItem', 'SessionId
 INSERT INTO ProcedureParameters VALUES ('AddExportICPCZiekteItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,ICPCBegin,Titel,URL,Nummer');
 INSERT INTO ProcedureParameters VALUES ('AddExportMagistItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,ToedieningswegCode,Omschrijving,Zoektekst');
 INSERT INTO ProcedureParameters VALUES ('AddExportMagistraalTabelItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Titel,Code,Omschrijving');
+INSERT INTO ProcedureParameters VALUES ('AddExportMailAccountItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Account,Password,SMTP,SMTPPort,POP3,POP3Port,Mailadres');
+INSERT INTO ProcedureParameters VALUES ('AddExportMailboxItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,InOut,MailID,FollowupNumber,CydetecObjecttype,CydetecObjectbody,IsRead,isReplied,FromMailContactId,ToMailContactId,MailAccountId');
+INSERT INTO ProcedureParameters VALUES ('AddExportMailContactItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Name,Description,Reference,Mailadres,MailAccountId');
 INSERT INTO ProcedureParameters VALUES ('AddFormTekstItem', 'SessionId,ICPCBegin,Tekst,Titel,FormularId');
 INSERT INTO ProcedureParameters VALUES ('AddFormularItem', 'SessionId,Code,Titel,Omschrijving,Bron');
 INSERT INTO ProcedureParameters VALUES ('AddICPCPatBriefItem', 'SessionId,ICPCBegin,BriefNummer,URL,Titel');
 INSERT INTO ProcedureParameters VALUES ('AddICPCPatFolderItem', 'SessionId,ICPCBegin,Nummer,Titel,URL');
 INSERT INTO ProcedureParameters VALUES ('AddICPCStandaardItem', 'SessionId,ICPCBegin,URL,Titel,Nummer');
 INSERT INTO ProcedureParameters VALUES ('AddICPCZiekteItem', 'SessionId,ICPCBegin,Titel,URL,Nummer');
+INSERT INTO ProcedureParameters VALUES ('AddInOutItem', 'SessionId,Name');
 INSERT INTO ProcedureParameters VALUES ('AddMagistItem', 'SessionId,ToedieningswegCode,Omschrijving,Zoektekst');
 INSERT INTO ProcedureParameters VALUES ('AddMagistraalTabelItem', 'SessionId,Titel,Code,Omschrijving');
+INSERT INTO ProcedureParameters VALUES ('AddMailAccountItem', 'SessionId,Account,Password,SMTP,SMTPPort,POP3,POP3Port,Mailadres');
+INSERT INTO ProcedureParameters VALUES ('AddMailboxItem', 'SessionId,InOut,MailID,FollowupNumber,CydetecObjecttype,CydetecObjectbody,IsRead,isReplied,FromMailContactId,ToMailContactId,MailAccountId');
+INSERT INTO ProcedureParameters VALUES ('AddMailContactItem', 'SessionId,Name,Description,Reference,Mailadres,MailAccountId');
+INSERT INTO ProcedureParameters VALUES ('EditCydetecObjecttypeItem', 'SessionId,TargetId,Name');
 INSERT INTO ProcedureParameters VALUES ('EditFormTekstItem', 'SessionId,TargetId,ICPCBegin,Tekst,Titel,FormularId');
 INSERT INTO ProcedureParameters VALUES ('EditFormularItem', 'SessionId,TargetId,Code,Titel,Omschrijving,Bron');
 INSERT INTO ProcedureParameters VALUES ('EditICPCPatBriefItem', 'SessionId,TargetId,ICPCBegin,BriefNummer,URL,Titel');
 INSERT INTO ProcedureParameters VALUES ('EditICPCPatFolderItem', 'SessionId,TargetId,ICPCBegin,Nummer,Titel,URL');
 INSERT INTO ProcedureParameters VALUES ('EditICPCStandaardItem', 'SessionId,TargetId,ICPCBegin,URL,Titel,Nummer');
 INSERT INTO ProcedureParameters VALUES ('EditICPCZiekteItem', 'SessionId,TargetId,ICPCBegin,Titel,URL,Nummer');
+INSERT INTO ProcedureParameters VALUES ('EditInOutItem', 'SessionId,TargetId,Name');
 INSERT INTO ProcedureParameters VALUES ('EditMagistItem', 'SessionId,TargetId,ToedieningswegCode,Omschrijving,Zoektekst');
 INSERT INTO ProcedureParameters VALUES ('EditMagistraalTabelItem', 'SessionId,TargetId,Titel,Code,Omschrijving');
+INSERT INTO ProcedureParameters VALUES ('EditMailAccountItem', 'SessionId,TargetId,Account,Password,SMTP,SMTPPort,POP3,POP3Port,Mailadres');
+INSERT INTO ProcedureParameters VALUES ('EditMailboxItem', 'SessionId,TargetId,InOut,MailID,FollowupNumber,CydetecObjecttype,CydetecObjectbody,IsRead,isReplied,FromMailContactId,ToMailContactId,MailAccountId');
+INSERT INTO ProcedureParameters VALUES ('EditMailContactItem', 'SessionId,TargetId,Name,Description,Reference,Mailadres,MailAccountId');
 INSERT INTO ProcedureParameters VALUES ('GetLastUpdateIds', 'Formular,FormTekst,ICPCPatBrief,ICPCPatFolder,Magist,MagistraalTabel,ICPCStandaard,ICPCZiekte');
