@@ -383,31 +383,39 @@ namespace Cydetec.Tests
             });
         }
 
-        /// <summary>Inside a His run: points genZIndex and the ZIndex description at a fresh ZIndexAcht
-        /// catalog of the stand-in (genZIndex reads its connection string once).</summary>
-        void WithZIndexDatabase(Action<DBClient> job)
+        /// <summary>Inside a His run: points a service (its private ConnectionString, read once) and its
+        /// description at a fresh catalog of the given family of the stand-in, with the object
+        /// manager's caches cleared before and after, and puts everything back afterwards. The
+        /// description is asked for inside the run: GlobalStuff reads the startup parameters once.</summary>
+        void WithCatalog(Type service, Func<SystemDescription> descriptionOf, string family, Action clearCaches, Action<DBClient> job)
         {
             WithHisDatabase((his, hisCatalog) =>
             {
-                string catalog = "ZIndexAcht" + System.Threading.Interlocked.Increment(ref catalogNumber);
+                string catalog = family + System.Threading.Interlocked.Increment(ref catalogNumber);
                 var db = new DBClient(server.ConnectionString(catalog));
-                var connection = typeof(genZIndex).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+                var connection = service.GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
                 object savedConnection = connection.GetValue(null);
-                string savedName = GlobalStuff.SystemDescriptionZIndex.DatabaseName;
+                SystemDescription description = descriptionOf();
+                string savedName = description.DatabaseName;
                 try
                 {
                     connection.SetValue(null, db.ConnectionString);
-                    GlobalStuff.SystemDescriptionZIndex.DatabaseName = catalog;
-                    modZIndexObjectManager.ZIndexObjectsMgr.ClearAll();
+                    description.DatabaseName = catalog;
+                    clearCaches();
                     job(db);
                 }
                 finally
                 {
                     connection.SetValue(null, savedConnection);
-                    GlobalStuff.SystemDescriptionZIndex.DatabaseName = savedName;
-                    modZIndexObjectManager.ZIndexObjectsMgr.ClearAll();
+                    description.DatabaseName = savedName;
+                    clearCaches();
                 }
             });
+        }
+
+        void WithZIndexDatabase(Action<DBClient> job)
+        {
+            WithCatalog(typeof(genZIndex), () => GlobalStuff.SystemDescriptionZIndex, "ZIndexAcht", () => modZIndexObjectManager.ZIndexObjectsMgr.ClearAll(), job);
         }
 
         [Fact]
@@ -455,73 +463,39 @@ namespace Cydetec.Tests
         [Fact]
         public void Objectmailer_StoresAndLoadsMailInTheTMDatabase()
         {
-            WithHisDatabase((his, hisCatalog) =>
+            WithCatalog(typeof(genCydetecObjectmailer), () => GlobalStuff.SystemDescriptionCydetecObjectMailer, "TMEen", () => modCydetecObjectmailerObjectManager.TOMObjectsMgr.ClearAll(), db =>
             {
-                string catalog = "TMEen" + System.Threading.Interlocked.Increment(ref catalogNumber);
-                var db = new DBClient(server.ConnectionString(catalog));
-                var connection = typeof(genCydetecObjectmailer).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-                object savedConnection = connection.GetValue(null);
-                string savedName = GlobalStuff.SystemDescriptionCydetecObjectMailer.DatabaseName;
-                try
-                {
-                    connection.SetValue(null, db.ConnectionString);
-                    GlobalStuff.SystemDescriptionCydetecObjectMailer.DatabaseName = catalog;
-                    modCydetecObjectmailerObjectManager.TOMObjectsMgr.ClearAll();
-                    var account = new MailAccount { Account = "praktijk", Mailadres = "praktijk@example.org", SMTP = "127.0.0.1", SMTPPort = 25 };
-                    account.Store();
-                    new Mailbox { InOut = "In", MailID = "m1", CydetecObjecttype = "Patient", CydetecObjectbody = "<Patient/>", MailAccountId = account.Id }.Store();
-                    new Mailbox { InOut = "Out", MailID = "m2", CydetecObjecttype = "Patient", CydetecObjectbody = "<Patient/>", MailAccountId = account.Id }.Store();
+                var account = new MailAccount { Account = "praktijk", Mailadres = "praktijk@example.org", SMTP = "127.0.0.1", SMTPPort = 25 };
+                account.Store();
+                new Mailbox { InOut = "In", MailID = "m1", CydetecObjecttype = "Patient", CydetecObjectbody = "<Patient/>", MailAccountId = account.Id }.Store();
+                new Mailbox { InOut = "Out", MailID = "m2", CydetecObjecttype = "Patient", CydetecObjectbody = "<Patient/>", MailAccountId = account.Id }.Store();
 
-                    modCydetecObjectmailerObjectManager.TOMObjectsMgr.ClearAll();
-                    SetMailbox inbox = modCydetecObjectmailerObjectManager.TOMObjectsMgr.SetMailbox("InOut:In");
-                    Assert.Equal(1, inbox.Count);
-                    Assert.Equal("m1", inbox.Item(0).MailID);
-                    Assert.Equal("praktijk@example.org", inbox.Item(0).MailAccount().Mailadres);
-                }
-                finally
-                {
-                    connection.SetValue(null, savedConnection);
-                    GlobalStuff.SystemDescriptionCydetecObjectMailer.DatabaseName = savedName;
-                    modCydetecObjectmailerObjectManager.TOMObjectsMgr.ClearAll();
-                }
+                modCydetecObjectmailerObjectManager.TOMObjectsMgr.ClearAll();
+                SetMailbox inbox = modCydetecObjectmailerObjectManager.TOMObjectsMgr.SetMailbox("InOut:In");
+                Assert.Equal(1, inbox.Count);
+                Assert.Equal("m1", inbox.Item(0).MailID);
+                Assert.Equal("praktijk@example.org", inbox.Item(0).MailAccount().Mailadres);
             });
         }
 
         [Fact]
         public void Kontrakt_StoresAndLoadsTreatmentsWithTheirCodeTableAndTab()
         {
-            WithHisDatabase((his, hisCatalog) =>
+            WithCatalog(typeof(genKontrakt), () => GlobalStuff.SystemDescriptionkontrakt, "ZorgElf", () => modKontraktObjectManager.KontraktObjectsMgr.ClearAll(), db =>
             {
-                string catalog = "ZorgElf" + System.Threading.Interlocked.Increment(ref catalogNumber);
-                var db = new DBClient(server.ConnectionString(catalog));
-                var connection = typeof(genKontrakt).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-                object savedConnection = connection.GetValue(null);
-                string savedName = GlobalStuff.SystemDescriptionkontrakt.DatabaseName;
-                try
-                {
-                    connection.SetValue(null, db.ConnectionString);
-                    GlobalStuff.SystemDescriptionkontrakt.DatabaseName = catalog;
-                    modKontraktObjectManager.KontraktObjectsMgr.ClearAll();
-                    var tab = new VerrichtingTab { Naam = "Consulten", Volgorde = "1" };
-                    tab.Store();
-                    var kort = new NVerrichting { Omschrijving = "Consult kort", VerrichtingType = "Consult", EIMCode = "13001", VerrichtingTabId = tab.Id };
-                    kort.Store();
-                    new NVerrichting { Omschrijving = "Visite", VerrichtingType = "Visite", EIMCode = "13011", VerrichtingTabId = tab.Id }.Store();
-                    Assert.Equal(2, db.ExecuteScalar<int>("select count(*) from VerrichtingType"));
+                var tab = new VerrichtingTab { Naam = "Consulten", Volgorde = "1" };
+                tab.Store();
+                var kort = new NVerrichting { Omschrijving = "Consult kort", VerrichtingType = "Consult", EIMCode = "13001", VerrichtingTabId = tab.Id };
+                kort.Store();
+                new NVerrichting { Omschrijving = "Visite", VerrichtingType = "Visite", EIMCode = "13011", VerrichtingTabId = tab.Id }.Store();
+                Assert.Equal(2, db.ExecuteScalar<int>("select count(*) from VerrichtingType"));
 
-                    modKontraktObjectManager.KontraktObjectsMgr.ClearAll();
-                    SetNVerrichting set = modKontraktObjectManager.KontraktObjectsMgr.SetNVerrichting("Omschrijving~:consult");
-                    Assert.Equal(1, set.Count);
-                    Assert.Equal(kort.Id, set.Item(0).Id);
-                    Assert.Equal("Consult", set.Item(0).VerrichtingType);
-                    Assert.Equal("Consulten", set.Item(0).VerrichtingTab().Naam);
-                }
-                finally
-                {
-                    connection.SetValue(null, savedConnection);
-                    GlobalStuff.SystemDescriptionkontrakt.DatabaseName = savedName;
-                    modKontraktObjectManager.KontraktObjectsMgr.ClearAll();
-                }
+                modKontraktObjectManager.KontraktObjectsMgr.ClearAll();
+                SetNVerrichting set = modKontraktObjectManager.KontraktObjectsMgr.SetNVerrichting("Omschrijving~:consult");
+                Assert.Equal(1, set.Count);
+                Assert.Equal(kort.Id, set.Item(0).Id);
+                Assert.Equal("Consult", set.Item(0).VerrichtingType);
+                Assert.Equal("Consulten", set.Item(0).VerrichtingTab().Naam);
             });
         }
 

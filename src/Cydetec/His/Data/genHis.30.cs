@@ -10,6 +10,40 @@ namespace Cydetec.His.Data
   // in the form of their neighbours (genHis.15.cs, genHis.25/.26.cs).
   public partial class genHis
   {
+#region Code tables and deletes: the same calls for every table
+    private void QuickDoCodeTableQuery(QueryBuilder oQuery, string SessionId, ref int StatusCode, ref string Statusstring, ref List<object[]> XMLResults, string Query, string OrderBy)
+    {
+      oQuery.Query = Query;
+      QuickCydetecReply oCydetecReply = new QuickCydetecReply();
+      if (Operators.CompareString(OrderBy, "", false) != 0)
+      {
+        OrderBy = " Order By " + OrderBy;
+      }
+      oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
+      oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+    }
+    private void AddCodeTableItem(string Table, string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Name)
+    {
+      CydetecReply myReply = new CydetecReply();
+      myReply.LoadFromFast(RunProcedureDbNameFast("His", "Add" + Table + "Item", SessionId, DQ(Name)), true);
+      string Options = "";
+      myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
+    }
+    private void DelItem(string Table, string SessionId, ref int StatusCode, ref string StatusString, int Id)
+    {
+      CydetecReply myReply = new CydetecReply();
+      myReply.LoadFromFast(RunProcedureDbNameFast("His", "Del" + Table + "Item", SessionId, Conversions.ToString(Id)), true);
+      string Options = "";
+      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+    }
+    private void EditCodeTableItem(string Table, string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Name)
+    {
+      CydetecReply myReply = new CydetecReply();
+      myReply.LoadFromFast(RunProcedureDbNameFast("His", "Edit" + Table + "Item", SessionId, Conversions.ToString(TargetId) + "," + DQ(Name)), true);
+      string Options = "";
+      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+    }
+#endregion
 #region Apotheek
     public void QuickDoApotheekQuery(string SessionId, ref int StatusCode, ref string StatusString, ref System.Collections.Generic.List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
     {
@@ -34,11 +68,7 @@ namespace Cydetec.His.Data
     }
     public void DelApotheek(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelApotheekItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("Apotheek", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public bool MergeApotheek(string SessionId, int Obj1Id, int Obj2Id)
     {
@@ -92,11 +122,7 @@ namespace Cydetec.His.Data
     }
     public void DelInstelling(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelInstellingItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("Instelling", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public bool MergeInstelling(string SessionId, int Obj1Id, int Obj2Id)
     {
@@ -150,11 +176,7 @@ namespace Cydetec.His.Data
     }
     public void DelMelding(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelMeldingItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("Melding", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public bool MergeMelding(string SessionId, int Obj1Id, int Obj2Id)
     {
@@ -208,11 +230,7 @@ namespace Cydetec.His.Data
     }
     public void DelTelefoonNummer(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelTelefoonNummerItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("TelefoonNummer", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public bool MergeTelefoonNummer(string SessionId, int Obj1Id, int Obj2Id)
     {
@@ -255,375 +273,179 @@ namespace Cydetec.His.Data
 #region ContactType
     public void QuickDoContactTypeQuery(string SessionId, ref int StatusCode, ref string Statusstring, ref List<object[]> XMLResults, string Query, string OrderBy)
     {
-      QueryContactType oQuery = new QueryContactType();
-      oQuery.Query = Query;
-      QuickCydetecReply oCydetecReply = new QuickCydetecReply();
-      if (Operators.CompareString(OrderBy, "", false) != 0)
-      {
-        OrderBy = " Order By " + OrderBy;
-      }
-      oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
-      oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+      QuickDoCodeTableQuery(new QueryContactType(), SessionId, ref StatusCode, ref Statusstring, ref XMLResults, Query, OrderBy);
     }
     public void AddContactType(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddContactTypeItem", SessionId, DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
+      AddCodeTableItem("ContactType", SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, Name);
     }
     public void DelContactType(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelContactTypeItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("ContactType", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public void EditContactType(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditContactTypeItem", SessionId, Conversions.ToString(TargetId) + "," + DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      EditCodeTableItem("ContactType", SessionId, ref StatusCode, ref StatusString, TargetId, Name);
     }
 #endregion
 #region DocumentType
     public void QuickDoDocumentTypeQuery(string SessionId, ref int StatusCode, ref string Statusstring, ref List<object[]> XMLResults, string Query, string OrderBy)
     {
-      QueryDocumentType oQuery = new QueryDocumentType();
-      oQuery.Query = Query;
-      QuickCydetecReply oCydetecReply = new QuickCydetecReply();
-      if (Operators.CompareString(OrderBy, "", false) != 0)
-      {
-        OrderBy = " Order By " + OrderBy;
-      }
-      oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
-      oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+      QuickDoCodeTableQuery(new QueryDocumentType(), SessionId, ref StatusCode, ref Statusstring, ref XMLResults, Query, OrderBy);
     }
     public void AddDocumentType(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddDocumentTypeItem", SessionId, DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
+      AddCodeTableItem("DocumentType", SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, Name);
     }
     public void DelDocumentType(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelDocumentTypeItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("DocumentType", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public void EditDocumentType(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditDocumentTypeItem", SessionId, Conversions.ToString(TargetId) + "," + DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      EditCodeTableItem("DocumentType", SessionId, ref StatusCode, ref StatusString, TargetId, Name);
     }
 #endregion
 #region FreqType
     public void QuickDoFreqTypeQuery(string SessionId, ref int StatusCode, ref string Statusstring, ref List<object[]> XMLResults, string Query, string OrderBy)
     {
-      QueryFreqType oQuery = new QueryFreqType();
-      oQuery.Query = Query;
-      QuickCydetecReply oCydetecReply = new QuickCydetecReply();
-      if (Operators.CompareString(OrderBy, "", false) != 0)
-      {
-        OrderBy = " Order By " + OrderBy;
-      }
-      oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
-      oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+      QuickDoCodeTableQuery(new QueryFreqType(), SessionId, ref StatusCode, ref Statusstring, ref XMLResults, Query, OrderBy);
     }
     public void AddFreqType(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddFreqTypeItem", SessionId, DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
+      AddCodeTableItem("FreqType", SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, Name);
     }
     public void DelFreqType(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelFreqTypeItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("FreqType", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public void EditFreqType(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditFreqTypeItem", SessionId, Conversions.ToString(TargetId) + "," + DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      EditCodeTableItem("FreqType", SessionId, ref StatusCode, ref StatusString, TargetId, Name);
     }
 #endregion
 #region MagAutoriseren
     public void QuickDoMagAutoriserenQuery(string SessionId, ref int StatusCode, ref string Statusstring, ref List<object[]> XMLResults, string Query, string OrderBy)
     {
-      QueryMagAutoriseren oQuery = new QueryMagAutoriseren();
-      oQuery.Query = Query;
-      QuickCydetecReply oCydetecReply = new QuickCydetecReply();
-      if (Operators.CompareString(OrderBy, "", false) != 0)
-      {
-        OrderBy = " Order By " + OrderBy;
-      }
-      oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
-      oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+      QuickDoCodeTableQuery(new QueryMagAutoriseren(), SessionId, ref StatusCode, ref Statusstring, ref XMLResults, Query, OrderBy);
     }
     public void AddMagAutoriseren(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddMagAutoriserenItem", SessionId, DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
+      AddCodeTableItem("MagAutoriseren", SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, Name);
     }
     public void DelMagAutoriseren(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelMagAutoriserenItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("MagAutoriseren", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public void EditMagAutoriseren(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditMagAutoriserenItem", SessionId, Conversions.ToString(TargetId) + "," + DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      EditCodeTableItem("MagAutoriseren", SessionId, ref StatusCode, ref StatusString, TargetId, Name);
     }
 #endregion
 #region MedicatieProfielStatus
     public void QuickDoMedicatieProfielStatusQuery(string SessionId, ref int StatusCode, ref string Statusstring, ref List<object[]> XMLResults, string Query, string OrderBy)
     {
-      QueryMedicatieProfielStatus oQuery = new QueryMedicatieProfielStatus();
-      oQuery.Query = Query;
-      QuickCydetecReply oCydetecReply = new QuickCydetecReply();
-      if (Operators.CompareString(OrderBy, "", false) != 0)
-      {
-        OrderBy = " Order By " + OrderBy;
-      }
-      oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
-      oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+      QuickDoCodeTableQuery(new QueryMedicatieProfielStatus(), SessionId, ref StatusCode, ref Statusstring, ref XMLResults, Query, OrderBy);
     }
     public void AddMedicatieProfielStatus(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddMedicatieProfielStatusItem", SessionId, DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
+      AddCodeTableItem("MedicatieProfielStatus", SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, Name);
     }
     public void DelMedicatieProfielStatus(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelMedicatieProfielStatusItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("MedicatieProfielStatus", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public void EditMedicatieProfielStatus(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditMedicatieProfielStatusItem", SessionId, Conversions.ToString(TargetId) + "," + DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      EditCodeTableItem("MedicatieProfielStatus", SessionId, ref StatusCode, ref StatusString, TargetId, Name);
     }
 #endregion
 #region MonthItemType
     public void QuickDoMonthItemTypeQuery(string SessionId, ref int StatusCode, ref string Statusstring, ref List<object[]> XMLResults, string Query, string OrderBy)
     {
-      QueryMonthItemType oQuery = new QueryMonthItemType();
-      oQuery.Query = Query;
-      QuickCydetecReply oCydetecReply = new QuickCydetecReply();
-      if (Operators.CompareString(OrderBy, "", false) != 0)
-      {
-        OrderBy = " Order By " + OrderBy;
-      }
-      oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
-      oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+      QuickDoCodeTableQuery(new QueryMonthItemType(), SessionId, ref StatusCode, ref Statusstring, ref XMLResults, Query, OrderBy);
     }
     public void AddMonthItemType(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddMonthItemTypeItem", SessionId, DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
+      AddCodeTableItem("MonthItemType", SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, Name);
     }
     public void DelMonthItemType(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelMonthItemTypeItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("MonthItemType", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public void EditMonthItemType(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditMonthItemTypeItem", SessionId, Conversions.ToString(TargetId) + "," + DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      EditCodeTableItem("MonthItemType", SessionId, ref StatusCode, ref StatusString, TargetId, Name);
     }
 #endregion
 #region ProfielRegelType
     public void QuickDoProfielRegelTypeQuery(string SessionId, ref int StatusCode, ref string Statusstring, ref List<object[]> XMLResults, string Query, string OrderBy)
     {
-      QueryProfielRegelType oQuery = new QueryProfielRegelType();
-      oQuery.Query = Query;
-      QuickCydetecReply oCydetecReply = new QuickCydetecReply();
-      if (Operators.CompareString(OrderBy, "", false) != 0)
-      {
-        OrderBy = " Order By " + OrderBy;
-      }
-      oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
-      oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+      QuickDoCodeTableQuery(new QueryProfielRegelType(), SessionId, ref StatusCode, ref Statusstring, ref XMLResults, Query, OrderBy);
     }
     public void AddProfielRegelType(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddProfielRegelTypeItem", SessionId, DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
+      AddCodeTableItem("ProfielRegelType", SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, Name);
     }
     public void DelProfielRegelType(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelProfielRegelTypeItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("ProfielRegelType", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public void EditProfielRegelType(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditProfielRegelTypeItem", SessionId, Conversions.ToString(TargetId) + "," + DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      EditCodeTableItem("ProfielRegelType", SessionId, ref StatusCode, ref StatusString, TargetId, Name);
     }
 #endregion
 #region TypeObject
     public void QuickDoTypeObjectQuery(string SessionId, ref int StatusCode, ref string Statusstring, ref List<object[]> XMLResults, string Query, string OrderBy)
     {
-      QueryTypeObject oQuery = new QueryTypeObject();
-      oQuery.Query = Query;
-      QuickCydetecReply oCydetecReply = new QuickCydetecReply();
-      if (Operators.CompareString(OrderBy, "", false) != 0)
-      {
-        OrderBy = " Order By " + OrderBy;
-      }
-      oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
-      oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+      QuickDoCodeTableQuery(new QueryTypeObject(), SessionId, ref StatusCode, ref Statusstring, ref XMLResults, Query, OrderBy);
     }
     public void AddTypeObject(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddTypeObjectItem", SessionId, DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
+      AddCodeTableItem("TypeObject", SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, Name);
     }
     public void DelTypeObject(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelTypeObjectItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("TypeObject", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public void EditTypeObject(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditTypeObjectItem", SessionId, Conversions.ToString(TargetId) + "," + DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      EditCodeTableItem("TypeObject", SessionId, ref StatusCode, ref StatusString, TargetId, Name);
     }
 #endregion
 #region Urgentie
     public void QuickDoUrgentieQuery(string SessionId, ref int StatusCode, ref string Statusstring, ref List<object[]> XMLResults, string Query, string OrderBy)
     {
-      QueryUrgentie oQuery = new QueryUrgentie();
-      oQuery.Query = Query;
-      QuickCydetecReply oCydetecReply = new QuickCydetecReply();
-      if (Operators.CompareString(OrderBy, "", false) != 0)
-      {
-        OrderBy = " Order By " + OrderBy;
-      }
-      oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
-      oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+      QuickDoCodeTableQuery(new QueryUrgentie(), SessionId, ref StatusCode, ref Statusstring, ref XMLResults, Query, OrderBy);
     }
     public void AddUrgentie(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "AddUrgentieItem", SessionId, DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref Options);
+      AddCodeTableItem("Urgentie", SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, Name);
     }
     public void DelUrgentie(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelUrgentieItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("Urgentie", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public void EditUrgentie(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditUrgentieItem", SessionId, Conversions.ToString(TargetId) + "," + DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      EditCodeTableItem("Urgentie", SessionId, ref StatusCode, ref StatusString, TargetId, Name);
     }
 #endregion
 #region ScheduleType
     public void DelScheduleType(string SessionId, ref int StatusCode, ref string StatusString, int Id)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "DelScheduleTypeItem", SessionId, Conversions.ToString(Id));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      DelItem("ScheduleType", SessionId, ref StatusCode, ref StatusString, Id);
     }
     public void EditScheduleType(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Name)
     {
-      CydetecReply myReply = new CydetecReply();
-      QueryResult PRQueryResult = RunProcedureDbNameFast("His", "EditScheduleTypeItem", SessionId, Conversions.ToString(TargetId) + "," + DQ(Name));
-      myReply.LoadFromFast(PRQueryResult, true);
-      string Options = "";
-      myReply.AnswerFast(ref StatusCode, ref StatusString, ref Options);
+      EditCodeTableItem("ScheduleType", SessionId, ref StatusCode, ref StatusString, TargetId, Name);
     }
 #endregion
 #region FreqSubType
     public void QuickDoFreqSubTypeQuery(string SessionId, ref int StatusCode, ref string Statusstring, ref List<object[]> XMLResults, string Query, string OrderBy)
     {
-      QueryFreqSubType oQuery = new QueryFreqSubType();
-      oQuery.Query = Query;
-      QuickCydetecReply oCydetecReply = new QuickCydetecReply();
-      if (Operators.CompareString(OrderBy, "", false) != 0)
-      {
-        OrderBy = " Order By " + OrderBy;
-      }
-      oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
-      oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+      QuickDoCodeTableQuery(new QueryFreqSubType(), SessionId, ref StatusCode, ref Statusstring, ref XMLResults, Query, OrderBy);
     }
 #endregion
   }
