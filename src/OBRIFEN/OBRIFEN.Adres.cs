@@ -16,11 +16,11 @@ namespace OBRIFEN
 		protected string _Land;
 
         /// <summary>
-        /// Replaces the personal address details with fixed dummy values. The street name is left
-        /// as it was.
+        /// Replaces the personal address details with fixed dummy values and the given street name.
         /// </summary>
         public void Anonimiseer(String Straatnaam)
         {
+            this.Straatnaam = Straatnaam;
             Adreslokatie = "";
             // Huisnummer is a string, so the dummy house number is stored as the text "1".
             Huisnummer = 1.ToString();

@@ -131,10 +131,14 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// Always returns NietGevuld, whatever fileName is.
+		/// The MIME type by the file's extension; NietGevuld for a type the enum has no member for.
 		/// </summary>
 		private OBRIFEN_Mimetype GetMimeType(string fileName)
 		{
+			switch (Path.GetExtension(fileName).ToLowerInvariant()) {
+				case ".jpg": case ".jpeg": return new OBRIFEN_Mimetype(enumOBRIFEN_Mimetype.OBRIFEN_Mimetype_OBRIFEN_Mimetype_image_jpeg);
+				case ".txt": return new OBRIFEN_Mimetype(enumOBRIFEN_Mimetype.OBRIFEN_Mimetype_OBRIFEN_Mimetype_text_plain);
+			}
 			return new OBRIFEN_Mimetype(enumOBRIFEN_Mimetype.OBRIFEN_NietGevuld);
 		}
 
