@@ -929,7 +929,7 @@ namespace Cydetec.Tests
             return port;
         }
 
-        static string Run(string file, string arguments, bool mustSucceed = true)
+        internal static string Run(string file, string arguments, bool mustSucceed = true)
         {
             var info = new System.Diagnostics.ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             using (var p = System.Diagnostics.Process.Start(info))
@@ -1065,7 +1065,7 @@ namespace Cydetec.Tests
             }
         }
 
-        static string RepositoryPath(string relative, [System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
+        internal static string RepositoryPath(string relative, [System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
         {
             return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(thisFile), "..", "..", relative));
         }

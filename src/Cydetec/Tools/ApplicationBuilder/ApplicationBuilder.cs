@@ -433,7 +433,7 @@ namespace Cydetec.Tools.ApplicationBuilder {
 		/// </summary>
 		private static int RunProcess(string fileName, string arguments, out string stdoutput, out string stderror) {
 			Process process = new Process();
-			process.StartInfo.FileName = fileName;
+			process.StartInfo.FileName = fileName.Trim('"');
 			process.StartInfo.Arguments = arguments;
 			process.StartInfo.UseShellExecute = false;
 			process.StartInfo.RedirectStandardOutput = true;

@@ -51,7 +51,7 @@ namespace Cydetec.Tools.ApplicationBuilder {
 
 			FileInfo msbuild = new FileInfo(Info.PathExecutable);
 			Process msbuildProcess = new Process();
-			msbuildProcess.StartInfo.FileName = "\"" + msbuild.FullName + "\"";
+			msbuildProcess.StartInfo.FileName = msbuild.FullName;
 			// Release strips debug symbols and Debug writes XML docs into bin\Debug. This matches
 			// GetAuxilaryFiles, which expects a pdb and xml only for Debug.
 			msbuildProcess.StartInfo.Arguments =

@@ -7,7 +7,7 @@ namespace Cydetec.Tools.ApplicationBuilder {
 	public class DotNetBuilderInfo : BuilderInfo {
 		
 		/// <summary>
-		/// Path to the MSBuild executable. It is quoted when started, so spaces are allowed.
+		/// Path to the MSBuild executable. Spaces are allowed.
 		/// </summary>
 		public string PathExecutable { get; set; }
 	}

@@ -288,7 +288,7 @@ namespace Cydetec.Tools.BranchSwitcher
 		private static int RunProcess(string fileName, string arguments, out string stdoutput, out string stderror)
 		{
 			Process process = new Process();
-			process.StartInfo.FileName = fileName;
+			process.StartInfo.FileName = fileName.Trim('"');
 			process.StartInfo.Arguments = arguments;
 			process.StartInfo.UseShellExecute = false;
 			process.StartInfo.RedirectStandardOutput = true;
