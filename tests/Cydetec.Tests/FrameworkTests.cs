@@ -514,7 +514,7 @@ namespace Cydetec.Tests
         /// or the form is still open 10 seconds later, the form is closed, so a failing test
         /// cannot leave a modal dialog waiting.
         /// </summary>
-        static void WhenShown<T>(Action<T> act) where T : System.Windows.Forms.Form
+        internal static void WhenShown<T>(Action<T> act) where T : System.Windows.Forms.Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
@@ -534,7 +534,7 @@ namespace Cydetec.Tests
             timer.Start();
         }
 
-        static void Click(System.Windows.Forms.Control parent, string text)
+        internal static void Click(System.Windows.Forms.Control parent, string text)
         {
             parent.FindChildren<System.Windows.Forms.Button>().First(b => b.Text == text).PerformClick();
         }
@@ -920,7 +920,7 @@ namespace Cydetec.Tests
         /// <summary>
         /// A port nothing listens on: the one the system hands out for port 0.
         /// </summary>
-        static int FreePort()
+        internal static int FreePort()
         {
             var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             listener.Start();

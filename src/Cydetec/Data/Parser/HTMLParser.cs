@@ -30,7 +30,7 @@ namespace Cydetec.Data.Parser
 				string X = ((CydetecParser)_AlleATags.Current).HTMLTagAttributes().ValueByName("ONMOUSEOVER").ToUpper();
 				if (X == OnMouseOver)
 				{
-					return new CydetecParser(((CydetecParser)_AlleATags.Current).FirstHTMLTag().HTMLTagAttributes().ValueByName("HREF"));
+					return new CydetecParser(((CydetecParser)_AlleATags.Current).HTMLTagAttributes().ValueByName("HREF"));
 				}
 			}
 		}

@@ -43,7 +43,7 @@ namespace Cydetec.Data.Shared
             set { _SettingsFromEnvironment = value; }
         }
 
-        private static CydetecSettingsDef CydetecSettings()
+        public static CydetecSettingsDef CydetecSettings()
         {
             if (_CurrentSettings != null)
             {

@@ -47,5 +47,12 @@ namespace Cydetec.Framework.Forms
 		}
 
 		public string Result { get; set; }
+
+		protected override void OnLoad(System.EventArgs e) {
+			// The buttons are anchored right: widening the form moves them in from the left edge.
+			foreach(Control button in buttonHost.Controls)
+				if(button.Left < 5) Width += 5 - button.Left;
+			base.OnLoad(e);
+		}
 	}
 }

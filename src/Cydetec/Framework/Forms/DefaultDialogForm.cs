@@ -20,9 +20,9 @@ namespace Cydetec.Framework.Forms
 			ShowInTaskbar = false;
 			buttonPanel.Dock = DockStyle.Bottom;
 			buttonPanel.FlowDirection = FlowDirection.RightToLeft;
-			buttonPanel.Height = 35;
+			buttonPanel.Height = 29;
 			messageLabel.Dock = DockStyle.Fill;
-			messageLabel.Padding = new Padding(10);
+			messageLabel.Padding = new Padding(10, 0, 10, 0);
 			Controls.Add(messageLabel);
 			Controls.Add(buttonPanel);
 		}

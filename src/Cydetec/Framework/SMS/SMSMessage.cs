@@ -70,6 +70,7 @@ namespace Cydetec.Framework.SMS {
             if (!string.IsNullOrEmpty(Sender)) requestString += "&sender=" + HttpUtility.UrlEncode(Sender);
             WebRequest wr = WebRequest.Create(requestString);
             wr.Method = "POST";
+            wr.ContentLength = 0;
 
             WebResponse response = wr.GetResponse();
 

@@ -89,14 +89,16 @@ namespace Cydetec.Mono.VB.Cydetec.Communication.Web {
         }
 
         /// <summary>
-        /// Static variant with no cookie container; Cookies is replaced with the response's cookies
-        /// on success and left untouched on error. Always returns a string.
+        /// Static variant; the Cookies handed in are sent, and Cookies is replaced with the
+        /// response's cookies on success and left untouched on error. Always returns a string.
         /// </summary>
         public static object RequestURLExtended(string URL, string PostData, HTTPMethod Method, string ContentType, ref CookieCollection Cookies)
         {
             HttpWebRequest request = (HttpWebRequest) HttpWebRequest.Create(URL);
             StreamWriter writer = null;
             StreamReader reader = null;
+            request.CookieContainer = new CookieContainer();
+            if (Cookies != null) request.CookieContainer.Add(request.RequestUri, Cookies);
             request.Method = Method.ToString().Substring(5);
             if ((Method == HTTPMethod.HTTP_POST) && ((Operators.CompareString(PostData, "", false) != 0) && (Operators.CompareString(ContentType, "", false) == 0)))
             {
