@@ -150,7 +150,15 @@ namespace SqlServerStandIn
 
         long NextUid(string table)
         {
-            return Convert.ToInt64(Query("SELECT ifnull(max(Uid), 0) + 1 FROM " + table, null).Rows[0][0]);
+            return LastUid(table) + 1;
+        }
+
+        /// <summary>The highest Uid a table has given out: that of its rows or of a row deleted since (DeletedUid).</summary>
+        long LastUid(string table)
+        {
+            Execute("CREATE TABLE IF NOT EXISTS DeletedUid (TableName nvarchar(255) COLLATE NOCASE PRIMARY KEY, Uid int)", null);
+            return Convert.ToInt64(Query("SELECT max(ifnull((SELECT max(Uid) FROM " + table + "), 0), ifnull((SELECT Uid FROM DeletedUid WHERE TableName = @Table), 0))",
+                new List<RpcParam> { new RpcParam { Name = "@Table", Value = table } }).Rows[0][0]);
         }
 
         static StatementResult StatusRow(int code, string text, long newId, long newUid)
@@ -193,6 +201,8 @@ namespace SqlServerStandIn
         {
             var columns = Columns(table);
             var values = new List<RpcParam>();
+            // A table of the chain being written is not taken again for a base (Persoon.PatientId).
+            used.Add(table + "Id");
             foreach (var column in columns)
             {
                 if (IsStamp(column) && !(export && !column.Equals("id", StringComparison.OrdinalIgnoreCase)))
@@ -206,7 +216,7 @@ namespace SqlServerStandIn
                 if (!column.EndsWith("Id", StringComparison.OrdinalIgnoreCase))
                     continue;
                 string other = column.Substring(0, column.Length - 2);
-                if (other == "" || !TableExists(other))
+                if (other == "" || !TableExists(other) || used.Contains(column))
                     continue;
                 if (bound.ContainsKey(other) && Columns(other).Contains("Name", StringComparer.OrdinalIgnoreCase))
                 {
@@ -329,10 +339,30 @@ namespace SqlServerStandIn
         StatementResult DelItem(string table, List<RpcParam> parameters)
         {
             long id = Convert.ToInt64(parameters[1].Value);
-            var count = Execute("DELETE FROM " + table + " WHERE id = @Id", new List<RpcParam> { new RpcParam { Name = "@Id", Value = id } }).RowCount;
-            if (count == 0)
+            if (!DelRow(table, id))
                 return StatusRow(1, table + " " + id + " not found", id, 0);
             return StatusRow(0, "OK", id, 0);
+        }
+
+        /// <summary>Removes a row with the base rows its add wrote (those pointing back at it, up the
+        /// chain); a delete is a change, so each table's last Uid is raised (DeletedUid).</summary>
+        bool DelRow(string table, long id)
+        {
+            var ids = new List<RpcParam> { new RpcParam { Name = "@Id", Value = id } };
+            foreach (var column in Columns(table))
+            {
+                string other = column.Length > 2 && column.EndsWith("Id", StringComparison.OrdinalIgnoreCase) ? column.Substring(0, column.Length - 2) : "";
+                if (other == "" || !TableExists(other) || !Columns(other).Contains(table + "Id", StringComparer.OrdinalIgnoreCase))
+                    continue;
+                var rows = Query("SELECT b.id FROM " + table + " t JOIN " + other + " b ON b.id = t." + column + " AND b." + table + "Id = t.id WHERE t.id = @Id", ids).Rows;
+                if (rows.Count > 0)
+                    DelRow(other, Convert.ToInt64(rows[0][0]));
+            }
+            long uid = NextUid(table);
+            if (Execute("DELETE FROM " + table + " WHERE id = @Id", ids).RowCount == 0)
+                return false;
+            Execute("INSERT OR REPLACE INTO DeletedUid (TableName, Uid) VALUES (@Table, @Uid)", new List<RpcParam> { new RpcParam { Name = "@Table", Value = table }, new RpcParam { Name = "@Uid", Value = uid } });
+            return true;
         }
 
         /// <summary>Merge<X> SessionId, Id1, Id2: every reference to the second (a column ending in XId)
@@ -382,7 +412,7 @@ namespace SqlServerStandIn
         {
             string[] tables = ParameterNames("GetLastUpdateIds") ?? new string[0];
             var set = new ResultSet { Names = tables.Select(t => t + "ChkSumMaxId").ToArray(), Types = tables.Select(t => TdsType.Int()).ToArray() };
-            set.Rows.Add(tables.Select(t => (object)Convert.ToInt64(Query("SELECT ifnull(max(Uid), 0) FROM " + t, null).Rows[0][0])).ToArray());
+            set.Rows.Add(tables.Select(t => (object)LastUid(t)).ToArray());
             return new StatementResult { Set = set };
         }
 
