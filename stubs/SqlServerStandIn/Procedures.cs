@@ -349,6 +349,7 @@ namespace SqlServerStandIn
         bool DelRow(string table, long id)
         {
             var ids = new List<RpcParam> { new RpcParam { Name = "@Id", Value = id } };
+            var bases = new List<KeyValuePair<string, long>>();
             foreach (var column in Columns(table))
             {
                 string other = column.Length > 2 && column.EndsWith("Id", StringComparison.OrdinalIgnoreCase) ? column.Substring(0, column.Length - 2) : "";
@@ -356,12 +357,14 @@ namespace SqlServerStandIn
                     continue;
                 var rows = Query("SELECT b.id FROM " + table + " t JOIN " + other + " b ON b.id = t." + column + " AND b." + table + "Id = t.id WHERE t.id = @Id", ids).Rows;
                 if (rows.Count > 0)
-                    DelRow(other, Convert.ToInt64(rows[0][0]));
+                    bases.Add(new KeyValuePair<string, long>(other, Convert.ToInt64(rows[0][0])));
             }
             long uid = NextUid(table);
             if (Execute("DELETE FROM " + table + " WHERE id = @Id", ids).RowCount == 0)
                 return false;
             Execute("INSERT OR REPLACE INTO DeletedUid (TableName, Uid) VALUES (@Table, @Uid)", new List<RpcParam> { new RpcParam { Name = "@Table", Value = table }, new RpcParam { Name = "@Uid", Value = uid } });
+            foreach (var b in bases)
+                DelRow(b.Key, b.Value);
             return true;
         }
 
