@@ -298,7 +298,7 @@ namespace SqlServerStandIn
         static readonly string[] DateFormats =
         {
             "yyyy-MM-dd HH:mm:ss.fff", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-ddTHH:mm:ss.fff",
-            "M/d/yyyy H:mm:ss", "M/d/yyyy H:mm", "M/d/yyyy", "M-d-yyyy H:mm:ss", "M-d-yyyy", "yyyy/M/d H:mm:ss", "yyyy/M/d", "yyyyMMdd", "yyyyMMdd H:mm:ss",
+            "M/d/yyyy H:m:s", "M/d/yyyy H:m", "M/d/yyyy", "M-d-yyyy H:m:s", "M-d-yyyy", "yyyy/M/d H:m:s", "yyyy/M/d H:m", "yyyy/M/d", "yyyyMMdd", "yyyyMMdd H:mm:ss",
         };
 
         internal static DateTime? ParseDate(string s)
@@ -389,7 +389,7 @@ namespace SqlServerStandIn
                     continue;
                 sb.Append(TranslateCode(sql.Substring(pos, m.Index - pos)));
                 string text = m.Value.StartsWith("N") ? m.Value.Substring(1) : m.Value;
-                DateTime? date = Regex.IsMatch(text, @"^'\d{1,4}[/-]\d{1,2}[/-]\d{1,4}( \d{1,2}:\d{2}(:\d{2}(\.\d+)?)?)?'$") ? ParseDate(text.Trim('\'')) : null;
+                DateTime? date = Regex.IsMatch(text, @"^'\d{1,4}[/-]\d{1,2}[/-]\d{1,4}( \d{1,2}:\d{1,2}(:\d{1,2}(\.\d+)?)?)?'$") ? ParseDate(text.Trim('\'')) : null;
                 sb.Append(date.HasValue ? "'" + FormatDate(date.Value) + "'" : text);
                 pos = m.Index + m.Length;
             }

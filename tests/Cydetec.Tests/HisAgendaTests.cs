@@ -23,6 +23,76 @@ namespace Cydetec.Tests
             });
         }
 
+        /// <summary>An agenda and, on it, an appointment of 10:00-10:10 on 4 March 2026.</summary>
+        static Afspraak StoreAppointment(Cydetec.Framework.DB.DBClient db)
+        {
+            BaseGlobal.SessionId = "sessie";
+            db.ExecuteNonQuery("insert into Praktijk (PraktijkCode) values ('P1')");
+            var agenda = new Agenda { Titel = "Spreekuur" };
+            agenda.Store();
+            var patient = new Patient { Achternaam = "Jansen" };
+            patient.Store();
+            var afspraak = new Afspraak { Opmerkingen = "Controle", AfspraakTekst = "Bloeddruk", PatientId = patient.Id, AgendaId = agenda.Id, Van = new DateTime(2026, 3, 4, 10, 0, 0), Tot = new DateTime(2026, 3, 4, 10, 10, 0) };
+            afspraak.Store();
+            return afspraak;
+        }
+
+        [Fact]
+        public void His_AnAppointmentIsStoredWithItsTimeBlock()
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                Afspraak stored = StoreAppointment(db);
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Afspraak afspraak = modHisObjectManager.HisObjectsMgr.Afspraak(stored.Id);
+                Assert.Equal("Controle", afspraak.Opmerkingen);
+                Assert.Equal(new DateTime(2026, 3, 4, 10, 10, 0), afspraak.Tot);
+                Assert.Equal(stored.AgendaId, afspraak.AgendaId);
+            });
+        }
+
+        [Fact]
+        public void His_AUserIsPutInALoginGroup()
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                BaseGlobal.SessionId = "sessie";
+                var member = new LoginUserGroup { isGrant = true, LoginUserId = 3, LoginGroupId = 5 };
+                member.Store();
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Assert.Equal(5, modHisObjectManager.HisObjectsMgr.LoginUserGroup(member.Id).LoginGroupId);
+            });
+        }
+
+        [Fact]
+        public void His_ATimeBlockOverlappingAnAppointmentIsNotFree()
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                Afspraak afspraak = StoreAppointment(db);
+                Agenda agenda = modHisObjectManager.HisObjectsMgr.Agenda(afspraak.AgendaId);
+                Assert.False(modTijdsblok.TijdsblokIsVrij(agenda, new DateTime(2026, 3, 4, 10, 5, 0), new DateTime(2026, 3, 4, 10, 15, 0)));
+                Assert.True(modTijdsblok.TijdsblokIsVrij(agenda, new DateTime(2026, 3, 4, 10, 10, 0), new DateTime(2026, 3, 4, 10, 20, 0)));
+            });
+        }
+
+        [Fact]
+        public void His_TheAgendaWeekReloadsAfterAnAppointmentIsDeleted()
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                Afspraak afspraak = StoreAppointment(db);
+                var week = new Cydetec.His.Data.AgendaManager.DateRange(afspraak.AgendaId, new DateTime(2026, 3, 2), new DateTime(2026, 3, 8));
+                Assert.Single(new HisAgendaManager().LoadAgendaDateRange(week).Afspraken);
+                int status = 0;
+                string text = "";
+                GlobalStuff.SvcHis().DelAfspraak("sessie", ref status, ref text, afspraak.Id);
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                week = new Cydetec.His.Data.AgendaManager.DateRange(afspraak.AgendaId, new DateTime(2026, 3, 2), new DateTime(2026, 3, 8));
+                Assert.Empty(new HisAgendaManager().LoadAgendaDateRange(week).Afspraken);
+            });
+        }
+
         [Fact]
         public void Fin_ASecondLogoutOfTheSameSessionFails()
         {

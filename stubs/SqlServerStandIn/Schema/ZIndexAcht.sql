@@ -142,7 +142,7 @@ INSERT INTO ProcedureParameters VALUES ('AddExportSamenstellingItem', 'SessionId
 INSERT INTO ProcedureParameters VALUES ('AddExportSamenstellingWerkzameStofItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,SamenstellingId,WerkzameStofId');
 INSERT INTO ProcedureParameters VALUES ('AddExportSpecialiteMemocodeItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,HandelsProductId,MemoCodeId');
 INSERT INTO ProcedureParameters VALUES ('AddExportTekstItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Body,txmod,txsrtt,txcode');
-INSERT INTO ProcedureParameters VALUES ('AddExportTijdseenheidItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Omschrijving,Code,checked,TTEHNR');
+INSERT INTO ProcedureParameters VALUES ('AddExportTijdseenheidItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Omschrijving,Code,Dagen1000000,TTEHNR');
 INSERT INTO ProcedureParameters VALUES ('AddExportToedieningswegItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,Omschrijving,GPKTWG');
 INSERT INTO ProcedureParameters VALUES ('AddExportVoorschrijfProductAlternatiefItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,RedenAlternatiefVoorschrijfproduct,UZOVI,BeginDatum,EindDatum,Tekst,OudVoorschrijfProductId,NieuwVoorschrijfProductId');
 INSERT INTO ProcedureParameters VALUES ('AddExportVoorschrijfProductItem', 'SessionId,Active,MutatieDatum,MutatieUser,Uid,PRKode,ProductOmschrijving,EtiketNaam,HeeftHandelsproduct,GPKode,ProfielOmschrijving,GeenDoseringNodig,nmnr,DoseringControleNodig,BevatVergift,ATC,ZoekTekst,IsOpiaat,MemoCodeId,GeneriekProductId,ClassificatieId,WerkzameSamenstellingId,ToedieningswegId');
@@ -175,7 +175,7 @@ INSERT INTO ProcedureParameters VALUES ('AddSamenstellingItem', 'SessionId,GSKOD
 INSERT INTO ProcedureParameters VALUES ('AddSamenstellingWerkzameStofItem', 'SessionId,SamenstellingId,WerkzameStofId');
 INSERT INTO ProcedureParameters VALUES ('AddSpecialiteMemocodeItem', 'SessionId,HandelsProductId,MemoCodeId');
 INSERT INTO ProcedureParameters VALUES ('AddTekstItem', 'SessionId,Body,txmod,txsrtt,txcode');
-INSERT INTO ProcedureParameters VALUES ('AddTijdseenheidItem', 'SessionId,Omschrijving,Code,checked,TTEHNR');
+INSERT INTO ProcedureParameters VALUES ('AddTijdseenheidItem', 'SessionId,Omschrijving,Code,Dagen1000000,TTEHNR');
 INSERT INTO ProcedureParameters VALUES ('AddToedieningswegItem', 'SessionId,Omschrijving,GPKTWG');
 INSERT INTO ProcedureParameters VALUES ('AddVoorschrijfProductAlternatiefItem', 'SessionId,RedenAlternatiefVoorschrijfproduct,UZOVI,BeginDatum,EindDatum,Tekst,OudVoorschrijfProductId,NieuwVoorschrijfProductId');
 INSERT INTO ProcedureParameters VALUES ('AddVoorschrijfProductItem', 'SessionId,PRKode,ProductOmschrijving,EtiketNaam,HeeftHandelsproduct,GPKode,ProfielOmschrijving,GeenDoseringNodig,nmnr,DoseringControleNodig,BevatVergift,ATC,ZoekTekst,IsOpiaat,MemoCodeId,GeneriekProductId,ClassificatieId,WerkzameSamenstellingId,ToedieningswegId');
@@ -202,7 +202,7 @@ INSERT INTO ProcedureParameters VALUES ('EditErnstNiveauObvAfhandelingItem', 'Se
 INSERT INTO ProcedureParameters VALUES ('EditGeneesmiddelContraindicatieItem', 'SessionId,TargetId,ContraindicatieDefId,VoorschrijfProductId,HandelsProductId,AfhandelingTekstId');
 INSERT INTO ProcedureParameters VALUES ('EditGeneesmiddelGroepItem', 'SessionId,TargetId,Omschrijving');
 INSERT INTO ProcedureParameters VALUES ('EditGeneriekMemocodeItem', 'SessionId,TargetId,MemoCodeId,VoorschrijfProductId');
-INSERT INTO ProcedureParameters VALUES ('EditGeneriekProductItem', 'SessionId,TargetId,GPKode,Convert,Omschrijving,GPNMNR,Verpakkingsgrootte,isVOS,BasiseenheidProductId,ToedieningswegId,MemoCodeId,WerkzameSamenstellingId');
+INSERT INTO ProcedureParameters VALUES ('EditGeneriekProductItem', 'SessionId,TargetId,GPKode,SPKode,Omschrijving,GPNMNR,Verpakkingsgrootte,isVOS,BasiseenheidProductId,ToedieningswegId,MemoCodeId,WerkzameSamenstellingId');
 INSERT INTO ProcedureParameters VALUES ('EditHPKGroepItem', 'SessionId,TargetId,HandelsProductId,GeneesmiddelGroepId');
 INSERT INTO ProcedureParameters VALUES ('EditHandelsProductAlternatiefItem', 'SessionId,TargetId,RedenAlternatiefHandelsProduct,UZOVI,BeginDatum,EindDatum,Tekst');
 INSERT INTO ProcedureParameters VALUES ('EditHandelsProductItem', 'SessionId,TargetId,HPKode,Etiketnaam,OmschrijvingUniek,GPKode,PRKode,NmNr,DoseringControleNodig,ATC,ZoekTekst,VoorschrijfProductId,MemoCodeId,GeneriekProductId,ClassificatieId,HulpstofSamenstellingId,WerkzameSamenstellingId,ToedieningswegId');
@@ -222,7 +222,7 @@ INSERT INTO ProcedureParameters VALUES ('EditSamenstellingItem', 'SessionId,Targ
 INSERT INTO ProcedureParameters VALUES ('EditSamenstellingWerkzameStofItem', 'SessionId,TargetId,SamenstellingId,WerkzameStofId');
 INSERT INTO ProcedureParameters VALUES ('EditSpecialiteMemocodeItem', 'SessionId,TargetId,HandelsProductId,MemoCodeId');
 INSERT INTO ProcedureParameters VALUES ('EditTekstItem', 'SessionId,TargetId,Body,txmod,txsrtt,txcode');
-INSERT INTO ProcedureParameters VALUES ('EditTijdseenheidItem', 'SessionId,TargetId,Omschrijving,Code,checked,TTEHNR');
+INSERT INTO ProcedureParameters VALUES ('EditTijdseenheidItem', 'SessionId,TargetId,Omschrijving,Code,Dagen1000000,TTEHNR');
 INSERT INTO ProcedureParameters VALUES ('EditToedieningswegItem', 'SessionId,TargetId,Omschrijving,GPKTWG');
 INSERT INTO ProcedureParameters VALUES ('EditVoorschrijfProductAlternatiefItem', 'SessionId,TargetId,RedenAlternatiefVoorschrijfproduct,UZOVI,BeginDatum,EindDatum,Tekst,OudVoorschrijfProductId,NieuwVoorschrijfProductId');
 INSERT INTO ProcedureParameters VALUES ('EditVoorschrijfProductItem', 'SessionId,TargetId,PRKode,ProductOmschrijving,EtiketNaam,HeeftHandelsproduct,GPKode,ProfielOmschrijving,GeenDoseringNodig,nmnr,DoseringControleNodig,BevatVergift,ATC,ZoekTekst,IsOpiaat,MemoCodeId,GeneriekProductId,ClassificatieId,WerkzameSamenstellingId,ToedieningswegId');
