@@ -1,9 +1,9 @@
 // Stand-in for Cydetec.ZMQ.PUBSUB.Client and ClientThread of the maker's ZeroMQ client library
 // (not in the tree), built on NetMQ. Both subscribe to a publisher (e.g. tcp://host:9015) for a set
-// of topics; a publication is a two-frame message: topic, then the text.
-// ClientThread receives on a background thread and queues what arrives until the caller flushes it
-// (MutationsSubscriber does so on its UI-thread timer). Client only holds the subscription: its
-// caller reads nothing from it.
+// of topics; a publication is a two-frame message: topic, then the text. Both receive on a
+// background thread. Client hands each message to its OnMessage handlers (MessageType = topic,
+// Message = text) as it arrives; ClientThread queues what arrives until the caller flushes it
+// (MutationsSubscriber does so on its UI-thread timer).
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -15,6 +15,11 @@ namespace Cydetec.ZMQ.PUBSUB
     public class Client
     {
         protected SubscriberSocket Socket;
+        private Thread _Thread;
+        private volatile bool _Running;
+
+        public delegate void OnMessageEventHandler(string MessageType, string Message);
+        public event OnMessageEventHandler OnMessage;
 
         public virtual void Start(string ConnectionString, string[] Topics)
         {
@@ -30,32 +35,10 @@ namespace Cydetec.ZMQ.PUBSUB
                 Socket.Subscribe(tmpTopic);
             }
             Log.Logger.Log("Start " + ConnectionString + " [" + string.Join(",", Topics) + "]");
-        }
-
-        public virtual void Stop()
-        {
-            if (Socket != null)
-            {
-                Socket.Dispose();
-                Socket = null;
-                Log.Logger.Log("Stop");
-            }
-        }
-    }
-
-    public class ClientThread : Client
-    {
-        private readonly Queue<string[]> _Messages = new Queue<string[]>();
-        private Thread _Thread;
-        private volatile bool _Running;
-
-        public override void Start(string ConnectionString, string[] Topics)
-        {
-            base.Start(ConnectionString, Topics);
             _Running = true;
             SubscriberSocket tmpSocket = Socket;
             _Thread = new Thread(() => Receive(tmpSocket));
-            _Thread.Name = "Cydetec.ZMQ.PUBSUB.ClientThread";
+            _Thread.Name = "Cydetec.ZMQ.PUBSUB.Client";
             _Thread.IsBackground = true;
             _Thread.Start();
         }
@@ -71,15 +54,25 @@ namespace Cydetec.ZMQ.PUBSUB
                 }
                 string tmpTopic = tmpFrames.Count > 0 ? tmpFrames[0] : "";
                 string tmpText = tmpFrames.Count > 1 ? tmpFrames[1] : "";
-                lock (_Messages)
-                {
-                    _Messages.Enqueue(new string[] { tmpTopic, tmpText });
-                }
                 Log.Logger.Log("Received " + tmpTopic);
+                Received(tmpTopic, tmpText);
             }
         }
 
-        public override void Stop()
+        /// <summary>Hands a message to the OnMessage handlers; what they throw is logged.</summary>
+        protected virtual void Received(string Topic, string Text)
+        {
+            try
+            {
+                OnMessage?.Invoke(Topic, Text);
+            }
+            catch (Exception ex)
+            {
+                Log.Logger.Log("Error " + Topic + ": " + ex.Message);
+            }
+        }
+
+        public virtual void Stop()
         {
             if (_Thread != null)
             {
@@ -87,7 +80,25 @@ namespace Cydetec.ZMQ.PUBSUB
                 _Thread.Join();
                 _Thread = null;
             }
-            base.Stop();
+            if (Socket != null)
+            {
+                Socket.Dispose();
+                Socket = null;
+                Log.Logger.Log("Stop");
+            }
+        }
+    }
+
+    public class ClientThread : Client
+    {
+        private readonly Queue<string[]> _Messages = new Queue<string[]>();
+
+        protected override void Received(string Topic, string Text)
+        {
+            lock (_Messages)
+            {
+                _Messages.Enqueue(new string[] { Topic, Text });
+            }
         }
 
         public int MessageQueueCount()

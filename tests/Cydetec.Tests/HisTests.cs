@@ -16,7 +16,7 @@ using AM = Cydetec.His.Data.AgendaManager;
 
 namespace Cydetec.Tests
 {
-    public class HisTests
+    public partial class HisTests
     {
         #region The database seam: a ZMQ commander on this machine answering what a test gives it
 

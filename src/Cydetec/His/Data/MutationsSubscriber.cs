@@ -33,6 +33,7 @@ namespace Cydetec.His.Data
         static MutationsSubscriber()
         {
             _Subscriber = new Cydetec.ZMQ.PUBSUB.Client();
+            _Subscriber.OnMessage += new Cydetec.ZMQ.PUBSUB.Client.OnMessageEventHandler(MessageRetrieved);
             _ThreadedSubscriber = new Cydetec.ZMQ.PUBSUB.ClientThread();
             RequestMutations = new RequestMutations();
             PingTimer = new System.Windows.Forms.Timer();
