@@ -97,6 +97,11 @@ namespace Cydetec.Data.Client
             return DescribeObject();
         }
 
+        public override string ToString()
+        {
+            return DisplayText();
+        }
+
         /// <summary>
         /// Tells the object manager that the cached sets of this type are out of date; called
         /// after every store and delete.

@@ -27,7 +27,7 @@ namespace Cydetec.FIN.Data
 			string CommandSQL;
 			// Single quotes are doubled so the value stays inside the SQL literal. A null status
 			// is inserted as an empty string.
-			CommandSQL = "insert into FactuurStatus values ('" + (_status ?? "").Replace("'", "''") + "')";
+			CommandSQL = "insert into FactuurStatus (Name) values ('" + (_status ?? "").Replace("'", "''") + "')";
 			genTF.RunNonQueryDbNameFast("TF", BaseGlobal.SessionId, CommandSQL);
 
 		}

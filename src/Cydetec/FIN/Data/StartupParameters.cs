@@ -178,7 +178,7 @@ namespace Cydetec.FIN.Data
             }
             else if (arguments.Length > 1 && (arguments[1].ToLower() == "last"))
             {
-                throw new NotImplementedException("Load last StartupParameters not implemented");
+                LoadLastStartupParameters();
             }
             else if (arguments.Length > 1 && arguments[1].ToLower().EndsWith(".config"))
             {
@@ -220,6 +220,26 @@ namespace Cydetec.FIN.Data
             if (_Current == null)
             {
                 throw new StartupException("StartupParameters not set");
+            }
+        }
+
+        /// <summary>
+        /// The values the startup dialog remembered, built as the dialog builds them, without
+        /// showing it.
+        /// </summary>
+        private static void LoadLastStartupParameters()
+        {
+            using (Microsoft.Win32.RegistryKey rgKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(AskStartupParametersForm.registryKey))
+            {
+                if (rgKey == null || rgKey.GetValue("PraktijkNummer") == null)
+                {
+                    throw new StartupException("StartupParameters last not found 'HKEY_CURRENT_USER\\" + AskStartupParametersForm.registryKey + "'");
+                }
+            }
+
+            using (AskStartupParametersForm dlg = new AskStartupParametersForm())
+            {
+                _Current = dlg.Result;
             }
         }
 

@@ -36,6 +36,7 @@ namespace Cydetec.FIN.Data
             // SystemName is set before anything else so it is already in place when the
             // descriptions are linked back to this instance at the end.
             SystemName = "TF";
+            DatabaseName = StartupParameters.Current.DBConnectionInfos[SystemName].DBName;
 
 
             // LoginUser

@@ -265,7 +265,7 @@ namespace Cydetec.His.Data
             }
             else if (args.Length > 1 && args[1].ToLower() == "last")
             {
-                throw new NotImplementedException("Load last StartupParameters not implemented");
+                LoadLastStartupParameters();
             }
             else if (args.Length > 1 && args[1].ToLower().EndsWith(".config"))
             {
@@ -309,6 +309,26 @@ namespace Cydetec.His.Data
             if (Current == null)
             {
                 throw new StartupException("StartupParameters not set");
+            }
+        }
+
+
+        /// <summary>
+        /// The values the startup dialog remembered, built as the dialog builds them, without
+        /// showing it.
+        /// </summary>
+        public static void LoadLastStartupParameters()
+        {
+            using (var key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(AskStartupParametersForm.registryKey))
+            {
+                if (key == null || key.GetValue("PraktijkNummer") == null)
+                {
+                    throw new StartupException("StartupParameters last not found 'HKEY_CURRENT_USER\\" + AskStartupParametersForm.registryKey + "'");
+                }
+            }
+            using (var frmStartup = new AskStartupParametersForm())
+            {
+                Current = frmStartup.Result;
             }
         }
 
