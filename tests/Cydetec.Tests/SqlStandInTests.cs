@@ -503,81 +503,21 @@ namespace Cydetec.Tests
 
         #region FIN services (genTF, the TF object manager) against the stand-in
 
-        /// <summary>Points the FIN services at a fresh CydetecFinVier catalog of the stand-in (the
-        /// startup parameters, the connection string genTF read, the database name the TF description
-        /// put in its queries) and puts everything back afterwards.</summary>
+        /// <summary>FIN started on a fresh CydetecFinVier catalog of the stand-in (FinStart).</summary>
         void WithFinDatabase(Action<DBClient, string> job)
         {
-            string catalog = "CydetecFinVier" + System.Threading.Interlocked.Increment(ref catalogNumber);
-            var db = new DBClient(server.ConnectionString(catalog));
-            var saved = Cydetec.FIN.Data.StartupParameters.Current;
-            var sp = new Cydetec.FIN.Data.StartupParameters { Praktijknaam = "Praktijk", SmtpPort = 25 };
-            sp.DBConnectionInfos = new SerializableDictionary<string, DBConnectionInfo>();
-            sp.DBConnectionInfos["TF"] = new DBConnectionInfo { DBHostname = "127.0.0.1", DBPort = server.Port, DBName = catalog, DBUsername = "sa", DBPassword = "standin" };
-            Cydetec.FIN.Data.StartupParameters.Current = sp;
-            try
-            {
-                RunOnFinDatabase(db, catalog, job);
-            }
-            finally
-            {
-                Cydetec.FIN.Data.StartupParameters.Current = saved;
-            }
-        }
-
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        static void RunOnFinDatabase(DBClient db, string catalog, Action<DBClient, string> job)
-        {
-            var connection = typeof(Cydetec.FIN.Data.genTF).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-            object savedConnection = connection.GetValue(null);
-            // The sets are loaded over the ZMQ commander when the His startup parameters named one.
-            string savedBinding = modDBManager.ZMQDatabaseBinding;
-            modDBManager.ZMQDatabaseBinding = "";
-            string savedName = Cydetec.FIN.Data.GlobalStuff.SystemDescriptionTF.DatabaseName;
-            string savedSession = BaseGlobal.SessionId;
-            try
-            {
-                connection.SetValue(null, db.ConnectionString);
-                Cydetec.FIN.Data.GlobalStuff.SystemDescriptionTF.DatabaseName = catalog;
-                Cydetec.FIN.Data.modTFObjectManager.TFObjectsMgr.ClearAll();
-                BaseGlobal.SessionId = "sessie";
-                job(db, catalog);
-            }
-            finally
-            {
-                connection.SetValue(null, savedConnection);
-                modDBManager.ZMQDatabaseBinding = savedBinding;
-                Cydetec.FIN.Data.GlobalStuff.SystemDescriptionTF.DatabaseName = savedName;
-                BaseGlobal.SessionId = savedSession;
-                Cydetec.FIN.Data.modTFObjectManager.TFObjectsMgr.ClearAll();
-            }
-        }
-
-        /// <summary>The upgrade loop of modCheckVersion.CheckVersion, without its question box.</summary>
-        static int UpgradeFinDatabase()
-        {
-            var getVersion = typeof(Cydetec.FIN.Data.modCheckVersion).GetMethod("GetDbVersion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-            int version = (int)getVersion.Invoke(null, null);
-            int first = version;
-            while (version < Cydetec.FIN.Data.modCheckVersion.currentVersion)
-            {
-                typeof(Cydetec.FIN.Data.modCheckVersion).Assembly.GetType("Cydetec.FIN.Data.modUpdate2Version" + (version + 1)).GetMethod("Update").Invoke(null, null);
-                version = (int)getVersion.Invoke(null, null);
-            }
-            return first;
+            FinStart.Run(server, job);
         }
 
         [Fact]
         public void Fin_UpgradesAnEmptyDatabaseToTheCurrentVersion()
         {
+            // The version check of the start, answered yes, upgrades the new catalog.
             WithFinDatabase((db, catalog) =>
             {
-                Assert.False(db.TableExists("Journal"));
-                Assert.Equal(0, UpgradeFinDatabase());
                 Assert.Equal(Cydetec.FIN.Data.modCheckVersion.currentVersion, db.ExecuteScalar<int>("Select version from version"));
                 Assert.True(db.TableExists("Journal"));
                 Assert.True(db.TableColumnExists("Factuur", "FactuurNumber"));
-                Assert.Equal(Cydetec.FIN.Data.modCheckVersion.currentVersion, UpgradeFinDatabase());
             });
         }
 
@@ -586,7 +526,6 @@ namespace Cydetec.Tests
         {
             WithFinDatabase((db, catalog) =>
             {
-                UpgradeFinDatabase();
                 // The first call finds no table typejaarafsluiting, makes it and records the year.
                 Cydetec.FIN.Data.modJaarAfsluiting.SetTypeJaarAfsluiting("2025", Cydetec.FIN.Data.modJaarAfsluiting.EnumTypeJAarAfsluiting.nieuw);
                 Assert.Equal(Cydetec.FIN.Data.modJaarAfsluiting.EnumTypeJAarAfsluiting.nieuw, Cydetec.FIN.Data.modJaarAfsluiting.GetTypeJaarAfsluiting("2025"));
@@ -600,7 +539,6 @@ namespace Cydetec.Tests
         {
             WithFinDatabase((db, catalog) =>
             {
-                UpgradeFinDatabase();
                 var sale = new Cydetec.FIN.Data.JournalType { Description = "Verkoop", PrefixNumber = "01", SystemFINId = 1 };
                 sale.Store();
                 var debtors = new Cydetec.FIN.Data.Card { Code = "1300", Description = "Debiteuren", DebitCredit = "D", SystemFINId = 1 };
