@@ -98,7 +98,6 @@ namespace Cydetec.Tests
         {
             WithFinDatabase((db, catalog) =>
             {
-                UpgradeFinDatabase();
                 var user = new Cydetec.FIN.Data.LoginUser();
                 string first = user.Login("su", "su");
                 string second = user.Login("su", "su");
