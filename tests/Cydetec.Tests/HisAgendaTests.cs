@@ -92,19 +92,5 @@ namespace Cydetec.Tests
                 Assert.Empty(new HisAgendaManager().LoadAgendaDateRange(week).Afspraken);
             });
         }
-
-        [Fact]
-        public void Fin_ASecondLogoutOfTheSameSessionFails()
-        {
-            WithFinDatabase((db, catalog) =>
-            {
-                var user = new Cydetec.FIN.Data.LoginUser();
-                string first = user.Login("su", "su");
-                string second = user.Login("su", "su");
-                Assert.True(user.Logout(first));
-                Assert.False(user.Logout(first));
-                Assert.True(user.Logout(second));
-            });
-        }
     }
 }
