@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Cydetec.Tests
 {
-    public class FrameworkTests : IDisposable
+    public partial class FrameworkTests : IDisposable
     {
         readonly string dir;
 

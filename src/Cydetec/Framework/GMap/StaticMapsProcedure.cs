@@ -51,12 +51,11 @@ namespace Cydetec.Framework.GMap
 
             WebRequest req = WebRequest.Create( uri );
             req.Method = "GET";
-            WebResponse wr = req.GetResponse();
-            // The response and its stream are never disposed here; the caller owns the returned
-            // bitmap.
-            Bitmap google = (Bitmap)Image.FromStream(wr.GetResponseStream());
-
-            return google;
+            // The response is disposed, which frees its connection for the next request, so the
+            // image is copied off its stream first; the caller owns the returned bitmap.
+            using (WebResponse wr = req.GetResponse())
+            using (Image google = Image.FromStream(wr.GetResponseStream()))
+                return new Bitmap(google);
 		}
 	}
 }

@@ -33,7 +33,8 @@ namespace Cydetec.Framework.GMap
 
 		public void FetchTiles(int zoom, Vector2 from, Vector2 to, bool force)
 		{
-			
+			foreach (Tile tile in GetTiles(zoom, new Rectangle(from, to)))
+				tile.Fetch(Path, force);
 		}
 		
 		public static void GetLatLong(int zoom, int x, int y, out double latitude, out double longitude)

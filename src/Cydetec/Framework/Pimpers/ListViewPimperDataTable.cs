@@ -514,9 +514,10 @@ namespace Cydetec.Framework.Pimpers {
                 PimpedColumnHeader c = sortColumn[i];
                 SortOrder s = sortOrder[c];
                 if (s != SortOrder.None) {
-                    // Indexes the full stored sub-item list by the header's Index, not by visible
-                    // position, so hidden columns still sort correctly.
-                    int n = Util.Compare(subA[c.Index].Tag, subB[c.Index].Tag);
+                    // Indexes the full stored sub-item list by the header's place in Headers, not by
+                    // its visible position (c.Index), so hidden columns still sort correctly.
+                    int k = Array.IndexOf(Headers, c);
+                    int n = Util.Compare(subA[k].Tag, subB[k].Tag);
                     if (s == SortOrder.Descending) {
                         n = -n;
                     }
