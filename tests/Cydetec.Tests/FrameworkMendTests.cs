@@ -111,8 +111,8 @@ namespace Cydetec.Tests
                 host.SelectionChanged += (s, e) => selectionReported = true;
                 form.Show();
                 host.Populate(new[] { System.Tuple.Create("x", "a", 30), System.Tuple.Create("y", "b", 10), System.Tuple.Create("z", "c", 20) }, t => new object[] { t.Item1, t.Item2, t.Item3 }, null);
-                Assert.Equal("b,c,a", string.Join(",", view.Items.Cast<ListViewItem>().Select(i => i.Text)));
                 PumpUntil(() => selectionReported); // the host reports the cleared selection later, on the view
+                Assert.Equal("b,c,a", string.Join(",", view.Items.Cast<ListViewItem>().Select(i => i.Text)));
             }
         }
     }
