@@ -118,7 +118,7 @@ namespace Cydetec.Framework.Launcher
 
                 if("OK" == Cydetec.Framework.App.ShowControl("Versie selecteren", "", selector, "OK", "Annuleren")) {
                     version = selector.VersionNr;
-                    forceDownload = selector.ForceDownload;
+                    forceDownload = forceDownload || selector.ForceDownload;
                 } else {
                     return;
                 }
