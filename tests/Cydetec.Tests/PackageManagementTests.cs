@@ -28,7 +28,7 @@ using InstallerWindow = Cydetec.PackageManagement.Installer.WinInstaller.WinInst
 
 namespace Cydetec.Tests
 {
-    public class PackageManagementTests : IDisposable
+    public partial class PackageManagementTests : IDisposable
     {
         readonly string dir;
 
@@ -536,7 +536,7 @@ namespace Cydetec.Tests
         }
 
         /// <summary>The launcher window for Demo, shown; its worker starts on Shown.</summary>
-        Launcher ShowLauncher(bool autostart, int? smtpPort = null)
+        Launcher ShowLauncher(bool autostart, int? smtpPort = null, string launchFileName = "/bin/sh")
         {
             var parms = new Launcher.StartupParameters
             {
@@ -547,7 +547,7 @@ namespace Cydetec.Tests
                 MailFrom = "tpmapplauncher@localhost",
                 MailTo = new List<string> { "beheer@localhost" }
             };
-            var launcher = new Launcher(parms, new LaunchInfo { ApplicationName = "Demo", LaunchFileName = "/bin/sh", LaunchArguments = P("start.sh") });
+            var launcher = new Launcher(parms, new LaunchInfo { ApplicationName = "Demo", LaunchFileName = launchFileName, LaunchArguments = P("start.sh") });
             Field<CheckBox>(launcher, "cbAutostart").Checked = autostart;
             launcher.Show();
             return launcher;
@@ -805,6 +805,8 @@ namespace Cydetec.Tests
                 Assert.True(File.Exists(Path.Combine(cydetec, "Common", "Common.config.xml")));
                 Assert.Contains(Util.Deserialize<SerializableDictionary<PackageVersion, InstallationInfo>>(Path.Combine(cydetec, "TpmClient", "InstalledPackages.xml")).Keys, pv => pv.PackageInfo.Name == "CydetecFin");
                 Assert.NotEmpty(Directory.GetFiles(P("root", "Users", "Public", "Desktop"), "*.lnk"));
+                string startMenu = P("root", "ProgramData", "Microsoft", "Windows", "Start Menu", "Programs", "Cydetec");
+                Assert.NotEmpty(Directory.GetFiles(startMenu, "*.lnk"));
                 string[] appFiles = Directory.GetFiles(Path.Combine(cydetec, "CydetecFin"), "*", SearchOption.AllDirectories);
                 Assert.NotEmpty(appFiles);
 
@@ -824,6 +826,7 @@ namespace Cydetec.Tests
                     Execute(window);
                 }
                 Assert.False(Directory.Exists(Path.Combine(cydetec, "CydetecFin")));
+                Assert.Empty(Directory.GetFiles(startMenu, "*.lnk"));
                 Assert.DoesNotContain(Util.Deserialize<SerializableDictionary<PackageVersion, InstallationInfo>>(Path.Combine(cydetec, "TpmClient", "InstalledPackages.xml")).Keys, pv => pv.PackageInfo.Name == "CydetecFin");
             }
             finally

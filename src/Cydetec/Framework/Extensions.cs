@@ -157,19 +157,29 @@ namespace Cydetec.Framework
 
         /// <summary>
         /// True when another process (or this one) holds the file open so it cannot be opened
-        /// exclusively.
+        /// exclusively. Mono keeps FileShare within one process, so under /proc every process's
+        /// open files and mapped files (a Mono app's .exe and .dlls) are looked at too.
         /// </summary>
         public static bool IsInUse(this FileInfo fi)
         {
             try
             {
                 using (fi.Open(FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
-                return false;
             }
             catch (IOException)
             {
                 return true;
             }
+            if (Directory.Exists("/proc/self/fd"))
+                foreach (string process in Directory.GetDirectories("/proc"))
+                    try
+                    {
+                        if (Array.Exists(File.ReadAllLines(process + "/maps"), line => line.EndsWith(" " + fi.FullName))
+                            || Array.Exists(Directory.GetFileSystemEntries(process + "/fd"), fd => global::Mono.Unix.UnixPath.TryReadLink(fd) == fi.FullName))
+                            return true;
+                    }
+                    catch (Exception) { } // not a process, gone, or not readable
+            return false;
         }
 
         /// <summary>

@@ -1183,6 +1183,37 @@ namespace Cydetec.PackageManagement
 
             if (CreatingBatch != null) CreatingBatch(this, new ClientEventArgs(this));
 
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                // A .bat can't run here: the same steps as a shell script, through /bin/sh (Mono runs the .exe files).
+                String dir = tpmClientDirPath.Replace('\\', '/'), log = logDir.Replace('\\', '/'), shFile = batFile.Replace('\\', '/').Replace(".bat", ".sh");
+                String sh = "mkdir -p \"" + log + "\" \"" + dir + "temp\"\n";
+                sh += "exec 1>>\"" + outputFile.Replace('\\', '/') + "\" 2>>\"" + errorFile.Replace('\\', '/') + "\"\n";
+                sh += "date; echo Copying and starting TpmShowUpgrading ...\n";
+                sh += "cp -f \"" + dir + "bin2/TpmShowUpgrading.exe\" \"" + dir + "temp/\"\n";
+                sh += "mono \"" + dir + "temp/TpmShowUpgrading.exe\" & show=$!\n";
+                sh += "date; echo Waiting ...\nsleep 4\n";
+                sh += "date; echo Copying files from bin2 to bin ...\n";
+                sh += "rm -f \"" + dir + "bin/\"*.version\n";
+                sh += "cp -f \"" + dir + "bin2/\"* \"" + dir + "bin/\"\n";
+                sh += "rm -rf \"" + dir + "bin2\"\n";
+                if (Assembly.GetEntryAssembly().Location.ToLower().EndsWith("tpmapplauncher.exe"))
+                {
+                    sh += "date; echo Restarting TpmAppLauncher ...\n";
+                    sh += "mono \"" + Assembly.GetEntryAssembly().Location + "\"";
+                    String[] args = Environment.GetCommandLineArgs();
+                    for (int i = 1; i < args.Length; i++)
+                        sh += " \"" + args[i] + "\"";
+                    sh += " &\n";
+                }
+                sh += "date; echo Moving script to log dir and killing TpmShowUpgrading ...\n";
+                sh += "cp -f \"$0\" \"" + log + "\"\nkill $show\nrm -f \"$0\"\n";
+                File.WriteAllText(shFile, sh);
+                if (LaunchingBatchAndExit != null) LaunchingBatchAndExit(this, new ClientEventArgs(this));
+                Process.Start(new ProcessStartInfo("/bin/sh", "\"" + shFile + "\"") { UseShellExecute = false });
+                return;
+            }
+
             String script = "";
             script += "SET path=%path%;%systemroot%\\system32;%systemroot%\\system32\\wbem" + "\r\n";
             script += "echo %date% %time% " + "path=%path%" + " 1>>\"" + outputFile + "\" 2>>\"" + errorFile + "\" " + "\r\n";

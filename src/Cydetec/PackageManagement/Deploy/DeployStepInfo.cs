@@ -116,6 +116,8 @@ namespace Cydetec.PackageManagement.Deploy
     public class DeployStepRenameDirectoryInfo : DeployStepInfo
     {
         public FlexiblePath Directory { get; set; }
+
+        public string NewName { get; set; }
     }
     #endregion
 
@@ -131,7 +133,8 @@ namespace Cydetec.PackageManagement.Deploy
 
         protected override void _Run()
         {
-            throw new NotImplementedException();
+            System.IO.DirectoryInfo dir = new System.IO.DirectoryInfo(Info.Directory.GetAbsolutePath(GetBaseDirectoryPath));
+            dir.MoveTo(dir.Parent.FullName + @"\" + Info.NewName);
         }
     }
     #endregion
@@ -141,6 +144,8 @@ namespace Cydetec.PackageManagement.Deploy
     public class DeployStepRenameFileInfo : DeployStepInfo
     {
         public FlexiblePath File { get; set; }
+
+        public string NewName { get; set; }
     }
     #endregion
 
@@ -156,7 +161,8 @@ namespace Cydetec.PackageManagement.Deploy
 
         protected override void _Run()
         {
-            throw new NotImplementedException();
+            System.IO.FileInfo file = new System.IO.FileInfo(Info.File.GetAbsolutePath(GetBaseDirectoryPath));
+            file.MoveTo(file.DirectoryName + @"\" + Info.NewName);
         }
     }
     #endregion
@@ -271,7 +277,21 @@ namespace Cydetec.PackageManagement.Deploy
 
         protected override void _Run()
         {
-            throw new NotImplementedException();
+            System.IO.DirectoryInfo dirSource = new System.IO.DirectoryInfo(Info.Source.GetAbsolutePath(GetBaseDirectoryPath));
+            System.IO.DirectoryInfo dirTarget = new System.IO.DirectoryInfo(Info.Target.GetAbsolutePath(GetBaseDirectoryPath));
+            System.IO.SearchOption searchOption = Info.Recursive ? System.IO.SearchOption.AllDirectories : System.IO.SearchOption.TopDirectoryOnly;
+
+            // Direct subdirectories matching the pattern are copied into the target with their
+            // files, and with Recursive with all their subdirectories; an existing file throws.
+            foreach (System.IO.DirectoryInfo curSrcDir in dirSource.GetDirectories(Info.DirectoryPattern))
+            {
+                foreach (System.IO.FileInfo curSrcFile in curSrcDir.GetFiles("*", searchOption))
+                {
+                    System.IO.FileInfo curDstFile = new System.IO.FileInfo(dirTarget.FullName + @"\" + curSrcDir.Name + curSrcFile.FullName.Substring(curSrcDir.FullName.Length));
+                    curDstFile.Directory.Create();
+                    curSrcFile.CopyTo(curDstFile.FullName);
+                }
+            }
         }
     }
     #endregion

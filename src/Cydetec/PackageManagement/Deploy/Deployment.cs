@@ -380,14 +380,19 @@ namespace Cydetec.PackageManagement.Deploy
             var processesCount = 0;
             // The pattern is anchored at both ends, so it must match the whole process name,
             // case-insensitively. ProcessName has no ".exe" suffix. The pattern is used as raw
-            // regex, so characters such as "." act as metacharacters.
+            // regex, so characters such as "." act as metacharacters. A process that exits during
+            // the scan has no name any more and is not counted.
             var regex = new Regex("^" + Info.ProcessPattern + "$", RegexOptions.IgnoreCase);
             foreach (var process in Process.GetProcesses())
             {
-                if (regex.IsMatch(process.ProcessName))
+                try
                 {
-                    processesCount++;
+                    if (regex.IsMatch(process.ProcessName))
+                    {
+                        processesCount++;
+                    }
                 }
+                catch (InvalidOperationException) { }
             }
             // Counts are compared strictly. For example, GreaterThan with Number 0 passes only if
             // at least one matching process runs.

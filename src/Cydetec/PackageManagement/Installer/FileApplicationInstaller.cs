@@ -454,7 +454,7 @@ namespace Cydetec.PackageManagement.Installer
                 TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"Users\Default\Bureaublad"));
                 TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"ProgramData\Desktop"));
                 TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"ProgramData\Bureaublad"));
-                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"ProgramData\Microsoft\Windows\Start Menu\Programs"));
+                TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"ProgramData\Microsoft\Windows\Start Menu\Programs\Cydetec"));
 
                 return list;
             }

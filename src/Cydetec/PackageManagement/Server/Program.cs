@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using Cydetec.Framework;
+using Cydetec.Framework.Http;
 using Cydetec.PackageManagement;
 using Cydetec.PackageManagement.Installer.Distribution;
 
@@ -19,6 +20,12 @@ namespace TpmServer
                 Console.Error.WriteLine("Usage: TpmServer.exe <CombiServer.xml> [<StartupParametersListServer.xml>]");
                 Environment.Exit(2);
             }
+            // A server that stops (its port taken) ends TpmServer; Starting comes before its listener runs.
+            HttpServer.Starting += (sender, e) => e.Server.Stopped += (s, stopped) =>
+            {
+                Console.Error.WriteLine("Server on port " + stopped.Server.Port + " stopped: " + (stopped.Exception == null ? "" : stopped.Exception.Message));
+                Environment.Exit(1);
+            };
             CombiServer.StartupParameters combiParms = Util.Deserialize<CombiServer.StartupParameters>(args[0]);
             CombiServer server = new CombiServer(combiParms);
             Console.WriteLine("Package server on port " + combiParms.HttpParms.Port);
