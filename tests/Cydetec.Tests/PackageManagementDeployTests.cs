@@ -153,13 +153,16 @@ namespace Cydetec.Tests
         public void SampleServerDisassemblesARebuiltDllForADeltaSet()
         {
             var parms = Util.Deserialize<CombiServer.StartupParameters>(Path.Combine(SamplesPath(), "launcher", "server", "CombiServer.xml"));
-            // What the server's start does with the disassembler it is given.
-            DeploySetCreator.Disassembler = new Cydetec.Tools.Disassemble.Disassembler(parms.DisassemblerPath);
+            // What the server's start does with the disassembler it is given; TpmServer runs from the repository root.
+            DeploySetCreator.Disassembler = new Cydetec.Tools.Disassemble.Disassembler(Path.Combine(SamplesPath(), "..", parms.DisassemblerPath));
             DeploySetCreator.ComposedCrc32 = new SerializableDictionary<string, Tup<string, string>>();
             Directory.CreateDirectory(P("build1", "bin"));
             Directory.CreateDirectory(P("build2", "bin"));
-            File.Copy(LibraryPath, P("build1", "bin", "x.dll"));
-            File.Copy(typeof(FactAttribute).Assembly.Location, P("build2", "bin", "x.dll"));
+            // Rebuilt: the same IL under another PE time stamp.
+            byte[] dll = File.ReadAllBytes(typeof(Xunit.Abstractions.ITest).Assembly.Location);
+            File.WriteAllBytes(P("build1", "bin", "x.dll"), dll);
+            dll[BitConverter.ToInt32(dll, 0x3C) + 8] ^= 1;
+            File.WriteAllBytes(P("build2", "bin", "x.dll"), dll);
             CreatePackages(Loopback(9), true);
             Assert.True(File.Exists(P("server", "deploySets", "Demo-1-2.zip")));
         }
