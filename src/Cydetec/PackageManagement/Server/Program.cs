@@ -21,10 +21,11 @@ namespace TpmServer
                 Environment.Exit(2);
             }
             // A server that stops (its port taken) ends TpmServer; Starting comes before its listener runs.
-            HttpServer.Starting += (sender, e) => e.Server.Stopped += (s, stopped) =>
+            var stopped = new ManualResetEvent(false);
+            HttpServer.Starting += (sender, e) => e.Server.Stopped += (s, args2) =>
             {
-                Console.Error.WriteLine("Server on port " + stopped.Server.Port + " stopped: " + (stopped.Exception == null ? "" : stopped.Exception.Message));
-                Environment.Exit(1);
+                Console.Error.WriteLine("Server on port " + args2.Server.Port + " stopped: " + (args2.Exception == null ? "" : args2.Exception.Message));
+                stopped.Set();
             };
             CombiServer.StartupParameters combiParms = Util.Deserialize<CombiServer.StartupParameters>(args[0]);
             CombiServer server = new CombiServer(combiParms);
@@ -35,7 +36,8 @@ namespace TpmServer
                 StartupParametersListServer splServer = new StartupParametersListServer(splParms);
                 Console.WriteLine("StartupParametersList server on port " + splParms.HttpParms.Port);
             }
-            Thread.Sleep(Timeout.Infinite);
+            stopped.WaitOne();
+            Environment.Exit(1);
         }
     }
 }
