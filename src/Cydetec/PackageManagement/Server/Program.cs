@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using Cydetec.Framework;
+using Cydetec.Framework.Http;
 using Cydetec.PackageManagement;
 using Cydetec.PackageManagement.Installer.Distribution;
 
@@ -19,6 +20,13 @@ namespace TpmServer
                 Console.Error.WriteLine("Usage: TpmServer.exe <CombiServer.xml> [<StartupParametersListServer.xml>]");
                 Environment.Exit(2);
             }
+            // A server that stops (its port taken) ends TpmServer; Starting comes before its listener runs.
+            var stopped = new ManualResetEvent(false);
+            HttpServer.Starting += (sender, e) => e.Server.Stopped += (s, args2) =>
+            {
+                Console.Error.WriteLine("Server on port " + args2.Server.Port + " stopped: " + (args2.Exception == null ? "" : args2.Exception.Message));
+                stopped.Set();
+            };
             CombiServer.StartupParameters combiParms = Util.Deserialize<CombiServer.StartupParameters>(args[0]);
             CombiServer server = new CombiServer(combiParms);
             Console.WriteLine("Package server on port " + combiParms.HttpParms.Port);
@@ -28,7 +36,8 @@ namespace TpmServer
                 StartupParametersListServer splServer = new StartupParametersListServer(splParms);
                 Console.WriteLine("StartupParametersList server on port " + splParms.HttpParms.Port);
             }
-            Thread.Sleep(Timeout.Infinite);
+            stopped.WaitOne();
+            Environment.Exit(1);
         }
     }
 }
