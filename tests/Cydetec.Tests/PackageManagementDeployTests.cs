@@ -20,30 +20,42 @@ namespace Cydetec.Tests
     public partial class PackageManagementTests
     {
         [Fact]
-        public void LauncherAsksToCloseTheProgramHoldingItsFileAndUpgradesOnceItIsClosed()
+        public void LauncherAsksToCloseTheMonoAppHoldingItsExeAndUpgradesOnceItIsClosed()
         {
             int plPort = FreePort(), dsPort = FreePort();
+            // Demo.exe is a Mono program that runs until it is ended; version 2's differs by a byte.
+            string app = Path.Combine(Path.GetDirectoryName(LibraryPath), "TpmShowUpgrading.exe");
+            foreach (string build in new[] { "build1", "build2" })
+            {
+                Directory.CreateDirectory(P(build, "bin"));
+                File.Copy(app, P(build, "bin", "Demo.exe"));
+            }
+            File.AppendAllText(P("build2", "bin", "Demo.exe"), "2");
             CreatePackages(Loopback(dsPort), true);
             PrepareLauncher(plPort, dsPort);
-            // The program runs under a name of its own and holds bin/a.txt open; not being a child of
-            // this process, it is known by the name of its own file.
-            string name = "pm" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            File.Copy("/bin/sleep", P(name));
-            Process.Start(new ProcessStartInfo("/bin/sh", "-c \"'" + P(name) + "' 60 < '" + P("target", "bin", "a.txt") + "' &\"") { UseShellExecute = false }).WaitForExit();
-            Wait(() => Process.GetProcessesByName(name).Length > 0);
-            using (StartServer(plPort, dsPort))
-            using (var launcher = ShowLauncher(false, null, P(name)))
+            // Started as the launcher starts it, it runs as a mono process that maps bin/Demo.exe.
+            var demo = Process.Start(new ProcessStartInfo(P("target", "bin", "Demo.exe")) { UseShellExecute = true });
+            try
             {
-                Wait(() => Application.OpenForms.OfType<CloseProcessesForm>().Any());
-                var form = Application.OpenForms.OfType<CloseProcessesForm>().Single();
-                Assert.Equal("Sluiten Demo", form.Text);
-                Process.GetProcessesByName(name).Single().Kill();
-                Wait(() => Process.GetProcessesByName(name).Length == 0);
-                form.Invoke(new Action(() => Click(form, "btnYes")));
-                var btnLaunch = Field<Control>(launcher, "btnLaunch");
-                Wait(() => btnLaunch.Visible);
+                Wait(() => File.ReadAllText("/proc/" + demo.Id + "/maps").Contains(P("target", "bin", "Demo.exe")));
+                using (StartServer(plPort, dsPort))
+                using (var launcher = ShowLauncher(false, null, P("target", "bin", "Demo.exe")))
+                {
+                    Wait(() => Application.OpenForms.OfType<CloseProcessesForm>().Any());
+                    var form = Application.OpenForms.OfType<CloseProcessesForm>().Single();
+                    Assert.Equal("Sluiten Demo", form.Text);
+                    demo.Kill();
+                    demo.WaitForExit();
+                    form.Invoke(new Action(() => Click(form, "btnYes")));
+                    var btnLaunch = Field<Control>(launcher, "btnLaunch");
+                    Wait(() => btnLaunch.Visible);
+                }
             }
-            Assert.Equal("a version 2", File.ReadAllText(P("target", "bin", "a.txt")));
+            finally
+            {
+                if (!demo.HasExited) demo.Kill();
+            }
+            Assert.Equal(File.ReadAllBytes(P("build2", "bin", "Demo.exe")), File.ReadAllBytes(P("target", "bin", "Demo.exe")));
         }
 
         [Fact]

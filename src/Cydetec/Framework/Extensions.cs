@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Security.Principal;
@@ -180,6 +181,27 @@ namespace Cydetec.Framework
                     }
                     catch (Exception) { } // not a process, gone, or not readable
             return false;
+        }
+
+        /// <summary>
+        /// Process.GetProcessesByName, and on Unix also the Mono apps running <paramref name="name"/>.exe:
+        /// Mono names their processes after itself ("mono-sgen").
+        /// </summary>
+        public static Process[] GetProcessesByName(string name)
+        {
+            var processes = new List<Process>(Process.GetProcessesByName(name));
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                foreach (Process process in Process.GetProcesses())
+                    try
+                    {
+                        // The runtime's first argument that is no option is the app's .exe.
+                        string[] args = File.ReadAllText("/proc/" + process.Id + "/cmdline").Split('\0');
+                        int exe = Array.FindIndex(args, 1, arg => !arg.StartsWith("-"));
+                        if (exe > 0 && string.Equals(Path.GetFileName(args[exe]), name + ".exe", StringComparison.OrdinalIgnoreCase))
+                            processes.Add(process);
+                    }
+                    catch (IOException) { } // gone
+            return processes.ToArray();
         }
 
         /// <summary>

@@ -394,9 +394,9 @@ namespace Cydetec.PackageManagement.ApplicationLauncher
 		{
 			var procName = new FileInfo(LaunchInfo.LaunchFileName).NameWithoutExtension();
 			// Running instances are found by the launch file name without its extension, e.g.
-			// "App.exe" gives "App". With no instance running, retrying is pointless, so false is
-			// returned.
-			if (Process.GetProcessesByName(procName).Count() > 0) {
+			// "App.exe" gives "App" (under Mono also the mono processes running App.exe). With no
+			// instance running, retrying is pointless, so false is returned.
+			if (Cydetec.Framework.Extensions.GetProcessesByName(procName).Count() > 0) {
 				// mustUpgrade was set before the retry loop, so .Value always has a value here.
 				// The dialog runs on the worker thread, not on the UI thread.
 				using (var form = new CloseProcessesForm(LaunchInfo, mustUpgrade.Value, lang)) {
@@ -413,7 +413,7 @@ namespace Cydetec.PackageManagement.ApplicationLauncher
 							// The process list is fetched again because processes may have exited
 							// while the dialog was open. WaitForExit keeps the retry from starting
 							// while files are still held.
-							foreach (var process in Process.GetProcessesByName(procName)) {
+							foreach (var process in Cydetec.Framework.Extensions.GetProcessesByName(procName)) {
 								if (!process.HasExited) {
 									process.Kill();
 									process.WaitForExit();

@@ -35,7 +35,7 @@ namespace Cydetec.PackageManagement.ApplicationLauncher
             // get current session id
             int currentSessionId = System.Diagnostics.Process.GetCurrentProcess().SessionId;
 
-            var knownProcesses = System.Diagnostics.Process.GetProcessesByName(procName);
+            var knownProcesses = Cydetec.Framework.Extensions.GetProcessesByName(procName);
 
             var processUser = new System.Collections.Generic.Dictionary<System.Diagnostics.Process, string>();
 
