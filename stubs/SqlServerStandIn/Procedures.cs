@@ -124,15 +124,16 @@ namespace SqlServerStandIn
             return Query("PRAGMA table_info(" + table + ")", null).Rows.Select(r => Convert.ToString(r[1])).ToList();
         }
 
-        /// <summary>A value for a column: a date sent as text ('MM/dd/yyyy HH:mm:ss') is stored in the one date form.</summary>
+        /// <summary>A value for a column: a date sent as text ('MM/dd/yyyy HH:mm:ss') is stored in the one date form;
+        /// an unset date (null or '') as SQL Server's datetime holds it, 1/1/1900.</summary>
         object ColumnValue(string table, string column, object value)
         {
-            if (value is string)
+            if (value is string || value == null)
             {
                 var type = Query("SELECT type FROM pragma_table_info(@Table) WHERE name = @Column COLLATE NOCASE", new List<RpcParam> { new RpcParam { Name = "@Table", Value = table }, new RpcParam { Name = "@Column", Value = column } });
                 if (type.Rows.Count > 0 && Convert.ToString(type.Rows[0][0]).StartsWith("datetime", StringComparison.OrdinalIgnoreCase))
                 {
-                    DateTime? date = ParseDate((string)value);
+                    DateTime? date = string.IsNullOrEmpty((string)value) ? new DateTime(1900, 1, 1) : ParseDate((string)value);
                     return date.HasValue ? (object)FormatDate(date.Value) : DBNull.Value;
                 }
             }

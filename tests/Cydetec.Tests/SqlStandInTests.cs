@@ -76,7 +76,7 @@ namespace Cydetec.Tests
         }
     }
 
-    public class SqlStandInTests : IClassFixture<SqlStandInProcess>
+    public partial class SqlStandInTests : IClassFixture<SqlStandInProcess>
     {
         readonly SqlStandInProcess server;
         static int catalogNumber;

@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using Cydetec.Data.Client;
+using Cydetec.Framework.DB;
+using Cydetec.His.Data;
+using Xunit;
+
+namespace Cydetec.Tests
+{
+    // His.Data as the GP application uses it on the SQL Server stand-in: startup parameters, login,
+    // then the public calls: patient selections, the object caches after a store or delete.
+    public partial class SqlStandInTests
+    {
+        void LoggedIn(Action<DBClient> job)
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                db.ExecuteNonQuery("insert into LoginUser (UserName, Password) values ('jan', 'geheim')");
+                int statuscode = -1;
+                string statusstring = "";
+                Assert.True(modHisObjectManager.Login("jan", "geheim", ref statuscode, ref statusstring));
+                job(db);
+            });
+        }
+
+        [Fact]
+        public void His_RegisteredPatientsAreThoseNeverDeregistered()
+        {
+            LoggedIn(db =>
+            {
+                Func<string, DateTime, Patient> patient = (naam, uit) =>
+                {
+                    var p = new Patient { Achternaam = naam, GeboorteDatum = new DateTime(1960, 5, 1), InschrijfDatum = new DateTime(2020, 1, 1), UitschrijfDatum = uit };
+                    p.Store();
+                    return p;
+                };
+                var a = patient("Jansen", DateTime.MinValue);
+                var b = patient("Pietersen", DateTime.MinValue);
+                patient("Klaassen", new DateTime(2024, 3, 1));
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Assert.Equal(new[] { a.Id, b.Id }, modPatSelecties.IngeschrevenPatienten().Cast<Patient>().Select(p => p.Id).OrderBy(i => i));
+                Assert.False(modHisObjectManager.HisObjectsMgr.Patient(a.Id).IsUitgeschreven());
+            });
+        }
+    }
+}
