@@ -42,5 +42,18 @@ namespace Cydetec.Tests
                 Assert.False(modHisObjectManager.HisObjectsMgr.Patient(a.Id).IsUitgeschreven());
             });
         }
+
+        [Fact]
+        public void His_CacheReportListsTheCachedPatients()
+        {
+            LoggedIn(db =>
+            {
+                var p = new Patient { Achternaam = "Jansen" };
+                p.Store();
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                modHisObjectManager.HisObjectsMgr.Patient(p.Id);
+                Assert.Contains("\rPatient(" + p.Id + ") - 1", modHisObjectManager.HisObjectsMgr.CacheStatus());
+            });
+        }
     }
 }

@@ -47,14 +47,14 @@ namespace Cydetec.His.Data
 			// the one most likely to dominate both the length of the report and the time spent
 			// building it.
 			result = result + "\r" + "Objects of type Patient";
-			for (int i = 0; i < _ListPatient.Count; i++)
+			foreach (object o in _ListPatient.Values)
 			{
-				result = string.Concat(result, "\r", "Patient(", Conversions.ToString(((MgrPatient)this._ListPatient[i]).Id), ") - ", Conversions.ToString(((MgrPatient)this._ListPatient[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "Patient(", Conversions.ToString(((MgrPatient)o).Id), ") - ", Conversions.ToString(((MgrPatient)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Contact";
-			for (int i = 0; i < _ListContact.Count; i++)
+			foreach (object o in _ListContact.Values)
 			{
-				result = string.Concat(result, "\r", "Contact(", Conversions.ToString(((MgrContact)this._ListContact[i]).Id), ") - ", Conversions.ToString(((MgrContact)this._ListContact[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "Contact(", Conversions.ToString(((MgrContact)o).Id), ") - ", Conversions.ToString(((MgrContact)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Persoon";
 			for (int i = 0; i < _ListPersoon.Count; i++)
@@ -62,19 +62,19 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "Persoon(", Conversions.ToString(((MgrPersoon)this._ListPersoon[i]).Id), ") - ", Conversions.ToString(((MgrPersoon)this._ListPersoon[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Deelcontact";
-			for (int i = 0; i < _ListDeelcontact.Count; i++)
+			foreach (object o in _ListDeelcontact.Values)
 			{
-				result = string.Concat(result, "\r", "Deelcontact(", Conversions.ToString(((MgrDeelcontact)this._ListDeelcontact[i]).Id), ") - ", Conversions.ToString(((MgrDeelcontact)this._ListDeelcontact[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "Deelcontact(", Conversions.ToString(((MgrDeelcontact)o).Id), ") - ", Conversions.ToString(((MgrDeelcontact)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Episode";
-			for (int i = 0; i < _ListEpisode.Count; i++)
+			foreach (object o in _ListEpisode.Values)
 			{
-				result = string.Concat(result, "\r", "Episode(", Conversions.ToString(((MgrEpisode)this._ListEpisode[i]).Id), ") - ", Conversions.ToString(((MgrEpisode)this._ListEpisode[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "Episode(", Conversions.ToString(((MgrEpisode)o).Id), ") - ", Conversions.ToString(((MgrEpisode)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type DeelcontactRegel";
-			for (int i = 0; i < _ListDeelcontactRegel.Count; i++)
+			foreach (object o in _ListDeelcontactRegel.Values)
 			{
-				result = string.Concat(result, "\r", "DeelcontactRegel(", Conversions.ToString(((MgrDeelcontactRegel)this._ListDeelcontactRegel[i]).Id), ") - ", Conversions.ToString(((MgrDeelcontactRegel)this._ListDeelcontactRegel[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "DeelcontactRegel(", Conversions.ToString(((MgrDeelcontactRegel)o).Id), ") - ", Conversions.ToString(((MgrDeelcontactRegel)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Verwijzing";
 			for (int i = 0; i < _ListVerwijzing.Count; i++)
@@ -82,9 +82,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "Verwijzing(", Conversions.ToString(((MgrVerwijzing)this._ListVerwijzing[i]).Id), ") - ", Conversions.ToString(((MgrVerwijzing)this._ListVerwijzing[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Correspondentie";
-			for (int i = 0; i < _ListCorrespondentie.Count; i++)
+			foreach (object o in _ListCorrespondentie.Values)
 			{
-				result = string.Concat(result, "\r", "Correspondentie(", Conversions.ToString(((MgrCorrespondentie)this._ListCorrespondentie[i]).Id), ") - ", Conversions.ToString(((MgrCorrespondentie)this._ListCorrespondentie[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "Correspondentie(", Conversions.ToString(((MgrCorrespondentie)o).Id), ") - ", Conversions.ToString(((MgrCorrespondentie)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Medicatie";
 			for (int i = 0; i < _ListMedicatie.Count; i++)
@@ -92,14 +92,14 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "Medicatie(", Conversions.ToString(((MgrMedicatie)this._ListMedicatie[i]).Id), ") - ", Conversions.ToString(((MgrMedicatie)this._ListMedicatie[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Medewerker";
-			for (int i = 0; i < _ListMedewerker.Count; i++)
+			foreach (object o in _ListMedewerker.Values)
 			{
-				result = string.Concat(result, "\r", "Medewerker(", Conversions.ToString(((MgrMedewerker)this._ListMedewerker[i]).Id), ") - ", Conversions.ToString(((MgrMedewerker)this._ListMedewerker[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "Medewerker(", Conversions.ToString(((MgrMedewerker)o).Id), ") - ", Conversions.ToString(((MgrMedewerker)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Adres";
-			for (int i = 0; i < _ListAdres.Count; i++)
+			foreach (object o in _ListAdres.Values)
 			{
-				result = string.Concat(result, "\r", "Adres(", Conversions.ToString(((MgrAdres)this._ListAdres[i]).Id), ") - ", Conversions.ToString(((MgrAdres)this._ListAdres[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "Adres(", Conversions.ToString(((MgrAdres)o).Id), ") - ", Conversions.ToString(((MgrAdres)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type PersoonTelefoonNummer";
 			for (int i = 0; i < _ListPersoonTelefoonNummer.Count; i++)
@@ -112,9 +112,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "PersoonEmail(", Conversions.ToString(((MgrPersoonEmail)this._ListPersoonEmail[i]).Id), ") - ", Conversions.ToString(((MgrPersoonEmail)this._ListPersoonEmail[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Zorgverlener";
-			for (int i = 0; i < _ListZorgverlener.Count; i++)
+			foreach (object o in _ListZorgverlener.Values)
 			{
-				result = string.Concat(result, "\r", "Zorgverlener(", Conversions.ToString(((MgrZorgverlener)this._ListZorgverlener[i]).Id), ") - ", Conversions.ToString(((MgrZorgverlener)this._ListZorgverlener[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "Zorgverlener(", Conversions.ToString(((MgrZorgverlener)o).Id), ") - ", Conversions.ToString(((MgrZorgverlener)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Woonverband";
 			for (int i = 0; i < _ListWoonverband.Count; i++)
@@ -147,9 +147,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "ReceptBrief(", Conversions.ToString(((MgrReceptBrief)this._ListReceptBrief[i]).Id), ") - ", Conversions.ToString(((MgrReceptBrief)this._ListReceptBrief[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Diagnose";
-			for (int i = 0; i < _ListDiagnose.Count; i++)
+			foreach (object o in _ListDiagnose.Values)
 			{
-				result = string.Concat(result, "\r", "Diagnose(", Conversions.ToString(((MgrDiagnose)this._ListDiagnose[i]).Id), ") - ", Conversions.ToString(((MgrDiagnose)this._ListDiagnose[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "Diagnose(", Conversions.ToString(((MgrDiagnose)o).Id), ") - ", Conversions.ToString(((MgrDiagnose)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Melding";
 			for (int i = 0; i < _ListMelding.Count; i++)
@@ -172,9 +172,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "TelefoonNummer(", Conversions.ToString(((MgrTelefoonNummer)this._ListTelefoonNummer[i]).Id), ") - ", Conversions.ToString(((MgrTelefoonNummer)this._ListTelefoonNummer[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Bericht";
-			for (int i = 0; i < _ListBericht.Count; i++)
+			foreach (object o in _ListBericht.Values)
 			{
-				result = string.Concat(result, "\r", "Bericht(", Conversions.ToString(((MgrBericht)this._ListBericht[i]).Id), ") - ", Conversions.ToString(((MgrBericht)this._ListBericht[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "Bericht(", Conversions.ToString(((MgrBericht)o).Id), ") - ", Conversions.ToString(((MgrBericht)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Derde";
 			for (int i = 0; i < _ListDerde.Count; i++)
@@ -182,14 +182,14 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "Derde(", Conversions.ToString(((MgrDerde)this._ListDerde[i]).Id), ") - ", Conversions.ToString(((MgrDerde)this._ListDerde[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type CorrespondentieIn";
-			for (int i = 0; i < _ListCorrespondentieIn.Count; i++)
+			foreach (object o in _ListCorrespondentieIn.Values)
 			{
-				result = string.Concat(result, "\r", "CorrespondentieIn(", Conversions.ToString(((MgrCorrespondentieIn)this._ListCorrespondentieIn[i]).Id), ") - ", Conversions.ToString(((MgrCorrespondentieIn)this._ListCorrespondentieIn[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "CorrespondentieIn(", Conversions.ToString(((MgrCorrespondentieIn)o).Id), ") - ", Conversions.ToString(((MgrCorrespondentieIn)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type LabBepalingMeting";
-			for (int i = 0; i < _ListLabBepalingMeting.Count; i++)
+			foreach (object o in _ListLabBepalingMeting.Values)
 			{
-				result = string.Concat(result, "\r", "LabBepalingMeting(", Conversions.ToString(((MgrLabBepalingMeting)this._ListLabBepalingMeting[i]).Id), ") - ", Conversions.ToString(((MgrLabBepalingMeting)this._ListLabBepalingMeting[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "LabBepalingMeting(", Conversions.ToString(((MgrLabBepalingMeting)o).Id), ") - ", Conversions.ToString(((MgrLabBepalingMeting)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Agenda";
 			for (int i = 0; i < _ListAgenda.Count; i++)
@@ -212,9 +212,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "Tijdsblok(", Conversions.ToString(((MgrTijdsblok)this._ListTijdsblok[i]).Id), ") - ", Conversions.ToString(((MgrTijdsblok)this._ListTijdsblok[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Afspraak";
-			for (int i = 0; i < _ListAfspraak.Count; i++)
+			foreach (object o in _ListAfspraak.Values)
 			{
-				result = string.Concat(result, "\r", "Afspraak(", Conversions.ToString(((MgrAfspraak)this._ListAfspraak[i]).Id), ") - ", Conversions.ToString(((MgrAfspraak)this._ListAfspraak[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "Afspraak(", Conversions.ToString(((MgrAfspraak)o).Id), ") - ", Conversions.ToString(((MgrAfspraak)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type AfspraakType";
 			for (int i = 0; i < _ListAfspraakType.Count; i++)
@@ -222,9 +222,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "AfspraakType(", Conversions.ToString(((MgrAfspraakType)this._ListAfspraakType[i]).Id), ") - ", Conversions.ToString(((MgrAfspraakType)this._ListAfspraakType[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type VrijeRegel";
-			for (int i = 0; i < _ListVrijeRegel.Count; i++)
+			foreach (object o in _ListVrijeRegel.Values)
 			{
-				result = string.Concat(result, "\r", "VrijeRegel(", Conversions.ToString(((MgrVrijeRegel)this._ListVrijeRegel[i]).Id), ") - ", Conversions.ToString(((MgrVrijeRegel)this._ListVrijeRegel[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "VrijeRegel(", Conversions.ToString(((MgrVrijeRegel)o).Id), ") - ", Conversions.ToString(((MgrVrijeRegel)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type EMail";
 			for (int i = 0; i < _ListEMail.Count; i++)
@@ -247,9 +247,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "Rapport(", Conversions.ToString(((MgrRapport)this._ListRapport[i]).Id), ") - ", Conversions.ToString(((MgrRapport)this._ListRapport[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type LoginUser";
-			for (int i = 0; i < _ListLoginUser.Count; i++)
+			foreach (object o in _ListLoginUser.Values)
 			{
-				result = string.Concat(result, "\r", "LoginUser(", Conversions.ToString(((MgrLoginUser)this._ListLoginUser[i]).Id), ") - ", Conversions.ToString(((MgrLoginUser)this._ListLoginUser[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "LoginUser(", Conversions.ToString(((MgrLoginUser)o).Id), ") - ", Conversions.ToString(((MgrLoginUser)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type LoginGroup";
 			for (int i = 0; i < _ListLoginGroup.Count; i++)
@@ -362,9 +362,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "MedicatieProfiel(", Conversions.ToString(((MgrMedicatieProfiel)this._ListMedicatieProfiel[i]).Id), ") - ", Conversions.ToString(((MgrMedicatieProfiel)this._ListMedicatieProfiel[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type MedicatieProfielRegel";
-			for (int i = 0; i < _ListMedicatieProfielRegel.Count; i++)
+			foreach (object o in _ListMedicatieProfielRegel.Values)
 			{
-				result = string.Concat(result, "\r", "MedicatieProfielRegel(", Conversions.ToString(((MgrMedicatieProfielRegel)this._ListMedicatieProfielRegel[i]).Id), ") - ", Conversions.ToString(((MgrMedicatieProfielRegel)this._ListMedicatieProfielRegel[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "MedicatieProfielRegel(", Conversions.ToString(((MgrMedicatieProfielRegel)o).Id), ") - ", Conversions.ToString(((MgrMedicatieProfielRegel)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type MetingType";
 			for (int i = 0; i < _ListMetingType.Count; i++)
@@ -442,9 +442,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "InstellingMetingMetingType(", Conversions.ToString(((MgrInstellingMetingMetingType)this._ListInstellingMetingMetingType[i]).Id), ") - ", Conversions.ToString(((MgrInstellingMetingMetingType)this._ListInstellingMetingMetingType[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type LabBepalingGroep";
-			for (int i = 0; i < _ListLabBepalingGroep.Count; i++)
+			foreach (object o in _ListLabBepalingGroep.Values)
 			{
-				result = string.Concat(result, "\r", "LabBepalingGroep(", Conversions.ToString(((MgrLabBepalingGroep)this._ListLabBepalingGroep[i]).Id), ") - ", Conversions.ToString(((MgrLabBepalingGroep)this._ListLabBepalingGroep[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "LabBepalingGroep(", Conversions.ToString(((MgrLabBepalingGroep)o).Id), ") - ", Conversions.ToString(((MgrLabBepalingGroep)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type GroepMetingType";
 			for (int i = 0; i < _ListGroepMetingType.Count; i++)
@@ -462,9 +462,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "PraktijkInstelling(", Conversions.ToString(((MgrPraktijkInstelling)this._ListPraktijkInstelling[i]).Id), ") - ", Conversions.ToString(((MgrPraktijkInstelling)this._ListPraktijkInstelling[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type PraktijkInstellingBig";
-			for (int i = 0; i < _ListPraktijkInstellingBig.Count; i++)
+			foreach (object o in _ListPraktijkInstellingBig.Values)
 			{
-				result = string.Concat(result, "\r", "PraktijkInstellingBig(", Conversions.ToString(((MgrPraktijkInstellingBig)this._ListPraktijkInstellingBig[i]).Id), ") - ", Conversions.ToString(((MgrPraktijkInstellingBig)this._ListPraktijkInstellingBig[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "PraktijkInstellingBig(", Conversions.ToString(((MgrPraktijkInstellingBig)o).Id), ") - ", Conversions.ToString(((MgrPraktijkInstellingBig)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type SoortDerdeSetting";
 			for (int i = 0; i < _ListSoortDerdeSetting.Count; i++)
@@ -487,9 +487,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "VerrichtingKostprijs(", Conversions.ToString(((MgrVerrichtingKostprijs)this._ListVerrichtingKostprijs[i]).Id), ") - ", Conversions.ToString(((MgrVerrichtingKostprijs)this._ListVerrichtingKostprijs[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type AgendaBlokkade";
-			for (int i = 0; i < _ListAgendaBlokkade.Count; i++)
+			foreach (object o in _ListAgendaBlokkade.Values)
 			{
-				result = string.Concat(result, "\r", "AgendaBlokkade(", Conversions.ToString(((MgrAgendaBlokkade)this._ListAgendaBlokkade[i]).Id), ") - ", Conversions.ToString(((MgrAgendaBlokkade)this._ListAgendaBlokkade[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "AgendaBlokkade(", Conversions.ToString(((MgrAgendaBlokkade)o).Id), ") - ", Conversions.ToString(((MgrAgendaBlokkade)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type WerkstationInstelling";
 			for (int i = 0; i < _ListWerkstationInstelling.Count; i++)
@@ -507,9 +507,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "BerichtGezienDoor(", Conversions.ToString(((MgrBerichtGezienDoor)this._ListBerichtGezienDoor[i]).Id), ") - ", Conversions.ToString(((MgrBerichtGezienDoor)this._ListBerichtGezienDoor[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type FinancieelRegel";
-			for (int i = 0; i < _ListFinancieelRegel.Count; i++)
+			foreach (object o in _ListFinancieelRegel.Values)
 			{
-				result = string.Concat(result, "\r", "FinancieelRegel(", Conversions.ToString(((MgrFinancieelRegel)this._ListFinancieelRegel[i]).Id), ") - ", Conversions.ToString(((MgrFinancieelRegel)this._ListFinancieelRegel[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "FinancieelRegel(", Conversions.ToString(((MgrFinancieelRegel)o).Id), ") - ", Conversions.ToString(((MgrFinancieelRegel)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type Factuur";
 			for (int i = 0; i < _ListFactuur.Count; i++)
@@ -656,9 +656,9 @@ namespace Cydetec.His.Data
 				result = string.Concat(result, "\r", "AORTAControle(", Conversions.ToString(((MgrAORTAControle)this._ListAORTAControle[i]).Id), ") - ", Conversions.ToString(((MgrAORTAControle)this._ListAORTAControle[i]).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type PatientMeta";
-			for (int i = 0; i < _ListPatientMeta.Count; i++)
+			foreach (object o in _ListPatientMeta.Values)
 			{
-				result = string.Concat(result, "\r", "PatientMeta(", Conversions.ToString(((MgrPatientMeta)this._ListPatientMeta[i]).Id), ") - ", Conversions.ToString(((MgrPatientMeta)this._ListPatientMeta[i]).ReferenceCount));
+				result = string.Concat(result, "\r", "PatientMeta(", Conversions.ToString(((MgrPatientMeta)o).Id), ") - ", Conversions.ToString(((MgrPatientMeta)o).ReferenceCount));
 			}
 			result = result + "\r" + "Objects of type PatientMemo";
 			for (int i = 0; i < _ListPatientMemo.Count; i++)
