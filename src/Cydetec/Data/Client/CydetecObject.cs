@@ -99,10 +99,20 @@ namespace Cydetec.Data.Client
 
         /// <summary>
         /// Tells the object manager that the cached sets of this type are out of date; called
-        /// after every store and delete.
+        /// after every store and delete, unless the object's class declares its own static
+        /// RefreshObjectMgr, which is called instead.
         /// </summary>
         public virtual void RefreshObjectMgr()
         {
+        }
+
+        private void RefreshOwnObjectMgr()
+        {
+            System.Reflection.MethodInfo refresh = GetType().GetMethod("RefreshObjectMgr", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, Type.EmptyTypes, null);
+            if (refresh != null)
+                refresh.Invoke(null, null);
+            else
+                RefreshObjectMgr();
         }
 
         protected virtual bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
@@ -243,7 +253,7 @@ namespace Cydetec.Data.Client
                 }
             }
             _Changed = false;
-            RefreshObjectMgr();
+            RefreshOwnObjectMgr();
             AfterStore();
         }
 
@@ -264,7 +274,7 @@ namespace Cydetec.Data.Client
                     throw new GeneralObjectsException("Error in delete: " + Conversions.ToString(StatusCode) + ") " + StatusString);
                 }
             }
-            RefreshObjectMgr();
+            RefreshOwnObjectMgr();
             AfterDelete();
         }
         #endregion
