@@ -55,5 +55,36 @@ namespace Cydetec.Tests
                 Assert.Contains("\rPatient(" + p.Id + ") - 1", modHisObjectManager.HisObjectsMgr.CacheStatus());
             });
         }
+
+        [Fact]
+        public void His_AFormStoredTwiceKeepsOneDefinitionAndItsChange()
+        {
+            LoggedIn(db =>
+            {
+                var form = new OBRIFEN.His_Formulier { Naam = "Diabetes" };
+                Formulieren.StoreFormulier(1, form);
+                // The store tells the definitions' cache, whose refresh runs on a thread of its own.
+                System.Threading.SpinWait.SpinUntil(() => modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:His_Formulier").Count > 0, 10000);
+                form.GeenStandaardTekst = true;
+                Formulieren.StoreFormulier(1, form);
+                Assert.Equal(1, db.ExecuteScalar<int>("select count(*) from InstellingDefinitie where CydetecName = 'His_Formulier'"));
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                SetPraktijkInstellingBig stored = modHisObjectManager.HisObjectsMgr.SetPraktijkInstellingBig("PraktijkInstelling:SettingValue:Diabetes");
+                Assert.Equal(1, stored.Count);
+                Assert.True(Cydetec.IO.Serializer.DeserializeFromString<OBRIFEN.His_Formulier>(stored.Item(0).MemoValue, null).GeenStandaardTekst);
+            });
+        }
+
+        [Fact]
+        public void His_ADeletedFormNoLongerAppears()
+        {
+            LoggedIn(db =>
+            {
+                Formulieren.StoreFormulier(2, new OBRIFEN.His_Formulier { Naam = "Astma" });
+                Formulieren.DelFormulierByNaam(2, "Astma");
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Assert.Equal(0, modHisObjectManager.HisObjectsMgr.SetPraktijkInstelling("PraktijkId:2").Count);
+            });
+        }
     }
 }
