@@ -19,6 +19,8 @@ namespace Cydetec.Tests
                 int statuscode = -1;
                 string statusstring = "";
                 Assert.True(modHisObjectManager.Login("jan", "geheim", ref statuscode, ref statusstring));
+                // The caches start from this database's last ids.
+                modHisObjectManager.HisObjectsMgr.RefreshSets.DoRefreshAll();
                 job(db);
             });
         }
@@ -48,11 +50,9 @@ namespace Cydetec.Tests
         {
             LoggedIn(db =>
             {
-                var p = new Patient { Achternaam = "Jansen" };
-                p.Store();
-                modHisObjectManager.HisObjectsMgr.ClearAll();
-                modHisObjectManager.HisObjectsMgr.Patient(p.Id);
-                Assert.Contains("\rPatient(" + p.Id + ") - 1", modHisObjectManager.HisObjectsMgr.CacheStatus());
+                db.ExecuteNonQuery("insert into Patient (id) values (7)");
+                modHisObjectManager.HisObjectsMgr.Patient(7);
+                Assert.Contains("\rPatient(7) - 1", modHisObjectManager.HisObjectsMgr.CacheStatus());
             });
         }
 

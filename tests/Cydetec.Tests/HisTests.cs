@@ -330,7 +330,7 @@ namespace Cydetec.Tests
             Assert.Equal(new DateTime(2026, 10, 1), m.Datum);
             Assert.Equal(3, m.CydetecSystemId);
 
-            string sql = Commander.Take().Single(r => r[0] == "ExecuteQuery")[2];
+            string sql = Commander.Take().Single(r => r[0] == "ExecuteQuery" && r[2].Contains("FROM Melding"))[2];
             Assert.StartsWith("SELECT  Melding.id Id, Melding.Uid Uid, Melding.Mutatiedatum MutatieDatum, Melding.MutatieUser MutatieUser , Omschrijving, Datum, IsVervallen, CydetecSystemId FROM Melding WHERE (", sql);
             Assert.Contains("HisTest..Melding.Omschrijving like '%griep%'", sql);
             Assert.EndsWith(" Order By Datum", sql);
@@ -340,7 +340,8 @@ namespace Cydetec.Tests
         public void StoreAndDeleteCallTheItemProcedures()
         {
             Commander.Take();
-            Commander.Answer = (c, sql) => Status(0, 12);
+            // A store or delete refreshes its caches on a thread, which reads the change counters.
+            Commander.Answer = (c, sql) => sql.StartsWith("GetLastUpdateIds") ? Database(c, sql) : Status(0, 12);
             Melding m = new Melding();
             m.Omschrijving = "Let op: A&B";
             m.Datum = new DateTime(2026, 3, 4);
@@ -356,7 +357,7 @@ namespace Cydetec.Tests
             Assert.Equal("EditMeldingItem 'sessie1', 12,'Vervallen','03/04/2026 00:00:00',0,-1", calls[1]);
             Assert.Equal("DelMeldingItem 'sessie1', 12", calls[2]);
 
-            Commander.Answer = (c, sql) => Status(-3, 0);
+            Commander.Answer = (c, sql) => sql.StartsWith("GetLastUpdateIds") ? Database(c, sql) : Status(-3, 0);
             Melding bad = new Melding();
             Assert.Throws<GeneralObjectsException>(() => bad.Store());
             Assert.Equal(0, bad.Id);

@@ -194,6 +194,10 @@ namespace Cydetec.Tests
             }
             finally
             {
+                // A store or delete refreshes its caches on a thread of its own, which reads the
+                // last ids from this database: it is let finish before the database is switched back.
+                System.Threading.Thread.Sleep(100);
+                modHisObjectManager.HisObjectsMgr.RefreshSets.SetMaxIds();
                 genHis.ConnectionString = savedConnection;
                 GlobalStuff.SystemDescriptionHis.DatabaseName = savedName;
                 BaseGlobal.SessionId = savedSession;
