@@ -1,0 +1,90 @@
+using System;
+using System.Linq;
+using Cydetec.Data.Client;
+using Cydetec.Framework.DB;
+using Cydetec.His.Data;
+using Xunit;
+
+namespace Cydetec.Tests
+{
+    // His.Data as the GP application uses it on the SQL Server stand-in: startup parameters, login,
+    // then the public calls: patient selections, the object caches after a store or delete.
+    public partial class SqlStandInTests
+    {
+        void LoggedIn(Action<DBClient> job)
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                db.ExecuteNonQuery("insert into LoginUser (UserName, Password) values ('jan', 'geheim')");
+                int statuscode = -1;
+                string statusstring = "";
+                Assert.True(modHisObjectManager.Login("jan", "geheim", ref statuscode, ref statusstring));
+                // The caches start from this database's last ids.
+                modHisObjectManager.HisObjectsMgr.RefreshSets.DoRefreshAll();
+                job(db);
+            });
+        }
+
+        [Fact]
+        public void His_RegisteredPatientsAreThoseNeverDeregistered()
+        {
+            LoggedIn(db =>
+            {
+                Func<string, DateTime, Patient> patient = (naam, uit) =>
+                {
+                    var p = new Patient { Achternaam = naam, GeboorteDatum = new DateTime(1960, 5, 1), InschrijfDatum = new DateTime(2020, 1, 1), UitschrijfDatum = uit };
+                    p.Store();
+                    return p;
+                };
+                var a = patient("Jansen", DateTime.MinValue);
+                var b = patient("Pietersen", DateTime.MinValue);
+                patient("Klaassen", new DateTime(2024, 3, 1));
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Assert.Equal(new[] { a.Id, b.Id }, modPatSelecties.IngeschrevenPatienten().Cast<Patient>().Select(p => p.Id).OrderBy(i => i));
+                Assert.False(modHisObjectManager.HisObjectsMgr.Patient(a.Id).IsUitgeschreven());
+            });
+        }
+
+        [Fact]
+        public void His_CacheReportListsTheCachedPatients()
+        {
+            LoggedIn(db =>
+            {
+                db.ExecuteNonQuery("insert into Patient (id) values (7)");
+                modHisObjectManager.HisObjectsMgr.Patient(7);
+                Assert.Contains("\rPatient(7) - 1", modHisObjectManager.HisObjectsMgr.CacheStatus());
+            });
+        }
+
+        [Fact]
+        public void His_AFormStoredTwiceKeepsOneDefinitionAndItsChange()
+        {
+            LoggedIn(db =>
+            {
+                var form = new OBRIFEN.His_Formulier { Naam = "Diabetes" };
+                Formulieren.StoreFormulier(1, form);
+                // The store tells the definitions' cache, whose refresh runs on a thread of its own.
+                System.Threading.SpinWait.SpinUntil(() => modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:His_Formulier").Count > 0, 10000);
+                form.GeenStandaardTekst = true;
+                Formulieren.StoreFormulier(1, form);
+                Assert.Equal(1, db.ExecuteScalar<int>("select count(*) from InstellingDefinitie where CydetecName = 'His_Formulier'"));
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                SetPraktijkInstellingBig stored = modHisObjectManager.HisObjectsMgr.SetPraktijkInstellingBig("PraktijkInstelling:SettingValue:Diabetes");
+                Assert.Equal(1, stored.Count);
+                Assert.True(Cydetec.IO.Serializer.DeserializeFromString<OBRIFEN.His_Formulier>(stored.Item(0).MemoValue, null).GeenStandaardTekst);
+            });
+        }
+
+        [Fact]
+        public void His_ADeletedFormNoLongerAppears()
+        {
+            LoggedIn(db =>
+            {
+                Formulieren.StoreFormulier(2, new OBRIFEN.His_Formulier { Naam = "Astma" });
+                Formulieren.DelFormulierByNaam(2, "Astma");
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Assert.Equal(0, modHisObjectManager.HisObjectsMgr.SetPraktijkInstelling("PraktijkId:2").Count);
+            });
+        }
+    }
+}
