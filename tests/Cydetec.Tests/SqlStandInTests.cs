@@ -179,6 +179,21 @@ namespace Cydetec.Tests
             GC.KeepAlive(GlobalStuff.SystemDescriptionHis);
         }
 
+        // A store or delete refreshes its caches on a thread of its own ("Cydetec.His.Data
+        // RefreshSet<X>"), which reads the database: it is let finish before the database goes.
+        // Mono names the native thread after it, cut to 15 characters.
+        internal static void WaitForHisRefreshes()
+        {
+            for (int i = 0; i < 300 && Directory.GetDirectories("/proc/self/task").Any(IsHisRefresh); i++)
+                System.Threading.Thread.Sleep(100);
+        }
+
+        static bool IsHisRefresh(string task)
+        {
+            try { return File.ReadAllText(task + "/comm").StartsWith("Cydetec.His.Dat"); }
+            catch (IOException) { return false; } // ended meanwhile
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static void RunOnHisDatabase(DBClient db, string catalog, Action<DBClient, string> job)
         {
@@ -194,10 +209,7 @@ namespace Cydetec.Tests
             }
             finally
             {
-                // A store or delete refreshes its caches on a thread of its own, which reads the
-                // last ids from this database: it is let finish before the database is switched back.
-                System.Threading.Thread.Sleep(100);
-                modHisObjectManager.HisObjectsMgr.RefreshSets.SetMaxIds();
+                WaitForHisRefreshes();
                 genHis.ConnectionString = savedConnection;
                 GlobalStuff.SystemDescriptionHis.DatabaseName = savedName;
                 BaseGlobal.SessionId = savedSession;

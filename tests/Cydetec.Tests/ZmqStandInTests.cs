@@ -38,6 +38,7 @@ namespace Cydetec.Tests
 
         public void Dispose()
         {
+            SqlStandInTests.WaitForHisRefreshes();
             if (MutationsSubscriber.SubscriberIsStarted())
             {
                 MutationsSubscriber.StopSubscriber();

@@ -291,8 +291,9 @@ namespace Cydetec.Framework.Http
 
 
             // Disconnect all clients
-            foreach (HttpServerClient client in clients)
-                client.Dispose();
+            lock (clients)
+                foreach (HttpServerClient client in clients)
+                    client.Dispose();
 
         }
 
