@@ -44,6 +44,7 @@ namespace SqlServerStandIn
             connection = new SqliteConnection("Data Source=" + CatalogFile(database) + ";Version=3");
             connection.Open();
             Run("PRAGMA busy_timeout = 10000");
+            Run("CREATE TABLE IF NOT EXISTS DeletedUid (TableName nvarchar(255) COLLATE NOCASE PRIMARY KEY, Uid int)");
             Run("CREATE TEMP VIEW IF NOT EXISTS INFORMATION_SCHEMA_TABLES AS SELECT name COLLATE NOCASE TABLE_NAME, 'BASE TABLE' TABLE_TYPE FROM sqlite_master WHERE type = 'table' UNION ALL SELECT name, 'VIEW' FROM sqlite_master WHERE type = 'view'");
             Run("CREATE TEMP VIEW IF NOT EXISTS INFORMATION_SCHEMA_COLUMNS AS SELECT m.name COLLATE NOCASE TABLE_NAME, p.name COLLATE NOCASE COLUMN_NAME, p.type DATA_TYPE FROM sqlite_master m, pragma_table_info(m.name) p WHERE m.type IN ('table', 'view')");
         }

@@ -157,7 +157,6 @@ namespace SqlServerStandIn
         /// <summary>The highest Uid a table has given out: that of its rows or of a row deleted since (DeletedUid).</summary>
         long LastUid(string table)
         {
-            Execute("CREATE TABLE IF NOT EXISTS DeletedUid (TableName nvarchar(255) COLLATE NOCASE PRIMARY KEY, Uid int)", null);
             return Convert.ToInt64(Query("SELECT max(ifnull((SELECT max(Uid) FROM " + table + "), 0), ifnull((SELECT Uid FROM DeletedUid WHERE TableName = @Table), 0))",
                 new List<RpcParam> { new RpcParam { Name = "@Table", Value = table } }).Rows[0][0]);
         }

@@ -576,9 +576,49 @@ namespace Cydetec.Tests
         [Fact]
         public void MutationsSubscriberPushesPublishedAppointmentsIntoTheAgendaCache()
         {
-            Commander.Answer = Database;
             DateTime day = new DateTime(2026, 3, 4);
-            AM.DateRange range = HisAgendaManager.Mgr.GetDateRange(3, day);
+            WithPublisher(publisher =>
+            {
+                AM.DateRange range = HisAgendaManager.Mgr.GetDateRange(3, day);
+                MutationsSubscriber.StartSubscriber(true);
+                string insert = "<MutationItem Type=\"Insert\" Id=\"77\">" +
+                    "<Field Name=\"AgendaId\" Type=\"Int32\">3</Field>" +
+                    "<Field Name=\"Van\" Type=\"DateTime\">2026-03-04T10:00:00</Field>" +
+                    "<Field Name=\"Tot\" Type=\"DateTime\">2026-03-04T10:10:00</Field>" +
+                    "<Field Name=\"Status\" Type=\"String\">Gepland</Field>" +
+                    "<Field Name=\"PatientId\" Type=\"Int32\">9</Field>" +
+                    "<Field Name=\"afspraaktekst\" Type=\"String\">Griep &amp;amp; koorts</Field>" +
+                    "<Field Name=\"Opmerkingen\" Type=\"String\">#Nuchter</Field>" +
+                    "<Field Name=\"Achternaam\" Type=\"String\">Jansen</Field>" +
+                    "<Field Name=\"Geboortedatum\" Type=\"DateTime\">1970-05-01T00:00:00</Field>" +
+                    "<Field Name=\"GeslachtMemoCode\" Type=\"String\">M</Field>" +
+                    "<Field Name=\"voorletters\" Type=\"String\">J.</Field>" +
+                    "<Field Name=\"Tussenvoegsel\" Type=\"String\"></Field>" +
+                    "<Field Name=\"Meisjesnaam\" Type=\"String\"></Field>" +
+                    "<Field Name=\"TussenvoegselMeisjesnaam\" Type=\"String\"></Field>" +
+                    "<Field Name=\"StraatNaam\" Type=\"String\">Dorpsstraat</Field>" +
+                    "<Field Name=\"Huisnummer\" Type=\"Int32\">1</Field>" +
+                    "<Field Name=\"HuisnummerToevoeging\" Type=\"String\"></Field>" +
+                    "<Field Name=\"woonplaats\" Type=\"String\">Utrecht</Field>" +
+                    "</MutationItem>";
+                Func<bool> delivered = () => range.Afspraken.Any(a => a.Id == 77);
+                Publish(publisher, "Afspraak", insert, delivered);
+                AM.Afspraak afspraak = range.Afspraken.Single(a => a.Id == 77);
+                Assert.Equal(new DateTime(2026, 3, 4, 10, 10, 0), afspraak.Tot);
+                Assert.Equal("Griep & koorts", afspraak.AfspraakTekst);
+                Assert.Equal("Nuchter", afspraak.Opmerkingen);
+                Assert.Equal("Dorpsstraat 1", afspraak.Adres);
+
+                Publish(publisher, "Afspraak", "<MutationItem Type=\"Delete\" Id=\"77\"><Field Name=\"AgendaId\" Type=\"Int32\">3</Field></MutationItem>", () => !delivered());
+                Assert.Empty(range.Afspraken);
+            });
+        }
+
+        // Runs the job with a publisher on loopback that this workstation subscribes to, without
+        // the commander; the subscriber is stopped afterwards.
+        static void WithPublisher(Action<PublisherSocket> job)
+        {
+            Commander.Answer = Database;
             string commander = modZMQCommander.ZMQCommanderConnectionString;
             using (PublisherSocket publisher = new PublisherSocket())
             {
@@ -586,39 +626,9 @@ namespace Cydetec.Tests
                 StartupParameters.Current.UsesPublisher = true;
                 StartupParameters.Current.PublisherConnectionString = "tcp://127.0.0.1:" + port;
                 modZMQCommander.ZMQCommanderConnectionString = "";
-                MutationsSubscriber.StartSubscriber(true);
                 try
                 {
-                    string insert = "<MutationItem Type=\"Insert\" Id=\"77\">" +
-                        "<Field Name=\"AgendaId\" Type=\"Int32\">3</Field>" +
-                        "<Field Name=\"Van\" Type=\"DateTime\">2026-03-04T10:00:00</Field>" +
-                        "<Field Name=\"Tot\" Type=\"DateTime\">2026-03-04T10:10:00</Field>" +
-                        "<Field Name=\"Status\" Type=\"String\">Gepland</Field>" +
-                        "<Field Name=\"PatientId\" Type=\"Int32\">9</Field>" +
-                        "<Field Name=\"afspraaktekst\" Type=\"String\">Griep &amp;amp; koorts</Field>" +
-                        "<Field Name=\"Opmerkingen\" Type=\"String\">#Nuchter</Field>" +
-                        "<Field Name=\"Achternaam\" Type=\"String\">Jansen</Field>" +
-                        "<Field Name=\"Geboortedatum\" Type=\"DateTime\">1970-05-01T00:00:00</Field>" +
-                        "<Field Name=\"GeslachtMemoCode\" Type=\"String\">M</Field>" +
-                        "<Field Name=\"voorletters\" Type=\"String\">J.</Field>" +
-                        "<Field Name=\"Tussenvoegsel\" Type=\"String\"></Field>" +
-                        "<Field Name=\"Meisjesnaam\" Type=\"String\"></Field>" +
-                        "<Field Name=\"TussenvoegselMeisjesnaam\" Type=\"String\"></Field>" +
-                        "<Field Name=\"StraatNaam\" Type=\"String\">Dorpsstraat</Field>" +
-                        "<Field Name=\"Huisnummer\" Type=\"Int32\">1</Field>" +
-                        "<Field Name=\"HuisnummerToevoeging\" Type=\"String\"></Field>" +
-                        "<Field Name=\"woonplaats\" Type=\"String\">Utrecht</Field>" +
-                        "</MutationItem>";
-                    Func<bool> delivered = () => range.Afspraken.Any(a => a.Id == 77);
-                    Publish(publisher, "Afspraak", insert, delivered);
-                    AM.Afspraak afspraak = range.Afspraken.Single(a => a.Id == 77);
-                    Assert.Equal(new DateTime(2026, 3, 4, 10, 10, 0), afspraak.Tot);
-                    Assert.Equal("Griep & koorts", afspraak.AfspraakTekst);
-                    Assert.Equal("Nuchter", afspraak.Opmerkingen);
-                    Assert.Equal("Dorpsstraat 1", afspraak.Adres);
-
-                    Publish(publisher, "Afspraak", "<MutationItem Type=\"Delete\" Id=\"77\"><Field Name=\"AgendaId\" Type=\"Int32\">3</Field></MutationItem>", () => !delivered());
-                    Assert.Empty(range.Afspraken);
+                    job(publisher);
                 }
                 finally
                 {

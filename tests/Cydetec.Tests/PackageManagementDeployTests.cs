@@ -101,18 +101,7 @@ namespace Cydetec.Tests
             script.StepList.Add(new DeployStepRenameFile { Info = new DeployStepRenameFileInfo { File = new FlexiblePath("bin\\a.txt", BaseDirectoryType.Target), NewName = "b.txt" } });
             Directory.CreateDirectory(P("install"));
             DeploySetCreator.CreateZip(P("set.zip"), new DeploySet { Script = script, FilePaths = new List<FlexiblePath>() }, new DirectoryInfo(P("install")));
-            var info = new DeployInfo
-            {
-                DeploySetFilePath = P("set.zip"),
-                BaseDirectoryPath = new SerializableDictionary<string, string> { { BaseDirectoryType.Target, P("target") + "/" }, { BaseDirectoryType.Install, P("install") + "/" } }
-            };
-            using (var deployer = new Deployer(info))
-            {
-                deployer.Init();
-                Assert.Null(deployer.Check());
-                Assert.Equal(DeployResultType.Success, deployer.Run().Type);
-                deployer.Finalize();
-            }
+            Deploy(P("set.zip"));
             Assert.Equal("deep", File.ReadAllText(P("target", "copy", "doc", "sub", "deep.txt")));
             Assert.Equal("new", File.ReadAllText(P("target", "docs", "new.txt")));
             Assert.False(Directory.Exists(P("target", "doc")));

@@ -295,24 +295,35 @@ namespace Cydetec.Tests
 
         #region deploy sets
 
-        [Fact]
-        public void DeltaDeploySetTurnsVersion1IntoVersion2()
+        // The deploy info of a set for the folders target and install.
+        DeployInfo TargetDeployInfo(string deploySetFilePath)
         {
-            CreatePackages(Loopback(9), true);
-            CopyDirectory(P("build1"), P("target"));
-            Directory.CreateDirectory(P("install"));
-            var info = new DeployInfo
+            return new DeployInfo
             {
-                DeploySetFilePath = P("server", "deploySets", "Demo-1-2.zip"),
+                DeploySetFilePath = deploySetFilePath,
                 BaseDirectoryPath = new SerializableDictionary<string, string> { { BaseDirectoryType.Target, P("target") + "/" }, { BaseDirectoryType.Install, P("install") + "/" } }
             };
-            using (var deployer = new Deployer(info))
+        }
+
+        // Deploys the set into target: it checks, runs and finalizes.
+        void Deploy(string deploySetFilePath)
+        {
+            using (var deployer = new Deployer(TargetDeployInfo(deploySetFilePath)))
             {
                 deployer.Init();
                 Assert.Null(deployer.Check());
                 Assert.Equal(DeployResultType.Success, deployer.Run().Type);
                 deployer.Finalize();
             }
+        }
+
+        [Fact]
+        public void DeltaDeploySetTurnsVersion1IntoVersion2()
+        {
+            CreatePackages(Loopback(9), true);
+            CopyDirectory(P("build1"), P("target"));
+            Directory.CreateDirectory(P("install"));
+            Deploy(P("server", "deploySets", "Demo-1-2.zip"));
             Assert.Equal("a version 2", File.ReadAllText(P("target", "bin", "a.txt")));
             Assert.True(File.Exists(P("target", "doc", "new.txt")));
             Assert.False(File.Exists(P("target", "bin", "old.txt")));
@@ -327,11 +338,7 @@ namespace Cydetec.Tests
             CreatePackages(Loopback(9), true);
             CopyDirectory(P("build1"), P("target"));
             Directory.CreateDirectory(P("install"));
-            var info = new DeployInfo
-            {
-                DeploySetFilePath = P("server", "deploySets", "Demo-1-2.zip"),
-                BaseDirectoryPath = new SerializableDictionary<string, string> { { BaseDirectoryType.Target, P("target") + "/" }, { BaseDirectoryType.Install, P("install") + "/" } }
-            };
+            var info = TargetDeployInfo(P("server", "deploySets", "Demo-1-2.zip"));
             using (new FileStream(P("target", "bin", "a.txt"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
             using (var deployer = new Deployer(info))
             {
