@@ -197,7 +197,7 @@ namespace Cydetec.Tools.BranchSwitcher
 			// with "-d" before the new one is made.
 			if (Directory.Exists(localDllLinkSymLink))
 			{
-				string parameters = "-d " + localDllLinkSymLink;
+				string parameters = "-d \"" + localDllLinkSymLink + "\"";
 
 				string stdOutput;
 				string errOutput;
@@ -207,7 +207,7 @@ namespace Cydetec.Tools.BranchSwitcher
 			}
 
 			// Create the new junction
-			string arguments = localDllLinkSymLink + " " + localDLLBranchFolder;
+			string arguments = "\"" + localDllLinkSymLink + "\" \"" + localDLLBranchFolder + "\"";
 
 			string stdOutput1;
 			string errOutput1;
