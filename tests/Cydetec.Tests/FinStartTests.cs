@@ -37,6 +37,7 @@ namespace Cydetec.Tests
         static void InDomain(CrossAppDomainDelegate call, params object[] data)
         {
             string assembly = typeof(FinStart).Assembly.Location;
+            string[] threads = Directory.GetDirectories("/proc/self/task");
             AppDomain domain = AppDomain.CreateDomain("fin", null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(assembly), ConfigurationFile = assembly + ".config" });
             try
             {
@@ -47,8 +48,26 @@ namespace Cydetec.Tests
             }
             finally
             {
+                WaitForRefreshes(threads);
                 AppDomain.Unload(domain);
             }
+        }
+
+        // A store refreshes FIN's caches on threads of its own, which read the database; unloaded
+        // meanwhile, such a thread is aborted in its read and the unload waits on that read for
+        // minutes. They are let finish first: the threads made since, which have no name of their
+        // own and so carry this thread's (Linux names a new thread after its maker).
+        static void WaitForRefreshes(string[] threads)
+        {
+            string name = File.ReadAllText("/proc/thread-self/comm");
+            for (int i = 0; i < 300 && Directory.GetDirectories("/proc/self/task").Except(threads).Any(t => IsNamed(t, name)); i++)
+                Thread.Sleep(100);
+        }
+
+        static bool IsNamed(string task, string name)
+        {
+            try { return File.ReadAllText(task + "/comm") == name; }
+            catch (IOException) { return false; } // ended meanwhile
         }
 
         static void Call()
