@@ -60,14 +60,7 @@ namespace Cydetec.Tests
         static void WaitForRefreshes(string[] threads)
         {
             string name = File.ReadAllText("/proc/thread-self/comm");
-            for (int i = 0; i < 300 && Directory.GetDirectories("/proc/self/task").Except(threads).Any(t => IsNamed(t, name)); i++)
-                Thread.Sleep(100);
-        }
-
-        static bool IsNamed(string task, string name)
-        {
-            try { return File.ReadAllText(task + "/comm") == name; }
-            catch (IOException) { return false; } // ended meanwhile
+            SqlStandInTests.WaitForThreads(t => !threads.Contains(t) && SqlStandInTests.ThreadName(t) == name);
         }
 
         static void Call()

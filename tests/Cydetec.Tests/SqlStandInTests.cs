@@ -184,14 +184,20 @@ namespace Cydetec.Tests
         // Mono names the native thread after it, cut to 15 characters.
         internal static void WaitForHisRefreshes()
         {
-            for (int i = 0; i < 300 && Directory.GetDirectories("/proc/self/task").Any(IsHisRefresh); i++)
+            WaitForThreads(task => ThreadName(task).StartsWith("Cydetec.His.Dat"));
+        }
+
+        /// <summary>Waits, at most 30 s, while a thread of this process (a /proc/self/task folder) is a refresh.</summary>
+        internal static void WaitForThreads(Func<string, bool> isRefresh)
+        {
+            for (int i = 0; i < 300 && Directory.GetDirectories("/proc/self/task").Any(isRefresh); i++)
                 System.Threading.Thread.Sleep(100);
         }
 
-        static bool IsHisRefresh(string task)
+        internal static string ThreadName(string task)
         {
-            try { return File.ReadAllText(task + "/comm").StartsWith("Cydetec.His.Dat"); }
-            catch (IOException) { return false; } // ended meanwhile
+            try { return File.ReadAllText(task + "/comm"); }
+            catch (IOException) { return ""; } // ended meanwhile
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
