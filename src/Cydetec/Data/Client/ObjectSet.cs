@@ -349,7 +349,7 @@ namespace Cydetec.Data.Client
         {
             // Items are built on first access and cached, so each index calls CreateItem at most
             // once while the set stays loaded.
-            lock (ObjectList)
+            lock (this)
             {
                 if (!_LoadedCount)
                 {
