@@ -654,8 +654,8 @@ namespace Cydetec.Data.Parser
             }
             else
             {
-                // new Uri(URL, UriKind.Relative) throws when the argument is an absolute URI.
-                Uri uri = new Uri(new Uri(this.URL), new Uri(URL, UriKind.Relative));
+                // An absolute argument replaces the current URL; a relative one is resolved against it.
+                Uri uri = new Uri(new Uri(this.URL), new Uri(URL, UriKind.RelativeOrAbsolute));
                 this.URL = uri.AbsoluteUri;
             }
 
@@ -740,13 +740,13 @@ namespace Cydetec.Data.Parser
         }
 
         /// <summary>
-        /// The comparison is the same whole-text equality as HREFByLinkName, not a prefix test.
+        /// The link text is compared case-insensitively as a prefix of the inner text of each A block.
         /// </summary>
         public CydetecParser HREFByLinkNameBeginning(string LinkName)
         {
             foreach (CydetecParser Tag in AlleHTMLBlocks("A"))
             {
-                if (Tag.HTMLInnerText().EqualsTo(LinkName))
+                if (Tag.HTMLInnerText().ToUpper().StartsWith(LinkName.ToUpper()))
                 {
                     return new CydetecParser(Tag.FirstHTMLTag().HTMLTagAttributes().ValueByName("HREF"));
                 }
