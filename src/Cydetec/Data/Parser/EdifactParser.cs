@@ -32,7 +32,7 @@ namespace Cydetec.Data.Parser {
         public EdiRegel Regel(int Index) {
             if (Regels != null)
                 return Regels[Index];
-            if (Index + _MinPos > _MaxPos + 1)
+            if (Index + _MinPos > _MaxPos)
                 throw new System.Exception("Out of bounds");
             return ParentPart.Regel(Index + _MinPos);
         }
@@ -369,7 +369,7 @@ namespace Cydetec.Data.Parser {
 
         protected override EdiFactPart CalcCurrent() {
             int EerstePos = -1;
-            // The last segment is never checked, as either start or end.
+            // The last segment is never checked as a start.
             while (pos < _ParentPart.RegelCount() - 1) {
                 if (_ParentPart.Regel(pos).RegelNaam() == _SegmentName) {
                     EerstePos = pos;
@@ -382,7 +382,7 @@ namespace Cydetec.Data.Parser {
                 return null;
 
             int LaatstePos = -1;
-            while (pos < _ParentPart.RegelCount() - 1) {
+            while (pos <= _ParentPart.RegelCount() - 1) {
                 if (_ParentPart.Regel(pos).RegelNaam() == _SegmentName) {
                     // pos stays on the closing segment, so the next call can start a new
                     // occurrence there.
@@ -429,9 +429,10 @@ namespace Cydetec.Data.Parser {
                 return null;
 
             int LaatstePos = -1;
-            while (pos < _ParentPart.RegelCount() - 1) {
+            while (pos <= _ParentPart.RegelCount() - 1) {
                 if (_ParentPart.Regel(pos).RegelNaam() == _EindigtMetName) {
                     LaatstePos = pos;
+                    pos++;
                     break;
                 }
                 pos++;
