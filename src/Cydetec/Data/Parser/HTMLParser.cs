@@ -142,8 +142,10 @@ namespace Cydetec.Data.Parser
 				return null;
 
 			int NameStartPos;
-			for (NameStartPos = pos; _Parser.s[NameStartPos].ToString() == " "; NameStartPos++)
+			for (NameStartPos = pos; NameStartPos < _Parser.s.Length && _Parser.s[NameStartPos].ToString() == " "; NameStartPos++)
 			{}
+			if (NameStartPos >= _Parser.s.Length)
+				return null;
 			
 			// alleen de naam gebruiks spatie komt voor (browsers)
 			int IdxEnkeleSpatie = _Parser.s.IndexOf(" ", NameStartPos + 1);
