@@ -56,13 +56,10 @@ namespace Cydetec.Data.Parser
 
                 if (posLF == -1 && posCR == -1)
                 {
-                    // A last one-character remainder with no line end is dropped, not returned.
-                    if (pos == _Parser.s.Length - 1)
+                    if (Operators.CompareString(_Parser.s.Substring(pos).Trim(), "", false) != 0)
                     {
-                        Regel = null;
-                        break;
+                        Regel = new CydetecParser(_Parser.s.Substring(pos));
                     }
-                    Regel = new CydetecParser(_Parser.s.Substring(pos));
                     pos = L;
 
                     break;
@@ -141,7 +138,8 @@ namespace Cydetec.Data.Parser
                 {
                     if (pos == _Parser.s.Length - 1)
                     {
-                        Regel = null;
+                        Regel = new CydetecParser(_Parser.s.Substring(pos));
+                        pos = L;
                         break;
                     }
                     Regel = new CydetecParser(_Parser.s.Substring(pos));
@@ -228,6 +226,10 @@ namespace Cydetec.Data.Parser
                 return null;
             }
             pos = posWordtGevolgdDoor + WordtGevolgdDoor.Length;
+            if (posWordtGevolgdDoor - posWordtVoorafgegaanDoor - WordtVoorafgegaanDoor.Length < 0)
+            {
+                return new CydetecParser("");
+            }
             return new CydetecParser(_Parser.s.Substring(posWordtVoorafgegaanDoor + WordtVoorafgegaanDoor.Length, posWordtGevolgdDoor - posWordtVoorafgegaanDoor - WordtVoorafgegaanDoor.Length).Trim());
         }
     }
