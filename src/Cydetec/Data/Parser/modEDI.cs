@@ -28,7 +28,7 @@ namespace Cydetec.Data.Parser
 			}
 
 			// Drops the leading line break added before the first segment and ends with one.
-			EDI = S.ToString().Substring(2) + "\r\n";
+			EDI = (S.ToString().StartsWith("\r\n", System.StringComparison.Ordinal) ? S.ToString().Substring(2) : S.ToString()) + "\r\n";
 		}
 	}
 }
