@@ -409,6 +409,19 @@ namespace Cydetec.Tests
             Assert.Equal("SELECT id FROM Patient", custom.SQLQuery());
         }
 
+        [Fact]
+        public void FilterLanguageTakesSingleQuotesAndANewQueryReplacesTheOld()
+        {
+            Assert.Equal(Query("naam:\"jan\" leeftijd:1").SQLQuery(), Query("naam:'jan' leeftijd:1").SQLQuery());
+            CydetecQuery q = Query("naam:jan");
+            q.Query = "leeftijd:1";
+            Assert.Equal(Query("leeftijd:1").SQLQuery(), q.SQLQuery());
+            QueryGeslacht g = new QueryGeslacht();
+            g.Query = "id:3";
+            g.Query = "id:4";
+            Assert.Equal("SELECT Geslacht.id Id, Name FROM Geslacht WHERE (Geslacht.Id = '4')", g.SQL);
+        }
+
         #endregion
 
         // A code-table query builder as the Query<CodeTable> classes of the His data make them.

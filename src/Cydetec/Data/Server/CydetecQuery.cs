@@ -198,6 +198,8 @@
 
                             CustomSQL = "";
 
+                            myWordsArray.Clear();
+
                             Parse(value);
 
                         }
@@ -276,6 +278,8 @@
 
                 bool InQuotes = false;
 
+                string QuoteChar = "\"";
+
                 string Original = S;
 
                 S = S.Trim();
@@ -334,6 +338,8 @@
 
                                 CurWord = CurWord + "";
 
+                                QuoteChar = "\"";
+
                                 InQuotes = true;
 
                                 break;
@@ -341,6 +347,8 @@
                             case "'":
 
                                 CurWord = CurWord + "";
+
+                                QuoteChar = "'";
 
                                 InQuotes = true;
 
@@ -376,7 +384,7 @@
 
                     {
 
-                        if ((S.Substring(I, 1) == "\""))
+                        if ((S.Substring(I, 1) == QuoteChar))
 
                         {
 

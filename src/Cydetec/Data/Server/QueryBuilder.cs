@@ -93,6 +93,7 @@ namespace Cydetec.Data.Server
 			}
 			set {
 				_Query = value;
+				_Words.Clear();
 				Parse();
 			}
 		}
