@@ -319,8 +319,8 @@ namespace Cydetec.Data.Server
 		}
 				
 		protected void SetCodeTableConstraintValue(string OwnerObjectType, string ExtraName, string Table, string MainTableField, string value) {
-			ThisWord.Constraint = "Table" + Table + ".name='" + EscapeSqlText(value) + "'";
-			ThisWord.ExtraJoinTable = ThisWord.ExtraJoinTable + "LEFT OUTER JOIN " + Table + "Table" + ExtraName + Table + " on " + OwnerObjectType + "." + MainTableField + "= Table" + ExtraName + Table + ".id";
+			ThisWord.Constraint = "Table" + ExtraName + Table + ".name='" + EscapeSqlText(value) + "'";
+			ThisWord.ExtraJoinTable = ThisWord.ExtraJoinTable + "LEFT OUTER JOIN " + Table + " Table" + ExtraName + Table + " on " + OwnerObjectType + "." + MainTableField + "= Table" + ExtraName + Table + ".id";
 		}
 		
 		protected void AddSubtypeJoin(string tableName, string ForeignKey) {
