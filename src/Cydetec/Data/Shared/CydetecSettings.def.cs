@@ -23,14 +23,16 @@ namespace Cydetec.Data.Shared
         /// </summary>
         public SettingNameValue[] Values;
         /// <summary>
-        /// Returns the configured workstation name, or "CLIENTNAME" when Value throws. Value throws
+        /// Returns the configured workstation name, or "CLIENTNAME" when Value throws or returns an
+        /// empty string. Value throws
         /// when Values is null, as after the parameterless constructor, or when the name is absent
         /// and the scan reaches the null last slot.
         /// </summary>
         public string EnvironmentWorkstation()
         {
             try {
-                return this.Value("EnvironmentWorkstation");
+                string workstation = this.Value("EnvironmentWorkstation");
+                return string.IsNullOrEmpty(workstation) ? "CLIENTNAME" : workstation;
             }
             catch (Exception)
             {
