@@ -682,6 +682,16 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void TwelveAmIsReadAsMidnight()
+        {
+            bool valid = false;
+            Assert.Equal(new DateTime(2024, 1, 31, 0, 5, 0), ModDatum.StringToDate("1/31/2024 12:05 AM", ref valid));
+            Assert.True(valid);
+            Assert.Equal(new DateTime(2024, 1, 31, 12, 5, 0), ModDatum.StringToDate("1/31/2024 12:05 PM", ref valid));
+            Assert.Equal(new DateTime(2004, 3, 15, 0, 5, 0), Cydetec.UI.modDatum.StringToDate("15-03-2004 12:05 AM", ref valid));
+        }
+
+        [Fact]
         public void ParserSlicesTextAndReadsCommandLines()
         {
             Cydetec.Data.Parser.CydetecParser p = new Cydetec.Data.Parser.CydetecParser("<b>Naam:</b> Jan Jansen<br>Geb: 31-01-1980");

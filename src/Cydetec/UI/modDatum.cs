@@ -154,9 +154,10 @@ namespace Cydetec.UI
                 }
             }
 
-            // PM adds 12 hours, except for 12 PM, which stays 12. 12 AM also stays 12, and hours
+            // PM adds 12 hours, except for 12 PM, which stays 12. 12 AM becomes 0, and hours
             // up to 23 pass unchanged.
             int ExtraForPM = 0;
+            bool IsAM = false;
 
             if (Strings.InStr(TimePara, ":", Constants.vbBinaryCompare) > 0) {
                 H = Strings.Mid(TimePara, 1, Strings.InStr(TimePara, ":", Constants.vbBinaryCompare) - 1);
@@ -177,6 +178,9 @@ namespace Cydetec.UI
                 if (Strings.InStr(TimePara, "AM", Constants.vbBinaryCompare) > 0 | Strings.InStr(TimePara, "PM", Constants.vbBinaryCompare) > 0) {
                     if (Strings.InStr(TimePara, "PM", Constants.vbBinaryCompare) > 0) {
                         ExtraForPM = 12;
+                    }
+                    else {
+                        IsAM = true;
                     }
                     TimePara = Strings.Trim(Strings.Replace(Strings.Replace(TimePara, "AM", "", 1, -1, Constants.vbBinaryCompare), "PM", "", 1, -1, Constants.vbBinaryCompare));
                 }
@@ -205,6 +209,7 @@ namespace Cydetec.UI
                 NumH = Conversions.ToInteger(H);
 
                 if (!(ExtraForPM == 12 & Conversions.ToInteger(H) == 12)) { NumH = NumH + ExtraForPM; }
+                if (IsAM & NumH == 12) { NumH = 0; }
             }
             else {
                 IsValid = false;

@@ -893,6 +893,7 @@ namespace Cydetec.Data.Shared
             }
 
             int IsPM = 0;
+            bool IsAM = false;
 
             // haal uur/minuut/seconde uit elkaar voor de tijd
             if (Strings.InStr(stTijd, ":", CompareMethod.Binary) > 0)
@@ -919,6 +920,10 @@ namespace Cydetec.Data.Shared
                     {
                         // Pm, dus verschuiving van een halve dag!
                         IsPM = 12;
+                    }
+                    else
+                    {
+                        IsAM = true;
                     }
 
                     stTijd = Strings.Trim(Strings.Replace(Strings.Replace(stTijd, "AM", "", 1, -1, CompareMethod.Binary), "PM", "", 1, -1, CompareMethod.Binary));
@@ -973,6 +978,11 @@ namespace Cydetec.Data.Shared
                 if (!(IsPM == 12 & Conversions.ToInteger(strUur) == 12))
                 {
                     intUur += IsPM;
+                }
+                if (IsAM & intUur == 12)
+                {
+                    // 12 uur 's nachts is middernacht
+                    intUur = 0;
                 }
             }
             else
