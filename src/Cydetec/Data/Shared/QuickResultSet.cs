@@ -161,7 +161,8 @@ namespace Cydetec.Data.Shared
             }
 
             System.Globalization.CultureInfo EnglishCulture = new System.Globalization.CultureInfo("en-US");
-            // Switches the thread culture to en-US permanently before parsing the text.
+            // Switches the thread culture to en-US while parsing the text.
+            System.Globalization.CultureInfo PreviousCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
             System.Threading.Thread.CurrentThread.CurrentCulture = EnglishCulture;
 
             System.DateTime functionReturnValue;
@@ -174,6 +175,10 @@ namespace Cydetec.Data.Shared
                 ProjectData.SetProjectError(ex);
                 functionReturnValue = default(System.DateTime);
                 ProjectData.ClearProjectError();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = PreviousCulture;
             }
             return functionReturnValue;
         }
