@@ -315,8 +315,7 @@ namespace Cydetec.Data.Shared
         public virtual DateTime AsDateTime(string FieldName)
         {
             CultureInfo EnglishCulture = new CultureInfo("en-US");
-            // Sets the thread culture to en-US for the whole thread, and it is not restored
-            // afterwards; later culture-dependent parsing on this thread is affected.
+            CultureInfo previousCulture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = EnglishCulture;
             bool isDefaultDate = false;
             DateTime functionReturnValue;
@@ -331,6 +330,10 @@ namespace Cydetec.Data.Shared
                 functionReturnValue = default(DateTime);
                 ProjectData.ClearProjectError();
             }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = previousCulture;
+            }
 
             return functionReturnValue;
         }
@@ -338,6 +341,7 @@ namespace Cydetec.Data.Shared
         public virtual DateTime AsDate(string FieldName)
         {
             CultureInfo EnglishCulture = new CultureInfo("en-US");
+            CultureInfo previousCulture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = EnglishCulture;
             bool isDefaultDate = false;
             DateTime functionReturnValue;
@@ -350,6 +354,10 @@ namespace Cydetec.Data.Shared
                 ProjectData.SetProjectError(ex);
                 functionReturnValue = default(DateTime);
                 ProjectData.ClearProjectError();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = previousCulture;
             }
 
             return functionReturnValue;
