@@ -97,10 +97,13 @@ namespace Cydetec.Data.Shared
 
             Thread curThread = Thread.CurrentThread;
 
-            if (!rootActions.ContainsKey(curThread))
+            lock (rootActions)
             {
-                rootActions.Add(curThread, new List<TimedAction>());
-                curAction.Add(curThread, new List<TimedAction>());
+                if (!rootActions.ContainsKey(curThread))
+                {
+                    rootActions.Add(curThread, new List<TimedAction>());
+                    curAction.Add(curThread, new List<TimedAction>());
+                }
             }
 
             TimedAction newAction;
