@@ -180,12 +180,14 @@ namespace Cydetec.FIN.Data
 			}
 		}
 		/// <summary>
-		/// Unlike the string properties, this getter does not check RecLoaded or Id == 0 and does
-		/// not call FindSet. Whenever a parent result set is attached, it wins even after a full
-		/// record load.
+		/// Unlike the string properties, this getter does not call FindSet. A loaded record or a
+		/// new object reads the field; otherwise an attached parent result set wins.
 		/// </summary>
 		public int LoginUserId {
 			get {
+				if (RecLoaded || Id == 0) {
+					return this._LoginUserId;
+				}
 				if (base.QuickParentResultSet == null) {
 					CheckGetSel();
 					return this._LoginUserId;
