@@ -212,9 +212,13 @@ namespace Cydetec.FIN.Data
 		public int CardId {
 			get {
 
-				// Unlike the plain fields, the link ids have no RecLoaded or Id 0 shortcut and
-				// never call FindSet. A cached set attached earlier always wins over the local
-				// field, even after an edit.
+				// Like the plain fields, the link ids return the local field once the record is
+				// loaded or Id is 0, but they never call FindSet. Otherwise a cached set attached
+				// earlier wins over the local field.
+				if (RecLoaded | Id == 0) {
+					return _CardId;
+				}
+
 				if (QuickParentResultSet != null) {
 					return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 8);
 
@@ -254,6 +258,10 @@ namespace Cydetec.FIN.Data
 		public int VATTypeId {
 			get {
 
+				if (RecLoaded | Id == 0) {
+					return _VATTypeId;
+				}
+
 				if (QuickParentResultSet != null) {
 					return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 9);
 
@@ -286,6 +294,10 @@ namespace Cydetec.FIN.Data
 
 		public int SystemFINId {
 			get {
+
+				if (RecLoaded | Id == 0) {
+					return _SystemFINId;
+				}
 
 				if (QuickParentResultSet != null) {
 					return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 10);
