@@ -110,7 +110,6 @@ namespace Cydetec.FIN.Data
             // btnOk
             // 
             this.btnOk.Anchor = ((global::System.Windows.Forms.AnchorStyles)((global::System.Windows.Forms.AnchorStyles.Bottom | global::System.Windows.Forms.AnchorStyles.Right)));
-            this.btnOk.DialogResult = global::System.Windows.Forms.DialogResult.OK;
             this.btnOk.Location = new global::System.Drawing.Point(161, 61);
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new global::System.Drawing.Size(75, 23);
@@ -253,16 +252,26 @@ namespace Cydetec.FIN.Data
 		}
 
 		/// <summary>
-		/// Runs before the form closes with OK, through the button's DialogResult. Text is stored
-		/// as typed, without validation.
+		/// Stores the text as typed and closes the form with OK. The form stays open when the
+		/// practice number is not a number.
 		/// </summary>
 		private void btnOk_Click(System.Object sender, System.EventArgs e)
 		{
+			try
+			{
+				Conversions.ToInteger(this.tbPraktijknummer.Text);
+			}
+			catch (Exception ex) when (ex is InvalidCastException || ex is OverflowException)
+			{
+				MessageBox.Show(this, "Praktijknummer moet een getal zijn.");
+				return;
+			}
 			using (RegistryKey rgKey = Registry.CurrentUser.OpenSubKey(registryKey, true))
 			{
 				rgKey.SetValue("PraktijkNummer", this.tbPraktijknummer.Text);
 				rgKey.SetValue("ServerHostname", this.tbServerHostname.Text);
 			}
+			this.DialogResult = DialogResult.OK;
 		}
 
 		/// <summary>

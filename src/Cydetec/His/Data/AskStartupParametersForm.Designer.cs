@@ -114,7 +114,6 @@ namespace Cydetec.His.Data
             // btnOk
             // 
             btnOk.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
-            btnOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             btnOk.Location = new System.Drawing.Point(218, 236);
             btnOk.Name = "btnOk";
             btnOk.Size = new System.Drawing.Size(75, 23);

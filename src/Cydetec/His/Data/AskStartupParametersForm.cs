@@ -53,6 +53,12 @@ namespace Cydetec.His.Data
 
         private void btnOk_Click(object sender, EventArgs e)
         {
+            // The form stays open when the practice number, which Result parses, is not a number.
+            if (!Int32.TryParse(this.tbPraktijknummer.Text, out _))
+            {
+                MessageBox.Show(this, "Praktijknummer moet een getal zijn.");
+                return;
+            }
             // This relies on the key already existing, which the constructor makes sure of with
             // CreateSubKey. SetValue stores the bool flags as the strings "True" or "False", and
             // Conversions.ToBoolean reads those back.
@@ -80,6 +86,7 @@ namespace Cydetec.His.Data
                     ((IDisposable)key).Dispose();
                 }
             }
+            this.DialogResult = DialogResult.OK;
         }
 
         public StartupParameters Result
