@@ -212,6 +212,7 @@ namespace Cydetec.FIN.Data
             {
                 // No FindSet is attempted here. The id is read from column 7 only if another
                 // getter has already located the parent row; otherwise the local field is used.
+                if (RecLoaded || (Id == 0)) { return _LoginUserId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _LoginUserId; }
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 7);
             }
@@ -234,6 +235,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) { return _VATTypeId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _VATTypeId; }
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 8);
             }
@@ -254,6 +256,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) { return _SystemFINId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _SystemFINId; }
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 9);
             }
