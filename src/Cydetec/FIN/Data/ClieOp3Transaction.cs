@@ -471,10 +471,15 @@ namespace Cydetec.FIN.Data
 
         public string ClieOp3TransactionStatus
         {
-            // Unlike the fields above, this getter has no RecLoaded/Id==0 shortcut. Whenever a
-            // parent result set is found, column 16 wins over a value just set on the field.
+            // Like the fields above, a loaded or unsaved record returns the private field;
+            // otherwise column 16 of a parent result set is used when one is found.
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _ClieOp3TransactionStatus;
+                }
+
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
