@@ -170,9 +170,11 @@ namespace Cydetec.FIN.Data
         {
             get
             {
-                // Unlike the string properties, this getter does not check RecLoaded or call
-                // FindSet, so it reads the cached row only if another getter has already located
-                // it.
+                if (RecLoaded || Id == 0)
+                    return _SystemFINId;
+
+                // Unlike the string properties, this getter does not call FindSet, so it reads
+                // the cached row only if another getter has already located it.
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
