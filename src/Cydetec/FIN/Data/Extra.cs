@@ -113,9 +113,10 @@ namespace Cydetec.FIN.Data
         {
             get
             {
-                // ExtraType never short-circuits on RecLoaded or Id == 0 like Name, Value and
-                // Description do, so it always tries the cached set first and only then falls back
+                // ExtraType short-circuits on RecLoaded or Id == 0 like Name, Value and
+                // Description do; otherwise it tries the cached set first and only then falls back
                 // to the loaded field.
+                if (RecLoaded || (Id == 0)) return _ExtraType;
                 if (QuickParentResultSet == null) FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 if (QuickParentResultSet == null)
                 {
