@@ -176,6 +176,26 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void NewBookingNumbersFollowTheHighestNumberOnceItHasSixDigits()
+        {
+            FinStart.Run(server, (db, catalog) =>
+            {
+                var year = new YearFIN { Number = "2026", SystemFINId = 1 };
+                year.Store();
+                var sale = new JournalType { Description = "Verkoop", PrefixNumber = "01", SystemFINId = 1 };
+                sale.Store();
+                var correction = new JournalType { Description = "Correctie", PrefixNumber = "00", SystemFINId = 1 };
+                correction.Store();
+                // The empty number is that of a payment booked on the sales journal.
+                foreach (string number in new[] { "0199999", "01100000", "", "0099999", "00100000" })
+                    new Journal { BookingDate = new DateTime(2026, 1, 5), Description = "Boeking", BookingsNumber = number, JournalTypeId = number.StartsWith("00") ? correction.Id : sale.Id, YearFINId = year.Id }.Store();
+
+                Assert.Equal(100001, GlobalStuff.NewJournalNumberByType(year.Id, sale.Id));
+                Assert.Equal("100001", new Journal().GetMyNewBookNr("0100000", year.Id, correction.Id));
+            });
+        }
+
+        [Fact]
         public void InvoiceStatusesAreAddedRenamedAndRemoved()
         {
             FinStart.Run(server, (db, catalog) =>

@@ -130,17 +130,26 @@ namespace Cydetec.FIN.Data
         {
             // Refreshes first so the highest number is read fresh and not from a cached set.
             modTFObjectManager.TFObjectsMgr.RefreshSetJournal();
-            SetJournal journal = modTFObjectManager.TFObjectsMgr.SetJournal("YearFinId:" + Conversions.ToString(yearFinId) + " JournalTypeId:" + Conversions.ToString(journalTypeId),"BookingsNumber DESC","top 1");
+            SetJournal journal = modTFObjectManager.TFObjectsMgr.SetJournal("YearFinId:" + Conversions.ToString(yearFinId) + " JournalTypeId:" + Conversions.ToString(journalTypeId),"BookingsNumber DESC","");
             if (journal.Count == 0)
             {
                 return 1;
             }
             else
             {
-                Journal last = journal.Item(0);
-                // Drops the two-character prefix that GetBookingAndFactuurNumber adds; "0100042"
-                // gives 43.
-                int i = int.Parse(last.BookingsNumber.Remove(0, 2));
+                int i = 0;
+                for (int k = 0; k < journal.Count; k++)
+                {
+                    Journal last = journal.Item(k);
+                    // Drops the two-character prefix that GetBookingAndFactuurNumber adds; "0100042"
+                    // gives 43. A number without digits after the prefix, such as the empty number
+                    // of a payment, is skipped.
+                    int n;
+                    if (last.BookingsNumber.Length > 2 && int.TryParse(last.BookingsNumber.Remove(0, 2), out n) && n > i)
+                    {
+                        i = n;
+                    }
+                }
                 i = checked(i + 1);
                 return i;
             }

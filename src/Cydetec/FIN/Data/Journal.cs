@@ -58,7 +58,7 @@ namespace Cydetec.FIN.Data
 			modTFObjectManager.TFObjectsMgr.RefreshSetJournal();
 			// The highest booking number for this year and journal type is read fresh after the
 			// refresh above. The returned number has no prefix; the caller adds one.
-			SetJournal setJournal = modTFObjectManager.TFObjectsMgr.SetJournal("YearFinId:" + Conversions.ToString(yearFinId) + " JournalTypeId:" + Conversions.ToString(journalTypeId), "BookingsNumber DESC", "top 1");
+			SetJournal setJournal = modTFObjectManager.TFObjectsMgr.SetJournal("YearFinId:" + Conversions.ToString(yearFinId) + " JournalTypeId:" + Conversions.ToString(journalTypeId), "BookingsNumber DESC", "");
 			if (setJournal.Count == 0)
 			{
 				// No journal exists yet for this year and type, so numbering starts at "00001".
@@ -66,11 +66,20 @@ namespace Cydetec.FIN.Data
 			}
 			else
 			{
-				Journal journal = setJournal.Item(0);
-				// The first two characters of the highest booking number are taken as its prefix
-				// and dropped. For example, "0000041" gives 41, and the next number is "00042". A
-				// number of two characters or fewer, or a non-numeric rest, throws here.
-				int @int = int.Parse(journal.BookingsNumber.Remove(0, 2));
+				// The first two characters of each booking number are taken as its prefix and
+				// dropped, and the highest rest wins. For example, "0000041" gives 41, and the next
+				// number is "00042". A number of two characters or fewer, or a non-numeric rest, is
+				// skipped.
+				int @int = 0;
+				for (int k = 0; k < setJournal.Count; k++)
+				{
+					Journal journal = setJournal.Item(k);
+					int n;
+					if (journal.BookingsNumber.Length > 2 && int.TryParse(journal.BookingsNumber.Remove(0, 2), out n) && n > @int)
+					{
+						@int = n;
+					}
+				}
 				checked
 				{
 					@int++;
