@@ -117,9 +117,9 @@ namespace Cydetec.FIN.Data
 				"   " +
 				Prijs.PadRight(10) + 
 				"   " +
-				(this.Card().VATType().Percentage.ToString() + "%").PadLeft(4) +
+				(this.Card() == null ? "" : this.Card().VATType().Percentage.ToString() + "%").PadLeft(4) +
 				"   " +
-				this.Card().MemoCode.PadRight(10);
+				(this.Card() == null ? "" : this.Card().MemoCode).PadRight(10);
 		}
 		
 		public override string DescribeObject()
