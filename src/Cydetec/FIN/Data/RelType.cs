@@ -28,7 +28,11 @@ namespace Cydetec.FIN.Data
 
 		public override string ToString()
 		{
-			// Card() is null when CardId is -1, so this throws for a record without a card.
+			// Card() is null when CardId is -1, so a record without a card shows only its type.
+			if (Card() == null)
+			{
+				return Type;
+			}
 			return Card().Code + " " + Type;
 		}
 
