@@ -259,8 +259,9 @@ namespace Cydetec.FIN.Data
 			}
 			get 
 			{ 
-                // Unlike the plain fields, this checks neither RecLoaded nor Id, so a found result
-                // set is read even after the record is fully loaded.
+                // Unlike the plain fields, this does not check Id; a fully loaded record returns
+                // its field instead of the found result set.
+                if (RecLoaded) { return this._ReminderTypeId; }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -294,6 +295,7 @@ namespace Cydetec.FIN.Data
 			}
 			get 
 			{ 
+                if (RecLoaded) { return this._FactuurId; }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -325,6 +327,7 @@ namespace Cydetec.FIN.Data
 			}
 			get 
 			{ 
+                if (RecLoaded) { return this._SystemFINId; }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
