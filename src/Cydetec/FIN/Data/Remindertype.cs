@@ -24,9 +24,8 @@ namespace Cydetec.FIN.Data
 
         public override string DisplayText()
         {
-            // Description.Trim() throws when Description is null; the ?? only guards the Trim
-            // result. An all-blank description shows the name alone.
-            if ((Description.Trim() ?? "") != (""))
+            // A null or all-blank description shows the name alone.
+            if ((Description ?? "").Trim() != (""))
             {
                 return Name + " (" + Description + ")";
             }
@@ -230,16 +229,22 @@ namespace Cydetec.FIN.Data
         {
             get
             {
-                // Unlike the other getters, this one ignores RecLoaded and Id, so a value set
-                // locally is not returned while a parent result set is attached; the result set
-                // value at column 9 wins.
-                if (QuickParentResultSet is null)
-                {
-                    CheckGetSel();
+                // Like the other getters, a loaded record or a new object answers from the local
+                // field; otherwise the result set value at column 9 is used.
+                if (RecLoaded | Id == 0)
                     return _SystemFINId;
-                }
                 else
-                    return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 9);
+                {
+                    if (QuickParentResultSet is null)
+                        FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
+                    if (QuickParentResultSet is null)
+                    {
+                        CheckGetSel();
+                        return _SystemFINId;
+                    }
+                    else
+                        return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 9);
+                }
             }
             set
             {
