@@ -224,8 +224,9 @@ namespace Cydetec.FIN.Data
   {
    get
    {
-    // Unlike the other getters, this one skips the RecLoaded/Id==0 shortcut and the FindSet
-    // lookup, and reads column 9 whenever a parent result set is already cached.
+    // Unlike the other getters, this one skips the FindSet lookup, and reads column 9 whenever a
+    // parent result set is already cached and the record is neither loaded nor new.
+    if (RecLoaded | (Id==0)) return _SystemFINId;
     if (QuickParentResultSet==null)
     {
      this.CheckGetSel();
