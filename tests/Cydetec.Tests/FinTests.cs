@@ -132,6 +132,15 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void StartupParametersMergedWithTheCommonOnesKeepTheCreditInvoiceNumberMethod()
+        {
+            var mine = Parameters(42);
+            mine.CreateCreditInvoiceNrMethod = CreateCreditInvoiceNrMethod.BookNrAndRelationNr;
+            var merged = mine.MergeCommonStartupParameters(new CommonStartupParameters { PraktijkNummer = 7 });
+            Assert.Equal(CreateCreditInvoiceNrMethod.BookNrAndRelationNr, merged.CreateCreditInvoiceNrMethod);
+        }
+
+        [Fact]
         public void StartupParametersAreTakenFromAnOldSettingsFileAndWrittenBack()
         {
             string dir = TempDir();

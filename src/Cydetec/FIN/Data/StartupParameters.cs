@@ -110,6 +110,7 @@ namespace Cydetec.FIN.Data
             StartupParameters merged = new StartupParameters();
             merged.BugReceiverEmail = this.BugReceiverEmail;
             merged.Debug = this.Debug;
+            merged.CreateCreditInvoiceNrMethod = this.CreateCreditInvoiceNrMethod;
             merged.Praktijknaam = CommonStartupParameters.Merge(this.Praktijknaam, common.PraktijkNaam) ;
             merged.Praktijknummer = CommonStartupParameters.Merge(this.Praktijknummer, common.PraktijkNummer) ;
             merged.ShowBackGround = this.ShowBackGround;
