@@ -61,8 +61,8 @@ namespace Cydetec.FIN.Data
                 Products products = modTFObjectManager.TFObjectsMgr.Products(this.ProductsId);
                 string periode = products.SubscriptionPeriod;
                 System.DateTime period = this.EindDate;
-                // "<= 0" keeps stepping while the end equals or lies before now, so the result is
-                // always in the future.
+                // "<= 0" keeps stepping while the end equals or lies before now, so for a known
+                // period the result is always in the future; any other period returns EindDate.
                 while (System.DateTime.Compare(period, DateAndTime.Now) <= 0)
                 {
                     switch (periode)
@@ -76,6 +76,8 @@ namespace Cydetec.FIN.Data
                         case "Maand":
                             period = period.AddMonths(1);
                             break;
+                        default:
+                            return period;
                     }
                 }
                 return period;
