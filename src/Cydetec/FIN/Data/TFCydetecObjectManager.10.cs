@@ -45,15 +45,19 @@ namespace Cydetec.FIN.Data
                     // half-filled list.
                     var tmplist = new ArrayList();
                     SetJournalType his = null;
-                    for (int i = 0; i < MyListSetJournalType.Count & his == null; i++)
+                    for (int i = 0; i < MyListSetJournalType.Count; i++)
                     {
                         // Each rebuilt entry gets a fresh set that is marked as owned by this
                         // object manager and starts unloaded with one reference.
                         his = new SetJournalType();
                         his.parentIsObjectManager = true;
                         his.Q = ((MgrSetJournalType)MyListSetJournalType[i]).Query;
+                        his.OrderBy = ((MgrSetJournalType)MyListSetJournalType[i]).OrderBy;
+                        his.Options = ((MgrSetJournalType)MyListSetJournalType[i]).Options;
                         var mgr = new MgrSetJournalType();
                         mgr.Query = ((MgrSetJournalType)MyListSetJournalType[i]).Query;
+                        mgr.OrderBy = ((MgrSetJournalType)MyListSetJournalType[i]).OrderBy;
+                        mgr.Options = ((MgrSetJournalType)MyListSetJournalType[i]).Options;
                         mgr.HisSet = his;
                         mgr.Loaded = false;
                         mgr.ReferenceCount = 1;
@@ -225,13 +229,17 @@ namespace Cydetec.FIN.Data
                     // see a half-filled list.
                     var tmplist = new ArrayList();
                     SetInstellingJournaal his = null;
-                    for (int i = 0; i < MyListSetInstellingJournaal.Count & his == null; i++)
+                    for (int i = 0; i < MyListSetInstellingJournaal.Count; i++)
                     {
                         his = new SetInstellingJournaal();
                         his.parentIsObjectManager = true;
                         his.Q = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).Query;
+                        his.OrderBy = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).OrderBy;
+                        his.Options = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).Options;
                         var mgr = new MgrSetInstellingJournaal();
                         mgr.Query = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).Query;
+                        mgr.OrderBy = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).OrderBy;
+                        mgr.Options = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).Options;
                         mgr.HisSet = his;
                         mgr.Loaded = false;
                         mgr.ReferenceCount = 1;
@@ -388,13 +396,17 @@ namespace Cydetec.FIN.Data
                     _ListReminderType.Clear();
                     var tmplist = new ArrayList();
                     SetReminderType his = null;
-                    for (int i = 0; i < MyListSetReminderType.Count & his == null; i++)
+                    for (int i = 0; i < MyListSetReminderType.Count; i++)
                     {
                         his = new SetReminderType();
                         his.parentIsObjectManager = true;
                         his.Q = ((MgrSetReminderType)MyListSetReminderType[i]).Query;
+                        his.OrderBy = ((MgrSetReminderType)MyListSetReminderType[i]).OrderBy;
+                        his.Options = ((MgrSetReminderType)MyListSetReminderType[i]).Options;
                         var mgr = new MgrSetReminderType();
                         mgr.Query = ((MgrSetReminderType)MyListSetReminderType[i]).Query;
+                        mgr.OrderBy = ((MgrSetReminderType)MyListSetReminderType[i]).OrderBy;
+                        mgr.Options = ((MgrSetReminderType)MyListSetReminderType[i]).Options;
                         mgr.HisSet = his;
                         mgr.Loaded = false;
                         mgr.ReferenceCount = 1;
@@ -546,13 +558,17 @@ namespace Cydetec.FIN.Data
                     _ListReminder.Clear();
                     var tmplist = new ArrayList();
                     SetReminder his = null;
-                    for (int i = 0; i < MyListSetReminder.Count & his == null; i++)
+                    for (int i = 0; i < MyListSetReminder.Count; i++)
                     {
                         his = new SetReminder();
                         his.parentIsObjectManager = true;
                         his.Q = ((MgrSetReminder)MyListSetReminder[i]).Query;
+                        his.OrderBy = ((MgrSetReminder)MyListSetReminder[i]).OrderBy;
+                        his.Options = ((MgrSetReminder)MyListSetReminder[i]).Options;
                         var mgr = new MgrSetReminder();
                         mgr.Query = ((MgrSetReminder)MyListSetReminder[i]).Query;
+                        mgr.OrderBy = ((MgrSetReminder)MyListSetReminder[i]).OrderBy;
+                        mgr.Options = ((MgrSetReminder)MyListSetReminder[i]).Options;
                         mgr.HisSet = his;
                         mgr.Loaded = false;
                         mgr.ReferenceCount = 1;
@@ -704,13 +720,17 @@ namespace Cydetec.FIN.Data
                     _ListArticle.Clear();
                     var tmplist = new ArrayList();
                     SetArticle his = null;
-                    for (int i = 0; i < MyListSetArticle.Count & his == null; i++)
+                    for (int i = 0; i < MyListSetArticle.Count; i++)
                     {
                         his = new SetArticle();
                         his.parentIsObjectManager = true;
                         his.Q = ((MgrSetArticle)MyListSetArticle[i]).Query;
+                        his.OrderBy = ((MgrSetArticle)MyListSetArticle[i]).OrderBy;
+                        his.Options = ((MgrSetArticle)MyListSetArticle[i]).Options;
                         var mgr = new MgrSetArticle();
                         mgr.Query = ((MgrSetArticle)MyListSetArticle[i]).Query;
+                        mgr.OrderBy = ((MgrSetArticle)MyListSetArticle[i]).OrderBy;
+                        mgr.Options = ((MgrSetArticle)MyListSetArticle[i]).Options;
                         mgr.HisSet = his;
                         mgr.Loaded = false;
                         mgr.ReferenceCount = 1;
@@ -862,13 +882,17 @@ namespace Cydetec.FIN.Data
                     _ListSchedule.Clear();
                     var tmplist = new ArrayList();
                     SetSchedule his = null;
-                    for (int i = 0; i < MyListSetSchedule.Count & his == null; i++)
+                    for (int i = 0; i < MyListSetSchedule.Count; i++)
                     {
                         his = new SetSchedule();
                         his.parentIsObjectManager = true;
                         his.Q = ((MgrSetSchedule)MyListSetSchedule[i]).Query;
+                        his.OrderBy = ((MgrSetSchedule)MyListSetSchedule[i]).OrderBy;
+                        his.Options = ((MgrSetSchedule)MyListSetSchedule[i]).Options;
                         var mgr = new MgrSetSchedule();
                         mgr.Query = ((MgrSetSchedule)MyListSetSchedule[i]).Query;
+                        mgr.OrderBy = ((MgrSetSchedule)MyListSetSchedule[i]).OrderBy;
+                        mgr.Options = ((MgrSetSchedule)MyListSetSchedule[i]).Options;
                         mgr.HisSet = his;
                         mgr.Loaded = false;
                         mgr.ReferenceCount = 1;
