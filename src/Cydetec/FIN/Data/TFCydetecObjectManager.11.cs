@@ -180,15 +180,19 @@ namespace Cydetec.FIN.Data
 
 					// Each rebuilt manager entry starts unloaded, with ReferenceCount reset to 1
 					// whatever the old count was. Sets handed out earlier are not changed.
-					for (int s = 0; s < MyListSetExtra.Count && MySetExtra == null; s++)
+					for (int s = 0; s < MyListSetExtra.Count; s++)
 					{
 						MySetExtra = new SetExtra();
 						MySetExtra.parentIsObjectManager = true;
 						MySetExtra.Q = ((MgrSetExtra)MyListSetExtra[s]).Query;
-						// The entry takes its Query from the old entry. Lookups match on Query,
-						// OrderBy and Options together.
+						MySetExtra.OrderBy = ((MgrSetExtra)MyListSetExtra[s]).OrderBy;
+						MySetExtra.Options = ((MgrSetExtra)MyListSetExtra[s]).Options;
+						// The entry takes its Query, OrderBy and Options from the old entry. Lookups
+						// match on Query, OrderBy and Options together.
 						MgrSetExtra MyMgrSet = new MgrSetExtra();
 						MyMgrSet.Query = ((MgrSetExtra)MyListSetExtra[s]).Query;
+						MyMgrSet.OrderBy = ((MgrSetExtra)MyListSetExtra[s]).OrderBy;
+						MyMgrSet.Options = ((MgrSetExtra)MyListSetExtra[s]).Options;
 						MyMgrSet.HisSet = MySetExtra;
 						MyMgrSet.Loaded = false;
 						MyMgrSet.ReferenceCount = 1;
@@ -373,14 +377,18 @@ namespace Cydetec.FIN.Data
 
 					SetCostCentre MySetCostCentre = null;
 
-					for (int s = 0; s < MyListSetCostCentre.Count && MySetCostCentre == null; s++)
+					for (int s = 0; s < MyListSetCostCentre.Count; s++)
 					{
 						MySetCostCentre = new SetCostCentre();
 						MySetCostCentre.parentIsObjectManager = true;
 						MySetCostCentre.Q = ((MgrSetCostCentre)MyListSetCostCentre[s]).Query;
+						MySetCostCentre.OrderBy = ((MgrSetCostCentre)MyListSetCostCentre[s]).OrderBy;
+						MySetCostCentre.Options = ((MgrSetCostCentre)MyListSetCostCentre[s]).Options;
 						// Rebuilt entries are unloaded and start with ReferenceCount 1.
 						MgrSetCostCentre MyMgrSet = new MgrSetCostCentre();
 						MyMgrSet.Query = ((MgrSetCostCentre)MyListSetCostCentre[s]).Query;
+						MyMgrSet.OrderBy = ((MgrSetCostCentre)MyListSetCostCentre[s]).OrderBy;
+						MyMgrSet.Options = ((MgrSetCostCentre)MyListSetCostCentre[s]).Options;
 						MyMgrSet.HisSet = MySetCostCentre;
 						MyMgrSet.Loaded = false;
 						MyMgrSet.ReferenceCount = 1;
@@ -559,14 +567,18 @@ namespace Cydetec.FIN.Data
 
 					SetClieOp3 MySetClieOp3 = null;
 
-					for (int s = 0; s < MyListSetClieOp3.Count && MySetClieOp3 == null; s++)
+					for (int s = 0; s < MyListSetClieOp3.Count; s++)
 					{
 						MySetClieOp3 = new SetClieOp3();
 						MySetClieOp3.parentIsObjectManager = true;
 						MySetClieOp3.Q = ((MgrSetClieOp3)MyListSetClieOp3[s]).Query;
+						MySetClieOp3.OrderBy = ((MgrSetClieOp3)MyListSetClieOp3[s]).OrderBy;
+						MySetClieOp3.Options = ((MgrSetClieOp3)MyListSetClieOp3[s]).Options;
 						// Each new entry starts unloaded with a count of 1.
 						MgrSetClieOp3 MyMgrSet = new MgrSetClieOp3();
 						MyMgrSet.Query = ((MgrSetClieOp3)MyListSetClieOp3[s]).Query;
+						MyMgrSet.OrderBy = ((MgrSetClieOp3)MyListSetClieOp3[s]).OrderBy;
+						MyMgrSet.Options = ((MgrSetClieOp3)MyListSetClieOp3[s]).Options;
 						MyMgrSet.HisSet = MySetClieOp3;
 						MyMgrSet.Loaded = false;
 						MyMgrSet.ReferenceCount = 1;
@@ -742,14 +754,18 @@ namespace Cydetec.FIN.Data
 
 					SetClieOp3Type MySetClieOp3Type = null;
 
-					for (int s = 0; s < MyListSetClieOp3Type.Count && MySetClieOp3Type == null; s++)
+					for (int s = 0; s < MyListSetClieOp3Type.Count; s++)
 					{
 						MySetClieOp3Type = new SetClieOp3Type();
 						MySetClieOp3Type.parentIsObjectManager = true;
 						MySetClieOp3Type.Q = ((MgrSetClieOp3Type)MyListSetClieOp3Type[s]).Query;
+						MySetClieOp3Type.OrderBy = ((MgrSetClieOp3Type)MyListSetClieOp3Type[s]).OrderBy;
+						MySetClieOp3Type.Options = ((MgrSetClieOp3Type)MyListSetClieOp3Type[s]).Options;
 						// New entries are unloaded and start with ReferenceCount 1.
 						MgrSetClieOp3Type MyMgrSet = new MgrSetClieOp3Type();
 						MyMgrSet.Query = ((MgrSetClieOp3Type)MyListSetClieOp3Type[s]).Query;
+						MyMgrSet.OrderBy = ((MgrSetClieOp3Type)MyListSetClieOp3Type[s]).OrderBy;
+						MyMgrSet.Options = ((MgrSetClieOp3Type)MyListSetClieOp3Type[s]).Options;
 						MyMgrSet.HisSet = MySetClieOp3Type;
 						MyMgrSet.Loaded = false;
 						MyMgrSet.ReferenceCount = 1;
@@ -924,14 +940,18 @@ namespace Cydetec.FIN.Data
 
 					SetClieOp3Transaction MySetClieOp3Transaction = null;
 
-					for (int s = 0; s < MyListSetClieOp3Transaction.Count && MySetClieOp3Transaction == null; s++)
+					for (int s = 0; s < MyListSetClieOp3Transaction.Count; s++)
 					{
 						MySetClieOp3Transaction = new SetClieOp3Transaction();
 						MySetClieOp3Transaction.parentIsObjectManager = true;
 						MySetClieOp3Transaction.Q = ((MgrSetClieOp3Transaction)MyListSetClieOp3Transaction[s]).Query;
+						MySetClieOp3Transaction.OrderBy = ((MgrSetClieOp3Transaction)MyListSetClieOp3Transaction[s]).OrderBy;
+						MySetClieOp3Transaction.Options = ((MgrSetClieOp3Transaction)MyListSetClieOp3Transaction[s]).Options;
 						// Rebuilt entries start unloaded with a count of 1.
 						MgrSetClieOp3Transaction MyMgrSet = new MgrSetClieOp3Transaction();
 						MyMgrSet.Query = ((MgrSetClieOp3Transaction)MyListSetClieOp3Transaction[s]).Query;
+						MyMgrSet.OrderBy = ((MgrSetClieOp3Transaction)MyListSetClieOp3Transaction[s]).OrderBy;
+						MyMgrSet.Options = ((MgrSetClieOp3Transaction)MyListSetClieOp3Transaction[s]).Options;
 						MyMgrSet.HisSet = MySetClieOp3Transaction;
 						MyMgrSet.Loaded = false;
 						MyMgrSet.ReferenceCount = 1;
