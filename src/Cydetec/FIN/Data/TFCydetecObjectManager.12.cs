@@ -133,17 +133,20 @@ namespace Cydetec.FIN.Data
                     object LocalList = new ArrayList();
 
                     SetGebruikersInstelling HisSet = null;
-                    for (int i = 0; i < MyListSetGebruikersInstelling.Count && HisSet == null; i++)
+                    for (int i = 0; i < MyListSetGebruikersInstelling.Count; i++)
                     {
-                        // Rebuilt entries carry only the Query of the old entry. OrderBy and
-                        // Options are left unset, Loaded is false, and ReferenceCount restarts at
-                        // 1.
+                        // Rebuilt entries carry the Query, OrderBy and Options of the old entry.
+                        // Loaded is false, and ReferenceCount restarts at 1.
                         HisSet = new SetGebruikersInstelling();
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetGebruikersInstelling) MyListSetGebruikersInstelling[i]).Query;
+                        HisSet.OrderBy = ((MgrSetGebruikersInstelling) MyListSetGebruikersInstelling[i]).OrderBy;
+                        HisSet.Options = ((MgrSetGebruikersInstelling) MyListSetGebruikersInstelling[i]).Options;
 
                         MgrSetGebruikersInstelling NewMgr = new MgrSetGebruikersInstelling();
                         NewMgr.Query = ((MgrSetGebruikersInstelling) MyListSetGebruikersInstelling[i]).Query;
+                        NewMgr.OrderBy = ((MgrSetGebruikersInstelling) MyListSetGebruikersInstelling[i]).OrderBy;
+                        NewMgr.Options = ((MgrSetGebruikersInstelling) MyListSetGebruikersInstelling[i]).Options;
                         NewMgr.HisSet = HisSet;
                         NewMgr.Loaded = false;
                         NewMgr.ReferenceCount = 1;
@@ -329,16 +332,20 @@ namespace Cydetec.FIN.Data
                     object LocalList = new ArrayList();
 
                     SetProducts HisSet = null;
-                    for (int i = 0; i < MyListSetProducts.Count && HisSet == null; i++)
+                    for (int i = 0; i < MyListSetProducts.Count; i++)
                     {
-                        // As with the user settings, only Query is carried into each rebuilt
+                        // Query, OrderBy and Options are carried into each rebuilt
                         // entry, and its count restarts at 1.
                         HisSet = new SetProducts();
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetProducts) MyListSetProducts[i]).Query;
+                        HisSet.OrderBy = ((MgrSetProducts) MyListSetProducts[i]).OrderBy;
+                        HisSet.Options = ((MgrSetProducts) MyListSetProducts[i]).Options;
 
                         MgrSetProducts NewMgr = new MgrSetProducts();
                         NewMgr.Query = ((MgrSetProducts) MyListSetProducts[i]).Query;
+                        NewMgr.OrderBy = ((MgrSetProducts) MyListSetProducts[i]).OrderBy;
+                        NewMgr.Options = ((MgrSetProducts) MyListSetProducts[i]).Options;
                         NewMgr.HisSet = HisSet;
                         NewMgr.Loaded = false;
                         NewMgr.ReferenceCount = 1;
@@ -507,14 +514,18 @@ namespace Cydetec.FIN.Data
                     object LocalList = new ArrayList();
 
                     SetProductPrice HisSet = null;
-                    for (int i = 0; i < MyListSetProductPrice.Count && HisSet == null; i++)
+                    for (int i = 0; i < MyListSetProductPrice.Count; i++)
                     {
                         HisSet = new SetProductPrice();
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetProductPrice) MyListSetProductPrice[i]).Query;
+                        HisSet.OrderBy = ((MgrSetProductPrice) MyListSetProductPrice[i]).OrderBy;
+                        HisSet.Options = ((MgrSetProductPrice) MyListSetProductPrice[i]).Options;
 
                         MgrSetProductPrice NewMgr = new MgrSetProductPrice();
                         NewMgr.Query = ((MgrSetProductPrice) MyListSetProductPrice[i]).Query;
+                        NewMgr.OrderBy = ((MgrSetProductPrice) MyListSetProductPrice[i]).OrderBy;
+                        NewMgr.Options = ((MgrSetProductPrice) MyListSetProductPrice[i]).Options;
                         NewMgr.HisSet = HisSet;
                         NewMgr.Loaded = false;
                         NewMgr.ReferenceCount = 1;
@@ -681,14 +692,18 @@ namespace Cydetec.FIN.Data
                     object LocalList = new ArrayList();
 
                     SetFactuurDetail HisSet = null;
-                    for (int i = 0; i < MyListSetFactuurDetail.Count && HisSet == null; i++)
+                    for (int i = 0; i < MyListSetFactuurDetail.Count; i++)
                     {
                         HisSet = new SetFactuurDetail();
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetFactuurDetail) MyListSetFactuurDetail[i]).Query;
+                        HisSet.OrderBy = ((MgrSetFactuurDetail) MyListSetFactuurDetail[i]).OrderBy;
+                        HisSet.Options = ((MgrSetFactuurDetail) MyListSetFactuurDetail[i]).Options;
 
                         MgrSetFactuurDetail NewMgr = new MgrSetFactuurDetail();
                         NewMgr.Query = ((MgrSetFactuurDetail) MyListSetFactuurDetail[i]).Query;
+                        NewMgr.OrderBy = ((MgrSetFactuurDetail) MyListSetFactuurDetail[i]).OrderBy;
+                        NewMgr.Options = ((MgrSetFactuurDetail) MyListSetFactuurDetail[i]).Options;
                         NewMgr.HisSet = HisSet;
                         NewMgr.Loaded = false;
                         NewMgr.ReferenceCount = 1;
@@ -856,14 +871,18 @@ namespace Cydetec.FIN.Data
                     object LocalList = new ArrayList();
 
                     SetSubscriptions HisSet = null;
-                    for (int i = 0; i < MyListSetSubscriptions.Count && HisSet == null; i++)
+                    for (int i = 0; i < MyListSetSubscriptions.Count; i++)
                     {
                         HisSet = new SetSubscriptions();
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetSubscriptions) MyListSetSubscriptions[i]).Query;
+                        HisSet.OrderBy = ((MgrSetSubscriptions) MyListSetSubscriptions[i]).OrderBy;
+                        HisSet.Options = ((MgrSetSubscriptions) MyListSetSubscriptions[i]).Options;
 
                         MgrSetSubscriptions NewMgr = new MgrSetSubscriptions();
                         NewMgr.Query = ((MgrSetSubscriptions) MyListSetSubscriptions[i]).Query;
+                        NewMgr.OrderBy = ((MgrSetSubscriptions) MyListSetSubscriptions[i]).OrderBy;
+                        NewMgr.Options = ((MgrSetSubscriptions) MyListSetSubscriptions[i]).Options;
                         NewMgr.HisSet = HisSet;
                         NewMgr.Loaded = false;
                         NewMgr.ReferenceCount = 1;
