@@ -92,8 +92,12 @@ namespace Cydetec.FIN.Data {
                     NewSetBalance = new SetBalance();
                     NewSetBalance.parentIsObjectManager = true;
                     NewSetBalance.Q = ((MgrSetBalance) (MyListSetBalance[i])).Query;
+                    NewSetBalance.OrderBy = ((MgrSetBalance) (MyListSetBalance[i])).OrderBy;
+                    NewSetBalance.Options = ((MgrSetBalance) (MyListSetBalance[i])).Options;
                     NewMgrSetBalance = new MgrSetBalance();
                     NewMgrSetBalance.Query = ((MgrSetBalance) (MyListSetBalance[i])).Query;
+                    NewMgrSetBalance.OrderBy = ((MgrSetBalance) (MyListSetBalance[i])).OrderBy;
+                    NewMgrSetBalance.Options = ((MgrSetBalance) (MyListSetBalance[i])).Options;
                     // The new set gets the cached Query, and its manager entry points at it so
                     // later lookups return the rebuilt instance.
                     NewMgrSetBalance.HisSet = NewSetBalance;
@@ -119,7 +123,7 @@ namespace Cydetec.FIN.Data {
                 }
             }
             catch (System.Exception ex) {
-                this.RefreshSetBalance();
+                System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
         }
 
@@ -223,8 +227,12 @@ namespace Cydetec.FIN.Data {
                     NewSetDebitCredit = new SetDebitCredit();
                     NewSetDebitCredit.parentIsObjectManager = true;
                     NewSetDebitCredit.Q = ((MgrSetDebitCredit) (MyListSetDebitCredit[i])).Query;
+                    NewSetDebitCredit.OrderBy = ((MgrSetDebitCredit) (MyListSetDebitCredit[i])).OrderBy;
+                    NewSetDebitCredit.Options = ((MgrSetDebitCredit) (MyListSetDebitCredit[i])).Options;
                     NewMgrSetDebitCredit = new MgrSetDebitCredit();
                     NewMgrSetDebitCredit.Query = ((MgrSetDebitCredit) (MyListSetDebitCredit[i])).Query;
+                    NewMgrSetDebitCredit.OrderBy = ((MgrSetDebitCredit) (MyListSetDebitCredit[i])).OrderBy;
+                    NewMgrSetDebitCredit.Options = ((MgrSetDebitCredit) (MyListSetDebitCredit[i])).Options;
                     NewMgrSetDebitCredit.HisSet = NewSetDebitCredit;
                     NewMgrSetDebitCredit.Loaded = false;
                     NewMgrSetDebitCredit.ReferenceCount = 1;
@@ -245,7 +253,7 @@ namespace Cydetec.FIN.Data {
                 }
             }
             catch (System.Exception ex) {
-                this.RefreshSetDebitCredit();
+                System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
         }
 
@@ -345,8 +353,12 @@ namespace Cydetec.FIN.Data {
                     NewSetIncExc = new SetIncExc();
                     NewSetIncExc.parentIsObjectManager = true;
                     NewSetIncExc.Q = ((MgrSetIncExc) (MyListSetIncExc[i])).Query;
+                    NewSetIncExc.OrderBy = ((MgrSetIncExc) (MyListSetIncExc[i])).OrderBy;
+                    NewSetIncExc.Options = ((MgrSetIncExc) (MyListSetIncExc[i])).Options;
                     NewMgrSetIncExc = new MgrSetIncExc();
                     NewMgrSetIncExc.Query = ((MgrSetIncExc) (MyListSetIncExc[i])).Query;
+                    NewMgrSetIncExc.OrderBy = ((MgrSetIncExc) (MyListSetIncExc[i])).OrderBy;
+                    NewMgrSetIncExc.Options = ((MgrSetIncExc) (MyListSetIncExc[i])).Options;
                     NewMgrSetIncExc.HisSet = NewSetIncExc;
                     NewMgrSetIncExc.Loaded = false;
                     NewMgrSetIncExc.ReferenceCount = 1;
@@ -367,7 +379,7 @@ namespace Cydetec.FIN.Data {
                 }
             }
             catch (System.Exception ex) {
-                this.RefreshSetIncExc();
+                System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
         }
 
@@ -465,8 +477,12 @@ namespace Cydetec.FIN.Data {
                     NewSetType = new SetType();
                     NewSetType.parentIsObjectManager = true;
                     NewSetType.Q = ((MgrSetType) (MyListSetType[i])).Query;
+                    NewSetType.OrderBy = ((MgrSetType) (MyListSetType[i])).OrderBy;
+                    NewSetType.Options = ((MgrSetType) (MyListSetType[i])).Options;
                     NewMgrSetType = new MgrSetType();
                     NewMgrSetType.Query = ((MgrSetType) (MyListSetType[i])).Query;
+                    NewMgrSetType.OrderBy = ((MgrSetType) (MyListSetType[i])).OrderBy;
+                    NewMgrSetType.Options = ((MgrSetType) (MyListSetType[i])).Options;
                     NewMgrSetType.HisSet = NewSetType;
                     NewMgrSetType.Loaded = false;
                     NewMgrSetType.ReferenceCount = 1;
@@ -485,7 +501,7 @@ namespace Cydetec.FIN.Data {
                 }
             }
             catch (System.Exception ex) {
-                this.RefreshSetType();
+                System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
         }
 
@@ -582,8 +598,12 @@ namespace Cydetec.FIN.Data {
                     NewSetFactuurStatus = new SetFactuurStatus();
                     NewSetFactuurStatus.parentIsObjectManager = true;
                     NewSetFactuurStatus.Q = ((MgrSetFactuurStatus) (MyListSetFactuurStatus[i])).Query;
+                    NewSetFactuurStatus.OrderBy = ((MgrSetFactuurStatus) (MyListSetFactuurStatus[i])).OrderBy;
+                    NewSetFactuurStatus.Options = ((MgrSetFactuurStatus) (MyListSetFactuurStatus[i])).Options;
                     NewMgrSetFactuurStatus = new MgrSetFactuurStatus();
                     NewMgrSetFactuurStatus.Query = ((MgrSetFactuurStatus) (MyListSetFactuurStatus[i])).Query;
+                    NewMgrSetFactuurStatus.OrderBy = ((MgrSetFactuurStatus) (MyListSetFactuurStatus[i])).OrderBy;
+                    NewMgrSetFactuurStatus.Options = ((MgrSetFactuurStatus) (MyListSetFactuurStatus[i])).Options;
                     NewMgrSetFactuurStatus.HisSet = NewSetFactuurStatus;
                     NewMgrSetFactuurStatus.Loaded = false;
                     NewMgrSetFactuurStatus.ReferenceCount = 1;
@@ -603,7 +623,7 @@ namespace Cydetec.FIN.Data {
                 }
             }
             catch (System.Exception ex) {
-                this.RefreshSetFactuurStatus();
+                System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
         }
 
@@ -700,8 +720,12 @@ namespace Cydetec.FIN.Data {
                     NewSetViewType = new SetViewType();
                     NewSetViewType.parentIsObjectManager = true;
                     NewSetViewType.Q = ((MgrSetViewType) (MyListSetViewType[i])).Query;
+                    NewSetViewType.OrderBy = ((MgrSetViewType) (MyListSetViewType[i])).OrderBy;
+                    NewSetViewType.Options = ((MgrSetViewType) (MyListSetViewType[i])).Options;
                     NewMgrSetViewType = new MgrSetViewType();
                     NewMgrSetViewType.Query = ((MgrSetViewType) (MyListSetViewType[i])).Query;
+                    NewMgrSetViewType.OrderBy = ((MgrSetViewType) (MyListSetViewType[i])).OrderBy;
+                    NewMgrSetViewType.Options = ((MgrSetViewType) (MyListSetViewType[i])).Options;
                     NewMgrSetViewType.HisSet = NewSetViewType;
                     NewMgrSetViewType.Loaded = false;
                     NewMgrSetViewType.ReferenceCount = 1;
@@ -720,7 +744,7 @@ namespace Cydetec.FIN.Data {
                 }
             }
             catch (System.Exception ex) {
-                this.RefreshSetViewType();
+                System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
         }
 
@@ -817,8 +841,12 @@ namespace Cydetec.FIN.Data {
                     NewSetExtraType = new SetExtraType();
                     NewSetExtraType.parentIsObjectManager = true;
                     NewSetExtraType.Q = ((MgrSetExtraType) (MyListSetExtraType[i])).Query;
+                    NewSetExtraType.OrderBy = ((MgrSetExtraType) (MyListSetExtraType[i])).OrderBy;
+                    NewSetExtraType.Options = ((MgrSetExtraType) (MyListSetExtraType[i])).Options;
                     NewMgrSetExtraType = new MgrSetExtraType();
                     NewMgrSetExtraType.Query = ((MgrSetExtraType) (MyListSetExtraType[i])).Query;
+                    NewMgrSetExtraType.OrderBy = ((MgrSetExtraType) (MyListSetExtraType[i])).OrderBy;
+                    NewMgrSetExtraType.Options = ((MgrSetExtraType) (MyListSetExtraType[i])).Options;
                     NewMgrSetExtraType.HisSet = NewSetExtraType;
                     NewMgrSetExtraType.Loaded = false;
                     NewMgrSetExtraType.ReferenceCount = 1;
@@ -838,7 +866,7 @@ namespace Cydetec.FIN.Data {
                 }
             }
             catch (System.Exception ex) {
-                this.RefreshSetExtraType();
+                System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
         }
 
