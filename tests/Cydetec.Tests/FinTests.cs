@@ -338,6 +338,31 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void ARefreshRebuildsEverySetWithItsOrderAndTellsAFailingListenerOnce()
+        {
+            var mgr = modTFObjectManager.TFObjectsMgr;
+            mgr.ClearCacheSetClieOp3Status();
+            SetClieOp3Status all = mgr.SetClieOp3Status("", "Name"), open = mgr.SetClieOp3Status("Name:Open", "Name");
+            int calls = 0;
+            TFCydetecObjectManager.SetClieOp3StatusRefreshedEventHandler failing = () => { if (++calls < 10) throw new InvalidOperationException(); };
+            mgr.SetClieOp3StatusRefreshed += failing;
+            try
+            {
+                mgr.RefreshSetClieOp3Status();
+            }
+            finally
+            {
+                mgr.SetClieOp3StatusRefreshed -= failing;
+            }
+            Assert.Equal(1, calls);
+            // Both sets are rebuilt, and asking again with their query and order finds the new ones.
+            Assert.NotSame(all, mgr.SetClieOp3Status("", "Name"));
+            Assert.NotSame(open, mgr.SetClieOp3Status("Name:Open", "Name"));
+            Assert.Equal(2, mgr.MyListSetClieOp3Status.Count);
+            mgr.ClearCacheSetClieOp3Status();
+        }
+
+        [Fact]
         public void MergeAsksTheTFDatabaseOnlyForAKnownType()
         {
             var mgr = modTFObjectManager.TFObjectsMgr;

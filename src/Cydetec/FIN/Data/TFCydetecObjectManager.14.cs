@@ -165,8 +165,8 @@ namespace Cydetec.FIN.Data {
 	    
 	    /// <summary>
 	    /// Rebuilds the registry for this type. New entries get a fresh set with Loaded false and
-	    /// ReferenceCount 1, so counts taken by earlier callers are not carried over. Only the
-	    /// Query key is copied, and OrderBy and Options on the new entries stay unset.
+	    /// ReferenceCount 1, so counts taken by earlier callers are not carried over. The Query,
+	    /// OrderBy and Options keys are copied.
 	    /// </summary>
 	    public void RefreshSetClieOp3TransactionStatus() {
 	    	try {
@@ -184,14 +184,18 @@ namespace Cydetec.FIN.Data {
 		    	ArrayList TmpList = new ArrayList();
 		    	SetClieOp3TransactionStatus QSetClieOp3TransactionStatus = null;
 		    	
-		    	for (int i = 0; i < MyListSetClieOp3TransactionStatus.Count && QSetClieOp3TransactionStatus == null; i++) {
+		    	for (int i = 0; i < MyListSetClieOp3TransactionStatus.Count; i++) {
 		    		QSetClieOp3TransactionStatus = new SetClieOp3TransactionStatus();
 	    	    
 		    		QSetClieOp3TransactionStatus.parentIsObjectManager = true;
 		    		QSetClieOp3TransactionStatus.Q = ((MgrSetClieOp3TransactionStatus)MyListSetClieOp3TransactionStatus[i]).Query;
+		    		QSetClieOp3TransactionStatus.OrderBy = ((MgrSetClieOp3TransactionStatus)MyListSetClieOp3TransactionStatus[i]).OrderBy;
+		    		QSetClieOp3TransactionStatus.Options = ((MgrSetClieOp3TransactionStatus)MyListSetClieOp3TransactionStatus[i]).Options;
 		    	
 		    		MgrSetClieOp3TransactionStatus mgrset = new MgrSetClieOp3TransactionStatus();
 		    		mgrset.Query = ((MgrSetClieOp3TransactionStatus)MyListSetClieOp3TransactionStatus[i]).Query;
+		    		mgrset.OrderBy = ((MgrSetClieOp3TransactionStatus)MyListSetClieOp3TransactionStatus[i]).OrderBy;
+		    		mgrset.Options = ((MgrSetClieOp3TransactionStatus)MyListSetClieOp3TransactionStatus[i]).Options;
 		    		mgrset.HisSet = QSetClieOp3TransactionStatus;
 		    		mgrset.Loaded = false;
 		    		mgrset.ReferenceCount = 1;
@@ -210,8 +214,8 @@ namespace Cydetec.FIN.Data {
 				    	SetClieOp3TransactionStatusRefreshedEvent();
 				    }
 		    	}
-		    } catch {
-	    		RefreshSetClieOp3TransactionStatus();
+		    } catch (Exception ex) {
+	    		Dbg.WriteLine(ex.ToString());
 	    	}
 	    }
 	    
@@ -297,7 +301,7 @@ namespace Cydetec.FIN.Data {
 	    
 	    /// <summary>
 	    /// Rebuilds this registry in the same way as RefreshSetClieOp3TransactionStatus. Counts are
-	    /// reset to 1, Loaded is set to false, and only Query is kept.
+	    /// reset to 1, Loaded is set to false, and Query, OrderBy and Options are kept.
 	    /// </summary>
 	    public void RefreshSetClieOp3Status() {
 	    	try {
@@ -311,14 +315,18 @@ namespace Cydetec.FIN.Data {
 		    	ArrayList TmpList = new ArrayList();
 		    	SetClieOp3Status QSetClieOp3Status = null;
 		    	
-		    	for (int i = 0; i < MyListSetClieOp3Status.Count && QSetClieOp3Status == null; i++) {
+		    	for (int i = 0; i < MyListSetClieOp3Status.Count; i++) {
 		    		QSetClieOp3Status = new SetClieOp3Status();
 	    	    
 		    		QSetClieOp3Status.parentIsObjectManager = true;
 		    		QSetClieOp3Status.Q = ((MgrSetClieOp3Status)MyListSetClieOp3Status[i]).Query;
+		    		QSetClieOp3Status.OrderBy = ((MgrSetClieOp3Status)MyListSetClieOp3Status[i]).OrderBy;
+		    		QSetClieOp3Status.Options = ((MgrSetClieOp3Status)MyListSetClieOp3Status[i]).Options;
 		    	
 		    		MgrSetClieOp3Status mgrset = new MgrSetClieOp3Status();
 		    		mgrset.Query = ((MgrSetClieOp3Status)MyListSetClieOp3Status[i]).Query;
+		    		mgrset.OrderBy = ((MgrSetClieOp3Status)MyListSetClieOp3Status[i]).OrderBy;
+		    		mgrset.Options = ((MgrSetClieOp3Status)MyListSetClieOp3Status[i]).Options;
 		    		mgrset.HisSet = QSetClieOp3Status;
 		    		mgrset.Loaded = false;
 		    		mgrset.ReferenceCount = 1;
@@ -332,8 +340,8 @@ namespace Cydetec.FIN.Data {
 				    	SetClieOp3StatusRefreshedEvent();
 				    }
 		    	}
-		    } catch {
-	    		RefreshSetClieOp3Status();
+		    } catch (Exception ex) {
+	    		Dbg.WriteLine(ex.ToString());
 	    	}
 	    }
 	    
@@ -579,7 +587,7 @@ namespace Cydetec.FIN.Data {
 	    
 	    /// <summary>
 	    /// Rebuilds the registry in the same way as the other refresh methods. Reference counts
-	    /// restart at 1 and only Query is kept.
+	    /// restart at 1 and Query, OrderBy and Options are kept.
 	    /// </summary>
 	    public void RefreshSetTepo_Status() {
 	    	try {
@@ -593,14 +601,18 @@ namespace Cydetec.FIN.Data {
 		    	ArrayList TmpList = new ArrayList();
 		    	SetTepo_Status QSetTepo_Status = null;
 		    	
-		    	for (int i = 0; i < MyListSetTepo_Status.Count && QSetTepo_Status == null; i++) {
+		    	for (int i = 0; i < MyListSetTepo_Status.Count; i++) {
 		    		QSetTepo_Status = new SetTepo_Status();
 	    	    
 		    		QSetTepo_Status.parentIsObjectManager = true;
 		    		QSetTepo_Status.Q = ((MgrSetTepo_Status)MyListSetTepo_Status[i]).Query;
+		    		QSetTepo_Status.OrderBy = ((MgrSetTepo_Status)MyListSetTepo_Status[i]).OrderBy;
+		    		QSetTepo_Status.Options = ((MgrSetTepo_Status)MyListSetTepo_Status[i]).Options;
 		    	
 		    		MgrSetTepo_Status mgrset = new MgrSetTepo_Status();
 		    		mgrset.Query = ((MgrSetTepo_Status)MyListSetTepo_Status[i]).Query;
+		    		mgrset.OrderBy = ((MgrSetTepo_Status)MyListSetTepo_Status[i]).OrderBy;
+		    		mgrset.Options = ((MgrSetTepo_Status)MyListSetTepo_Status[i]).Options;
 		    		mgrset.HisSet = QSetTepo_Status;
 		    		mgrset.Loaded = false;
 		    		mgrset.ReferenceCount = 1;
@@ -614,8 +626,8 @@ namespace Cydetec.FIN.Data {
 				    	SetTepo_StatusRefreshedEvent();
 				    }
 		    	}
-		    } catch {
-	    		RefreshSetTepo_Status();
+		    } catch (Exception ex) {
+	    		Dbg.WriteLine(ex.ToString());
 	    	}
 	    }
 	    
