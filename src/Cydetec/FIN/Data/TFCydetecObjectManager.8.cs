@@ -163,8 +163,7 @@ namespace Cydetec.FIN.Data
                     SetCard newSet = null;
                     int i = 0;
                     for (
-                    ; ((i <= (MyListSetCard.Count - 1)) 
-                                && (newSet == null)); 
+                    ; (i <= (MyListSetCard.Count - 1)); 
                     i = (i + 1))
                     {
                         // Each rebuilt entry starts with Loaded false and a reference count of 1.
@@ -173,8 +172,12 @@ namespace Cydetec.FIN.Data
                         newSet = new SetCard();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetCard)(MyListSetCard[i])).Query;
+                        newSet.OrderBy = ((MgrSetCard)(MyListSetCard[i])).OrderBy;
+                        newSet.Options = ((MgrSetCard)(MyListSetCard[i])).Options;
                         MgrSetCard newObject = new MgrSetCard();
                         newObject.Query = ((MgrSetCard)(MyListSetCard[i])).Query;
+                        newObject.OrderBy = ((MgrSetCard)(MyListSetCard[i])).OrderBy;
+                        newObject.Options = ((MgrSetCard)(MyListSetCard[i])).Options;
                         newObject.HisSet = newSet;
                         newObject.Loaded = false;
                         newObject.ReferenceCount = 1;
@@ -363,15 +366,18 @@ namespace Cydetec.FIN.Data
                     SetJournal newSet = null;
                     int i = 0;
                     for (
-                    ; ((i <= (MyListSetJournal.Count - 1)) 
-                                && (newSet == null)); 
+                    ; (i <= (MyListSetJournal.Count - 1)); 
                     i = (i + 1))
                     {
                         newSet = new SetJournal();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetJournal)(MyListSetJournal[i])).Query;
+                        newSet.OrderBy = ((MgrSetJournal)(MyListSetJournal[i])).OrderBy;
+                        newSet.Options = ((MgrSetJournal)(MyListSetJournal[i])).Options;
                         MgrSetJournal newObject = new MgrSetJournal();
                         newObject.Query = ((MgrSetJournal)(MyListSetJournal[i])).Query;
+                        newObject.OrderBy = ((MgrSetJournal)(MyListSetJournal[i])).OrderBy;
+                        newObject.Options = ((MgrSetJournal)(MyListSetJournal[i])).Options;
                         newObject.HisSet = newSet;
                         newObject.Loaded = false;
                         newObject.ReferenceCount = 1;
@@ -537,15 +543,18 @@ namespace Cydetec.FIN.Data
                     SetAddress newSet = null;
                     int i = 0;
                     for (
-                    ; ((i <= (MyListSetAddress.Count - 1)) 
-                                && (newSet == null)); 
+                    ; (i <= (MyListSetAddress.Count - 1)); 
                     i = (i + 1))
                     {
                         newSet = new SetAddress();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetAddress)(MyListSetAddress[i])).Query;
+                        newSet.OrderBy = ((MgrSetAddress)(MyListSetAddress[i])).OrderBy;
+                        newSet.Options = ((MgrSetAddress)(MyListSetAddress[i])).Options;
                         MgrSetAddress newObject = new MgrSetAddress();
                         newObject.Query = ((MgrSetAddress)(MyListSetAddress[i])).Query;
+                        newObject.OrderBy = ((MgrSetAddress)(MyListSetAddress[i])).OrderBy;
+                        newObject.Options = ((MgrSetAddress)(MyListSetAddress[i])).Options;
                         newObject.HisSet = newSet;
                         newObject.Loaded = false;
                         newObject.ReferenceCount = 1;
@@ -711,15 +720,18 @@ namespace Cydetec.FIN.Data
                     SetSystemFIN newSet = null;
                     int i = 0;
                     for (
-                    ; ((i <= (MyListSetSystemFIN.Count - 1)) 
-                                && (newSet == null)); 
+                    ; (i <= (MyListSetSystemFIN.Count - 1)); 
                     i = (i + 1))
                     {
                         newSet = new SetSystemFIN();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetSystemFIN)(MyListSetSystemFIN[i])).Query;
+                        newSet.OrderBy = ((MgrSetSystemFIN)(MyListSetSystemFIN[i])).OrderBy;
+                        newSet.Options = ((MgrSetSystemFIN)(MyListSetSystemFIN[i])).Options;
                         MgrSetSystemFIN newObject = new MgrSetSystemFIN();
                         newObject.Query = ((MgrSetSystemFIN)(MyListSetSystemFIN[i])).Query;
+                        newObject.OrderBy = ((MgrSetSystemFIN)(MyListSetSystemFIN[i])).OrderBy;
+                        newObject.Options = ((MgrSetSystemFIN)(MyListSetSystemFIN[i])).Options;
                         newObject.HisSet = newSet;
                         newObject.Loaded = false;
                         newObject.ReferenceCount = 1;
@@ -887,15 +899,18 @@ namespace Cydetec.FIN.Data
                     SetYearFIN newSet = null;
                     int i = 0;
                     for (
-                    ; ((i <= (MyListSetYearFIN.Count - 1)) 
-                                && (newSet == null)); 
+                    ; (i <= (MyListSetYearFIN.Count - 1)); 
                     i = (i + 1))
                     {
                         newSet = new SetYearFIN();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetYearFIN)(MyListSetYearFIN[i])).Query;
+                        newSet.OrderBy = ((MgrSetYearFIN)(MyListSetYearFIN[i])).OrderBy;
+                        newSet.Options = ((MgrSetYearFIN)(MyListSetYearFIN[i])).Options;
                         MgrSetYearFIN newObject = new MgrSetYearFIN();
                         newObject.Query = ((MgrSetYearFIN)(MyListSetYearFIN[i])).Query;
+                        newObject.OrderBy = ((MgrSetYearFIN)(MyListSetYearFIN[i])).OrderBy;
+                        newObject.Options = ((MgrSetYearFIN)(MyListSetYearFIN[i])).Options;
                         newObject.HisSet = newSet;
                         newObject.Loaded = false;
                         newObject.ReferenceCount = 1;
