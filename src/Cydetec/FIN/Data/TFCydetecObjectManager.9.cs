@@ -97,15 +97,19 @@ namespace Cydetec.FIN.Data
                 _ListVATType.Clear();
                 ArrayList _ListSetVATType = new ArrayList();
                 SetVATType _SetVATType = null;
-                // Rebuilt entries copy only the Query from the old list. ReferenceCount restarts
-                // at 1 and Loaded is false.
-                for (int i = 0; i < MyListSetVATType.Count && _SetVATType == null; i++)
+                // Rebuilt entries copy Query, OrderBy and Options from the old list. ReferenceCount
+                // restarts at 1 and Loaded is false.
+                for (int i = 0; i < MyListSetVATType.Count; i++)
                 {
                     _SetVATType = new SetVATType();
                     _SetVATType.parentIsObjectManager = true;
                     _SetVATType.Q = ((MgrSetVATType)MyListSetVATType[i]).Query;
+                    _SetVATType.OrderBy = ((MgrSetVATType)MyListSetVATType[i]).OrderBy;
+                    _SetVATType.Options = ((MgrSetVATType)MyListSetVATType[i]).Options;
                     MgrSetVATType _MgrSetVATType = new MgrSetVATType();
                     _MgrSetVATType.Query = ((MgrSetVATType)MyListSetVATType[i]).Query;
+                    _MgrSetVATType.OrderBy = ((MgrSetVATType)MyListSetVATType[i]).OrderBy;
+                    _MgrSetVATType.Options = ((MgrSetVATType)MyListSetVATType[i]).Options;
                     _MgrSetVATType.HisSet = _SetVATType;
                     _MgrSetVATType.Loaded = false;
                     _MgrSetVATType.ReferenceCount = 1;
@@ -262,13 +266,17 @@ namespace Cydetec.FIN.Data
                 _ListPeriod.Clear();
                 ArrayList _ListSetPeriod = new ArrayList();
                 SetPeriod _SetPeriod = null;
-                for (int i = 0; i < MyListSetPeriod.Count && _SetPeriod == null; i++)
+                for (int i = 0; i < MyListSetPeriod.Count; i++)
                 {
                     _SetPeriod = new SetPeriod();
                     _SetPeriod.parentIsObjectManager = true;
                     _SetPeriod.Q = ((MgrSetPeriod)MyListSetPeriod[i]).Query;
+                    _SetPeriod.OrderBy = ((MgrSetPeriod)MyListSetPeriod[i]).OrderBy;
+                    _SetPeriod.Options = ((MgrSetPeriod)MyListSetPeriod[i]).Options;
                     MgrSetPeriod _MgrSetPeriod = new MgrSetPeriod();
                     _MgrSetPeriod.Query = ((MgrSetPeriod)MyListSetPeriod[i]).Query;
+                    _MgrSetPeriod.OrderBy = ((MgrSetPeriod)MyListSetPeriod[i]).OrderBy;
+                    _MgrSetPeriod.Options = ((MgrSetPeriod)MyListSetPeriod[i]).Options;
                     _MgrSetPeriod.HisSet = _SetPeriod;
                     _MgrSetPeriod.Loaded = false;
                     _MgrSetPeriod.ReferenceCount = 1;
@@ -399,13 +407,17 @@ namespace Cydetec.FIN.Data
                 _ListCardVATType.Clear();
                 ArrayList _ListSetCardVATType = new ArrayList();
                 SetCardVATType _SetCardVATType = null;
-                for (int i = 0; i < MyListSetCardVATType.Count && _SetCardVATType == null; i++)
+                for (int i = 0; i < MyListSetCardVATType.Count; i++)
                 {
                     _SetCardVATType = new SetCardVATType();
                     _SetCardVATType.parentIsObjectManager = true;
                     _SetCardVATType.Q = ((MgrSetCardVATType)MyListSetCardVATType[i]).Query;
+                    _SetCardVATType.OrderBy = ((MgrSetCardVATType)MyListSetCardVATType[i]).OrderBy;
+                    _SetCardVATType.Options = ((MgrSetCardVATType)MyListSetCardVATType[i]).Options;
                     MgrSetCardVATType _MgrSetCardVATType = new MgrSetCardVATType();
                     _MgrSetCardVATType.Query = ((MgrSetCardVATType)MyListSetCardVATType[i]).Query;
+                    _MgrSetCardVATType.OrderBy = ((MgrSetCardVATType)MyListSetCardVATType[i]).OrderBy;
+                    _MgrSetCardVATType.Options = ((MgrSetCardVATType)MyListSetCardVATType[i]).Options;
                     _MgrSetCardVATType.HisSet = _SetCardVATType;
                     _MgrSetCardVATType.Loaded = false;
                     _MgrSetCardVATType.ReferenceCount = 1;
@@ -533,13 +545,17 @@ namespace Cydetec.FIN.Data
                 _ListRelType.Clear();
                 ArrayList _ListSetRelType = new ArrayList();
                 SetRelType _SetRelType = null;
-                for (int i = 0; i < MyListSetRelType.Count && _SetRelType == null; i++)
+                for (int i = 0; i < MyListSetRelType.Count; i++)
                 {
                     _SetRelType = new SetRelType();
                     _SetRelType.parentIsObjectManager = true;
                     _SetRelType.Q = ((MgrSetRelType)MyListSetRelType[i]).Query;
+                    _SetRelType.OrderBy = ((MgrSetRelType)MyListSetRelType[i]).OrderBy;
+                    _SetRelType.Options = ((MgrSetRelType)MyListSetRelType[i]).Options;
                     MgrSetRelType _MgrSetRelType = new MgrSetRelType();
                     _MgrSetRelType.Query = ((MgrSetRelType)MyListSetRelType[i]).Query;
+                    _MgrSetRelType.OrderBy = ((MgrSetRelType)MyListSetRelType[i]).OrderBy;
+                    _MgrSetRelType.Options = ((MgrSetRelType)MyListSetRelType[i]).Options;
                     _MgrSetRelType.HisSet = _SetRelType;
                     _MgrSetRelType.Loaded = false;
                     _MgrSetRelType.ReferenceCount = 1;
@@ -666,13 +682,17 @@ namespace Cydetec.FIN.Data
                 _ListFactuur.Clear();
                 ArrayList _ListSetFactuur = new ArrayList();
                 SetFactuur _SetFactuur = null;
-                for (int i = 0; i < MyListSetFactuur.Count && _SetFactuur == null; i++)
+                for (int i = 0; i < MyListSetFactuur.Count; i++)
                 {
                     _SetFactuur = new SetFactuur();
                     _SetFactuur.parentIsObjectManager = true;
                     _SetFactuur.Q = ((MgrSetFactuur)MyListSetFactuur[i]).Query;
+                    _SetFactuur.OrderBy = ((MgrSetFactuur)MyListSetFactuur[i]).OrderBy;
+                    _SetFactuur.Options = ((MgrSetFactuur)MyListSetFactuur[i]).Options;
                     MgrSetFactuur _MgrSetFactuur = new MgrSetFactuur();
                     _MgrSetFactuur.Query = ((MgrSetFactuur)MyListSetFactuur[i]).Query;
+                    _MgrSetFactuur.OrderBy = ((MgrSetFactuur)MyListSetFactuur[i]).OrderBy;
+                    _MgrSetFactuur.Options = ((MgrSetFactuur)MyListSetFactuur[i]).Options;
                     _MgrSetFactuur.HisSet = _SetFactuur;
                     _MgrSetFactuur.Loaded = false;
                     _MgrSetFactuur.ReferenceCount = 1;
