@@ -107,8 +107,13 @@ namespace Cydetec
 				{
 					get
 					{
-						// Unlike Volgorde, this getter does not check RecLoaded or call FindSet;
-						// it reads the cached row only when QuickParentResultSet is already set.
+						// Like Volgorde, a loaded or new (Id 0) record answers from its backing
+						// field. Unlike Volgorde, this getter does not call FindSet; it reads the
+						// cached row only when QuickParentResultSet is already set.
+						if (RecLoaded | Id == 0)
+						{
+							return _InstellingMetingId;
+						}
 						if (QuickParentResultSet == null)
 						{
 							CheckGetSel();
@@ -148,6 +153,10 @@ namespace Cydetec
 				{
 					get
 					{
+						if (RecLoaded | Id == 0)
+						{
+							return _MetingTypeId;
+						}
 						if (QuickParentResultSet == null)
 						{
 							CheckGetSel();

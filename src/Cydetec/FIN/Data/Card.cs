@@ -170,8 +170,9 @@ namespace Cydetec.FIN.Data
         {
             get
             {
-                // Unlike Code, this getter has no RecLoaded or Id 0 shortcut. A result set found
-                // for the id is always preferred over the local field, at column 10.
+                // Like Code, a loaded or new (Id 0) record answers from its backing field;
+                // otherwise a result set found for the id is read, at column 10.
+                if (RecLoaded || (Id == 0)) { return _Balance; }
                 if (QuickParentResultSet == null) { FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet); }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _Balance; }
                 return QuickParentResultSet.AsString(RecordNumberInParentResultSet, 10);
@@ -190,8 +191,9 @@ namespace Cydetec.FIN.Data
         {
             get
             {
-                // Like Balance, this is read from the parent result set when one is found, at
-                // column 11, before the local field is used.
+                // Like Balance, a loaded or new (Id 0) record answers from its backing field;
+                // otherwise a parent result set found for the id is read, at column 11.
+                if (RecLoaded || (Id == 0)) { return _DebitCredit; }
                 if (QuickParentResultSet == null) { FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet); }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _DebitCredit; }
                 return QuickParentResultSet.AsString(RecordNumberInParentResultSet, 11);

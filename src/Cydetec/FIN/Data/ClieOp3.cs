@@ -757,15 +757,18 @@ namespace Cydetec.FIN.Data
             }
 
             /// <summary>
-            /// This getter skips the RecLoaded/Id == 0 check used by the other properties. Whenever
-            /// a cached row is found, a status set on this instance is not returned until the row
-            /// itself changes.
+            /// Like the other properties, a loaded or new (Id 0) record answers from its backing
+            /// field; otherwise a cached row found for the id is read.
             /// </summary>
             public string ClieOp3Status
             {
                 get
                 {
                     var ClieOp3ClieOp3Status = default(string);
+                    if (RecLoaded || Id == 0)
+                    {
+                        return _ClieOp3Status;
+                    }
                     if (QuickParentResultSet == null)
                     {
                         FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -805,6 +808,10 @@ namespace Cydetec.FIN.Data
                 get
                 {
                     var ClieOp3ClieOp3TypeId = default(int);
+                    if (RecLoaded || Id == 0)
+                    {
+                        return _ClieOp3TypeId;
+                    }
                     if (QuickParentResultSet == null)
                     {
                         CheckGetSel();

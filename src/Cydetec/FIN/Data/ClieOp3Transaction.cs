@@ -515,6 +515,10 @@ namespace Cydetec.FIN.Data
             // CheckGetSel loads the record.
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _ClieOp3Id;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -551,6 +555,10 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _FactuurId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -224,6 +224,7 @@ namespace Cydetec.FIN.Data
                 // The id getters never call FindSet themselves; they read the cache only when a
                 // text getter or DescribeObject has already located the set, otherwise they fall
                 // back to the field via CheckGetSel.
+                if (RecLoaded || (Id == 0)) return _RelationFINId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -259,6 +260,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _CardId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -287,6 +289,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _JournalId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -315,6 +318,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _AddressId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -343,6 +347,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _SystemFINId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -371,6 +376,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _YearFINId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -399,6 +405,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _VATTypeId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -427,6 +434,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _PeriodId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -455,6 +463,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _CardVATTypeId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -483,6 +492,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _RelTypeId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -511,6 +521,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _FactuurId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -539,6 +550,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _JournalTypeId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -567,6 +579,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _InstellingJournaalId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -595,6 +608,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _ReminderTypeId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -623,6 +637,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _ReminderId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -651,6 +666,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _ArticleId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -679,6 +695,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _ScheduleId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

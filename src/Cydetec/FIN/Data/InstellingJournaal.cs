@@ -406,6 +406,12 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                // Like Naam, a loaded or new (Id 0) record answers from its backing field.
+                if (RecLoaded | Id == 0)
+                {
+                    return _ViewType;
+                }
+
                 // always called FindSet, because may not be the first time for the visitors
                 if (QuickParentResultSet == null)
                 {
@@ -440,6 +446,10 @@ namespace Cydetec.FIN.Data
             {
                 // The link ids never call FindSet themselves. They use a parent result set only if
                 // an earlier getter has already found one.
+                if (RecLoaded | Id == 0)
+                {
+                    return _LoginUserId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -482,6 +492,10 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _SystemFINId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -521,6 +535,10 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _CardId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -560,6 +578,10 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _JournalTypeId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -599,6 +621,10 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _RelationFINId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -638,6 +664,10 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _PeriodId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

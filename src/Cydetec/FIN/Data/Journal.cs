@@ -783,8 +783,12 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
-				// These getters have no RecLoaded check. Once a parent result set is attached, its
-				// row wins over values set locally since then.
+				// Like BookingDate, a loaded or new (Id 0) record answers from its backing field;
+				// otherwise an attached parent result set is read.
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._CardId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -816,6 +820,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._LoginUserId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -847,6 +855,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._PeriodId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -878,6 +890,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._ParentJournalId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -909,6 +925,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._RelationFINId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -940,6 +960,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._JournalTypeId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -971,6 +995,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._FactuurId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -1002,6 +1030,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._YearFINId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -1033,6 +1065,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._VATTypeId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -1064,6 +1100,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._ScheduleId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -1095,6 +1135,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._CostCentreId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -1126,6 +1170,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._FactuurDetailId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();

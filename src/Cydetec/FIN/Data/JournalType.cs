@@ -163,13 +163,17 @@ public string PrefixNumber
 
 
 /// <summary>
-/// Unlike the text fields, this getter has no RecLoaded shortcut. Without a cached set it always
-/// calls CheckGetSel before returning the buffer.
+/// Like the text fields, a loaded or new (Id 0) record answers from its backing field. Otherwise,
+/// without a cached set, it calls CheckGetSel before returning the buffer.
 /// </summary>
 public int CardId
 {
   get
   {
+        if (RecLoaded || Id == 0)
+        {
+            return _CardId;
+        }
         if (QuickParentResultSet==null)
         {
             CheckGetSel(); //don't return buffered value
@@ -206,6 +210,10 @@ public int SystemFINId
 {
   get
   {
+        if (RecLoaded || Id == 0)
+        {
+            return _SystemFINId;
+        }
         if (QuickParentResultSet==null)
         {
             CheckGetSel(); //don't return buffered value

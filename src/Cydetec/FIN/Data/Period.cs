@@ -200,12 +200,17 @@ public DateTime EndDate
 
 
 /// <summary>
-/// This getter has no RecLoaded shortcut. Without a cached set it calls CheckGetSel every time.
+/// Like the other getters, a loaded or new (Id 0) record answers from its backing field.
+/// Otherwise, without a cached set, it calls CheckGetSel.
 /// </summary>
 public int YearFINId
 {
   get
   {
+        if (RecLoaded || Id == 0)
+        {
+            return _YearFINId;
+        }
         if (QuickParentResultSet==null)
         {
             CheckGetSel(); //don't return buffered value

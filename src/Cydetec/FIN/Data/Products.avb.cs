@@ -370,10 +370,14 @@ namespace Cydetec.FIN.Data
 		
 		private int _CardId; public int CardId
 		{
-			// Unlike the other getters, this one does not check RecLoaded or Id 0. Whenever a
-			// shared result set is present it reads column 10 from there.
+			// Like the other getters, a loaded or new (Id 0) record answers from its backing
+			// field; otherwise, when a shared result set is present, it reads column 10 from there.
 			get
 			{
+				if ((RecLoaded | (Id == 0)))
+				{
+					return _CardId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();

@@ -897,13 +897,17 @@ namespace Cydetec.FIN.Data
 		}
 
 		/// <summary>
-		/// Unlike the scalar getters, the link ids skip the RecLoaded and Id 0 check. When a shared
-		/// result set is present they read column 20 onwards, even if the record itself is loaded.
+		/// Like the scalar getters, a loaded or new (Id 0) record answers from its backing field.
+		/// Otherwise, when a shared result set is present, the link ids read column 20 onwards.
 		/// </summary>
 		public int AddressId
 		{
 			get
 			{
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return _AddressId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -941,6 +945,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return _CardId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -977,6 +985,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return _LoginUserId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -1013,6 +1025,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return _RelTypeId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -1049,6 +1065,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return _SystemFINId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -1085,6 +1105,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return _VerzendAddressId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();

@@ -694,8 +694,12 @@ namespace Cydetec.FIN.Data
         {
             get
             {
-                // Unlike the other getters, this one does not check RecLoaded. It reads column 12
-                // whenever a parent result set is known.
+                // Like the other getters, a loaded or new (Id 0) record answers from its backing
+                // field. Otherwise it reads column 12 whenever a parent result set is known.
+                if ((RecLoaded | Id == 0))
+                {
+                    return _RelationFINId;
+                }
                 if ((QuickParentResultSet == null))
                 {
                     CheckGetSel();
@@ -727,6 +731,10 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if ((RecLoaded | Id == 0))
+                {
+                    return _ProductsId;
+                }
                 if ((QuickParentResultSet == null))
                 {
                     CheckGetSel();

@@ -172,8 +172,10 @@ namespace Cydetec.FIN.Data
         {
             get
             {
-                // Unlike the getters above, this one has no RecLoaded or Id 0 shortcut, so FindSet
-                // runs even for a loaded or new record.
+                // Like the getters above, a loaded or new record returns its own field.
+                if (RecLoaded || Id == 0)
+                    return _IncExc;
+
                 if (QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 
@@ -204,6 +206,8 @@ namespace Cydetec.FIN.Data
             {
                 // No FindSet here either: the cached row is used only if another getter has
                 // already located it.
+                if (RecLoaded || Id == 0)
+                    return _LoginUserId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -237,6 +241,8 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                    return _SystemFINId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

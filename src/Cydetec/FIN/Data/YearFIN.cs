@@ -246,6 +246,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _LoginUserId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -284,6 +288,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _SystemFINId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					this.CheckGetSel();

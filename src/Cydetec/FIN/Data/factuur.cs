@@ -475,13 +475,14 @@ namespace Cydetec.FIN.Data {
 			}
 		}
 		/// <summary>
-		/// Unlike most fields, this has no RecLoaded shortcut. When this Id sits in a shared result
-		/// set, its column 17 wins over a value set locally but not yet saved.
+		/// Like most fields, a loaded or new (Id 0) record answers from its backing field; otherwise
+		/// column 17 of a shared result set holding this Id is read.
 		/// </summary>
 		public string FactuurStatus
 		{ 
 			get
 			{ 
+				if (RecLoaded || Id == 0) return _FactuurStatus;
 				if (QuickParentResultSet == null) FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet );
 				if (QuickParentResultSet != null) return QuickParentResultSet.AsString(RecordNumberInParentResultSet,17);
 				else {
@@ -638,12 +639,14 @@ namespace Cydetec.FIN.Data {
 			}
 		}
 		/// <summary>
-		/// Like FactuurStatus, this reads column 18 of a shared result set before the local value.
+		/// Like FactuurStatus, a loaded or new (Id 0) record answers from its backing field;
+		/// otherwise column 18 of a shared result set is read before the local value.
 		/// </summary>
 		public string Tepo_Status
 		{ 
 			get
 			{ 
+				if (RecLoaded || Id == 0) return _Tepo_Status;
 				if (QuickParentResultSet == null) FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet );
 				if (QuickParentResultSet != null) return QuickParentResultSet.AsString(RecordNumberInParentResultSet,18);
 				else {
@@ -660,13 +663,15 @@ namespace Cydetec.FIN.Data {
 			}
 		}
 		/// <summary>
-		/// This reads from the result set whenever one is present and has no RecLoaded check. Its
-		/// setter uses CheckSetRec where plain fields use CheckSetSel. -1 means no parent.
+		/// Like the plain fields, a loaded or new (Id 0) record answers from its backing field;
+		/// otherwise this reads from the result set whenever one is present. Its setter uses
+		/// CheckSetRec where plain fields use CheckSetSel. -1 means no parent.
 		/// </summary>
 		public int ParentFactuurId
 		{ 
 			get
 			{ 
+				if (RecLoaded || Id == 0) return _ParentFactuurId;
 				if (QuickParentResultSet == null) { CheckGetSel(); return _ParentFactuurId; }
 				else { return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet,15); }
 			}
@@ -690,6 +695,7 @@ namespace Cydetec.FIN.Data {
 		{ 
 			get
 			{ 
+				if (RecLoaded || Id == 0) return _RelationFINId;
 				if (QuickParentResultSet == null) { CheckGetSel(); return _RelationFINId; }
 				else { return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet,16); }
 			}
