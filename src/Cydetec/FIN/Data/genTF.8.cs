@@ -165,7 +165,7 @@ namespace Cydetec.FIN.Data
             Q.Query = Query;
             QuickCydetecReply reply = new QuickCydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             var dr = RunQueryDbNameFast("TF", SessionId, Q.SQL + OrderBy);
             reply.LoadFromFast(dr, false);
             reply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -177,7 +177,7 @@ namespace Cydetec.FIN.Data
             Q.Query = Query;
             CydetecReply reply = new CydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             var dr = RunQueryDbNameFast("TF", SessionId, Q.SQL + OrderBy);
             reply.LoadFromFast(dr, false);
             reply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -216,7 +216,7 @@ namespace Cydetec.FIN.Data
             Q.Query = Query;
             QuickCydetecReply reply = new QuickCydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             var dr = RunQueryDbNameFast("TF", SessionId, Q.SQL + OrderBy);
             reply.LoadFromFast(dr, false);
             reply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -228,7 +228,7 @@ namespace Cydetec.FIN.Data
             Q.Query = Query;
             CydetecReply reply = new CydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             var dr = RunQueryDbNameFast("TF", SessionId, Q.SQL + OrderBy);
             reply.LoadFromFast(dr, false);
             reply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
