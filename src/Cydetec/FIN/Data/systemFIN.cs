@@ -129,8 +129,12 @@ namespace Cydetec.FIN.Data
             {
                 get
                 {
-                    // This getter does not test RecLoaded or Id 0. While a parent result set is
-                    // attached, the value always comes from column 5 of that row.
+                    // Like Name, a loaded or unsaved record answers from the field. Otherwise,
+                    // while a parent result set is attached, the value comes from column 5 of that row.
+                    if (RecLoaded || Id == 0)
+                    {
+                        return _LoginUserId;
+                    }
                     if (QuickParentResultSet == null)
                     {
                         CheckGetSel();
