@@ -71,6 +71,10 @@ namespace Cydetec.Framework.Controls {
                     // Height restarts at 3 and AddProperty adds each row to it; the control then
                     // takes the table's final height.
                     table.Height = 3;
+                    foreach (Control old in entries.Keys) {
+                        old.LostFocus -= new EventHandler(control_LostFocus);
+                    }
+                    table.Controls.Clear();
                     entries.Clear();
                     if (value != null) {
                         foreach (PropertyDescriptor desc in TypeDescriptor.GetProperties(SelectedObject)) {
