@@ -82,7 +82,8 @@ namespace Cydetec.Framework.Controls {
         private void txtQuery_TextChanged(object sender, EventArgs e) {
             // Typing only feeds the timer when UseTimer is on. Otherwise Enter raises the event.
             if (UseTimer) {
-                timer1.Reset();
+                timer1.Stop();
+                timer1.Start();
             }
         }
 
