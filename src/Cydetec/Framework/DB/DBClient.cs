@@ -186,7 +186,8 @@ namespace Cydetec.Framework.DB
                 // must stay in this using block; it reports the last identity generated in the
                 // session, which may come from a trigger.
                 cmd = new SqlCommand("select @@identity", cnn);
-                return (T)cmd.ExecuteScalar();
+                var identity = cmd.ExecuteScalar();
+                return identity is T ? (T)identity : (T)Convert.ChangeType(identity, typeof(T));
             }
         }
 
@@ -360,8 +361,9 @@ namespace Cydetec.Framework.DB
                 {
                     if (e.Number == 10054 && reconnect)
                     {
-                        // Same reopen rule as the streaming reader; rows filled before the failure
-                        // stay in the table, so the retry can add duplicates.
+                        // Same reopen rule as the streaming reader; the retry fills a fresh table,
+                        // so rows filled before the failure are discarded.
+                        res2 = new DataTable ();
                         cnn.Open ();
                         using (var adapter = new SqlDataAdapter (cmd))
                             adapter.Fill (res2);
