@@ -103,9 +103,8 @@ namespace Cydetec.Framework
 			{
 				// The cast throws if obj is not a Key of the same generic instantiation.
 				Dictionary<K1,K2,V>.Key k = (Dictionary<K1,K2,V>.Key)obj;
-				if (Key1 == null) return k.Key1 == null;
-				if (Key2 == null) return k.Key2 == null;
-				return Key1.Equals(k.Key1) && Key2.Equals(k.Key2);
+				if (Key1 == null ? k.Key1 != null : !Key1.Equals(k.Key1)) return false;
+				return Key2 == null ? k.Key2 == null : Key2.Equals(k.Key2);
 			}
 		}
 
