@@ -4,6 +4,7 @@ using System.Net.Security;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Authentication;
+using System.Text;
 using Cydetec.Framework.DataProgress;
 
 namespace Cydetec.Framework.Http
@@ -52,8 +53,11 @@ namespace Cydetec.Framework.Http
 
                 client.LingerState = new LingerOption(true, 5);
 
+                if (ProxyInfo != null)
+                    EstablishProxyTunnel(client.GetStream());
+
                 sslStream = new SslStream(client.GetStream(), false, OnCertificateValidation);
-                sslStream.AuthenticateAsClient(parms.Hostname, clientCertifcates, SslProtocols.Tls, parms.CheckServerCertificateRevocation);
+                sslStream.AuthenticateAsClient(parms.Hostname, clientCertifcates, SslProtocols.Tls | SslProtocols.Tls11 | SslProtocols.Tls12, parms.CheckServerCertificateRevocation);
 
                 // Get streams
 
@@ -77,6 +81,25 @@ namespace Cydetec.Framework.Http
             {
                 throw new HttpConnectionException("See inner exception.", e);
             }
+        }
+
+        private void EstablishProxyTunnel(NetworkStream stream)
+        {
+            byte[] request = Encoding.ASCII.GetBytes(string.Format("CONNECT {0}:{1} HTTP/1.1\r\nHost: {0}:{1}\r\n\r\n", parms.Hostname, parms.Port));
+            stream.Write(request, 0, request.Length);
+
+            StringBuilder response = new StringBuilder();
+            while (!response.ToString().EndsWith("\r\n\r\n"))
+            {
+                int b = stream.ReadByte();
+                if (b == -1)
+                    throw new HttpConnectionException("Proxy closed the connection.", null);
+                response.Append((char)b);
+            }
+
+            string[] parts = response.ToString().Split(' ');
+            if (parts.Length < 2 || !parts[1].StartsWith("2"))
+                throw new HttpConnectionException("Proxy refused the tunnel.", null);
         }
 
         protected bool OnCertificateValidationDefault(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors errors)
