@@ -179,6 +179,25 @@ namespace Cydetec.Tests
             }
         }
 
+        [Fact]
+        public void HttpServerReadsARequestLineThatHoldsAColon()
+        {
+            // A request made from the client's parameters names the absolute URI, host:port included.
+            int port = Cydetec.Framework.Net.LocalPort.GetAvailableLocalPort(22000, 23000);
+            var serverParms = new Cydetec.Framework.Http.HttpServer.StartupParameters { Port = port, ReceiveTimeout = 5000, SendTimeout = 5000 };
+            using (var server = Cydetec.Framework.Http.HttpServer.Create(serverParms))
+            {
+                server.Provider = new EchoProvider();
+                var parms = new Cydetec.Framework.Http.ClientStartupParameters { Hostname = "127.0.0.1", Port = port, ProxyDetection = Cydetec.Framework.Net.ProxyDetection.None };
+                System.Threading.Thread.Sleep(200);
+                using (var client = Cydetec.Framework.Http.HttpClient.Create(parms))
+                {
+                    var response = client.Request(new Cydetec.Framework.Http.HttpRequest(parms) { BodyText = "hallo" });
+                    Assert.Equal("GET http://127.0.0.1:" + port + "/: hallo", response.BodyText);
+                }
+            }
+        }
+
         #endregion
 
         #region Barcode

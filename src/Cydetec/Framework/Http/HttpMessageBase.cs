@@ -112,6 +112,7 @@ namespace Cydetec.Framework.Http
             else if (connectionType == HttpConnectionType.Secure) readLine = () => HttpMessageBase.ReadLine(reader);
             else throw new System.NotImplementedException();
 
+            result.StatusLine = readLine();
             ReadHeaders(result, readLine);
             ReadContent<T>(result, reader, readLine, reporter);
 
