@@ -226,7 +226,16 @@ namespace Cydetec.Framework.Http
             TcpListener listener = (TcpListener)result.AsyncState;
 
             // Get TCP client from listener
-            TcpClient client = listener.EndAcceptTcpClient(result);
+            TcpClient client;
+            try
+            {
+                client = listener.EndAcceptTcpClient(result);
+            }
+            catch (SocketException)
+            {
+                listening = false;
+                return;
+            }
             client.NoDelay = true;
             client.SendTimeout = SendTimeout;
             client.ReceiveTimeout = ReceiveTimeout;
@@ -320,12 +329,24 @@ namespace Cydetec.Framework.Http
                 while (true)
                 {
                     Thread.Sleep(1000);
-                    string file = Directory.GetFiles(inputPath, "*.in.txt").FirstOrDefault();
-
-                    if (file != null)
+                    try
                     {
-                        InjectRequest(file);
-                        File.Delete(file);
+                        string file = Directory.GetFiles(inputPath, "*.in.txt").FirstOrDefault();
+
+                        if (file != null)
+                        {
+                            try
+                            {
+                                InjectRequest(file);
+                            }
+                            finally
+                            {
+                                File.Delete(file);
+                            }
+                        }
+                    }
+                    catch (Exception)
+                    {
                     }
                 }
             });
