@@ -89,7 +89,8 @@ namespace Cydetec.Framework.Http
             }
             catch (Exception ex)
             {
-                throw new ThisShouldNotHappenException("Unexpected exception, ruin server's life! Exception: " + ex.ToString());
+                // unexpected failure: report it as a disconnection instead of tearing down the process
+                if (this.Disconnected != null) Disconnected(this, new ClientConnectionEventArgs(server, this, ex));
             }
             finally
             {
@@ -177,7 +178,7 @@ namespace Cydetec.Framework.Http
             {
                 this.sslStream = new SslStream(client.GetStream(), false, server.OnCertificateValidation);
 
-                sslStream.AuthenticateAsServer(server.ServerCertificate, server.ClientsMustAuthenticate, SslProtocols.Tls, server.CheckClientCertificateRevocation);
+                sslStream.AuthenticateAsServer(server.ServerCertificate, server.ClientsMustAuthenticate, SslProtocols.Tls | SslProtocols.Tls11 | SslProtocols.Tls12, server.CheckClientCertificateRevocation);
                 sslStream.ReadTimeout = server.ReceiveTimeout;
                 sslStream.WriteTimeout = server.SendTimeout;
 
