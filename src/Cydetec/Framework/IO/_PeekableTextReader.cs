@@ -43,14 +43,14 @@ namespace Cydetec.Framework.IO {
 
 		/// <summary>
 		/// Treats \r, \n and \r\n as one line end each. At end of input it returns the text
-		/// gathered so far, an empty string if none, rather than null.
+		/// gathered so far, or null if none.
 		/// </summary>
 		public override string ReadLine() {
 			StringBuilder result = new StringBuilder();
 			while(true) {
 				int tmp = Read();
 				if(tmp < 0) {
-					return result.ToString();
+					return result.Length > 0 ? result.ToString() : null;
 				}
 				char c = (char)tmp;
 				if(c == '\r' || c == '\n') {
