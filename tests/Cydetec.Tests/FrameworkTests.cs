@@ -1156,6 +1156,14 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void JSONParserDecodesUnicodeEscapesAndExponents()
+        {
+            var json = Cydetec.Framework.JSON.JSONParser.Parse("{\"naam\": \"Caf\\u00e9 \\u0041\", \"dosis\": 1.5e2}");
+            Assert.Equal("Caf\u00e9 A", json["naam"].Value);
+            Assert.Equal(150m, json["dosis"].Value);
+        }
+
+        [Fact]
         public void StatCorrelatesDataRanges()
         {
             var x = new DataRange(new double[] { 1, 2, 3, 4, 5 });

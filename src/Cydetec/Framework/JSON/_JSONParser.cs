@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace Cydetec.Framework.JSON {
@@ -110,7 +111,7 @@ namespace Cydetec.Framework.JSON {
 			while(CurrentChar != '"') {
 				if(CurrentChar == '\\') {
 					Skip();
-					// b, f, n, r and t are mapped. Any other escaped character is kept as is, so
+					// b, f, n, r and t are mapped, and u reads four hex digits. Any other escaped character is kept as is, so
 					// \" gives a quote and \\ a backslash.
 					switch(CurrentChar) {
 					case 'b':
@@ -127,6 +128,10 @@ namespace Cydetec.Framework.JSON {
 						break;
 					case 't':
 						ch.Add('\t');
+						break;
+					case 'u':
+						ch.Add((char)Convert.ToInt32(source.Substring(index + 1, 4), 16));
+						index += 4;
 						break;
 					default:
 						ch.Add(CurrentChar);
@@ -151,7 +156,7 @@ namespace Cydetec.Framework.JSON {
 				Skip();
 			}
 
-			return decimal.Parse(new string(ch.ToArray()).CoerceDecimalCharacter());
+			return decimal.Parse(new string(ch.ToArray()).CoerceDecimalCharacter(), NumberStyles.Float);
 		}
 
 		private bool IsNumberChar(char c) {
