@@ -27,9 +27,9 @@ namespace Cydetec.Framework
 			}));
 
 			this.tabControl = t;
-			// Subscribes to TabIndexChanged, not SelectedIndexChanged, so Goto only runs when that
-			// event fires.
-			t.TabIndexChanged += new System.EventHandler(this.t_TabIndexChanged);
+			// Subscribes to SelectedIndexChanged, so Goto runs whenever the selected tab
+			// changes.
+			t.SelectedIndexChanged += new System.EventHandler(this.t_TabIndexChanged);
 		}
 
 		private void t_TabIndexChanged(object sender, System.EventArgs e)
