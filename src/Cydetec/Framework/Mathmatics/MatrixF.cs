@@ -98,7 +98,7 @@ namespace Cydetec.Framework.Mathmatics
         public static MatrixF ProjectionOrthographic(float width, float height, float near, float far)
         {
             float depth = near - far;
-            return new MatrixF(new float[][] { new float[] { 2f / width, 0f, 0f, 0f }, new float[] { 0f, 2f / height, 0f, 0f }, new float[] { 0f, 0f, 1f / depth, 0f }, new float[] { 0f, 0f, near / depth, 1f } });
+            return new MatrixF(new float[][] { new float[] { 2f / width, 0f, 0f, 0f }, new float[] { 0f, 2f / height, 0f, 0f }, new float[] { 0f, 0f, 1f / depth, near / depth }, new float[] { 0f, 0f, 0f, 1f } });
         }
 
         /// <summary>
