@@ -38,9 +38,9 @@ namespace Cydetec.Framework.Mathmatics
             if (round)
             {
                 // Rounds to six decimals in the chosen prefix, so 1234.56789 g becomes 1.234568 k
-                // and then 1234.568 g. The sign is dropped by Math.Abs.
+                // and then 1234.568 g. The sign is kept.
                 SIPrefix prefix = SIPrefix.Choose(quantity);
-                quantity = Math.Round(Math.Abs(quantity / prefix.Multiplier), 6);
+                quantity = Math.Round(quantity / prefix.Multiplier, 6);
                 quantity = Math.Round(quantity * prefix.Multiplier, 6);
             }
             _Quantity = quantity;
@@ -207,7 +207,7 @@ namespace Cydetec.Framework.Mathmatics
             {
                 decimals = 0;
             }
-            string zeros = "0".Repeat(decimals);
+            string zeros = decimals == int.MaxValue ? "" : "0".Repeat(decimals);
             string format = "";
             if (decimals != int.MaxValue && decimals > 0)
             {
@@ -224,7 +224,7 @@ namespace Cydetec.Framework.Mathmatics
             string result = string.Format("{0" + format + "}", Quantity / prefix.Multiplier);
             // Strips a trailing separator plus zeros, so "12.00" becomes "12" while "12.50" is
             // left as it is.
-            if (decimals > 0 && result.EndsWith(zeros))
+            if (decimals > 0 && decimals != int.MaxValue && result.EndsWith(zeros))
             {
                 result = result.Substring(0, result.Length - (decimals + 1));
             }
