@@ -17,7 +17,7 @@ namespace Cydetec.Framework.Net {
 		}
  		/// <summary>
  		/// Returns the lowest port in range that is not the local port of any active TCP
- 		/// connection. The check runs on one snapshot, taken before the loop.
+ 		/// connection or TCP listener. The check runs on one snapshot, taken before the loop.
  		/// </summary>
  		public static int GetAvailableLocalPort(int? min, int? max) {
 			// Missing bounds default to 1125 and 65535, and both bounds are inclusive.
@@ -26,9 +26,10 @@ namespace Cydetec.Framework.Net {
 
 			IPGlobalProperties properties = IPGlobalProperties.GetIPGlobalProperties();
 			IEnumerable<int> usedPorts = properties.GetActiveTcpConnections().ToList().Select(tci => tci.LocalEndPoint.Port); 
+			IEnumerable<int> listeningPorts = properties.GetActiveTcpListeners().ToList().Select(ep => ep.Port);
 
 			for(int port = min.Value; port <= max.Value; port++) {
-				if(!usedPorts.Contains(port)) return port;
+				if(!usedPorts.Contains(port) && !listeningPorts.Contains(port)) return port;
 			}
 
 			throw new NoAvailablePortFoundException("in range " + min + "-" + max);
@@ -43,6 +44,11 @@ namespace Cydetec.Framework.Net {
 
 			foreach(TcpConnectionInformation c in connections) {
 				if(c.LocalEndPoint.Port == port) {
+					return false;
+				}
+			}
+			foreach(System.Net.IPEndPoint ep in properties.GetActiveTcpListeners()) {
+				if(ep.Port == port) {
 					return false;
 				}
 			}
