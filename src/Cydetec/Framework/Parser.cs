@@ -73,9 +73,9 @@ namespace Cydetec.Framework
 			else
 				safeAbsoluteIndex = str.LastIndexOf(needle, end, System.StringComparison.CurrentCultureIgnoreCase);
 
-			// Matches that begin before the view are dropped, as is any whose start is end minus
-			// the needle length or later.
-			if (safeAbsoluteIndex >= end - needle.Length || safeAbsoluteIndex < start || safeAbsoluteIndex == -1)
+			// Matches that begin before the view are dropped, as is any whose start is later than
+			// end minus the needle length.
+			if (safeAbsoluteIndex > end - needle.Length || safeAbsoluteIndex < start || safeAbsoluteIndex == -1)
 			{
 				return -1;
 			}
@@ -98,7 +98,7 @@ namespace Cydetec.Framework
 				yield return contents;
 
 				// Resumes just past the closing marker so that pairs never overlap.
-				inner = contents.Skip(to.Length).Until(End());
+				inner = innermost.After(to);
 			}
 		}
 
@@ -192,6 +192,7 @@ namespace Cydetec.Framework
 				// Searching resumes after the whole token, so "aaa" split on "aa" finds only one
 				// match.
 				cursor = found.Skip(token.Length).Until(End());
+				cursor.IsCaseSensitive = IsCaseSensitive;
 			}
 		}
 
@@ -214,6 +215,7 @@ namespace Cydetec.Framework
 
 					// Later searches are confined to the text before the last match.
 					cursor = this.Start().Until(found);
+					cursor.IsCaseSensitive = IsCaseSensitive;
 				}
 			}
 		}
