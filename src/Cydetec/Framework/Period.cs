@@ -39,6 +39,9 @@ namespace Cydetec.Framework
 
         public override bool Equals(object obj)
         {
+            if( !(obj is Period) )
+                return false;
+
             var period = (Period)obj;
 
             if( Van != period.Van )
