@@ -565,7 +565,7 @@ namespace Cydetec.Framework.Pimpers
 					string s = "\"";
 					for(int i = 0; i < View.Columns.Count; i++)
 					{
-						s += View.Columns[i].Text + "\",\"";
+						s += View.Columns[i].Text.Replace("\"", "\"\"") + "\",\"";
 					}
 					s = s.TrimEnd(",\"".ToCharArray()) + "\"\r\n";
 					foreach(ListViewItem item in View.Items)
@@ -575,7 +575,7 @@ namespace Cydetec.Framework.Pimpers
 						{
 							// Subitems are indexed by visible column, so each row is expected to
 							// hold at least View.Columns.Count subitems.
-							s = s+item.SubItems[i].Text+"\",\"";
+							s = s+item.SubItems[i].Text.Replace("\"", "\"\"")+"\",\"";
 						}
 						s = s.TrimEnd(",\"".ToCharArray()) + "\"\r\n";
 					}
@@ -1067,7 +1067,20 @@ namespace Cydetec.Framework.Pimpers
 				{
 					selectedItems.Add(value);
 				}
-				RestoreLockedSelection();
+				bool wasSuppressed = suppressSelectionChangedEvents, changed;
+				try
+				{
+					suppressSelectionChangedEvents = true;
+					changed = RestoreLockedSelection();
+				}
+				finally
+				{
+					suppressSelectionChangedEvents = wasSuppressed;
+				}
+				if(changed && !wasSuppressed && SelectionChanged != null)
+				{
+					SelectionChanged(this, null);
+				}
 			}
 		}
 		[
@@ -1185,9 +1198,10 @@ namespace Cydetec.Framework.Pimpers
 				suppressSelectionChangedEvents = false;
 			}
 		}
-		private void RestoreLockedSelection()
+		private bool RestoreLockedSelection()
 		{
-			if(View == null) return;
+			if(View == null) return false;
+			bool changed = false;
 			foreach(ListViewItem item in View.Items)
 			{
 				bool isViewItemSelected = item.Selected;
@@ -1196,9 +1210,11 @@ namespace Cydetec.Framework.Pimpers
 				if(isViewItemSelected != isCurrentySelectedInView)
 				{
 					item.Selected = isCurrentySelectedInView;
+					changed = true;
 				}
 			}
 			View.Focus();
+			return changed;
 		}
 		public event EventHandler SelectionChanged;
 		#endregion
