@@ -155,9 +155,9 @@ namespace Cydetec.Framework.Pimpers
 
 						table.Populate(data);
 
-						// SortColumn indexes the full Headers array, hidden columns included; it
-						// must stay within Headers.Length or this throws.
-						table.SetSortColumn(Headers[SortColumn], this.SortOrder);
+						// SortColumn indexes the full Headers array, hidden columns included; when
+						// Headers is set it must stay within Headers.Length or this throws.
+						if (Headers.Length > 0) table.SetSortColumn(Headers[SortColumn], this.SortOrder);
 
 						// Restoring a selection is best effort: items that no longer exist must
 						// not abort the refresh, so any failure is swallowed.
