@@ -178,7 +178,7 @@ namespace Cydetec.Framework.Pimpers
             if (this.Decimals == 0)
                 return db2.ToString();
 
-            string s = db2.ToString(); //54351 => "54351"
+            string s = Math.Abs(db2).ToString(); //54351 => "54351"
             // Padding to Decimals + 1 digits keeps at least one digit before the separator: with 2
             // decimals, 5 becomes "005" and then "0.05".
             s = s.PadLeft(this.Decimals + 1, '0'); //"54351" => "54351"
@@ -186,7 +186,8 @@ namespace Cydetec.Framework.Pimpers
             int len = s.Length;
             // Culture separator is used, e.g. 54351 with 4 decimals gives "5,4351" in a Dutch
             // culture.
-            return s.Substring(0, len - this.Decimals)
+            return (db2 < 0 ? CultureInfo.CurrentCulture.NumberFormat.NegativeSign : "")
+                + s.Substring(0, len - this.Decimals)
                 + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator
                 + s.Substring(len - this.Decimals);
         }
