@@ -139,7 +139,7 @@ namespace Cydetec.Framework.Pimpers
 				for (int i = 0; i < view.Columns.Count; i++)
 				{
 					if (IsPrintable[i])
-						u.Add(x.SubItems[i].Text);
+						u.Add(i < x.SubItems.Count ? x.SubItems[i].Text : "");
 				}
 
 				AddRow(u.ToArray());
@@ -240,9 +240,9 @@ namespace Cydetec.Framework.Pimpers
 			if (String.IsNullOrEmpty(Footer)) footerHeight = 0;
 			else footerHeight = g.MeasureString(Footer, Font, (int) width).Height + fontHeight * 0.25f;
 
-			// Space left for rows. Only the footer and header are subtracted, so the row loop also
-			// offsets from dataY.
-			dataHeight = height - (headerHeight + footerHeight + fontHeight * 0.25f);
+			// Space left for rows. The footer, header and column header band are subtracted, and
+			// the row loop offsets from dataY.
+			dataHeight = height - (headerHeight + columnsHeight + footerHeight + fontHeight * 0.25f);
 
 			headerY = DefaultPageSettings.Margins.Top;
 			columnsY = headerY + headerHeight;
@@ -294,10 +294,11 @@ namespace Cydetec.Framework.Pimpers
 			Graphics g = e.Graphics;
 
 			float thisY = fontHeight * 0.25f;
+			int firstLine = currentLine;
 
-			// Stops two lines short of the bottom of the data area. A row taller than an empty
-			// page never fits, so that row is never printed.
-			while (currentLine < rows.Count && thisY < dataHeight - fontHeight * 2)
+			// Stops two lines short of the bottom of the data area. The first row of a page is
+			// always printed, even if it is taller than the page.
+			while (currentLine < rows.Count && (thisY < dataHeight - fontHeight * 2 || currentLine == firstLine))
 			{
 				ListViewItem item = rows[currentLine];
 
@@ -311,8 +312,9 @@ namespace Cydetec.Framework.Pimpers
 					maxRowHeight = Math.Max(maxRowHeight, s.Height + fontHeight * 0.5F);
 				}
 
-				// A row that does not fit is left for the next page; currentLine does not advance.
-				if (maxRowHeight > dataHeight - thisY) break;
+				// A row that does not fit is left for the next page, unless it is the first row
+				// of this page; currentLine does not advance.
+				if (maxRowHeight > dataHeight - thisY && currentLine != firstLine) break;
 
 				float thisX = startX;
 
