@@ -279,7 +279,7 @@ namespace Cydetec.Framework {
         }
 
         private void outer_Started(Progress progress) {
-            if (step == 0) Start(0);
+            if (step == 0) Start(steps);
         }
 
         private void outer_Reported(Progress progress) {
