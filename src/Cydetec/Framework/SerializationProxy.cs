@@ -22,7 +22,7 @@ namespace Cydetec.Framework
                 _Fetch = value;
                 // Reading Value here may call the new Fetch with the current Key when nothing is
                 // cached.
-                if(this.Value != null)
+                if(this.Value != null && this.GetKey != null)
                 {
                     _Key = this.GetKey(this.Value);
                 }
