@@ -55,6 +55,10 @@ namespace Cydetec.Framework
 
         public override bool Equals(object obj)
         {
+            if (!(obj is Tup))
+            {
+                return false;
+            }
             var tup = (Tup)obj;
 
             if (tup.values.Length != this.values.Length)
@@ -107,6 +111,10 @@ namespace Cydetec.Framework
 
         public override bool Equals(object obj)
         {
+            if (!(obj is Tup<T1,T2>))
+            {
+                return false;
+            }
             var tup = (Tup<T1,T2>)obj;
 
             return object.Equals(Value1, tup.Value1) &&
@@ -164,6 +172,10 @@ namespace Cydetec.Framework
 
         public override bool Equals(object obj)
         {
+            if (!(obj is Tup<T1, T2, T3>))
+            {
+                return false;
+            }
             var tup = (Tup<T1, T2, T3>)obj;
 
             return object.Equals(Value1, tup.Value1) &&
