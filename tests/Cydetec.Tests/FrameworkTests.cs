@@ -67,6 +67,13 @@ namespace Cydetec.Tests
             Assert.False(Util.TryParseDutchDate("abc", out d));
         }
 
+        [Fact]
+        public void UtilDeEscapesWhatItEscapedAndKeepsQuotedPrintableLines()
+        {
+            Assert.Equal("c:\\new\tmap", Util.DeEscape(Util.Escape("c:\\new\tmap")));
+            Assert.Equal("Beste Jansen," + Environment.NewLine + "tot ziens", Util.DecodeQuotedPrintable("Beste Jan=\r\nsen,\r\ntot ziens"));
+        }
+
         #endregion
 
         #region Parsers

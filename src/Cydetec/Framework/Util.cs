@@ -364,10 +364,17 @@ namespace Cydetec.Framework
                 {
                     // Each namespace prefix is tried as an assembly name, dropping the last
                     // segment each time. For "A.B.C.Klasse" the loop tries "A.B.C", then "A.B",
-                    // then "A". Assembly.Load throws if a tried name cannot be loaded, so the loop
-                    // does not simply go on to the next prefix.
-                    var assembly = System.Reflection.Assembly.Load(naamspaceNaam);
-                    retval = assembly.GetType(name);
+                    // then "A". A tried name that cannot be loaded is skipped and the loop goes
+                    // on to the next prefix.
+                    System.Reflection.Assembly assembly = null;
+                    try
+                    {
+                        assembly = System.Reflection.Assembly.Load(naamspaceNaam);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    retval = assembly == null ? null : assembly.GetType(name);
                     if (retval != null)
                         break;
 
@@ -840,6 +847,7 @@ namespace Cydetec.Framework
                     Type elementType = t.GetElementType();
                     Array oAsArray = (Array)o;
                     Array a = Array.CreateInstance(elementType, oAsArray.Length);
+                    visited[o] = a;
                     for (int i = 0; i < oAsArray.Length; i++)
                     {
                         a.SetValue(CopyObject(oAsArray.GetValue(i), visited), i);
@@ -854,6 +862,7 @@ namespace Cydetec.Framework
                         throw new InvalidOperationException("Can't copy object - type " + t.FullName + " does not have an empty constructor");
                     }
                     copy = ctor.Invoke(null);
+                    visited[o] = copy;
 
                     // Fields are read from the runtime type of o, not from T, so subclass fields
                     // are included. The copy must be built with a parameterless constructor, and
@@ -868,9 +877,8 @@ namespace Cydetec.Framework
                     }
                 }
             }
-            // The copy is recorded against its source only after all its fields have been copied.
-            // An object that refers back to itself through its fields is therefore not yet in
-            // visited when it is met again.
+            // Arrays and field-copied objects are recorded against their source before their
+            // contents are copied, so an object that refers back to itself is found in visited.
             visited[o] = copy;
             return copy;
         }
@@ -942,8 +950,8 @@ namespace Cydetec.Framework
                         if (c == '=')
                         {
                             // An escape is decoded only when two characters follow the '='. A '='
-                            // near the end of a line, which is a soft line break, is dropped. Line
-                            // breaks themselves are never put back into the result.
+                            // near the end of a line, which is a soft line break, is dropped. Other
+                            // line breaks are put back into the result.
                             if (i < line.Length - 2)
                             {
                                 char c1 = line[++i];
@@ -958,6 +966,8 @@ namespace Cydetec.Framework
                             sb.Append(c);
                         }
                     }
+                    if (!line.EndsWith("=") && r.Peek() != -1)
+                        sb.AppendLine();
                 }
 
                 return sb.ToString();
@@ -1077,10 +1087,27 @@ namespace Cydetec.Framework
 
         public static string DeEscape(string s)
         {
-            // The "\\" pair is handled last, the reverse of the order used in Escape. An escaped
-            // backslash followed by n (written as "\\n") is still read as a newline, so a round
-            // trip is not exact for that case.
-            return s.Replace(@"\r", "\r").Replace(@"\n", "\n").Replace(@"\t", "\t").Replace(@"\\", @"\");
+            // Escapes are read from left to right, so an escaped backslash is never taken as the
+            // start of another escape.
+            var sb = new StringBuilder();
+            for (int i = 0; i < s.Length; i++)
+            {
+                char c = s[i];
+                if (c == '\\' && i + 1 < s.Length)
+                {
+                    char n = s[++i];
+                    if (n == 'r') sb.Append('\r');
+                    else if (n == 'n') sb.Append('\n');
+                    else if (n == 't') sb.Append('\t');
+                    else if (n == '\\') sb.Append('\\');
+                    else sb.Append(c).Append(n);
+                }
+                else
+                {
+                    sb.Append(c);
+                }
+            }
+            return sb.ToString();
         }
 
 
