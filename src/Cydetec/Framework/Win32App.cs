@@ -36,8 +36,12 @@ namespace Cydetec.Framework {
             foreach(Process process in processes) {
                 // The current process also appears in the list, so it is skipped by Id.
                 if(process.Id != currentProcess.Id) {
-                    if(process.MainModule.FileName == currentProcess.MainModule.FileName) {
-                        return false;
+                    try {
+                        if(process.MainModule.FileName == currentProcess.MainModule.FileName) {
+                            return false;
+                        }
+                    } catch(Win32Exception) {
+                    } catch(InvalidOperationException) {
                     }
                 }
             }
@@ -139,7 +143,7 @@ namespace Cydetec.Framework {
             if(list.Items.Count > 0) {
                 list.SelectedIndex = 0;
             }
-            if("OK" == App.ShowControl(title, description, list, OKCancel)) {
+            if("OK" == App.ShowControl(title, description, list, OKCancel) && list.SelectedItem != null) {
                 return ((NamedItem<T>)list.SelectedItem).Item;
             }
 
