@@ -1210,6 +1210,21 @@ namespace Cydetec.Tests
             Assert.True(Cydetec.Framework.Net.LocalPort.IsAvailable(port));
         }
 
+        [Fact]
+        public void RecurrentJobStartsAgainAfterStop()
+        {
+            int runs = 0;
+            var job = new RecurrentJob("teller", () => runs++, new IntervalScheduler { Interval = TimeSpan.Zero });
+            Assert.True(job.Start());
+            PumpUntil(() => runs > 0);
+            Assert.True(job.Stop());
+            int stoppedAt = runs;
+            Assert.True(job.Start());
+            PumpUntil(() => runs > stoppedAt);
+            job.Stop();
+            Assert.True(runs > stoppedAt);
+        }
+
         #endregion
     }
 }

@@ -27,7 +27,7 @@ namespace Cydetec.Framework {
 		public bool Stop() {
 			if(thread == null) return false;
 			thread.Abort();
-			while(thread == null) Thread.Sleep(50);
+			while(thread != null) Thread.Sleep(50);
 			return true;
 		}
 		protected abstract void Run();
@@ -35,8 +35,10 @@ namespace Cydetec.Framework {
 		private void RunJob() {
 			try {
 				Run();
-			} catch(ThreadAbortException) { }
-			thread = null;
+			} catch(ThreadAbortException) {
+			} finally {
+				thread = null;
+			}
 		}
 	}
 }
