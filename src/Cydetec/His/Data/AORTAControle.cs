@@ -68,12 +68,15 @@ namespace Cydetec.His.Data {
 
         #region "Methods"
         /// <summary>
-        /// Unlike the other properties, this getter has no RecLoaded or Id == 0 shortcut. It reads
-        /// column 8 of the cached row whenever FindSet locates one, and only falls back to the
-        /// field otherwise.
+        /// Like the other properties, this getter answers from the field for a loaded record or a
+        /// new object. Otherwise it reads column 8 of the cached row whenever FindSet locates one,
+        /// and only falls back to the field when none is found.
         /// </summary>
         public string SoortAORTAControle {
             get {
+                if ((this.RecLoaded || (this.Id == 0))) {
+                    return this._SoortAORTAControle;
+                }
                 if ((QuickParentResultSet == null)) {
                     this.FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 }
