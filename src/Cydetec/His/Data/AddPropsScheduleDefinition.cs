@@ -522,10 +522,11 @@ namespace Cydetec.His.Data
 									break;
 								}
 							}
-							// FindNextDay has already moved up to a week forward. Adding
-							// (FreqRecFactor - 1) weeks skips the weeks in between. For example,
-							// FreqRecFactor 2 adds 7 days, so the schedule runs every other week.
-							NextRun = NextRun.AddDays((ScheduleDefinition().FreqRecFactor - 1) * 7);
+							// One extra day moves past the day just tried, so the next FindNextDay
+							// lands on a later date. Adding (FreqRecFactor - 1) weeks skips the weeks
+							// in between. For example, FreqRecFactor 2 adds 8 days, so the schedule
+							// runs every other week.
+							NextRun = NextRun.AddDays((ScheduleDefinition().FreqRecFactor - 1) * 7 + 1);
 
 						}
 					}
