@@ -215,8 +215,12 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// This getter does not check RecLoaded. Whenever a parent result set is attached,
-				// the value comes from column 7 of that set.
+				// Like the other getters, a loaded or new (Id 0) record answers from its backing field;
+				// otherwise the value comes from column 7 of an attached parent result set.
+				if (RecLoaded || Id == 0)
+				{
+					return _ScheduleDefinitionId;
+				}
 				if ((QuickParentResultSet == null))
 				{
 					this.CheckGetSel();

@@ -63,8 +63,12 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // Unlike StraatNaam, this getter has no RecLoaded or Id 0 shortcut. When the
-                // record sits in a cached set, the cached column 9 wins over an unsaved edit.
+                // Like StraatNaam, a loaded or new (Id 0) record answers from its backing field,
+                // so unsaved edits are not hidden by cached column 9.
+                if (this.RecLoaded || this.Id == 0)
+                {
+                    return _Woonplaats;
+                }
                 if (QuickParentResultSet == null)
                 {
                     this.FindSet(this.Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -208,8 +212,12 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // Like Woonplaats, this getter reads the cached column 10 even after a local edit,
-                // because there is no RecLoaded check.
+                // Like Woonplaats, a loaded or new (Id 0) record answers from its backing field,
+                // so unsaved edits are not hidden by cached column 10.
+                if (this.RecLoaded || this.Id == 0)
+                {
+                    return _Land;
+                }
                 if (QuickParentResultSet == null)
                 {
                     this.FindSet(this.Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);

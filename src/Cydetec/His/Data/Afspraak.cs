@@ -157,8 +157,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// This getter has no RecLoaded or Id 0 shortcut, so an unsaved object still runs a
-				// FindSet search before falling back to CheckGetSel.
+				// Like AfspraakTekst, a loaded or new (Id 0) record answers from its backing field,
+				// so unsaved edits are not hidden by cached column 11.
+				if (RecLoaded || Id == 0)
+				    return _AfspraakStatus;
 				if (QuickParentResultSet == null)
 				    FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 				    
@@ -188,6 +190,8 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded || Id == 0)
+				    return _Urgentie;
 				if (QuickParentResultSet == null)
 				    FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 				    
@@ -269,6 +273,8 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+                if (RecLoaded || Id == 0)
+                    return _AfspraakTypeId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -300,8 +306,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// PatientId searches the cached sets like the text fields do, but has no RecLoaded
-				// or Id 0 shortcut.
+				// PatientId searches the cached sets like the text fields do, and like them a loaded
+				// or new (Id 0) record answers from its backing field.
+				if (RecLoaded || Id == 0)
+				    return _PatientId;
 				if (QuickParentResultSet == null)
 				    FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 				    

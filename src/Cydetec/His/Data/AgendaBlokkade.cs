@@ -267,6 +267,8 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+                if (RecLoaded || Id == 0)
+                    return _AgendaId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -592,6 +592,8 @@ namespace Cydetec.His.Data
             get
             {
                 // This getter reads column 17 without FindSet, like OrganisatieId.
+                if (this.RecLoaded | this.Id == 0)
+                    return this._AdresId;
                 if (this.QuickParentResultSet is null)
                 {
                     CheckGetSel();

@@ -331,10 +331,14 @@ namespace Cydetec.His.Data
 		//PropertyType: Integer
 		public int FromEMailId
 		{
-			// The id getters never check RecLoaded, so with a parent result set they always read
-			// the row, even after a local edit.
+			// Like the other getters, a loaded or new (Id 0) record answers from its backing field,
+			// so a local edit is not hidden by the row of a parent result set.
 			get
 			{
+				if (base.RecLoaded || base.Id == 0)
+				{
+					return this._FromEMailId;
+				}
 				if (Information.IsNothing(base.QuickParentResultSet))
 				{
 					base.CheckGetSel();
@@ -371,6 +375,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (base.RecLoaded || base.Id == 0)
+				{
+					return this._ToEMailId;
+				}
 				if (Information.IsNothing(base.QuickParentResultSet))
 				{
 					base.CheckGetSel();
@@ -405,6 +413,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (base.RecLoaded || base.Id == 0)
+				{
+					return this._DocumentId;
+				}
 				if (Information.IsNothing(base.QuickParentResultSet))
 				{
 					base.CheckGetSel();

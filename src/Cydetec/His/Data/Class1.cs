@@ -95,13 +95,17 @@ namespace Cydetec.His.Data
     }
 
     /// <summary>
-    /// Unlike the other value properties, this getter has no RecLoaded or Id == 0 shortcut. It
-    /// always tries the parent result set first.
+    /// Like the other value properties, a loaded or new (Id 0) record answers from its backing
+    /// field; otherwise it tries the parent result set first.
     /// </summary>
     public string RedenAlternatief
     {
       get
       {
+        if (RecLoaded | Id == 0)
+        {
+          return _RedenAlternatief;
+        }
         if (QuickParentResultSet == null) 
         {
           FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -272,6 +276,10 @@ namespace Cydetec.His.Data
     {
       get
       {
+        if (RecLoaded | Id == 0)
+        {
+          return _OudZoekMedicatieId;
+        }
         if (QuickParentResultSet == null) 
         {
           CheckGetSel();// Oei moet nog even controleren
@@ -313,6 +321,10 @@ namespace Cydetec.His.Data
     {
       get
       {
+        if (RecLoaded | Id == 0)
+        {
+          return _NieuweZoekMedicatieId;
+        }
         if (QuickParentResultSet == null) 
         {
           CheckGetSel();// Oei moet nog even controleren
@@ -628,12 +640,17 @@ namespace Cydetec.His.Data
     }
 
     /// <summary>
-    /// This getter always tries the parent result set, even when the record is loaded or Id is 0.
+    /// Like the other value properties, a loaded or new (Id 0) record answers from its backing field;
+    /// otherwise this getter tries the parent result set.
     /// </summary>
     public string RedenAlternatiefVoorschrijfproduct
     {
       get
       {
+        if (RecLoaded | Id == 0)
+        {
+          return _RedenAlternatiefVoorschrijfproduct;
+        }
         if (QuickParentResultSet == null) 
         {
           FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -797,6 +814,10 @@ namespace Cydetec.His.Data
     {
       get
       {
+        if (RecLoaded | Id == 0)
+        {
+          return _OudVoorschrijfProductId;
+        }
         if (QuickParentResultSet == null) 
         {
           CheckGetSel();// Oei moet nog even controleren
@@ -834,6 +855,10 @@ namespace Cydetec.His.Data
     {
       get
       {
+        if (RecLoaded | Id == 0)
+        {
+          return _NieuwVoorschrijfProductId;
+        }
         if (QuickParentResultSet == null) 
         {
           CheckGetSel();// Oei moet nog even controleren

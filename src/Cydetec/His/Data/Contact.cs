@@ -327,6 +327,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _PatientId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -364,6 +368,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _MedewerkerId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -400,6 +408,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _BronBerichtId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -436,6 +448,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _ReceptBriefId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();

@@ -532,6 +532,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _DeelcontactId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -571,6 +575,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _GoedkeurderZorgverlenerId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -610,6 +618,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _PatientId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

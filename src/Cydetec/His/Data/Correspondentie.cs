@@ -210,6 +210,8 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ((RecLoaded) | (Id == 0))
+				return _DocumentId;
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -242,13 +244,15 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// This getter skips the RecLoaded and Id 0 shortcut. Even a loaded record prefers the
-		/// cached result set row once one is found.
+		/// Like the other getters, a loaded or new (Id 0) record answers from its backing field;
+		/// otherwise the cached result set row is used once one is found.
 		/// </summary>
 		public string SOEP
 		{
 			get
 			{
+				if ((RecLoaded) | (Id == 0))
+				return _SOEP;
 				if (QuickParentResultSet == null)
 					this.FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet) ;
 				if (QuickParentResultSet == null)
@@ -275,6 +279,8 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ((RecLoaded) | (Id == 0))
+				return _RegelType;
 				if (QuickParentResultSet == null)
 					this.FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet) ;
 				if (QuickParentResultSet == null)
@@ -301,6 +307,8 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ((RecLoaded) | (Id == 0))
+				return _SoortAttentie;
 				if (QuickParentResultSet == null)
 					this.FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet) ;
 				if (QuickParentResultSet == null)
@@ -467,6 +475,8 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ((RecLoaded) | (Id == 0))
+				return _DeelcontactId;
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -500,6 +510,8 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ((RecLoaded) | (Id == 0))
+				return _GoedkeurderZorgverlenerId;
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -533,6 +545,8 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ((RecLoaded) | (Id == 0))
+				return _PatientId;
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();

@@ -212,9 +212,8 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// Id getters skip the RecLoaded check: once a parent result set is attached they
-				// always read the cached row, even after the matching private field has been
-				// changed through the setter.
+				// This Id getter skips the RecLoaded check: once a parent result set is attached it
+				// always reads the cached row.
 				if ((QuickParentResultSet == null))
 				{
 					CheckGetSel();
@@ -238,6 +237,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _DerdeId;
+				}
 				if ((QuickParentResultSet == null))
 				{
 					CheckGetSel();
@@ -270,6 +273,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _OrganisatieId;
+				}
 				if ((QuickParentResultSet == null))
 				{
 					CheckGetSel();
@@ -467,6 +474,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _DocumentId;
+				}
 				if ((QuickParentResultSet == null))
 				{
 					CheckGetSel();
@@ -499,9 +510,13 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// SOEP, RegelType and SoortAttentie always read the cached row when one can be
-				// found, even for a new or loaded object, so a value set here is not returned
-				// until the row is gone.
+				// Like the other getters, SOEP, RegelType and SoortAttentie answer from the field for
+				// a new or loaded object, so a value set here is returned; otherwise they read the
+				// cached row when one can be found.
+				if (RecLoaded | Id == 0)
+				{
+					return _SOEP;
+				}
 				if ((QuickParentResultSet == null))
 				{
 					FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -529,6 +544,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _RegelType;
+				}
 				if ((QuickParentResultSet == null))
 				{
 					FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -556,6 +575,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _SoortAttentie;
+				}
 				if ((QuickParentResultSet == null))
 				{
 					FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -753,6 +776,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _DeelcontactId;
+				}
 				if ((QuickParentResultSet == null))
 				{
 					CheckGetSel();
@@ -785,6 +812,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _GoedkeurderZorgverlenerId;
+				}
 				if ((QuickParentResultSet == null))
 				{
 					CheckGetSel();
@@ -817,6 +848,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _PatientId;
+				}
 				if ((QuickParentResultSet == null))
 				{
 					CheckGetSel();

@@ -124,6 +124,10 @@ namespace Cydetec.His.Data
             {
                 // Unlike ImportNummer and EpisodeId, this getter does not call FindSet, so it
                 // reads from the result set only when an earlier lookup already filled it.
+                if (RecLoaded | Id.Equals(0))
+                {
+                    return _ContactId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -159,6 +163,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id.Equals(0))
+                {
+                    return _EpisodeId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);

@@ -11,7 +11,8 @@ namespace Cydetec.His.Data
 	{
 		/// <summary>
 		/// Backing fields hold the values loaded by QuickLoadSelFromResultSet or set through the
-		/// setters; getters prefer the cached parent result set whenever one is found.
+		/// setters; a loaded or new (Id 0) record answers from them, other getters prefer the
+		/// cached parent result set whenever one is found.
 		/// </summary>
 		private string _SOEP;
 		private string _RegelType;
@@ -178,6 +179,10 @@ namespace Cydetec.His.Data
 			{
 				// The parent result set is searched for only once; after that the row found is
 				// reused until the reference is cleared.
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return _SOEP;
+				}
 				if ((this.QuickParentResultSet == null))
 				{
 					FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
@@ -213,6 +218,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return _RegelType;
+				}
 				if ((this.QuickParentResultSet == null))
 				{
 					FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
@@ -242,6 +251,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return _SoortAttentie;
+				}
 				if ((this.QuickParentResultSet == null))
 				{
 					FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
@@ -442,6 +455,10 @@ namespace Cydetec.His.Data
 			// one already attached.
 			get
 			{
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return _DeelcontactId;
+				}
 				if ((this.QuickParentResultSet == null))
 				{
 					CheckGetSel();
@@ -487,6 +504,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return _GoedkeurderZorgverlenerId;
+				}
 				if ((this.QuickParentResultSet == null))
 				{
 					CheckGetSel();
@@ -526,6 +547,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return _PatientId;
+				}
 				if ((this.QuickParentResultSet == null))
 				{
 					CheckGetSel();

@@ -505,6 +505,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _ZorgverlenerId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -543,6 +547,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _OrganisatieId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -581,6 +589,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _EMailId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -1183,6 +1195,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _WoonverbandId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

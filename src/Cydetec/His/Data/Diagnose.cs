@@ -512,6 +512,10 @@ namespace Cydetec.His.Data
             // setters, whereas the text and flag properties use CheckSetSel.
             get
             {
+                if ((RecLoaded == true) | Id == 0)
+                {
+                    return _DeelcontactId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -545,6 +549,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((RecLoaded == true) | Id == 0)
+                {
+                    return _GoedkeurderZorgverlenerId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -578,6 +586,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((RecLoaded == true) | Id == 0)
+                {
+                    return _PatientId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -742,10 +742,14 @@ public class Dosering2 : Cydetec.Data.Client.CydetecObject
     {
         get
         {
-            // Unlike the scalar properties, the four link ids do not check RecLoaded or Id == 0.
-            // Whenever a cached parent set exists, the value is read from it. The field is used
-            // only when that set is null, so a value assigned through the setter is not returned
-            // while a parent set is attached.
+            // Like the scalar properties, a loaded or new (Id 0) record answers from its backing
+            // field, so a value assigned through the setter is returned. Otherwise the value is
+            // read from a cached parent set when one exists, and the field is used only when that
+            // set is null.
+            if (RecLoaded || Id == 0)
+            {
+                return _TijdseenheidId;
+            }
             if (QuickParentResultSet == null)
             {
                 CheckGetSel();
@@ -787,6 +791,10 @@ public class Dosering2 : Cydetec.Data.Client.CydetecObject
     {
         get
         {
+            if (RecLoaded || Id == 0)
+            {
+                return _Dosering1Id;
+            }
             if (QuickParentResultSet == null)
             {
                 CheckGetSel();
@@ -823,6 +831,10 @@ public class Dosering2 : Cydetec.Data.Client.CydetecObject
     {
         get
         {
+            if (RecLoaded || Id == 0)
+            {
+                return _ICPCRedenToedieningId;
+            }
             if (QuickParentResultSet == null)
             {
                 CheckGetSel();
@@ -859,6 +871,10 @@ public class Dosering2 : Cydetec.Data.Client.CydetecObject
     {
         get
         {
+            if (RecLoaded || Id == 0)
+            {
+                return _ZIndexICPCId;
+            }
             if (QuickParentResultSet == null)
             {
                 CheckGetSel();

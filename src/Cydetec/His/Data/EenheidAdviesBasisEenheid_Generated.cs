@@ -233,9 +233,11 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // Unlike the plain fields, the link ids skip the RecLoaded/Id test and the FindSet
-                // search. They use the parent result set only if one is already attached, and fall
-                // back to the private field otherwise.
+                // Like the plain fields, a loaded or new (Id 0) record answers from its private field.
+                // Unlike them, the link ids skip the FindSet search: they use the parent result set
+                // only if one is already attached, and fall back to the private field otherwise.
+                if (RecLoaded|Id == 0)
+                    return _BasiseenheidProductId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -269,6 +271,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded|Id == 0)
+                    return _EenheidGebruiksadviesId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

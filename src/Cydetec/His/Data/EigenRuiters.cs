@@ -121,11 +121,15 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Unlike the text properties, this getter neither checks RecLoaded nor calls FindSet. It
-		/// uses the parent result set only when one has already been found.
+		/// Like the text properties, a loaded or new (Id 0) record answers from its backing field.
+		/// Unlike them, this getter does not call FindSet: it uses the parent result set only when
+		/// one has already been found.
 		/// </summary>
 		public int PraktijkId {
 			get {
+				if (RecLoaded | Id == 0) {
+					return this._PraktijkId;
+				}
 				if (QuickParentResultSet == null) { 
 					this.CheckGetSel();
 					return this._PraktijkId;

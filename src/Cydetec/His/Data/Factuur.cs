@@ -668,9 +668,13 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// Unlike the other fields, the payer and parent ids go straight to the cached row
-				// whenever one is present, without testing RecLoaded or a new Id. Their setters
-				// use CheckSetRec rather than CheckSetSel.
+				// Like the other fields, a loaded or new (Id 0) record answers from its backing
+				// field; otherwise the payer and parent ids read the cached row whenever one is
+				// present. Their setters use CheckSetRec rather than CheckSetSel.
+				if (RecLoaded | Id == 0)
+				{
+					return _BetalerPersoonId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -702,6 +706,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _BetalerOrganisatieId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -733,6 +741,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _ParentFactuurId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -764,6 +776,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _BetalerTelefoonBoekContactId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();

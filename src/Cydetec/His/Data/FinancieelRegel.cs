@@ -469,9 +469,12 @@ namespace Cydetec.His.Data
         
         public string RegelStatus {
             get {
-                // Unlike most scalar getters, there is no RecLoaded/Id-0 shortcut here. Whenever a
-                // parent set is found, column 35 wins over the local field, even after a full
-                // load.
+                // Like most scalar getters, a loaded or new (Id 0) record answers from its backing
+                // field, so unsaved edits are not hidden by column 35 of a found parent set.
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._RegelStatus;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 }
@@ -493,6 +496,10 @@ namespace Cydetec.His.Data
         
         public string VerzekeraarStatus {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._VerzekeraarStatus;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 }
@@ -593,8 +600,12 @@ namespace Cydetec.His.Data
         
         public string SoortFinancieelRegel {
             get {
-                // Same as RegelStatus: no RecLoaded shortcut, so a parent set's column 37 is
-                // returned in preference to the local field.
+                // Same as RegelStatus: a loaded or new (Id 0) record answers from its backing field,
+                // so unsaved edits are not hidden by column 37 of a found parent set.
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._SoortFinancieelRegel;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 }
@@ -619,6 +630,10 @@ namespace Cydetec.His.Data
                 // Link ids never call FindSet themselves. They read the parent set only when
                 // another getter has already located it, otherwise they use the field, which is -1
                 // until a link is set.
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._ContactId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._ContactId;
@@ -650,6 +665,10 @@ namespace Cydetec.His.Data
         
         public int BetalerPersoonId {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._BetalerPersoonId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._BetalerPersoonId;
@@ -678,6 +697,10 @@ namespace Cydetec.His.Data
         
         public int BetalerOrganisatieId {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._BetalerOrganisatieId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._BetalerOrganisatieId;
@@ -706,6 +729,10 @@ namespace Cydetec.His.Data
         
         public int FactuurId {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._FactuurId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._FactuurId;
@@ -758,6 +785,10 @@ namespace Cydetec.His.Data
         
         public int SnelPatientId {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._SnelPatientId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._SnelPatientId;
@@ -786,6 +817,10 @@ namespace Cydetec.His.Data
         
         public int OntvangerZorgverlenerZorgverlenerId {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._OntvangerZorgverlenerZorgverlenerId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._OntvangerZorgverlenerZorgverlenerId;
@@ -814,6 +849,10 @@ namespace Cydetec.His.Data
         
         public int ModuleLogId {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._ModuleLogId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._ModuleLogId;
@@ -842,6 +881,10 @@ namespace Cydetec.His.Data
         
         public int CreditFinancieelRegelId {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._CreditFinancieelRegelId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._CreditFinancieelRegelId;
@@ -872,6 +915,10 @@ namespace Cydetec.His.Data
         
         public int AntwoordFinancieelRegelId {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._AntwoordFinancieelRegelId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._AntwoordFinancieelRegelId;
@@ -934,6 +981,10 @@ namespace Cydetec.His.Data
         
         public int BetalerTelefoonBoekContactId {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._BetalerTelefoonBoekContactId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._BetalerTelefoonBoekContactId;
@@ -962,8 +1013,12 @@ namespace Cydetec.His.Data
         
         public string SOEP {
             get {
-                // No RecLoaded shortcut: column 38 of a found parent set is returned before the
-                // local field.
+                // Like RegelStatus, a loaded or new (Id 0) record answers from its backing field,
+                // so unsaved edits are not hidden by column 38 of a found parent set.
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._SOEP;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 }
@@ -985,6 +1040,10 @@ namespace Cydetec.His.Data
         
         public string RegelType {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._RegelType;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 }
@@ -1006,6 +1065,10 @@ namespace Cydetec.His.Data
         
         public string SoortAttentie {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._SoortAttentie;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 }
@@ -1152,6 +1215,10 @@ namespace Cydetec.His.Data
         
         public int DeelcontactId {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._DeelcontactId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._DeelcontactId;
@@ -1180,6 +1247,10 @@ namespace Cydetec.His.Data
         
         public int GoedkeurderZorgverlenerId {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._GoedkeurderZorgverlenerId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._GoedkeurderZorgverlenerId;
@@ -1208,6 +1279,10 @@ namespace Cydetec.His.Data
         
         public int PatientId {
             get {
+                if (((base.RecLoaded == true)
+                            | (this.Id == 0))) {
+                    return this._PatientId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._PatientId;

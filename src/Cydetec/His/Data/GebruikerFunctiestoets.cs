@@ -609,6 +609,10 @@ namespace Cydetec.His.Data
 				// Unlike the string properties, this getter never calls FindSet. An unloaded
 				// instance with no parent result set falls back to the field, which stays -1 until
 				// loaded or set.
+				if (RecLoaded || Id == 0)
+				{
+					return _UICommandoId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -656,6 +660,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded || Id == 0)
+				{
+					return _LoginUserId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();

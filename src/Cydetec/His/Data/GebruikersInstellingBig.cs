@@ -213,6 +213,10 @@ namespace Cydetec.His.Data
             {
                 // Reads column 6 of the parent row whenever one is attached. Otherwise CheckGetSel
                 // runs before the field is returned.
+                if (base.RecLoaded || (base.Id == 0))
+                {
+                    return this._LoginUserId;
+                }
                 if (base.QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -250,6 +254,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (base.RecLoaded || (base.Id == 0))
+                {
+                    return this._InstellingDefinitieId;
+                }
                 if (base.QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -235,9 +235,13 @@ namespace Cydetec.His.Data {
         }
         public int BasiseenheidProductId {
             get {
-                // Unlike the scalar getters, the linked-id getters neither check RecLoaded nor
-                // call FindSet. They read the cached row only if another getter has already
-                // located it; otherwise they return the stored field.
+                // Like the scalar getters, a loaded or new (Id 0) record answers from its backing
+                // field. Unlike them, the linked-id getters do not call FindSet: they read the cached
+                // row only if another getter has already located it; otherwise they return the
+                // stored field.
+                if ((RecLoaded == true) | (Id == 0)) {
+                    return _BasiseenheidProductId;
+                }
                 if (QuickParentResultSet==null) {
                     CheckGetSel();
                     return _BasiseenheidProductId;
@@ -263,6 +267,9 @@ namespace Cydetec.His.Data {
         }
         public int ToedieningswegId {
             get {
+                if ((RecLoaded == true) | (Id == 0)) {
+                    return _ToedieningswegId;
+                }
                 if (QuickParentResultSet==null) {
                     CheckGetSel();
                     return _ToedieningswegId;
@@ -286,6 +293,9 @@ namespace Cydetec.His.Data {
         }
         public int MemoCodeId {
             get {
+                if ((RecLoaded == true) | (Id == 0)) {
+                    return _MemoCodeId;
+                }
                 if (QuickParentResultSet==null) {
                     CheckGetSel();
                     return _MemoCodeId;
@@ -309,6 +319,9 @@ namespace Cydetec.His.Data {
         }
         public int WerkzameSamenstellingId {
             get {
+                if ((RecLoaded == true) | (Id == 0)) {
+                    return _WerkzameSamenstellingId;
+                }
                 if (QuickParentResultSet==null) {
                     CheckGetSel();
                     return _WerkzameSamenstellingId;

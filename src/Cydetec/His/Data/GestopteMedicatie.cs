@@ -151,6 +151,9 @@ namespace Cydetec.His.Data
 		public int MedicatieId
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._MedicatieId;
+				}
 				if (this.QuickParentResultSet == null) {
 					CheckGetSel();
 					return this._MedicatieId;
@@ -178,6 +181,9 @@ namespace Cydetec.His.Data
 		public int MedicatieProfielRegelId
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._MedicatieProfielRegelId;
+				}
 				if (this.QuickParentResultSet == null) {
 					CheckGetSel();
 					return this._MedicatieProfielRegelId;
@@ -399,6 +405,9 @@ namespace Cydetec.His.Data
 		public int DeelcontactId
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._DeelcontactId;
+				}
 				if (this.QuickParentResultSet == null) {
 					CheckGetSel();
 					return this._DeelcontactId;
@@ -425,6 +434,9 @@ namespace Cydetec.His.Data
 		public int GoedkeurderZorgverlenerId
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._GoedkeurderZorgverlenerId;
+				}
 				if (this.QuickParentResultSet == null) {
 					CheckGetSel();
 					return this._GoedkeurderZorgverlenerId;
@@ -451,6 +463,9 @@ namespace Cydetec.His.Data
 		public int PatientId
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._PatientId;
+				}
 				if (this.QuickParentResultSet == null) {
 					CheckGetSel();
 					return this._PatientId;

@@ -107,6 +107,10 @@ namespace Cydetec.His.Data
             {
                 // Unlike Volgorde, this getter does not call FindSet. It reads the set row only if
                 // one is already attached, for example after Volgorde was read.
+                if (RecLoaded || Id == 0)
+                {
+                    return _LabBepalingGroepId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -142,6 +146,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _MetingTypeId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -284,9 +284,11 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // Unlike the scalar properties, the reference ids never check RecLoaded or Id 0
-                // and never call FindSet. Without a parent result set they always go through
-                // CheckGetSel and return the field, which is -1 until something is loaded or set.
+                // Like the scalar properties, a loaded or new (Id 0) record answers from its backing
+                // field. Unlike them, the reference ids never call FindSet. Without a parent result
+                // set they go through CheckGetSel and return the field, which is -1 until something
+                // is loaded or set.
+                if (RecLoaded | Id == 0) { return _VoorschrijfProductId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _VoorschrijfProductId; }
                 // Column 13 is the first reference id. The six that follow run from 14 to 19 in
                 // the same order as in QuickLoadSelFromResultSet.
@@ -318,6 +320,7 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0) { return _MemoCodeId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _MemoCodeId; }
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 14);
             }
@@ -340,6 +343,7 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0) { return _GeneriekProductId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _GeneriekProductId; }
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 15);
             }
@@ -362,6 +366,7 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0) { return _ClassificatieId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _ClassificatieId; }
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 16);
             }
@@ -384,6 +389,7 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0) { return _HulpstofSamenstellingId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _HulpstofSamenstellingId; }
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 17);
             }
@@ -410,6 +416,7 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0) { return _WerkzameSamenstellingId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _WerkzameSamenstellingId; }
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 18);
             }
@@ -432,6 +439,7 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0) { return _ToedieningswegId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _ToedieningswegId; }
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 19);
             }

@@ -202,9 +202,13 @@ namespace Cydetec.His.Data
             {
                 get
                 {
-                    // Unlike Van and Tot, this getter does not check RecLoaded and does not call
-                    // FindSet. A result set present from earlier takes priority over the backing
-                    // field.
+                    // Like Van and Tot, a loaded or new (Id 0) record answers from its backing field.
+                    // Unlike them, this getter does not call FindSet; otherwise a result set present
+                    // from earlier takes priority over the backing field.
+                    if (RecLoaded | Id == 0)
+                    {
+                        return _SchemaBlokDefinitieId;
+                    }
                     if (QuickParentResultSet == null)
                     {
                         CheckGetSel();
@@ -244,6 +248,10 @@ namespace Cydetec.His.Data
             {
                 get
                 {
+                    if (RecLoaded | Id == 0)
+                    {
+                        return _WeekschemaId;
+                    }
                     if (QuickParentResultSet == null)
                     {
                         CheckGetSel();

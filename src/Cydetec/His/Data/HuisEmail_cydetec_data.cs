@@ -60,6 +60,10 @@ namespace Cydetec.His.Data
 			{
 				// Column 4 of the cached row is used, the same index QuickLoadSelFromResultSet
 				// assigns to _AdresId.
+				if (RecLoaded || Id == 0)
+				{
+					return _AdresId;
+				}
 				if (QuickParentResultSet == null) 
 				{
 					CheckGetSel();

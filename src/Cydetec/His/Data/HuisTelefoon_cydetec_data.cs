@@ -58,9 +58,13 @@ namespace Cydetec.His.Data
 		{
 			get 
 			{
-				// With no cached result set, the value comes from the record's own load. Otherwise
-				// column 4 of the cached row is read, which matches the order in
-				// QuickLoadSelFromResultSet.
+				// A loaded or new (Id 0) record answers from its own field. With no cached result set,
+				// the value comes from the record's own load. Otherwise column 4 of the cached row is
+				// read, which matches the order in QuickLoadSelFromResultSet.
+				if (RecLoaded || Id == 0)
+				{
+					return _AdresId;
+				}
 				if (QuickParentResultSet == null) 
 				{
 					CheckGetSel();

@@ -150,8 +150,10 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // Unlike ICPCCode, this getter has no RecLoaded or Id check. Once a parent set is
-                // attached, it always reads column 5 from that set.
+                // Like ICPCCode, a loaded or new (Id 0) record answers from its backing field.
+                // Otherwise, once a parent set is attached, it reads column 5 from that set.
+                if (RecLoaded | Id == 0)
+                    return _MetingTypeId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -92,6 +92,7 @@ public string Omschrijving {
 
     public string RedenGebruik {
         get {
+            if (RecLoaded | Id == 0) return _RedenGebruik;
             if (QuickParentResultSet is null)
                 FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
             if (QuickParentResultSet is null) { CheckGetSel(); return _RedenGebruik; }
@@ -120,8 +121,10 @@ public string Omschrijving {
 
     public int ZIndexICPCId {
         get {
-            // Unlike Omschrijving, this getter does not call FindSet and has no RecLoaded
-            // shortcut. It reads the result set only if one is already attached.
+            // Like Omschrijving, a loaded or new (Id 0) record answers from its backing field.
+            // Unlike it, this getter does not call FindSet; it reads the result set only if one
+            // is already attached.
+            if (RecLoaded | Id == 0) return _ZIndexICPCId;
             if (QuickParentResultSet is null) { CheckGetSel(); return _ZIndexICPCId; }
             return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 6);
         }
@@ -139,6 +142,7 @@ public string Omschrijving {
 
     public int ToedieningswegId {
         get {
+            if (RecLoaded | Id == 0) return _ToedieningswegId;
             if (QuickParentResultSet is null) { CheckGetSel(); return _ToedieningswegId; }
             return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 7);
         }

@@ -348,9 +348,12 @@ namespace Cydetec.His.Data
 			get
 			{
 				int result;
-				// Unlike the text and flag getters, this one checks neither RecLoaded nor Id 0 and
-				// never calls FindSet; once a result set is cached its column wins even over a
-				// value set locally.
+				// Like the text and flag getters, a loaded or new (Id 0) record answers from its
+				// backing field. It never calls FindSet.
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return this._HandelsProductId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -391,6 +394,10 @@ namespace Cydetec.His.Data
 			get
 			{
 				int result;
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return this._VoorschrijfProductId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();

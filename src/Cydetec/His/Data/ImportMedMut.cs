@@ -101,12 +101,13 @@ public class ImportMedMut : Cydetec.Data.Client.CydetecObject
 	///	<summary>SOEP</summary>
 	public string SOEP
 		{
-		// Unlike the getters below, SOEP, RegelType and SoortAttentie read the result set even
-		// after the record is loaded, so changed values still show the cached column until it is
-		// detached.
+		// Like the other getters, SOEP, RegelType and SoortAttentie answer from the field for a
+		// loaded or new (Id 0) record, so changed values are not hidden by the cached column.
 		get	
 			{		
 			// if we got a QuickResultSet from our set, ask it
+			if ((RecLoaded | (Id == 0)))
+				return _SOEP;
 			if (QuickParentResultSet == null)
 				FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 							
@@ -137,6 +138,8 @@ public class ImportMedMut : Cydetec.Data.Client.CydetecObject
 		get	
 			{		
 			// if we got a QuickResultSet from our set, ask it
+			if ((RecLoaded | (Id == 0)))
+				return _RegelType;
 			if (QuickParentResultSet == null)
 				FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 							
@@ -165,6 +168,8 @@ public class ImportMedMut : Cydetec.Data.Client.CydetecObject
 		get	
 			{		
 			// if we got a QuickResultSet from our set, ask it
+			if ((RecLoaded | (Id == 0)))
+				return _SoortAttentie;
 			if (QuickParentResultSet == null)
 				FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 							
@@ -359,8 +364,10 @@ public class ImportMedMut : Cydetec.Data.Client.CydetecObject
 		{
 		get	
 			{		
-			// Id properties read the attached result set whenever there is one, even after a local
-			// change.
+			// Like the other getters, a loaded or new (Id 0) record answers from its backing field;
+			// otherwise Id properties read the attached result set whenever there is one.
+			if ((RecLoaded | (Id == 0)))
+				return _DeelcontactId;
 			if ((QuickParentResultSet == null)) 
 				{
 				CheckGetSel();
@@ -395,6 +402,8 @@ public class ImportMedMut : Cydetec.Data.Client.CydetecObject
 		{
 		get	
 			{		
+			if ((RecLoaded | (Id == 0)))
+				return _GoedkeurderZorgverlenerId;
 			if ((QuickParentResultSet == null)) 
 				{
 				CheckGetSel();
@@ -427,6 +436,8 @@ public class ImportMedMut : Cydetec.Data.Client.CydetecObject
 		{
 		get	
 			{		
+			if ((RecLoaded | (Id == 0)))
+				return _PatientId;
 			if ((QuickParentResultSet == null)) 
 				{
 				CheckGetSel();

@@ -92,9 +92,11 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public string OrganisatieType {
 			get {
-				// Unlike the other string getters, this one has no RecLoaded or Id 0 check. A
-				// value set on a record that sits in a result set is read back from the set, not
-				// from the field.
+				// Like the other string getters, a loaded or new (Id 0) record answers from its
+				// backing field, so unsaved edits are not hidden by the cached result set.
+				if (RecLoaded | (Id == 0)) {
+					return _OrganisatieType;
+				}
 				if ((QuickParentResultSet == null)) {
 					FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 				}
@@ -357,6 +359,9 @@ namespace Cydetec.His.Data
 			get {
 				// This getter does not call FindSet. If no result set is cached yet, it falls back
 				// to the selectively loaded field.
+				if (RecLoaded | (Id == 0)) {
+					return _AdresId;
+				}
 				if ((QuickParentResultSet == null)) {
 					CheckGetSel();
 					return _AdresId;

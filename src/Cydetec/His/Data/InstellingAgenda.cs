@@ -234,6 +234,10 @@ namespace Cydetec.His.Data
 			/* attribute getter - begin */
 			get
 			{
+				if (RecLoaded | (Id==0))
+				{
+					return _LoginUserId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -270,6 +274,10 @@ namespace Cydetec.His.Data
 			/* attribute getter - begin */
 			get
 			{
+				if (RecLoaded | (Id==0))
+				{
+					return _InstellingDefinitieId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();

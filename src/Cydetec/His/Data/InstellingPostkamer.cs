@@ -351,6 +351,7 @@ namespace Cydetec.His.Data
 
         public int LoginUserId {
             get {
+                if ((RecLoaded | (Id == 0))) { return _LoginUserId; }
                 if ((QuickParentResultSet == null))
                 {
                     CheckGetSel();
@@ -378,6 +379,7 @@ namespace Cydetec.His.Data
 
         public int InstellingDefinitieId {
             get {
+                if ((RecLoaded | (Id == 0))) { return _InstellingDefinitieId; }
                 if ((QuickParentResultSet == null))
                 {
                     CheckGetSel();

@@ -127,6 +127,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded == true || Id == 0)
+                    return _LoginUserId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -159,6 +161,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded == true || Id == 0)
+                    return _InstellingDefinitieId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

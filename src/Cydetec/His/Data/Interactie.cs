@@ -164,13 +164,15 @@ namespace Cydetec.His.Data
             }
         }
         /// <summary>
-        /// This getter has no RecLoaded or Id 0 short-cut, so it always attempts the set search
-        /// first.
+        /// Like the other getters, a loaded or new (Id 0) record answers from its backing field;
+        /// otherwise it attempts the set search first.
         /// </summary>
         public string ErnstNiveauObvAfhandeling
         {
             get
             {
+                if((RecLoaded | (Id == 0)))
+                    return _ErnstNiveauObvAfhandeling;
                 if(QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 
@@ -308,6 +310,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if((RecLoaded | (Id == 0)))
+                    return _AGeneriekProductId;
                 if(QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -340,6 +344,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if((RecLoaded | (Id == 0)))
+                    return _BGeneriekProductId;
                 if(QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -367,6 +373,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if((RecLoaded | (Id == 0)))
+                    return _AchtergrondTekstId;
                 if(QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -394,6 +402,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if((RecLoaded | (Id == 0)))
+                    return _ErnstWFGCoderingId;
                 if(QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -421,6 +431,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if((RecLoaded | (Id == 0)))
+                    return _BewijsWFGCoderingId;
                 if(QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -448,6 +460,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if((RecLoaded | (Id == 0)))
+                    return _InteractieActieId;
                 if(QuickParentResultSet == null)
                 {
                     CheckGetSel();

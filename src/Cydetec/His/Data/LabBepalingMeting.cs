@@ -403,8 +403,12 @@ public class LabBepalingMeting : CydetecObject {
 		{
 			get
 		{
-			// Unlike most getters, this one skips the RecLoaded check. The cached row, column 24,
-			// is preferred even after the record has been loaded or edited.
+			// Like most getters, a loaded or new (Id 0) record answers from its backing field,
+			// so unsaved edits are not hidden by the cached row, column 24.
+			if ((RecLoaded || Id == 0))
+			{
+				return _MetingStatus;
+			}
 			if (QuickParentResultSet == null)
 			{
 				FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -619,6 +623,10 @@ public class LabBepalingMeting : CydetecObject {
 		{
 			get
 		{
+			if ((RecLoaded || Id == 0))
+			{
+				return _MetingTypeId;
+			}
 			if (QuickParentResultSet == null)
 			{
 				CheckGetSel();
@@ -657,6 +665,10 @@ public class LabBepalingMeting : CydetecObject {
 		{
 			get
 		{
+			if ((RecLoaded || Id == 0))
+			{
+				return _SOEP;
+			}
 			if (QuickParentResultSet == null)
 			{
 				FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -688,6 +700,10 @@ public class LabBepalingMeting : CydetecObject {
 		{
 			get
 		{
+			if ((RecLoaded || Id == 0))
+			{
+				return _RegelType;
+			}
 			if (QuickParentResultSet == null)
 			{
 				FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -719,6 +735,10 @@ public class LabBepalingMeting : CydetecObject {
 		{
 			get
 		{
+			if ((RecLoaded || Id == 0))
+			{
+				return _SoortAttentie;
+			}
 			if (QuickParentResultSet == null)
 			{
 				FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -940,6 +960,10 @@ public class LabBepalingMeting : CydetecObject {
 		{
 			get
 		{
+			if ((RecLoaded || Id == 0))
+			{
+				return _DeelcontactId;
+			}
 			if (QuickParentResultSet == null)
 			{
 				CheckGetSel();
@@ -978,6 +1002,10 @@ public class LabBepalingMeting : CydetecObject {
 		{
 			get
 		{
+			if ((RecLoaded || Id == 0))
+			{
+				return _GoedkeurderZorgverlenerId;
+			}
 			if (QuickParentResultSet == null)
 			{
 				CheckGetSel();
@@ -1016,6 +1044,10 @@ public class LabBepalingMeting : CydetecObject {
 		{
 			get
 		{
+			if ((RecLoaded || Id == 0))
+			{
+				return _PatientId;
+			}
 			if (QuickParentResultSet == null)
 			{
 				CheckGetSel();

@@ -91,8 +91,9 @@ namespace Cydetec.His.Data
         {
             get 
             {                
-                // No RecLoaded check or FindSet here; an attached parent result set always
-                // supplies column 5.
+                // Like isGrant, a loaded or new (Id 0) record answers from its backing field. There
+                // is no FindSet here; otherwise an attached parent result set supplies column 5.
+                if (RecLoaded || Id == 0) { return _LoginRightsSetId; }
                 if (QuickParentResultSet == null) 
                 { 
                   CheckGetSel();                
@@ -121,6 +122,7 @@ namespace Cydetec.His.Data
         {
             get 
             {                
+                if (RecLoaded || Id == 0) { return _LoginRightId; }
                 if (QuickParentResultSet == null) 
                 { 
                   CheckGetSel();                

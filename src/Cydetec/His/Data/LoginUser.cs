@@ -141,6 +141,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((RecLoaded) || (Id == (long)0))
+                {
+                    return _MedewerkerId;
+                }
                 if ((QuickParentResultSet == null))
                 {
                     CheckGetSel();

@@ -93,8 +93,9 @@ namespace Cydetec.His.Data
         {
             get 
             {                
-                // Unlike isGrant, this getter neither checks RecLoaded nor calls FindSet; with a
-                // parent result set attached it always reads column 5, even on a loaded record.
+                // Like isGrant, a loaded or new (Id 0) record answers from its backing field. Unlike
+                // it, this getter does not call FindSet; with a parent result set attached it reads column 5.
+                if (RecLoaded || Id == 0) { return _LoginUserId; }
                 if (QuickParentResultSet == null) 
                 { 
                   CheckGetSel();                
@@ -125,6 +126,7 @@ namespace Cydetec.His.Data
         {
             get 
             {                
+                if (RecLoaded || Id == 0) { return _LoginGroupId; }
                 if (QuickParentResultSet == null) 
                 { 
                   CheckGetSel();                

@@ -225,13 +225,18 @@ namespace Cydetec.His.Data
             }
         }
         /// <summary>
-        /// Unlike the string properties, this getter has no RecLoaded or Id 0 shortcut. A result
-        /// set it already holds wins over a locally set value, and it never calls FindSet itself.
+        /// Like the string properties, a loaded or new (Id 0) record answers from its backing
+        /// field, so a locally set value is not hidden by a result set it already holds. It never
+        /// calls FindSet itself.
         /// </summary>
         public int MailAccountId
         {
             get
             {
+                if ((this.RecLoaded || (this.Id == 0)))
+                {
+                    return this._MailAccountId;
+                }
                 if ((this.QuickParentResultSet == null))
                 {
                     this.CheckGetSel();

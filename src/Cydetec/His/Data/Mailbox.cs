@@ -100,13 +100,18 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Unlike MailID, this getter has no RecLoaded or Id check, so a row found in a result set
-        /// takes precedence over the local value.
+        /// Like MailID, a loaded or new (Id 0) record answers from its backing field, so unsaved
+        /// edits are not hidden by a row found in a result set.
         /// </summary>
         public string InOut
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _InOut;
+                }
+
                 if (QuickParentResultSet is null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 
@@ -202,6 +207,11 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _CydetecObjecttype;
+                }
+
                 if (QuickParentResultSet is null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 
@@ -329,6 +339,11 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _FromMailContactId;
+                }
+
                 if (QuickParentResultSet is null)
                 {
                     CheckGetSel();
@@ -363,6 +378,11 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _ToMailContactId;
+                }
+
                 if (QuickParentResultSet is null)
                 {
                     CheckGetSel();
@@ -396,6 +416,11 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _MailAccountId;
+                }
+
                 if (QuickParentResultSet is null)
                 {
                     CheckGetSel();

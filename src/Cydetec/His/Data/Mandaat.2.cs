@@ -122,8 +122,13 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // Unlike the date getters, this does not check RecLoaded or Id 0 first, so a
-                // result set found by id wins over the field.
+                // Like the date getters, a loaded or new (Id 0) record answers from its backing
+                // field, so unsaved edits are not hidden by a result set found by id.
+                if (RecLoaded || Id == 0)
+                {
+                    return _Rol;
+                }
+
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -192,6 +197,11 @@ namespace Cydetec.His.Data
             {
                 // Does not call FindSet; it uses the parent set only if another getter or a loader
                 // already set it.
+                if (RecLoaded || Id == 0)
+                {
+                    return _MandateerderMedewerkerId;
+                }
+
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -228,6 +238,11 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _GemandateerdeMedewerkerId;
+                }
+
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

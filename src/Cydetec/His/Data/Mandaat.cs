@@ -144,9 +144,12 @@ namespace Cydetec.His.Data
             }
             get
             {
-                // Unlike the other getters, LogType does not check RecLoaded or Id == 0 first, so
-                // a cached result set is preferred even after the record has been loaded or edited
-                // locally.
+                // Like the other getters, a loaded or new (Id 0) record answers from its backing
+                // field, so unsaved edits are not hidden by a cached result set.
+                if (RecLoaded || Id == 0)
+                {
+                    return _LogType;
+                }
                 if (QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 if (QuickParentResultSet == null)
@@ -406,9 +409,14 @@ namespace Cydetec.His.Data
             }
             get
             {
-                // PatientId never calls FindSet and never checks RecLoaded, so it reads column 12
-                // only when a parent result set is already attached; otherwise it falls back to
-                // the private field, which is -1 until set or loaded.
+                // Like the other getters, a loaded or new (Id 0) record answers from its backing
+                // field. PatientId never calls FindSet, so otherwise it reads column 12 only when a
+                // parent result set is already attached, else it falls back to the private field,
+                // which is -1 until set or loaded.
+                if (RecLoaded || Id == 0)
+                {
+                    return _PatientId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -257,8 +257,10 @@ namespace Cydetec.His.Data
     {
         get
         {
-            // SOEP, RegelType and SoortAttentie skip the RecLoaded/Id 0 test, so even a new or
-            // loaded record searches the sets and reads column 16 when its Id is found there.
+            // SOEP, RegelType and SoortAttentie return the field for a loaded or new record, as
+            // Van does; otherwise they search the sets and read column 16 when the Id is there.
+            if (RecLoaded | (Id == 0))
+                return _SOEP;
             if (QuickParentResultSet == null)
                 FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 
@@ -286,6 +288,8 @@ namespace Cydetec.His.Data
     {
         get
         {
+            if (RecLoaded | (Id == 0))
+                return _RegelType;
             if (QuickParentResultSet == null)
                 FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 
@@ -313,6 +317,8 @@ namespace Cydetec.His.Data
     {
         get
         {
+            if (RecLoaded | (Id == 0))
+                return _SoortAttentie;
             if (QuickParentResultSet == null)
                 FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 
@@ -500,6 +506,8 @@ namespace Cydetec.His.Data
     {
         get
         {
+            if (RecLoaded | (Id == 0))
+                return _DeelcontactId;
             if (QuickParentResultSet == null)
             {
                 CheckGetSel();
@@ -534,6 +542,8 @@ namespace Cydetec.His.Data
     {
         get
         {
+            if (RecLoaded | (Id == 0))
+                return _GoedkeurderZorgverlenerId;
             if (QuickParentResultSet == null)
             {
                 CheckGetSel();
@@ -566,6 +576,8 @@ namespace Cydetec.His.Data
     {
         get
         {
+            if (RecLoaded | (Id == 0))
+                return _PatientId;
             if (QuickParentResultSet == null)
             {
                 CheckGetSel();

@@ -228,6 +228,9 @@ namespace Cydetec.His.Data
         public string MagAutoriseren
         {
             get {
+                if (RecLoaded | Id == 0)
+                    return _MagAutoriseren;
+
                 if (QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 
@@ -238,8 +241,8 @@ namespace Cydetec.His.Data
                 }
 
                 // Column 39 matches the MagAutoriseren position in QuickLoadSelFromResultSet.
-                // Unlike the other field getters, this one has no RecLoaded/Id == 0 early return,
-                // so it reads the result set whenever FindSet finds a row.
+                // Like the other field getters, a loaded or new (Id 0) record answered from its
+                // backing field above, so unsaved edits are not hidden by the result set.
                 return QuickParentResultSet.AsString(RecordNumberInParentResultSet, 39);
             }
 
@@ -691,6 +694,9 @@ namespace Cydetec.His.Data
         public int ZorgverlenerId
         {
             get {
+                if (RecLoaded | Id == 0)
+                    return _ZorgverlenerId;
+
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -719,6 +725,9 @@ namespace Cydetec.His.Data
         public int PraktijkId
         {
             get {
+                if (RecLoaded | Id == 0)
+                    return _PraktijkId;
+
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -745,6 +754,9 @@ namespace Cydetec.His.Data
         public int OverSeerPraktijkId
         {
             get {
+                if (RecLoaded | Id == 0)
+                    return _OverSeerPraktijkId;
+
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -1203,6 +1215,9 @@ namespace Cydetec.His.Data
         public int WoonverbandId
         {
             get {
+                if (RecLoaded | Id == 0)
+                    return _WoonverbandId;
+
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -65,6 +65,7 @@ else {return (Agenda)modHisObjectManager.HisObjectsMgr.Agenda(this.AgendaId);}
 }
 public int MedewerkerId{
 get {
+if ((RecLoaded|Id==0)) {return this._MedewerkerId;}
 if (QuickParentResultSet == null) {CheckGetSel(); return this._MedewerkerId;}
 else {return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet,4);}
 }

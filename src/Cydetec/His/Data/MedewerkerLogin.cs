@@ -93,8 +93,13 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// The id getters skip the RecLoaded and FindSet steps and read the row only when a
-				// parent set is already attached.
+				// Like the other getters, a loaded or new (Id 0) record answers from its backing
+				// field. The id getters skip the FindSet step and read the row only when a parent
+				// set is already attached.
+				if (RecLoaded || Id == 0)
+				{
+					return _MedewerkerId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -127,6 +132,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded || Id == 0)
+				{
+					return _WerkstationId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					CheckGetSel();

@@ -71,13 +71,17 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Reads column 4 of the parent row whenever one is attached. Otherwise CheckGetSel runs
-        /// before the field is returned.
+        /// A loaded or new (Id 0) record answers from its backing field. Otherwise reads column 4
+        /// of the parent row when one is attached, or runs CheckGetSel before returning the field.
         /// </summary>
         public int MedewerkerId
         {
             get
             {
+                if (base.RecLoaded || (base.Id == 0))
+                {
+                    return this._MedewerkerId;
+                }
                 if (base.QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -998,9 +998,9 @@ namespace Cydetec.His.Data
 		}
 		
 		/// <summary>
-		/// Id getters skip the RecLoaded/Id==0 shortcut and the FindSet search: they use the parent
-		/// result set only if one is already attached, otherwise the field. DeelcontactRegelId is
-		/// read-only here; it is filled only by QuickLoadSelFromResultSet.
+		/// This Id getter skips the RecLoaded/Id==0 shortcut and the FindSet search: it uses the
+		/// parent result set only if one is already attached, otherwise the field.
+		/// DeelcontactRegelId is read-only here; it is filled only by QuickLoadSelFromResultSet.
 		/// </summary>
 		public int DeelcontactRegelId
 		{
@@ -1036,6 +1036,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ( RecLoaded | (this.Id == 0))
+				{
+					return _MedewerkerId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					
@@ -1075,6 +1079,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ( RecLoaded | (this.Id == 0))
+				{
+					return _VoorschrijverZorgverlenerId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					
@@ -1113,6 +1121,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ( RecLoaded | (this.Id == 0))
+				{
+					return _ReceptBriefId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					
@@ -1151,6 +1163,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ( RecLoaded | (this.Id == 0))
+				{
+					return _MedicatieProfielRegelId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					
@@ -1191,6 +1207,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ( RecLoaded | (this.Id == 0))
+				{
+					return _SnelPatientId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					
@@ -1226,14 +1246,17 @@ namespace Cydetec.His.Data
 		}
 		
 		/// <summary>
-		/// SOEP, RegelType and SoortAttentie always try the result set first, even for a loaded or
-		/// new record. A value set locally is therefore not returned while a parent result set is
-		/// attached.
+		/// SOEP, RegelType and SoortAttentie return the field for a loaded or new record, as the
+		/// other text getters do; otherwise they read from the parent result set once it is found.
 		/// </summary>
 		public string SOEP
 		{
 			get
 			{
+				if ( RecLoaded | (this.Id == 0))
+				{
+					return _SOEP;
+				}
 				if (QuickParentResultSet == null)
 				{
 					this.FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -1262,6 +1285,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ( RecLoaded | (this.Id == 0))
+				{
+					return _RegelType;
+				}
 				if (QuickParentResultSet == null)
 				{
 					this.FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -1290,6 +1317,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ( RecLoaded | (this.Id == 0))
+				{
+					return _SoortAttentie;
+				}
 				if (QuickParentResultSet == null)
 				{
 					this.FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -1493,6 +1524,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ( RecLoaded | (this.Id == 0))
+				{
+					return _DeelcontactId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					
@@ -1531,6 +1566,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ( RecLoaded | (this.Id == 0))
+				{
+					return _GoedkeurderZorgverlenerId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					
@@ -1569,6 +1608,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ( RecLoaded | (this.Id == 0))
+				{
+					return _PatientId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					

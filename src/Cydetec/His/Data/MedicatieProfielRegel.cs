@@ -199,13 +199,16 @@ namespace Cydetec.His.Data
 			}
 		}
 		/// <summary>
-		/// Unlike the other fields, this getter has no RecLoaded/Id==0 shortcut, so a loaded or new
-		/// record still prefers the parent result set when one is present.
+		/// Like the other fields, a loaded or new (Id 0) record answers from its backing field, so
+		/// unsaved edits are not hidden by the parent result set.
 		/// </summary>
 		public string ProfielRegelType
 		{
 			get
 			{
+				if (RecLoaded || Id == 0) {
+					return _ProfielRegelType;
+				}
 				if (QuickParentResultSet == null) {
 					FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 				}
@@ -597,6 +600,9 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded || Id == 0) {
+					return _MedicatieProfielId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _MedicatieProfielId;
@@ -626,6 +632,9 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded || Id == 0) {
+					return _OorspronkelijkeVoorschrijverZorgverlenerId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _OorspronkelijkeVoorschrijverZorgverlenerId;

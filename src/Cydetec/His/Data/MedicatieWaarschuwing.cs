@@ -354,8 +354,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// Unlike the other properties, this getter goes to the parent result set without
-				// checking RecLoaded or Id.
+				// Like the other properties, a loaded or new (Id 0) record answers from its backing
+				// field, so unsaved edits are not hidden by the parent result set.
+				if (base.RecLoaded || (Id == 0))
+					return this._WaarschuwingType;
 				if (base.QuickParentResultSet == null)
 					this.FindSet(Id, ref base.QuickParentResultSet, ref base.RecordNumberInParentResultSet);
 				if (base.QuickParentResultSet == null)

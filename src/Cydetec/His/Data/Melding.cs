@@ -149,6 +149,7 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((RecLoaded | (Id == 0))) return _CydetecSystemId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -183,11 +183,12 @@ namespace Cydetec.His.Data
 
         public string MetingEenheid
         {
-            // Unlike the other getters, this one has no RecLoaded/Id check, so it reads from the
-            // cached set even after the record is loaded or edited. An unsaved edit may therefore
-            // not show here.
+            // Like the other getters, a loaded or new (Id 0) record answers from its backing field,
+            // so unsaved edits are not hidden by the cached set.
             get
             {
+                if (RecLoaded | Id == 0)
+                    return _MetingEenheid;
                 if (QuickParentResultSet is null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);

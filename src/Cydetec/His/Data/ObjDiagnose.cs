@@ -224,10 +224,14 @@ namespace Cydetec.His.Data
         }
         public int PatientId
         {
-            // Unlike the other getters, this one never checks RecLoaded and never calls FindSet.
-            // It reads the result set only when one was already attached.
+            // Like the other getters, a loaded or new (Id 0) record answers from its backing field.
+            // It never calls FindSet and reads the result set only when one was already attached.
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _PatientId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -73,13 +73,16 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Without a parent result set this reads the loaded field. With one it reads column 4,
-		/// which matches the position QuickLoadSelFromResultSet reads into _WoonverbandId (2, 3,
-		/// then 4).
+		/// A loaded or new (Id 0) record, or one without a parent result set, reads the field. With
+		/// a set it reads column 4, which matches the position QuickLoadSelFromResultSet reads into
+		/// _WoonverbandId (2, 3, then 4).
 		/// </summary>
 		public int WoonverbandId
 		{
 			get {
+				if (RecLoaded || Id == 0) {
+					return _WoonverbandId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _WoonverbandId;
@@ -449,6 +452,9 @@ namespace Cydetec.His.Data
 		public int PraktijkId
 		{
 			get {
+				if (RecLoaded || Id == 0) {
+					return _PraktijkId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _PraktijkId;
@@ -476,6 +482,9 @@ namespace Cydetec.His.Data
 		public int WerkstationId
 		{
 			get {
+				if (RecLoaded || Id == 0) {
+					return _WerkstationId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _WerkstationId;
@@ -500,7 +509,7 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Unlike the other two ids, this also returns the field when the record is loaded or new,
+		/// Like the other two ids, this also returns the field when the record is loaded or new,
 		/// even while a parent result set exists. A local change is therefore seen here only after
 		/// a record load.
 		/// </summary>

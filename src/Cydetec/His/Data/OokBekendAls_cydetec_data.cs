@@ -129,6 +129,10 @@ namespace Cydetec.His.Data
 			get 
 			{
 				// Column 6 matches the _PersoonId position in QuickLoadSelFromResultSet.
+				if (RecLoaded || Id == 0)
+				{
+					return _PersoonId;
+				}
 				if (QuickParentResultSet == null) 
 				{
 					CheckGetSel();

@@ -179,10 +179,13 @@ public class Organisatie : CydetecObject
 		{
 		get
 				{
-					                                // Unlike the other getters, this one has no
-					                                // RecLoaded/Id-0 shortcut. When a parent result set
-					                                // exists, a value set on a loaded record is hidden
-					                                // by column 19.
+					                                // Like the other getters, a loaded or new (Id 0)
+					                                // record answers from its backing field, so unsaved
+					                                // edits are not hidden by column 19.
+					                                if (RecLoaded | Id == 0)
+					                                {
+					                                    return _OrganisatieType;
+					                                }
 					                                if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -459,9 +462,13 @@ public class Organisatie : CydetecObject
     {
         get
         {
-            // This getter never calls FindSet and has no RecLoaded shortcut. It returns the field
-            // only when no parent result set is attached yet. The setter checks CheckSetRec, not
-            // CheckSetSel.
+            // This getter never calls FindSet. Like the other getters, a loaded or new (Id 0)
+            // record answers from its backing field; otherwise the field is returned only when no
+            // parent result set is attached yet. The setter checks CheckSetRec, not CheckSetSel.
+            if (RecLoaded | Id == 0)
+            {
+                return _AdresId;
+            }
             if (QuickParentResultSet == null)
             {
                                 CheckGetSel();

@@ -846,13 +846,15 @@ namespace Cydetec.His.Data
             }
         }
         /// <summary>
-        /// This getter has no RecLoaded or Id 0 shortcut. Once a cached result set is found it is
-        /// read from column 58 even after the record has been loaded.
+        /// Like the other getters, a loaded or new (Id 0) record answers from its backing field;
+        /// otherwise column 58 of a cached result set is read once one is found.
         /// </summary>
         public string BSNStatus
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                    return _BSNStatus;
                 if (QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 if (QuickParentResultSet == null)
@@ -873,12 +875,14 @@ namespace Cydetec.His.Data
             }
         }
         /// <summary>
-        /// Same pattern as BSNStatus, without a RecLoaded shortcut, reading column 59.
+        /// Same pattern as BSNStatus, with the RecLoaded shortcut, reading column 59.
         /// </summary>
         public string WIDStatus
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                    return _WIDStatus;
                 if (QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 if (QuickParentResultSet == null)
@@ -899,12 +903,14 @@ namespace Cydetec.His.Data
             }
         }
         /// <summary>
-        /// Same pattern as BSNStatus, without a RecLoaded shortcut, reading column 60.
+        /// Same pattern as BSNStatus, with the RecLoaded shortcut, reading column 60.
         /// </summary>
         public string DossierStatus
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                    return _DossierStatus;
                 if (QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 if (QuickParentResultSet == null)
@@ -1171,6 +1177,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                    return _PraktijkId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -1233,6 +1241,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                    return _ZorgverlenerId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -1267,6 +1277,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                    return _BetalerPersoonId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -23,9 +23,13 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// When this object came from a shared parent result set, the value is read
-				// straight from that set's row. Otherwise CheckGetSel runs first, so the backing
-				// field is read only after its check.
+				// A loaded or new (Id 0) record answers from its backing field. Otherwise, when this
+				// object came from a shared parent result set, the value is read straight from that
+				// set's row; if not, CheckGetSel runs first, so the backing field is read only after
+				// its check.
+				if (RecLoaded | Id == 0) {
+					return _DocumentId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _DocumentId;
@@ -58,6 +62,9 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0) {
+					return _BetalerOrganisatieId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _BetalerOrganisatieId;
@@ -85,6 +92,9 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0) {
+					return _VecozoAdresId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _VecozoAdresId;
@@ -112,6 +122,9 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0) {
+					return _WIDEchtheidAORTAControleId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _WIDEchtheidAORTAControleId;
@@ -143,6 +156,9 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0) {
+					return _WIDGelijkenisAORTAControleId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _WIDGelijkenisAORTAControleId;
@@ -170,6 +186,9 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0) {
+					return _BSNAORTAControleId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _BSNAORTAControleId;
@@ -197,6 +216,9 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0) {
+					return _InhoudelijkAORTAControleId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _InhoudelijkAORTAControleId;
@@ -224,6 +246,9 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0) {
+					return _BetalerTelefoonBoekContactId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _BetalerTelefoonBoekContactId;
@@ -672,6 +697,9 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0) {
+					return _WoonverbandId;
+				}
 				if (QuickParentResultSet == null) {
 					CheckGetSel();
 					return _WoonverbandId;

@@ -280,10 +280,14 @@ namespace Cydetec.His.Data
 
 		public int PatientId
 		{
-			// Unlike the other getters, this one does not check RecLoaded, Id 0 or FindSet; it
-			// reads column 11 whenever a parent result set is attached.
+			// Like the other getters, a loaded or new (Id 0) record answers from its backing field.
+			// It does not call FindSet; it reads column 11 when a parent result set is attached.
 			get
 			{
+				if (RecLoaded || Id == 0)
+				{
+					return _PatientId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					CheckGetSel();

@@ -626,10 +626,14 @@ namespace Cydetec.His.Data
         // property WoonverbandId
         public int WoonverbandId
         {
-            // Unlike the other columns, this getter checks neither RecLoaded nor Id 0. With no
-            // parent set it always goes through CheckGetSel, and with a set it reads column 20.
+            // Like the other columns, a loaded or new (Id 0) record answers from its backing field.
+            // Otherwise, with no parent set it goes through CheckGetSel, and with a set it reads
+            // column 20.
             get
             {
+                if (RecLoaded || Id == 0)
+                    return _WoonverbandId;
+
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

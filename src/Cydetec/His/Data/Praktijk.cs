@@ -1160,14 +1160,17 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Unlike most getters, this one has no RecLoaded or Id == 0 shortcut. Once the row is
-        /// found in a parent result set, the value in column 42 is returned instead of the backing
-        /// field, even after the setter has changed that field.
+        /// Like most getters, a loaded or new (Id 0) record answers from its backing field, so
+        /// unsaved edits are not hidden by column 42 of a parent result set.
         /// </summary>
         public string ReceptAfdrukken
         {
             get
             {
+                if (RecLoaded || (Id == 0))
+                {
+                    return _ReceptAfdrukken;
+                }
                 if (QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 if (QuickParentResultSet == null)
@@ -1390,6 +1393,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0))
+                {
+                    return _CydetecSystemId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -1485,13 +1492,17 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Like ReceptAfdrukken, this getter has no RecLoaded shortcut. When a parent result set
-        /// holds this record, column 43 is returned instead of the field.
+        /// Like ReceptAfdrukken, a loaded or new (Id 0) record answers from its backing field;
+        /// otherwise column 43 is returned when a parent result set holds this record.
         /// </summary>
         public string OrganisatieType
         {
             get
             {
+                if (RecLoaded || (Id == 0))
+                {
+                    return _OrganisatieType;
+                }
                 if (QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 if (QuickParentResultSet == null)
@@ -1777,6 +1788,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0))
+                {
+                    return _AdresId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -2782,7 +2797,7 @@ namespace Cydetec.His.Data
             _GroepsCodeDerdeMemocode = QuickResultSet.AsString(RecNr, iAttrNr);
             iAttrNr = iAttrNr + 1;
             // AdresId is column 41. The three reads after it (42, 43 and 44) are the columns read
-            // by the getters that have no RecLoaded shortcut.
+            // by ReceptAfdrukken, OrganisatieType and OrganisatieId.
             _AdresId = QuickResultSet.AsInteger(RecNr, iAttrNr);
             iAttrNr = iAttrNr + 1;
             _ReceptAfdrukken = QuickResultSet.AsString(RecNr, iAttrNr);

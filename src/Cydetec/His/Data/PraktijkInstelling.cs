@@ -129,6 +129,10 @@ namespace Cydetec.His.Data
             {
                 // This getter does not call FindSet. It uses a set row only when one was attached
                 // earlier.
+                if (RecLoaded || Id == 0)
+                {
+                    return _InstellingDefinitieId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -160,6 +164,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _PraktijkId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -183,6 +183,10 @@ namespace Cydetec.His.Data
             get
             {
                 // No FindSet here. A set row is used only if an earlier read attached one.
+                if (RecLoaded || Id == 0)
+                {
+                    return _InstellingDefinitieId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -214,6 +218,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _PraktijkId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

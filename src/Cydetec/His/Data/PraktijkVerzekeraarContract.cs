@@ -228,6 +228,11 @@ public class PraktijkVerzekeraarContract : CydetecObject
         {
             // PraktijkId skips the FindSet search that the other getters do, so it reads a parent
             // row only when one is already attached.
+            if ((RecLoaded | (Id == 0)))
+            {
+                return _PraktijkId;
+            }
+
             if ((QuickParentResultSet == null))
             {
                 CheckGetSel();

@@ -128,6 +128,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded == true || Id == 0)
+                    return _ContactId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -160,6 +162,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded == true || Id == 0)
+                    return _DeelcontactId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -192,6 +196,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded == true || Id == 0)
+                    return _DeelcontactRegelId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

@@ -134,9 +134,12 @@ namespace Cydetec.His.Data
 			{
 				
 				
-				// Unlike the other getters, this one has no RecLoaded or Id == 0 shortcut, so even
-				// a new or fully loaded record reads column 9 from a matching shared result set
-				// before its own field.
+				// Like the other getters, a loaded or new (Id 0) record answers from its backing
+				// field, so unsaved edits are not hidden by column 9 of a shared result set.
+				if (((RecLoaded || Id == 0)))
+				{
+					return _PrinterType;
+				}
 				if (QuickParentResultSet == null)
 				{
 					FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);

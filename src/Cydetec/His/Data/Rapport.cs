@@ -103,6 +103,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((RecLoaded) || (Id == (long)0))
+                {
+                    return _ObjectType;
+                }
                 // FindSet
                 if ((QuickParentResultSet == null))
                 {
@@ -219,6 +223,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((RecLoaded) || (Id == (long)0))
+                {
+                    return _RapportLayoutId;
+                }
                 if ((QuickParentResultSet == null))
                 {
                     CheckGetSel();

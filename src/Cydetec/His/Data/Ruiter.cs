@@ -345,6 +345,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((this.RecLoaded | (this.Id == 0)) == true)
+                {
+                    return this._EigenRuiterId;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.CheckGetSel();
@@ -384,6 +388,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((this.RecLoaded | (this.Id == 0)) == true)
+                {
+                    return this._SnelPatientId;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.CheckGetSel();
@@ -417,13 +425,17 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// This getter skips the RecLoaded check. Once a parent result set is attached, a value set
-        /// on the object is not returned here until that set is gone.
+        /// Like Tekst, a loaded or new (Id 0) record answers from its backing field, so a value set
+        /// on the object is not hidden by an attached parent result set.
         /// </summary>
         public string SOEP
         {
             get
             {
+                if ((this.RecLoaded | (this.Id == 0)) == true)
+                {
+                    return this._SOEP;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
@@ -455,6 +467,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((this.RecLoaded | (this.Id == 0)) == true)
+                {
+                    return this._RegelType;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
@@ -484,6 +500,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((this.RecLoaded | (this.Id == 0)) == true)
+                {
+                    return this._SoortAttentie;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
@@ -697,6 +717,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((this.RecLoaded | (this.Id == 0)) == true)
+                {
+                    return this._DeelcontactId;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.CheckGetSel();
@@ -734,6 +758,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((this.RecLoaded | (this.Id == 0)) == true)
+                {
+                    return this._GoedkeurderZorgverlenerId;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.CheckGetSel();
@@ -771,6 +799,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((this.RecLoaded | (this.Id == 0)) == true)
+                {
+                    return this._PatientId;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.CheckGetSel();

@@ -109,13 +109,16 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Unlike the scalar properties, this getter never checks RecLoaded or Id == 0. Once a
-        /// parent result set is found, column 21 is returned instead of _ScheduleType.
+        /// Like the scalar properties, a loaded or new (Id 0) record answers from _ScheduleType;
+        /// otherwise column 21 is returned once a parent result set is found.
         /// </summary>
         public string ScheduleType
         {
             get
             {
+                if (this.RecLoaded | this.Id == 0) {
+                    return this._ScheduleType;
+                }
                 // Looks up the parent result set only once. Later reads reuse QuickParentResultSet
                 // and RecordNumberInParentResultSet.
                 if (this.QuickParentResultSet == null) {
@@ -375,13 +378,16 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Like ScheduleType, this getter skips the RecLoaded check, so a found parent set (column
-        /// 22) overrides _MonthItemType.
+        /// Like ScheduleType, a loaded or new (Id 0) record answers from _MonthItemType; otherwise
+        /// a found parent set (column 22) is read.
         /// </summary>
         public string MonthItemType
         {
             get
             {
+                if (this.RecLoaded | this.Id == 0) {
+                    return this._MonthItemType;
+                }
                 if (this.QuickParentResultSet == null) {
                     FindSet(Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 }
@@ -426,12 +432,16 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Skips the RecLoaded check, so a found parent set (column 23) overrides _FreqType.
+        /// A loaded or new (Id 0) record answers from _FreqType; otherwise a found parent set
+        /// (column 23) is read.
         /// </summary>
         public string FreqType
         {
             get
             {
+                if (this.RecLoaded | this.Id == 0) {
+                    return this._FreqType;
+                }
                 if (this.QuickParentResultSet == null) {
                     FindSet(Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 }
@@ -451,12 +461,16 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Skips the RecLoaded check, so a found parent set (column 24) overrides _FreqSubType.
+        /// A loaded or new (Id 0) record answers from _FreqSubType; otherwise a found parent set
+        /// (column 24) is read.
         /// </summary>
         public string FreqSubType
         {
             get
             {
+                if (this.RecLoaded | this.Id == 0) {
+                    return this._FreqSubType;
+                }
                 if (this.QuickParentResultSet == null) {
                     FindSet(Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 }
@@ -576,13 +590,16 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Skips the RecLoaded check, so a found parent set (column 25) overrides
-        /// _FreqRelativeInterval.
+        /// A loaded or new (Id 0) record answers from _FreqRelativeInterval; otherwise a found
+        /// parent set (column 25) is read.
         /// </summary>
         public string FreqRelativeInterval
         {
             get
             {
+                if (this.RecLoaded | this.Id == 0) {
+                    return this._FreqRelativeInterval;
+                }
                 if (this.QuickParentResultSet == null) {
                     FindSet(Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 }

@@ -202,8 +202,14 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// Reads column 7 of the parent result set when one is present. Otherwise the
-				// record is checked and the field is returned.
+				// A loaded or new (Id 0) record answers from its backing field. Otherwise reads
+				// column 7 of the parent result set when one is present, or checks the record and
+				// returns the field.
+				if (RecLoaded || Id == 0)
+				{
+					return _BriefsjabloonId;
+				}
+
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -235,6 +241,11 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded || Id == 0)
+				{
+					return _PraktijkId;
+				}
+
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();

@@ -152,6 +152,11 @@ public class StandaardTarief : CydetecObject
         {
             // Unlike Bedrag100 and EIMCode, this getter does not search the cached sets through
             // FindSet.
+            if ((RecLoaded | (Id == 0)))
+            {
+                return _PraktijkId;
+            }
+
             if ((QuickParentResultSet == null))
             {
                 CheckGetSel();

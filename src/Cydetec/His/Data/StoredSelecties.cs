@@ -129,9 +129,12 @@ namespace Cydetec.His.Data
 		}
 
 		public string TypeObject {
-			// This getter has no RecLoaded or Id 0 shortcut, so it always tries the cached sets
-			// first. Column 8 is the last column read by QuickLoadSelFromResultSet.
+			// Like Query, a loaded or new (Id 0) record answers from its backing field; otherwise
+			// it tries the cached sets. Column 8 is the last column read by QuickLoadSelFromResultSet.
 			get {
+				if (RecLoaded | Id == 0) {
+					return this._TypeObject;
+				}
 				if (QuickParentResultSet == null) { FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet); }
 				if (QuickParentResultSet == null) {  
 					this.CheckGetSel();
@@ -201,6 +204,9 @@ namespace Cydetec.His.Data
 			get {
 				// Uses the parent result set only when one has already been found; this getter
 				// never calls FindSet.
+				if (RecLoaded | Id == 0) {
+					return this._PraktijkId;
+				}
 				if (QuickParentResultSet == null) { 
 					this.CheckGetSel();
 					return this._PraktijkId;

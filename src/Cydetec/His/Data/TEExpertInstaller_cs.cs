@@ -362,8 +362,12 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// Unlike Tekst, this getter does not check RecLoaded or Id == 0 first and does not
-				// call FindSet. It reads the parent result set only when one is already attached.
+				// Like Tekst, a loaded or new (Id 0) record answers from its backing field. It does
+				// not call FindSet and reads the parent result set only when one is already attached.
+				if (RecLoaded || Id == 0)
+				{
+					return _ReceptBriefId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();

@@ -277,6 +277,9 @@ namespace Cydetec.His.Data {
         }
         public string ContactSoort {
             get {
+                if (RecLoaded | Id == 0) {
+                    return _ContactSoort;
+                }
                 if (QuickParentResultSet == null) {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 }
@@ -340,6 +343,9 @@ namespace Cydetec.His.Data {
         /// </summary>
         public int LoginUserId {
             get {
+                if (RecLoaded | Id == 0) {
+                    return _LoginUserId;
+                }
                 if (QuickParentResultSet == null) {
                     CheckGetSel();
                     return _LoginUserId;
@@ -362,6 +368,9 @@ namespace Cydetec.His.Data {
         }
         public int EMailId {
             get {
+                if (RecLoaded | Id == 0) {
+                    return _EMailId;
+                }
                 if (QuickParentResultSet == null) {
                     CheckGetSel();
                     return _EMailId;

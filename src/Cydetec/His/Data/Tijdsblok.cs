@@ -74,6 +74,7 @@ if (CheckSetSel()) {Changed();this._Tot = value;}
 }
 public int AgendaId{
 get {
+if ((RecLoaded|Id==0)) {return this._AgendaId;}
 if (QuickParentResultSet == null) {CheckGetSel(); return this._AgendaId;}
 else {return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet,6);}
 }

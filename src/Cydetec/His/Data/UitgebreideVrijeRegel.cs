@@ -125,6 +125,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                    return _DocumentId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -149,13 +151,15 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Unlike Tekst, this getter does not check RecLoaded or Id 0 first, so it reads the
-        /// attached or found row whenever one exists, even on a loaded record.
+        /// Like Tekst, a loaded or new (Id 0) record answers from its backing field; otherwise it
+        /// reads the attached or found row whenever one exists.
         /// </summary>
         public string SOEP
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                    return _SOEP;
                 if (QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 if (QuickParentResultSet == null)
@@ -179,6 +183,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                    return _RegelType;
                 if (QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 if (QuickParentResultSet == null)
@@ -202,6 +208,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                    return _SoortAttentie;
                 if (QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 if (QuickParentResultSet == null)
@@ -350,6 +358,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                    return _DeelcontactId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -377,6 +387,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                    return _GoedkeurderZorgverlenerId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -404,6 +416,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                    return _PatientId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

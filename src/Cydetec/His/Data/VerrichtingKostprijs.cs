@@ -144,8 +144,13 @@ namespace Cydetec.His.Data {
 		{
 			get
 			{
-				// Unlike the other getters this one skips the RecLoaded and Id 0 check and the
-				// FindSet lookup, so it reads the cached row only when one is already attached.
+				// Like the other getters, a loaded or new (Id 0) record answers from its backing
+				// field. It skips the FindSet lookup, so it reads the cached row only when one is
+				// already attached.
+				if ( RecLoaded | Id == 0 )
+				{
+                    return _PraktijkId;
+				}
 				if ( QuickParentResultSet == null )
 				{
 					this.CheckGetSel();

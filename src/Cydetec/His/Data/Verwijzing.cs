@@ -212,12 +212,15 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Id getters like this one skip the RecLoaded check and FindSet, and read the cached set
-		/// only when one is already attached. Their setters go through CheckSetRec, not
-		/// CheckSetSel.
+		/// Like the other getters, a loaded or new (Id 0) record answers from its backing field. Id
+		/// getters like this one skip FindSet, and otherwise read the cached set only when one is
+		/// already attached. Their setters go through CheckSetRec, not CheckSetSel.
 		/// </summary>
 		public int OrganisatieId {
 			get {
+                if (RecLoaded | Id == 0) {
+                    return _OrganisatieId;
+                }
                 if (QuickParentResultSet == null) {
                     CheckGetSel();
 				    return _OrganisatieId;
@@ -245,6 +248,9 @@ namespace Cydetec.His.Data
 
 		public int DerdeId {
 			get {
+                if (RecLoaded | Id == 0) {
+                    return _DerdeId;
+                }
                 if (QuickParentResultSet == null) {
                     CheckGetSel();
 				    return _DerdeId;
@@ -366,6 +372,9 @@ namespace Cydetec.His.Data
 
 		public int DocumentId {
 			get {
+                if (RecLoaded | Id == 0) {
+                    return _DocumentId;
+                }
                 if (QuickParentResultSet == null) {
                     CheckGetSel();
 				    return _DocumentId;
@@ -392,11 +401,14 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// SOEP, RegelType and SoortAttentie have no RecLoaded or Id 0 shortcut. Even a new or
-		/// loaded object will try FindSet first.
+		/// SOEP, RegelType and SoortAttentie return the field for a loaded or new (Id 0) object,
+		/// like the other getters; otherwise they try FindSet first.
 		/// </summary>
 		public string SOEP {
 			get {
+                if (RecLoaded | Id == 0) {
+                    return _SOEP;
+                }
                 if (QuickParentResultSet == null) {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 }
@@ -418,6 +430,9 @@ namespace Cydetec.His.Data
 
 		public string RegelType {
 			get {
+                if (RecLoaded | Id == 0) {
+                    return _RegelType;
+                }
                 if (QuickParentResultSet == null) {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 }
@@ -439,6 +454,9 @@ namespace Cydetec.His.Data
 
 		public string SoortAttentie {
 			get {
+                if (RecLoaded | Id == 0) {
+                    return _SoortAttentie;
+                }
                 if (QuickParentResultSet == null) {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 }
@@ -580,6 +598,9 @@ namespace Cydetec.His.Data
 
 		public int DeelcontactId {
 			get {
+                if (RecLoaded | Id == 0) {
+                    return _DeelcontactId;
+                }
                 if (QuickParentResultSet == null) {
                     CheckGetSel();
 				    return _DeelcontactId;
@@ -607,6 +628,9 @@ namespace Cydetec.His.Data
 
 		public int GoedkeurderZorgverlenerId {
 			get {
+                if (RecLoaded | Id == 0) {
+                    return _GoedkeurderZorgverlenerId;
+                }
                 if (QuickParentResultSet == null) {
                     CheckGetSel();
 				    return _GoedkeurderZorgverlenerId;
@@ -634,6 +658,9 @@ namespace Cydetec.His.Data
 
 		public int PatientId {
 			get {
+                if (RecLoaded | Id == 0) {
+                    return _PatientId;
+                }
                 if (QuickParentResultSet == null) {
                     CheckGetSel();
 				    return _PatientId;

@@ -296,9 +296,10 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // Unlike the other getters there is no RecLoaded or Id 0 shortcut and no FindSet
-                // call, so a loaded record without a parent result set returns the field only
-                // after CheckGetSel.
+                // Like the other getters, a loaded or new (Id 0) record answers from its backing
+                // field. There is no FindSet call, so without a parent result set the field is
+                // returned after CheckGetSel.
+                if (RecLoaded | Id == 0) return this._PraktijkId;
                 if (QuickParentResultSet == null) { CheckGetSel(); return this._PraktijkId; }
                 // Column 13, the last column read by QuickLoadSelFromResultSet.
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 13);

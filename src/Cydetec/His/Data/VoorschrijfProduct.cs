@@ -1057,14 +1057,18 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (this.RecLoaded || (this.Id == 0))
+                {
+                    return this._GeneriekProductId;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.CheckGetSel();
                     return this._GeneriekProductId;
                 }
-                // Column 18 (0x12). This getter does not check RecLoaded or Id == 0, unlike the
-                // scalar getters, and it never calls FindSet. Without a parent result set it goes
-                // through CheckGetSel and returns the field.
+                // Column 18 (0x12). Like the scalar getters, a loaded or new (Id 0) record answers
+                // from its backing field; this getter never calls FindSet. Without a parent result
+                // set it goes through CheckGetSel and returns the field.
                 return this.QuickParentResultSet.AsInteger(this.RecordNumberInParentResultSet, 0x12);
             }
             set
@@ -1406,13 +1410,17 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (this.RecLoaded || (this.Id == 0))
+                {
+                    return this._MemoCodeId;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.CheckGetSel();
                     return this._MemoCodeId;
                 }
-                // Column 17 (0x11). Same lookup as GeneriekProductId: a parent result set takes
-                // priority, otherwise CheckGetSel and the stored field.
+                // Column 17 (0x11). Same lookup as GeneriekProductId: past the loaded or new check,
+                // a parent result set takes priority, otherwise CheckGetSel and the stored field.
                 return this.QuickParentResultSet.AsInteger(this.RecordNumberInParentResultSet, 0x11);
             }
             set
@@ -1487,6 +1495,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (this.RecLoaded || (this.Id == 0))
+                {
+                    return this._ToedieningswegId;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.CheckGetSel();
@@ -1538,6 +1550,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (this.RecLoaded || (this.Id == 0))
+                {
+                    return this._ClassificatieId;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.CheckGetSel();
@@ -1560,6 +1576,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (this.RecLoaded || (this.Id == 0))
+                {
+                    return this._WerkzameSamenstellingId;
+                }
                 if (this.QuickParentResultSet == null)
                 {
                     this.CheckGetSel();

@@ -182,13 +182,17 @@ namespace Cydetec.His.Data
 		}
 		
 		/// <summary>
-		/// Unlike Tekst, this getter has no RecLoaded/Id 0 shortcut, so it prefers the cached
-		/// column 13 even after the record is loaded.
+		/// Like Tekst, a loaded or new (Id 0) record answers from its backing field, so unsaved
+		/// edits are not hidden by the cached column 13.
 		/// </summary>
 		public string SOEP
 		{
 			get
 			{
+				if ((this.RecLoaded | (this.Id == 0)))
+				{
+					return this._SOEP;
+				}
 				if ((this.QuickParentResultSet == null))
 				{
 					this.FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
@@ -214,6 +218,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ((this.RecLoaded | (this.Id == 0)))
+				{
+					return this._RegelType;
+				}
 				if ((this.QuickParentResultSet == null))
 				{
 					this.FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
@@ -239,6 +247,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ((this.RecLoaded | (this.Id == 0)))
+				{
+					return this._SoortAttentie;
+				}
 				if ((this.QuickParentResultSet == null))
 				{
 					this.FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
@@ -412,6 +424,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ((this.RecLoaded | (this.Id == 0)))
+				{
+					return this._DeelcontactId;
+				}
 				if ((this.QuickParentResultSet == null))
 				{
 					this.CheckGetSel();
@@ -445,6 +461,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ((this.RecLoaded | (this.Id == 0)))
+				{
+					return this._GoedkeurderZorgverlenerId;
+				}
 				if ((this.QuickParentResultSet == null))
 				{
 					this.CheckGetSel();
@@ -475,6 +495,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if ((this.RecLoaded | (this.Id == 0)))
+				{
+					return this._PatientId;
+				}
 				if ((this.QuickParentResultSet == null))
 				{
 					this.CheckGetSel();

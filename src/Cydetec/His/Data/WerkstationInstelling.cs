@@ -106,6 +106,10 @@ namespace Cydetec.His.Data {
 			{
 				// The link getters skip FindSet and use the cached row only if one is already
 				// attached.
+				if ( RecLoaded | Id == 0 )
+				{
+                    return _WerkstationId;
+				}
 				if ( QuickParentResultSet == null )
 				{
 					this.CheckGetSel();
@@ -144,6 +148,10 @@ namespace Cydetec.His.Data {
 		{
 			get
 			{
+				if ( RecLoaded | Id == 0 )
+				{
+                    return _InstellingDefinitieId;
+				}
 				if ( QuickParentResultSet == null )
 				{
 					this.CheckGetSel();

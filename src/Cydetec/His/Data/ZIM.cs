@@ -135,8 +135,12 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// Unlike Naam, there is no RecLoaded check here, so an edited value stays hidden
-				// while the record sits in a parent result set, which is read first.
+				// Like Naam, a loaded or new (Id 0) record answers from its backing field, so an
+				// edited value is not hidden while the record sits in a parent result set.
+				if (RecLoaded || Id == 0)
+				{
+					return _OrganisatieType;
+				}
 				if (ReferenceEquals(QuickParentResultSet, null))
 				{
 					FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -423,6 +427,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded || Id == 0)
+				{
+					return _AdresId;
+				}
 				if (ReferenceEquals(QuickParentResultSet, null))
 				{
 					CheckGetSel();

@@ -158,12 +158,17 @@ namespace Cydetec.His.Data {
         }
         
         /// <summary>
-        /// Unlike the simple fields, the id getters never check RecLoaded and never call FindSet.
-        /// They read column 7 only when a parent result set is already attached; otherwise they
-        /// fall back to the backing field, which stays -1 until loaded or set.
+        /// Like the simple fields, a loaded or new (Id 0) record answers from its backing field.
+        /// Unlike them, the id getters never call FindSet: they read column 7 only when a parent
+        /// result set is already attached; otherwise they fall back to the backing field, which
+        /// stays -1 until loaded or set.
         /// </summary>
         public int HandelsProductId {
             get {
+                if (((this.RecLoaded == true) 
+                            || (this.Id == 0))) {
+                    return this._HandelsProductId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._HandelsProductId;
@@ -193,6 +198,10 @@ namespace Cydetec.His.Data {
         
         public int VoorschrijfProductId {
             get {
+                if (((this.RecLoaded == true) 
+                            || (this.Id == 0))) {
+                    return this._VoorschrijfProductId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._VoorschrijfProductId;
@@ -218,6 +227,10 @@ namespace Cydetec.His.Data {
         
         public int MemoCodeId {
             get {
+                if (((this.RecLoaded == true) 
+                            || (this.Id == 0))) {
+                    return this._MemoCodeId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._MemoCodeId;
@@ -243,6 +256,10 @@ namespace Cydetec.His.Data {
         
         public int GeneriekProductId {
             get {
+                if (((this.RecLoaded == true) 
+                            || (this.Id == 0))) {
+                    return this._GeneriekProductId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._GeneriekProductId;
@@ -548,6 +565,10 @@ namespace Cydetec.His.Data {
         /// </summary>
         public int AVoorschrijfProductId {
             get {
+                if (((this.RecLoaded == true) 
+                            || (this.Id == 0))) {
+                    return this._AVoorschrijfProductId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._AVoorschrijfProductId;
@@ -577,6 +598,10 @@ namespace Cydetec.His.Data {
         
         public int BVoorschrijfProductId {
             get {
+                if (((this.RecLoaded == true) 
+                            || (this.Id == 0))) {
+                    return this._BVoorschrijfProductId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._BVoorschrijfProductId;
@@ -602,6 +627,10 @@ namespace Cydetec.His.Data {
         
         public int VoorschrijverTekstId {
             get {
+                if (((this.RecLoaded == true) 
+                            || (this.Id == 0))) {
+                    return this._VoorschrijverTekstId;
+                }
                 if ((this.QuickParentResultSet == null)) {
                     this.CheckGetSel();
                     return this._VoorschrijverTekstId;

@@ -182,13 +182,17 @@ namespace Cydetec.His.Data
             }
         }
         /// <summary>
-        /// Unlike the other string getters, this one has no RecLoaded or Id == 0 shortcut. When a
-        /// cached row exists, it is read even for a loaded record.
+        /// Like the other string getters, a loaded or new (Id 0) record answers from its backing
+        /// field; otherwise a cached row is read when one exists.
         /// </summary>
         public string OrganisatieType
         {
             get
             {
+                if(RecLoaded | (Id == 0))
+                {
+                    return _OrganisatieType;
+                }
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -470,6 +474,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if(RecLoaded | (Id == 0))
+                {
+                    return _AdresId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

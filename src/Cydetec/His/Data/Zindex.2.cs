@@ -106,6 +106,7 @@ namespace Cydetec.His.Data
           {
             get
             {
+            if (RecLoaded | Id == 0) { return _Dosering1Geslacht; }
             	// Finds the cached row only once. After that, QuickParentResultSet and
             	// RecordNumberInParentResultSet are reused on every read.
             	if (QuickParentResultSet == null) { FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet); }
@@ -221,6 +222,7 @@ namespace Cydetec.His.Data
             {
             	// This getter does not call FindSet, so it reads the cache only when another
             	// property has already located the row.
+            	if (RecLoaded | Id == 0) { return _GeneriekProductId; }
             	if (QuickParentResultSet == null) { CheckGetSel(); return _GeneriekProductId; }
             	// Column 9 holds the generic product id in the result-set layout.
             	return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet,9);
@@ -249,6 +251,7 @@ namespace Cydetec.His.Data
           {
             get
             {
+            	if (RecLoaded | Id == 0) { return _VoorschrijfProductId; }
             	if (QuickParentResultSet == null) { CheckGetSel(); return _VoorschrijfProductId; }
             	// Column 10 holds the prescription product id in the result-set layout.
             	return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet,10);
@@ -271,6 +274,7 @@ namespace Cydetec.His.Data
           {
             get
             {
+            	if (RecLoaded | Id == 0) { return _HandelsProductId; }
             	if (QuickParentResultSet == null) { CheckGetSel(); return _HandelsProductId; }
             	// Column 11 holds the trade product id in the result-set layout.
             	return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet,11);

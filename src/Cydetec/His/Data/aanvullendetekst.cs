@@ -85,8 +85,12 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // Unlike Code and Omschrijving, this getter has no RecLoaded or Id 0 shortcut, so
-                // a cached set row wins over a local value set on this object.
+                // Like Code and Omschrijving, a loaded or new (Id 0) record answers from its backing
+                // field, so a local value set on this object is not hidden by a cached set row.
+                if (RecLoaded | Id == 0)
+                {
+                    return _DuurBerekenbaar;
+                }
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);

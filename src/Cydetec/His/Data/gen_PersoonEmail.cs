@@ -122,8 +122,12 @@ namespace Cydetec.His.Data
     {
       get
       {
-        // Read from the field when there is no parent result set, otherwise from column 4 of the
-        // parent row.
+        // Read from the field when the record is loaded or new (Id 0) or there is no parent result
+        // set, otherwise from column 4 of the parent row.
+        if ((this.RecLoaded | (this.Id == 0)))
+        {
+          return this._PersoonId;
+        }
         if ((this.QuickParentResultSet == null))
         {
           this.CheckGetSel();

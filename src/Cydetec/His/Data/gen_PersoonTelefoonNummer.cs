@@ -82,8 +82,12 @@ namespace Cydetec.His.Data
     {
       get
       {
-        // Without a parent result set the value comes from the private field; otherwise it is read
-        // from column 4 of the parent row.
+        // A loaded or new (Id 0) record, or one without a parent result set, answers from the private
+        // field; otherwise the value is read from column 4 of the parent row.
+        if ((this.RecLoaded | (this.Id == 0)))
+        {
+          return this._PersoonId;
+        }
         if ((this.QuickParentResultSet == null))
         {
           this.CheckGetSel();

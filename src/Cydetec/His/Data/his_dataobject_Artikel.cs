@@ -186,6 +186,10 @@ namespace Cydetec.His.Data
 				checked
 				{
 					int result;
+					if (this.RecLoaded || this.Id == 0)
+					{
+						return this._HandelsProductId;
+					}
 					if (this.QuickParentResultSet == null)
 					{
 						this.CheckGetSel();

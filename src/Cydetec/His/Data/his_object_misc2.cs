@@ -694,13 +694,18 @@ namespace Cydetec.His.Data
 			}
 		}
 		/// <summary>
-		/// The getter consults the parent result set whenever one is cached or can be found, then
-		/// falls back to CheckGetSel and the local field. The value comes from column 15.
+		/// A loaded or new (Id 0) record answers from its backing field. Otherwise the getter
+		/// consults the parent result set whenever one is cached or can be found, then falls back
+		/// to CheckGetSel and the local field. The value comes from column 15.
 		/// </summary>
 		public string OrganisatieType
 		{
 			get
 			{
+				if (RecLoaded || Id == 0)
+				{
+					return _OrganisatieType;
+				}
 				if (QuickParentResultSet == null)
 				{
 					FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -1006,13 +1011,17 @@ namespace Cydetec.His.Data
 			}
 		}
 		/// <summary>
-		/// Reads column 14 when a parent result set is cached, otherwise loads through CheckGetSel
-		/// and returns the field.
+		/// A loaded or new (Id 0) record answers from its backing field. Otherwise reads column 14
+		/// when a parent result set is cached, or loads through CheckGetSel and returns the field.
 		/// </summary>
 		public int AdresId
 		{
 			get
 			{
+				if (RecLoaded || Id == 0)
+				{
+					return _AdresId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();

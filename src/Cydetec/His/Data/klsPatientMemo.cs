@@ -35,6 +35,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _PatientId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();

@@ -30,8 +30,12 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// MetaNaam does not check RecLoaded first, so a loaded record still reads from the
-				// parent result set when one is found.
+				// Like the other getters, a loaded or new (Id 0) record answers from its backing field;
+				// otherwise MetaNaam reads from the parent result set when one is found.
+				if (RecLoaded | Id == 0)
+				{
+					return _MetaNaam;
+				}
 				if (QuickParentResultSet == null)
 				{
 					FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -98,6 +102,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _PatientId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();

@@ -171,11 +171,17 @@ namespace Cydetec.His.Data
         /// </summary>
         public int DefaultRapportPrinterId
         {
-            // Unlike Naam and Omschrijving, this getter does not check RecLoaded or Id == 0 and
-            // never calls FindSet. Once a parent result set is attached it always reads column 6
-            // of it, so a value set locally is not seen here until the object is reloaded.
+            // Like Naam and Omschrijving, a loaded or new (Id 0) record answers from its backing
+            // field, so a value set locally is not hidden by an attached parent result set. Unlike
+            // them, this getter never calls FindSet; otherwise it reads column 6 of an attached
+            // set.
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _DefaultRapportPrinterId;
+                }
+
                 if (QuickParentResultSet == null)
                 {
                     // not part of a (cached) set, but maybe selected
@@ -219,6 +225,11 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _AcceptgiroPrinterId;
+                }
+
                 if (QuickParentResultSet == null)
                 {
                     // not part of a (cached) set, but maybe selected
@@ -258,6 +269,11 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded | Id == 0)
+                {
+                    return _DefaultScannerId;
+                }
+
                 if (QuickParentResultSet == null)
                 {
                     // not part of a (cached) set, but maybe selected

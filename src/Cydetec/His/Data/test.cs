@@ -331,10 +331,14 @@ namespace Cydetec.His.Data
         
         public string Woonplaats
         {
-            // This getter has no RecLoaded or Id 0 shortcut. Once a shared result set is found, a
-            // value set locally but not yet saved is not what this getter returns.
+            // Like StraatNaam, a loaded or new (Id 0) record answers from its backing field, so
+            // unsaved edits are not hidden by a shared result set.
             get
             {
+                if ((RecLoaded | (Id == 0)))
+                {
+                    return _Woonplaats;
+                }
                 if ((QuickParentResultSet == null))
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -445,10 +449,14 @@ namespace Cydetec.His.Data
         
         public string Land
         {
-            // This getter also lacks the RecLoaded or Id 0 shortcut, so after a result set is
-            // found it reads column 12, not _Land.
+            // Like Woonplaats, a loaded or new (Id 0) record answers from its backing field, so
+            // unsaved edits are not hidden by column 12 of a result set.
             get
             {
+                if ((RecLoaded | (Id == 0)))
+                {
+                    return _Land;
+                }
                 if ((QuickParentResultSet == null))
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -951,11 +959,15 @@ namespace Cydetec.His.Data
         
         public int PatientId
         {
-            // Like AdresId, this getter skips both the RecLoaded shortcut and FindSet, so it reads
-            // only an already attached result set or the field. A new object gives -1 from the
-            // constructor.
+            // Like the other getters, a loaded or new (Id 0) record answers from its backing field.
+            // Like AdresId, this getter skips FindSet, so otherwise it reads only an already
+            // attached result set or the field. A new object gives -1 from the constructor.
             get
             {
+                if ((RecLoaded | (Id == 0)))
+                {
+                    return _PatientId;
+                }
                 if ((QuickParentResultSet == null))
                 {
                     CheckGetSel();
