@@ -52,6 +52,19 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void His_AnAppointmentWithoutRemarksIsStored()
+        {
+            WithHisDatabase((db, catalog) =>
+            {
+                Afspraak stored = StoreAppointment(db);
+                var afspraak = new Afspraak { PatientId = stored.PatientId, AgendaId = stored.AgendaId, Van = new DateTime(2026, 3, 4, 11, 0, 0), Tot = new DateTime(2026, 3, 4, 11, 10, 0) };
+                afspraak.Store();
+                Assert.NotEqual(0, afspraak.Id);
+                Assert.EndsWith("\r", afspraak.AfspraakTekst);
+            });
+        }
+
+        [Fact]
         public void His_AUserIsPutInALoginGroup()
         {
             WithHisDatabase((db, catalog) =>

@@ -598,20 +598,20 @@ namespace Cydetec.His.Data
 					Datum.DutchTime(this.Van.TimeOfDay) + " - " +
 					Datum.DutchTime(this.Tot.TimeOfDay) + "\r" +
 					modHisObjectManager.HisObjectsMgr.Patient(this.PatientId).DisplayText() + "\r" +
-					this.Opmerkingen.TrimStart('#');
+					(this.Opmerkingen ?? "").TrimStart('#');
 
 			}
 			catch (Exception)
 			{
 				// Reached when anything in the first build throws, for example a missing patient
 				// lookup. The patient line is replaced by fixed text, and the rest is built the
-				// same way. A null Opmerkingen throws here as well.
+				// same way. A null Opmerkingen is treated as empty text.
 				this.AfspraakTekst =
 					Datum.DutchDate(this.Van) + " " +
 					Datum.DutchTime(this.Van.TimeOfDay) + " - " +
 					Datum.DutchTime(this.Tot.TimeOfDay) + "\r" +
 					"Patient onbekend\r" +
-					this.Opmerkingen.TrimStart('#');
+					(this.Opmerkingen ?? "").TrimStart('#');
 			}
 		}
 

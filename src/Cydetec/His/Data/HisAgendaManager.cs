@@ -183,11 +183,11 @@ namespace Cydetec.His.Data
 
             // The leading '#' is stripped from the remarks, and the display surname is surname
             // plus maiden name, trimmed so a missing maiden name leaves no trailing space.
-            return new Cydetec.His.Data.AgendaManager.Afspraak(Afspraak.Id, AgendaId, Afspraak.Van, Afspraak.Tot, Afspraak.AfspraakStatus, Afspraak.PatientId, Afspraak.AfspraakTekst, Afspraak.Opmerkingen.TrimStart('#'), (TmpPatient.Achternaam + " " + TmpPatient.Meisjesnaam).Trim(), TmpPatient.VolledigeNaam(), TmpPatient.GeboorteDatum, TmpPatient.LeeftijdAsString, TmpPatient.Adres(), TmpPatient.Woonplaats());
+            return new Cydetec.His.Data.AgendaManager.Afspraak(Afspraak.Id, AgendaId, Afspraak.Van, Afspraak.Tot, Afspraak.AfspraakStatus, Afspraak.PatientId, Afspraak.AfspraakTekst, (Afspraak.Opmerkingen ?? "").TrimStart('#'), (TmpPatient.Achternaam + " " + TmpPatient.Meisjesnaam).Trim(), TmpPatient.VolledigeNaam(), TmpPatient.GeboorteDatum, TmpPatient.LeeftijdAsString, TmpPatient.Adres(), TmpPatient.Woonplaats());
         }
         public static Cydetec.His.Data.AgendaManager.Afspraak CreateManagerEmptyAfspraak(int AgendaId, Afspraak Afspraak)
         {
-            return new Cydetec.His.Data.AgendaManager.Afspraak(Afspraak.Id, AgendaId, Afspraak.Van, Afspraak.Tot, Afspraak.AfspraakStatus, -1, Afspraak.AfspraakTekst, Afspraak.Opmerkingen.TrimStart('#'), "", "", DateTime.MinValue, "", "", "");
+            return new Cydetec.His.Data.AgendaManager.Afspraak(Afspraak.Id, AgendaId, Afspraak.Van, Afspraak.Tot, Afspraak.AfspraakStatus, -1, Afspraak.AfspraakTekst, (Afspraak.Opmerkingen ?? "").TrimStart('#'), "", "", DateTime.MinValue, "", "", "");
         }
 
         public static Cydetec.His.Data.AgendaManager.Blokkade CreateManagerBlokkade(int AgendaId, AgendaBlokkade Blokkade)
