@@ -178,13 +178,17 @@ namespace Cydetec.His.Data
         #endregion
         #region AgendaId
         /// <summary>
-        /// Unlike WeekNummer, this getter neither checks RecLoaded nor searches the cached sets;
-        /// without a parent result set it falls back to the field loaded by CheckGetSel.
+        /// Unlike WeekNummer, this getter does not search the cached sets; once loaded or new it
+        /// returns the field, and without a parent result set it falls back to the field loaded by CheckGetSel.
         /// </summary>
         public int AgendaId
         {
             get
             {
+                if ((RecLoaded) || Id == 0)
+                {
+                    return _AgendaId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -227,6 +231,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((RecLoaded) || Id == 0)
+                {
+                    return _WeekschemaId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
