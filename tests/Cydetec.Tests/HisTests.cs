@@ -935,6 +935,17 @@ namespace Cydetec.Tests
             }
         }
 
+        [Fact]
+        public void APharmacyWithoutAddressGivesItsPrescriptionRecord()
+        {
+            var apotheek = new Apotheek();
+            apotheek.Naam = "Apotheek Oost";
+            apotheek.AGB = "06054321";
+            OBRIFEN.His_Apotheek record = apotheek.His_Apotheek();
+            Assert.Equal("Apotheek Oost", record.Naam);
+            Assert.Equal("06054321", record.AGB);
+        }
+
         #endregion
 
         #region Code table queries (Query<X> builders behind genHis.QuickDo<X>Query)

@@ -257,9 +257,9 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // This getter has no RecLoaded or Id 0 shortcut. While a shared result set is
-                // attached, it returns column 18 even after the setter has changed _Koppeling
-                // locally.
+                // Once the record is loaded, or for Id 0, the backing field holds the value.
+                if (this.RecLoaded | this.Id == 0)
+                    return this._Koppeling;
                 if (this.QuickParentResultSet is null)
                     FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 if (this.QuickParentResultSet is null)
@@ -344,6 +344,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (this.RecLoaded | this.Id == 0)
+                    return this._OrganisatieType;
                 if (this.QuickParentResultSet is null)
                     FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
                 if (this.QuickParentResultSet is null)
@@ -1109,9 +1111,10 @@ namespace Cydetec.His.Data
                 var retval = new OBRIFEN.His_Apotheek();
                 retval.Naam = Naam;
                 retval.AGB = AGB;
-                // This assumes an address is set. With AdresId -1, Adres() returns null and this
-                // line throws.
-                retval.Adres = Adres().OBRIFEN_Adres;
+                // With AdresId -1, Adres() returns null and the address is left unset.
+                var adres = Adres();
+                if (adres != null)
+                    retval.Adres = adres.OBRIFEN_Adres;
                 // A phone number is added only when it is non-empty, as a landline.
                 if (Operators.CompareString(TelefoonNummer, "", false) != 0)
                 {
@@ -1163,7 +1166,9 @@ namespace Cydetec.His.Data
                 var retval = new OBRIFEN.His_Apotheek();
                 retval.Naam = Apotheek.Naam;
                 retval.AGB = Apotheek.AGB;
-                retval.Adres = Apotheek.Adres().OBRIFEN_Adres;
+                var apotheekAdres = Apotheek.Adres();
+                if (apotheekAdres != null)
+                    retval.Adres = apotheekAdres.OBRIFEN_Adres;
                 if (Operators.CompareString(Apotheek.TelefoonNummer, "", false) != 0)
                 {
                     retval.Telefoonnummers.Add(new OBRIFEN.OBRIFEN_Telefoonnummer(Apotheek.TelefoonNummer, OBRIFEN.OBRIFEN_TypeTelefoonNummer.OBRIFEN_TypeTelefoonNummer_Vaste_lijn));
