@@ -200,7 +200,11 @@ namespace Cydetec.His.Data
 			get
 			{
 				
-				// Unlike the other getters, this one never calls FindSet and ignores RecLoaded. It
+				if (this.RecLoaded | this.Id == 0)
+				{
+					return this._PraktijkId;
+				}
+				// Unlike the other getters, this one never calls FindSet. It
 				// uses the cache only when an earlier access has already set it.
 				if (this.QuickParentResultSet == null)
 				{
