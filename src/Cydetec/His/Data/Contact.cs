@@ -161,13 +161,17 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Unlike the other getters, this one has no RecLoaded or Id 0 shortcut, so it reads from
-		/// the parent result set whenever one can be found.
+		/// Like the other value getters, a loaded record or a new object answers from its own field.
 		/// </summary>
 		public string ContactType
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _ContactType;
+				}
+
 				if (QuickParentResultSet == null)
 					FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 
