@@ -76,8 +76,8 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// The rules here differ from GetUzoviList: FRIESLAND needs an exact, case-sensitive match,
-        /// so "Friesland 2" finds a list there but returns false here.
+        /// FRIESLAND is matched by prefix ignoring case, as in GetUzoviList, so "Friesland 2"
+        /// is checked against the same list here.
         /// </summary>
         public static bool IsGoedVoorUzovi(string Omschrijving, int Uzovi)
         {
@@ -93,7 +93,7 @@ namespace Cydetec.His.Data
             {
                 return Array.IndexOf(AgisUzovis, Uzovi) > -1;
             }
-            else if (Omschrijving ==  "FRIESLAND")
+            else if (Omschrijving.ToUpper().StartsWith("FRIESLAND"))
             {
                 return Array.IndexOf(FRIESLANDUzovis, Uzovi) > -1;
             }
