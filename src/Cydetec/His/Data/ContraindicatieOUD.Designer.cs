@@ -249,6 +249,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _SOEP;
+                }
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -280,6 +284,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _RegelType;
+                }
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -311,6 +319,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _SoortAttentie;
+                }
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
