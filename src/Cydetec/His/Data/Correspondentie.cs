@@ -38,6 +38,8 @@ namespace Cydetec.His.Data
 			_DeelcontactId = -1;
 			_GoedkeurderZorgverlenerId = -1;
 			_PatientId = -1;
+			_VerwijzingId = -1;
+			_CorrespondentieInId = -1;
 		}
 		/// <summary>
 		/// Deletion goes through the linked DeelcontactRegel rather than through this record's own
