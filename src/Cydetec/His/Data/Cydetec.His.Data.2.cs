@@ -34,7 +34,7 @@ namespace Cydetec.His.Data
                     ArrayList newList = new ArrayList();
 
                     SetSoortTelefoonnummer set = null;
-                    for (int i = 0; i < MyListSetSoortTelefoonnummer.Count && set == null; i++)
+                    for (int i = 0; i < MyListSetSoortTelefoonnummer.Count; i++)
                     {
                         set = new SetSoortTelefoonnummer();
                         set.parentIsObjectManager = true;
@@ -230,7 +230,7 @@ namespace Cydetec.His.Data
                     ArrayList newList = new ArrayList();
 
                     SetTABEL21 set = null;
-                    for (int i = 0; i < MyListSetTABEL21.Count && set == null; i++)
+                    for (int i = 0; i < MyListSetTABEL21.Count; i++)
                     {
                         set = new SetTABEL21();
                         set.parentIsObjectManager = true;
@@ -393,7 +393,7 @@ namespace Cydetec.His.Data
                     ArrayList newList = new ArrayList();
 
                     SetTabel25X set = null;
-                    for (int i = 0; i < MyListSetTabel25X.Count && set == null; i++)
+                    for (int i = 0; i < MyListSetTabel25X.Count; i++)
                     {
                         set = new SetTabel25X();
                         set.parentIsObjectManager = true;
@@ -553,7 +553,7 @@ namespace Cydetec.His.Data
                     SetTABEL25Y set = null;
                     // The rebuilt TABEL25Y entries lose OrderBy and Options and restart at count
                     // 1.
-                    for (int i = 0; i < MyListSetTABEL25Y.Count && set == null; i++)
+                    for (int i = 0; i < MyListSetTABEL25Y.Count; i++)
                     {
                         set = new SetTABEL25Y();
                         set.parentIsObjectManager = true;
@@ -712,7 +712,7 @@ namespace Cydetec.His.Data
                     ArrayList newList = new ArrayList();
 
                     SetTijdseenheden set = null;
-                    for (int i = 0; i < MyListSetTijdseenheden.Count && set == null; i++)
+                    for (int i = 0; i < MyListSetTijdseenheden.Count; i++)
                     {
                         set = new SetTijdseenheden();
                         set.parentIsObjectManager = true;
