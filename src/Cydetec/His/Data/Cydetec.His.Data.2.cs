@@ -38,13 +38,16 @@ namespace Cydetec.His.Data
                     {
                         set = new SetSoortTelefoonnummer();
                         set.parentIsObjectManager = true;
-                        // Only Query is carried over to the rebuilt entry. OrderBy and Options
-                        // keep the new object's defaults, so later lookups must match those
-                        // defaults to hit this entry.
+                        // Query, OrderBy and Options are carried over to the rebuilt entry, so
+                        // later lookups with the same keys hit this entry.
                         set.Q = ((MgrSetSoortTelefoonnummer)(MyListSetSoortTelefoonnummer[i])).Query;
+                        set.OrderBy = ((MgrSetSoortTelefoonnummer)(MyListSetSoortTelefoonnummer[i])).OrderBy;
+                        set.Options = ((MgrSetSoortTelefoonnummer)(MyListSetSoortTelefoonnummer[i])).Options;
 
                         Cydetec.His.Data.MgrSetSoortTelefoonnummer reference = new Cydetec.His.Data.MgrSetSoortTelefoonnummer();
                         reference.Query = ((MgrSetSoortTelefoonnummer)(MyListSetSoortTelefoonnummer[i])).Query;
+                        reference.OrderBy = ((MgrSetSoortTelefoonnummer)(MyListSetSoortTelefoonnummer[i])).OrderBy;
+                        reference.Options = ((MgrSetSoortTelefoonnummer)(MyListSetSoortTelefoonnummer[i])).Options;
                         
                         reference.HisSet = set;
                         // Loaded false makes the rebuilt set fetch fresh data on first use.
@@ -235,9 +238,13 @@ namespace Cydetec.His.Data
                         set = new SetTABEL21();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetTABEL21)(MyListSetTABEL21[i])).Query;
+                        set.OrderBy = ((MgrSetTABEL21)(MyListSetTABEL21[i])).OrderBy;
+                        set.Options = ((MgrSetTABEL21)(MyListSetTABEL21[i])).Options;
 
                         Cydetec.His.Data.MgrSetTABEL21 reference = new Cydetec.His.Data.MgrSetTABEL21();
                         reference.Query = ((MgrSetTABEL21)(MyListSetTABEL21[i])).Query;
+                        reference.OrderBy = ((MgrSetTABEL21)(MyListSetTABEL21[i])).OrderBy;
+                        reference.Options = ((MgrSetTABEL21)(MyListSetTABEL21[i])).Options;
                         
                         reference.HisSet = set;
                         reference.Loaded = false;
@@ -397,11 +404,15 @@ namespace Cydetec.His.Data
                     {
                         set = new SetTabel25X();
                         set.parentIsObjectManager = true;
-                        // Only Query survives the rebuild for Tabel25X entries.
+                        // Query, OrderBy and Options survive the rebuild for Tabel25X entries.
                         set.Q = ((MgrSetTabel25X)(MyListSetTabel25X[i])).Query;
+                        set.OrderBy = ((MgrSetTabel25X)(MyListSetTabel25X[i])).OrderBy;
+                        set.Options = ((MgrSetTabel25X)(MyListSetTabel25X[i])).Options;
 
                         Cydetec.His.Data.MgrSetTabel25X reference = new Cydetec.His.Data.MgrSetTabel25X();
                         reference.Query = ((MgrSetTabel25X)(MyListSetTabel25X[i])).Query;
+                        reference.OrderBy = ((MgrSetTabel25X)(MyListSetTabel25X[i])).OrderBy;
+                        reference.Options = ((MgrSetTabel25X)(MyListSetTabel25X[i])).Options;
                         
                         reference.HisSet = set;
                         reference.Loaded = false;
@@ -551,16 +562,20 @@ namespace Cydetec.His.Data
                     ArrayList newList = new ArrayList();
 
                     SetTABEL25Y set = null;
-                    // The rebuilt TABEL25Y entries lose OrderBy and Options and restart at count
+                    // The rebuilt TABEL25Y entries keep OrderBy and Options and restart at count
                     // 1.
                     for (int i = 0; i < MyListSetTABEL25Y.Count; i++)
                     {
                         set = new SetTABEL25Y();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetTABEL25Y)(MyListSetTABEL25Y[i])).Query;
+                        set.OrderBy = ((MgrSetTABEL25Y)(MyListSetTABEL25Y[i])).OrderBy;
+                        set.Options = ((MgrSetTABEL25Y)(MyListSetTABEL25Y[i])).Options;
 
                         Cydetec.His.Data.MgrSetTABEL25Y reference = new Cydetec.His.Data.MgrSetTABEL25Y();
                         reference.Query = ((MgrSetTABEL25Y)(MyListSetTABEL25Y[i])).Query;
+                        reference.OrderBy = ((MgrSetTABEL25Y)(MyListSetTABEL25Y[i])).OrderBy;
+                        reference.Options = ((MgrSetTABEL25Y)(MyListSetTABEL25Y[i])).Options;
                         
                         reference.HisSet = set;
                         reference.Loaded = false;
@@ -717,9 +732,13 @@ namespace Cydetec.His.Data
                         set = new SetTijdseenheden();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetTijdseenheden)(MyListSetTijdseenheden[i])).Query;
+                        set.OrderBy = ((MgrSetTijdseenheden)(MyListSetTijdseenheden[i])).OrderBy;
+                        set.Options = ((MgrSetTijdseenheden)(MyListSetTijdseenheden[i])).Options;
 
                         Cydetec.His.Data.MgrSetTijdseenheden reference = new Cydetec.His.Data.MgrSetTijdseenheden();
                         reference.Query = ((MgrSetTijdseenheden)(MyListSetTijdseenheden[i])).Query;
+                        reference.OrderBy = ((MgrSetTijdseenheden)(MyListSetTijdseenheden[i])).OrderBy;
+                        reference.Options = ((MgrSetTijdseenheden)(MyListSetTijdseenheden[i])).Options;
                         
                         reference.HisSet = set;
                         reference.Loaded = false;

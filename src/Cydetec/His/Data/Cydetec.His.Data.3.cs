@@ -82,13 +82,17 @@ namespace Cydetec.His.Data
                     var newListSetInteractieActie = new System.Collections.ArrayList();
                     SetInteractieActie newSet = null;
                     var index = 0;
-                    while ((index < this.MyListSetInteractieActie.Count) & (newSet is null))
+                    while (index < this.MyListSetInteractieActie.Count)
                     {
                         newSet = new SetInteractieActie();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetInteractieActie)MyListSetInteractieActie[index]).Query;
+                        newSet.OrderBy = ((MgrSetInteractieActie)MyListSetInteractieActie[index]).OrderBy;
+                        newSet.Options = ((MgrSetInteractieActie)MyListSetInteractieActie[index]).Options;
                         var newMgr = new MgrSetInteractieActie();
                         newMgr.Query = ((MgrSetInteractieActie)MyListSetInteractieActie[index]).Query;
+                        newMgr.OrderBy = ((MgrSetInteractieActie)MyListSetInteractieActie[index]).OrderBy;
+                        newMgr.Options = ((MgrSetInteractieActie)MyListSetInteractieActie[index]).Options;
                         newMgr.HisSet = newSet;
                         newMgr.Loaded = false;
                         // Each rebuilt entry starts with a count of one and Loaded false. Its set
@@ -281,13 +285,17 @@ namespace Cydetec.His.Data
                     var newListSetDosering1 = new System.Collections.ArrayList();
                     SetDosering1 newSet = null;
                     var index = 0;
-                    while ((index < this.MyListSetDosering1.Count) & (newSet is null))
+                    while (index < this.MyListSetDosering1.Count)
                     {
                         newSet = new SetDosering1();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetDosering1)MyListSetDosering1[index]).Query;
+                        newSet.OrderBy = ((MgrSetDosering1)MyListSetDosering1[index]).OrderBy;
+                        newSet.Options = ((MgrSetDosering1)MyListSetDosering1[index]).Options;
                         var newMgr = new MgrSetDosering1();
                         newMgr.Query = ((MgrSetDosering1)MyListSetDosering1[index]).Query;
+                        newMgr.OrderBy = ((MgrSetDosering1)MyListSetDosering1[index]).OrderBy;
+                        newMgr.Options = ((MgrSetDosering1)MyListSetDosering1[index]).Options;
                         newMgr.HisSet = newSet;
                         newMgr.Loaded = false;
                         newMgr.ReferenceCount = 1;
@@ -459,13 +467,17 @@ namespace Cydetec.His.Data
                     var newListSetVoorschrijfProductRedenVoorschrijven = new System.Collections.ArrayList();
                     SetVoorschrijfProductRedenVoorschrijven newSet = null;
                     var index = 0;
-                    while ((index < this.MyListSetVoorschrijfProductRedenVoorschrijven.Count) & (newSet is null))
+                    while (index < this.MyListSetVoorschrijfProductRedenVoorschrijven.Count)
                     {
                         newSet = new SetVoorschrijfProductRedenVoorschrijven();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetVoorschrijfProductRedenVoorschrijven)MyListSetVoorschrijfProductRedenVoorschrijven[index]).Query;
+                        newSet.OrderBy = ((MgrSetVoorschrijfProductRedenVoorschrijven)MyListSetVoorschrijfProductRedenVoorschrijven[index]).OrderBy;
+                        newSet.Options = ((MgrSetVoorschrijfProductRedenVoorschrijven)MyListSetVoorschrijfProductRedenVoorschrijven[index]).Options;
                         var newMgr = new MgrSetVoorschrijfProductRedenVoorschrijven();
                         newMgr.Query = ((MgrSetVoorschrijfProductRedenVoorschrijven)MyListSetVoorschrijfProductRedenVoorschrijven[index]).Query;
+                        newMgr.OrderBy = ((MgrSetVoorschrijfProductRedenVoorschrijven)MyListSetVoorschrijfProductRedenVoorschrijven[index]).OrderBy;
+                        newMgr.Options = ((MgrSetVoorschrijfProductRedenVoorschrijven)MyListSetVoorschrijfProductRedenVoorschrijven[index]).Options;
                         newMgr.HisSet = newSet;
                         newMgr.Loaded = false;
                         newMgr.ReferenceCount = 1;
@@ -636,13 +648,17 @@ namespace Cydetec.His.Data
                     var newListSetAanvullendeTekst = new System.Collections.ArrayList();
                     SetAanvullendeTekst newSet = null;
                     var index = 0;
-                    while ((index < this.MyListSetAanvullendeTekst.Count) & (newSet is null))
+                    while (index < this.MyListSetAanvullendeTekst.Count)
                     {
                         newSet = new SetAanvullendeTekst();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetAanvullendeTekst)MyListSetAanvullendeTekst[index]).Query;
+                        newSet.OrderBy = ((MgrSetAanvullendeTekst)MyListSetAanvullendeTekst[index]).OrderBy;
+                        newSet.Options = ((MgrSetAanvullendeTekst)MyListSetAanvullendeTekst[index]).Options;
                         var newMgr = new MgrSetAanvullendeTekst();
                         newMgr.Query = ((MgrSetAanvullendeTekst)MyListSetAanvullendeTekst[index]).Query;
+                        newMgr.OrderBy = ((MgrSetAanvullendeTekst)MyListSetAanvullendeTekst[index]).OrderBy;
+                        newMgr.Options = ((MgrSetAanvullendeTekst)MyListSetAanvullendeTekst[index]).Options;
                         newMgr.HisSet = newSet;
                         newMgr.Loaded = false;
                         newMgr.ReferenceCount = 1;

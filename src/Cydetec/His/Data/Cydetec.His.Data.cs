@@ -121,15 +121,19 @@ namespace Cydetec.His.Data
 			SetVrijeRegel ItemSet = null;
 			for (int i=0;i<MyListSetVrijeRegel.Count & ItemSet == null ;i++)
 			{				
-				// Each rebuilt record gets a new set that carries only the old Query, with
-				// ReferenceCount back at 1. Loaded false means it must load again before use.
+				// Each rebuilt record gets a new set that carries the old Query, OrderBy and
+				// Options, with ReferenceCount back at 1. Loaded false means it must load again before use.
 				ItemSet = new SetVrijeRegel();		
 				ItemSet.parentIsObjectManager = true;
 
 				ItemSet.Q = ((MgrSetVrijeRegel)MyListSetVrijeRegel[i]).Query;
+				ItemSet.OrderBy = ((MgrSetVrijeRegel)MyListSetVrijeRegel[i]).OrderBy;
+				ItemSet.Options = ((MgrSetVrijeRegel)MyListSetVrijeRegel[i]).Options;
 			
 				MgrSetVrijeRegel MgrSet = new MgrSetVrijeRegel();
 				MgrSet.Query = ((MgrSetVrijeRegel)MyListSetVrijeRegel[i]).Query;
+				MgrSet.OrderBy = ((MgrSetVrijeRegel)MyListSetVrijeRegel[i]).OrderBy;
+				MgrSet.Options = ((MgrSetVrijeRegel)MyListSetVrijeRegel[i]).Options;
 
 				MgrSet.HisSet = ItemSet;
 				MgrSet.Loaded = false;
@@ -303,15 +307,19 @@ namespace Cydetec.His.Data
 			SetEMail ItemSet = null;
 			for (int i=0;i<MyListSetEMail.Count & ItemSet == null ;i++)
 			{				
-				// Each rebuilt set keeps only the old Query, with ReferenceCount 1 and Loaded
-				// false.
+				// Each rebuilt set keeps the old Query, OrderBy and Options, with ReferenceCount 1
+				// and Loaded false.
 				ItemSet = new SetEMail();		
 				ItemSet.parentIsObjectManager = true;
 
 				ItemSet.Q = ((MgrSetEMail)MyListSetEMail[i]).Query;
+				ItemSet.OrderBy = ((MgrSetEMail)MyListSetEMail[i]).OrderBy;
+				ItemSet.Options = ((MgrSetEMail)MyListSetEMail[i]).Options;
 			
 				MgrSetEMail MgrSet = new MgrSetEMail();
 				MgrSet.Query = ((MgrSetEMail)MyListSetEMail[i]).Query;
+				MgrSet.OrderBy = ((MgrSetEMail)MyListSetEMail[i]).OrderBy;
+				MgrSet.Options = ((MgrSetEMail)MyListSetEMail[i]).Options;
 
 				MgrSet.HisSet = ItemSet;
 				MgrSet.Loaded = false;
@@ -477,15 +485,19 @@ namespace Cydetec.His.Data
 			SetPrinter ItemSet = null;
 			for (int i=0;i<MyListSetPrinter.Count & ItemSet == null ;i++)
 			{				
-				// Each rebuilt set keeps only the old Query, with ReferenceCount 1 and Loaded
-				// false.
+				// Each rebuilt set keeps the old Query, OrderBy and Options, with ReferenceCount 1
+				// and Loaded false.
 				ItemSet = new SetPrinter();		
 				ItemSet.parentIsObjectManager = true;
 
 				ItemSet.Q = ((MgrSetPrinter)MyListSetPrinter[i]).Query;
+				ItemSet.OrderBy = ((MgrSetPrinter)MyListSetPrinter[i]).OrderBy;
+				ItemSet.Options = ((MgrSetPrinter)MyListSetPrinter[i]).Options;
 			
 				MgrSetPrinter MgrSet = new MgrSetPrinter();
 				MgrSet.Query = ((MgrSetPrinter)MyListSetPrinter[i]).Query;
+				MgrSet.OrderBy = ((MgrSetPrinter)MyListSetPrinter[i]).OrderBy;
+				MgrSet.Options = ((MgrSetPrinter)MyListSetPrinter[i]).Options;
 
 				MgrSet.HisSet = ItemSet;
 				MgrSet.Loaded = false;
@@ -650,15 +662,19 @@ namespace Cydetec.His.Data
 			SetWerkstation ItemSet = null;
 			for (int i=0;i<MyListSetWerkstation.Count & ItemSet == null ;i++)
 			{				
-				// Each rebuilt set keeps only the old Query, with ReferenceCount 1 and Loaded
-				// false.
+				// Each rebuilt set keeps the old Query, OrderBy and Options, with ReferenceCount 1
+				// and Loaded false.
 				ItemSet = new SetWerkstation();		
 				ItemSet.parentIsObjectManager = true;
 
 				ItemSet.Q = ((MgrSetWerkstation)MyListSetWerkstation[i]).Query;
+				ItemSet.OrderBy = ((MgrSetWerkstation)MyListSetWerkstation[i]).OrderBy;
+				ItemSet.Options = ((MgrSetWerkstation)MyListSetWerkstation[i]).Options;
 			
 				MgrSetWerkstation MgrSet = new MgrSetWerkstation();
 				MgrSet.Query = ((MgrSetWerkstation)MyListSetWerkstation[i]).Query;
+				MgrSet.OrderBy = ((MgrSetWerkstation)MyListSetWerkstation[i]).OrderBy;
+				MgrSet.Options = ((MgrSetWerkstation)MyListSetWerkstation[i]).Options;
 
 				MgrSet.HisSet = ItemSet;
 				MgrSet.Loaded = false;
@@ -822,15 +838,19 @@ namespace Cydetec.His.Data
 			SetRapport ItemSet = null;
 			for (int i=0;i<MyListSetRapport.Count & ItemSet == null ;i++)
 			{				
-				// Each rebuilt set keeps only the old Query, with ReferenceCount 1 and Loaded
-				// false.
+				// Each rebuilt set keeps the old Query, OrderBy and Options, with ReferenceCount 1
+				// and Loaded false.
 				ItemSet = new SetRapport();		
 				ItemSet.parentIsObjectManager = true;
 
 				ItemSet.Q = ((MgrSetRapport)MyListSetRapport[i]).Query;
+				ItemSet.OrderBy = ((MgrSetRapport)MyListSetRapport[i]).OrderBy;
+				ItemSet.Options = ((MgrSetRapport)MyListSetRapport[i]).Options;
 			
 				MgrSetRapport MgrSet = new MgrSetRapport();
 				MgrSet.Query = ((MgrSetRapport)MyListSetRapport[i]).Query;
+				MgrSet.OrderBy = ((MgrSetRapport)MyListSetRapport[i]).OrderBy;
+				MgrSet.Options = ((MgrSetRapport)MyListSetRapport[i]).Options;
 
 				MgrSet.HisSet = ItemSet;
 				MgrSet.Loaded = false;
