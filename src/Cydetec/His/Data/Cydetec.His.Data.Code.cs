@@ -49,6 +49,8 @@ public partial class HisCydetecObjectManager : baseCydetecObjectManager {
     }
 #endregion
 #region "ScheduleTypeSet"
+    private readonly object _setScheduleTypeLock = new object();
+
     public event SetScheduleTypeRefreshedEventHandler SetScheduleTypeRefreshed {
         // Synchronized accessors lock on this manager instance, so add and remove of listeners
         // from different threads cannot lose a subscription in the combine/remove step.
@@ -79,31 +81,35 @@ public partial class HisCydetecObjectManager : baseCydetecObjectManager {
         ArrayList myListSetScheduleType = new ArrayList();
         SetScheduleType set = null;
 
-        for (int i = 0; i < MyListSetScheduleType.Count; i++) {
-            set = new SetScheduleType();
-            set.parentIsObjectManager = true;
-            set.Q = ((MgrSetScheduleType)MyListSetScheduleType[i]).Query;
+        lock (_setScheduleTypeLock) {
+            for (int i = 0; i < MyListSetScheduleType.Count; i++) {
+                set = new SetScheduleType();
+                set.parentIsObjectManager = true;
+                set.Q = ((MgrSetScheduleType)MyListSetScheduleType[i]).Query;
+                set.OrderBy = ((MgrSetScheduleType)MyListSetScheduleType[i]).OrderBy;
+                set.Options = ((MgrSetScheduleType)MyListSetScheduleType[i]).Options;
 
-            MgrSetScheduleType mgrSet = new MgrSetScheduleType();
-            mgrSet.Query = ((MgrSetScheduleType)MyListSetScheduleType[i]).Query;
-            mgrSet.HisSet = set;
-            mgrSet.Loaded = false;
-            mgrSet.ReferenceCount = 1;
-            myListSetScheduleType.Add(mgrSet);
+                MgrSetScheduleType mgrSet = new MgrSetScheduleType();
+                mgrSet.Query = ((MgrSetScheduleType)MyListSetScheduleType[i]).Query;
+                mgrSet.OrderBy = ((MgrSetScheduleType)MyListSetScheduleType[i]).OrderBy;
+                mgrSet.Options = ((MgrSetScheduleType)MyListSetScheduleType[i]).Options;
+                mgrSet.HisSet = set;
+                mgrSet.Loaded = false;
+                mgrSet.ReferenceCount = 1;
+                myListSetScheduleType.Add(mgrSet);
+            }
+
+            MyListSetScheduleType = myListSetScheduleType;
         }
 
-        lock (MyListSetScheduleType) {
-            MyListSetScheduleType = myListSetScheduleType;
-
-            // The delegate is copied to a local first, so a listener removed on another thread
-            // between the null check and the call cannot make the call hit null.
-            SetScheduleTypeRefreshedEventHandler handler = SetScheduleTypeRefreshedEvent;
-            if (handler != null) {
-                // Listeners run on whichever thread called the refresh. After
-                // DelayedRefreshSetScheduleType that is a worker thread, so a Windows Forms
-                // listener must marshal to the UI thread before it touches controls.
-                handler();
-            }
+        // The delegate is copied to a local first, so a listener removed on another thread
+        // between the null check and the call cannot make the call hit null.
+        SetScheduleTypeRefreshedEventHandler handler = SetScheduleTypeRefreshedEvent;
+        if (handler != null) {
+            // Listeners run on whichever thread called the refresh. After
+            // DelayedRefreshSetScheduleType that is a worker thread, so a Windows Forms
+            // listener must marshal to the UI thread before it touches controls.
+            handler();
         }
     }
 
@@ -149,35 +155,37 @@ public partial class HisCydetecObjectManager : baseCydetecObjectManager {
         bool found = false;
         SetScheduleType set = null;
 
-        // The loop condition checks set == null, so the scan stops at the first matching entry and
-        // only that entry's ReferenceCount is raised, even if duplicates exist.
-        for (int i = 0; i < MyListSetScheduleType.Count && set == null; i++) {
-            if (((MgrSetScheduleType)MyListSetScheduleType[i]).Query == Query &&
-                ((MgrSetScheduleType)MyListSetScheduleType[i]).OrderBy == OrderBy &&
-                ((MgrSetScheduleType)MyListSetScheduleType[i]).Options == Options) {
-                set = (SetScheduleType)((MgrSetScheduleType)MyListSetScheduleType[i]).HisSet;
-                ((MgrSetScheduleType)MyListSetScheduleType[i]).ReferenceCount++;
+        lock (_setScheduleTypeLock) {
+            // The loop condition checks set == null, so the scan stops at the first matching entry and
+            // only that entry's ReferenceCount is raised, even if duplicates exist.
+            for (int i = 0; i < MyListSetScheduleType.Count && set == null; i++) {
+                if (((MgrSetScheduleType)MyListSetScheduleType[i]).Query == Query &&
+                    ((MgrSetScheduleType)MyListSetScheduleType[i]).OrderBy == OrderBy &&
+                    ((MgrSetScheduleType)MyListSetScheduleType[i]).Options == Options) {
+                    set = (SetScheduleType)((MgrSetScheduleType)MyListSetScheduleType[i]).HisSet;
+                    ((MgrSetScheduleType)MyListSetScheduleType[i]).ReferenceCount++;
+                }
             }
-        }
 
-        // No entry matched, so a new set is made and registered with ReferenceCount 1 and Loaded
-        // false. The set's own Q, OrderBy and Options mirror the key so it can run the query
-        // itself later.
-        if (set == null) {
-            set = new SetScheduleType();
-            set.parentIsObjectManager = true;
-            set.Q = Query;
-            set.OrderBy = OrderBy;
-            set.Options = Options;
+            // No entry matched, so a new set is made and registered with ReferenceCount 1 and Loaded
+            // false. The set's own Q, OrderBy and Options mirror the key so it can run the query
+            // itself later.
+            if (set == null) {
+                set = new SetScheduleType();
+                set.parentIsObjectManager = true;
+                set.Q = Query;
+                set.OrderBy = OrderBy;
+                set.Options = Options;
 
-            MgrSetScheduleType mgrSet = new MgrSetScheduleType();
-            mgrSet.Query = Query;
-            mgrSet.OrderBy = OrderBy;
-            mgrSet.Options = Options;
-            mgrSet.HisSet = set;
-            mgrSet.Loaded = false;
-            mgrSet.ReferenceCount = 1;
-            MyListSetScheduleType.Add(mgrSet);
+                MgrSetScheduleType mgrSet = new MgrSetScheduleType();
+                mgrSet.Query = Query;
+                mgrSet.OrderBy = OrderBy;
+                mgrSet.Options = Options;
+                mgrSet.HisSet = set;
+                mgrSet.Loaded = false;
+                mgrSet.ReferenceCount = 1;
+                MyListSetScheduleType.Add(mgrSet);
+            }
         }
 
         // Listeners are told of a status change on a cache hit as well as on a new entry, because
@@ -215,9 +223,13 @@ public partial class HisCydetecObjectManager : baseCydetecObjectManager {
             set = new SetMonthItemType();
             set.parentIsObjectManager = true;
             set.Q = ((MgrSetMonthItemType)MyListSetMonthItemType[i]).Query;
+            set.OrderBy = ((MgrSetMonthItemType)MyListSetMonthItemType[i]).OrderBy;
+            set.Options = ((MgrSetMonthItemType)MyListSetMonthItemType[i]).Options;
 
             MgrSetMonthItemType mgrSet = new MgrSetMonthItemType();
             mgrSet.Query = ((MgrSetMonthItemType)MyListSetMonthItemType[i]).Query;
+            mgrSet.OrderBy = ((MgrSetMonthItemType)MyListSetMonthItemType[i]).OrderBy;
+            mgrSet.Options = ((MgrSetMonthItemType)MyListSetMonthItemType[i]).Options;
             mgrSet.HisSet = set;
             mgrSet.Loaded = false;
             mgrSet.ReferenceCount = 1;
@@ -326,9 +338,13 @@ public partial class HisCydetecObjectManager : baseCydetecObjectManager {
             set = new SetDocumentType();
             set.parentIsObjectManager = true;
             set.Q = ((MgrSetDocumentType)MyListSetDocumentType[i]).Query;
+            set.OrderBy = ((MgrSetDocumentType)MyListSetDocumentType[i]).OrderBy;
+            set.Options = ((MgrSetDocumentType)MyListSetDocumentType[i]).Options;
 
             MgrSetDocumentType mgrSet = new MgrSetDocumentType();
             mgrSet.Query = ((MgrSetDocumentType)MyListSetDocumentType[i]).Query;
+            mgrSet.OrderBy = ((MgrSetDocumentType)MyListSetDocumentType[i]).OrderBy;
+            mgrSet.Options = ((MgrSetDocumentType)MyListSetDocumentType[i]).Options;
             mgrSet.HisSet = set;
             mgrSet.Loaded = false;
             mgrSet.ReferenceCount = 1;
@@ -434,9 +450,13 @@ public partial class HisCydetecObjectManager : baseCydetecObjectManager {
             set = new SetUrgentie();
             set.parentIsObjectManager = true;
             set.Q = ((MgrSetUrgentie)MyListSetUrgentie[i]).Query;
+            set.OrderBy = ((MgrSetUrgentie)MyListSetUrgentie[i]).OrderBy;
+            set.Options = ((MgrSetUrgentie)MyListSetUrgentie[i]).Options;
 
             MgrSetUrgentie mgrSet = new MgrSetUrgentie();
             mgrSet.Query = ((MgrSetUrgentie)MyListSetUrgentie[i]).Query;
+            mgrSet.OrderBy = ((MgrSetUrgentie)MyListSetUrgentie[i]).OrderBy;
+            mgrSet.Options = ((MgrSetUrgentie)MyListSetUrgentie[i]).Options;
             mgrSet.HisSet = set;
             mgrSet.Loaded = false;
             mgrSet.ReferenceCount = 1;
@@ -542,9 +562,13 @@ public partial class HisCydetecObjectManager : baseCydetecObjectManager {
             set = new SetMagAutoriseren();
             set.parentIsObjectManager = true;
             set.Q = ((MgrSetMagAutoriseren)MyListSetMagAutoriseren[i]).Query;
+            set.OrderBy = ((MgrSetMagAutoriseren)MyListSetMagAutoriseren[i]).OrderBy;
+            set.Options = ((MgrSetMagAutoriseren)MyListSetMagAutoriseren[i]).Options;
 
             MgrSetMagAutoriseren mgrSet = new MgrSetMagAutoriseren();
             mgrSet.Query = ((MgrSetMagAutoriseren)MyListSetMagAutoriseren[i]).Query;
+            mgrSet.OrderBy = ((MgrSetMagAutoriseren)MyListSetMagAutoriseren[i]).OrderBy;
+            mgrSet.Options = ((MgrSetMagAutoriseren)MyListSetMagAutoriseren[i]).Options;
             mgrSet.HisSet = set;
             mgrSet.Loaded = false;
             mgrSet.ReferenceCount = 1;
@@ -650,9 +674,13 @@ public partial class HisCydetecObjectManager : baseCydetecObjectManager {
             set = new SetMedicatieProfielStatus();
             set.parentIsObjectManager = true;
             set.Q = ((MgrSetMedicatieProfielStatus)MyListSetMedicatieProfielStatus[i]).Query;
+            set.OrderBy = ((MgrSetMedicatieProfielStatus)MyListSetMedicatieProfielStatus[i]).OrderBy;
+            set.Options = ((MgrSetMedicatieProfielStatus)MyListSetMedicatieProfielStatus[i]).Options;
 
             MgrSetMedicatieProfielStatus mgrSet = new MgrSetMedicatieProfielStatus();
             mgrSet.Query = ((MgrSetMedicatieProfielStatus)MyListSetMedicatieProfielStatus[i]).Query;
+            mgrSet.OrderBy = ((MgrSetMedicatieProfielStatus)MyListSetMedicatieProfielStatus[i]).OrderBy;
+            mgrSet.Options = ((MgrSetMedicatieProfielStatus)MyListSetMedicatieProfielStatus[i]).Options;
             mgrSet.HisSet = set;
             mgrSet.Loaded = false;
             mgrSet.ReferenceCount = 1;
