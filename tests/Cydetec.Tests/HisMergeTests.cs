@@ -44,6 +44,22 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void RefreshRebuildsEveryCachedSetWithItsKeys()
+        {
+            HisCydetecObjectManager mgr = His;
+            mgr.SetVrijeRegel("PatientId:1", "Datum");
+            mgr.SetVrijeRegel("PatientId:2");
+            int count = mgr.MyListSetVrijeRegel.Count;
+            mgr.RefreshSets.VrijeRegelChkSumMaxId = mgr.RefreshSets.lastVrijeRegelChkSumMaxId + 1;
+            mgr.InternalRefreshSetVrijeRegel();
+            Assert.Equal(count, mgr.MyListSetVrijeRegel.Count);
+
+            // The same key finds its rebuilt entry, ordered as before, instead of adding one.
+            Assert.Equal("Datum", mgr.SetVrijeRegel("PatientId:1", "Datum").OrderBy);
+            Assert.Equal(count, mgr.MyListSetVrijeRegel.Count);
+        }
+
+        [Fact]
         public void SelectingACurrentRecordHandsTheIdToListeners()
         {
             HisCydetecObjectManager his = His;

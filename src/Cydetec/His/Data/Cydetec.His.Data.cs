@@ -119,7 +119,7 @@ namespace Cydetec.His.Data
 			ArrayList tempList = new ArrayList();
 
 			SetVrijeRegel ItemSet = null;
-			for (int i=0;i<MyListSetVrijeRegel.Count & ItemSet == null ;i++)
+			for (int i=0;i<MyListSetVrijeRegel.Count ;i++)
 			{				
 				// Each rebuilt record gets a new set that carries the old Query, OrderBy and
 				// Options, with ReferenceCount back at 1. Loaded false means it must load again before use.
@@ -305,7 +305,7 @@ namespace Cydetec.His.Data
 			ArrayList tempList = new ArrayList();
 
 			SetEMail ItemSet = null;
-			for (int i=0;i<MyListSetEMail.Count & ItemSet == null ;i++)
+			for (int i=0;i<MyListSetEMail.Count ;i++)
 			{				
 				// Each rebuilt set keeps the old Query, OrderBy and Options, with ReferenceCount 1
 				// and Loaded false.
@@ -483,7 +483,7 @@ namespace Cydetec.His.Data
 			ArrayList tempList = new ArrayList();
 
 			SetPrinter ItemSet = null;
-			for (int i=0;i<MyListSetPrinter.Count & ItemSet == null ;i++)
+			for (int i=0;i<MyListSetPrinter.Count ;i++)
 			{				
 				// Each rebuilt set keeps the old Query, OrderBy and Options, with ReferenceCount 1
 				// and Loaded false.
@@ -660,7 +660,7 @@ namespace Cydetec.His.Data
 			ArrayList tempList = new ArrayList();
 
 			SetWerkstation ItemSet = null;
-			for (int i=0;i<MyListSetWerkstation.Count & ItemSet == null ;i++)
+			for (int i=0;i<MyListSetWerkstation.Count ;i++)
 			{				
 				// Each rebuilt set keeps the old Query, OrderBy and Options, with ReferenceCount 1
 				// and Loaded false.
@@ -836,7 +836,7 @@ namespace Cydetec.His.Data
 			ArrayList tempList = new ArrayList();
 
 			SetRapport ItemSet = null;
-			for (int i=0;i<MyListSetRapport.Count & ItemSet == null ;i++)
+			for (int i=0;i<MyListSetRapport.Count ;i++)
 			{				
 				// Each rebuilt set keeps the old Query, OrderBy and Options, with ReferenceCount 1
 				// and Loaded false.
