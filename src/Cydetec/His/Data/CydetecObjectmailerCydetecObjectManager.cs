@@ -213,6 +213,9 @@ namespace Cydetec.His.Data
             private ArrayList _ListMailAccount;
             private ArrayList _ListInOut;
             private ArrayList _ListCydetecObjecttype;
+            private readonly object _LockMailbox = new object();
+            private bool _RetryingSetInOut;
+            private bool _RetryingSetCydetecObjecttype;
 
         //General Set function
         protected override ObjectSet SetByName(string SetName, string query, string orderby, string options)
@@ -361,15 +364,18 @@ namespace Cydetec.His.Data
             i = 0;
             // The null test never changes here. The loop ends either at the match, where it
             // returns, or at the end of the list.
-            while (i < _ListMailbox.Count & lMailbox is null)
+            lock (_LockMailbox)
             {
-                if (((MgrMailbox)_ListMailbox[i]).Id == id)
+                while (i < _ListMailbox.Count & lMailbox is null)
                 {
-                    _ListMailbox.RemoveAt(i);
-                    return;
-                }
+                    if (((MgrMailbox)_ListMailbox[i]).Id == id)
+                    {
+                        _ListMailbox.RemoveAt(i);
+                        return;
+                    }
 
-                i = checked(i + 1);
+                    i = checked(i + 1);
+                }
             }
         }
         /// <summary>
@@ -389,35 +395,38 @@ namespace Cydetec.His.Data
             lMailbox = null;
             int i;
             i = 0;
-            // The loop stops at the first entry with a matching id. If the same id were cached
-            // twice, only the first entry would be used and counted.
-            while (i < _ListMailbox.Count & lMailbox is null)
+            lock (_LockMailbox)
             {
-                if (((MgrMailbox)_ListMailbox[i]).Id == Id)
+                // The loop stops at the first entry with a matching id. If the same id were cached
+                // twice, only the first entry would be used and counted.
+                while (i < _ListMailbox.Count & lMailbox is null)
                 {
-                    lMailbox = (Mailbox)((MgrMailbox)_ListMailbox[i]).HisObject;
-                    ((MgrMailbox)_ListMailbox[i]).ReferenceCount = checked(((MgrMailbox)_ListMailbox[i]).ReferenceCount + 1);
+                    if (((MgrMailbox)_ListMailbox[i]).Id == Id)
+                    {
+                        lMailbox = (Mailbox)((MgrMailbox)_ListMailbox[i]).HisObject;
+                        ((MgrMailbox)_ListMailbox[i]).ReferenceCount = checked(((MgrMailbox)_ListMailbox[i]).ReferenceCount + 1);
+                    }
+
+                    i = checked(i + 1);
                 }
 
-                i = checked(i + 1);
-            }
-
-            if (lMailbox is null)
-            {
-                MgrMailbox newMgr;
-                lMailbox = new Mailbox();
-                // The new object is only a placeholder with its id. Loaded is false, so its data
-                // has not yet been fetched.
-                lMailbox.parentIsObjectManager = true;
-                lMailbox.Id = Id;
-                newMgr = new MgrMailbox();
-                newMgr.Id = Id;
-                newMgr.HisObject = lMailbox;
-                newMgr.Loaded = false;
-                newMgr.ReferenceCount = 1;
-                // The new entry is added to the cache, so the next call with this id returns the
-                // same instance instead of a new one.
-                _ListMailbox.Add(newMgr);
+                if (lMailbox is null)
+                {
+                    MgrMailbox newMgr;
+                    lMailbox = new Mailbox();
+                    // The new object is only a placeholder with its id. Loaded is false, so its data
+                    // has not yet been fetched.
+                    lMailbox.parentIsObjectManager = true;
+                    lMailbox.Id = Id;
+                    newMgr = new MgrMailbox();
+                    newMgr.Id = Id;
+                    newMgr.HisObject = lMailbox;
+                    newMgr.Loaded = false;
+                    newMgr.ReferenceCount = 1;
+                    // The new entry is added to the cache, so the next call with this id returns the
+                    // same instance instead of a new one.
+                    _ListMailbox.Add(newMgr);
+                }
             }
                 
             // The status event is raised on hits as well as misses, because the reference count or
@@ -701,54 +710,57 @@ namespace Cydetec.His.Data
                     // second call that arrives while this one runs finds the ids equal and does
                     // nothing.
                     RefreshSets.lastMailboxChkSumMaxId = RefreshSets.MailboxChkSumMaxId;
-                    lock (_ListMailbox)
+                    lock (_LockMailbox)
                     {
-                        // Clearing the object cache drops every cached Mailbox. The next
-                        // Mailbox(id) call builds a new unloaded object, so objects handed out
-                        // before the refresh are no longer the cached instance for that id.
-                        _ListMailbox.Clear();
-                    }
-
-                    _ListMailbox.Clear();
-                    ArrayList newListSetMailbox;
-                    newListSetMailbox = new ArrayList();
-                    SetMailbox lSetMailbox;
-                    lSetMailbox = null;
-                    int i;
-                    i = 0;
-                    while (i < MyListSetMailbox.Count & lSetMailbox is null)
-                    {
-                        lSetMailbox = new SetMailbox();
-                        lSetMailbox.parentIsObjectManager = true;
-                        // Each rebuilt entry copies only the query. OrderBy and Options stay
-                        // unset, so a later SetMailbox call that passes an order or options string
-                        // will not match this entry.
-                        lSetMailbox.Q = ((MgrSetMailbox)MyListSetMailbox[i]).Query;
-                        MgrSetMailbox newMgr;
-                        newMgr = new MgrSetMailbox();
-                        newMgr.Query = ((MgrSetMailbox)MyListSetMailbox[i]).Query;
-                        newMgr.HisSet = lSetMailbox;
-                        newMgr.Loaded = false;
-                        // The reference count starts again at 1 for each rebuilt set, whatever
-                        // count the old entry had.
-                        newMgr.ReferenceCount = 1;
-                        newListSetMailbox.Add(newMgr);
-                        i = checked(i + 1);
-                    }
-
-                    lock (MyListSetMailbox)
-                    {
-                        // The set list is swapped for a new one rather than cleared in place.
-                        // Callers that still hold the old list or old set objects keep them, but
-                        // they are no longer handed out by SetMailbox.
-                        MyListSetMailbox = newListSetMailbox;
-                        if (SetMailboxRefreshed != null)
+                        lock (_ListMailbox)
                         {
-                            // The event is raised while the lock on the old list is still held, so
-                            // handlers run on the refreshing thread, which may be a background
-                            // thread.
-                            SetMailboxRefreshed();
+                            // Clearing the object cache drops every cached Mailbox. The next
+                            // Mailbox(id) call builds a new unloaded object, so objects handed out
+                            // before the refresh are no longer the cached instance for that id.
+                            _ListMailbox.Clear();
                         }
+
+                        _ListMailbox.Clear();
+                        ArrayList newListSetMailbox;
+                        newListSetMailbox = new ArrayList();
+                        SetMailbox lSetMailbox;
+                        lSetMailbox = null;
+                        int i;
+                        i = 0;
+                        while (i < MyListSetMailbox.Count)
+                        {
+                            lSetMailbox = new SetMailbox();
+                            lSetMailbox.parentIsObjectManager = true;
+                            // Each rebuilt entry copies only the query. OrderBy and Options stay
+                            // unset, so a later SetMailbox call that passes an order or options string
+                            // will not match this entry.
+                            lSetMailbox.Q = ((MgrSetMailbox)MyListSetMailbox[i]).Query;
+                            MgrSetMailbox newMgr;
+                            newMgr = new MgrSetMailbox();
+                            newMgr.Query = ((MgrSetMailbox)MyListSetMailbox[i]).Query;
+                            newMgr.HisSet = lSetMailbox;
+                            newMgr.Loaded = false;
+                            // The reference count starts again at 1 for each rebuilt set, whatever
+                            // count the old entry had.
+                            newMgr.ReferenceCount = 1;
+                            newListSetMailbox.Add(newMgr);
+                            i = checked(i + 1);
+                        }
+
+                        lock (MyListSetMailbox)
+                        {
+                            // The set list is swapped for a new one rather than cleared in place.
+                            // Callers that still hold the old list or old set objects keep them, but
+                            // they are no longer handed out by SetMailbox.
+                            MyListSetMailbox = newListSetMailbox;
+                        }
+                    }
+
+                    if (SetMailboxRefreshed != null)
+                    {
+                        // The event is raised after the cache lock is released, so handlers run
+                        // on the refreshing thread, which may be a background thread.
+                        SetMailboxRefreshed();
                     }
                 }
             }
@@ -825,37 +837,40 @@ namespace Cydetec.His.Data
             lSetMailbox = null;
             int i;
             i = 0;
-            while (i < MyListSetMailbox.Count & lSetMailbox is null)
+            lock (_LockMailbox)
             {
-                // The three comparisons use a non-short-circuit &, so all three are evaluated for
-                // every entry.
-                if (Operators.CompareString(((MgrSetMailbox)MyListSetMailbox[i]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetMailbox)MyListSetMailbox[i]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetMailbox)MyListSetMailbox[i]).Options, Options, false) == 0)
+                while (i < MyListSetMailbox.Count & lSetMailbox is null)
                 {
-                    lSetMailbox = (SetMailbox)((MgrSetMailbox)MyListSetMailbox[i]).HisSet;
-                    ((MgrSetMailbox)MyListSetMailbox[i]).ReferenceCount = checked(((MgrSetMailbox)MyListSetMailbox[i]).ReferenceCount + 1);
+                    // The three comparisons use a non-short-circuit &, so all three are evaluated for
+                    // every entry.
+                    if (Operators.CompareString(((MgrSetMailbox)MyListSetMailbox[i]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetMailbox)MyListSetMailbox[i]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetMailbox)MyListSetMailbox[i]).Options, Options, false) == 0)
+                    {
+                        lSetMailbox = (SetMailbox)((MgrSetMailbox)MyListSetMailbox[i]).HisSet;
+                        ((MgrSetMailbox)MyListSetMailbox[i]).ReferenceCount = checked(((MgrSetMailbox)MyListSetMailbox[i]).ReferenceCount + 1);
+                    }
+
+                    i = checked(i + 1);
                 }
 
-                i = checked(i + 1);
-            }
-
-            // On a miss a new unloaded set is created and cached with a reference count of 1. The
-            // new set carries the query, order and options it was asked for.
-            if (lSetMailbox is null)
-            {
-                MgrSetMailbox newMgr;
-                lSetMailbox = new SetMailbox();
-                lSetMailbox.parentIsObjectManager = true;
-                lSetMailbox.Q = Query;
-                lSetMailbox.OrderBy = OrderBy;
-                lSetMailbox.Options = Options;
-                newMgr = new MgrSetMailbox();
-                newMgr.Query = Query;
-                newMgr.OrderBy = OrderBy;
-                newMgr.Options = Options;
-                newMgr.HisSet = lSetMailbox;
-                newMgr.Loaded = false;
-                newMgr.ReferenceCount = 1;
-                MyListSetMailbox.Add(newMgr);
+                // On a miss a new unloaded set is created and cached with a reference count of 1. The
+                // new set carries the query, order and options it was asked for.
+                if (lSetMailbox is null)
+                {
+                    MgrSetMailbox newMgr;
+                    lSetMailbox = new SetMailbox();
+                    lSetMailbox.parentIsObjectManager = true;
+                    lSetMailbox.Q = Query;
+                    lSetMailbox.OrderBy = OrderBy;
+                    lSetMailbox.Options = Options;
+                    newMgr = new MgrSetMailbox();
+                    newMgr.Query = Query;
+                    newMgr.OrderBy = OrderBy;
+                    newMgr.Options = Options;
+                    newMgr.HisSet = lSetMailbox;
+                    newMgr.Loaded = false;
+                    newMgr.ReferenceCount = 1;
+                    MyListSetMailbox.Add(newMgr);
+                }
             }
                 
             this.RaiseStatusChanged();
@@ -899,7 +914,7 @@ namespace Cydetec.His.Data
                     lSetMailContact = null;
                     int i;
                     i = 0;
-                    while (i < MyListSetMailContact.Count & lSetMailContact is null)
+                    while (i < MyListSetMailContact.Count)
                     {
                         lSetMailContact = new SetMailContact();
                         lSetMailContact.parentIsObjectManager = true;
@@ -1058,7 +1073,7 @@ namespace Cydetec.His.Data
                     lSetMailAccount = null;
                     int i;
                     i = 0;
-                    while (i < MyListSetMailAccount.Count & lSetMailAccount is null)
+                    while (i < MyListSetMailAccount.Count)
                     {
                         lSetMailAccount = new SetMailAccount();
                         lSetMailAccount.parentIsObjectManager = true;
@@ -1203,7 +1218,7 @@ namespace Cydetec.His.Data
                 lSetInOut = null;
                 int i;
                 i = 0;
-                while (i < MyListSetInOut.Count & lSetInOut is null)
+                while (i < MyListSetInOut.Count)
                 {
                     lSetInOut = new SetInOut();
                     lSetInOut.parentIsObjectManager = true;
@@ -1230,9 +1245,20 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                // The retry calls this same method, and there is no checksum guard here, so it
+                // The retry calls this same method once, and there is no checksum guard here, so it
                 // runs the full rebuild again.
-                RefreshSetInOut();
+                if (!_RetryingSetInOut)
+                {
+                    _RetryingSetInOut = true;
+                    try
+                    {
+                        RefreshSetInOut();
+                    }
+                    finally
+                    {
+                        _RetryingSetInOut = false;
+                    }
+                }
                 ProjectData.ClearProjectError();
             }
         }
@@ -1324,7 +1350,7 @@ namespace Cydetec.His.Data
                 lSetCydetecObjecttype = null;
                 int i;
                 i = 0;
-                while (i < MyListSetCydetecObjecttype.Count & lSetCydetecObjecttype is null)
+                while (i < MyListSetCydetecObjecttype.Count)
                 {
                     lSetCydetecObjecttype = new SetCydetecObjecttype();
                     lSetCydetecObjecttype.parentIsObjectManager = true;
@@ -1351,8 +1377,19 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                // The retry calls this same method and runs the full rebuild again.
-                RefreshSetCydetecObjecttype();
+                // The retry calls this same method once and runs the full rebuild again.
+                if (!_RetryingSetCydetecObjecttype)
+                {
+                    _RetryingSetCydetecObjecttype = true;
+                    try
+                    {
+                        RefreshSetCydetecObjecttype();
+                    }
+                    finally
+                    {
+                        _RetryingSetCydetecObjecttype = false;
+                    }
+                }
                 ProjectData.ClearProjectError();
             }
         }
