@@ -66,7 +66,7 @@ namespace Cydetec.His.Data
         public SoortDerde FENDEBEXSoortDerde()
         {
             // Trim makes a code made only of spaces count as blank.
-            if (Operators.CompareString(SoortDerdeMemoCode.Trim(), "", false) == 0)
+            if (Operators.CompareString((SoortDerdeMemoCode ?? "").Trim(), "", false) == 0)
             {
                 return null;
             }

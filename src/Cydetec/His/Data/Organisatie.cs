@@ -39,7 +39,7 @@ public class Organisatie : CydetecObject
     /// </summary>
     public SoortDerde FENDEBEXSoortDerde()
     {
-        if (SoortDerdeMemoCode.Trim() == "")
+        if ((SoortDerdeMemoCode ?? "").Trim() == "")
         {
             return null;
         }
