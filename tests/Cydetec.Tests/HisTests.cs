@@ -364,6 +364,20 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void DiagnosesReadBackAnEditAndDescribeAnEmptyTextByTheirCode()
+        {
+            modHisObjectManager.HisObjectsMgr.ClearAll();
+            Commander.Answer = (c, sql) => sql.Contains("FROM Diagnose")
+                ? new List<object[]> { new object[] { 3, 103, new DateTime(2026, 1, 2), 1, "Hoest", "R05", false, new DateTime(2026, 1, 2), false, false, "R05. Hoest", -1, -1, 5, "S", "", "", -1 } }
+                : sql.Contains("FROM ICPC") && sql.Contains("R05") ? new List<object[]> { new object[] { 4, 104, new DateTime(2026, 1, 1), 1, "R05", "Hoest" } }
+                : Database(c, sql);
+            Diagnose d = modHisObjectManager.HisObjectsMgr.SetDiagnose("ID:3").Item(0);
+            d.SOEP = "O";
+            Assert.Equal("O", d.SOEP);
+            Assert.Equal("R05. Hoest", new Diagnose { ICPCCode = "R05" }.KorteOmschrijving);
+        }
+
+        [Fact]
         public void EpisodeListShowsUnsetDatesEmpty()
         {
             modHisObjectManager.HisObjectsMgr.ClearAll();

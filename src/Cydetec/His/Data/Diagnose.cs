@@ -240,9 +240,10 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // SOEP, RegelType and SoortAttentie skip the RecLoaded/Id 0 check, so once a
-                // parent set is found they read from it rather than from the field, including
-                // after a setter has run.
+                // SOEP, RegelType and SoortAttentie return the field for a loaded or new record,
+                // as Tekst does; otherwise they read from the parent set once it is found.
+                if ((RecLoaded == true) | Id == 0)
+                    return _SOEP;
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -272,6 +273,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((RecLoaded == true) | Id == 0)
+                    return _RegelType;
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -301,6 +304,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if ((RecLoaded == true) | Id == 0)
+                    return _SoortAttentie;
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -883,8 +888,8 @@ namespace Cydetec.His.Data
 	            }
                 else
 	            {
-                    // Tekst.Trim() throws when Tekst is null and a code matched.
-                    if (string.Compare(Tekst.Trim(),"",false) == 0)
+                    // A null or blank Tekst falls back to the ICPC description.
+                    if (string.IsNullOrWhiteSpace(Tekst))
 	                {
                         return ICPCCode + ". " + NHGICPC().Omschrijving;
 	                } 
