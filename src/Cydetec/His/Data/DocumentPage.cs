@@ -104,6 +104,9 @@ public override void FindSet(int id, ref QuickResultSet ResultSet, ref int Recor
         /// </summary>
         public int DocumentId {
             get { 
+                if ((RecLoaded | Id == 0)) {
+                    return this._DocumentId;
+                }
                     if (QuickParentResultSet == null) { CheckGetSel(); return _DocumentId; } 
                else 
                { return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 6); }
