@@ -884,6 +884,29 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void DoseCodesReadDecimalCommasInADutchCulture()
+        {
+            Commander.Answer = (c, sql) =>
+                sql.Contains("FROM Tijdseenheid") && sql.Contains("'D'") ? new List<object[]> { new object[] { 1, 101, new DateTime(2026, 1, 1), 1, "per dag", "D", 1000000L, 1 } }
+                : sql.Contains("FROM EenheidGebruiksadvies") && sql.Contains("'TAB'") ? new List<object[]> { new object[] { 2, 102, new DateTime(2026, 1, 1), 1, "TAB", "tablet", "tabletten" } }
+                : Database(c, sql);
+
+            System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nl-NL");
+            try
+            {
+                Dosering anderhalf = new Dosering("2D1,5TAB");
+                Assert.False(anderhalf.DoseringFout());
+                Assert.Equal(1500, anderhalf.AantalEenhedenVast1000);
+                Assert.Equal(500, new Dosering("2D0.5-1TAB").AantalEenhedenVan1000);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void PreferredPrescriptionsAreReadFromThePracticeSetting()
         {
             OBRIFEN.His_VoorkeursVoorschriften stored = new OBRIFEN.His_VoorkeursVoorschriften();

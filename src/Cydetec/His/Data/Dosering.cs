@@ -601,13 +601,13 @@ namespace Cydetec.His.Data
             this._AantalEenhedenType = EnumAantalEenhedenType.VanTot;
             // Decimals are normalised to '.' before parsing, and the result is rounded to
             // thousandths. For example, "1,5" gives 1500 and "0,3333" gives 333.
-            this._AantalEenhedenVan1000 = (int)Math.Round(double.Parse(AntaleenheidString.Substring(0, AntaleenheidString.IndexOf("-")).Replace(",", "."), System.Globalization.NumberStyles.AllowDecimalPoint) * 1000.0);
-            this._AantalEenhedenTot1000 = (int)Math.Round(double.Parse(AntaleenheidString.Substring(AntaleenheidString.IndexOf("-") + 1).Replace(",", "."), System.Globalization.NumberStyles.AllowDecimalPoint) * 1000.0);
+            this._AantalEenhedenVan1000 = (int)Math.Round(double.Parse(AntaleenheidString.Substring(0, AntaleenheidString.IndexOf("-")).Replace(",", "."), System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture) * 1000.0);
+            this._AantalEenhedenTot1000 = (int)Math.Round(double.Parse(AntaleenheidString.Substring(AntaleenheidString.IndexOf("-") + 1).Replace(",", "."), System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture) * 1000.0);
           }
           else
           {
             this._AantalEenhedenType = EnumAantalEenhedenType.Vast;
-            this._AantalEenhedenVast1000 = (int)Math.Round(double.Parse(AntaleenheidString.Replace(",", "."), System.Globalization.NumberStyles.AllowDecimalPoint) * 1000.0);
+            this._AantalEenhedenVast1000 = (int)Math.Round(double.Parse(AntaleenheidString.Replace(",", "."), System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture) * 1000.0);
           }
 
           //EenheidGebruiksadvies naar de staart
