@@ -1221,10 +1221,9 @@ public class Dosering2 : Cydetec.Data.Client.CydetecObject
     {
         // NormMinimum1000 holds thousandths of a unit and FrequentieAantal100 hundredths, so the
         // product is divided by 100000 to get whole units. For example, 2500 (2.5) times 300
-        // (3.00) is 750000, and 750000 / 100000 rounds to 7. The multiply happens in int before
-        // the division, so a large pair can overflow inside the checked context and throw
-        // OverflowException.
-        return checked((int)Math.Round(NormMinimum1000 * FrequentieAantal100 / 100000d));
+        // (3.00) is 750000, and 750000 / 100000 rounds to 7. The multiply happens in double before
+        // the division, so a large pair does not overflow in int before the division.
+        return checked((int)Math.Round((double)NormMinimum1000 * FrequentieAantal100 / 100000d));
     }
 
     public int DagDoseringMax()
