@@ -148,6 +148,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if(RecLoaded | (Id == 0))
+                {
+                    return _OrganisatieId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
