@@ -370,13 +370,14 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Reads column 10 of the cached row when there is one. Otherwise it falls back to the
-		/// backing field, which is -1 for a new episode.
+		/// A loaded or new record returns the backing field. Otherwise reads column 10 of the cached
+		/// row when there is one, or falls back to the backing field, which is -1 for a new episode.
 		/// </summary>
 		public int PatientId
 		{
 			get
 			{
+				if ((this.RecLoaded || (this.Id == 0))) return _PatientId;
 				if ((this.QuickParentResultSet == null))
 				{
 					this.CheckGetSel();
