@@ -57,6 +57,19 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void His_ARecordFromACachedSetReadsBackItsEditedTableType()
+        {
+            LoggedIn(db =>
+            {
+                db.ExecuteNonQuery("insert into Extra4 (id, Value1) values (3, 'Bloeddruk')");
+                Extra4 extra = modHisObjectManager.HisObjectsMgr.SetExtra4("ID:3").Item(0);
+                extra.TableType = "Meting";
+                Assert.Equal("Meting", extra.TableType);
+                Assert.Equal("Bloeddruk", extra.Value1);
+            });
+        }
+
+        [Fact]
         public void His_AFormStoredTwiceKeepsOneDefinitionAndItsChange()
         {
             LoggedIn(db =>

@@ -100,13 +100,18 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Unlike the other getters, this one has no RecLoaded or Id 0 shortcut. It always tries
-        /// the parent result set first and uses the private field only when none is found.
+        /// Like the other getters, a loaded record or one with Id 0 returns the private field.
+        /// Otherwise it tries the parent result set first and uses the private field only when none is found.
         /// </summary>
         public string TableType
         {
             get
             {
+                if (this.RecLoaded | Id == 0)
+                {
+                    return _TableType;
+                }
+
                 if (QuickParentResultSet is null)
                 {
                     // Locates and caches the parent result set and row on first access, so later
