@@ -155,16 +155,20 @@ namespace Cydetec.His.Data
                     // current list keep seeing its old entries until the swap below.
                     var NewSet = new ArrayList();
                     SetRedenInschrijving set = null;
-                    for (int i = 0; (i < MyListSetRedenInschrijving.Count) & (set == null); i++)
+                    for (int i = 0; i < MyListSetRedenInschrijving.Count; i++)
                     {
                         // Each rebuilt entry starts unloaded with a count of 1, whatever count the
                         // old entry had.
                         set = new SetRedenInschrijving();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetRedenInschrijving)(MyListSetRedenInschrijving[i])).Query;
+                        set.OrderBy = ((MgrSetRedenInschrijving)(MyListSetRedenInschrijving[i])).OrderBy;
+                        set.Options = ((MgrSetRedenInschrijving)(MyListSetRedenInschrijving[i])).Options;
 
                         var mgrset = new MgrSetRedenInschrijving();
                         mgrset.Query = ((MgrSetRedenInschrijving)(MyListSetRedenInschrijving[i])).Query;
+                        mgrset.OrderBy = ((MgrSetRedenInschrijving)(MyListSetRedenInschrijving[i])).OrderBy;
+                        mgrset.Options = ((MgrSetRedenInschrijving)(MyListSetRedenInschrijving[i])).Options;
                         mgrset.HisSet = set;
                         mgrset.Loaded = false;
                         mgrset.ReferenceCount = 1;
@@ -342,14 +346,18 @@ namespace Cydetec.His.Data
                     var NewSet = new ArrayList();
                     SetSocialeLaag set = null;
 
-                    for (int i = 0; (i < MyListSetSocialeLaag.Count) & (set == null); i++)
+                    for (int i = 0; i < MyListSetSocialeLaag.Count; i++)
                     {
                         set = new SetSocialeLaag();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetSocialeLaag)(MyListSetSocialeLaag[i])).Query;
+                        set.OrderBy = ((MgrSetSocialeLaag)(MyListSetSocialeLaag[i])).OrderBy;
+                        set.Options = ((MgrSetSocialeLaag)(MyListSetSocialeLaag[i])).Options;
 
                         var mgrset = new MgrSetSocialeLaag();
                         mgrset.Query = ((MgrSetSocialeLaag)(MyListSetSocialeLaag[i])).Query;
+                        mgrset.OrderBy = ((MgrSetSocialeLaag)(MyListSetSocialeLaag[i])).OrderBy;
+                        mgrset.Options = ((MgrSetSocialeLaag)(MyListSetSocialeLaag[i])).Options;
                         mgrset.HisSet = set;
                         mgrset.Loaded = false;
                         mgrset.ReferenceCount = 1;
@@ -516,14 +524,18 @@ namespace Cydetec.His.Data
                     var NewSet = new ArrayList();
                     SetSoortDerde set = null;
 
-                    for (int i = 0; (i < MyListSetSoortDerde.Count) & (set == null); i++)
+                    for (int i = 0; i < MyListSetSoortDerde.Count; i++)
                     {
                         set = new SetSoortDerde();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetSoortDerde)(MyListSetSoortDerde[i])).Query;
+                        set.OrderBy = ((MgrSetSoortDerde)(MyListSetSoortDerde[i])).OrderBy;
+                        set.Options = ((MgrSetSoortDerde)(MyListSetSoortDerde[i])).Options;
 
                         var mgrset = new MgrSetSoortDerde();
                         mgrset.Query = ((MgrSetSoortDerde)(MyListSetSoortDerde[i])).Query;
+                        mgrset.OrderBy = ((MgrSetSoortDerde)(MyListSetSoortDerde[i])).OrderBy;
+                        mgrset.Options = ((MgrSetSoortDerde)(MyListSetSoortDerde[i])).Options;
                         mgrset.HisSet = set;
                         mgrset.Loaded = false;
                         mgrset.ReferenceCount = 1;
@@ -688,14 +700,18 @@ namespace Cydetec.His.Data
                     var NewSet = new ArrayList();
                     SetGroepscodeDerden set = null;
 
-                    for (int i = 0; (i < MyListSetGroepscodeDerden.Count) & (set == null); i++)
+                    for (int i = 0; i < MyListSetGroepscodeDerden.Count; i++)
                     {
                         set = new SetGroepscodeDerden();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetGroepscodeDerden)(MyListSetGroepscodeDerden[i])).Query;
+                        set.OrderBy = ((MgrSetGroepscodeDerden)(MyListSetGroepscodeDerden[i])).OrderBy;
+                        set.Options = ((MgrSetGroepscodeDerden)(MyListSetGroepscodeDerden[i])).Options;
 
                         var mgrset = new MgrSetGroepscodeDerden();
                         mgrset.Query = ((MgrSetGroepscodeDerden)(MyListSetGroepscodeDerden[i])).Query;
+                        mgrset.OrderBy = ((MgrSetGroepscodeDerden)(MyListSetGroepscodeDerden[i])).OrderBy;
+                        mgrset.Options = ((MgrSetGroepscodeDerden)(MyListSetGroepscodeDerden[i])).Options;
                         mgrset.HisSet = set;
                         mgrset.Loaded = false;
                         mgrset.ReferenceCount = 1;
