@@ -120,15 +120,19 @@ namespace Cydetec.His.Data
 						global::Cydetec.His.Data.SetAangifteplichtigeInfectieziekte Mgr = null;
 						int I = 0;
 						global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte TmpMgr;
-						for (; I < MyListSetAangifteplichtigeInfectieziekte.Count && Mgr == null; I++)
+						for (; I < MyListSetAangifteplichtigeInfectieziekte.Count; I++)
 						{
 							Mgr = new global::Cydetec.His.Data.SetAangifteplichtigeInfectieziekte();
 							Mgr.parentIsObjectManager = true;
 							Mgr.Q = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).Query;
-							// Each rebuilt entry copies only the Query of the old one. It starts
+							Mgr.OrderBy = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).OrderBy;
+							Mgr.Options = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).Options;
+							// Each rebuilt entry copies the Query, OrderBy and Options of the old one. It starts
 							// with one reference and is not marked loaded.
 							TmpMgr = new global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte();
 							TmpMgr.Query = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).Query;
+							TmpMgr.OrderBy = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).OrderBy;
+							TmpMgr.Options = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).Options;
 							TmpMgr.HisSet = Mgr;
 							TempListSetAangifteplichtigeInfectieziekte.Add(TmpMgr);
 							TmpMgr.Loaded = false;
@@ -320,13 +324,17 @@ namespace Cydetec.His.Data
 						global::Cydetec.His.Data.SetFamilieRelatie Mgr = null;
 						int I = 0;
 						global::Cydetec.His.Data.MgrSetFamilieRelatie TmpMgr;
-						for (; I < MyListSetFamilieRelatie.Count && Mgr == null; I++)
+						for (; I < MyListSetFamilieRelatie.Count; I++)
 						{
 							Mgr = new global::Cydetec.His.Data.SetFamilieRelatie();
 							Mgr.parentIsObjectManager = true;
 							Mgr.Q = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).Query;
+							Mgr.OrderBy = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).OrderBy;
+							Mgr.Options = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).Options;
 							TmpMgr = new global::Cydetec.His.Data.MgrSetFamilieRelatie();
 							TmpMgr.Query = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).Query;
+							TmpMgr.OrderBy = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).OrderBy;
+							TmpMgr.Options = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).Options;
 							TmpMgr.HisSet = Mgr;
 							TempListSetFamilieRelatie.Add(TmpMgr);
 							TmpMgr.Loaded = false;
@@ -509,15 +517,19 @@ namespace Cydetec.His.Data
 						global::Cydetec.His.Data.SetICPCCICAutomatisch Mgr = null;
 						int I = 0;
 						global::Cydetec.His.Data.MgrSetICPCCICAutomatisch TmpMgr;
-						for (; I < MyListSetICPCCICAutomatisch.Count && Mgr == null; I++)
+						for (; I < MyListSetICPCCICAutomatisch.Count; I++)
 						{
 							Mgr = new global::Cydetec.His.Data.SetICPCCICAutomatisch();
 							Mgr.parentIsObjectManager = true;
 							Mgr.Q = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).Query;
+							Mgr.OrderBy = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).OrderBy;
+							Mgr.Options = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).Options;
 							TmpMgr = new global::Cydetec.His.Data.MgrSetICPCCICAutomatisch();
-							// Only the Query carries over. The count is reset to one and the entry
+							// Query, OrderBy and Options carry over. The count is reset to one and the entry
 							// is not loaded.
 							TmpMgr.Query = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).Query;
+							TmpMgr.OrderBy = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).OrderBy;
+							TmpMgr.Options = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).Options;
 							TmpMgr.HisSet = Mgr;
 							TempListSetICPCCICAutomatisch.Add(TmpMgr);
 							TmpMgr.Loaded = false;
@@ -694,13 +706,17 @@ namespace Cydetec.His.Data
 						global::Cydetec.His.Data.SetICPCCICHandmatig Mgr = null;
 						int I = 0;
 						global::Cydetec.His.Data.MgrSetICPCCICHandmatig TmpMgr;
-						for (; I < MyListSetICPCCICHandmatig.Count && Mgr == null; I++)
+						for (; I < MyListSetICPCCICHandmatig.Count; I++)
 						{
 							Mgr = new global::Cydetec.His.Data.SetICPCCICHandmatig();
 							Mgr.parentIsObjectManager = true;
 							Mgr.Q = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).Query;
+							Mgr.OrderBy = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).OrderBy;
+							Mgr.Options = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).Options;
 							TmpMgr = new global::Cydetec.His.Data.MgrSetICPCCICHandmatig();
 							TmpMgr.Query = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).Query;
+							TmpMgr.OrderBy = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).OrderBy;
+							TmpMgr.Options = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).Options;
 							TmpMgr.HisSet = Mgr;
 							TempListSetICPCCICHandmatig.Add(TmpMgr);
 							TmpMgr.Loaded = false;
