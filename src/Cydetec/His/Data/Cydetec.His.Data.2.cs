@@ -10,6 +10,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetSoortTelefoonnummer()
         {
+            var previousChkSumMaxId = RefreshSets.lastSoortTelefoonnummerChkSumMaxId;
             try
             {
                 // The rebuild runs only when the last seen checksum differs from the current one.
@@ -76,6 +77,7 @@ namespace Cydetec.His.Data
                 // On any exception this falls back to the public refresh, which first re-reads the
                 // checksums from the server.
                 RefreshSetSoortTelefoonnummer();
+                RefreshSets.lastSoortTelefoonnummerChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -216,6 +218,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetTABEL21()
         {
+            var previousChkSumMaxId = RefreshSets.lastTABEL21ChkSumMaxId;
             try
             {
                 // The same guard as in the public refresh. Without it a direct or threaded call
@@ -267,6 +270,7 @@ namespace Cydetec.His.Data
             {
                 // On failure this re-reads the checksums through the public refresh.
                 RefreshSetTABEL21();
+                RefreshSets.lastTABEL21ChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -384,6 +388,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetTabel25X()
         {
+            var previousChkSumMaxId = RefreshSets.lastTabel25XChkSumMaxId;
             try
             {
                 if (RefreshSets.lastTabel25XChkSumMaxId != RefreshSets.Tabel25XChkSumMaxId)
@@ -432,6 +437,7 @@ namespace Cydetec.His.Data
             catch (Exception)
             {
                 RefreshSetTabel25X();
+                RefreshSets.lastTabel25XChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -546,6 +552,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetTABEL25Y()
         {
+            var previousChkSumMaxId = RefreshSets.lastTABEL25YChkSumMaxId;
             try
             {
                 if (RefreshSets.lastTABEL25YChkSumMaxId != RefreshSets.TABEL25YChkSumMaxId)
@@ -595,6 +602,7 @@ namespace Cydetec.His.Data
             catch (Exception)
             {
                 RefreshSetTABEL25Y();
+                RefreshSets.lastTABEL25YChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -710,6 +718,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetTijdseenheden()
         {
+            var previousChkSumMaxId = RefreshSets.lastTijdseenhedenChkSumMaxId;
             try
             {
                 if (RefreshSets.lastTijdseenhedenChkSumMaxId != RefreshSets.TijdseenhedenChkSumMaxId)
@@ -762,6 +771,7 @@ namespace Cydetec.His.Data
                 // On failure this retries through the public refresh after re-reading the
                 // checksums.
                 RefreshSetTijdseenheden();
+                RefreshSets.lastTijdseenhedenChkSumMaxId = previousChkSumMaxId;
             }
         }
 

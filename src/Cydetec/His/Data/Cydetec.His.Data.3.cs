@@ -63,6 +63,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetInteractieActie()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastInteractieActieChkSumMaxId;
             try
             {
                 // The check is repeated because this method can be called directly or from its own
@@ -122,6 +123,7 @@ namespace Cydetec.His.Data
             catch (Exception e)
             {
                 this.RefreshSetInteractieActie();
+                this.RefreshSets.lastInteractieActieChkSumMaxId = previousChkSumMaxId;
             }
         }
         /// <summary>
@@ -267,6 +269,7 @@ namespace Cydetec.His.Data
         }
         public void InternalRefreshSetDosering1()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastDosering1ChkSumMaxId;
             try
             {
                 // Rechecked because the internal method can also be started directly or on its own
@@ -319,6 +322,7 @@ namespace Cydetec.His.Data
             catch (Exception e)
             {
                 this.RefreshSetDosering1();
+                this.RefreshSets.lastDosering1ChkSumMaxId = previousChkSumMaxId;
             }
         }
         /// <summary>
@@ -451,6 +455,7 @@ namespace Cydetec.His.Data
         }
         public void InternalRefreshSetVoorschrijfProductRedenVoorschrijven()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastVoorschrijfProductRedenVoorschrijvenChkSumMaxId;
             try
             {
                 // Repeated check for direct or threaded calls.
@@ -501,6 +506,7 @@ namespace Cydetec.His.Data
             catch (Exception e)
             {
                 this.RefreshSetVoorschrijfProductRedenVoorschrijven();
+                this.RefreshSets.lastVoorschrijfProductRedenVoorschrijvenChkSumMaxId = previousChkSumMaxId;
             }
         }
         /// <summary>
@@ -633,6 +639,7 @@ namespace Cydetec.His.Data
         }
         public void InternalRefreshSetAanvullendeTekst()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastAanvullendeTekstChkSumMaxId;
             try
             {
                 // Checked again because this method is also started directly or on its own thread.
@@ -684,6 +691,7 @@ namespace Cydetec.His.Data
             catch (Exception e)
             {
                 this.RefreshSetAanvullendeTekst();
+                this.RefreshSets.lastAanvullendeTekstChkSumMaxId = previousChkSumMaxId;
             }
         }
         /// <summary>

@@ -699,6 +699,7 @@ namespace Cydetec.His.Data
         }
         public void InternalRefreshSetMailbox()
         {
+            var previousChkSumMaxId = RefreshSets.lastMailboxChkSumMaxId;
             try
             {
                 // The ids are compared again here because this method is public and also runs on
@@ -770,6 +771,7 @@ namespace Cydetec.His.Data
                 // After an exception the public refresh is called again. It reads the checksum ids
                 // afresh and only rebuilds if they still differ from the stored last id.
                 RefreshSetMailbox();
+                RefreshSets.lastMailboxChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }
@@ -895,6 +897,7 @@ namespace Cydetec.His.Data
         }
         public void InternalRefreshSetMailContact()
         {
+            var previousChkSumMaxId = RefreshSets.lastMailContactChkSumMaxId;
             try
             {
                 if (RefreshSets.lastMailContactChkSumMaxId != RefreshSets.MailContactChkSumMaxId)
@@ -947,6 +950,7 @@ namespace Cydetec.His.Data
                 // A failure retries through the public refresh, which rereads the checksum ids
                 // before rebuilding.
                 RefreshSetMailContact();
+                RefreshSets.lastMailContactChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }
@@ -1054,6 +1058,7 @@ namespace Cydetec.His.Data
         }
         public void InternalRefreshSetMailAccount()
         {
+            var previousChkSumMaxId = RefreshSets.lastMailAccountChkSumMaxId;
             try
             {
                 if (RefreshSets.lastMailAccountChkSumMaxId != RefreshSets.MailAccountChkSumMaxId)
@@ -1106,6 +1111,7 @@ namespace Cydetec.His.Data
                 // A failure retries through the public refresh, which rereads the checksum ids
                 // before rebuilding.
                 RefreshSetMailAccount();
+                RefreshSets.lastMailAccountChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }

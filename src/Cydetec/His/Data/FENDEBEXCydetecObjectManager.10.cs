@@ -137,6 +137,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetRedenInschrijving()
         {
+            var previousChkSumMaxId = RefreshSets.lastRedenInschrijvingChkSumMaxId;
             try
             {
                 if (RefreshSets.lastRedenInschrijvingChkSumMaxId !=
@@ -195,10 +196,10 @@ namespace Cydetec.His.Data
             }
             catch (Exception ex)
             {
-                // If the rebuild fails, the checksums are read again. Because the last-seen
-                // checksum was already updated, another rebuild only happens if the database
-                // checksum has changed again since then.
+                // If the rebuild fails, the checksums are read again. The last-seen checksum is
+                // then set back, so a later refresh tries the rebuild again.
                 RefreshSetRedenInschrijving();
+                RefreshSets.lastRedenInschrijvingChkSumMaxId = previousChkSumMaxId;
             }
         }
         /// <summary>
@@ -328,6 +329,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetSocialeLaag()
         {
+            var previousChkSumMaxId = RefreshSets.lastSocialeLaagChkSumMaxId;
             try
             {
                 // This is checked again because the method is public and may be called without
@@ -384,6 +386,7 @@ namespace Cydetec.His.Data
                 // The retry re-reads the checksums and rebuilds only if they moved again after the
                 // failed attempt.
                 RefreshSetSocialeLaag();
+                RefreshSets.lastSocialeLaagChkSumMaxId = previousChkSumMaxId;
             }
         }
         public void DelayedRefreshSetSocialeLaag()
@@ -508,6 +511,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetSoortDerde()
         {
+            var previousChkSumMaxId = RefreshSets.lastSoortDerdeChkSumMaxId;
             try
             {
                 if (RefreshSets.lastSoortDerdeChkSumMaxId !=
@@ -561,6 +565,7 @@ namespace Cydetec.His.Data
                 // This retries only if the database checksum has changed since the value recorded
                 // before the failure.
                 RefreshSetSoortDerde();
+                RefreshSets.lastSoortDerdeChkSumMaxId = previousChkSumMaxId;
             }
         }
         public void DelayedRefreshSetSoortDerde()
@@ -684,6 +689,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetGroepscodeDerden()
         {
+            var previousChkSumMaxId = RefreshSets.lastGroepscodeDerdenChkSumMaxId;
             try
             {
                 if (RefreshSets.lastGroepscodeDerdenChkSumMaxId !=
@@ -736,6 +742,7 @@ namespace Cydetec.His.Data
                 // After a failure the checksums are read again. A rebuild follows only if the
                 // database checksum moved once more.
                 RefreshSetGroepscodeDerden();
+                RefreshSets.lastGroepscodeDerdenChkSumMaxId = previousChkSumMaxId;
             }
         }
         public void DelayedRefreshSetGroepscodeDerden()

@@ -21,13 +21,13 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetSoortContact()
         {
+            var previousChkSumMaxId = RefreshSets.lastSoortContactChkSumMaxId;
             try
             {
                 if (RefreshSets.lastSoortContactChkSumMaxId != RefreshSets.SoortContactChkSumMaxId)
                 {
                     // The checksum is recorded before the rebuild starts. If the rebuild throws,
-                    // the retry in the catch block proceeds only when SetMaxIds reports a checksum
-                    // different from this stored value.
+                    // the catch block sets it back after the retry, so a later refresh tries again.
                     RefreshSets.lastSoortContactChkSumMaxId = RefreshSets.SoortContactChkSumMaxId;
 
                     // The lock is taken on the _ListSoortContact instance itself. Other code
@@ -88,6 +88,7 @@ namespace Cydetec.His.Data
                 // checksums first, so it rebuilds only if they changed again.
                 ProjectData.SetProjectError(ex);
                 RefreshSetSoortContact();
+                RefreshSets.lastSoortContactChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
 
@@ -249,6 +250,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetVerrichting()
         {
+            var previousChkSumMaxId = RefreshSets.lastVerrichtingChkSumMaxId;
             try
             {
                 if (RefreshSets.lastVerrichtingChkSumMaxId != RefreshSets.VerrichtingChkSumMaxId)
@@ -297,6 +299,7 @@ namespace Cydetec.His.Data
                 // On failure the checking refresh runs again. It rebuilds only if the re-read
                 // checksum differs from the stored one.
                 RefreshSetVerrichting();
+                RefreshSets.lastVerrichtingChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
 
@@ -442,6 +445,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetSoortRuiter()
         {
+            var previousChkSumMaxId = RefreshSets.lastSoortRuiterChkSumMaxId;
             try
             {
                 if (RefreshSets.lastSoortRuiterChkSumMaxId != RefreshSets.SoortRuiterChkSumMaxId)
@@ -490,6 +494,7 @@ namespace Cydetec.His.Data
                 // If the rebuild throws, the checking refresh runs again and acts only if the
                 // checksum has since changed.
                 RefreshSetSoortRuiter();
+                RefreshSets.lastSoortRuiterChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
 
@@ -634,6 +639,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetSoortKeuring()
         {
+            var previousChkSumMaxId = RefreshSets.lastSoortKeuringChkSumMaxId;
             try
             {
                 if (RefreshSets.lastSoortKeuringChkSumMaxId != RefreshSets.SoortKeuringChkSumMaxId)
@@ -682,6 +688,7 @@ namespace Cydetec.His.Data
                 // On failure the checking refresh runs again and rebuilds only on a newer
                 // checksum.
                 RefreshSetSoortKeuring();
+                RefreshSets.lastSoortKeuringChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
 
@@ -824,6 +831,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetKeuringsUitslag()
         {
+            var previousChkSumMaxId = RefreshSets.lastKeuringsUitslagChkSumMaxId;
             try
             {
                 if (RefreshSets.lastKeuringsUitslagChkSumMaxId != RefreshSets.KeuringsUitslagChkSumMaxId)
@@ -872,6 +880,7 @@ namespace Cydetec.His.Data
                 // On failure the checking refresh runs again and acts only if the re-read checksum
                 // differs.
                 RefreshSetKeuringsUitslag();
+                RefreshSets.lastKeuringsUitslagChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
 

@@ -92,6 +92,7 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public void InternalRefreshSetAangifteplichtigeInfectieziekte()
 		{
+			var previousChkSumMaxId = RefreshSets.lastAangifteplichtigeInfectieziekteChkSumMaxId;
 			checked
 			{
 				try
@@ -166,10 +167,11 @@ namespace Cydetec.His.Data
 				}
 				catch (Exception exp)
 				{
-					// The checksum id was stored before anything could throw. The call below
-					// therefore rebuilds again only if SetMaxIds now reports a different id.
+					// The checksum id was stored before anything could throw, so it is set back
+					// after the call below and a later refresh tries again.
 					ProjectData.SetProjectError(exp);
 					RefreshSetAangifteplichtigeInfectieziekte();
+					RefreshSets.lastAangifteplichtigeInfectieziekteChkSumMaxId = previousChkSumMaxId;
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -300,6 +302,7 @@ namespace Cydetec.His.Data
 		}
 		public void InternalRefreshSetFamilieRelatie()
 		{
+			var previousChkSumMaxId = RefreshSets.lastFamilieRelatieChkSumMaxId;
 			checked
 			{
 				try
@@ -367,6 +370,7 @@ namespace Cydetec.His.Data
 					// This rebuilds only if SetMaxIds now returns an id different from the one
 					// stored before the failure.
 					RefreshSetFamilieRelatie();
+					RefreshSets.lastFamilieRelatieChkSumMaxId = previousChkSumMaxId;
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -493,14 +497,14 @@ namespace Cydetec.His.Data
 		}
 		public void InternalRefreshSetICPCCICAutomatisch()
 		{
+			var previousChkSumMaxId = RefreshSets.lastICPCCICAutomatischChkSumMaxId;
 			checked
 			{
 				try
 				{
 					if (RefreshSets.lastICPCCICAutomatischChkSumMaxId != RefreshSets.ICPCCICAutomatischChkSumMaxId)
 					{
-						// Recorded before rebuilding, so a failed rebuild is not retried for the
-						// same id.
+						// Recorded before rebuilding; the catch sets it back if the rebuild fails.
 						RefreshSets.lastICPCCICAutomatischChkSumMaxId = RefreshSets.ICPCCICAutomatischChkSumMaxId;
 						ArrayList obj = _ListICPCCICAutomatisch;
 						Monitor.Enter(obj);
@@ -559,6 +563,7 @@ namespace Cydetec.His.Data
 				{
 					ProjectData.SetProjectError(exp);
 					RefreshSetICPCCICAutomatisch();
+					RefreshSets.lastICPCCICAutomatischChkSumMaxId = previousChkSumMaxId;
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -682,6 +687,7 @@ namespace Cydetec.His.Data
 		}
 		public void InternalRefreshSetICPCCICHandmatig()
 		{
+			var previousChkSumMaxId = RefreshSets.lastICPCCICHandmatigChkSumMaxId;
 			checked
 			{
 				try
@@ -747,6 +753,7 @@ namespace Cydetec.His.Data
 					ProjectData.SetProjectError(exp);
 					// Runs again only if SetMaxIds reports a different id.
 					RefreshSetICPCCICHandmatig();
+					RefreshSets.lastICPCCICHandmatigChkSumMaxId = previousChkSumMaxId;
 					ProjectData.ClearProjectError();
 				}
 			}

@@ -43,6 +43,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetIdentificatieZorgverzekeraar()
         {
+            var previousChkSumMaxId = RefreshSets.lastIdentificatieZorgverzekeraarChkSumMaxId;
             try
             {
                 // Checked again here because this method is public and can be called directly or
@@ -65,13 +66,17 @@ namespace Cydetec.His.Data
                     // of the field see either the old list or the new one.
                     ArrayList MyListSetIdentificatieZorgverzekeraar2 = new ArrayList();
                     SetIdentificatieZorgverzekeraar refreshSet = null;
-                    for (int i = 0; i < MyListSetIdentificatieZorgverzekeraar.Count && refreshSet == null; ++i)
+                    for (int i = 0; i < MyListSetIdentificatieZorgverzekeraar.Count; ++i)
                     {
                         refreshSet = new SetIdentificatieZorgverzekeraar();
                         refreshSet.parentIsObjectManager = true;
                         refreshSet.Q = ((MgrSetIdentificatieZorgverzekeraar)MyListSetIdentificatieZorgverzekeraar[i]).Query;
+                        refreshSet.OrderBy = ((MgrSetIdentificatieZorgverzekeraar)MyListSetIdentificatieZorgverzekeraar[i]).OrderBy;
+                        refreshSet.Options = ((MgrSetIdentificatieZorgverzekeraar)MyListSetIdentificatieZorgverzekeraar[i]).Options;
                         MgrSetIdentificatieZorgverzekeraar refreshMgr = new MgrSetIdentificatieZorgverzekeraar();
                         refreshMgr.Query = ((MgrSetIdentificatieZorgverzekeraar)MyListSetIdentificatieZorgverzekeraar[i]).Query;
+                        refreshMgr.OrderBy = ((MgrSetIdentificatieZorgverzekeraar)MyListSetIdentificatieZorgverzekeraar[i]).OrderBy;
+                        refreshMgr.Options = ((MgrSetIdentificatieZorgverzekeraar)MyListSetIdentificatieZorgverzekeraar[i]).Options;
                         refreshMgr.HisSet = refreshSet;
                         // Fresh managers start unloaded with one reference, the same state as a
                         // set created on first request.
@@ -98,6 +103,7 @@ namespace Cydetec.His.Data
             catch
             {
                 RefreshSetIdentificatieZorgverzekeraar();
+                RefreshSets.lastIdentificatieZorgverzekeraarChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -258,6 +264,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetLanden()
         {
+            var previousChkSumMaxId = RefreshSets.lastLandenChkSumMaxId;
             try
             {
                 if (RefreshSets.lastLandenChkSumMaxId != RefreshSets.LandenChkSumMaxId)
@@ -278,13 +285,17 @@ namespace Cydetec.His.Data
                     // list.
                     ArrayList MyListSetLanden2 = new ArrayList();
                     SetLanden refreshSet = null;
-                    for (int i = 0; i < MyListSetLanden.Count && refreshSet == null; ++i)
+                    for (int i = 0; i < MyListSetLanden.Count; ++i)
                     {
                         refreshSet = new SetLanden();
                         refreshSet.parentIsObjectManager = true;
                         refreshSet.Q = ((MgrSetLanden)MyListSetLanden[i]).Query;
+                        refreshSet.OrderBy = ((MgrSetLanden)MyListSetLanden[i]).OrderBy;
+                        refreshSet.Options = ((MgrSetLanden)MyListSetLanden[i]).Options;
                         MgrSetLanden refreshMgr = new MgrSetLanden();
                         refreshMgr.Query = ((MgrSetLanden)MyListSetLanden[i]).Query;
+                        refreshMgr.OrderBy = ((MgrSetLanden)MyListSetLanden[i]).OrderBy;
+                        refreshMgr.Options = ((MgrSetLanden)MyListSetLanden[i]).Options;
                         refreshMgr.HisSet = refreshSet;
                         refreshMgr.Loaded = false;
                         refreshMgr.ReferenceCount = 1;
@@ -307,6 +318,7 @@ namespace Cydetec.His.Data
             catch
             {
                 RefreshSetLanden();
+                RefreshSets.lastLandenChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -446,6 +458,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetOorspronkelijkeVoorschrijver()
         {
+            var previousChkSumMaxId = RefreshSets.lastOorspronkelijkeVoorschrijverChkSumMaxId;
             try
             {
                 if (RefreshSets.lastOorspronkelijkeVoorschrijverChkSumMaxId != RefreshSets.OorspronkelijkeVoorschrijverChkSumMaxId)
@@ -465,13 +478,17 @@ namespace Cydetec.His.Data
                     // Replacement list is filled first and assigned in one step.
                     ArrayList MyListSetOorspronkelijkeVoorschrijver2 = new ArrayList();
                     SetOorspronkelijkeVoorschrijver refreshSet = null;
-                    for (int i = 0; i < MyListSetOorspronkelijkeVoorschrijver.Count && refreshSet == null; ++i)
+                    for (int i = 0; i < MyListSetOorspronkelijkeVoorschrijver.Count; ++i)
                     {
                         refreshSet = new SetOorspronkelijkeVoorschrijver();
                         refreshSet.parentIsObjectManager = true;
                         refreshSet.Q = ((MgrSetOorspronkelijkeVoorschrijver)MyListSetOorspronkelijkeVoorschrijver[i]).Query;
+                        refreshSet.OrderBy = ((MgrSetOorspronkelijkeVoorschrijver)MyListSetOorspronkelijkeVoorschrijver[i]).OrderBy;
+                        refreshSet.Options = ((MgrSetOorspronkelijkeVoorschrijver)MyListSetOorspronkelijkeVoorschrijver[i]).Options;
                         MgrSetOorspronkelijkeVoorschrijver refreshMgr = new MgrSetOorspronkelijkeVoorschrijver();
                         refreshMgr.Query = ((MgrSetOorspronkelijkeVoorschrijver)MyListSetOorspronkelijkeVoorschrijver[i]).Query;
+                        refreshMgr.OrderBy = ((MgrSetOorspronkelijkeVoorschrijver)MyListSetOorspronkelijkeVoorschrijver[i]).OrderBy;
+                        refreshMgr.Options = ((MgrSetOorspronkelijkeVoorschrijver)MyListSetOorspronkelijkeVoorschrijver[i]).Options;
                         refreshMgr.HisSet = refreshSet;
                         refreshMgr.Loaded = false;
                         refreshMgr.ReferenceCount = 1;
@@ -494,6 +511,7 @@ namespace Cydetec.His.Data
             catch
             {
                 RefreshSetOorspronkelijkeVoorschrijver();
+                RefreshSets.lastOorspronkelijkeVoorschrijverChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -631,6 +649,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetSoortVerwijzing()
         {
+            var previousChkSumMaxId = RefreshSets.lastSoortVerwijzingChkSumMaxId;
             try
             {
                 if (RefreshSets.lastSoortVerwijzingChkSumMaxId != RefreshSets.SoortVerwijzingChkSumMaxId)
@@ -650,13 +669,17 @@ namespace Cydetec.His.Data
                     // Filled off to the side and swapped in whole.
                     ArrayList MyListSetSoortVerwijzing2 = new ArrayList();
                     SetSoortVerwijzing refreshSet = null;
-                    for (int i = 0; i < MyListSetSoortVerwijzing.Count && refreshSet == null; ++i)
+                    for (int i = 0; i < MyListSetSoortVerwijzing.Count; ++i)
                     {
                         refreshSet = new SetSoortVerwijzing();
                         refreshSet.parentIsObjectManager = true;
                         refreshSet.Q = ((MgrSetSoortVerwijzing)MyListSetSoortVerwijzing[i]).Query;
+                        refreshSet.OrderBy = ((MgrSetSoortVerwijzing)MyListSetSoortVerwijzing[i]).OrderBy;
+                        refreshSet.Options = ((MgrSetSoortVerwijzing)MyListSetSoortVerwijzing[i]).Options;
                         MgrSetSoortVerwijzing refreshMgr = new MgrSetSoortVerwijzing();
                         refreshMgr.Query = ((MgrSetSoortVerwijzing)MyListSetSoortVerwijzing[i]).Query;
+                        refreshMgr.OrderBy = ((MgrSetSoortVerwijzing)MyListSetSoortVerwijzing[i]).OrderBy;
+                        refreshMgr.Options = ((MgrSetSoortVerwijzing)MyListSetSoortVerwijzing[i]).Options;
                         refreshMgr.HisSet = refreshSet;
                         refreshMgr.Loaded = false;
                         refreshMgr.ReferenceCount = 1;
@@ -678,6 +701,7 @@ namespace Cydetec.His.Data
             catch
             {
                 RefreshSetSoortVerwijzing();
+                RefreshSets.lastSoortVerwijzingChkSumMaxId = previousChkSumMaxId;
             }
         }
 

@@ -39,6 +39,7 @@ namespace Cydetec.His.Data
 		
 		public void InternalRefreshSetTitulatuur()
 		{
+			var previousChkSumMaxId = RefreshSets.lastTitulatuurChkSumMaxId;
 			try {
 				// This check repeats the one in RefreshSetTitulatuur because this method is also
 				// started directly by InternalDelayedRefreshSetTitulatuur without SetMaxIds
@@ -87,6 +88,7 @@ namespace Cydetec.His.Data
 				// If the rebuild throws, the method starts over through the public refresh, and
 				// that reads the max ids again.
 				RefreshSetTitulatuur();
+				RefreshSets.lastTitulatuurChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 
@@ -221,6 +223,7 @@ namespace Cydetec.His.Data
 		
 		public void InternalRefreshSetPatientBrief()
 		{
+			var previousChkSumMaxId = RefreshSets.lastPatientBriefChkSumMaxId;
 			try {
 				if (RefreshSets.lastPatientBriefChkSumMaxId != RefreshSets.PatientBriefChkSumMaxId) {
 					// The id is stored before the rebuild so that refreshes running at the same
@@ -258,6 +261,7 @@ namespace Cydetec.His.Data
 				// On failure the method retries through the public refresh, which reads the ids
 				// again.
 				RefreshSetPatientBrief();
+				RefreshSets.lastPatientBriefChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 
@@ -378,6 +382,7 @@ namespace Cydetec.His.Data
 		
 		public void InternalRefreshSetICPCPatientBrief()
 		{
+			var previousChkSumMaxId = RefreshSets.lastICPCPatientBriefChkSumMaxId;
 			try {
 				if (RefreshSets.lastICPCPatientBriefChkSumMaxId != RefreshSets.ICPCPatientBriefChkSumMaxId) {
 					// The id is recorded first, so a refresh started during the rebuild sees no
@@ -414,6 +419,7 @@ namespace Cydetec.His.Data
 			} catch (Exception) {
 				// On failure the method starts over through the public refresh.
 				RefreshSetICPCPatientBrief();
+				RefreshSets.lastICPCPatientBriefChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 
@@ -532,6 +538,7 @@ namespace Cydetec.His.Data
 		
 		public void InternalRefreshSetDoseringConversie()
 		{
+			var previousChkSumMaxId = RefreshSets.lastDoseringConversieChkSumMaxId;
 			try {
 				if (RefreshSets.lastDoseringConversieChkSumMaxId != RefreshSets.DoseringConversieChkSumMaxId) {
 					// The id is stored before the rebuild so that parallel refreshes return early.
@@ -568,6 +575,7 @@ namespace Cydetec.His.Data
 				// On failure the method retries through the public refresh, which reads the ids
 				// again.
 				RefreshSetDoseringConversie();
+				RefreshSets.lastDoseringConversieChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 
@@ -686,6 +694,7 @@ namespace Cydetec.His.Data
 		
 		public void InternalRefreshSetStandaardFunctietoets()
 		{
+			var previousChkSumMaxId = RefreshSets.lastStandaardFunctietoetsChkSumMaxId;
 			try {
 				if (RefreshSets.lastStandaardFunctietoetsChkSumMaxId != RefreshSets.StandaardFunctietoetsChkSumMaxId) {
 					// The id is recorded first, so a refresh started during the rebuild does
@@ -722,6 +731,7 @@ namespace Cydetec.His.Data
 			} catch (Exception) {
 				// On failure the method starts over through the public refresh.
 				RefreshSetStandaardFunctietoets();
+				RefreshSets.lastStandaardFunctietoetsChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 

@@ -96,13 +96,14 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetStandaardAanspreekVorm()
         {
+            var previousChkSumMaxId = RefreshSets.lastStandaardAanspreekVormChkSumMaxId;
             try
             {
                 if (RefreshSets.lastStandaardAanspreekVormChkSumMaxId != RefreshSets.StandaardAanspreekVormChkSumMaxId)
                 {
-                    // The last-seen id is stored before the rebuild starts. A concurrent or
-                    // repeated call with the same server id falls through the check above, even if
-                    // this rebuild later fails.
+                    // The last-seen id is stored before the rebuild starts. A concurrent call with
+                    // the same server id falls through the check above; if this rebuild fails, the
+                    // catch sets the id back.
                     RefreshSets.lastStandaardAanspreekVormChkSumMaxId = RefreshSets.StandaardAanspreekVormChkSumMaxId;
                     lock (_ListStandaardAanspreekVorm)
                         _ListStandaardAanspreekVorm.Clear();
@@ -146,10 +147,10 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
                 // On an exception the public refresh is called again, which re-reads the server
-                // ids. The last-seen id was already updated, so this only rebuilds again if the
-                // server id has moved since.
+                // ids. The last-seen id is then set back, so a later refresh tries again.
                 ProjectData.SetProjectError(ex);
                 RefreshSetStandaardAanspreekVorm();
+                RefreshSets.lastStandaardAanspreekVormChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }
@@ -295,10 +296,11 @@ namespace Cydetec.His.Data
 
         /// <summary>
         /// Rebuilds the Wordt cache from the ids already held. The last-seen id is updated first,
-        /// so the same server id never triggers a second rebuild.
+        /// so the same server id triggers no second rebuild unless this one fails.
         /// </summary>
         public void InternalRefreshSetWordt()
         {
+            var previousChkSumMaxId = RefreshSets.lastWordtChkSumMaxId;
             try
             {
                 if (RefreshSets.lastWordtChkSumMaxId != RefreshSets.WordtChkSumMaxId)
@@ -347,6 +349,7 @@ namespace Cydetec.His.Data
                 // only if the server id changed after the failed attempt.
                 ProjectData.SetProjectError(ex);
                 RefreshSetWordt();
+                RefreshSets.lastWordtChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }

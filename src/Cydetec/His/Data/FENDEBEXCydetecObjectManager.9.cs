@@ -95,6 +95,7 @@ namespace Cydetec.His.Data
 		}
 		public void InternalRefreshSetsoortpatient()
 		{
+			var previousChkSumMaxId = RefreshSets.lastsoortpatientChkSumMaxId;
 			try
 			{
 				// Checked again here because this method is also called directly and from
@@ -151,6 +152,7 @@ namespace Cydetec.His.Data
 			{
 				// Herstart he zelve maar even
 				RefreshSetsoortpatient();
+				RefreshSets.lastsoortpatientChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 		public void DelayedRefreshSetsoortpatient()
@@ -275,6 +277,7 @@ namespace Cydetec.His.Data
 		}
 		public void InternalRefreshSetBurgelijkeStaat()
 		{
+			var previousChkSumMaxId = RefreshSets.lastBurgelijkeStaatChkSumMaxId;
 			try
 			{
 				if (RefreshSets.lastBurgelijkeStaatChkSumMaxId != RefreshSets.BurgelijkeStaatChkSumMaxId)
@@ -324,6 +327,7 @@ namespace Cydetec.His.Data
 			{
 				// Herstart he zelve maar even
 				RefreshSetBurgelijkeStaat();
+				RefreshSets.lastBurgelijkeStaatChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 		public void DelayedRefreshSetBurgelijkeStaat()
@@ -440,6 +444,7 @@ namespace Cydetec.His.Data
 		}
 		public void InternalRefreshSetSoortBetaler()
 		{
+			var previousChkSumMaxId = RefreshSets.lastSoortBetalerChkSumMaxId;
 			try
 			{
 				if (RefreshSets.lastSoortBetalerChkSumMaxId != RefreshSets.SoortBetalerChkSumMaxId)
@@ -488,6 +493,7 @@ namespace Cydetec.His.Data
 			{
 				// Herstart he zelve maar even
 				RefreshSetSoortBetaler();
+				RefreshSets.lastSoortBetalerChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 		public void DelayedRefreshSetSoortBetaler()
@@ -605,6 +611,7 @@ namespace Cydetec.His.Data
 		}
 		public void InternalRefreshSetPositieWoonverband()
 		{
+			var previousChkSumMaxId = RefreshSets.lastPositieWoonverbandChkSumMaxId;
 			try
 			{
 				if (RefreshSets.lastPositieWoonverbandChkSumMaxId != RefreshSets.PositieWoonverbandChkSumMaxId)
@@ -652,6 +659,7 @@ namespace Cydetec.His.Data
 			{
 				// Herstart he zelve maar even
 				RefreshSetPositieWoonverband();
+				RefreshSets.lastPositieWoonverbandChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 		public void DelayedRefreshSetPositieWoonverband()
@@ -769,6 +777,7 @@ namespace Cydetec.His.Data
 		}
 		public void InternalRefreshSetRedenVertrek()
 		{
+			var previousChkSumMaxId = RefreshSets.lastRedenVertrekChkSumMaxId;
 			try
 			{
 				if (RefreshSets.lastRedenVertrekChkSumMaxId != RefreshSets.RedenVertrekChkSumMaxId)
@@ -817,6 +826,7 @@ namespace Cydetec.His.Data
 			{
 				// Herstart he zelve maar even
 				RefreshSetRedenVertrek();
+				RefreshSets.lastRedenVertrekChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 	}

@@ -34,6 +34,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
   /// last read.
   /// </summary>
   public void InternalRefreshSetTypeHuisvesting() {
+    var previousChkSumMaxId = RefreshSets.lastTypeHuisvestingChkSumMaxId;
     try {
       if (RefreshSets.lastTypeHuisvestingChkSumMaxId != RefreshSets.TypeHuisvestingChkSumMaxId) {
         // The stored id is updated before the rebuild starts. A second call that arrives during
@@ -73,6 +74,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
       // If the rebuild fails, this re-reads the server ids and tries again. It only gets as far as
       // a rebuild if the checksum has changed again since the stored id was updated.
       RefreshSetTypeHuisvesting();
+      RefreshSets.lastTypeHuisvestingChkSumMaxId = previousChkSumMaxId;
     }
   }
   /// <summary>
@@ -189,6 +191,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
   /// updates the last id first so that overlapping calls skip.
   /// </summary>
   public void InternalRefreshSetCodeOpleiding() {
+    var previousChkSumMaxId = RefreshSets.lastCodeOpleidingChkSumMaxId;
     try {
       if (RefreshSets.lastCodeOpleidingChkSumMaxId != RefreshSets.CodeOpleidingChkSumMaxId) {
         RefreshSets.lastCodeOpleidingChkSumMaxId = RefreshSets.CodeOpleidingChkSumMaxId;
@@ -222,6 +225,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
       // On failure this retries through the id-reading refresh, which stops unless the checksum
       // has moved again.
       RefreshSetCodeOpleiding();
+      RefreshSets.lastCodeOpleidingChkSumMaxId = previousChkSumMaxId;
     }
   }
   /// <summary>
@@ -326,6 +330,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
   /// calls skip.
   /// </summary>
   public void InternalRefreshSetICPC() {
+    var previousChkSumMaxId = RefreshSets.lastICPCChkSumMaxId;
     try {
       if (RefreshSets.lastICPCChkSumMaxId != RefreshSets.ICPCChkSumMaxId) {
         RefreshSets.lastICPCChkSumMaxId = RefreshSets.ICPCChkSumMaxId;
@@ -358,6 +363,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
     } catch (Exception) {
       // On failure this retries through the id-reading refresh.
       RefreshSetICPC();
+      RefreshSets.lastICPCChkSumMaxId = previousChkSumMaxId;
     }
   }
   public void DelayedRefreshSetICPC() {
@@ -460,6 +466,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
   /// calls skip.
   /// </summary>
   public void InternalRefreshSetLabCode() {
+    var previousChkSumMaxId = RefreshSets.lastLabCodeChkSumMaxId;
     try {
       if (RefreshSets.lastLabCodeChkSumMaxId != RefreshSets.LabCodeChkSumMaxId) {
         RefreshSets.lastLabCodeChkSumMaxId = RefreshSets.LabCodeChkSumMaxId;
@@ -492,6 +499,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
     } catch (Exception) {
       // On failure this retries through the id-reading refresh.
       RefreshSetLabCode();
+      RefreshSets.lastLabCodeChkSumMaxId = previousChkSumMaxId;
     }
   }
   public void DelayedRefreshSetLabCode() {
@@ -594,6 +602,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
   /// calls skip.
   /// </summary>
   public void InternalRefreshSetAanduidingNaamgebruik() {
+    var previousChkSumMaxId = RefreshSets.lastAanduidingNaamgebruikChkSumMaxId;
     try {
       if (RefreshSets.lastAanduidingNaamgebruikChkSumMaxId != RefreshSets.AanduidingNaamgebruikChkSumMaxId) {
         RefreshSets.lastAanduidingNaamgebruikChkSumMaxId = RefreshSets.AanduidingNaamgebruikChkSumMaxId;
@@ -626,6 +635,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
     } catch (Exception) {
       // On failure this retries through the id-reading refresh.
       RefreshSetAanduidingNaamgebruik();
+      RefreshSets.lastAanduidingNaamgebruikChkSumMaxId = previousChkSumMaxId;
     }
   }
   /// <summary>

@@ -277,6 +277,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetFunctie()
         {
+            var previousChkSumMaxId = RefreshSets.lastFunctieChkSumMaxId;
             try
             {
                 SetFunctie set;
@@ -285,9 +286,9 @@ namespace Cydetec.His.Data
 
                 if (RefreshSets.lastFunctieChkSumMaxId != RefreshSets.FunctieChkSumMaxId)
                 {
-                    // Recording the new marker first means a failure further down is not retried
-                    // through this check alone. The catch handler calls RefreshSetFunctie, which
-                    // fetches the max ids again and compares once more.
+                    // The new marker is recorded first. On a failure further down the catch handler
+                    // calls RefreshSetFunctie, which fetches the max ids again and compares once more,
+                    // and then sets the marker back.
                     RefreshSets.lastFunctieChkSumMaxId = RefreshSets.FunctieChkSumMaxId;
                     // Emptying the object list drops every cached Functie object, so later lookups
                     // start from fresh, unloaded entries.
@@ -328,7 +329,7 @@ namespace Cydetec.His.Data
                     }
                 }
             }
-            catch (System.Exception) { RefreshSetFunctie(); }
+            catch (System.Exception) { RefreshSetFunctie(); RefreshSets.lastFunctieChkSumMaxId = previousChkSumMaxId; }
         }
 
         /// <summary>
@@ -452,6 +453,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetDienstVerband()
         {
+            var previousChkSumMaxId = RefreshSets.lastDienstVerbandChkSumMaxId;
             try
             {
                 SetDienstVerband set;
@@ -490,7 +492,7 @@ namespace Cydetec.His.Data
                     }
                 }
             }
-            catch (System.Exception) { RefreshSetDienstVerband(); }
+            catch (System.Exception) { RefreshSetDienstVerband(); RefreshSets.lastDienstVerbandChkSumMaxId = previousChkSumMaxId; }
         }
 
         public void DelayedRefreshSetDienstVerband()
@@ -597,6 +599,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetWoonverbandType()
         {
+            var previousChkSumMaxId = RefreshSets.lastWoonverbandTypeChkSumMaxId;
             try
             {
                 SetWoonverbandType set;
@@ -637,7 +640,7 @@ namespace Cydetec.His.Data
                     }
                 }
             }
-            catch (System.Exception) { RefreshSetWoonverbandType(); }
+            catch (System.Exception) { RefreshSetWoonverbandType(); RefreshSets.lastWoonverbandTypeChkSumMaxId = previousChkSumMaxId; }
         }
 
         public void DelayedRefreshSetWoonverbandType()
@@ -745,6 +748,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetGeslacht()
         {
+            var previousChkSumMaxId = RefreshSets.lastGeslachtChkSumMaxId;
             try
             {
                 SetGeslacht set;
@@ -783,7 +787,7 @@ namespace Cydetec.His.Data
                     }
                 }
             }
-            catch (System.Exception) { RefreshSetGeslacht(); }
+            catch (System.Exception) { RefreshSetGeslacht(); RefreshSets.lastGeslachtChkSumMaxId = previousChkSumMaxId; }
         }
 
         /// <summary>

@@ -384,6 +384,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetWikiPage()
         {
+            var previousChkSumMaxId = RefreshSets.lastWikiPageChkSumMaxId;
             try {
                 if (RefreshSets.lastWikiPageChkSumMaxId == RefreshSets.WikiPageChkSumMaxId)
                     return;
@@ -422,6 +423,7 @@ namespace Cydetec.His.Data
             }
             catch (Exception) {
                 RefreshSetWikiPage();
+                RefreshSets.lastWikiPageChkSumMaxId = previousChkSumMaxId;
             }
         }
         /// <summary>
@@ -528,6 +530,7 @@ namespace Cydetec.His.Data
         }
         public void InternalRefreshSetPatientWiki()
         {
+            var previousChkSumMaxId = RefreshSets.lastPatientWikiChkSumMaxId;
             try {
                 if (RefreshSets.lastPatientWikiChkSumMaxId == RefreshSets.PatientWikiChkSumMaxId)
                     return;
@@ -566,6 +569,7 @@ namespace Cydetec.His.Data
             }
             catch (Exception) {
                 RefreshSetPatientWiki();
+                RefreshSets.lastPatientWikiChkSumMaxId = previousChkSumMaxId;
             }
         }
         /// <summary>
@@ -669,6 +673,7 @@ namespace Cydetec.His.Data
         }
         public void InternalRefreshSetMedewerkerPatientWiki()
         {
+            var previousChkSumMaxId = RefreshSets.lastMedewerkerPatientWikiChkSumMaxId;
             try {
                 if (RefreshSets.lastMedewerkerPatientWikiChkSumMaxId == RefreshSets.MedewerkerPatientWikiChkSumMaxId)
                     return;
@@ -707,6 +712,7 @@ namespace Cydetec.His.Data
             }
             catch (Exception) {
                 RefreshSetMedewerkerPatientWiki();
+                RefreshSets.lastMedewerkerPatientWikiChkSumMaxId = previousChkSumMaxId;
             }
         }
         public void DelayedRefreshSetMedewerkerPatientWiki()

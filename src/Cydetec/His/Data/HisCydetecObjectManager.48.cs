@@ -122,6 +122,7 @@ namespace Cydetec.His.Data
 
 		public void InternalRefreshSetWoonverbandWiki()
 		{
+			var previousChkSumMaxId = RefreshSets.lastWoonverbandWikiChkSumMaxId;
 			try
 			{
 				// The check is repeated here because this method is public and can also be started
@@ -180,6 +181,7 @@ namespace Cydetec.His.Data
 			{
 				ProjectData.SetProjectError(ex);
 				RefreshSetWoonverbandWiki();
+				RefreshSets.lastWoonverbandWikiChkSumMaxId = previousChkSumMaxId;
 				ProjectData.ClearProjectError();
 			}
 		}

@@ -432,6 +432,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetVoorwaarde()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastVoorwaardeChkSumMaxId;
             try
             {
                 if (this.RefreshSets.lastVoorwaardeChkSumMaxId != this.RefreshSets.VoorwaardeChkSumMaxId)
@@ -497,10 +498,11 @@ namespace Cydetec.His.Data
             catch (Exception exception1)
             {
                 // Any failure during the rebuild leads to one more checksum comparison through
-                // RefreshSetVoorwaarde; the last-seen id was already updated, so that call
-                // rebuilds only if the checksum moved again.
+                // RefreshSetVoorwaarde; the last-seen id is then set back, so a later refresh
+                // tries again.
                 ProjectData.SetProjectError(exception1);
                 this.RefreshSetVoorwaarde();
+                this.RefreshSets.lastVoorwaardeChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }
@@ -623,6 +625,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetContractVerrichting()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastContractVerrichtingChkSumMaxId;
             try
             {
                 if (this.RefreshSets.lastContractVerrichtingChkSumMaxId != this.RefreshSets.ContractVerrichtingChkSumMaxId)
@@ -680,6 +683,7 @@ namespace Cydetec.His.Data
                 // only if the checksum changed once more.
                 ProjectData.SetProjectError(exception1);
                 this.RefreshSetContractVerrichting();
+                this.RefreshSets.lastContractVerrichtingChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }
@@ -789,6 +793,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetNVerrichting()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastNVerrichtingChkSumMaxId;
             try
             {
                 if (this.RefreshSets.lastNVerrichtingChkSumMaxId != this.RefreshSets.NVerrichtingChkSumMaxId)
@@ -844,6 +849,7 @@ namespace Cydetec.His.Data
             {
                 ProjectData.SetProjectError(exception1);
                 this.RefreshSetNVerrichting();
+                this.RefreshSets.lastNVerrichtingChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }

@@ -7,6 +7,7 @@ namespace Cydetec.His.Data {
 	public partial class KontraktCydetecObjectManager : Cydetec.Data.Client.baseCydetecObjectManager {
 		#region SetZorgModule
 			public void InternalRefreshSetZorgModule() {
+				var previousChkSumMaxId = RefreshSets.lastZorgModuleChkSumMaxId;
 				try {
 				// The rebuild runs only when the server checksum has moved past the value recorded
 				// at the last rebuild, so repeated calls with no server change do nothing.
@@ -53,6 +54,7 @@ namespace Cydetec.His.Data {
 				// the server checksums again and rebuilds only if they still differ from the
 				// recorded value.
 				RefreshSetZorgModule();
+				RefreshSets.lastZorgModuleChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 		/// <summary>
@@ -149,6 +151,7 @@ namespace Cydetec.His.Data {
 		/// listeners are notified.
 		/// </summary>
 		public void InternalRefreshSetContract() {
+			var previousChkSumMaxId = RefreshSets.lastContractChkSumMaxId;
 			try {
 				if (RefreshSets.lastContractChkSumMaxId != RefreshSets.ContractChkSumMaxId) {
 					RefreshSets.lastContractChkSumMaxId = RefreshSets.ContractChkSumMaxId;
@@ -181,6 +184,7 @@ namespace Cydetec.His.Data {
 				// On failure, control goes back through the checksum-checked refresh, which reads
 				// the server values again.
 				RefreshSetContract();
+				RefreshSets.lastContractChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 		public void DelayedRefreshSetContract() {
@@ -258,6 +262,7 @@ namespace Cydetec.His.Data {
 		/// rebuild twice for the same server change.
 		/// </summary>
 		public void InternalRefreshSetIniatiefVerrichting() {
+			var previousChkSumMaxId = RefreshSets.lastIniatiefVerrichtingChkSumMaxId;
 			try {
 				if (RefreshSets.lastIniatiefVerrichtingChkSumMaxId != RefreshSets.IniatiefVerrichtingChkSumMaxId) {
 					RefreshSets.lastIniatiefVerrichtingChkSumMaxId = RefreshSets.IniatiefVerrichtingChkSumMaxId;
@@ -288,6 +293,7 @@ namespace Cydetec.His.Data {
 				}
 			} catch {
 				RefreshSetIniatiefVerrichting();
+				RefreshSets.lastIniatiefVerrichtingChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 		public void DelayedRefreshSetIniatiefVerrichting() {
@@ -364,6 +370,7 @@ namespace Cydetec.His.Data {
 		/// while the old list's lock is held.
 		/// </summary>
 		public void InternalRefreshSetContractModule() {
+			var previousChkSumMaxId = RefreshSets.lastContractModuleChkSumMaxId;
 			try {
 				if (RefreshSets.lastContractModuleChkSumMaxId != RefreshSets.ContractModuleChkSumMaxId) {
 					RefreshSets.lastContractModuleChkSumMaxId = RefreshSets.ContractModuleChkSumMaxId;
@@ -394,6 +401,7 @@ namespace Cydetec.His.Data {
 				}
 			} catch {
 				RefreshSetContractModule();
+				RefreshSets.lastContractModuleChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 		public void DelayedRefreshSetContractModule() {
@@ -470,6 +478,7 @@ namespace Cydetec.His.Data {
 		/// clear the record list, build the new list, swap it in, then notify listeners.
 		/// </summary>
 		public void InternalRefreshSetAchterstands() {
+			var previousChkSumMaxId = RefreshSets.lastAchterstandsChkSumMaxId;
 			try {
 				if (RefreshSets.lastAchterstandsChkSumMaxId != RefreshSets.AchterstandsChkSumMaxId) {
 					RefreshSets.lastAchterstandsChkSumMaxId = RefreshSets.AchterstandsChkSumMaxId;
@@ -500,6 +509,7 @@ namespace Cydetec.His.Data {
 				}
 			} catch {
 				RefreshSetAchterstands();
+				RefreshSets.lastAchterstandsChkSumMaxId = previousChkSumMaxId;
 			}
 		}
 		public void DelayedRefreshSetAchterstands() {

@@ -17,6 +17,7 @@ namespace Cydetec.His.Data
 		/// handled; the steps match InternalRefreshSetVerzekeraar.
 		/// </summary>
 		public void InternalRefreshSetVerrichtingTab() {
+			var previousChkSumMaxId = RefreshSets.lastVerrichtingTabChkSumMaxId;
 			ArrayList ListSetVerrichtingTab = null;
 			SetVerrichtingTab HisSet = null;
 			MgrSetVerrichtingTab MyMgr = null;
@@ -73,6 +74,7 @@ namespace Cydetec.His.Data
                 // Retries through RefreshSetVerrichtingTab, which reads the server ids again
                 // first.
                 RefreshSetVerrichtingTab();
+                RefreshSets.lastVerrichtingTabChkSumMaxId = previousChkSumMaxId;
             }
 				
 		} //InternalRefreshSetVerrichtingTab
@@ -183,6 +185,7 @@ namespace Cydetec.His.Data
 		/// the other Internal refresh methods follow the same steps for their own lists.
 		/// </summary>
 		public void InternalRefreshSetVerzekeraar() {
+			var previousChkSumMaxId = RefreshSets.lastVerzekeraarChkSumMaxId;
 			ArrayList ListSetVerzekeraar = null;
 			SetVerzekeraar HisSet = null;
 			MgrSetVerzekeraar MyMgr = null;
@@ -248,6 +251,7 @@ namespace Cydetec.His.Data
                 // On failure this goes through RefreshSetVerzekeraar, which reads the server ids
                 // again and rebuilds only if they changed.
                 RefreshSetVerzekeraar();
+                RefreshSets.lastVerzekeraarChkSumMaxId = previousChkSumMaxId;
             }
 				
 		} //InternalRefreshSetVerzekeraar
@@ -367,6 +371,7 @@ namespace Cydetec.His.Data
 		/// for insurers.
 		/// </summary>
 		public void InternalRefreshSetFormulierDef() {
+			var previousChkSumMaxId = RefreshSets.lastFormulierDefChkSumMaxId;
 			ArrayList ListSetFormulierDef = null;
 			SetFormulierDef HisSet = null;
 			MgrSetFormulierDef MyMgr = null;
@@ -416,6 +421,7 @@ namespace Cydetec.His.Data
             {
                 // On failure it checks the server ids again before another rebuild.
                 RefreshSetFormulierDef();
+                RefreshSets.lastFormulierDefChkSumMaxId = previousChkSumMaxId;
             }
 				
 		} //InternalRefreshSetFormulierDef
@@ -515,6 +521,7 @@ namespace Cydetec.His.Data
 		/// and event under a lock.
 		/// </summary>
 		public void InternalRefreshSetFormulierVeld() {
+			var previousChkSumMaxId = RefreshSets.lastFormulierVeldChkSumMaxId;
 			ArrayList ListSetFormulierVeld = null;
 			SetFormulierVeld HisSet = null;
 			MgrSetFormulierVeld MyMgr = null;
@@ -564,6 +571,7 @@ namespace Cydetec.His.Data
             {
                 // On failure it checks the server ids again before another rebuild.
                 RefreshSetFormulierVeld();
+                RefreshSets.lastFormulierVeldChkSumMaxId = previousChkSumMaxId;
             }
 				
 		} //InternalRefreshSetFormulierVeld
@@ -660,6 +668,7 @@ namespace Cydetec.His.Data
 		/// this.
 		/// </summary>
 		public void InternalRefreshSetApo() {
+			var previousChkSumMaxId = RefreshSets.lastApoChkSumMaxId;
 			ArrayList ListSetApo = null;
 			SetApo HisSet = null;
 			MgrSetApo MyMgr = null;
@@ -709,6 +718,7 @@ namespace Cydetec.His.Data
             {
                 // On failure it checks the server ids again before another rebuild.
                 RefreshSetApo();
+                RefreshSets.lastApoChkSumMaxId = previousChkSumMaxId;
             }
 				
 		} //InternalRefreshSetApo

@@ -1074,13 +1074,13 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetFormular()
         {
+            var previousChkSumMaxId = RefreshSets.lastFormularChkSumMaxId;
             try
             {
                 if (RefreshSets.lastFormularChkSumMaxId != RefreshSets.FormularChkSumMaxId)
                 {
                     // The last-seen Id is stored before the rebuild. If the rebuild throws, the
-                    // catch below sees equal Ids unless the server has moved again meanwhile, so
-                    // the retry does nothing in that case.
+                    // catch below sets it back after the retry, so a later refresh tries again.
                     RefreshSets.lastFormularChkSumMaxId = RefreshSets.FormularChkSumMaxId;
 
                     // All cached single Formular records are dropped. Holders keep their
@@ -1132,6 +1132,7 @@ namespace Cydetec.His.Data
                 // checksum has moved again since the last-seen value was stored. Each further
                 // failure recurses one level deeper.
                 RefreshSetFormular();
+                RefreshSets.lastFormularChkSumMaxId = previousChkSumMaxId;
             }
 
         }
@@ -1268,12 +1269,13 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetFormTekst()
         {
+            var previousChkSumMaxId = RefreshSets.lastFormTekstChkSumMaxId;
             try
             {
                 if (RefreshSets.lastFormTekstChkSumMaxId != RefreshSets.FormTekstChkSumMaxId)
                 {
-                    // Stored before the rebuild, so after a failure the retry in the catch does
-                    // nothing unless the server moves again.
+                    // Stored before the rebuild; after a failure the catch sets it back, so a
+                    // later refresh tries again.
                     RefreshSets.lastFormTekstChkSumMaxId = RefreshSets.FormTekstChkSumMaxId;
 
                     // Drops every cached single FormTekst record. Existing holders keep theirs,
@@ -1317,6 +1319,7 @@ namespace Cydetec.His.Data
                 // Any failure leads to a fresh server check, which retries only if the checksum
                 // has moved since it was stored.
                 RefreshSetFormTekst();
+                RefreshSets.lastFormTekstChkSumMaxId = previousChkSumMaxId;
             }
 
         }
@@ -1441,12 +1444,12 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetICPCPatBrief()
         {
+            var previousChkSumMaxId = RefreshSets.lastICPCPatBriefChkSumMaxId;
             try
             {
                 if (RefreshSets.lastICPCPatBriefChkSumMaxId != RefreshSets.ICPCPatBriefChkSumMaxId)
                 {
-                    // Set before rebuilding, so a failed rebuild is retried only if the server
-                    // moves again.
+                    // Set before rebuilding; the catch sets it back if the rebuild fails.
                     RefreshSets.lastICPCPatBriefChkSumMaxId = RefreshSets.ICPCPatBriefChkSumMaxId;
 
                     // Drops every cached single ICPCPatBrief record. Holders keep theirs; later
@@ -1489,6 +1492,7 @@ namespace Cydetec.His.Data
                 // A failure leads to a fresh server check; this retries only if the checksum moved
                 // again.
                 RefreshSetICPCPatBrief();
+                RefreshSets.lastICPCPatBriefChkSumMaxId = previousChkSumMaxId;
             }
 
         }
@@ -1610,12 +1614,12 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetICPCPatFolder()
         {
+            var previousChkSumMaxId = RefreshSets.lastICPCPatFolderChkSumMaxId;
             try
             {
                 if (RefreshSets.lastICPCPatFolderChkSumMaxId != RefreshSets.ICPCPatFolderChkSumMaxId)
                 {
-                    // Set before rebuilding, so a failed rebuild is retried only if the server
-                    // moves again.
+                    // Set before rebuilding; the catch sets it back if the rebuild fails.
                     RefreshSets.lastICPCPatFolderChkSumMaxId = RefreshSets.ICPCPatFolderChkSumMaxId;
 
                     // Drops every cached single ICPCPatFolder record; holders keep theirs.
@@ -1657,6 +1661,7 @@ namespace Cydetec.His.Data
                 // A failure leads to a fresh server check; this retries only if the checksum moved
                 // again.
                 RefreshSetICPCPatFolder();
+                RefreshSets.lastICPCPatFolderChkSumMaxId = previousChkSumMaxId;
             }
 
         }
@@ -1778,12 +1783,12 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetMagist()
         {
+            var previousChkSumMaxId = RefreshSets.lastMagistChkSumMaxId;
             try
             {
                 if (RefreshSets.lastMagistChkSumMaxId != RefreshSets.MagistChkSumMaxId)
                 {
-                    // Set before rebuilding, so a failed rebuild is retried only if the server
-                    // moves again.
+                    // Set before rebuilding; the catch sets it back if the rebuild fails.
                     RefreshSets.lastMagistChkSumMaxId = RefreshSets.MagistChkSumMaxId;
 
                     // Drops every cached single Magist record; holders keep theirs.
@@ -1825,6 +1830,7 @@ namespace Cydetec.His.Data
                 // A failure leads to a fresh server check; this retries only if the checksum moved
                 // again.
                 RefreshSetMagist();
+                RefreshSets.lastMagistChkSumMaxId = previousChkSumMaxId;
             }
 
         }
@@ -1945,12 +1951,12 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetMagistraalTabel()
         {
+            var previousChkSumMaxId = RefreshSets.lastMagistraalTabelChkSumMaxId;
             try
             {
                 if (RefreshSets.lastMagistraalTabelChkSumMaxId != RefreshSets.MagistraalTabelChkSumMaxId)
                 {
-                    // Set before rebuilding, so a failed rebuild is retried only if the server
-                    // moves again.
+                    // Set before rebuilding; the catch sets it back if the rebuild fails.
                     RefreshSets.lastMagistraalTabelChkSumMaxId = RefreshSets.MagistraalTabelChkSumMaxId;
 
                     // Drops every cached single MagistraalTabel record; holders keep theirs.
@@ -1992,6 +1998,7 @@ namespace Cydetec.His.Data
                 // A failure leads to a fresh server check; this retries only if the checksum moved
                 // again.
                 RefreshSetMagistraalTabel();
+                RefreshSets.lastMagistraalTabelChkSumMaxId = previousChkSumMaxId;
             }
 
         }
@@ -2113,12 +2120,12 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetICPCStandaard()
         {
+            var previousChkSumMaxId = RefreshSets.lastICPCStandaardChkSumMaxId;
             try
             {
                 if (RefreshSets.lastICPCStandaardChkSumMaxId != RefreshSets.ICPCStandaardChkSumMaxId)
                 {
-                    // Set before rebuilding, so a failed rebuild is retried only if the server
-                    // moves again.
+                    // Set before rebuilding; the catch sets it back if the rebuild fails.
                     RefreshSets.lastICPCStandaardChkSumMaxId = RefreshSets.ICPCStandaardChkSumMaxId;
 
                     // Drops every cached single ICPCStandaard record; holders keep theirs.
@@ -2160,6 +2167,7 @@ namespace Cydetec.His.Data
                 // A failure leads to a fresh server check; this retries only if the checksum moved
                 // again.
                 RefreshSetICPCStandaard();
+                RefreshSets.lastICPCStandaardChkSumMaxId = previousChkSumMaxId;
             }
 
         }
@@ -2281,12 +2289,12 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetICPCZiekte()
         {
+            var previousChkSumMaxId = RefreshSets.lastICPCZiekteChkSumMaxId;
             try
             {
                 if (RefreshSets.lastICPCZiekteChkSumMaxId != RefreshSets.ICPCZiekteChkSumMaxId)
                 {
-                    // Set before rebuilding, so a failed rebuild is retried only if the server
-                    // moves again.
+                    // Set before rebuilding; the catch sets it back if the rebuild fails.
                     RefreshSets.lastICPCZiekteChkSumMaxId = RefreshSets.ICPCZiekteChkSumMaxId;
 
                     // Drops every cached single ICPCZiekte record; holders keep theirs.
@@ -2328,6 +2336,7 @@ namespace Cydetec.His.Data
                 // A failure leads to a fresh server check; this retries only if the checksum moved
                 // again.
                 RefreshSetICPCZiekte();
+                RefreshSets.lastICPCZiekteChkSumMaxId = previousChkSumMaxId;
             }
 
         }

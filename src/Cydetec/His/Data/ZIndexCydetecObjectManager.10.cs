@@ -94,6 +94,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetZoekMedicatie()
         {
+            var previousChkSumMaxId = RefreshSets.lastZoekMedicatieChkSumMaxId;
             try
             {
                 if (RefreshSets.lastZoekMedicatieChkSumMaxId != RefreshSets.ZoekMedicatieChkSumMaxId)
@@ -150,9 +151,9 @@ namespace Cydetec.His.Data
             catch
             {
                 // On any failure this retries through the full refresh, which re-reads the ids.
-                // Because the last id was already updated, the retry rebuilds only if the server
-                // id has moved again.
+                // The last id is then set back, so a later refresh tries again.
                 this.RefreshSetZoekMedicatie();
+                RefreshSets.lastZoekMedicatieChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -284,6 +285,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetEenheidAdviesBasisEenheid()
         {
+            var previousChkSumMaxId = RefreshSets.lastEenheidAdviesBasisEenheidChkSumMaxId;
             try
             {
                 if (RefreshSets.lastEenheidAdviesBasisEenheidChkSumMaxId != RefreshSets.EenheidAdviesBasisEenheidChkSumMaxId)
@@ -325,6 +327,7 @@ namespace Cydetec.His.Data
                 // The retry re-reads the ids and rebuilds only if they changed since the recorded
                 // id.
                 this.RefreshSetEenheidAdviesBasisEenheid();
+                RefreshSets.lastEenheidAdviesBasisEenheidChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -447,6 +450,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetHulpstof()
         {
+            var previousChkSumMaxId = RefreshSets.lastHulpstofChkSumMaxId;
             try
             {
                 if (RefreshSets.lastHulpstofChkSumMaxId != RefreshSets.HulpstofChkSumMaxId)
@@ -487,6 +491,7 @@ namespace Cydetec.His.Data
             {
                 // The retry goes through the id check again.
                 this.RefreshSetHulpstof();
+                RefreshSets.lastHulpstofChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -603,6 +608,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetSamenstellingHulpstof()
         {
+            var previousChkSumMaxId = RefreshSets.lastSamenstellingHulpstofChkSumMaxId;
             try
             {
                 if (RefreshSets.lastSamenstellingHulpstofChkSumMaxId != RefreshSets.SamenstellingHulpstofChkSumMaxId)
@@ -642,6 +648,7 @@ namespace Cydetec.His.Data
             catch
             {
                 this.RefreshSetSamenstellingHulpstof();
+                RefreshSets.lastSamenstellingHulpstofChkSumMaxId = previousChkSumMaxId;
             }
         }
 

@@ -15,6 +15,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetSamenstelling()
         {
+            var previousChkSumMaxId = RefreshSets.lastSamenstellingChkSumMaxId;
             // Rebuilds the registered Samenstelling sets only when the stored checksum id differs
             // from the current one. Callers that want fresh ids from the server go through
             // RefreshSetSamenstelling instead.
@@ -71,9 +72,9 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
                 // The catch goes through the public refresh, which re-reads the ids from the
-                // server first. The stored id was already updated above, so the rebuild only runs
-                // again if the server ids have moved since then.
+                // server first. The stored id is then set back, so a later refresh tries again.
                 RefreshSetSamenstelling();
+                RefreshSets.lastSamenstellingChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -238,6 +239,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetSamenstellingWerkzameStof()
         {
+            var previousChkSumMaxId = RefreshSets.lastSamenstellingWerkzameStofChkSumMaxId;
             try
             {
                 if (RefreshSets.lastSamenstellingWerkzameStofChkSumMaxId != RefreshSets.SamenstellingWerkzameStofChkSumMaxId)
@@ -280,9 +282,10 @@ namespace Cydetec.His.Data
             }
             catch (Exception ex)
             {
-                // Re-reads the server ids before trying again. The stored id was already advanced,
-                // so this reruns only on a newer id.
+                // Re-reads the server ids before trying again. The stored id is then set back, so
+                // a later refresh tries again.
                 RefreshSetSamenstellingWerkzameStof();
+                RefreshSets.lastSamenstellingWerkzameStofChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -418,6 +421,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetWerkzameStof()
         {
+            var previousChkSumMaxId = RefreshSets.lastWerkzameStofChkSumMaxId;
             try
             {
                 // The stored id is advanced before the rebuild, so a second call with the same ids
@@ -462,6 +466,7 @@ namespace Cydetec.His.Data
                 // The retry re-reads the server ids, so it repeats the rebuild only if the ids
                 // changed again.
                 RefreshSetWerkzameStof();
+                RefreshSets.lastWerkzameStofChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -594,6 +599,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetGeneesmiddelGroep()
         {
+            var previousChkSumMaxId = RefreshSets.lastGeneesmiddelGroepChkSumMaxId;
             try
             {
                 // Only a changed checksum id triggers the rebuild. An equal id leaves the
@@ -637,6 +643,7 @@ namespace Cydetec.His.Data
             {
                 // Retries through the path that fetches ids from the server first.
                 RefreshSetGeneesmiddelGroep();
+                RefreshSets.lastGeneesmiddelGroepChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -769,6 +776,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetHPKGroep()
         {
+            var previousChkSumMaxId = RefreshSets.lastHPKGroepChkSumMaxId;
             try
             {
                 // The stored id is advanced before the rebuild, so repeated calls with the same
@@ -812,6 +820,7 @@ namespace Cydetec.His.Data
             {
                 // Retries with freshly fetched ids, rebuilding again only if the id moved.
                 RefreshSetHPKGroep();
+                RefreshSets.lastHPKGroepChkSumMaxId = previousChkSumMaxId;
             }
         }
 

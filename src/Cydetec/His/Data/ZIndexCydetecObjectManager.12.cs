@@ -120,6 +120,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetKruisGroep()
         {
+            var previousChkSumMaxId = RefreshSets.lastKruisGroepChkSumMaxId;
             try
             {
                 if (RefreshSets.lastKruisGroepChkSumMaxId != RefreshSets.KruisGroepChkSumMaxId)
@@ -170,10 +171,10 @@ namespace Cydetec.His.Data
             {
                 // gemiste Query's?? even opnieuw proberen.
                 ProjectData.SetProjectError(ex);
-                // On any failure this calls the public refresh, which reads the ids again. Because
-                // the last id was already stored, the retry rebuilds only if the id has changed
-                // again since then.
+                // On any failure this calls the public refresh, which reads the ids again. The
+                // last id is then set back, so a later refresh tries again.
                 RefreshSetKruisGroep();
+                RefreshSets.lastKruisGroepChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }
@@ -329,6 +330,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetZoekMedicatieAlternatief()
         {
+            var previousChkSumMaxId = RefreshSets.lastZoekMedicatieAlternatiefChkSumMaxId;
             try
             {
                 if (RefreshSets.lastZoekMedicatieAlternatiefChkSumMaxId != RefreshSets.ZoekMedicatieAlternatiefChkSumMaxId)
@@ -374,6 +376,7 @@ namespace Cydetec.His.Data
                 // The retry reads the ids again and rebuilds only if they have changed since the
                 // id was stored above.
                 RefreshSetZoekMedicatieAlternatief();
+                RefreshSets.lastZoekMedicatieAlternatiefChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }
@@ -517,6 +520,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetVoorschrijfProductAlternatief()
         {
+            var previousChkSumMaxId = RefreshSets.lastVoorschrijfProductAlternatiefChkSumMaxId;
             try
             {
                 if (RefreshSets.lastVoorschrijfProductAlternatiefChkSumMaxId != RefreshSets.VoorschrijfProductAlternatiefChkSumMaxId)
@@ -562,6 +566,7 @@ namespace Cydetec.His.Data
                 // The retry goes through SetMaxIds and rebuilds only if the id has changed since
                 // it was stored.
                 RefreshSetVoorschrijfProductAlternatief();
+                RefreshSets.lastVoorschrijfProductAlternatiefChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }
@@ -704,6 +709,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetHandelsProductAlternatief()
         {
+            var previousChkSumMaxId = RefreshSets.lastHandelsProductAlternatiefChkSumMaxId;
             try
             {
                 if (RefreshSets.lastHandelsProductAlternatiefChkSumMaxId != RefreshSets.HandelsProductAlternatiefChkSumMaxId)
@@ -748,6 +754,7 @@ namespace Cydetec.His.Data
                 // The retry reads the ids again. It rebuilds only if they changed after the id was
                 // stored.
                 RefreshSetHandelsProductAlternatief();
+                RefreshSets.lastHandelsProductAlternatiefChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }

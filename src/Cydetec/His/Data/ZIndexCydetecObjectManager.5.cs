@@ -257,6 +257,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetMemoCode()
         {
+            var previousChkSumMaxId = RefreshSets.lastMemoCodeChkSumMaxId;
             try
             {
                 // This is checked again here because this method is public and can also be started
@@ -319,6 +320,7 @@ namespace Cydetec.His.Data
                 // refresh reads the markers again and only rebuilds if they differ from the value
                 // stored above.
                 RefreshSetMemoCode();
+                RefreshSets.lastMemoCodeChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -461,10 +463,11 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetICPCRedenToediening()
         {
+            var previousChkSumMaxId = RefreshSets.lastICPCRedenToedieningChkSumMaxId;
             try
             {
-                // Stores the new marker before rebuilding. A failure partway through therefore
-                // does not cause the same marker to be rebuilt again.
+                // Stores the new marker before rebuilding. After a failure partway through, the
+                // catch sets it back so a later refresh rebuilds again.
                 if (RefreshSets.lastICPCRedenToedieningChkSumMaxId != RefreshSets.ICPCRedenToedieningChkSumMaxId)
                 {
                     RefreshSets.lastICPCRedenToedieningChkSumMaxId = RefreshSets.ICPCRedenToedieningChkSumMaxId;
@@ -507,6 +510,7 @@ namespace Cydetec.His.Data
             {
                 // Retries through the public refresh, which reads the markers again first.
                 RefreshSetICPCRedenToediening();
+                RefreshSets.lastICPCRedenToedieningChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -630,6 +634,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetContraindicatieDef()
         {
+            var previousChkSumMaxId = RefreshSets.lastContraindicatieDefChkSumMaxId;
             try
             {
                 if (RefreshSets.lastContraindicatieDefChkSumMaxId != RefreshSets.ContraindicatieDefChkSumMaxId)
@@ -674,6 +679,7 @@ namespace Cydetec.His.Data
                 // The retry goes through the public refresh, which reads the markers again before
                 // deciding to rebuild.
                 RefreshSetContraindicatieDef();
+                RefreshSets.lastContraindicatieDefChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -794,6 +800,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetAllergieDef()
         {
+            var previousChkSumMaxId = RefreshSets.lastAllergieDefChkSumMaxId;
             try
             {
                 if (RefreshSets.lastAllergieDefChkSumMaxId != RefreshSets.AllergieDefChkSumMaxId)
@@ -840,6 +847,7 @@ namespace Cydetec.His.Data
             {
                 // The retry reads the markers again first, through the public refresh.
                 RefreshSetAllergieDef();
+                RefreshSets.lastAllergieDefChkSumMaxId = previousChkSumMaxId;
             }
         }
 

@@ -107,6 +107,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetHandelsProduct()
         {
+            var previousChkSumMaxId = RefreshSets.lastHandelsProductChkSumMaxId;
             try
             {
                 if (RefreshSets.lastHandelsProductChkSumMaxId == RefreshSets.HandelsProductChkSumMaxId)
@@ -158,9 +159,10 @@ namespace Cydetec.His.Data
             }
             catch (Exception ex)
             {
-                // On any exception the refresh is retried through the checksum check. Because the
-                // last id was already stored, that retry finds equal ids and does not rebuild.
+                // On any exception the refresh is retried through the checksum check. The last
+                // id is then set back, so a later refresh tries again.
                 this.RefreshSetHandelsProduct();
+                RefreshSets.lastHandelsProductChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -306,6 +308,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetVoorschrijfProduct()
         {
+            var previousChkSumMaxId = RefreshSets.lastVoorschrijfProductChkSumMaxId;
             try
             {
                 if (RefreshSets.lastVoorschrijfProductChkSumMaxId == RefreshSets.VoorschrijfProductChkSumMaxId)
@@ -347,6 +350,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
                 this.RefreshSetVoorschrijfProduct();
+                RefreshSets.lastVoorschrijfProductChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -478,6 +482,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetTijdseenheid()
         {
+            var previousChkSumMaxId = RefreshSets.lastTijdseenheidChkSumMaxId;
             try
             {
                 if (RefreshSets.lastTijdseenheidChkSumMaxId == RefreshSets.TijdseenheidChkSumMaxId)
@@ -517,6 +522,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
                 this.RefreshSetTijdseenheid();
+                RefreshSets.lastTijdseenheidChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -648,6 +654,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetEenheidGebruiksadvies()
         {
+            var previousChkSumMaxId = RefreshSets.lastEenheidGebruiksadviesChkSumMaxId;
             try
             {
                 if (RefreshSets.lastEenheidGebruiksadviesChkSumMaxId == RefreshSets.EenheidGebruiksadviesChkSumMaxId)
@@ -687,6 +694,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
                 this.RefreshSetEenheidGebruiksadvies();
+                RefreshSets.lastEenheidGebruiksadviesChkSumMaxId = previousChkSumMaxId;
             }
         }
 

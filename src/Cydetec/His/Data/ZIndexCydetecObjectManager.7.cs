@@ -27,6 +27,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetGeneriekProduct()
         {
+            var previousChkSumMaxId = RefreshSets.lastGeneriekProductChkSumMaxId;
             try
             {
                 // The checksum id recorded at the last rebuild is compared with the latest id
@@ -84,6 +85,7 @@ namespace Cydetec.His.Data
                 // being rethrown, because this runs on a background thread with no caller to catch
                 // it.
                 RefreshSetGeneriekProduct();
+                RefreshSets.lastGeneriekProductChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -219,6 +221,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetToedieningsweg()
         {
+            var previousChkSumMaxId = RefreshSets.lastToedieningswegChkSumMaxId;
             try
             {
                 // The rebuild happens only when the server's id differs from the one recorded at
@@ -274,6 +277,7 @@ namespace Cydetec.His.Data
                 // On failure this falls back to the public refresh, which fetches the ids again
                 // and rebuilds only if they still differ.
                 RefreshSetToedieningsweg();
+                RefreshSets.lastToedieningswegChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -394,6 +398,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetBasiseenheidProduct()
         {
+            var previousChkSumMaxId = RefreshSets.lastBasiseenheidProductChkSumMaxId;
             try
             {
                 if (RefreshSets.lastBasiseenheidProductChkSumMaxId != RefreshSets.BasiseenheidProductChkSumMaxId)
@@ -443,6 +448,7 @@ namespace Cydetec.His.Data
                 // Any exception goes back through the public refresh, which fetches the ids again
                 // before retrying.
                 RefreshSetBasiseenheidProduct();
+                RefreshSets.lastBasiseenheidProductChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -561,6 +567,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetZIndexICPC()
         {
+            var previousChkSumMaxId = RefreshSets.lastZIndexICPCChkSumMaxId;
             try
             {
                 if (RefreshSets.lastZIndexICPCChkSumMaxId != RefreshSets.ZIndexICPCChkSumMaxId)
@@ -610,6 +617,7 @@ namespace Cydetec.His.Data
                 // On error this falls back to the public refresh, which fetches the ids again and
                 // retries only if a change is still pending.
                 RefreshSetZIndexICPC();
+                RefreshSets.lastZIndexICPCChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -726,6 +734,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetNaam()
         {
+            var previousChkSumMaxId = RefreshSets.lastNaamChkSumMaxId;
             try
             {
                 if (RefreshSets.lastNaamChkSumMaxId != RefreshSets.NaamChkSumMaxId)
@@ -775,6 +784,7 @@ namespace Cydetec.His.Data
                 // Exceptions on this background thread are not rethrown; the public refresh
                 // fetches the ids again and decides whether to retry.
                 RefreshSetNaam();
+                RefreshSets.lastNaamChkSumMaxId = previousChkSumMaxId;
             }
         }
 

@@ -56,6 +56,7 @@ namespace Cydetec.His.Data
 
 		public void InternalRefreshSetDubbelMedicatie()
 		{
+			var previousChkSumMaxId = this.RefreshSets.lastDubbelMedicatieChkSumMaxId;
 			try
 			{
 				// The check is repeated here because this method can be called directly or on its
@@ -108,10 +109,10 @@ namespace Cydetec.His.Data
 			catch (Exception ex)
 			{
 				// Any exception is kept in the VB error state and a full refresh is run again;
-				// because the checksum id was already stored, that retry only rebuilds if the
-				// stored ids changed once more.
+				// the checksum id is then set back, so a later refresh tries again.
 				ProjectData.SetProjectError(ex);
 				this.RefreshSetDubbelMedicatie();
+				this.RefreshSets.lastDubbelMedicatieChkSumMaxId = previousChkSumMaxId;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -277,6 +278,7 @@ namespace Cydetec.His.Data
 
 		public void InternalRefreshSetTekst()
 		{
+			var previousChkSumMaxId = this.RefreshSets.lastTekstChkSumMaxId;
 			try
 			{
 				// The check is repeated because this can also run directly or on its own thread.
@@ -326,6 +328,7 @@ namespace Cydetec.His.Data
 				// since it was stored.
 				ProjectData.SetProjectError(ex);
 				this.RefreshSetTekst();
+				this.RefreshSets.lastTekstChkSumMaxId = previousChkSumMaxId;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -475,6 +478,7 @@ namespace Cydetec.His.Data
 
 		public void InternalRefreshSetDosering2()
 		{
+			var previousChkSumMaxId = this.RefreshSets.lastDosering2ChkSumMaxId;
 			try
 			{
 				if (this.RefreshSets.lastDosering2ChkSumMaxId != this.RefreshSets.Dosering2ChkSumMaxId)
@@ -523,6 +527,7 @@ namespace Cydetec.His.Data
 				// since it was stored.
 				ProjectData.SetProjectError(ex);
 				this.RefreshSetDosering2();
+				this.RefreshSets.lastDosering2ChkSumMaxId = previousChkSumMaxId;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -669,6 +674,7 @@ namespace Cydetec.His.Data
 
 		public void InternalRefreshSetInteractie()
 		{
+			var previousChkSumMaxId = this.RefreshSets.lastInteractieChkSumMaxId;
 			try
 			{
 				if (this.RefreshSets.lastInteractieChkSumMaxId != this.RefreshSets.InteractieChkSumMaxId)
@@ -717,6 +723,7 @@ namespace Cydetec.His.Data
 				// changed since it was stored.
 				ProjectData.SetProjectError(ex);
 				this.RefreshSetInteractie();
+				this.RefreshSets.lastInteractieChkSumMaxId = previousChkSumMaxId;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -862,6 +869,7 @@ namespace Cydetec.His.Data
 
 		public void InternalRefreshSetWFGCodering()
 		{
+			var previousChkSumMaxId = this.RefreshSets.lastWFGCoderingChkSumMaxId;
 			try
 			{
 				if (this.RefreshSets.lastWFGCoderingChkSumMaxId != this.RefreshSets.WFGCoderingChkSumMaxId)
@@ -910,6 +918,7 @@ namespace Cydetec.His.Data
 				// since it was stored.
 				ProjectData.SetProjectError(ex);
 				this.RefreshSetWFGCodering();
+				this.RefreshSets.lastWFGCoderingChkSumMaxId = previousChkSumMaxId;
 				ProjectData.ClearProjectError();
 			}
 		}

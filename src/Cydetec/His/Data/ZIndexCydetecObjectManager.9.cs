@@ -14,6 +14,7 @@ namespace Cydetec.His.Data
       /// </summary>
       public void InternalRefreshSetGeneesmiddelContraindicatie()
       {
+         var previousChkSumMaxId = RefreshSets.lastGeneesmiddelContraindicatieChkSumMaxId;
          try
          {
             if (RefreshSets.lastGeneesmiddelContraindicatieChkSumMaxId != RefreshSets.GeneesmiddelContraindicatieChkSumMaxId)
@@ -64,8 +65,9 @@ namespace Cydetec.His.Data
          catch (Exception)
          {
             // Any exception during the rebuild leads to RefreshSetGeneesmiddelContraindicatie,
-            // which reloads the checksum ids first. By then the last id has already been updated.
+            // which reloads the checksum ids first. The last id is then set back.
             RefreshSetGeneesmiddelContraindicatie();
+            RefreshSets.lastGeneesmiddelContraindicatieChkSumMaxId = previousChkSumMaxId;
          }
       }
 
@@ -196,6 +198,7 @@ namespace Cydetec.His.Data
 
       public void InternalRefreshSetSpecialiteMemocode()
       {
+         var previousChkSumMaxId = RefreshSets.lastSpecialiteMemocodeChkSumMaxId;
          try
          {
             // Checked again here because this method is public and can be reached without going
@@ -237,6 +240,7 @@ namespace Cydetec.His.Data
             // On failure the ids are reloaded. The rebuild is repeated only if the checksum has
             // moved again.
             RefreshSetSpecialiteMemocode();
+            RefreshSets.lastSpecialiteMemocodeChkSumMaxId = previousChkSumMaxId;
          }
       }
 
@@ -351,6 +355,7 @@ namespace Cydetec.His.Data
 
       public void InternalRefreshSetGeneriekMemocode()
       {
+         var previousChkSumMaxId = RefreshSets.lastGeneriekMemocodeChkSumMaxId;
          try
          {
             if (RefreshSets.lastGeneriekMemocodeChkSumMaxId != RefreshSets.GeneriekMemocodeChkSumMaxId)
@@ -389,6 +394,7 @@ namespace Cydetec.His.Data
             // Retries through the path that reloads checksum ids. It rebuilds only if the id
             // differs from the one already stored.
             RefreshSetGeneriekMemocode();
+            RefreshSets.lastGeneriekMemocodeChkSumMaxId = previousChkSumMaxId;
          }
       }
 
@@ -504,6 +510,7 @@ namespace Cydetec.His.Data
 
       public void InternalRefreshSetArtikel()
       {
+         var previousChkSumMaxId = RefreshSets.lastArtikelChkSumMaxId;
          try
          {
             if (RefreshSets.lastArtikelChkSumMaxId != RefreshSets.ArtikelChkSumMaxId)
@@ -543,6 +550,7 @@ namespace Cydetec.His.Data
          catch (Exception)
          {
             RefreshSetArtikel();
+            RefreshSets.lastArtikelChkSumMaxId = previousChkSumMaxId;
          }
       }
 
@@ -653,6 +661,7 @@ namespace Cydetec.His.Data
 
       public void InternalRefreshSetClassificatie()
       {
+         var previousChkSumMaxId = RefreshSets.lastClassificatieChkSumMaxId;
          try
          {
             if (RefreshSets.lastClassificatieChkSumMaxId != RefreshSets.ClassificatieChkSumMaxId)
@@ -688,9 +697,10 @@ namespace Cydetec.His.Data
          }
          catch (Exception)
          {
-            // The retry reloads the ids, and with the id already stored it rebuilds only on a
-            // newer change.
+            // The retry reloads the ids; the stored id is then set back, so a later refresh
+            // tries again.
             RefreshSetClassificatie();
+            RefreshSets.lastClassificatieChkSumMaxId = previousChkSumMaxId;
          }
       }
 
