@@ -37,6 +37,7 @@ namespace Cydetec.His.Data
 			}
 		}
 		
+		[MethodImpl(MethodImplOptions.Synchronized)]
 		public void InternalRefreshSetTitulatuur()
 		{
 			var previousChkSumMaxId = RefreshSets.lastTitulatuurChkSumMaxId;
@@ -57,14 +58,18 @@ namespace Cydetec.His.Data
 					// until the assignment below.
 					ArrayList newTable = new ArrayList();
 					Cydetec.His.Data.SetTitulatuur referenceSet = null;
-					for (int i = 0; (i < MyListSetTitulatuur.Count) & (referenceSet == null); i++) {
+					for (int i = 0; i < MyListSetTitulatuur.Count; i++) {
 						// Each new entry gets a fresh set that is not loaded yet, so data is only
 						// fetched again when the set is used after the swap.
 						referenceSet = new Cydetec.His.Data.SetTitulatuur();
 						referenceSet.parentIsObjectManager = true;
 						referenceSet.Q = ((MgrSetTitulatuur)MyListSetTitulatuur[i]).Query;
+						referenceSet.OrderBy = ((MgrSetTitulatuur)MyListSetTitulatuur[i]).OrderBy;
+						referenceSet.Options = ((MgrSetTitulatuur)MyListSetTitulatuur[i]).Options;
 						MgrSetTitulatuur newItem = new MgrSetTitulatuur();
 						newItem.Query = ((MgrSetTitulatuur)MyListSetTitulatuur[i]).Query;
+						newItem.OrderBy = ((MgrSetTitulatuur)MyListSetTitulatuur[i]).OrderBy;
+						newItem.Options = ((MgrSetTitulatuur)MyListSetTitulatuur[i]).Options;
 						newItem.HisSet = referenceSet;
 						newItem.Loaded = false;
 						// A rebuilt entry starts again at one reference, whatever the count was on
@@ -151,6 +156,7 @@ namespace Cydetec.His.Data
 			return SetTitulatuur(Query, OrderBy, "", Quick);
 		}
 
+		[MethodImpl(MethodImplOptions.Synchronized)]
 		public SetTitulatuur SetTitulatuur(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetTitulatuur returnValue = null;
@@ -236,12 +242,16 @@ namespace Cydetec.His.Data
 					
 					ArrayList newTable = new ArrayList();
 					Cydetec.His.Data.SetPatientBrief referenceSet = null;
-					for (int i = 0; (i < MyListSetPatientBrief.Count) & (referenceSet == null); i++) {
+					for (int i = 0; i < MyListSetPatientBrief.Count; i++) {
 						referenceSet = new Cydetec.His.Data.SetPatientBrief();
 						referenceSet.parentIsObjectManager = true;
 						referenceSet.Q = ((MgrSetPatientBrief)MyListSetPatientBrief[i]).Query;
+						referenceSet.OrderBy = ((MgrSetPatientBrief)MyListSetPatientBrief[i]).OrderBy;
+						referenceSet.Options = ((MgrSetPatientBrief)MyListSetPatientBrief[i]).Options;
 						MgrSetPatientBrief newItem = new MgrSetPatientBrief();
 						newItem.Query = ((MgrSetPatientBrief)MyListSetPatientBrief[i]).Query;
+						newItem.OrderBy = ((MgrSetPatientBrief)MyListSetPatientBrief[i]).OrderBy;
+						newItem.Options = ((MgrSetPatientBrief)MyListSetPatientBrief[i]).Options;
 						newItem.HisSet = referenceSet;
 						newItem.Loaded = false;
 						newItem.ReferenceCount = 1;
@@ -395,12 +405,16 @@ namespace Cydetec.His.Data
 					
 					ArrayList newTable = new ArrayList();
 					Cydetec.His.Data.SetICPCPatientBrief referenceSet = null;
-					for (int i = 0; (i < MyListSetICPCPatientBrief.Count) & (referenceSet == null); i++) {
+					for (int i = 0; i < MyListSetICPCPatientBrief.Count; i++) {
 						referenceSet = new Cydetec.His.Data.SetICPCPatientBrief();
 						referenceSet.parentIsObjectManager = true;
 						referenceSet.Q = ((MgrSetICPCPatientBrief)MyListSetICPCPatientBrief[i]).Query;
+						referenceSet.OrderBy = ((MgrSetICPCPatientBrief)MyListSetICPCPatientBrief[i]).OrderBy;
+						referenceSet.Options = ((MgrSetICPCPatientBrief)MyListSetICPCPatientBrief[i]).Options;
 						MgrSetICPCPatientBrief newItem = new MgrSetICPCPatientBrief();
 						newItem.Query = ((MgrSetICPCPatientBrief)MyListSetICPCPatientBrief[i]).Query;
+						newItem.OrderBy = ((MgrSetICPCPatientBrief)MyListSetICPCPatientBrief[i]).OrderBy;
+						newItem.Options = ((MgrSetICPCPatientBrief)MyListSetICPCPatientBrief[i]).Options;
 						newItem.HisSet = referenceSet;
 						newItem.Loaded = false;
 						newItem.ReferenceCount = 1;
@@ -550,12 +564,16 @@ namespace Cydetec.His.Data
 					
 					ArrayList newTable = new ArrayList();
 					Cydetec.His.Data.SetDoseringConversie referenceSet = null;
-					for (int i = 0; (i < MyListSetDoseringConversie.Count) & (referenceSet == null); i++) {
+					for (int i = 0; i < MyListSetDoseringConversie.Count; i++) {
 						referenceSet = new Cydetec.His.Data.SetDoseringConversie();
 						referenceSet.parentIsObjectManager = true;
 						referenceSet.Q = ((MgrSetDoseringConversie)MyListSetDoseringConversie[i]).Query;
+						referenceSet.OrderBy = ((MgrSetDoseringConversie)MyListSetDoseringConversie[i]).OrderBy;
+						referenceSet.Options = ((MgrSetDoseringConversie)MyListSetDoseringConversie[i]).Options;
 						MgrSetDoseringConversie newItem = new MgrSetDoseringConversie();
 						newItem.Query = ((MgrSetDoseringConversie)MyListSetDoseringConversie[i]).Query;
+						newItem.OrderBy = ((MgrSetDoseringConversie)MyListSetDoseringConversie[i]).OrderBy;
+						newItem.Options = ((MgrSetDoseringConversie)MyListSetDoseringConversie[i]).Options;
 						newItem.HisSet = referenceSet;
 						newItem.Loaded = false;
 						newItem.ReferenceCount = 1;
@@ -707,12 +725,16 @@ namespace Cydetec.His.Data
 					
 					ArrayList newTable = new ArrayList();
 					Cydetec.His.Data.SetStandaardFunctietoets referenceSet = null;
-					for (int i = 0; (i < MyListSetStandaardFunctietoets.Count) & (referenceSet == null); i++) {
+					for (int i = 0; i < MyListSetStandaardFunctietoets.Count; i++) {
 						referenceSet = new Cydetec.His.Data.SetStandaardFunctietoets();
 						referenceSet.parentIsObjectManager = true;
 						referenceSet.Q = ((MgrSetStandaardFunctietoets)MyListSetStandaardFunctietoets[i]).Query;
+						referenceSet.OrderBy = ((MgrSetStandaardFunctietoets)MyListSetStandaardFunctietoets[i]).OrderBy;
+						referenceSet.Options = ((MgrSetStandaardFunctietoets)MyListSetStandaardFunctietoets[i]).Options;
 						MgrSetStandaardFunctietoets newItem = new MgrSetStandaardFunctietoets();
 						newItem.Query = ((MgrSetStandaardFunctietoets)MyListSetStandaardFunctietoets[i]).Query;
+						newItem.OrderBy = ((MgrSetStandaardFunctietoets)MyListSetStandaardFunctietoets[i]).OrderBy;
+						newItem.Options = ((MgrSetStandaardFunctietoets)MyListSetStandaardFunctietoets[i]).Options;
 						newItem.HisSet = referenceSet;
 						newItem.Loaded = false;
 						newItem.ReferenceCount = 1;
