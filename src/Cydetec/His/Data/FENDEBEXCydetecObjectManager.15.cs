@@ -115,16 +115,19 @@ namespace Cydetec.His.Data
                     SetStandaardAanspreekVorm newSetStandaardAanspreekVorm = null;
                     int i;
                     var loopTo = MyListSetStandaardAanspreekVorm.Count - 1;
-                    for (i = 0; i <= loopTo & newSetStandaardAanspreekVorm is null; i++)
+                    for (i = 0; i <= loopTo; i++)
                     {
-                        // Each replacement set keeps only the Query of the old entry. It starts
-                        // unloaded with ReferenceCount 1, and OrderBy and Options are not carried
-                        // over.
+                        // Each replacement set keeps the Query, OrderBy and Options of the old
+                        // entry. It starts unloaded with ReferenceCount 1.
                         newSetStandaardAanspreekVorm = new SetStandaardAanspreekVorm();
                         newSetStandaardAanspreekVorm.parentIsObjectManager = true;
                         newSetStandaardAanspreekVorm.Q = ((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).Query;
+                        newSetStandaardAanspreekVorm.OrderBy = ((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).OrderBy;
+                        newSetStandaardAanspreekVorm.Options = ((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).Options;
                         var newMgrSetStandaardAanspreekVorm = new MgrSetStandaardAanspreekVorm();
                         newMgrSetStandaardAanspreekVorm.Query = ((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).Query;
+                        newMgrSetStandaardAanspreekVorm.OrderBy = ((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).OrderBy;
+                        newMgrSetStandaardAanspreekVorm.Options = ((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).Options;
                         newMgrSetStandaardAanspreekVorm.HisSet = newSetStandaardAanspreekVorm;
                         newMgrSetStandaardAanspreekVorm.Loaded = false;
                         newMgrSetStandaardAanspreekVorm.ReferenceCount = 1;
@@ -315,15 +318,19 @@ namespace Cydetec.His.Data
                     SetWordt newSetWordt = null;
                     int i;
                     var loopTo = MyListSetWordt.Count - 1;
-                    for (i = 0; i <= loopTo & newSetWordt is null; i++)
+                    for (i = 0; i <= loopTo; i++)
                     {
                         // Replacement entries copy only Query from the old entry. They start
                         // unloaded with ReferenceCount 1.
                         newSetWordt = new SetWordt();
                         newSetWordt.parentIsObjectManager = true;
                         newSetWordt.Q = ((MgrSetWordt)MyListSetWordt[i]).Query;
+                        newSetWordt.OrderBy = ((MgrSetWordt)MyListSetWordt[i]).OrderBy;
+                        newSetWordt.Options = ((MgrSetWordt)MyListSetWordt[i]).Options;
                         var newMgrSetWordt = new MgrSetWordt();
                         newMgrSetWordt.Query = ((MgrSetWordt)MyListSetWordt[i]).Query;
+                        newMgrSetWordt.OrderBy = ((MgrSetWordt)MyListSetWordt[i]).OrderBy;
+                        newMgrSetWordt.Options = ((MgrSetWordt)MyListSetWordt[i]).Options;
                         newMgrSetWordt.HisSet = newSetWordt;
                         newMgrSetWordt.Loaded = false;
                         newMgrSetWordt.ReferenceCount = 1;
