@@ -48,12 +48,16 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
         MgrSetTypeHuisvesting nMgr;
         // Each replacement manager starts unloaded with a reference count of 1. Its set keeps the
         // old query, so it loads fresh rows on its next use.
-        for (int i = 0; i < MyListSetTypeHuisvesting.Count & nSet == null; i++) {
+        for (int i = 0; i < MyListSetTypeHuisvesting.Count; i++) {
           nSet = new SetTypeHuisvesting();
           nSet.parentIsObjectManager = true;
           nSet.Q = ((MgrSetTypeHuisvesting)MyListSetTypeHuisvesting[i]).Query;
+          nSet.OrderBy = ((MgrSetTypeHuisvesting)MyListSetTypeHuisvesting[i]).OrderBy;
+          nSet.Options = ((MgrSetTypeHuisvesting)MyListSetTypeHuisvesting[i]).Options;
           nMgr = new MgrSetTypeHuisvesting();
           nMgr.Query = ((MgrSetTypeHuisvesting)MyListSetTypeHuisvesting[i]).Query;
+          nMgr.OrderBy = ((MgrSetTypeHuisvesting)MyListSetTypeHuisvesting[i]).OrderBy;
+          nMgr.Options = ((MgrSetTypeHuisvesting)MyListSetTypeHuisvesting[i]).Options;
           nMgr.HisSet = nSet;
           nMgr.Loaded = false;
           nMgr.ReferenceCount = 1;
@@ -200,12 +204,16 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
         ArrayList Te = new ArrayList();
         SetCodeOpleiding nSet = null;
         MgrSetCodeOpleiding nMgr;
-        for (int i = 0; i < MyListSetCodeOpleiding.Count & nSet == null; i++) {
+        for (int i = 0; i < MyListSetCodeOpleiding.Count; i++) {
           nSet = new SetCodeOpleiding();
           nSet.parentIsObjectManager = true;
           nSet.Q = ((MgrSetCodeOpleiding)MyListSetCodeOpleiding[i]).Query;
+          nSet.OrderBy = ((MgrSetCodeOpleiding)MyListSetCodeOpleiding[i]).OrderBy;
+          nSet.Options = ((MgrSetCodeOpleiding)MyListSetCodeOpleiding[i]).Options;
           nMgr = new MgrSetCodeOpleiding();
           nMgr.Query = ((MgrSetCodeOpleiding)MyListSetCodeOpleiding[i]).Query;
+          nMgr.OrderBy = ((MgrSetCodeOpleiding)MyListSetCodeOpleiding[i]).OrderBy;
+          nMgr.Options = ((MgrSetCodeOpleiding)MyListSetCodeOpleiding[i]).Options;
           nMgr.HisSet = nSet;
           nMgr.Loaded = false;
           nMgr.ReferenceCount = 1;
@@ -339,12 +347,16 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
         ArrayList Te = new ArrayList();
         SetICPC nSet = null;
         MgrSetICPC nMgr;
-        for (int i = 0; i < MyListSetICPC.Count & nSet == null; i++) {
+        for (int i = 0; i < MyListSetICPC.Count; i++) {
           nSet = new SetICPC();
           nSet.parentIsObjectManager = true;
           nSet.Q = ((MgrSetICPC)MyListSetICPC[i]).Query;
+          nSet.OrderBy = ((MgrSetICPC)MyListSetICPC[i]).OrderBy;
+          nSet.Options = ((MgrSetICPC)MyListSetICPC[i]).Options;
           nMgr = new MgrSetICPC();
           nMgr.Query = ((MgrSetICPC)MyListSetICPC[i]).Query;
+          nMgr.OrderBy = ((MgrSetICPC)MyListSetICPC[i]).OrderBy;
+          nMgr.Options = ((MgrSetICPC)MyListSetICPC[i]).Options;
           nMgr.HisSet = nSet;
           nMgr.Loaded = false;
           nMgr.ReferenceCount = 1;
@@ -475,12 +487,16 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
         ArrayList Te = new ArrayList();
         SetLabCode nSet = null;
         MgrSetLabCode nMgr;
-        for (int i = 0; i < MyListSetLabCode.Count & nSet == null; i++) {
+        for (int i = 0; i < MyListSetLabCode.Count; i++) {
           nSet = new SetLabCode();
           nSet.parentIsObjectManager = true;
           nSet.Q = ((MgrSetLabCode)MyListSetLabCode[i]).Query;
+          nSet.OrderBy = ((MgrSetLabCode)MyListSetLabCode[i]).OrderBy;
+          nSet.Options = ((MgrSetLabCode)MyListSetLabCode[i]).Options;
           nMgr = new MgrSetLabCode();
           nMgr.Query = ((MgrSetLabCode)MyListSetLabCode[i]).Query;
+          nMgr.OrderBy = ((MgrSetLabCode)MyListSetLabCode[i]).OrderBy;
+          nMgr.Options = ((MgrSetLabCode)MyListSetLabCode[i]).Options;
           nMgr.HisSet = nSet;
           nMgr.Loaded = false;
           nMgr.ReferenceCount = 1;
@@ -611,12 +627,16 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
         ArrayList Te = new ArrayList();
         SetAanduidingNaamgebruik nSet = null;
         MgrSetAanduidingNaamgebruik nMgr;
-        for (int i = 0; i < MyListSetAanduidingNaamgebruik.Count & nSet == null; i++) {
+        for (int i = 0; i < MyListSetAanduidingNaamgebruik.Count; i++) {
           nSet = new SetAanduidingNaamgebruik();
           nSet.parentIsObjectManager = true;
           nSet.Q = ((MgrSetAanduidingNaamgebruik)MyListSetAanduidingNaamgebruik[i]).Query;
+          nSet.OrderBy = ((MgrSetAanduidingNaamgebruik)MyListSetAanduidingNaamgebruik[i]).OrderBy;
+          nSet.Options = ((MgrSetAanduidingNaamgebruik)MyListSetAanduidingNaamgebruik[i]).Options;
           nMgr = new MgrSetAanduidingNaamgebruik();
           nMgr.Query = ((MgrSetAanduidingNaamgebruik)MyListSetAanduidingNaamgebruik[i]).Query;
+          nMgr.OrderBy = ((MgrSetAanduidingNaamgebruik)MyListSetAanduidingNaamgebruik[i]).OrderBy;
+          nMgr.Options = ((MgrSetAanduidingNaamgebruik)MyListSetAanduidingNaamgebruik[i]).Options;
           nMgr.HisSet = nSet;
           nMgr.Loaded = false;
           nMgr.ReferenceCount = 1;
