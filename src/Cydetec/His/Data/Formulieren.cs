@@ -46,10 +46,8 @@ namespace Cydetec.His.Data
 					{
 						string Naam = ple.SettingValue;
 
-						// The check uses the raw stored name but the key added is HTML-decoded, so
-						// a name that changes when decoded is checked under a different key from
-						// the one it is added under.
-						if (!(_Formulieren[PraktijkId].ContainsKey(Naam)))
+						// The check and the key added both use the HTML-decoded stored name.
+						if (!(_Formulieren[PraktijkId].ContainsKey(HttpUtility.HtmlDecode(Naam))))
 						{
 							_Formulieren[PraktijkId].Add(HttpUtility.HtmlDecode(Naam), null);
 						}
