@@ -149,6 +149,10 @@ public class GebruikersInstelling : CydetecObject
 	{
 		get
 		{
+			if ((RecLoaded | (Id == 0)))
+			{
+				return _LoginUserId;
+			}
 			if ((QuickParentResultSet == null))
 			{
 				CheckGetSel();
@@ -186,6 +190,10 @@ public class GebruikersInstelling : CydetecObject
 	{
 		get
 		{
+			if ((RecLoaded | (Id == 0)))
+			{
+				return _InstellingDefinitieId;
+			}
 			if ((QuickParentResultSet == null))
 			{
 				CheckGetSel();
