@@ -608,7 +608,7 @@ namespace Cydetec.His.Data {
             // integer text here; text such as "12A" or an empty string makes the conversion throw
             // before the service is called.
             GlobalStuff.SvcZindex().EditGeneriekProduct(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id,
-				_GPKode, Conversions.ToInteger(_SPKode), HttpUtility.HtmlEncode(_Omschrijving), _GPNMNR, HttpUtility.HtmlEncode(_Verpakkingsgrootte), _isVOS, _BasiseenheidProductId, _ToedieningswegId, _MemoCodeId, _WerkzameSamenstellingId);
+				_GPKode, Conversions.ToInteger(_SPKode), HttpUtility.HtmlEncode(HttpUtility.HtmlDecode(_Omschrijving)), _GPNMNR, HttpUtility.HtmlEncode(HttpUtility.HtmlDecode(_Verpakkingsgrootte)), _isVOS, _BasiseenheidProductId, _ToedieningswegId, _MemoCodeId, _WerkzameSamenstellingId);
 			return StatusCode == 0;
         }
 
