@@ -208,12 +208,15 @@ namespace Cydetec.His.Data
 		
 
 		/// <summary>
-		/// SOEP, RegelType and SoortAttentie skip the RecLoaded/Id 0 shortcut, so once a result set
-		/// is bound they read columns 15-17 even after local edits.
+		/// SOEP, RegelType and SoortAttentie answer from their fields when the record is loaded or
+		/// new (Id 0); otherwise they read columns 15-17 of the bound result set.
 		/// </summary>
 		public string SOEP
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._SOEP;
+				}
 				if (this.QuickParentResultSet == null) {
 					FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
 				}
@@ -236,6 +239,9 @@ namespace Cydetec.His.Data
 		public string RegelType
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._RegelType;
+				}
 				if (this.QuickParentResultSet == null) {
 					FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
 				}
@@ -258,6 +264,9 @@ namespace Cydetec.His.Data
 		public string SoortAttentie
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._SoortAttentie;
+				}
 				if (this.QuickParentResultSet == null) {
 					FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
 				}
