@@ -299,17 +299,20 @@ namespace Cydetec.His.Data
                     _ListFunctie.Clear();
 
                     set = null;
-                    // Each replacement entry copies only the Query of the old entry and begins
-                    // unloaded with a reference count of 1. Its OrderBy and Options are not
-                    // carried over.
-                    for (int i = 0; i < MyListSetFunctie.Count & set == null; i++)
+                    // Each replacement entry copies the Query, OrderBy and Options of the old
+                    // entry and begins unloaded with a reference count of 1.
+                    for (int i = 0; i < MyListSetFunctie.Count; i++)
                     {
                         set = new SetFunctie();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetFunctie)MyListSetFunctie[i]).Query;
+                        set.OrderBy = ((MgrSetFunctie)MyListSetFunctie[i]).OrderBy;
+                        set.Options = ((MgrSetFunctie)MyListSetFunctie[i]).Options;
 
                         MgrSet = new MgrSetFunctie();
                         MgrSet.Query = ((MgrSetFunctie)MyListSetFunctie[i]).Query;
+                        MgrSet.OrderBy = ((MgrSetFunctie)MyListSetFunctie[i]).OrderBy;
+                        MgrSet.Options = ((MgrSetFunctie)MyListSetFunctie[i]).Options;
                         MgrSet.HisSet = set;
                         MgrSet.Loaded = false;
                         MgrSet.ReferenceCount = 1;
@@ -470,14 +473,18 @@ namespace Cydetec.His.Data
                     _ListDienstVerband.Clear();
 
                     set = null;
-                    for (int i = 0; i < MyListSetDienstVerband.Count & set == null; i++)
+                    for (int i = 0; i < MyListSetDienstVerband.Count; i++)
                     {
                         set = new SetDienstVerband();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetDienstVerband)MyListSetDienstVerband[i]).Query;
+                        set.OrderBy = ((MgrSetDienstVerband)MyListSetDienstVerband[i]).OrderBy;
+                        set.Options = ((MgrSetDienstVerband)MyListSetDienstVerband[i]).Options;
 
                         MgrSet = new MgrSetDienstVerband();
                         MgrSet.Query = ((MgrSetDienstVerband)MyListSetDienstVerband[i]).Query;
+                        MgrSet.OrderBy = ((MgrSetDienstVerband)MyListSetDienstVerband[i]).OrderBy;
+                        MgrSet.Options = ((MgrSetDienstVerband)MyListSetDienstVerband[i]).Options;
                         MgrSet.HisSet = set;
                         MgrSet.Loaded = false;
                         MgrSet.ReferenceCount = 1;
@@ -616,14 +623,18 @@ namespace Cydetec.His.Data
                     _ListWoonverbandType.Clear();
 
                     set = null;
-                    for (int i = 0; i < MyListSetWoonverbandType.Count & set == null; i++)
+                    for (int i = 0; i < MyListSetWoonverbandType.Count; i++)
                     {
                         set = new SetWoonverbandType();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetWoonverbandType)MyListSetWoonverbandType[i]).Query;
+                        set.OrderBy = ((MgrSetWoonverbandType)MyListSetWoonverbandType[i]).OrderBy;
+                        set.Options = ((MgrSetWoonverbandType)MyListSetWoonverbandType[i]).Options;
 
                         MgrSet = new MgrSetWoonverbandType();
                         MgrSet.Query = ((MgrSetWoonverbandType)MyListSetWoonverbandType[i]).Query;
+                        MgrSet.OrderBy = ((MgrSetWoonverbandType)MyListSetWoonverbandType[i]).OrderBy;
+                        MgrSet.Options = ((MgrSetWoonverbandType)MyListSetWoonverbandType[i]).Options;
                         MgrSet.HisSet = set;
                         MgrSet.Loaded = false;
                         MgrSet.ReferenceCount = 1;
@@ -765,14 +776,18 @@ namespace Cydetec.His.Data
                     _ListGeslacht.Clear();
 
                     set = null;
-                    for (int i = 0; i < MyListSetGeslacht.Count & set == null; i++)
+                    for (int i = 0; i < MyListSetGeslacht.Count; i++)
                     {
                         set = new SetGeslacht();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetGeslacht)MyListSetGeslacht[i]).Query;
+                        set.OrderBy = ((MgrSetGeslacht)MyListSetGeslacht[i]).OrderBy;
+                        set.Options = ((MgrSetGeslacht)MyListSetGeslacht[i]).Options;
 
                         MgrSet = new MgrSetGeslacht();
                         MgrSet.Query = ((MgrSetGeslacht)MyListSetGeslacht[i]).Query;
+                        MgrSet.OrderBy = ((MgrSetGeslacht)MyListSetGeslacht[i]).OrderBy;
+                        MgrSet.Options = ((MgrSetGeslacht)MyListSetGeslacht[i]).Options;
                         MgrSet.HisSet = set;
                         MgrSet.Loaded = false;
                         MgrSet.ReferenceCount = 1;
