@@ -85,6 +85,8 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                    return _RedenAlternatiefHandelsProduct;
                 // A cached parent result set is found once and then reused for later reads.
                 if (QuickParentResultSet == null)
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -334,6 +336,7 @@ namespace Cydetec.His.Data
             string LName = Name.ToUpper();
             // Values are converted with the VB conversion helpers, which throw on text they cannot
             // convert. Unknown names are ignored.
+            if (LName == "REDENALTERNATIEFHANDELSPRODUCT") RedenAlternatiefHandelsProduct = Value;
             if (LName == "UZOVI") UZOVI = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Value);
             if (LName == "BEGINDATUM") BeginDatum = Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(Value);
             if (LName == "EINDDATUM") EindDatum = Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(Value);
