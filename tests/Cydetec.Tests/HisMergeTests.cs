@@ -57,6 +57,16 @@ namespace Cydetec.Tests
             // The same key finds its rebuilt entry, ordered as before, instead of adding one.
             Assert.Equal("Datum", mgr.SetVrijeRegel("PatientId:1", "Datum").OrderBy);
             Assert.Equal(count, mgr.MyListSetVrijeRegel.Count);
+
+            mgr.SetLabBepalingGroep("Naam:Lever");
+            mgr.SetLabBepalingGroep("Naam:Nieren", "Naam", "Top:5");
+            count = mgr.MyListSetLabBepalingGroep.Count;
+            mgr.RefreshSets.LabBepalingGroepChkSumMaxId = mgr.RefreshSets.lastLabBepalingGroepChkSumMaxId + 1;
+            mgr.InternalRefreshSetLabBepalingGroep();
+            Assert.Equal(count, mgr.MyListSetLabBepalingGroep.Count);
+            SetLabBepalingGroep nieren = mgr.SetLabBepalingGroep("Naam:Nieren", "Naam", "Top:5");
+            Assert.Equal(count, mgr.MyListSetLabBepalingGroep.Count);
+            Assert.Equal("Top:5", nieren.Options);
         }
 
         [Fact]

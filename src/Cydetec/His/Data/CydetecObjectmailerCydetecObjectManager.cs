@@ -732,13 +732,16 @@ namespace Cydetec.His.Data
                         {
                             lSetMailbox = new SetMailbox();
                             lSetMailbox.parentIsObjectManager = true;
-                            // Each rebuilt entry copies only the query. OrderBy and Options stay
-                            // unset, so a later SetMailbox call that passes an order or options string
-                            // will not match this entry.
+                            // Each rebuilt entry copies the query, OrderBy and Options, so a later
+                            // SetMailbox call with the same order or options string matches this entry.
                             lSetMailbox.Q = ((MgrSetMailbox)MyListSetMailbox[i]).Query;
+                            lSetMailbox.OrderBy = ((MgrSetMailbox)MyListSetMailbox[i]).OrderBy;
+                            lSetMailbox.Options = ((MgrSetMailbox)MyListSetMailbox[i]).Options;
                             MgrSetMailbox newMgr;
                             newMgr = new MgrSetMailbox();
                             newMgr.Query = ((MgrSetMailbox)MyListSetMailbox[i]).Query;
+                            newMgr.OrderBy = ((MgrSetMailbox)MyListSetMailbox[i]).OrderBy;
+                            newMgr.Options = ((MgrSetMailbox)MyListSetMailbox[i]).Options;
                             newMgr.HisSet = lSetMailbox;
                             newMgr.Loaded = false;
                             // The reference count starts again at 1 for each rebuilt set, whatever
@@ -922,9 +925,13 @@ namespace Cydetec.His.Data
                         lSetMailContact = new SetMailContact();
                         lSetMailContact.parentIsObjectManager = true;
                         lSetMailContact.Q = ((MgrSetMailContact)MyListSetMailContact[i]).Query;
+                        lSetMailContact.OrderBy = ((MgrSetMailContact)MyListSetMailContact[i]).OrderBy;
+                        lSetMailContact.Options = ((MgrSetMailContact)MyListSetMailContact[i]).Options;
                         MgrSetMailContact newMgr;
                         newMgr = new MgrSetMailContact();
                         newMgr.Query = ((MgrSetMailContact)MyListSetMailContact[i]).Query;
+                        newMgr.OrderBy = ((MgrSetMailContact)MyListSetMailContact[i]).OrderBy;
+                        newMgr.Options = ((MgrSetMailContact)MyListSetMailContact[i]).Options;
                         newMgr.HisSet = lSetMailContact;
                         newMgr.Loaded = false;
                         newMgr.ReferenceCount = 1;
@@ -1083,9 +1090,13 @@ namespace Cydetec.His.Data
                         lSetMailAccount = new SetMailAccount();
                         lSetMailAccount.parentIsObjectManager = true;
                         lSetMailAccount.Q = ((MgrSetMailAccount)MyListSetMailAccount[i]).Query;
+                        lSetMailAccount.OrderBy = ((MgrSetMailAccount)MyListSetMailAccount[i]).OrderBy;
+                        lSetMailAccount.Options = ((MgrSetMailAccount)MyListSetMailAccount[i]).Options;
                         MgrSetMailAccount newMgr;
                         newMgr = new MgrSetMailAccount();
                         newMgr.Query = ((MgrSetMailAccount)MyListSetMailAccount[i]).Query;
+                        newMgr.OrderBy = ((MgrSetMailAccount)MyListSetMailAccount[i]).OrderBy;
+                        newMgr.Options = ((MgrSetMailAccount)MyListSetMailAccount[i]).Options;
                         newMgr.HisSet = lSetMailAccount;
                         newMgr.Loaded = false;
                         newMgr.ReferenceCount = 1;
@@ -1229,9 +1240,13 @@ namespace Cydetec.His.Data
                     lSetInOut = new SetInOut();
                     lSetInOut.parentIsObjectManager = true;
                     lSetInOut.Q = ((MgrSetInOut)MyListSetInOut[i]).Query;
+                    lSetInOut.OrderBy = ((MgrSetInOut)MyListSetInOut[i]).OrderBy;
+                    lSetInOut.Options = ((MgrSetInOut)MyListSetInOut[i]).Options;
                     MgrSetInOut newMgr;
                     newMgr = new MgrSetInOut();
                     newMgr.Query = ((MgrSetInOut)MyListSetInOut[i]).Query;
+                    newMgr.OrderBy = ((MgrSetInOut)MyListSetInOut[i]).OrderBy;
+                    newMgr.Options = ((MgrSetInOut)MyListSetInOut[i]).Options;
                     newMgr.HisSet = lSetInOut;
                     newMgr.Loaded = false;
                     newMgr.ReferenceCount = 1;
@@ -1361,9 +1376,13 @@ namespace Cydetec.His.Data
                     lSetCydetecObjecttype = new SetCydetecObjecttype();
                     lSetCydetecObjecttype.parentIsObjectManager = true;
                     lSetCydetecObjecttype.Q = ((MgrSetCydetecObjecttype)MyListSetCydetecObjecttype[i]).Query;
+                    lSetCydetecObjecttype.OrderBy = ((MgrSetCydetecObjecttype)MyListSetCydetecObjecttype[i]).OrderBy;
+                    lSetCydetecObjecttype.Options = ((MgrSetCydetecObjecttype)MyListSetCydetecObjecttype[i]).Options;
                     MgrSetCydetecObjecttype newMgr;
                     newMgr = new MgrSetCydetecObjecttype();
                     newMgr.Query = ((MgrSetCydetecObjecttype)MyListSetCydetecObjecttype[i]).Query;
+                    newMgr.OrderBy = ((MgrSetCydetecObjecttype)MyListSetCydetecObjecttype[i]).OrderBy;
+                    newMgr.Options = ((MgrSetCydetecObjecttype)MyListSetCydetecObjecttype[i]).Options;
                     newMgr.HisSet = lSetCydetecObjecttype;
                     newMgr.Loaded = false;
                     newMgr.ReferenceCount = 1;

@@ -45,18 +45,19 @@ namespace Cydetec.His.Data
                     // callers outside the data layer may still hold the old sets. Those callers
                     // keep their instances, and only new lookups get the rebuilt ones.
                     SetSoortContact newSetSoortContact = null;
-                    // The loop runs only while newSetSoortContact is still null. The '&' evaluates
-                    // both conditions on every pass.
-                    for (int i = 0; i < MyListSetSoortContact.Count & newSetSoortContact == null; i++)
+                    for (int i = 0; i < MyListSetSoortContact.Count; i++)
                     {
                         newSetSoortContact = new SetSoortContact();
                         newSetSoortContact.parentIsObjectManager = true;
-                        // Only the query text is carried over to the new set and its manager
-                        // entry. OrderBy and Options are left at their defaults on the rebuilt
-                        // objects.
+                        // The query text, OrderBy and Options are carried over to the new set and
+                        // its manager entry.
                         newSetSoortContact.Q = ((MgrSetSoortContact)(MyListSetSoortContact[i])).Query;
+                        newSetSoortContact.OrderBy = ((MgrSetSoortContact)(MyListSetSoortContact[i])).OrderBy;
+                        newSetSoortContact.Options = ((MgrSetSoortContact)(MyListSetSoortContact[i])).Options;
                         MgrSetSoortContact newMgrSetSoortContact = new MgrSetSoortContact();
                         newMgrSetSoortContact.Query = ((MgrSetSoortContact)(MyListSetSoortContact[i])).Query;
+                        newMgrSetSoortContact.OrderBy = ((MgrSetSoortContact)(MyListSetSoortContact[i])).OrderBy;
+                        newMgrSetSoortContact.Options = ((MgrSetSoortContact)(MyListSetSoortContact[i])).Options;
                         newMgrSetSoortContact.HisSet = newSetSoortContact;
                         newMgrSetSoortContact.Loaded = false;
                         // Reference counts restart at 1 on the rebuilt entries, whatever count the
@@ -266,15 +267,17 @@ namespace Cydetec.His.Data
                     //You must create a new instance because the object is used outside data plugin
                     ArrayList newList = new ArrayList();
                     SetVerrichting newSetVerrichting = null;
-                    // The loop runs only while newSetVerrichting is still null. The '&' evaluates
-                    // both conditions on every pass.
-                    for (int i = 0; i < MyListSetVerrichting.Count & newSetVerrichting == null; i++)
+                    for (int i = 0; i < MyListSetVerrichting.Count; i++)
                     {
                         newSetVerrichting = new SetVerrichting();
                         newSetVerrichting.parentIsObjectManager = true;
                         newSetVerrichting.Q = ((MgrSetVerrichting)(MyListSetVerrichting[i])).Query;
+                        newSetVerrichting.OrderBy = ((MgrSetVerrichting)(MyListSetVerrichting[i])).OrderBy;
+                        newSetVerrichting.Options = ((MgrSetVerrichting)(MyListSetVerrichting[i])).Options;
                         MgrSetVerrichting newMgrSetVerrichting = new MgrSetVerrichting();
                         newMgrSetVerrichting.Query = ((MgrSetVerrichting)(MyListSetVerrichting[i])).Query;
+                        newMgrSetVerrichting.OrderBy = ((MgrSetVerrichting)(MyListSetVerrichting[i])).OrderBy;
+                        newMgrSetVerrichting.Options = ((MgrSetVerrichting)(MyListSetVerrichting[i])).Options;
                         newMgrSetVerrichting.HisSet = newSetVerrichting;
                         newMgrSetVerrichting.Loaded = false;
                         newMgrSetVerrichting.ReferenceCount = 1;
@@ -461,15 +464,17 @@ namespace Cydetec.His.Data
                     //You must create a new instance because the object is used outside data plugin
                     ArrayList newList = new ArrayList();
                     SetSoortRuiter newSetSoortRuiter = null;
-                    // The loop runs only while newSetSoortRuiter is still null. The '&' evaluates
-                    // both conditions on every pass.
-                    for (int i = 0; i < MyListSetSoortRuiter.Count & newSetSoortRuiter == null; i++)
+                    for (int i = 0; i < MyListSetSoortRuiter.Count; i++)
                     {
                         newSetSoortRuiter = new SetSoortRuiter();
                         newSetSoortRuiter.parentIsObjectManager = true;
                         newSetSoortRuiter.Q = ((MgrSetSoortRuiter)(MyListSetSoortRuiter[i])).Query;
+                        newSetSoortRuiter.OrderBy = ((MgrSetSoortRuiter)(MyListSetSoortRuiter[i])).OrderBy;
+                        newSetSoortRuiter.Options = ((MgrSetSoortRuiter)(MyListSetSoortRuiter[i])).Options;
                         MgrSetSoortRuiter newMgrSetSoortRuiter = new MgrSetSoortRuiter();
                         newMgrSetSoortRuiter.Query = ((MgrSetSoortRuiter)(MyListSetSoortRuiter[i])).Query;
+                        newMgrSetSoortRuiter.OrderBy = ((MgrSetSoortRuiter)(MyListSetSoortRuiter[i])).OrderBy;
+                        newMgrSetSoortRuiter.Options = ((MgrSetSoortRuiter)(MyListSetSoortRuiter[i])).Options;
                         newMgrSetSoortRuiter.HisSet = newSetSoortRuiter;
                         newMgrSetSoortRuiter.Loaded = false;
                         newMgrSetSoortRuiter.ReferenceCount = 1;
@@ -655,15 +660,17 @@ namespace Cydetec.His.Data
                     //You must create a new instance because the object is used outside data plugin
                     ArrayList newList = new ArrayList();
                     SetSoortKeuring newSetSoortKeuring = null;
-                    // The loop runs only while newSetSoortKeuring is still null. The '&' evaluates
-                    // both conditions on every pass.
-                    for (int i = 0; i < MyListSetSoortKeuring.Count & newSetSoortKeuring == null; i++)
+                    for (int i = 0; i < MyListSetSoortKeuring.Count; i++)
                     {
                         newSetSoortKeuring = new SetSoortKeuring();
                         newSetSoortKeuring.parentIsObjectManager = true;
                         newSetSoortKeuring.Q = ((MgrSetSoortKeuring)(MyListSetSoortKeuring[i])).Query;
+                        newSetSoortKeuring.OrderBy = ((MgrSetSoortKeuring)(MyListSetSoortKeuring[i])).OrderBy;
+                        newSetSoortKeuring.Options = ((MgrSetSoortKeuring)(MyListSetSoortKeuring[i])).Options;
                         MgrSetSoortKeuring newMgrSetSoortKeuring = new MgrSetSoortKeuring();
                         newMgrSetSoortKeuring.Query = ((MgrSetSoortKeuring)(MyListSetSoortKeuring[i])).Query;
+                        newMgrSetSoortKeuring.OrderBy = ((MgrSetSoortKeuring)(MyListSetSoortKeuring[i])).OrderBy;
+                        newMgrSetSoortKeuring.Options = ((MgrSetSoortKeuring)(MyListSetSoortKeuring[i])).Options;
                         newMgrSetSoortKeuring.HisSet = newSetSoortKeuring;
                         newMgrSetSoortKeuring.Loaded = false;
                         newMgrSetSoortKeuring.ReferenceCount = 1;
@@ -847,15 +854,17 @@ namespace Cydetec.His.Data
                     //You must create a new instance because the object is used outside data plugin
                     ArrayList newList = new ArrayList();
                     SetKeuringsUitslag newSetKeuringsUitslag = null;
-                    // The loop runs only while newSetKeuringsUitslag is still null. The '&'
-                    // evaluates both conditions on every pass.
-                    for (int i = 0; i < MyListSetKeuringsUitslag.Count & newSetKeuringsUitslag == null; i++)
+                    for (int i = 0; i < MyListSetKeuringsUitslag.Count; i++)
                     {
                         newSetKeuringsUitslag = new SetKeuringsUitslag();
                         newSetKeuringsUitslag.parentIsObjectManager = true;
                         newSetKeuringsUitslag.Q = ((MgrSetKeuringsUitslag)(MyListSetKeuringsUitslag[i])).Query;
+                        newSetKeuringsUitslag.OrderBy = ((MgrSetKeuringsUitslag)(MyListSetKeuringsUitslag[i])).OrderBy;
+                        newSetKeuringsUitslag.Options = ((MgrSetKeuringsUitslag)(MyListSetKeuringsUitslag[i])).Options;
                         MgrSetKeuringsUitslag newMgrSetKeuringsUitslag = new MgrSetKeuringsUitslag();
                         newMgrSetKeuringsUitslag.Query = ((MgrSetKeuringsUitslag)(MyListSetKeuringsUitslag[i])).Query;
+                        newMgrSetKeuringsUitslag.OrderBy = ((MgrSetKeuringsUitslag)(MyListSetKeuringsUitslag[i])).OrderBy;
+                        newMgrSetKeuringsUitslag.Options = ((MgrSetKeuringsUitslag)(MyListSetKeuringsUitslag[i])).Options;
                         newMgrSetKeuringsUitslag.HisSet = newSetKeuringsUitslag;
                         newMgrSetKeuringsUitslag.Loaded = false;
                         newMgrSetKeuringsUitslag.ReferenceCount = 1;

@@ -117,13 +117,17 @@ namespace Cydetec.His.Data
 
 					ArrayList NewMyListSetsoortpatient = new ArrayList();
 					Setsoortpatient NewSetsoortpatient = null;
-					for (int i = 0; i <= MyListSetsoortpatient.Count - 1 && NewSetsoortpatient == null; i++)
+					for (int i = 0; i <= MyListSetsoortpatient.Count - 1; i++)
 					{
 						NewSetsoortpatient = new Setsoortpatient();
 						NewSetsoortpatient.parentIsObjectManager = true;
 						NewSetsoortpatient.Q = ((MgrSetsoortpatient)MyListSetsoortpatient[i]).Query;
+						NewSetsoortpatient.OrderBy = ((MgrSetsoortpatient)MyListSetsoortpatient[i]).OrderBy;
+						NewSetsoortpatient.Options = ((MgrSetsoortpatient)MyListSetsoortpatient[i]).Options;
 						MgrSetsoortpatient x = new MgrSetsoortpatient();
 						x.Query = ((MgrSetsoortpatient)MyListSetsoortpatient[i]).Query;
+						x.OrderBy = ((MgrSetsoortpatient)MyListSetsoortpatient[i]).OrderBy;
+						x.Options = ((MgrSetsoortpatient)MyListSetsoortpatient[i]).Options;
 						x.HisSet = NewSetsoortpatient;
 						x.Loaded = false;
 						x.ReferenceCount = 1;
@@ -295,13 +299,17 @@ namespace Cydetec.His.Data
 
 					ArrayList NewMyListSetBurgelijkeStaat = new ArrayList();
 					SetBurgelijkeStaat NewSetBurgelijkeStaat = null;
-					for (int i = 0; i <= MyListSetBurgelijkeStaat.Count - 1 && NewSetBurgelijkeStaat == null; i++)
+					for (int i = 0; i <= MyListSetBurgelijkeStaat.Count - 1; i++)
 					{
 						NewSetBurgelijkeStaat = new SetBurgelijkeStaat();
 						NewSetBurgelijkeStaat.parentIsObjectManager = true;
 						NewSetBurgelijkeStaat.Q = ((MgrSetBurgelijkeStaat)MyListSetBurgelijkeStaat[i]).Query;
+						NewSetBurgelijkeStaat.OrderBy = ((MgrSetBurgelijkeStaat)MyListSetBurgelijkeStaat[i]).OrderBy;
+						NewSetBurgelijkeStaat.Options = ((MgrSetBurgelijkeStaat)MyListSetBurgelijkeStaat[i]).Options;
 						MgrSetBurgelijkeStaat x = new MgrSetBurgelijkeStaat();
 						x.Query = ((MgrSetBurgelijkeStaat)MyListSetBurgelijkeStaat[i]).Query;
+						x.OrderBy = ((MgrSetBurgelijkeStaat)MyListSetBurgelijkeStaat[i]).OrderBy;
+						x.Options = ((MgrSetBurgelijkeStaat)MyListSetBurgelijkeStaat[i]).Options;
 						x.HisSet = NewSetBurgelijkeStaat;
 						x.Loaded = false;
 						x.ReferenceCount = 1;
@@ -462,13 +470,17 @@ namespace Cydetec.His.Data
 
 					ArrayList NewMyListSetSoortBetaler = new ArrayList();
 					SetSoortBetaler NewSetSoortBetaler = null;
-					for (int i = 0; i <= MyListSetSoortBetaler.Count - 1 && NewSetSoortBetaler == null; i++)
+					for (int i = 0; i <= MyListSetSoortBetaler.Count - 1; i++)
 					{
 						NewSetSoortBetaler = new SetSoortBetaler();
 						NewSetSoortBetaler.parentIsObjectManager = true;
 						NewSetSoortBetaler.Q = ((MgrSetSoortBetaler)MyListSetSoortBetaler[i]).Query;
+						NewSetSoortBetaler.OrderBy = ((MgrSetSoortBetaler)MyListSetSoortBetaler[i]).OrderBy;
+						NewSetSoortBetaler.Options = ((MgrSetSoortBetaler)MyListSetSoortBetaler[i]).Options;
 						MgrSetSoortBetaler x = new MgrSetSoortBetaler();
 						x.Query = ((MgrSetSoortBetaler)MyListSetSoortBetaler[i]).Query;
+						x.OrderBy = ((MgrSetSoortBetaler)MyListSetSoortBetaler[i]).OrderBy;
+						x.Options = ((MgrSetSoortBetaler)MyListSetSoortBetaler[i]).Options;
 						x.HisSet = NewSetSoortBetaler;
 						x.Loaded = false;
 						x.ReferenceCount = 1;
@@ -628,13 +640,17 @@ namespace Cydetec.His.Data
 
 					ArrayList NewMyListSetPositieWoonverband = new ArrayList();
 					SetPositieWoonverband NewSetPositieWoonverband = null;
-					for (int i = 0; i <= MyListSetPositieWoonverband.Count - 1 && NewSetPositieWoonverband == null; i++)
+					for (int i = 0; i <= MyListSetPositieWoonverband.Count - 1; i++)
 					{
 						NewSetPositieWoonverband = new SetPositieWoonverband();
 						NewSetPositieWoonverband.parentIsObjectManager = true;
 						NewSetPositieWoonverband.Q = ((MgrSetPositieWoonverband)MyListSetPositieWoonverband[i]).Query;
+						NewSetPositieWoonverband.OrderBy = ((MgrSetPositieWoonverband)MyListSetPositieWoonverband[i]).OrderBy;
+						NewSetPositieWoonverband.Options = ((MgrSetPositieWoonverband)MyListSetPositieWoonverband[i]).Options;
 						MgrSetPositieWoonverband x = new MgrSetPositieWoonverband();
 						x.Query = ((MgrSetPositieWoonverband)MyListSetPositieWoonverband[i]).Query;
+						x.OrderBy = ((MgrSetPositieWoonverband)MyListSetPositieWoonverband[i]).OrderBy;
+						x.Options = ((MgrSetPositieWoonverband)MyListSetPositieWoonverband[i]).Options;
 						x.HisSet = NewSetPositieWoonverband;
 						x.Loaded = false;
 						x.ReferenceCount = 1;
@@ -795,13 +811,17 @@ namespace Cydetec.His.Data
 
 					ArrayList NewMyListSetRedenVertrek = new ArrayList();
 					SetRedenVertrek NewSetRedenVertrek = null;
-					for (int i = 0; i <= MyListSetRedenVertrek.Count - 1 && NewSetRedenVertrek == null; i++)
+					for (int i = 0; i <= MyListSetRedenVertrek.Count - 1; i++)
 					{
 						NewSetRedenVertrek = new SetRedenVertrek();
 						NewSetRedenVertrek.parentIsObjectManager = true;
 						NewSetRedenVertrek.Q = ((MgrSetRedenVertrek)MyListSetRedenVertrek[i]).Query;
+						NewSetRedenVertrek.OrderBy = ((MgrSetRedenVertrek)MyListSetRedenVertrek[i]).OrderBy;
+						NewSetRedenVertrek.Options = ((MgrSetRedenVertrek)MyListSetRedenVertrek[i]).Options;
 						MgrSetRedenVertrek x = new MgrSetRedenVertrek();
 						x.Query = ((MgrSetRedenVertrek)MyListSetRedenVertrek[i]).Query;
+						x.OrderBy = ((MgrSetRedenVertrek)MyListSetRedenVertrek[i]).OrderBy;
+						x.Options = ((MgrSetRedenVertrek)MyListSetRedenVertrek[i]).Options;
 						x.HisSet = NewSetRedenVertrek;
 						x.Loaded = false;
 						x.ReferenceCount = 1;

@@ -32,16 +32,19 @@ namespace Cydetec.His.Data
 			// keep walking the old list until the swap.
 			System.Collections.ArrayList MyListSetLabBepalingGroepLocal = new System.Collections.ArrayList();
 			SetLabBepalingGroep MyObjectLocal = null;
-			for (int i = 0; i <= MyListSetLabBepalingGroep.Count - 1 & MyObjectLocal == null; i++)
+			for (int i = 0; i <= MyListSetLabBepalingGroep.Count - 1; i++)
 			{
-				// Each new entry copies only the query of the old entry. OrderBy and Options keep
-				// their defaults, so a later lookup that passes a non-empty OrderBy or Options
-				// will not match a rebuilt entry.
+				// Each new entry copies the query, OrderBy and Options of the old entry, so a
+				// later lookup with the same keys matches a rebuilt entry.
 				MyObjectLocal = new SetLabBepalingGroep();
 				MyObjectLocal.parentIsObjectManager = true;
 				MyObjectLocal.Q = ((MgrSetLabBepalingGroep)MyListSetLabBepalingGroep[i]).Query;
+				MyObjectLocal.OrderBy = ((MgrSetLabBepalingGroep)MyListSetLabBepalingGroep[i]).OrderBy;
+				MyObjectLocal.Options = ((MgrSetLabBepalingGroep)MyListSetLabBepalingGroep[i]).Options;
 				MgrSetLabBepalingGroep MyNewMgrSet = new MgrSetLabBepalingGroep();
 				MyNewMgrSet.Query = ((MgrSetLabBepalingGroep)MyListSetLabBepalingGroep[i]).Query;
+				MyNewMgrSet.OrderBy = ((MgrSetLabBepalingGroep)MyListSetLabBepalingGroep[i]).OrderBy;
+				MyNewMgrSet.Options = ((MgrSetLabBepalingGroep)MyListSetLabBepalingGroep[i]).Options;
 				MyNewMgrSet.HisSet = MyObjectLocal;
 				// Loaded false marks the new set as not yet filled, and the reference count starts
 				// again at 1 whatever the old entry held.
@@ -199,8 +202,8 @@ namespace Cydetec.His.Data
 		}
 		/// <summary>
 		/// Same steps as InternalRefreshSetLabBepalingGroep: record the marker first, build a side
-		/// list that copies only the queries with a count of 1, then swap it in and notify
-		/// listeners under the old list's lock.
+		/// list that copies the queries, OrderBy and Options with a count of 1, then swap it in
+		/// and notify listeners under the old list's lock.
 		/// </summary>
 		public void InternalRefreshSetGroepMetingType()
 		{
@@ -217,13 +220,17 @@ namespace Cydetec.His.Data
 
 			System.Collections.ArrayList MyListSetGroepMetingTypeLocal = new System.Collections.ArrayList();
 			SetGroepMetingType MyObjectLocal = null;
-			for (int i = 0; i <= MyListSetGroepMetingType.Count - 1 & MyObjectLocal == null; i++)
+			for (int i = 0; i <= MyListSetGroepMetingType.Count - 1; i++)
 			{
 				MyObjectLocal = new SetGroepMetingType();
 				MyObjectLocal.parentIsObjectManager = true;
 				MyObjectLocal.Q = ((MgrSetGroepMetingType)MyListSetGroepMetingType[i]).Query;
+				MyObjectLocal.OrderBy = ((MgrSetGroepMetingType)MyListSetGroepMetingType[i]).OrderBy;
+				MyObjectLocal.Options = ((MgrSetGroepMetingType)MyListSetGroepMetingType[i]).Options;
 				MgrSetGroepMetingType MyNewMgrSet = new MgrSetGroepMetingType();
 				MyNewMgrSet.Query = ((MgrSetGroepMetingType)MyListSetGroepMetingType[i]).Query;
+				MyNewMgrSet.OrderBy = ((MgrSetGroepMetingType)MyListSetGroepMetingType[i]).OrderBy;
+				MyNewMgrSet.Options = ((MgrSetGroepMetingType)MyListSetGroepMetingType[i]).Options;
 				MyNewMgrSet.HisSet = MyObjectLocal;
 				MyNewMgrSet.Loaded = false;
 				MyNewMgrSet.ReferenceCount = 1;
@@ -356,7 +363,7 @@ namespace Cydetec.His.Data
 		}
 		/// <summary>
 		/// The marker is recorded before rebuilding, so concurrent callers skip the work. Rebuilt
-		/// entries keep only their query and restart at a reference count of 1.
+		/// entries keep their query, OrderBy and Options and restart at a reference count of 1.
 		/// </summary>
 		public void InternalRefreshSetICPCMetingType()
 		{
@@ -373,13 +380,17 @@ namespace Cydetec.His.Data
 
 			System.Collections.ArrayList MyListSetICPCMetingTypeLocal = new System.Collections.ArrayList();
 			SetICPCMetingType MyObjectLocal = null;
-			for (int i = 0; i <= MyListSetICPCMetingType.Count - 1 & MyObjectLocal == null; i++)
+			for (int i = 0; i <= MyListSetICPCMetingType.Count - 1; i++)
 			{
 				MyObjectLocal = new SetICPCMetingType();
 				MyObjectLocal.parentIsObjectManager = true;
 				MyObjectLocal.Q = ((MgrSetICPCMetingType)MyListSetICPCMetingType[i]).Query;
+				MyObjectLocal.OrderBy = ((MgrSetICPCMetingType)MyListSetICPCMetingType[i]).OrderBy;
+				MyObjectLocal.Options = ((MgrSetICPCMetingType)MyListSetICPCMetingType[i]).Options;
 				MgrSetICPCMetingType MyNewMgrSet = new MgrSetICPCMetingType();
 				MyNewMgrSet.Query = ((MgrSetICPCMetingType)MyListSetICPCMetingType[i]).Query;
+				MyNewMgrSet.OrderBy = ((MgrSetICPCMetingType)MyListSetICPCMetingType[i]).OrderBy;
+				MyNewMgrSet.Options = ((MgrSetICPCMetingType)MyListSetICPCMetingType[i]).Options;
 				MyNewMgrSet.HisSet = MyObjectLocal;
 				MyNewMgrSet.Loaded = false;
 				MyNewMgrSet.ReferenceCount = 1;
@@ -526,13 +537,17 @@ namespace Cydetec.His.Data
 
 			System.Collections.ArrayList MyListSetPraktijkInstellingLocal = new System.Collections.ArrayList();
 			SetPraktijkInstelling MyObjectLocal = null;
-			for (int i = 0; i <= MyListSetPraktijkInstelling.Count - 1 & MyObjectLocal == null; i++)
+			for (int i = 0; i <= MyListSetPraktijkInstelling.Count - 1; i++)
 			{
 				MyObjectLocal = new SetPraktijkInstelling();
 				MyObjectLocal.parentIsObjectManager = true;
 				MyObjectLocal.Q = ((MgrSetPraktijkInstelling)MyListSetPraktijkInstelling[i]).Query;
+				MyObjectLocal.OrderBy = ((MgrSetPraktijkInstelling)MyListSetPraktijkInstelling[i]).OrderBy;
+				MyObjectLocal.Options = ((MgrSetPraktijkInstelling)MyListSetPraktijkInstelling[i]).Options;
 				MgrSetPraktijkInstelling MyNewMgrSet = new MgrSetPraktijkInstelling();
 				MyNewMgrSet.Query = ((MgrSetPraktijkInstelling)MyListSetPraktijkInstelling[i]).Query;
+				MyNewMgrSet.OrderBy = ((MgrSetPraktijkInstelling)MyListSetPraktijkInstelling[i]).OrderBy;
+				MyNewMgrSet.Options = ((MgrSetPraktijkInstelling)MyListSetPraktijkInstelling[i]).Options;
 				MyNewMgrSet.HisSet = MyObjectLocal;
 				MyNewMgrSet.Loaded = false;
 				MyNewMgrSet.ReferenceCount = 1;
@@ -660,7 +675,7 @@ namespace Cydetec.His.Data
 				InternalRefreshSetPraktijkInstellingBig();
 		}
 		/// <summary>
-		/// Recording the marker first stops a second concurrent rebuild. Rebuilt entries lose
+		/// Recording the marker first stops a second concurrent rebuild. Rebuilt entries keep
 		/// OrderBy and Options and restart at a count of 1.
 		/// </summary>
 		public void InternalRefreshSetPraktijkInstellingBig()
@@ -678,13 +693,17 @@ namespace Cydetec.His.Data
 
 			System.Collections.ArrayList MyListSetPraktijkInstellingBigLocal = new System.Collections.ArrayList();
 			SetPraktijkInstellingBig MyObjectLocal = null;
-			for (int i = 0; i <= MyListSetPraktijkInstellingBig.Count - 1 & MyObjectLocal == null; i++)
+			for (int i = 0; i <= MyListSetPraktijkInstellingBig.Count - 1; i++)
 			{
 				MyObjectLocal = new SetPraktijkInstellingBig();
 				MyObjectLocal.parentIsObjectManager = true;
 				MyObjectLocal.Q = ((MgrSetPraktijkInstellingBig)MyListSetPraktijkInstellingBig[i]).Query;
+				MyObjectLocal.OrderBy = ((MgrSetPraktijkInstellingBig)MyListSetPraktijkInstellingBig[i]).OrderBy;
+				MyObjectLocal.Options = ((MgrSetPraktijkInstellingBig)MyListSetPraktijkInstellingBig[i]).Options;
 				MgrSetPraktijkInstellingBig MyNewMgrSet = new MgrSetPraktijkInstellingBig();
 				MyNewMgrSet.Query = ((MgrSetPraktijkInstellingBig)MyListSetPraktijkInstellingBig[i]).Query;
+				MyNewMgrSet.OrderBy = ((MgrSetPraktijkInstellingBig)MyListSetPraktijkInstellingBig[i]).OrderBy;
+				MyNewMgrSet.Options = ((MgrSetPraktijkInstellingBig)MyListSetPraktijkInstellingBig[i]).Options;
 				MyNewMgrSet.HisSet = MyObjectLocal;
 				MyNewMgrSet.Loaded = false;
 				MyNewMgrSet.ReferenceCount = 1;

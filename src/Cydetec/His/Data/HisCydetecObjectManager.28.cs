@@ -157,16 +157,19 @@ namespace Cydetec.His.Data {
 			var NewListSetDiagnose = new System.Collections.ArrayList();
 			Cydetec.His.Data.SetDiagnose TheSetDiagnose = null;
 			int i = 0;
-			while (i < this.MyListSetDiagnose.Count & TheSetDiagnose == null) {
+			while (i < this.MyListSetDiagnose.Count) {
 				TheSetDiagnose = new Cydetec.His.Data.SetDiagnose();
 				TheSetDiagnose.parentIsObjectManager = true;
-				// Only the query is carried over. OrderBy and Options stay at their defaults and
-				// the count restarts at 1, so lookups that used a non-empty order or options will
-				// not match these entries.
+				// The query, OrderBy and Options are carried over and the count restarts at 1, so
+				// lookups with the same order and options match these entries.
 				TheSetDiagnose.Q = ((Cydetec.His.Data.MgrSetDiagnose)this.MyListSetDiagnose[i]).Query;
+				TheSetDiagnose.OrderBy = ((Cydetec.His.Data.MgrSetDiagnose)this.MyListSetDiagnose[i]).OrderBy;
+				TheSetDiagnose.Options = ((Cydetec.His.Data.MgrSetDiagnose)this.MyListSetDiagnose[i]).Options;
 
 				Cydetec.His.Data.MgrSetDiagnose Mgr = new Cydetec.His.Data.MgrSetDiagnose();
 				Mgr.Query = ((Cydetec.His.Data.MgrSetDiagnose)this.MyListSetDiagnose[i]).Query;
+				Mgr.OrderBy = ((Cydetec.His.Data.MgrSetDiagnose)this.MyListSetDiagnose[i]).OrderBy;
+				Mgr.Options = ((Cydetec.His.Data.MgrSetDiagnose)this.MyListSetDiagnose[i]).Options;
 				Mgr.HisSet = TheSetDiagnose;
 				Mgr.Loaded = false;
 				Mgr.ReferenceCount = 1;
@@ -313,14 +316,18 @@ namespace Cydetec.His.Data {
 			var NewListSetMelding = new System.Collections.ArrayList();
 			Cydetec.His.Data.SetMelding TheSetMelding = null;
 			int i = 0;
-			while (i < this.MyListSetMelding.Count & TheSetMelding == null) {
+			while (i < this.MyListSetMelding.Count) {
 				TheSetMelding = new Cydetec.His.Data.SetMelding();
 				TheSetMelding.parentIsObjectManager = true;
-				// Only the query is kept; OrderBy, Options and the count are reset.
+				// The query, OrderBy and Options are kept; the count is reset.
 				TheSetMelding.Q = ((Cydetec.His.Data.MgrSetMelding)this.MyListSetMelding[i]).Query;
+				TheSetMelding.OrderBy = ((Cydetec.His.Data.MgrSetMelding)this.MyListSetMelding[i]).OrderBy;
+				TheSetMelding.Options = ((Cydetec.His.Data.MgrSetMelding)this.MyListSetMelding[i]).Options;
 
 				Cydetec.His.Data.MgrSetMelding Mgr = new Cydetec.His.Data.MgrSetMelding();
 				Mgr.Query = ((Cydetec.His.Data.MgrSetMelding)this.MyListSetMelding[i]).Query;
+				Mgr.OrderBy = ((Cydetec.His.Data.MgrSetMelding)this.MyListSetMelding[i]).OrderBy;
+				Mgr.Options = ((Cydetec.His.Data.MgrSetMelding)this.MyListSetMelding[i]).Options;
 				Mgr.HisSet = TheSetMelding;
 				Mgr.Loaded = false;
 				Mgr.ReferenceCount = 1;
@@ -457,14 +464,18 @@ namespace Cydetec.His.Data {
 			var NewListSetApotheek = new System.Collections.ArrayList();
 			Cydetec.His.Data.SetApotheek TheSetApotheek = null;
 			int i = 0;
-			while (i < this.MyListSetApotheek.Count & TheSetApotheek == null) {
+			while (i < this.MyListSetApotheek.Count) {
 				TheSetApotheek = new Cydetec.His.Data.SetApotheek();
 				TheSetApotheek.parentIsObjectManager = true;
-				// Only the query survives the rebuild.
+				// The query, OrderBy and Options survive the rebuild.
 				TheSetApotheek.Q = ((Cydetec.His.Data.MgrSetApotheek)this.MyListSetApotheek[i]).Query;
+				TheSetApotheek.OrderBy = ((Cydetec.His.Data.MgrSetApotheek)this.MyListSetApotheek[i]).OrderBy;
+				TheSetApotheek.Options = ((Cydetec.His.Data.MgrSetApotheek)this.MyListSetApotheek[i]).Options;
 
 				Cydetec.His.Data.MgrSetApotheek Mgr = new Cydetec.His.Data.MgrSetApotheek();
 				Mgr.Query = ((Cydetec.His.Data.MgrSetApotheek)this.MyListSetApotheek[i]).Query;
+				Mgr.OrderBy = ((Cydetec.His.Data.MgrSetApotheek)this.MyListSetApotheek[i]).OrderBy;
+				Mgr.Options = ((Cydetec.His.Data.MgrSetApotheek)this.MyListSetApotheek[i]).Options;
 				Mgr.HisSet = TheSetApotheek;
 				Mgr.Loaded = false;
 				Mgr.ReferenceCount = 1;
@@ -601,14 +612,18 @@ namespace Cydetec.His.Data {
 			var NewListSetInstelling = new System.Collections.ArrayList();
 			Cydetec.His.Data.SetInstelling TheSetInstelling = null;
 			int i = 0;
-			while (i < this.MyListSetInstelling.Count & TheSetInstelling == null) {
+			while (i < this.MyListSetInstelling.Count) {
 				TheSetInstelling = new Cydetec.His.Data.SetInstelling();
 				TheSetInstelling.parentIsObjectManager = true;
-				// Only the query survives the rebuild.
+				// The query, OrderBy and Options survive the rebuild.
 				TheSetInstelling.Q = ((Cydetec.His.Data.MgrSetInstelling)this.MyListSetInstelling[i]).Query;
+				TheSetInstelling.OrderBy = ((Cydetec.His.Data.MgrSetInstelling)this.MyListSetInstelling[i]).OrderBy;
+				TheSetInstelling.Options = ((Cydetec.His.Data.MgrSetInstelling)this.MyListSetInstelling[i]).Options;
 
 				Cydetec.His.Data.MgrSetInstelling Mgr = new Cydetec.His.Data.MgrSetInstelling();
 				Mgr.Query = ((Cydetec.His.Data.MgrSetInstelling)this.MyListSetInstelling[i]).Query;
+				Mgr.OrderBy = ((Cydetec.His.Data.MgrSetInstelling)this.MyListSetInstelling[i]).OrderBy;
+				Mgr.Options = ((Cydetec.His.Data.MgrSetInstelling)this.MyListSetInstelling[i]).Options;
 				Mgr.HisSet = TheSetInstelling;
 				Mgr.Loaded = false;
 				Mgr.ReferenceCount = 1;
@@ -744,14 +759,18 @@ namespace Cydetec.His.Data {
 			var NewListSetTelefoonNummer = new System.Collections.ArrayList();
 			Cydetec.His.Data.SetTelefoonNummer TheSetTelefoonNummer = null;
 			int i = 0;
-			while (i < this.MyListSetTelefoonNummer.Count & TheSetTelefoonNummer == null) {
+			while (i < this.MyListSetTelefoonNummer.Count) {
 				TheSetTelefoonNummer = new Cydetec.His.Data.SetTelefoonNummer();
 				TheSetTelefoonNummer.parentIsObjectManager = true;
-				// Only the query survives the rebuild.
+				// The query, OrderBy and Options survive the rebuild.
 				TheSetTelefoonNummer.Q = ((Cydetec.His.Data.MgrSetTelefoonNummer)this.MyListSetTelefoonNummer[i]).Query;
+				TheSetTelefoonNummer.OrderBy = ((Cydetec.His.Data.MgrSetTelefoonNummer)this.MyListSetTelefoonNummer[i]).OrderBy;
+				TheSetTelefoonNummer.Options = ((Cydetec.His.Data.MgrSetTelefoonNummer)this.MyListSetTelefoonNummer[i]).Options;
 
 				Cydetec.His.Data.MgrSetTelefoonNummer Mgr = new Cydetec.His.Data.MgrSetTelefoonNummer();
 				Mgr.Query = ((Cydetec.His.Data.MgrSetTelefoonNummer)this.MyListSetTelefoonNummer[i]).Query;
+				Mgr.OrderBy = ((Cydetec.His.Data.MgrSetTelefoonNummer)this.MyListSetTelefoonNummer[i]).OrderBy;
+				Mgr.Options = ((Cydetec.His.Data.MgrSetTelefoonNummer)this.MyListSetTelefoonNummer[i]).Options;
 				Mgr.HisSet = TheSetTelefoonNummer;
 				Mgr.Loaded = false;
 				Mgr.ReferenceCount = 1;

@@ -111,15 +111,18 @@ namespace Cydetec.His.Data {
 			// reused, so holders of old instances keep them unchanged.
 			System.Collections.ArrayList NewListSetCopy = new System.Collections.ArrayList();
 			SetBericht OneSet = null;
-			for (int i = 0; i < MyListSetBericht.Count & OneSet == null; i++)
+			for (int i = 0; i < MyListSetBericht.Count; i++)
 				{
 					OneSet = new SetBericht();
 					OneSet.parentIsObjectManager = true;
-					// Only the Query key is carried over. OrderBy and Options on the new entries
-					// stay unset, which the lookup treats as "".
+					// The Query, OrderBy and Options keys are carried over to the new entries.
 					OneSet.Q = ((MgrSetBericht)MyListSetBericht[i]).Query;
+					OneSet.OrderBy = ((MgrSetBericht)MyListSetBericht[i]).OrderBy;
+					OneSet.Options = ((MgrSetBericht)MyListSetBericht[i]).Options;
 					MgrSetBericht NewSetCopy = new MgrSetBericht();
 					NewSetCopy.Query = ((MgrSetBericht)MyListSetBericht[i]).Query;
+					NewSetCopy.OrderBy = ((MgrSetBericht)MyListSetBericht[i]).OrderBy;
+					NewSetCopy.Options = ((MgrSetBericht)MyListSetBericht[i]).Options;
 					NewSetCopy.HisSet = OneSet;
 					NewSetCopy.Loaded = false;
 					NewSetCopy.ReferenceCount = 1;
@@ -279,15 +282,19 @@ namespace Cydetec.His.Data {
 			_ListDerde.Clear();
 			System.Collections.ArrayList NewListSetCopy = new System.Collections.ArrayList();
 			SetDerde OneSet = null;
-			// Only Query is copied into the new entries. Each one starts unloaded with one
-			// reference.
-			for (int i = 0; i < MyListSetDerde.Count & OneSet == null; i++)
+			// Query, OrderBy and Options are copied into the new entries. Each one starts
+			// unloaded with one reference.
+			for (int i = 0; i < MyListSetDerde.Count; i++)
 				{
 					OneSet = new SetDerde();
 					OneSet.parentIsObjectManager = true;
 					OneSet.Q = ((MgrSetDerde)MyListSetDerde[i]).Query;
+					OneSet.OrderBy = ((MgrSetDerde)MyListSetDerde[i]).OrderBy;
+					OneSet.Options = ((MgrSetDerde)MyListSetDerde[i]).Options;
 					MgrSetDerde NewSetCopy = new MgrSetDerde();
 					NewSetCopy.Query = ((MgrSetDerde)MyListSetDerde[i]).Query;
+					NewSetCopy.OrderBy = ((MgrSetDerde)MyListSetDerde[i]).OrderBy;
+					NewSetCopy.Options = ((MgrSetDerde)MyListSetDerde[i]).Options;
 					NewSetCopy.HisSet = OneSet;
 					NewSetCopy.Loaded = false;
 					NewSetCopy.ReferenceCount = 1;
@@ -432,14 +439,19 @@ namespace Cydetec.His.Data {
 			_ListCorrespondentieIn.Clear();
 			System.Collections.ArrayList NewListSetCopy = new System.Collections.ArrayList();
 			SetCorrespondentieIn OneSet = null;
-			// New entries keep only Query, start with Loaded false and have one reference each.
-			for (int i = 0; i < MyListSetCorrespondentieIn.Count & OneSet == null; i++)
+			// New entries keep Query, OrderBy and Options, start with Loaded false and have one
+			// reference each.
+			for (int i = 0; i < MyListSetCorrespondentieIn.Count; i++)
 				{
 					OneSet = new SetCorrespondentieIn();
 					OneSet.parentIsObjectManager = true;
 					OneSet.Q = ((MgrSetCorrespondentieIn)MyListSetCorrespondentieIn[i]).Query;
+					OneSet.OrderBy = ((MgrSetCorrespondentieIn)MyListSetCorrespondentieIn[i]).OrderBy;
+					OneSet.Options = ((MgrSetCorrespondentieIn)MyListSetCorrespondentieIn[i]).Options;
 					MgrSetCorrespondentieIn NewSetCopy = new MgrSetCorrespondentieIn();
 					NewSetCopy.Query = ((MgrSetCorrespondentieIn)MyListSetCorrespondentieIn[i]).Query;
+					NewSetCopy.OrderBy = ((MgrSetCorrespondentieIn)MyListSetCorrespondentieIn[i]).OrderBy;
+					NewSetCopy.Options = ((MgrSetCorrespondentieIn)MyListSetCorrespondentieIn[i]).Options;
 					NewSetCopy.HisSet = OneSet;
 					NewSetCopy.Loaded = false;
 					NewSetCopy.ReferenceCount = 1;
@@ -584,15 +596,19 @@ namespace Cydetec.His.Data {
 			_ListLabBepalingMeting.Clear();
 			System.Collections.ArrayList NewListSetCopy = new System.Collections.ArrayList();
 			SetLabBepalingMeting OneSet = null;
-			// Only Query is carried into the rebuilt entries. Each new set is unloaded with one
-			// reference.
-			for (int i = 0; i < MyListSetLabBepalingMeting.Count & OneSet == null; i++)
+			// Query, OrderBy and Options are carried into the rebuilt entries. Each new set is
+			// unloaded with one reference.
+			for (int i = 0; i < MyListSetLabBepalingMeting.Count; i++)
 				{
 					OneSet = new SetLabBepalingMeting();
 					OneSet.parentIsObjectManager = true;
 					OneSet.Q = ((MgrSetLabBepalingMeting)MyListSetLabBepalingMeting[i]).Query;
+					OneSet.OrderBy = ((MgrSetLabBepalingMeting)MyListSetLabBepalingMeting[i]).OrderBy;
+					OneSet.Options = ((MgrSetLabBepalingMeting)MyListSetLabBepalingMeting[i]).Options;
 					MgrSetLabBepalingMeting NewSetCopy = new MgrSetLabBepalingMeting();
 					NewSetCopy.Query = ((MgrSetLabBepalingMeting)MyListSetLabBepalingMeting[i]).Query;
+					NewSetCopy.OrderBy = ((MgrSetLabBepalingMeting)MyListSetLabBepalingMeting[i]).OrderBy;
+					NewSetCopy.Options = ((MgrSetLabBepalingMeting)MyListSetLabBepalingMeting[i]).Options;
 					NewSetCopy.HisSet = OneSet;
 					NewSetCopy.Loaded = false;
 					NewSetCopy.ReferenceCount = 1;
@@ -736,14 +752,19 @@ namespace Cydetec.His.Data {
 			_ListAgenda.Clear();
 			System.Collections.ArrayList NewListSetCopy = new System.Collections.ArrayList();
 			SetAgenda OneSet = null;
-			// New entries keep only Query, with Loaded false and one reference each.
-			for (int i = 0; i < MyListSetAgenda.Count & OneSet == null; i++)
+			// New entries keep Query, OrderBy and Options, with Loaded false and one reference
+			// each.
+			for (int i = 0; i < MyListSetAgenda.Count; i++)
 				{
 					OneSet = new SetAgenda();
 					OneSet.parentIsObjectManager = true;
 					OneSet.Q = ((MgrSetAgenda)MyListSetAgenda[i]).Query;
+					OneSet.OrderBy = ((MgrSetAgenda)MyListSetAgenda[i]).OrderBy;
+					OneSet.Options = ((MgrSetAgenda)MyListSetAgenda[i]).Options;
 					MgrSetAgenda NewSetCopy = new MgrSetAgenda();
 					NewSetCopy.Query = ((MgrSetAgenda)MyListSetAgenda[i]).Query;
+					NewSetCopy.OrderBy = ((MgrSetAgenda)MyListSetAgenda[i]).OrderBy;
+					NewSetCopy.Options = ((MgrSetAgenda)MyListSetAgenda[i]).Options;
 					NewSetCopy.HisSet = OneSet;
 					NewSetCopy.Loaded = false;
 					NewSetCopy.ReferenceCount = 1;

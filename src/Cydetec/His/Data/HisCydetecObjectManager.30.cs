@@ -64,15 +64,19 @@ namespace Cydetec.His.Data
                 var tmpMgrList = new ArrayList();
                 {
                     SetSpecialeAgenda HisSet = null;
-                    for (int i = 0; i <= MyListSetSpecialeAgenda.Count - 1 & HisSet == null; i++)
+                    for (int i = 0; i <= MyListSetSpecialeAgenda.Count - 1; i++)
                     {
                         // Each rebuilt set starts unloaded with a reference count of 1, whatever
                         // count its predecessor had.
                         HisSet = new SetSpecialeAgenda();
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetSpecialeAgenda)MyListSetSpecialeAgenda[i]).Query;
+                        HisSet.OrderBy = ((MgrSetSpecialeAgenda)MyListSetSpecialeAgenda[i]).OrderBy;
+                        HisSet.Options = ((MgrSetSpecialeAgenda)MyListSetSpecialeAgenda[i]).Options;
                         var HisMgr = new MgrSetSpecialeAgenda();
                         HisMgr.Query = ((MgrSetSpecialeAgenda)MyListSetSpecialeAgenda[i]).Query;
+                        HisMgr.OrderBy = ((MgrSetSpecialeAgenda)MyListSetSpecialeAgenda[i]).OrderBy;
+                        HisMgr.Options = ((MgrSetSpecialeAgenda)MyListSetSpecialeAgenda[i]).Options;
                         HisMgr.HisSet = HisSet;
                         HisMgr.Loaded = false;
                         HisMgr.ReferenceCount = 1;
@@ -248,13 +252,17 @@ namespace Cydetec.His.Data
                 var tmpMgrList = new ArrayList();
                 {
                     SetMedewerkerAgenda HisSet = null;
-                    for (int i = 0; i <= MyListSetMedewerkerAgenda.Count - 1 & HisSet == null; i++)
+                    for (int i = 0; i <= MyListSetMedewerkerAgenda.Count - 1; i++)
                     {
                         HisSet = new SetMedewerkerAgenda();
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetMedewerkerAgenda)MyListSetMedewerkerAgenda[i]).Query;
+                        HisSet.OrderBy = ((MgrSetMedewerkerAgenda)MyListSetMedewerkerAgenda[i]).OrderBy;
+                        HisSet.Options = ((MgrSetMedewerkerAgenda)MyListSetMedewerkerAgenda[i]).Options;
                         var HisMgr = new MgrSetMedewerkerAgenda();
                         HisMgr.Query = ((MgrSetMedewerkerAgenda)MyListSetMedewerkerAgenda[i]).Query;
+                        HisMgr.OrderBy = ((MgrSetMedewerkerAgenda)MyListSetMedewerkerAgenda[i]).OrderBy;
+                        HisMgr.Options = ((MgrSetMedewerkerAgenda)MyListSetMedewerkerAgenda[i]).Options;
                         HisMgr.HisSet = HisSet;
                         HisMgr.Loaded = false;
                         HisMgr.ReferenceCount = 1;
@@ -414,13 +422,17 @@ namespace Cydetec.His.Data
                     var tmpMgrList = new ArrayList();
                     {
                         SetTijdsblok HisSet = null;
-                        for (int i = 0; i <= MyListSetTijdsblok.Count - 1 & HisSet == null; i++)
+                        for (int i = 0; i <= MyListSetTijdsblok.Count - 1; i++)
                         {
                             HisSet = new SetTijdsblok();
                             HisSet.parentIsObjectManager = true;
                             HisSet.Q = ((MgrSetTijdsblok)MyListSetTijdsblok[i]).Query;
+                            HisSet.OrderBy = ((MgrSetTijdsblok)MyListSetTijdsblok[i]).OrderBy;
+                            HisSet.Options = ((MgrSetTijdsblok)MyListSetTijdsblok[i]).Options;
                             var HisMgr = new MgrSetTijdsblok();
                             HisMgr.Query = ((MgrSetTijdsblok)MyListSetTijdsblok[i]).Query;
+                            HisMgr.OrderBy = ((MgrSetTijdsblok)MyListSetTijdsblok[i]).OrderBy;
+                            HisMgr.Options = ((MgrSetTijdsblok)MyListSetTijdsblok[i]).Options;
                             HisMgr.HisSet = HisSet;
                             HisMgr.Loaded = false;
                             HisMgr.ReferenceCount = 1;
@@ -449,13 +461,17 @@ namespace Cydetec.His.Data
                     var tmpMgrList1 = new ArrayList();
                     {
                         SetAfspraak HisSet = null;
-                        for (int i = 0; i <= MyListSetAfspraak.Count - 1 & HisSet == null; i++)
+                        for (int i = 0; i <= MyListSetAfspraak.Count - 1; i++)
                         {
                             HisSet = new SetAfspraak();
                             HisSet.parentIsObjectManager = true;
                             HisSet.Q = ((MgrSetAfspraak)MyListSetAfspraak[i]).Query;
+                            HisSet.OrderBy = ((MgrSetAfspraak)MyListSetAfspraak[i]).OrderBy;
+                            HisSet.Options = ((MgrSetAfspraak)MyListSetAfspraak[i]).Options;
                             var HisMgr = new MgrSetAfspraak();
                             HisMgr.Query = ((MgrSetAfspraak)MyListSetAfspraak[i]).Query;
+                            HisMgr.OrderBy = ((MgrSetAfspraak)MyListSetAfspraak[i]).OrderBy;
+                            HisMgr.Options = ((MgrSetAfspraak)MyListSetAfspraak[i]).Options;
                             HisMgr.HisSet = HisSet;
                             HisMgr.Loaded = false;
                             HisMgr.ReferenceCount = 1;
@@ -485,13 +501,17 @@ namespace Cydetec.His.Data
                     var tmpMgrList2 = new ArrayList();
                     {
                         SetAgendaBlokkade HisSet = null;
-                        for (int i = 0; i <= MyListSetAgendaBlokkade.Count - 1 & HisSet == null; i++)
+                        for (int i = 0; i <= MyListSetAgendaBlokkade.Count - 1; i++)
                         {
                             HisSet = new SetAgendaBlokkade();
                             HisSet.parentIsObjectManager = true;
                             HisSet.Q = ((MgrSetAgendaBlokkade)MyListSetAgendaBlokkade[i]).Query;
+                            HisSet.OrderBy = ((MgrSetAgendaBlokkade)MyListSetAgendaBlokkade[i]).OrderBy;
+                            HisSet.Options = ((MgrSetAgendaBlokkade)MyListSetAgendaBlokkade[i]).Options;
                             var HisMgr = new MgrSetAgendaBlokkade();
                             HisMgr.Query = ((MgrSetAgendaBlokkade)MyListSetAgendaBlokkade[i]).Query;
+                            HisMgr.OrderBy = ((MgrSetAgendaBlokkade)MyListSetAgendaBlokkade[i]).OrderBy;
+                            HisMgr.Options = ((MgrSetAgendaBlokkade)MyListSetAgendaBlokkade[i]).Options;
                             HisMgr.HisSet = HisSet;
                             HisMgr.Loaded = false;
                             HisMgr.ReferenceCount = 1;
@@ -733,13 +753,17 @@ namespace Cydetec.His.Data
                 var tmpMgrList = new ArrayList();
                 {
                     SetAfspraakType HisSet = null;
-                    for (int i = 0; i <= MyListSetAfspraakType.Count - 1 & HisSet == null; i++)
+                    for (int i = 0; i <= MyListSetAfspraakType.Count - 1; i++)
                     {
                         HisSet = new SetAfspraakType();
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetAfspraakType)MyListSetAfspraakType[i]).Query;
+                        HisSet.OrderBy = ((MgrSetAfspraakType)MyListSetAfspraakType[i]).OrderBy;
+                        HisSet.Options = ((MgrSetAfspraakType)MyListSetAfspraakType[i]).Options;
                         var HisMgr = new MgrSetAfspraakType();
                         HisMgr.Query = ((MgrSetAfspraakType)MyListSetAfspraakType[i]).Query;
+                        HisMgr.OrderBy = ((MgrSetAfspraakType)MyListSetAfspraakType[i]).OrderBy;
+                        HisMgr.Options = ((MgrSetAfspraakType)MyListSetAfspraakType[i]).Options;
                         HisMgr.HisSet = HisSet;
                         HisMgr.Loaded = false;
                         HisMgr.ReferenceCount = 1;

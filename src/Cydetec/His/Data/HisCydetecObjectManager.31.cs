@@ -37,16 +37,19 @@ namespace Cydetec.His.Data
 				ArrayList arrayList1 = new ArrayList();
 				var setLoginUser = new SetLoginUser[] { null };
 				int num = 0;
-				// Each new entry keeps only the Query of the old one. OrderBy and Options are not
-				// copied into the rebuilt manager entry.
-				while (num < this.MyListSetLoginUser.Count & setLoginUser[0] == null)
+				// Each new entry keeps the Query, OrderBy and Options of the old one.
+				while (num < this.MyListSetLoginUser.Count)
 				{
 					setLoginUser[0] = new SetLoginUser();
 					setLoginUser[0].parentIsObjectManager = true;
 					setLoginUser[0].Q = ((MgrSetLoginUser)this.MyListSetLoginUser[num]).Query;
+					setLoginUser[0].OrderBy = ((MgrSetLoginUser)this.MyListSetLoginUser[num]).OrderBy;
+					setLoginUser[0].Options = ((MgrSetLoginUser)this.MyListSetLoginUser[num]).Options;
 					MgrSetLoginUser mgrSetLoginUser = new MgrSetLoginUser()
 					{
 						Query = ((MgrSetLoginUser)this.MyListSetLoginUser[num]).Query, 
+						OrderBy = ((MgrSetLoginUser)this.MyListSetLoginUser[num]).OrderBy,
+						Options = ((MgrSetLoginUser)this.MyListSetLoginUser[num]).Options,
 						HisSet = setLoginUser[0], 
 						Loaded = false, 
 						ReferenceCount = 1
@@ -245,14 +248,18 @@ namespace Cydetec.His.Data
 				ArrayList arrayList1 = new ArrayList();
 				var setLoginGroup = new SetLoginGroup[] { null };
 				int num = 0;
-				while (num < this.MyListSetLoginGroup.Count & setLoginGroup[0] == null)
+				while (num < this.MyListSetLoginGroup.Count)
 				{
 					setLoginGroup[0] = new SetLoginGroup();
 					setLoginGroup[0].parentIsObjectManager = true;
 					setLoginGroup[0].Q = ((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).Query;
+					setLoginGroup[0].OrderBy = ((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).OrderBy;
+					setLoginGroup[0].Options = ((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).Options;
 					MgrSetLoginGroup mgrSetLoginGroup = new MgrSetLoginGroup()
 					{
 						Query = ((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).Query, 
+						OrderBy = ((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).OrderBy,
+						Options = ((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).Options,
 						HisSet = setLoginGroup[0], 
 						Loaded = false, 
 						ReferenceCount = 1
@@ -420,15 +427,18 @@ namespace Cydetec.His.Data
 				ArrayList arrayList1 = new ArrayList();
 				var setLoginRightsSet = new SetLoginRightsSet[] { null };
 				int num = 0;
-				// The loop exits once the slot is filled, on the first pass.
-				while (num < this.MyListSetLoginRightsSet.Count & setLoginRightsSet[0] == null)
+				while (num < this.MyListSetLoginRightsSet.Count)
 				{
 					setLoginRightsSet[0] = new SetLoginRightsSet();
 					setLoginRightsSet[0].parentIsObjectManager = true;
 					setLoginRightsSet[0].Q = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).Query;
+					setLoginRightsSet[0].OrderBy = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).OrderBy;
+					setLoginRightsSet[0].Options = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).Options;
 					MgrSetLoginRightsSet mgrSetLoginRightsSet = new MgrSetLoginRightsSet()
 					{
 						Query = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).Query, 
+						OrderBy = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).OrderBy,
+						Options = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).Options,
 						HisSet = setLoginRightsSet[0], 
 						Loaded = false, 
 						ReferenceCount = 1
@@ -590,14 +600,18 @@ namespace Cydetec.His.Data
 				ArrayList arrayList1 = new ArrayList();
 				var setLoginRight = new SetLoginRight[] { null };
 				int num = 0;
-				while (num < this.MyListSetLoginRight.Count & setLoginRight[0] == null)
+				while (num < this.MyListSetLoginRight.Count)
 				{
 					setLoginRight[0] = new SetLoginRight();
 					setLoginRight[0].parentIsObjectManager = true;
 					setLoginRight[0].Q = ((MgrSetLoginRight)this.MyListSetLoginRight[num]).Query;
+					setLoginRight[0].OrderBy = ((MgrSetLoginRight)this.MyListSetLoginRight[num]).OrderBy;
+					setLoginRight[0].Options = ((MgrSetLoginRight)this.MyListSetLoginRight[num]).Options;
 					MgrSetLoginRight mgrSetLoginRight = new MgrSetLoginRight()
 					{
 						Query = ((MgrSetLoginRight)this.MyListSetLoginRight[num]).Query, 
+						OrderBy = ((MgrSetLoginRight)this.MyListSetLoginRight[num]).OrderBy,
+						Options = ((MgrSetLoginRight)this.MyListSetLoginRight[num]).Options,
 						HisSet = setLoginRight[0], 
 						Loaded = false, 
 						ReferenceCount = 1
@@ -760,14 +774,18 @@ namespace Cydetec.His.Data
 				ArrayList arrayList1 = new ArrayList();
 				var setLoginUserGroup = new SetLoginUserGroup[] { null };
 				int num = 0;
-				while (num < this.MyListSetLoginUserGroup.Count & setLoginUserGroup[0] == null)
+				while (num < this.MyListSetLoginUserGroup.Count)
 				{
 					setLoginUserGroup[0] = new SetLoginUserGroup();
 					setLoginUserGroup[0].parentIsObjectManager = true;
 					setLoginUserGroup[0].Q = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).Query;
+					setLoginUserGroup[0].OrderBy = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).OrderBy;
+					setLoginUserGroup[0].Options = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).Options;
 					MgrSetLoginUserGroup mgrSetLoginUserGroup = new MgrSetLoginUserGroup()
 					{
 						Query = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).Query, 
+						OrderBy = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).OrderBy,
+						Options = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).Options,
 						HisSet = setLoginUserGroup[0], 
 						Loaded = false, 
 						ReferenceCount = 1

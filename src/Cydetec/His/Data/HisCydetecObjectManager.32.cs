@@ -42,7 +42,7 @@ namespace Cydetec.His.Data
 			int i = 0;
 
 
-			while (i < MyListSetLoginGroupRightsSet.Count && iSet == null)
+			while (i < MyListSetLoginGroupRightsSet.Count)
 			{
 
 				// Each rebuilt entry gets a fresh set object with Loaded false and a reference
@@ -50,9 +50,13 @@ namespace Cydetec.His.Data
 				iSet = new SetLoginGroupRightsSet();
 				iSet.parentIsObjectManager = true;
 				iSet.Q = ((MgrSetLoginGroupRightsSet)(MyListSetLoginGroupRightsSet[i])).Query;
+				iSet.OrderBy = ((MgrSetLoginGroupRightsSet)(MyListSetLoginGroupRightsSet[i])).OrderBy;
+				iSet.Options = ((MgrSetLoginGroupRightsSet)(MyListSetLoginGroupRightsSet[i])).Options;
 
 				MgrSetLoginGroupRightsSet iMgr = new MgrSetLoginGroupRightsSet();
 				iMgr.Query = ((MgrSetLoginGroupRightsSet)(MyListSetLoginGroupRightsSet[i])).Query;
+				iMgr.OrderBy = ((MgrSetLoginGroupRightsSet)(MyListSetLoginGroupRightsSet[i])).OrderBy;
+				iMgr.Options = ((MgrSetLoginGroupRightsSet)(MyListSetLoginGroupRightsSet[i])).Options;
 				iMgr.HisSet = iSet;
 				iMgr.Loaded = false;
 				iMgr.ReferenceCount = 1;
@@ -265,15 +269,19 @@ namespace Cydetec.His.Data
 			int i = 0;
 
 
-			while (i < MyListSetLoginRightsSetRight.Count && iSet == null)
+			while (i < MyListSetLoginRightsSetRight.Count)
 			{
 
 				iSet = new SetLoginRightsSetRight();
 				iSet.parentIsObjectManager = true;
 				iSet.Q = ((MgrSetLoginRightsSetRight)(MyListSetLoginRightsSetRight[i])).Query;
+				iSet.OrderBy = ((MgrSetLoginRightsSetRight)(MyListSetLoginRightsSetRight[i])).OrderBy;
+				iSet.Options = ((MgrSetLoginRightsSetRight)(MyListSetLoginRightsSetRight[i])).Options;
 
 				MgrSetLoginRightsSetRight iMgr = new MgrSetLoginRightsSetRight();
 				iMgr.Query = ((MgrSetLoginRightsSetRight)(MyListSetLoginRightsSetRight[i])).Query;
+				iMgr.OrderBy = ((MgrSetLoginRightsSetRight)(MyListSetLoginRightsSetRight[i])).OrderBy;
+				iMgr.Options = ((MgrSetLoginRightsSetRight)(MyListSetLoginRightsSetRight[i])).Options;
 				iMgr.HisSet = iSet;
 				iMgr.Loaded = false;
 				iMgr.ReferenceCount = 1;
@@ -462,15 +470,19 @@ namespace Cydetec.His.Data
 			int i = 0;
 
 
-			while (i < MyListSetLoginSession.Count && iSet == null)
+			while (i < MyListSetLoginSession.Count)
 			{
 
 				iSet = new SetLoginSession();
 				iSet.parentIsObjectManager = true;
 				iSet.Q = ((MgrSetLoginSession)(MyListSetLoginSession[i])).Query;
+				iSet.OrderBy = ((MgrSetLoginSession)(MyListSetLoginSession[i])).OrderBy;
+				iSet.Options = ((MgrSetLoginSession)(MyListSetLoginSession[i])).Options;
 
 				MgrSetLoginSession iMgr = new MgrSetLoginSession();
 				iMgr.Query = ((MgrSetLoginSession)(MyListSetLoginSession[i])).Query;
+				iMgr.OrderBy = ((MgrSetLoginSession)(MyListSetLoginSession[i])).OrderBy;
+				iMgr.Options = ((MgrSetLoginSession)(MyListSetLoginSession[i])).Options;
 				iMgr.HisSet = iSet;
 				iMgr.Loaded = false;
 				iMgr.ReferenceCount = 1;
@@ -654,15 +666,19 @@ namespace Cydetec.His.Data
 			int i = 0;
 
 
-			while (i < MyListSetScheduleDefinition.Count && iSet == null)
+			while (i < MyListSetScheduleDefinition.Count)
 			{
 
 				iSet = new SetScheduleDefinition();
 				iSet.parentIsObjectManager = true;
 				iSet.Q = ((MgrSetScheduleDefinition)(MyListSetScheduleDefinition[i])).Query;
+				iSet.OrderBy = ((MgrSetScheduleDefinition)(MyListSetScheduleDefinition[i])).OrderBy;
+				iSet.Options = ((MgrSetScheduleDefinition)(MyListSetScheduleDefinition[i])).Options;
 
 				MgrSetScheduleDefinition iMgr = new MgrSetScheduleDefinition();
 				iMgr.Query = ((MgrSetScheduleDefinition)(MyListSetScheduleDefinition[i])).Query;
+				iMgr.OrderBy = ((MgrSetScheduleDefinition)(MyListSetScheduleDefinition[i])).OrderBy;
+				iMgr.Options = ((MgrSetScheduleDefinition)(MyListSetScheduleDefinition[i])).Options;
 				iMgr.HisSet = iSet;
 				iMgr.Loaded = false;
 				iMgr.ReferenceCount = 1;
@@ -846,15 +862,19 @@ namespace Cydetec.His.Data
 			int i = 0;
 
 
-			while (i < MyListSetSchedule.Count && iSet == null)
+			while (i < MyListSetSchedule.Count)
 			{
 
 				iSet = new SetSchedule();
 				iSet.parentIsObjectManager = true;
 				iSet.Q = ((MgrSetSchedule)(MyListSetSchedule[i])).Query;
+				iSet.OrderBy = ((MgrSetSchedule)(MyListSetSchedule[i])).OrderBy;
+				iSet.Options = ((MgrSetSchedule)(MyListSetSchedule[i])).Options;
 
 				MgrSetSchedule iMgr = new MgrSetSchedule();
 				iMgr.Query = ((MgrSetSchedule)(MyListSetSchedule[i])).Query;
+				iMgr.OrderBy = ((MgrSetSchedule)(MyListSetSchedule[i])).OrderBy;
+				iMgr.Options = ((MgrSetSchedule)(MyListSetSchedule[i])).Options;
 				iMgr.HisSet = iSet;
 				iMgr.Loaded = false;
 				iMgr.ReferenceCount = 1;

@@ -32,13 +32,17 @@ namespace Cydetec.His.Data
             ArrayList list = new ArrayList();
 
             SetPatientSelectie set = null;
-            for (int i = 0; i < this.MyListSetPatientSelectie.Count && set == null; i = unchecked(i + 1))
+            for (int i = 0; i < this.MyListSetPatientSelectie.Count; i = unchecked(i + 1))
             {
                 set = new SetPatientSelectie();
                 set.parentIsObjectManager = true;
                 set.Q = ((MgrSetPatientSelectie)this.MyListSetPatientSelectie[i]).Query;
+                set.OrderBy = ((MgrSetPatientSelectie)this.MyListSetPatientSelectie[i]).OrderBy;
+                set.Options = ((MgrSetPatientSelectie)this.MyListSetPatientSelectie[i]).Options;
                 MgrSetPatientSelectie element = new MgrSetPatientSelectie();
                 element.Query = ((MgrSetPatientSelectie)this.MyListSetPatientSelectie[i]).Query;
+                element.OrderBy = ((MgrSetPatientSelectie)this.MyListSetPatientSelectie[i]).OrderBy;
+                element.Options = ((MgrSetPatientSelectie)this.MyListSetPatientSelectie[i]).Options;
                 element.HisSet = set;
                 element.Loaded = false;
                 element.ReferenceCount = 1;
@@ -226,13 +230,17 @@ namespace Cydetec.His.Data
             ArrayList list = new ArrayList();
 
             SetImportMedMut set = null;
-            for (int i = 0; i < this.MyListSetImportMedMut.Count && set == null; i = unchecked(i + 1))
+            for (int i = 0; i < this.MyListSetImportMedMut.Count; i = unchecked(i + 1))
             {
                 set = new SetImportMedMut();
                 set.parentIsObjectManager = true;
                 set.Q = ((MgrSetImportMedMut)this.MyListSetImportMedMut[i]).Query;
+                set.OrderBy = ((MgrSetImportMedMut)this.MyListSetImportMedMut[i]).OrderBy;
+                set.Options = ((MgrSetImportMedMut)this.MyListSetImportMedMut[i]).Options;
                 MgrSetImportMedMut element = new MgrSetImportMedMut();
                 element.Query = ((MgrSetImportMedMut)this.MyListSetImportMedMut[i]).Query;
+                element.OrderBy = ((MgrSetImportMedMut)this.MyListSetImportMedMut[i]).OrderBy;
+                element.Options = ((MgrSetImportMedMut)this.MyListSetImportMedMut[i]).Options;
                 element.HisSet = set;
                 element.Loaded = false;
                 element.ReferenceCount = 1;
@@ -391,13 +399,17 @@ namespace Cydetec.His.Data
             ArrayList list = new ArrayList();
 
             SetZiekenhuis set = null;
-            for (int i = 0; i < this.MyListSetZiekenhuis.Count && set == null; i = unchecked(i + 1))
+            for (int i = 0; i < this.MyListSetZiekenhuis.Count; i = unchecked(i + 1))
             {
                 set = new SetZiekenhuis();
                 set.parentIsObjectManager = true;
                 set.Q = ((MgrSetZiekenhuis)this.MyListSetZiekenhuis[i]).Query;
+                set.OrderBy = ((MgrSetZiekenhuis)this.MyListSetZiekenhuis[i]).OrderBy;
+                set.Options = ((MgrSetZiekenhuis)this.MyListSetZiekenhuis[i]).Options;
                 MgrSetZiekenhuis element = new MgrSetZiekenhuis();
                 element.Query = ((MgrSetZiekenhuis)this.MyListSetZiekenhuis[i]).Query;
+                element.OrderBy = ((MgrSetZiekenhuis)this.MyListSetZiekenhuis[i]).OrderBy;
+                element.Options = ((MgrSetZiekenhuis)this.MyListSetZiekenhuis[i]).Options;
                 element.HisSet = set;
                 element.Loaded = false;
                 element.ReferenceCount = 1;
@@ -557,13 +569,17 @@ namespace Cydetec.His.Data
             ArrayList list = new ArrayList();
 
             SetEdiPartij set = null;
-            for (int i = 0; i < this.MyListSetEdiPartij.Count && set == null; i = unchecked(i + 1))
+            for (int i = 0; i < this.MyListSetEdiPartij.Count; i = unchecked(i + 1))
             {
                 set = new SetEdiPartij();
                 set.parentIsObjectManager = true;
                 set.Q = ((MgrSetEdiPartij)this.MyListSetEdiPartij[i]).Query;
+                set.OrderBy = ((MgrSetEdiPartij)this.MyListSetEdiPartij[i]).OrderBy;
+                set.Options = ((MgrSetEdiPartij)this.MyListSetEdiPartij[i]).Options;
                 MgrSetEdiPartij element = new MgrSetEdiPartij();
                 element.Query = ((MgrSetEdiPartij)this.MyListSetEdiPartij[i]).Query;
+                element.OrderBy = ((MgrSetEdiPartij)this.MyListSetEdiPartij[i]).OrderBy;
+                element.Options = ((MgrSetEdiPartij)this.MyListSetEdiPartij[i]).Options;
                 element.HisSet = set;
                 element.Loaded = false;
                 element.ReferenceCount = 1;
@@ -720,13 +736,17 @@ namespace Cydetec.His.Data
             ArrayList list = new ArrayList();
 
             SetRuiter set = null;
-            for (int i = 0; i < this.MyListSetRuiter.Count && set == null; i = unchecked(i + 1))
+            for (int i = 0; i < this.MyListSetRuiter.Count; i = unchecked(i + 1))
             {
                 set = new SetRuiter();
                 set.parentIsObjectManager = true;
                 set.Q = ((MgrSetRuiter)this.MyListSetRuiter[i]).Query;
+                set.OrderBy = ((MgrSetRuiter)this.MyListSetRuiter[i]).OrderBy;
+                set.Options = ((MgrSetRuiter)this.MyListSetRuiter[i]).Options;
                 MgrSetRuiter element = new MgrSetRuiter();
                 element.Query = ((MgrSetRuiter)this.MyListSetRuiter[i]).Query;
+                element.OrderBy = ((MgrSetRuiter)this.MyListSetRuiter[i]).OrderBy;
+                element.Options = ((MgrSetRuiter)this.MyListSetRuiter[i]).Options;
                 element.HisSet = set;
                 element.Loaded = false;
                 element.ReferenceCount = 1;
@@ -880,13 +900,17 @@ namespace Cydetec.His.Data
             ArrayList list = new ArrayList();
 
             SetDocument set = null;
-            for (int i = 0; i < this.MyListSetDocument.Count && set == null; i = unchecked(i + 1))
+            for (int i = 0; i < this.MyListSetDocument.Count; i = unchecked(i + 1))
             {
                 set = new SetDocument();
                 set.parentIsObjectManager = true;
                 set.Q = ((MgrSetDocument)this.MyListSetDocument[i]).Query;
+                set.OrderBy = ((MgrSetDocument)this.MyListSetDocument[i]).OrderBy;
+                set.Options = ((MgrSetDocument)this.MyListSetDocument[i]).Options;
                 MgrSetDocument element = new MgrSetDocument();
                 element.Query = ((MgrSetDocument)this.MyListSetDocument[i]).Query;
+                element.OrderBy = ((MgrSetDocument)this.MyListSetDocument[i]).OrderBy;
+                element.Options = ((MgrSetDocument)this.MyListSetDocument[i]).Options;
                 element.HisSet = set;
                 element.Loaded = false;
                 element.ReferenceCount = 1;

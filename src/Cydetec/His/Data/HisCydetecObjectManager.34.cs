@@ -157,7 +157,7 @@ namespace Cydetec.His.Data
             // enumerate the old list keep a consistent snapshot until the swap below.
             ArrayList NieuweLijst = new ArrayList();
             SetDocumentPage set = null;
-            for (int i = 0; i < MyListSetDocumentPage.Count && set == null; i++)
+            for (int i = 0; i < MyListSetDocumentPage.Count; i++)
             {
                 // Each replacement entry gets a fresh set with Loaded false and ReferenceCount 1,
                 // so the next call through SetDocumentPage with the same key returns an empty set
@@ -165,8 +165,12 @@ namespace Cydetec.His.Data
                 set = new SetDocumentPage();
                 set.parentIsObjectManager = true;
                 set.Q = ((MgrSetDocumentPage)MyListSetDocumentPage[i]).Query;
+                set.OrderBy = ((MgrSetDocumentPage)MyListSetDocumentPage[i]).OrderBy;
+                set.Options = ((MgrSetDocumentPage)MyListSetDocumentPage[i]).Options;
                 MgrSetDocumentPage msd = new MgrSetDocumentPage();
                 msd.Query = ((MgrSetDocumentPage)MyListSetDocumentPage[i]).Query;
+                msd.OrderBy = ((MgrSetDocumentPage)MyListSetDocumentPage[i]).OrderBy;
+                msd.Options = ((MgrSetDocumentPage)MyListSetDocumentPage[i]).Options;
                 msd.HisSet = set;
                 msd.Loaded = false;
                 msd.ReferenceCount = 1;
@@ -345,13 +349,17 @@ namespace Cydetec.His.Data
 
             ArrayList NieuweLijst = new ArrayList();
             SetSchemaBlok set = null;
-            for (int i = 0; i < MyListSetSchemaBlok.Count && set == null; i++)
+            for (int i = 0; i < MyListSetSchemaBlok.Count; i++)
             {
                 set = new SetSchemaBlok();
                 set.parentIsObjectManager = true;
                 set.Q = ((MgrSetSchemaBlok)MyListSetSchemaBlok[i]).Query;
+                set.OrderBy = ((MgrSetSchemaBlok)MyListSetSchemaBlok[i]).OrderBy;
+                set.Options = ((MgrSetSchemaBlok)MyListSetSchemaBlok[i]).Options;
                 MgrSetSchemaBlok msd = new MgrSetSchemaBlok();
                 msd.Query = ((MgrSetSchemaBlok)MyListSetSchemaBlok[i]).Query;
+                msd.OrderBy = ((MgrSetSchemaBlok)MyListSetSchemaBlok[i]).OrderBy;
+                msd.Options = ((MgrSetSchemaBlok)MyListSetSchemaBlok[i]).Options;
                 msd.HisSet = set;
                 msd.Loaded = false;
                 msd.ReferenceCount = 1;
@@ -524,13 +532,17 @@ namespace Cydetec.His.Data
 
             ArrayList NieuweLijst = new ArrayList();
             SetSchemaBlokDefinitie set = null;
-            for (int i = 0; i < MyListSetSchemaBlokDefinitie.Count && set == null; i++)
+            for (int i = 0; i < MyListSetSchemaBlokDefinitie.Count; i++)
             {
                 set = new SetSchemaBlokDefinitie();
                 set.parentIsObjectManager = true;
                 set.Q = ((MgrSetSchemaBlokDefinitie)MyListSetSchemaBlokDefinitie[i]).Query;
+                set.OrderBy = ((MgrSetSchemaBlokDefinitie)MyListSetSchemaBlokDefinitie[i]).OrderBy;
+                set.Options = ((MgrSetSchemaBlokDefinitie)MyListSetSchemaBlokDefinitie[i]).Options;
                 MgrSetSchemaBlokDefinitie msd = new MgrSetSchemaBlokDefinitie();
                 msd.Query = ((MgrSetSchemaBlokDefinitie)MyListSetSchemaBlokDefinitie[i]).Query;
+                msd.OrderBy = ((MgrSetSchemaBlokDefinitie)MyListSetSchemaBlokDefinitie[i]).OrderBy;
+                msd.Options = ((MgrSetSchemaBlokDefinitie)MyListSetSchemaBlokDefinitie[i]).Options;
                 msd.HisSet = set;
                 msd.Loaded = false;
                 msd.ReferenceCount = 1;
@@ -702,13 +714,17 @@ namespace Cydetec.His.Data
 
             ArrayList NieuweLijst = new ArrayList();
             SetAgendaWeekSchema set = null;
-            for (int i = 0; i < MyListSetAgendaWeekSchema.Count && set == null; i++)
+            for (int i = 0; i < MyListSetAgendaWeekSchema.Count; i++)
             {
                 set = new SetAgendaWeekSchema();
                 set.parentIsObjectManager = true;
                 set.Q = ((MgrSetAgendaWeekSchema)MyListSetAgendaWeekSchema[i]).Query;
+                set.OrderBy = ((MgrSetAgendaWeekSchema)MyListSetAgendaWeekSchema[i]).OrderBy;
+                set.Options = ((MgrSetAgendaWeekSchema)MyListSetAgendaWeekSchema[i]).Options;
                 MgrSetAgendaWeekSchema msd = new MgrSetAgendaWeekSchema();
                 msd.Query = ((MgrSetAgendaWeekSchema)MyListSetAgendaWeekSchema[i]).Query;
+                msd.OrderBy = ((MgrSetAgendaWeekSchema)MyListSetAgendaWeekSchema[i]).OrderBy;
+                msd.Options = ((MgrSetAgendaWeekSchema)MyListSetAgendaWeekSchema[i]).Options;
                 msd.HisSet = set;
                 msd.Loaded = false;
                 msd.ReferenceCount = 1;

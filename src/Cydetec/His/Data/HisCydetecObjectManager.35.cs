@@ -34,13 +34,17 @@ namespace Cydetec.His.Data
 			
 			System.Collections.ArrayList TempListSetWeekschema = new System.Collections.ArrayList();
 			SetWeekschema TempSetWeekschema = null;
-			for (int i = 0; i < MyListSetWeekschema.Count && TempSetWeekschema == null; i++)
+			for (int i = 0; i < MyListSetWeekschema.Count; i++)
 			{
 				TempSetWeekschema = new SetWeekschema();
 				TempSetWeekschema.parentIsObjectManager = true;
 				TempSetWeekschema.Q = ((MgrSetWeekschema)(MyListSetWeekschema[i])).Query;
+				TempSetWeekschema.OrderBy = ((MgrSetWeekschema)(MyListSetWeekschema[i])).OrderBy;
+				TempSetWeekschema.Options = ((MgrSetWeekschema)(MyListSetWeekschema[i])).Options;
 				MgrSetWeekschema TempMgrSetWeekschema = new MgrSetWeekschema();
 				TempMgrSetWeekschema.Query = ((MgrSetWeekschema)(MyListSetWeekschema[i])).Query;
+				TempMgrSetWeekschema.OrderBy = ((MgrSetWeekschema)(MyListSetWeekschema[i])).OrderBy;
+				TempMgrSetWeekschema.Options = ((MgrSetWeekschema)(MyListSetWeekschema[i])).Options;
 				TempMgrSetWeekschema.HisSet = TempSetWeekschema;
 				TempMgrSetWeekschema.Loaded = false;
 				TempMgrSetWeekschema.ReferenceCount = 1;
@@ -212,13 +216,17 @@ namespace Cydetec.His.Data
 			
 			System.Collections.ArrayList TempListSetVoorkeurMedicatie = new System.Collections.ArrayList();
 			SetVoorkeurMedicatie TempSetVoorkeurMedicatie = null;
-			for (int i = 0; i < MyListSetVoorkeurMedicatie.Count && TempSetVoorkeurMedicatie == null; i++)
+			for (int i = 0; i < MyListSetVoorkeurMedicatie.Count; i++)
 			{
 				TempSetVoorkeurMedicatie = new SetVoorkeurMedicatie();
 				TempSetVoorkeurMedicatie.parentIsObjectManager = true;
 				TempSetVoorkeurMedicatie.Q = ((MgrSetVoorkeurMedicatie)(MyListSetVoorkeurMedicatie[i])).Query;
+				TempSetVoorkeurMedicatie.OrderBy = ((MgrSetVoorkeurMedicatie)(MyListSetVoorkeurMedicatie[i])).OrderBy;
+				TempSetVoorkeurMedicatie.Options = ((MgrSetVoorkeurMedicatie)(MyListSetVoorkeurMedicatie[i])).Options;
 				MgrSetVoorkeurMedicatie TempMgrSetVoorkeurMedicatie = new MgrSetVoorkeurMedicatie();
 				TempMgrSetVoorkeurMedicatie.Query = ((MgrSetVoorkeurMedicatie)(MyListSetVoorkeurMedicatie[i])).Query;
+				TempMgrSetVoorkeurMedicatie.OrderBy = ((MgrSetVoorkeurMedicatie)(MyListSetVoorkeurMedicatie[i])).OrderBy;
+				TempMgrSetVoorkeurMedicatie.Options = ((MgrSetVoorkeurMedicatie)(MyListSetVoorkeurMedicatie[i])).Options;
 				TempMgrSetVoorkeurMedicatie.HisSet = TempSetVoorkeurMedicatie;
 				TempMgrSetVoorkeurMedicatie.Loaded = false;
 				TempMgrSetVoorkeurMedicatie.ReferenceCount = 1;
@@ -347,11 +355,13 @@ namespace Cydetec.His.Data
 			
 			System.Collections.ArrayList TempListSetMedicatieProfiel = new System.Collections.ArrayList();
 			SetMedicatieProfiel TempSetMedicatieProfiel = null;
-			for (int i = 0; i < MyListSetMedicatieProfiel.Count && TempSetMedicatieProfiel == null; i++)
+			for (int i = 0; i < MyListSetMedicatieProfiel.Count; i++)
 			{
 				TempSetMedicatieProfiel = new SetMedicatieProfiel();
 				TempSetMedicatieProfiel.parentIsObjectManager = true;
 				TempSetMedicatieProfiel.Q = ((MgrSetMedicatieProfiel)(MyListSetMedicatieProfiel[i])).Query;
+				TempSetMedicatieProfiel.OrderBy = ((MgrSetMedicatieProfiel)(MyListSetMedicatieProfiel[i])).OrderBy;
+				TempSetMedicatieProfiel.Options = ((MgrSetMedicatieProfiel)(MyListSetMedicatieProfiel[i])).Options;
 				// Profile entries copy Options and OrderBy as well as Query into the rebuilt
 				// manager entry, so a later lookup by the full triple can still match them.
 				MgrSetMedicatieProfiel TempMgrSetMedicatieProfiel = new MgrSetMedicatieProfiel();
@@ -485,13 +495,17 @@ namespace Cydetec.His.Data
 			
 			System.Collections.ArrayList TempListSetMedicatieProfielRegel = new System.Collections.ArrayList();
 			__SetMedicatieProfielRegel TempSetMedicatieProfielRegel = null;
-			for (int i = 0; i < MyListSetMedicatieProfielRegel.Count && TempSetMedicatieProfielRegel == null; i++)
+			for (int i = 0; i < MyListSetMedicatieProfielRegel.Count; i++)
 			{
 				TempSetMedicatieProfielRegel = new __SetMedicatieProfielRegel();
 				TempSetMedicatieProfielRegel.parentIsObjectManager = true;
 				TempSetMedicatieProfielRegel.Q = ((MgrSetMedicatieProfielRegel)(MyListSetMedicatieProfielRegel[i])).Query;
+				TempSetMedicatieProfielRegel.OrderBy = ((MgrSetMedicatieProfielRegel)(MyListSetMedicatieProfielRegel[i])).OrderBy;
+				TempSetMedicatieProfielRegel.Options = ((MgrSetMedicatieProfielRegel)(MyListSetMedicatieProfielRegel[i])).Options;
 				MgrSetMedicatieProfielRegel TempMgrSetMedicatieProfielRegel = new MgrSetMedicatieProfielRegel();
 				TempMgrSetMedicatieProfielRegel.Query = ((MgrSetMedicatieProfielRegel)(MyListSetMedicatieProfielRegel[i])).Query;
+				TempMgrSetMedicatieProfielRegel.OrderBy = ((MgrSetMedicatieProfielRegel)(MyListSetMedicatieProfielRegel[i])).OrderBy;
+				TempMgrSetMedicatieProfielRegel.Options = ((MgrSetMedicatieProfielRegel)(MyListSetMedicatieProfielRegel[i])).Options;
 				TempMgrSetMedicatieProfielRegel.HisSet = TempSetMedicatieProfielRegel;
 				TempMgrSetMedicatieProfielRegel.Loaded = false;
 				TempMgrSetMedicatieProfielRegel.ReferenceCount = 1;
@@ -619,13 +633,17 @@ namespace Cydetec.His.Data
 			
 			System.Collections.ArrayList TempListSetMetingType = new System.Collections.ArrayList();
 			SetMetingType TempSetMetingType = null;
-			for (int i = 0; i < MyListSetMetingType.Count && TempSetMetingType == null; i++)
+			for (int i = 0; i < MyListSetMetingType.Count; i++)
 			{
 				TempSetMetingType = new SetMetingType();
 				TempSetMetingType.parentIsObjectManager = true;
 				TempSetMetingType.Q = ((MgrSetMetingType)(MyListSetMetingType[i])).Query;
+				TempSetMetingType.OrderBy = ((MgrSetMetingType)(MyListSetMetingType[i])).OrderBy;
+				TempSetMetingType.Options = ((MgrSetMetingType)(MyListSetMetingType[i])).Options;
 				MgrSetMetingType TempMgrSetMetingType = new MgrSetMetingType();
 				TempMgrSetMetingType.Query = ((MgrSetMetingType)(MyListSetMetingType[i])).Query;
+				TempMgrSetMetingType.OrderBy = ((MgrSetMetingType)(MyListSetMetingType[i])).OrderBy;
+				TempMgrSetMetingType.Options = ((MgrSetMetingType)(MyListSetMetingType[i])).Options;
 				TempMgrSetMetingType.HisSet = TempSetMetingType;
 				TempMgrSetMetingType.Loaded = false;
 				TempMgrSetMetingType.ReferenceCount = 1;

@@ -60,13 +60,17 @@ namespace Cydetec.His.Data
 			// the swap below.
 			ArrayList arrayList = new ArrayList();
 			SetGebruikersInstelling setGebruikersInstelling = null;
-			for (int i = 0; i < MyListSetGebruikersInstelling.Count & setGebruikersInstelling == null; i = checked(i + 1))
+			for (int i = 0; i < MyListSetGebruikersInstelling.Count; i = checked(i + 1))
 			{
 				setGebruikersInstelling = new SetGebruikersInstelling();
 				setGebruikersInstelling.parentIsObjectManager = true;
 				setGebruikersInstelling.Q = ((MgrSetGebruikersInstelling)MyListSetGebruikersInstelling[i]).Query;
+				setGebruikersInstelling.OrderBy = ((MgrSetGebruikersInstelling)MyListSetGebruikersInstelling[i]).OrderBy;
+				setGebruikersInstelling.Options = ((MgrSetGebruikersInstelling)MyListSetGebruikersInstelling[i]).Options;
 				MgrSetGebruikersInstelling mgrSetGebruikersInstelling = new MgrSetGebruikersInstelling();
 				mgrSetGebruikersInstelling.Query = ((MgrSetGebruikersInstelling)MyListSetGebruikersInstelling[i]).Query;
+				mgrSetGebruikersInstelling.OrderBy = ((MgrSetGebruikersInstelling)MyListSetGebruikersInstelling[i]).OrderBy;
+				mgrSetGebruikersInstelling.Options = ((MgrSetGebruikersInstelling)MyListSetGebruikersInstelling[i]).Options;
 				mgrSetGebruikersInstelling.HisSet = setGebruikersInstelling;
 				mgrSetGebruikersInstelling.Loaded = false;
 				mgrSetGebruikersInstelling.ReferenceCount = 1;
@@ -225,13 +229,17 @@ namespace Cydetec.His.Data
 			_ListInstellingDefinitie.Clear();
 			ArrayList arrayList = new ArrayList();
 			SetInstellingDefinitie setInstellingDefinitie = null;
-			for (int i = 0; i < MyListSetInstellingDefinitie.Count & setInstellingDefinitie == null; i = checked(i + 1))
+			for (int i = 0; i < MyListSetInstellingDefinitie.Count; i = checked(i + 1))
 			{
 				setInstellingDefinitie = new SetInstellingDefinitie();
 				setInstellingDefinitie.parentIsObjectManager = true;
 				setInstellingDefinitie.Q = ((MgrSetInstellingDefinitie)MyListSetInstellingDefinitie[i]).Query;
+				setInstellingDefinitie.OrderBy = ((MgrSetInstellingDefinitie)MyListSetInstellingDefinitie[i]).OrderBy;
+				setInstellingDefinitie.Options = ((MgrSetInstellingDefinitie)MyListSetInstellingDefinitie[i]).Options;
 				MgrSetInstellingDefinitie mgrSetInstellingDefinitie = new MgrSetInstellingDefinitie();
 				mgrSetInstellingDefinitie.Query = ((MgrSetInstellingDefinitie)MyListSetInstellingDefinitie[i]).Query;
+				mgrSetInstellingDefinitie.OrderBy = ((MgrSetInstellingDefinitie)MyListSetInstellingDefinitie[i]).OrderBy;
+				mgrSetInstellingDefinitie.Options = ((MgrSetInstellingDefinitie)MyListSetInstellingDefinitie[i]).Options;
 				mgrSetInstellingDefinitie.HisSet = setInstellingDefinitie;
 				mgrSetInstellingDefinitie.Loaded = false;
 				mgrSetInstellingDefinitie.ReferenceCount = 1;
@@ -372,13 +380,17 @@ namespace Cydetec.His.Data
 			_ListInstellingAgenda.Clear();
 			ArrayList arrayList = new ArrayList();
 			SetInstellingAgenda setInstellingAgenda = null;
-			for (int i = 0; i < MyListSetInstellingAgenda.Count & setInstellingAgenda == null; i = checked(i + 1))
+			for (int i = 0; i < MyListSetInstellingAgenda.Count; i = checked(i + 1))
 			{
 				setInstellingAgenda = new SetInstellingAgenda();
 				setInstellingAgenda.parentIsObjectManager = true;
 				setInstellingAgenda.Q = ((MgrSetInstellingAgenda)MyListSetInstellingAgenda[i]).Query;
+				setInstellingAgenda.OrderBy = ((MgrSetInstellingAgenda)MyListSetInstellingAgenda[i]).OrderBy;
+				setInstellingAgenda.Options = ((MgrSetInstellingAgenda)MyListSetInstellingAgenda[i]).Options;
 				MgrSetInstellingAgenda mgrSetInstellingAgenda = new MgrSetInstellingAgenda();
 				mgrSetInstellingAgenda.Query = ((MgrSetInstellingAgenda)MyListSetInstellingAgenda[i]).Query;
+				mgrSetInstellingAgenda.OrderBy = ((MgrSetInstellingAgenda)MyListSetInstellingAgenda[i]).OrderBy;
+				mgrSetInstellingAgenda.Options = ((MgrSetInstellingAgenda)MyListSetInstellingAgenda[i]).Options;
 				mgrSetInstellingAgenda.HisSet = setInstellingAgenda;
 				mgrSetInstellingAgenda.Loaded = false;
 				mgrSetInstellingAgenda.ReferenceCount = 1;
@@ -516,13 +528,17 @@ namespace Cydetec.His.Data
 			_ListInstellingAgendaAgenda.Clear();
 			ArrayList arrayList = new ArrayList();
 			SetInstellingAgendaAgenda setInstellingAgendaAgenda = null;
-			for (int i = 0; i < MyListSetInstellingAgendaAgenda.Count & setInstellingAgendaAgenda == null; i = checked(i + 1))
+			for (int i = 0; i < MyListSetInstellingAgendaAgenda.Count; i = checked(i + 1))
 			{
 				setInstellingAgendaAgenda = new SetInstellingAgendaAgenda();
 				setInstellingAgendaAgenda.parentIsObjectManager = true;
 				setInstellingAgendaAgenda.Q = ((MgrSetInstellingAgendaAgenda)MyListSetInstellingAgendaAgenda[i]).Query;
+				setInstellingAgendaAgenda.OrderBy = ((MgrSetInstellingAgendaAgenda)MyListSetInstellingAgendaAgenda[i]).OrderBy;
+				setInstellingAgendaAgenda.Options = ((MgrSetInstellingAgendaAgenda)MyListSetInstellingAgendaAgenda[i]).Options;
 				MgrSetInstellingAgendaAgenda mgrSetInstellingAgendaAgenda = new MgrSetInstellingAgendaAgenda();
 				mgrSetInstellingAgendaAgenda.Query = ((MgrSetInstellingAgendaAgenda)MyListSetInstellingAgendaAgenda[i]).Query;
+				mgrSetInstellingAgendaAgenda.OrderBy = ((MgrSetInstellingAgendaAgenda)MyListSetInstellingAgendaAgenda[i]).OrderBy;
+				mgrSetInstellingAgendaAgenda.Options = ((MgrSetInstellingAgendaAgenda)MyListSetInstellingAgendaAgenda[i]).Options;
 				mgrSetInstellingAgendaAgenda.HisSet = setInstellingAgendaAgenda;
 				mgrSetInstellingAgendaAgenda.Loaded = false;
 				mgrSetInstellingAgendaAgenda.ReferenceCount = 1;
@@ -659,13 +675,17 @@ namespace Cydetec.His.Data
 			_ListUICommando.Clear();
 			ArrayList arrayList = new ArrayList();
 			SetUICommando setUICommando = null;
-			for (int i = 0; i < MyListSetUICommando.Count & setUICommando == null; i = checked(i + 1))
+			for (int i = 0; i < MyListSetUICommando.Count; i = checked(i + 1))
 			{
 				setUICommando = new SetUICommando();
 				setUICommando.parentIsObjectManager = true;
 				setUICommando.Q = ((MgrSetUICommando)MyListSetUICommando[i]).Query;
+				setUICommando.OrderBy = ((MgrSetUICommando)MyListSetUICommando[i]).OrderBy;
+				setUICommando.Options = ((MgrSetUICommando)MyListSetUICommando[i]).Options;
 				MgrSetUICommando mgrSetUICommando = new MgrSetUICommando();
 				mgrSetUICommando.Query = ((MgrSetUICommando)MyListSetUICommando[i]).Query;
+				mgrSetUICommando.OrderBy = ((MgrSetUICommando)MyListSetUICommando[i]).OrderBy;
+				mgrSetUICommando.Options = ((MgrSetUICommando)MyListSetUICommando[i]).Options;
 				mgrSetUICommando.HisSet = setUICommando;
 				mgrSetUICommando.Loaded = false;
 				mgrSetUICommando.ReferenceCount = 1;

@@ -115,13 +115,17 @@ namespace Cydetec.His.Data
             ArrayList arrayList = new ArrayList();
             SetGebruikerFunctietoets setGebruikerFunctietoets = null;
             int num = 0;
-            while (num < this.MyListSetGebruikerFunctietoets.Count & setGebruikerFunctietoets == null)
+            while (num < this.MyListSetGebruikerFunctietoets.Count)
             {
                 setGebruikerFunctietoets = new SetGebruikerFunctietoets();
                 setGebruikerFunctietoets.parentIsObjectManager = true;
                 setGebruikerFunctietoets.Q = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Query;
+                setGebruikerFunctietoets.OrderBy = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).OrderBy;
+                setGebruikerFunctietoets.Options = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Options;
                 Cydetec.His.Data.MgrSetGebruikerFunctietoets mgrSetGebruikerFunctietoets = new Cydetec.His.Data.MgrSetGebruikerFunctietoets();
                 mgrSetGebruikerFunctietoets.Query = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Query;
+                mgrSetGebruikerFunctietoets.OrderBy = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).OrderBy;
+                mgrSetGebruikerFunctietoets.Options = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Options;
                 mgrSetGebruikerFunctietoets.HisSet = setGebruikerFunctietoets;
                 // Rebuilt entries start unloaded with one reference, as on first creation.
                 mgrSetGebruikerFunctietoets.Loaded = false;
@@ -297,13 +301,17 @@ namespace Cydetec.His.Data
             ArrayList arrayList = new ArrayList();
             SetPatientContraindicatie setPatientContraindicatie = null;
             int num = 0;
-            while (num < this.MyListSetPatientContraindicatie.Count & setPatientContraindicatie == null)
+            while (num < this.MyListSetPatientContraindicatie.Count)
             {
                 setPatientContraindicatie = new SetPatientContraindicatie();
                 setPatientContraindicatie.parentIsObjectManager = true;
                 setPatientContraindicatie.Q = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Query;
+                setPatientContraindicatie.OrderBy = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).OrderBy;
+                setPatientContraindicatie.Options = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Options;
                 Cydetec.His.Data.MgrSetPatientContraindicatie mgrSetPatientContraindicatie = new Cydetec.His.Data.MgrSetPatientContraindicatie();
                 mgrSetPatientContraindicatie.Query = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Query;
+                mgrSetPatientContraindicatie.OrderBy = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).OrderBy;
+                mgrSetPatientContraindicatie.Options = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Options;
                 mgrSetPatientContraindicatie.HisSet = setPatientContraindicatie;
                 mgrSetPatientContraindicatie.Loaded = false;
                 mgrSetPatientContraindicatie.ReferenceCount = 1;
@@ -466,13 +474,17 @@ namespace Cydetec.His.Data
             ArrayList arrayList = new ArrayList();
             SetEigenRuiter setEigenRuiter = null;
             int num = 0;
-            while (num < this.MyListSetEigenRuiter.Count & setEigenRuiter == null)
+            while (num < this.MyListSetEigenRuiter.Count)
             {
                 setEigenRuiter = new SetEigenRuiter();
                 setEigenRuiter.parentIsObjectManager = true;
                 setEigenRuiter.Q = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Query;
+                setEigenRuiter.OrderBy = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).OrderBy;
+                setEigenRuiter.Options = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Options;
                 Cydetec.His.Data.MgrSetEigenRuiter mgrSetEigenRuiter = new Cydetec.His.Data.MgrSetEigenRuiter();
                 mgrSetEigenRuiter.Query = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Query;
+                mgrSetEigenRuiter.OrderBy = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).OrderBy;
+                mgrSetEigenRuiter.Options = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Options;
                 mgrSetEigenRuiter.HisSet = setEigenRuiter;
                 mgrSetEigenRuiter.Loaded = false;
                 mgrSetEigenRuiter.ReferenceCount = 1;
@@ -633,13 +645,17 @@ namespace Cydetec.His.Data
             ArrayList arrayList = new ArrayList();
             SetStoredSelectie setStoredSelectie = null;
             int num = 0;
-            while (num < this.MyListSetStoredSelectie.Count & setStoredSelectie == null)
+            while (num < this.MyListSetStoredSelectie.Count)
             {
                 setStoredSelectie = new SetStoredSelectie();
                 setStoredSelectie.parentIsObjectManager = true;
                 setStoredSelectie.Q = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Query;
+                setStoredSelectie.OrderBy = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).OrderBy;
+                setStoredSelectie.Options = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Options;
                 Cydetec.His.Data.MgrSetStoredSelectie mgrSetStoredSelectie = new Cydetec.His.Data.MgrSetStoredSelectie();
                 mgrSetStoredSelectie.Query = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Query;
+                mgrSetStoredSelectie.OrderBy = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).OrderBy;
+                mgrSetStoredSelectie.Options = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Options;
                 mgrSetStoredSelectie.HisSet = setStoredSelectie;
                 mgrSetStoredSelectie.Loaded = false;
                 mgrSetStoredSelectie.ReferenceCount = 1;
@@ -799,13 +815,17 @@ namespace Cydetec.His.Data
             ArrayList arrayList = new ArrayList();
             SetInstellingWachtkamer setInstellingWachtkamer = null;
             int num = 0;
-            while (num < this.MyListSetInstellingWachtkamer.Count & setInstellingWachtkamer == null)
+            while (num < this.MyListSetInstellingWachtkamer.Count)
             {
                 setInstellingWachtkamer = new SetInstellingWachtkamer();
                 setInstellingWachtkamer.parentIsObjectManager = true;
                 setInstellingWachtkamer.Q = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).Query;
+                setInstellingWachtkamer.OrderBy = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).OrderBy;
+                setInstellingWachtkamer.Options = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).Options;
                 Cydetec.His.Data.MgrSetInstellingWachtkamer mgrSetInstellingWachtkamer = new Cydetec.His.Data.MgrSetInstellingWachtkamer();
                 mgrSetInstellingWachtkamer.Query = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).Query;
+                mgrSetInstellingWachtkamer.OrderBy = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).OrderBy;
+                mgrSetInstellingWachtkamer.Options = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).Options;
                 mgrSetInstellingWachtkamer.HisSet = setInstellingWachtkamer;
                 mgrSetInstellingWachtkamer.Loaded = false;
                 mgrSetInstellingWachtkamer.ReferenceCount = 1;

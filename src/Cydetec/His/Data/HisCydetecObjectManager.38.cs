@@ -152,16 +152,20 @@ namespace Cydetec.His.Data
             SetInstellingWachtkamerAgenda instellingWachtkamerAgenda = null;
             var endIndex = checked(MyListSetInstellingWachtkamerAgenda.Count - 1);
             for (var index = 0;
-                index <= endIndex && instellingWachtkamerAgenda == null;
+                index <= endIndex;
                 index = checked(index + 1))
             {
                 instellingWachtkamerAgenda = new SetInstellingWachtkamerAgenda();
                 instellingWachtkamerAgenda.parentIsObjectManager = true;
                 instellingWachtkamerAgenda.Q =
                     ((MgrSetInstellingWachtkamerAgenda) MyListSetInstellingWachtkamerAgenda[index]).Query;
+                instellingWachtkamerAgenda.OrderBy = ((MgrSetInstellingWachtkamerAgenda) MyListSetInstellingWachtkamerAgenda[index]).OrderBy;
+                instellingWachtkamerAgenda.Options = ((MgrSetInstellingWachtkamerAgenda) MyListSetInstellingWachtkamerAgenda[index]).Options;
                 var mgrSetInstellingWachtkamerAgenda = new MgrSetInstellingWachtkamerAgenda();
                 mgrSetInstellingWachtkamerAgenda.Query =
                     ((MgrSetInstellingWachtkamerAgenda) MyListSetInstellingWachtkamerAgenda[index]).Query;
+                mgrSetInstellingWachtkamerAgenda.OrderBy = ((MgrSetInstellingWachtkamerAgenda) MyListSetInstellingWachtkamerAgenda[index]).OrderBy;
+                mgrSetInstellingWachtkamerAgenda.Options = ((MgrSetInstellingWachtkamerAgenda) MyListSetInstellingWachtkamerAgenda[index]).Options;
                 // Rebuilt entries are unloaded and restart at one reference.
                 mgrSetInstellingWachtkamerAgenda.HisSet = instellingWachtkamerAgenda;
                 mgrSetInstellingWachtkamerAgenda.Loaded = false;
@@ -422,15 +426,19 @@ namespace Cydetec.His.Data
             SetPrintBufferItem printBufferItem = null;
             var endIndex = checked(MyListSetPrintBufferItem.Count - 1);
             for (var index = 0;
-                index <= endIndex && printBufferItem == null;
+                index <= endIndex;
                 index = checked(index + 1))
             {
                 printBufferItem = new SetPrintBufferItem();
                 printBufferItem.parentIsObjectManager = true;
                 printBufferItem.Q = ((MgrSetPrintBufferItem) MyListSetPrintBufferItem[index]).Query;
+                printBufferItem.OrderBy = ((MgrSetPrintBufferItem) MyListSetPrintBufferItem[index]).OrderBy;
+                printBufferItem.Options = ((MgrSetPrintBufferItem) MyListSetPrintBufferItem[index]).Options;
                 var mgrSetPrintBufferItem = new MgrSetPrintBufferItem();
                 mgrSetPrintBufferItem.Query = ((MgrSetPrintBufferItem) MyListSetPrintBufferItem[index])
                     .Query;
+                mgrSetPrintBufferItem.OrderBy = ((MgrSetPrintBufferItem) MyListSetPrintBufferItem[index]).OrderBy;
+                mgrSetPrintBufferItem.Options = ((MgrSetPrintBufferItem) MyListSetPrintBufferItem[index]).Options;
                 mgrSetPrintBufferItem.HisSet = printBufferItem;
                 mgrSetPrintBufferItem.Loaded = false;
                 mgrSetPrintBufferItem.ReferenceCount = 1;
@@ -605,15 +613,19 @@ namespace Cydetec.His.Data
             SetInstellingMeting instellingMeting = null;
             var endIndex = checked(MyListSetInstellingMeting.Count - 1);
             for (var index = 0;
-                index <= endIndex && instellingMeting == null;
+                index <= endIndex;
                 index = checked(index + 1))
             {
                 instellingMeting = new SetInstellingMeting();
                 instellingMeting.parentIsObjectManager = true;
                 instellingMeting.Q = ((MgrSetInstellingMeting) MyListSetInstellingMeting[index]).Query;
+                instellingMeting.OrderBy = ((MgrSetInstellingMeting) MyListSetInstellingMeting[index]).OrderBy;
+                instellingMeting.Options = ((MgrSetInstellingMeting) MyListSetInstellingMeting[index]).Options;
                 var mgrSetInstellingMeting = new MgrSetInstellingMeting();
                 mgrSetInstellingMeting.Query = ((MgrSetInstellingMeting) MyListSetInstellingMeting[index])
                     .Query;
+                mgrSetInstellingMeting.OrderBy = ((MgrSetInstellingMeting) MyListSetInstellingMeting[index]).OrderBy;
+                mgrSetInstellingMeting.Options = ((MgrSetInstellingMeting) MyListSetInstellingMeting[index]).Options;
                 mgrSetInstellingMeting.HisSet = instellingMeting;
                 mgrSetInstellingMeting.Loaded = false;
                 mgrSetInstellingMeting.ReferenceCount = 1;
@@ -791,16 +803,20 @@ namespace Cydetec.His.Data
             SetInstellingMetingMetingType instellingMetingMetingType = null;
             var endIndex = checked(MyListSetInstellingMetingMetingType.Count - 1);
             for (var index = 0;
-                index <= endIndex && instellingMetingMetingType == null;
+                index <= endIndex;
                 index = checked(index + 1))
             {
                 instellingMetingMetingType = new SetInstellingMetingMetingType();
                 instellingMetingMetingType.parentIsObjectManager = true;
                 instellingMetingMetingType.Q =
                     ((MgrSetInstellingMetingMetingType) MyListSetInstellingMetingMetingType[index]).Query;
+                instellingMetingMetingType.OrderBy = ((MgrSetInstellingMetingMetingType) MyListSetInstellingMetingMetingType[index]).OrderBy;
+                instellingMetingMetingType.Options = ((MgrSetInstellingMetingMetingType) MyListSetInstellingMetingMetingType[index]).Options;
                 var mgrSetInstellingMetingMetingType = new MgrSetInstellingMetingMetingType();
                 mgrSetInstellingMetingMetingType.Query =
                     ((MgrSetInstellingMetingMetingType) MyListSetInstellingMetingMetingType[index]).Query;
+                mgrSetInstellingMetingMetingType.OrderBy = ((MgrSetInstellingMetingMetingType) MyListSetInstellingMetingMetingType[index]).OrderBy;
+                mgrSetInstellingMetingMetingType.Options = ((MgrSetInstellingMetingMetingType) MyListSetInstellingMetingMetingType[index]).Options;
                 mgrSetInstellingMetingMetingType.HisSet = instellingMetingMetingType;
                 mgrSetInstellingMetingMetingType.Loaded = false;
                 mgrSetInstellingMetingMetingType.ReferenceCount = 1;

@@ -49,14 +49,18 @@ namespace Cydetec.His.Data {
             SetSoortDerdeSetting NewHisSet = null;
             int n = 0;
 
-            while (n < this.MyListSetSoortDerdeSetting.Count & NewHisSet == null) {
+            while (n < this.MyListSetSoortDerdeSetting.Count) {
                 // Each rebuilt entry gets a new set instance with ReferenceCount 1 and Loaded
                 // false. Sets handed out earlier are not part of the new list.
                 NewHisSet = new SetSoortDerdeSetting();
                 NewHisSet.parentIsObjectManager = true;
                 NewHisSet.Q = ((MgrSetSoortDerdeSetting)this.MyListSetSoortDerdeSetting[n]).Query;
+                NewHisSet.OrderBy = ((MgrSetSoortDerdeSetting)this.MyListSetSoortDerdeSetting[n]).OrderBy;
+                NewHisSet.Options = ((MgrSetSoortDerdeSetting)this.MyListSetSoortDerdeSetting[n]).Options;
                 MgrSetSoortDerdeSetting MgrList = new MgrSetSoortDerdeSetting();
                 MgrList.Query = ((MgrSetSoortDerdeSetting)this.MyListSetSoortDerdeSetting[n]).Query;
+                MgrList.OrderBy = ((MgrSetSoortDerdeSetting)this.MyListSetSoortDerdeSetting[n]).OrderBy;
+                MgrList.Options = ((MgrSetSoortDerdeSetting)this.MyListSetSoortDerdeSetting[n]).Options;
                 MgrList.HisSet = NewHisSet;
                 MgrList.Loaded = false;
                 MgrList.ReferenceCount = 1;
@@ -261,12 +265,16 @@ namespace Cydetec.His.Data {
             SetBriefsjabloon NewHisSet = null;
             int n = 0;
 
-            while (n < this.MyListSetBriefsjabloon.Count & NewHisSet == null) {
+            while (n < this.MyListSetBriefsjabloon.Count) {
                 NewHisSet = new SetBriefsjabloon();
                 NewHisSet.parentIsObjectManager = true;
                 NewHisSet.Q = ((MgrSetBriefsjabloon)this.MyListSetBriefsjabloon[n]).Query;
+                NewHisSet.OrderBy = ((MgrSetBriefsjabloon)this.MyListSetBriefsjabloon[n]).OrderBy;
+                NewHisSet.Options = ((MgrSetBriefsjabloon)this.MyListSetBriefsjabloon[n]).Options;
                 MgrSetBriefsjabloon MgrList = new MgrSetBriefsjabloon();
                 MgrList.Query = ((MgrSetBriefsjabloon)this.MyListSetBriefsjabloon[n]).Query;
+                MgrList.OrderBy = ((MgrSetBriefsjabloon)this.MyListSetBriefsjabloon[n]).OrderBy;
+                MgrList.Options = ((MgrSetBriefsjabloon)this.MyListSetBriefsjabloon[n]).Options;
                 MgrList.HisSet = NewHisSet;
                 MgrList.Loaded = false;
                 MgrList.ReferenceCount = 1;
@@ -454,12 +462,16 @@ namespace Cydetec.His.Data {
             SetPraktijkApotheek NewHisSet = null;
             int n = 0;
 
-            while (n < this.MyListSetPraktijkApotheek.Count & NewHisSet == null) {
+            while (n < this.MyListSetPraktijkApotheek.Count) {
                 NewHisSet = new SetPraktijkApotheek();
                 NewHisSet.parentIsObjectManager = true;
                 NewHisSet.Q = ((MgrSetPraktijkApotheek)this.MyListSetPraktijkApotheek[n]).Query;
+                NewHisSet.OrderBy = ((MgrSetPraktijkApotheek)this.MyListSetPraktijkApotheek[n]).OrderBy;
+                NewHisSet.Options = ((MgrSetPraktijkApotheek)this.MyListSetPraktijkApotheek[n]).Options;
                 MgrSetPraktijkApotheek MgrList = new MgrSetPraktijkApotheek();
                 MgrList.Query = ((MgrSetPraktijkApotheek)this.MyListSetPraktijkApotheek[n]).Query;
+                MgrList.OrderBy = ((MgrSetPraktijkApotheek)this.MyListSetPraktijkApotheek[n]).OrderBy;
+                MgrList.Options = ((MgrSetPraktijkApotheek)this.MyListSetPraktijkApotheek[n]).Options;
                 MgrList.HisSet = NewHisSet;
                 MgrList.Loaded = false;
                 MgrList.ReferenceCount = 1;
@@ -646,12 +658,16 @@ namespace Cydetec.His.Data {
             SetVerrichtingKostprijs NewHisSet = null;
             int n = 0;
 
-            while (n < this.MyListSetVerrichtingKostprijs.Count & NewHisSet == null) {
+            while (n < this.MyListSetVerrichtingKostprijs.Count) {
                 NewHisSet = new SetVerrichtingKostprijs();
                 NewHisSet.parentIsObjectManager = true;
                 NewHisSet.Q = ((MgrSetVerrichtingKostprijs)this.MyListSetVerrichtingKostprijs[n]).Query;
+                NewHisSet.OrderBy = ((MgrSetVerrichtingKostprijs)this.MyListSetVerrichtingKostprijs[n]).OrderBy;
+                NewHisSet.Options = ((MgrSetVerrichtingKostprijs)this.MyListSetVerrichtingKostprijs[n]).Options;
                 MgrSetVerrichtingKostprijs MgrList = new MgrSetVerrichtingKostprijs();
                 MgrList.Query = ((MgrSetVerrichtingKostprijs)this.MyListSetVerrichtingKostprijs[n]).Query;
+                MgrList.OrderBy = ((MgrSetVerrichtingKostprijs)this.MyListSetVerrichtingKostprijs[n]).OrderBy;
+                MgrList.Options = ((MgrSetVerrichtingKostprijs)this.MyListSetVerrichtingKostprijs[n]).Options;
                 MgrList.HisSet = NewHisSet;
                 MgrList.Loaded = false;
                 MgrList.ReferenceCount = 1;

@@ -161,13 +161,17 @@ namespace Cydetec.His.Data
             // Code that already holds the old list keeps a complete list, never a half-filled one.
             ArrayList NewMgrSetWerkstationInstelling = new ArrayList();
             SetWerkstationInstelling Set = null;
-            for (Int32 i = 0; i < MyListSetWerkstationInstelling.Count & Set == null; i++)
+            for (Int32 i = 0; i < MyListSetWerkstationInstelling.Count; i++)
             {
                 Set = new SetWerkstationInstelling();
                 Set.parentIsObjectManager = true;
                 Set.Q = ((MgrSetWerkstationInstelling)MyListSetWerkstationInstelling[i]).Query;
+                Set.OrderBy = ((MgrSetWerkstationInstelling)MyListSetWerkstationInstelling[i]).OrderBy;
+                Set.Options = ((MgrSetWerkstationInstelling)MyListSetWerkstationInstelling[i]).Options;
                 MgrSetWerkstationInstelling MgrSetWerkstationInstellingItem = new MgrSetWerkstationInstelling();
                 MgrSetWerkstationInstellingItem.Query = ((MgrSetWerkstationInstelling)MyListSetWerkstationInstelling[i]).Query;
+                MgrSetWerkstationInstellingItem.OrderBy = ((MgrSetWerkstationInstelling)MyListSetWerkstationInstelling[i]).OrderBy;
+                MgrSetWerkstationInstellingItem.Options = ((MgrSetWerkstationInstelling)MyListSetWerkstationInstelling[i]).Options;
                 MgrSetWerkstationInstellingItem.HisSet = Set;
                 MgrSetWerkstationInstellingItem.Loaded = false;
                 MgrSetWerkstationInstellingItem.ReferenceCount = 1;
@@ -328,13 +332,17 @@ namespace Cydetec.His.Data
             _ListMedicatieWaarschuwing.Clear();
             ArrayList NewMgrSetMedicatieWaarschuwing = new ArrayList();
             SetMedicatieWaarschuwing Set = null;
-            for (Int32 i = 0; i < MyListSetMedicatieWaarschuwing.Count & Set == null; i++)
+            for (Int32 i = 0; i < MyListSetMedicatieWaarschuwing.Count; i++)
             {
                 Set = new SetMedicatieWaarschuwing();
                 Set.parentIsObjectManager = true;
                 Set.Q = ((MgrSetMedicatieWaarschuwing)MyListSetMedicatieWaarschuwing[i]).Query;
+                Set.OrderBy = ((MgrSetMedicatieWaarschuwing)MyListSetMedicatieWaarschuwing[i]).OrderBy;
+                Set.Options = ((MgrSetMedicatieWaarschuwing)MyListSetMedicatieWaarschuwing[i]).Options;
                 MgrSetMedicatieWaarschuwing MgrSetMedicatieWaarschuwingItem = new MgrSetMedicatieWaarschuwing();
                 MgrSetMedicatieWaarschuwingItem.Query = ((MgrSetMedicatieWaarschuwing)MyListSetMedicatieWaarschuwing[i]).Query;
+                MgrSetMedicatieWaarschuwingItem.OrderBy = ((MgrSetMedicatieWaarschuwing)MyListSetMedicatieWaarschuwing[i]).OrderBy;
+                MgrSetMedicatieWaarschuwingItem.Options = ((MgrSetMedicatieWaarschuwing)MyListSetMedicatieWaarschuwing[i]).Options;
                 MgrSetMedicatieWaarschuwingItem.HisSet = Set;
                 MgrSetMedicatieWaarschuwingItem.Loaded = false;
                 MgrSetMedicatieWaarschuwingItem.ReferenceCount = 1;
@@ -479,13 +487,17 @@ namespace Cydetec.His.Data
             _ListBerichtGezienDoor.Clear();
             ArrayList NewMgrSetBerichtGezienDoor = new ArrayList();
             SetBerichtGezienDoor Set = null;
-            for (Int32 i = 0; i < MyListSetBerichtGezienDoor.Count & Set == null; i++)
+            for (Int32 i = 0; i < MyListSetBerichtGezienDoor.Count; i++)
             {
                 Set = new SetBerichtGezienDoor();
                 Set.parentIsObjectManager = true;
                 Set.Q = ((MgrSetBerichtGezienDoor)MyListSetBerichtGezienDoor[i]).Query;
+                Set.OrderBy = ((MgrSetBerichtGezienDoor)MyListSetBerichtGezienDoor[i]).OrderBy;
+                Set.Options = ((MgrSetBerichtGezienDoor)MyListSetBerichtGezienDoor[i]).Options;
                 MgrSetBerichtGezienDoor MgrSetBerichtGezienDoorItem = new MgrSetBerichtGezienDoor();
                 MgrSetBerichtGezienDoorItem.Query = ((MgrSetBerichtGezienDoor)MyListSetBerichtGezienDoor[i]).Query;
+                MgrSetBerichtGezienDoorItem.OrderBy = ((MgrSetBerichtGezienDoor)MyListSetBerichtGezienDoor[i]).OrderBy;
+                MgrSetBerichtGezienDoorItem.Options = ((MgrSetBerichtGezienDoor)MyListSetBerichtGezienDoor[i]).Options;
                 MgrSetBerichtGezienDoorItem.HisSet = Set;
                 MgrSetBerichtGezienDoorItem.Loaded = false;
                 MgrSetBerichtGezienDoorItem.ReferenceCount = 1;
@@ -632,13 +644,17 @@ namespace Cydetec.His.Data
             _ListFinancieelRegel.Clear();
             ArrayList NewMgrSetFinancieelRegel = new ArrayList();
             SetFinancieelRegel Set = null;
-            for (Int32 i = 0; i < MyListSetFinancieelRegel.Count & Set == null; i++)
+            for (Int32 i = 0; i < MyListSetFinancieelRegel.Count; i++)
             {
                 Set = new SetFinancieelRegel();
                 Set.parentIsObjectManager = true;
                 Set.Q = ((MgrSetFinancieelRegel)MyListSetFinancieelRegel[i]).Query;
+                Set.OrderBy = ((MgrSetFinancieelRegel)MyListSetFinancieelRegel[i]).OrderBy;
+                Set.Options = ((MgrSetFinancieelRegel)MyListSetFinancieelRegel[i]).Options;
                 MgrSetFinancieelRegel MgrSetFinancieelRegelItem = new MgrSetFinancieelRegel();
                 MgrSetFinancieelRegelItem.Query = ((MgrSetFinancieelRegel)MyListSetFinancieelRegel[i]).Query;
+                MgrSetFinancieelRegelItem.OrderBy = ((MgrSetFinancieelRegel)MyListSetFinancieelRegel[i]).OrderBy;
+                MgrSetFinancieelRegelItem.Options = ((MgrSetFinancieelRegel)MyListSetFinancieelRegel[i]).Options;
                 MgrSetFinancieelRegelItem.HisSet = Set;
                 MgrSetFinancieelRegelItem.Loaded = false;
                 MgrSetFinancieelRegelItem.ReferenceCount = 1;

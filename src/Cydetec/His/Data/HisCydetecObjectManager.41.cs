@@ -35,15 +35,19 @@ namespace Cydetec.His.Data
 			_ListFactuur.Clear();
 			var newList = new ArrayList();
 			SetFactuur RefreshedSet = null;
-			for (int i = 0; i < MyListSetFactuur.Count & RefreshedSet == null; i++)
+			for (int i = 0; i < MyListSetFactuur.Count; i++)
 			{
 				// Each replacement entry starts with Loaded false and ReferenceCount 1. The new
 				// set carries the old entry's Query, so data is fetched again on its next load.
 				RefreshedSet = new SetFactuur();
 				RefreshedSet.parentIsObjectManager = true;
 				RefreshedSet.Q = ((MgrSetFactuur)MyListSetFactuur[i]).Query;
+				RefreshedSet.OrderBy = ((MgrSetFactuur)MyListSetFactuur[i]).OrderBy;
+				RefreshedSet.Options = ((MgrSetFactuur)MyListSetFactuur[i]).Options;
                 MgrSetFactuur m = new MgrSetFactuur();
 				m.Query = ((MgrSetFactuur)MyListSetFactuur[i]).Query;
+				m.OrderBy = ((MgrSetFactuur)MyListSetFactuur[i]).OrderBy;
+				m.Options = ((MgrSetFactuur)MyListSetFactuur[i]).Options;
 				m.HisSet = RefreshedSet;
 				m.Loaded = false;
 				m.ReferenceCount = 1;
@@ -186,13 +190,17 @@ namespace Cydetec.His.Data
 			_ListInstellingPostkamer.Clear();
 			var newList = new ArrayList();
 			SetInstellingPostkamer RefreshedSet = null;
-			for (int i = 0; i < MyListSetInstellingPostkamer.Count & RefreshedSet == null; i++)
+			for (int i = 0; i < MyListSetInstellingPostkamer.Count; i++)
 			{
 				RefreshedSet = new SetInstellingPostkamer();
 				RefreshedSet.parentIsObjectManager = true;
 				RefreshedSet.Q = ((MgrSetInstellingPostkamer)MyListSetInstellingPostkamer[i]).Query;
+				RefreshedSet.OrderBy = ((MgrSetInstellingPostkamer)MyListSetInstellingPostkamer[i]).OrderBy;
+				RefreshedSet.Options = ((MgrSetInstellingPostkamer)MyListSetInstellingPostkamer[i]).Options;
                 MgrSetInstellingPostkamer m = new MgrSetInstellingPostkamer();
 				m.Query = ((MgrSetInstellingPostkamer)MyListSetInstellingPostkamer[i]).Query;
+				m.OrderBy = ((MgrSetInstellingPostkamer)MyListSetInstellingPostkamer[i]).OrderBy;
+				m.Options = ((MgrSetInstellingPostkamer)MyListSetInstellingPostkamer[i]).Options;
 				m.HisSet = RefreshedSet;
 				m.Loaded = false;
 				m.ReferenceCount = 1;
@@ -320,13 +328,17 @@ namespace Cydetec.His.Data
 			_ListGestopteMedicatie.Clear();
 			var newList = new ArrayList();
 			SetGestopteMedicatie RefreshedSet = null;
-			for (int i = 0; i < MyListSetGestopteMedicatie.Count & RefreshedSet == null; i++)
+			for (int i = 0; i < MyListSetGestopteMedicatie.Count; i++)
 			{
 				RefreshedSet = new SetGestopteMedicatie();
 				RefreshedSet.parentIsObjectManager = true;
 				RefreshedSet.Q = ((MgrSetGestopteMedicatie)MyListSetGestopteMedicatie[i]).Query;
+				RefreshedSet.OrderBy = ((MgrSetGestopteMedicatie)MyListSetGestopteMedicatie[i]).OrderBy;
+				RefreshedSet.Options = ((MgrSetGestopteMedicatie)MyListSetGestopteMedicatie[i]).Options;
                 MgrSetGestopteMedicatie m = new MgrSetGestopteMedicatie();
 				m.Query = ((MgrSetGestopteMedicatie)MyListSetGestopteMedicatie[i]).Query;
+				m.OrderBy = ((MgrSetGestopteMedicatie)MyListSetGestopteMedicatie[i]).OrderBy;
+				m.Options = ((MgrSetGestopteMedicatie)MyListSetGestopteMedicatie[i]).Options;
 				m.HisSet = RefreshedSet;
 				m.Loaded = false;
 				m.ReferenceCount = 1;
@@ -452,13 +464,17 @@ namespace Cydetec.His.Data
 			_ListRapportLayout.Clear();
 			var newList = new ArrayList();
 			SetRapportLayout RefreshedSet = null;
-			for (int i = 0; i < MyListSetRapportLayout.Count & RefreshedSet == null; i++)
+			for (int i = 0; i < MyListSetRapportLayout.Count; i++)
 			{
 				RefreshedSet = new SetRapportLayout();
 				RefreshedSet.parentIsObjectManager = true;
 				RefreshedSet.Q = ((MgrSetRapportLayout)MyListSetRapportLayout[i]).Query;
+				RefreshedSet.OrderBy = ((MgrSetRapportLayout)MyListSetRapportLayout[i]).OrderBy;
+				RefreshedSet.Options = ((MgrSetRapportLayout)MyListSetRapportLayout[i]).Options;
                 MgrSetRapportLayout m = new MgrSetRapportLayout();
 				m.Query = ((MgrSetRapportLayout)MyListSetRapportLayout[i]).Query;
+				m.OrderBy = ((MgrSetRapportLayout)MyListSetRapportLayout[i]).OrderBy;
+				m.Options = ((MgrSetRapportLayout)MyListSetRapportLayout[i]).Options;
 				m.HisSet = RefreshedSet;
 				m.Loaded = false;
 				m.ReferenceCount = 1;
@@ -583,13 +599,17 @@ namespace Cydetec.His.Data
 			_ListHAP.Clear();
 			var newList = new ArrayList();
 			SetHAP RefreshedSet = null;
-			for (int i = 0; i < MyListSetHAP.Count & RefreshedSet == null; i++)
+			for (int i = 0; i < MyListSetHAP.Count; i++)
 			{
 				RefreshedSet = new SetHAP();
 				RefreshedSet.parentIsObjectManager = true;
 				RefreshedSet.Q = ((MgrSetHAP)MyListSetHAP[i]).Query;
+				RefreshedSet.OrderBy = ((MgrSetHAP)MyListSetHAP[i]).OrderBy;
+				RefreshedSet.Options = ((MgrSetHAP)MyListSetHAP[i]).Options;
                 MgrSetHAP m = new MgrSetHAP();
 				m.Query = ((MgrSetHAP)MyListSetHAP[i]).Query;
+				m.OrderBy = ((MgrSetHAP)MyListSetHAP[i]).OrderBy;
+				m.Options = ((MgrSetHAP)MyListSetHAP[i]).Options;
 				m.HisSet = RefreshedSet;
 				m.Loaded = false;
 				m.ReferenceCount = 1;

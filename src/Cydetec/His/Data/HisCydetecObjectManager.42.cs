@@ -36,13 +36,17 @@ namespace Cydetec.His.Data
                 _ListPatientVerzekering.Clear();
                 var tmpList = new ArrayList();
                 SetPatientVerzekering aPatientVerzekeringSet = null;
-                for (int i = 0; (i < MyListSetPatientVerzekering.Count) & (aPatientVerzekeringSet == null); i++)
+                for (int i = 0; i < MyListSetPatientVerzekering.Count; i++)
                 {
                     aPatientVerzekeringSet = new SetPatientVerzekering();
                     aPatientVerzekeringSet.parentIsObjectManager = true;
                     aPatientVerzekeringSet.Q = ((MgrSetPatientVerzekering) MyListSetPatientVerzekering[i]).Query;
+                    aPatientVerzekeringSet.OrderBy = ((MgrSetPatientVerzekering) MyListSetPatientVerzekering[i]).OrderBy;
+                    aPatientVerzekeringSet.Options = ((MgrSetPatientVerzekering) MyListSetPatientVerzekering[i]).Options;
                     var tmpMgrSet = new MgrSetPatientVerzekering();
                     tmpMgrSet.Query = ((MgrSetPatientVerzekering) MyListSetPatientVerzekering[i]).Query;
+                    tmpMgrSet.OrderBy = ((MgrSetPatientVerzekering) MyListSetPatientVerzekering[i]).OrderBy;
+                    tmpMgrSet.Options = ((MgrSetPatientVerzekering) MyListSetPatientVerzekering[i]).Options;
                     tmpMgrSet.HisSet = aPatientVerzekeringSet;
                     tmpMgrSet.Loaded = false;
                     tmpMgrSet.ReferenceCount = 1;
@@ -220,13 +224,17 @@ namespace Cydetec.His.Data
                 _ListMedewerkerLogin.Clear();
                 var tmpList = new ArrayList();
                 SetMedewerkerLogin aMedewerkerLoginSet = null;
-                for (int i = 0; (i < MyListSetMedewerkerLogin.Count) & (aMedewerkerLoginSet == null); i++)
+                for (int i = 0; i < MyListSetMedewerkerLogin.Count; i++)
                 {
                     aMedewerkerLoginSet = new SetMedewerkerLogin();
                     aMedewerkerLoginSet.parentIsObjectManager = true;
                     aMedewerkerLoginSet.Q = ((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).Query;
+                    aMedewerkerLoginSet.OrderBy = ((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).OrderBy;
+                    aMedewerkerLoginSet.Options = ((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).Options;
                     var tmpMgrSet = new MgrSetMedewerkerLogin();
                     tmpMgrSet.Query = ((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).Query;
+                    tmpMgrSet.OrderBy = ((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).OrderBy;
+                    tmpMgrSet.Options = ((MgrSetMedewerkerLogin) MyListSetMedewerkerLogin[i]).Options;
                     tmpMgrSet.HisSet = aMedewerkerLoginSet;
                     tmpMgrSet.Loaded = false;
                     tmpMgrSet.ReferenceCount = 1;
@@ -383,13 +391,17 @@ namespace Cydetec.His.Data
                 _ListWoonverbandMemo.Clear();
                 var tmpList = new ArrayList();
                 SetWoonverbandMemo aWoonverbandMemoSet = null;
-                for (int i = 0; (i < MyListSetWoonverbandMemo.Count) & (aWoonverbandMemoSet == null); i++)
+                for (int i = 0; i < MyListSetWoonverbandMemo.Count; i++)
                 {
                     aWoonverbandMemoSet = new SetWoonverbandMemo();
                     aWoonverbandMemoSet.parentIsObjectManager = true;
                     aWoonverbandMemoSet.Q = ((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).Query;
+                    aWoonverbandMemoSet.OrderBy = ((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).OrderBy;
+                    aWoonverbandMemoSet.Options = ((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).Options;
                     var tmpMgrSet = new MgrSetWoonverbandMemo();
                     tmpMgrSet.Query = ((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).Query;
+                    tmpMgrSet.OrderBy = ((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).OrderBy;
+                    tmpMgrSet.Options = ((MgrSetWoonverbandMemo) MyListSetWoonverbandMemo[i]).Options;
                     tmpMgrSet.HisSet = aWoonverbandMemoSet;
                     tmpMgrSet.Loaded = false;
                     tmpMgrSet.ReferenceCount = 1;
@@ -544,13 +556,17 @@ namespace Cydetec.His.Data
                 _ListWerkstationReceptPrinter.Clear();
                 var tmpList = new ArrayList();
                 SetWerkstationReceptPrinter aWerkstationReceptPrinterSet = null;
-                for (int i = 0; (i < MyListSetWerkstationReceptPrinter.Count) & (aWerkstationReceptPrinterSet == null); i++)
+                for (int i = 0; i < MyListSetWerkstationReceptPrinter.Count; i++)
                 {
                     aWerkstationReceptPrinterSet = new SetWerkstationReceptPrinter();
                     aWerkstationReceptPrinterSet.parentIsObjectManager = true;
                     aWerkstationReceptPrinterSet.Q = ((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).Query;
+                    aWerkstationReceptPrinterSet.OrderBy = ((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).OrderBy;
+                    aWerkstationReceptPrinterSet.Options = ((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).Options;
                     var tmpMgrSet = new MgrSetWerkstationReceptPrinter();
                     tmpMgrSet.Query = ((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).Query;
+                    tmpMgrSet.OrderBy = ((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).OrderBy;
+                    tmpMgrSet.Options = ((MgrSetWerkstationReceptPrinter) MyListSetWerkstationReceptPrinter[i]).Options;
                     tmpMgrSet.HisSet = aWerkstationReceptPrinterSet;
                     tmpMgrSet.Loaded = false;
                     tmpMgrSet.ReferenceCount = 1;
@@ -703,13 +719,17 @@ namespace Cydetec.His.Data
                 _ListScanner.Clear();
                 var tmpList = new ArrayList();
                 SetScanner aScannerSet = null;
-                for (int i = 0; (i < MyListSetScanner.Count) & (aScannerSet == null); i++)
+                for (int i = 0; i < MyListSetScanner.Count; i++)
                 {
                     aScannerSet = new SetScanner();
                     aScannerSet.parentIsObjectManager = true;
                     aScannerSet.Q = ((MgrSetScanner) MyListSetScanner[i]).Query;
+                    aScannerSet.OrderBy = ((MgrSetScanner) MyListSetScanner[i]).OrderBy;
+                    aScannerSet.Options = ((MgrSetScanner) MyListSetScanner[i]).Options;
                     var tmpMgrSet = new MgrSetScanner();
                     tmpMgrSet.Query = ((MgrSetScanner) MyListSetScanner[i]).Query;
+                    tmpMgrSet.OrderBy = ((MgrSetScanner) MyListSetScanner[i]).OrderBy;
+                    tmpMgrSet.Options = ((MgrSetScanner) MyListSetScanner[i]).Options;
                     tmpMgrSet.HisSet = aScannerSet;
                     tmpMgrSet.Loaded = false;
                     tmpMgrSet.ReferenceCount = 1;

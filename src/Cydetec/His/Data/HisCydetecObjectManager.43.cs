@@ -63,19 +63,21 @@ namespace Cydetec.His.Data
 			SetWerkstationScanner MyFirstSet = null;
 			// erste aktive set laden
 			int i = 0;
-			// The loop stops as soon as one set has been made, so the new list holds at most one
-			// entry. That entry comes from the first cached query. With an empty cache the new
+			// The new list holds one entry for each cached query. With an empty cache the new
 			// list is empty.
-			while ((i < MyListSetWerkstationScanner.Count) && (MyFirstSet == null))
+			while (i < MyListSetWerkstationScanner.Count)
 			{
 				MyFirstSet = new SetWerkstationScanner();
 				MyFirstSet.parentIsObjectManager = true;
-				// Only Query carries over to the new set and its reference. OrderBy and Options
-				// stay at their defaults, so a later request with a non-empty OrderBy or Options
-				// will not match this entry.
+				// Query, OrderBy and Options carry over to the new set and its reference, so a
+				// later request with the same OrderBy and Options matches this entry.
 				MyFirstSet.Q = ((MgrSetWerkstationScanner) MyListSetWerkstationScanner[i]).Query;
+				MyFirstSet.OrderBy = ((MgrSetWerkstationScanner) MyListSetWerkstationScanner[i]).OrderBy;
+				MyFirstSet.Options = ((MgrSetWerkstationScanner) MyListSetWerkstationScanner[i]).Options;
 				MgrSetWerkstationScanner MySetReference = new MgrSetWerkstationScanner();
 				MySetReference.Query = ((MgrSetWerkstationScanner) MyListSetWerkstationScanner[i]).Query;
+				MySetReference.OrderBy = ((MgrSetWerkstationScanner) MyListSetWerkstationScanner[i]).OrderBy;
+				MySetReference.Options = ((MgrSetWerkstationScanner) MyListSetWerkstationScanner[i]).Options;
 				MySetReference.HisSet = MyFirstSet;
 				// Loaded is false and the count starts at 1, so the new set is fetched again on
 				// first use and counts as held once.
@@ -245,15 +247,19 @@ namespace Cydetec.His.Data
 			SetUitgebreideVrijeRegel MyFirstSet = null;
 			// erste aktive set laden
 			int i = 0;
-			// Keeps at most the first cached query and copies only its Query. OrderBy and Options
-			// go back to their defaults. An empty cache gives an empty list.
-			while ((i < MyListSetUitgebreideVrijeRegel.Count) && (MyFirstSet == null))
+			// Keeps every cached query and copies its Query, OrderBy and Options. An empty cache
+			// gives an empty list.
+			while (i < MyListSetUitgebreideVrijeRegel.Count)
 			{
 				MyFirstSet = new SetUitgebreideVrijeRegel();
 				MyFirstSet.parentIsObjectManager = true;
 				MyFirstSet.Q = ((MgrSetUitgebreideVrijeRegel) MyListSetUitgebreideVrijeRegel[i]).Query;
+				MyFirstSet.OrderBy = ((MgrSetUitgebreideVrijeRegel) MyListSetUitgebreideVrijeRegel[i]).OrderBy;
+				MyFirstSet.Options = ((MgrSetUitgebreideVrijeRegel) MyListSetUitgebreideVrijeRegel[i]).Options;
 				MgrSetUitgebreideVrijeRegel MySetReference = new MgrSetUitgebreideVrijeRegel();
 				MySetReference.Query = ((MgrSetUitgebreideVrijeRegel) MyListSetUitgebreideVrijeRegel[i]).Query;
+				MySetReference.OrderBy = ((MgrSetUitgebreideVrijeRegel) MyListSetUitgebreideVrijeRegel[i]).OrderBy;
+				MySetReference.Options = ((MgrSetUitgebreideVrijeRegel) MyListSetUitgebreideVrijeRegel[i]).Options;
 				MySetReference.HisSet = MyFirstSet;
 				MySetReference.Loaded = false;
 				MySetReference.ReferenceCount = 1;
@@ -408,15 +414,18 @@ namespace Cydetec.His.Data
 			SetPraktijkModule MyFirstSet = null;
 			// erste aktive set laden
 			int i = 0;
-			// The new list holds at most one entry. It is built from the first cached Query alone,
-			// without OrderBy or Options.
-			while ((i < MyListSetPraktijkModule.Count) && (MyFirstSet == null))
+			// The new list holds one entry per cached Query, with its OrderBy and Options.
+			while (i < MyListSetPraktijkModule.Count)
 			{
 				MyFirstSet = new SetPraktijkModule();
 				MyFirstSet.parentIsObjectManager = true;
 				MyFirstSet.Q = ((MgrSetPraktijkModule) MyListSetPraktijkModule[i]).Query;
+				MyFirstSet.OrderBy = ((MgrSetPraktijkModule) MyListSetPraktijkModule[i]).OrderBy;
+				MyFirstSet.Options = ((MgrSetPraktijkModule) MyListSetPraktijkModule[i]).Options;
 				MgrSetPraktijkModule MySetReference = new MgrSetPraktijkModule();
 				MySetReference.Query = ((MgrSetPraktijkModule) MyListSetPraktijkModule[i]).Query;
+				MySetReference.OrderBy = ((MgrSetPraktijkModule) MyListSetPraktijkModule[i]).OrderBy;
+				MySetReference.Options = ((MgrSetPraktijkModule) MyListSetPraktijkModule[i]).Options;
 				MySetReference.HisSet = MyFirstSet;
 				MySetReference.Loaded = false;
 				MySetReference.ReferenceCount = 1;
@@ -571,15 +580,18 @@ namespace Cydetec.His.Data
 			SetStandaardTarief MyFirstSet = null;
 			// erste aktive set laden
 			int i = 0;
-			// Stops after one set. Only the first cached Query survives, and OrderBy and Options
-			// are reset.
-			while ((i < MyListSetStandaardTarief.Count) && (MyFirstSet == null))
+			// Every cached Query survives, with its OrderBy and Options.
+			while (i < MyListSetStandaardTarief.Count)
 			{
 				MyFirstSet = new SetStandaardTarief();
 				MyFirstSet.parentIsObjectManager = true;
 				MyFirstSet.Q = ((MgrSetStandaardTarief) MyListSetStandaardTarief[i]).Query;
+				MyFirstSet.OrderBy = ((MgrSetStandaardTarief) MyListSetStandaardTarief[i]).OrderBy;
+				MyFirstSet.Options = ((MgrSetStandaardTarief) MyListSetStandaardTarief[i]).Options;
 				MgrSetStandaardTarief MySetReference = new MgrSetStandaardTarief();
 				MySetReference.Query = ((MgrSetStandaardTarief) MyListSetStandaardTarief[i]).Query;
+				MySetReference.OrderBy = ((MgrSetStandaardTarief) MyListSetStandaardTarief[i]).OrderBy;
+				MySetReference.Options = ((MgrSetStandaardTarief) MyListSetStandaardTarief[i]).Options;
 				MySetReference.HisSet = MyFirstSet;
 				MySetReference.Loaded = false;
 				MySetReference.ReferenceCount = 1;
@@ -734,15 +746,18 @@ namespace Cydetec.His.Data
 			SetPraktijkVerzekeraarContract MyFirstSet = null;
 			// erste aktive set laden
 			int i = 0;
-			// The rebuilt list has at most one entry, taken from the first cached Query. OrderBy
-			// and Options are not copied.
-			while ((i < MyListSetPraktijkVerzekeraarContract.Count) && (MyFirstSet == null))
+			// The rebuilt list has one entry per cached Query. OrderBy and Options are copied.
+			while (i < MyListSetPraktijkVerzekeraarContract.Count)
 			{
 				MyFirstSet = new SetPraktijkVerzekeraarContract();
 				MyFirstSet.parentIsObjectManager = true;
 				MyFirstSet.Q = ((MgrSetPraktijkVerzekeraarContract) MyListSetPraktijkVerzekeraarContract[i]).Query;
+				MyFirstSet.OrderBy = ((MgrSetPraktijkVerzekeraarContract) MyListSetPraktijkVerzekeraarContract[i]).OrderBy;
+				MyFirstSet.Options = ((MgrSetPraktijkVerzekeraarContract) MyListSetPraktijkVerzekeraarContract[i]).Options;
 				MgrSetPraktijkVerzekeraarContract MySetReference = new MgrSetPraktijkVerzekeraarContract();
 				MySetReference.Query = ((MgrSetPraktijkVerzekeraarContract) MyListSetPraktijkVerzekeraarContract[i]).Query;
+				MySetReference.OrderBy = ((MgrSetPraktijkVerzekeraarContract) MyListSetPraktijkVerzekeraarContract[i]).OrderBy;
+				MySetReference.Options = ((MgrSetPraktijkVerzekeraarContract) MyListSetPraktijkVerzekeraarContract[i]).Options;
 				MySetReference.HisSet = MyFirstSet;
 				MySetReference.Loaded = false;
 				MySetReference.ReferenceCount = 1;

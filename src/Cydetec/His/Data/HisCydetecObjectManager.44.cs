@@ -129,20 +129,24 @@ namespace Cydetec.His.Data
 			SetModuleLog SetModuleLog1 = null;
 			int I = 0;
 
-			// Each registered set is replaced by a fresh unloaded set with the same Query. Callers
-			// that already hold the old set object keep that object, and it is no longer in the
-			// list.
+			// Each registered set is replaced by a fresh unloaded set with the same Query, OrderBy
+			// and Options. Callers that already hold the old set object keep that object, and it is
+			// no longer in the list.
 			while (I<MyListSetModuleLog.Count)
 			{
 
 				SetModuleLog1  = new SetModuleLog();
 				SetModuleLog1.parentIsObjectManager = true;
 
-				// Only the Query is carried over to the new set and entry.
+				// The Query, OrderBy and Options are carried over to the new set and entry.
 				SetModuleLog1.Q = ((MgrSetModuleLog)MyListSetModuleLog[I]).Query;
+				SetModuleLog1.OrderBy = ((MgrSetModuleLog)MyListSetModuleLog[I]).OrderBy;
+				SetModuleLog1.Options = ((MgrSetModuleLog)MyListSetModuleLog[I]).Options;
 
 				MgrSetModuleLog SetModuleLog2 = new MgrSetModuleLog();
 				SetModuleLog2.Query = ((MgrSetModuleLog)MyListSetModuleLog[I]).Query;
+				SetModuleLog2.OrderBy = ((MgrSetModuleLog)MyListSetModuleLog[I]).OrderBy;
+				SetModuleLog2.Options = ((MgrSetModuleLog)MyListSetModuleLog[I]).Options;
 				SetModuleLog2.HisSet = SetModuleLog1;
 				SetModuleLog2.Loaded = false;
 				// Counts are reset to 1 for each rebuilt entry. Increments made on the old entries
@@ -362,9 +366,13 @@ namespace Cydetec.His.Data
 				SetExtra41.parentIsObjectManager = true;
 
 				SetExtra41.Q = ((MgrSetExtra4)MyListSetExtra4[I]).Query;
+				SetExtra41.OrderBy = ((MgrSetExtra4)MyListSetExtra4[I]).OrderBy;
+				SetExtra41.Options = ((MgrSetExtra4)MyListSetExtra4[I]).Options;
 
 				MgrSetExtra4 SetExtra42 = new MgrSetExtra4();
 				SetExtra42.Query = ((MgrSetExtra4)MyListSetExtra4[I]).Query;
+				SetExtra42.OrderBy = ((MgrSetExtra4)MyListSetExtra4[I]).OrderBy;
+				SetExtra42.Options = ((MgrSetExtra4)MyListSetExtra4[I]).Options;
 				SetExtra42.HisSet = SetExtra41;
 				SetExtra42.Loaded = false;
 				// Each rebuilt entry restarts at one reference.
@@ -553,15 +561,19 @@ namespace Cydetec.His.Data
 			while (I<MyListSetPatientCategorie.Count)
 			{
 
-				// A fresh set replaces each entry, with only the Query carried over. Holders of
-				// the old sets are not updated, and their count starts again at 1.
+				// A fresh set replaces each entry, with the Query, OrderBy and Options carried
+				// over. Holders of the old sets are not updated, and their count starts again at 1.
 				SetPatientCategorie1  = new SetPatientCategorie();
 				SetPatientCategorie1.parentIsObjectManager = true;
 
 				SetPatientCategorie1.Q = ((MgrSetPatientCategorie)MyListSetPatientCategorie[I]).Query;
+				SetPatientCategorie1.OrderBy = ((MgrSetPatientCategorie)MyListSetPatientCategorie[I]).OrderBy;
+				SetPatientCategorie1.Options = ((MgrSetPatientCategorie)MyListSetPatientCategorie[I]).Options;
 
 				MgrSetPatientCategorie SetPatientCategorie2 = new MgrSetPatientCategorie();
 				SetPatientCategorie2.Query = ((MgrSetPatientCategorie)MyListSetPatientCategorie[I]).Query;
+				SetPatientCategorie2.OrderBy = ((MgrSetPatientCategorie)MyListSetPatientCategorie[I]).OrderBy;
+				SetPatientCategorie2.Options = ((MgrSetPatientCategorie)MyListSetPatientCategorie[I]).Options;
 				SetPatientCategorie2.HisSet = SetPatientCategorie1;
 				SetPatientCategorie2.Loaded = false;
 				SetPatientCategorie2.ReferenceCount = 1;
@@ -749,14 +761,19 @@ namespace Cydetec.His.Data
 			while (I<MyListSetPatientCategoriePatient.Count)
 			{
 
-				// Each rebuilt entry gets a new unloaded set with the old Query and a count of 1.
+				// Each rebuilt entry gets a new unloaded set with the old Query, OrderBy and Options
+				// and a count of 1.
 				SetPatientCategoriePatient1  = new SetPatientCategoriePatient();
 				SetPatientCategoriePatient1.parentIsObjectManager = true;
 
 				SetPatientCategoriePatient1.Q = ((MgrSetPatientCategoriePatient)MyListSetPatientCategoriePatient[I]).Query;
+				SetPatientCategoriePatient1.OrderBy = ((MgrSetPatientCategoriePatient)MyListSetPatientCategoriePatient[I]).OrderBy;
+				SetPatientCategoriePatient1.Options = ((MgrSetPatientCategoriePatient)MyListSetPatientCategoriePatient[I]).Options;
 
 				MgrSetPatientCategoriePatient SetPatientCategoriePatient2 = new MgrSetPatientCategoriePatient();
 				SetPatientCategoriePatient2.Query = ((MgrSetPatientCategoriePatient)MyListSetPatientCategoriePatient[I]).Query;
+				SetPatientCategoriePatient2.OrderBy = ((MgrSetPatientCategoriePatient)MyListSetPatientCategoriePatient[I]).OrderBy;
+				SetPatientCategoriePatient2.Options = ((MgrSetPatientCategoriePatient)MyListSetPatientCategoriePatient[I]).Options;
 				SetPatientCategoriePatient2.HisSet = SetPatientCategoriePatient1;
 				SetPatientCategoriePatient2.Loaded = false;
 				SetPatientCategoriePatient2.ReferenceCount = 1;
@@ -945,11 +962,15 @@ namespace Cydetec.His.Data
 				SetZIM1  = new SetZIM();
 				SetZIM1.parentIsObjectManager = true;
 
-				// Only the Query is kept for each rebuilt ZIM set.
+				// The Query, OrderBy and Options are kept for each rebuilt ZIM set.
 				SetZIM1.Q = ((MgrSetZIM)MyListSetZIM[I]).Query;
+				SetZIM1.OrderBy = ((MgrSetZIM)MyListSetZIM[I]).OrderBy;
+				SetZIM1.Options = ((MgrSetZIM)MyListSetZIM[I]).Options;
 
 				MgrSetZIM SetZIM2 = new MgrSetZIM();
 				SetZIM2.Query = ((MgrSetZIM)MyListSetZIM[I]).Query;
+				SetZIM2.OrderBy = ((MgrSetZIM)MyListSetZIM[I]).OrderBy;
+				SetZIM2.Options = ((MgrSetZIM)MyListSetZIM[I]).Options;
 				SetZIM2.HisSet = SetZIM1;
 				SetZIM2.Loaded = false;
 				SetZIM2.ReferenceCount = 1;

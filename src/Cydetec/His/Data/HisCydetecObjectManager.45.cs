@@ -141,13 +141,17 @@ namespace Cydetec.His.Data
             var NewMyListSetAORTAlog = new ArrayList();
             SetAORTAlog aSetAORTAlog = null;
 
-            for (int i = 0; i <= MyListSetAORTAlog.Count - 1 & aSetAORTAlog is null; i++)
+            for (int i = 0; i <= MyListSetAORTAlog.Count - 1; i++)
             {
                 aSetAORTAlog = new SetAORTAlog();
                 aSetAORTAlog.parentIsObjectManager = true;
                 aSetAORTAlog.Q = ((MgrSetAORTAlog) MyListSetAORTAlog[i]).Query;
+                aSetAORTAlog.OrderBy = ((MgrSetAORTAlog) MyListSetAORTAlog[i]).OrderBy;
+                aSetAORTAlog.Options = ((MgrSetAORTAlog) MyListSetAORTAlog[i]).Options;
                 var SetMgr = new MgrSetAORTAlog();
                 SetMgr.Query = ((MgrSetAORTAlog) MyListSetAORTAlog[i]).Query;
+                SetMgr.OrderBy = ((MgrSetAORTAlog) MyListSetAORTAlog[i]).OrderBy;
+                SetMgr.Options = ((MgrSetAORTAlog) MyListSetAORTAlog[i]).Options;
                 SetMgr.HisSet = aSetAORTAlog;
                 SetMgr.Loaded = false;
                 // Entries in the new list start with one holder and are unloaded, so each set is
@@ -351,13 +355,17 @@ namespace Cydetec.His.Data
             var NewMyListSetTMLDefinitions = new ArrayList();
             SetTMLDefinitions aSetTMLDefinitions = null;
 
-            for (int i = 0; i <= MyListSetTMLDefinitions.Count - 1 & aSetTMLDefinitions is null; i++)
+            for (int i = 0; i <= MyListSetTMLDefinitions.Count - 1; i++)
             {
                 aSetTMLDefinitions = new SetTMLDefinitions();
                 aSetTMLDefinitions.parentIsObjectManager = true;
                 aSetTMLDefinitions.Q = ((MgrSetTMLDefinitions) MyListSetTMLDefinitions[i]).Query;
+                aSetTMLDefinitions.OrderBy = ((MgrSetTMLDefinitions) MyListSetTMLDefinitions[i]).OrderBy;
+                aSetTMLDefinitions.Options = ((MgrSetTMLDefinitions) MyListSetTMLDefinitions[i]).Options;
                 var SetMgr = new MgrSetTMLDefinitions();
                 SetMgr.Query = ((MgrSetTMLDefinitions) MyListSetTMLDefinitions[i]).Query;
+                SetMgr.OrderBy = ((MgrSetTMLDefinitions) MyListSetTMLDefinitions[i]).OrderBy;
+                SetMgr.Options = ((MgrSetTMLDefinitions) MyListSetTMLDefinitions[i]).Options;
                 SetMgr.HisSet = aSetTMLDefinitions;
                 SetMgr.Loaded = false;
                 SetMgr.ReferenceCount = 1;
@@ -547,13 +555,17 @@ namespace Cydetec.His.Data
             var NewMyListSetMandaat = new ArrayList();
             SetMandaat aSetMandaat = null;
 
-            for (int i = 0; i <= MyListSetMandaat.Count - 1 & aSetMandaat is null; i++)
+            for (int i = 0; i <= MyListSetMandaat.Count - 1; i++)
             {
                 aSetMandaat = new SetMandaat();
                 aSetMandaat.parentIsObjectManager = true;
                 aSetMandaat.Q = ((MgrSetMandaat) MyListSetMandaat[i]).Query;
+                aSetMandaat.OrderBy = ((MgrSetMandaat) MyListSetMandaat[i]).OrderBy;
+                aSetMandaat.Options = ((MgrSetMandaat) MyListSetMandaat[i]).Options;
                 var SetMgr = new MgrSetMandaat();
                 SetMgr.Query = ((MgrSetMandaat) MyListSetMandaat[i]).Query;
+                SetMgr.OrderBy = ((MgrSetMandaat) MyListSetMandaat[i]).OrderBy;
+                SetMgr.Options = ((MgrSetMandaat) MyListSetMandaat[i]).Options;
                 SetMgr.HisSet = aSetMandaat;
                 SetMgr.Loaded = false;
                 SetMgr.ReferenceCount = 1;
@@ -736,13 +748,17 @@ namespace Cydetec.His.Data
             var NewMyListSetTelefoonBoekContact = new ArrayList();
             SetTelefoonBoekContact aSetTelefoonBoekContact = null;
 
-            for (int i = 0; i <= MyListSetTelefoonBoekContact.Count - 1 & aSetTelefoonBoekContact is null; i++)
+            for (int i = 0; i <= MyListSetTelefoonBoekContact.Count - 1; i++)
             {
                 aSetTelefoonBoekContact = new SetTelefoonBoekContact();
                 aSetTelefoonBoekContact.parentIsObjectManager = true;
                 aSetTelefoonBoekContact.Q = ((MgrSetTelefoonBoekContact) MyListSetTelefoonBoekContact[i]).Query;
+                aSetTelefoonBoekContact.OrderBy = ((MgrSetTelefoonBoekContact) MyListSetTelefoonBoekContact[i]).OrderBy;
+                aSetTelefoonBoekContact.Options = ((MgrSetTelefoonBoekContact) MyListSetTelefoonBoekContact[i]).Options;
                 var SetMgr = new MgrSetTelefoonBoekContact();
                 SetMgr.Query = ((MgrSetTelefoonBoekContact) MyListSetTelefoonBoekContact[i]).Query;
+                SetMgr.OrderBy = ((MgrSetTelefoonBoekContact) MyListSetTelefoonBoekContact[i]).OrderBy;
+                SetMgr.Options = ((MgrSetTelefoonBoekContact) MyListSetTelefoonBoekContact[i]).Options;
                 SetMgr.HisSet = aSetTelefoonBoekContact;
                 SetMgr.Loaded = false;
                 SetMgr.ReferenceCount = 1;
@@ -924,13 +940,17 @@ namespace Cydetec.His.Data
             var NewMyListSetdcrBestand = new ArrayList();
             SetdcrBestand aSetdcrBestand = null;
 
-            for (int i = 0; i <= MyListSetdcrBestand.Count - 1 & aSetdcrBestand is null; i++)
+            for (int i = 0; i <= MyListSetdcrBestand.Count - 1; i++)
             {
                 aSetdcrBestand = new SetdcrBestand();
                 aSetdcrBestand.parentIsObjectManager = true;
                 aSetdcrBestand.Q = ((MgrSetdcrBestand) MyListSetdcrBestand[i]).Query;
+                aSetdcrBestand.OrderBy = ((MgrSetdcrBestand) MyListSetdcrBestand[i]).OrderBy;
+                aSetdcrBestand.Options = ((MgrSetdcrBestand) MyListSetdcrBestand[i]).Options;
                 var SetMgr = new MgrSetdcrBestand();
                 SetMgr.Query = ((MgrSetdcrBestand) MyListSetdcrBestand[i]).Query;
+                SetMgr.OrderBy = ((MgrSetdcrBestand) MyListSetdcrBestand[i]).OrderBy;
+                SetMgr.Options = ((MgrSetdcrBestand) MyListSetdcrBestand[i]).Options;
                 SetMgr.HisSet = aSetdcrBestand;
                 SetMgr.Loaded = false;
                 SetMgr.ReferenceCount = 1;

@@ -179,16 +179,19 @@ namespace Cydetec.His.Data
 			ArrayList arrayList = new ArrayList();
 			SetReceptWaarschuwing setReceptWaarschuwing = null;
 			int num = 0;
-			while (num < MyListSetReceptWaarschuwing.Count && setReceptWaarschuwing == null)
+			while (num < MyListSetReceptWaarschuwing.Count)
 			{
 				setReceptWaarschuwing = new SetReceptWaarschuwing();
 				setReceptWaarschuwing.parentIsObjectManager = true;
-				// A rebuilt entry carries over only the query. Its order and options keep their
-				// defaults, so a later lookup that passes a non-empty order or options will not
-				// match it.
+				// A rebuilt entry carries over the query, order and options, so a later lookup
+				// that passes the same order and options matches it.
 				setReceptWaarschuwing.Q = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Query;
+				setReceptWaarschuwing.OrderBy = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).OrderBy;
+				setReceptWaarschuwing.Options = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Options;
 				MgrSetReceptWaarschuwing mgrSetReceptWaarschuwing = new MgrSetReceptWaarschuwing();
 				mgrSetReceptWaarschuwing.Query = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Query;
+				mgrSetReceptWaarschuwing.OrderBy = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).OrderBy;
+				mgrSetReceptWaarschuwing.Options = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Options;
 				mgrSetReceptWaarschuwing.HisSet = setReceptWaarschuwing;
 				// Each rebuilt set starts unloaded with a fresh count of 1, whatever count the old
 				// entry had.
@@ -361,14 +364,18 @@ namespace Cydetec.His.Data
 			ArrayList arrayList = new ArrayList();
 			SetMedMut setMedMut = null;
 			int num = 0;
-			while (num < MyListSetMedMut.Count && setMedMut == null)
+			while (num < MyListSetMedMut.Count)
 			{
 				setMedMut = new SetMedMut();
 				setMedMut.parentIsObjectManager = true;
-				// Only the query is carried over; the order and options of the old entry are not.
+				// The query, order and options of the old entry are carried over.
 				setMedMut.Q = ((MgrSetMedMut)MyListSetMedMut[num]).Query;
+				setMedMut.OrderBy = ((MgrSetMedMut)MyListSetMedMut[num]).OrderBy;
+				setMedMut.Options = ((MgrSetMedMut)MyListSetMedMut[num]).Options;
 				MgrSetMedMut mgrSetMedMut = new MgrSetMedMut();
 				mgrSetMedMut.Query = ((MgrSetMedMut)MyListSetMedMut[num]).Query;
+				mgrSetMedMut.OrderBy = ((MgrSetMedMut)MyListSetMedMut[num]).OrderBy;
+				mgrSetMedMut.Options = ((MgrSetMedMut)MyListSetMedMut[num]).Options;
 				mgrSetMedMut.HisSet = setMedMut;
 				mgrSetMedMut.Loaded = false;
 				mgrSetMedMut.ReferenceCount = 1;
@@ -520,14 +527,19 @@ namespace Cydetec.His.Data
 			ArrayList arrayList = new ArrayList();
 			SetAORTAControle setAORTAControle = null;
 			int num = 0;
-			while (num < MyListSetAORTAControle.Count && setAORTAControle == null)
+			while (num < MyListSetAORTAControle.Count)
 			{
 				setAORTAControle = new SetAORTAControle();
 				setAORTAControle.parentIsObjectManager = true;
-				// A rebuilt entry holds only the old query and starts unloaded with a count of 1.
+				// A rebuilt entry holds the old query, order and options and starts unloaded with a
+				// count of 1.
 				setAORTAControle.Q = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).Query;
+				setAORTAControle.OrderBy = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).OrderBy;
+				setAORTAControle.Options = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).Options;
 				MgrSetAORTAControle mgrSetAORTAControle = new MgrSetAORTAControle();
 				mgrSetAORTAControle.Query = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).Query;
+				mgrSetAORTAControle.OrderBy = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).OrderBy;
+				mgrSetAORTAControle.Options = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).Options;
 				mgrSetAORTAControle.HisSet = setAORTAControle;
 				mgrSetAORTAControle.Loaded = false;
 				mgrSetAORTAControle.ReferenceCount = 1;
@@ -681,14 +693,18 @@ namespace Cydetec.His.Data
 			ArrayList arrayList = new ArrayList();
 			SetPatientMeta setPatientMeta = null;
 			int num = 0;
-			while (num < MyListSetPatientMeta.Count && setPatientMeta == null)
+			while (num < MyListSetPatientMeta.Count)
 			{
 				setPatientMeta = new SetPatientMeta();
 				setPatientMeta.parentIsObjectManager = true;
-				// Only the query survives a rebuild; order and options are reset.
+				// The query, order and options survive a rebuild.
 				setPatientMeta.Q = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).Query;
+				setPatientMeta.OrderBy = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).OrderBy;
+				setPatientMeta.Options = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).Options;
 				MgrSetPatientMeta mgrSetPatientMeta = new MgrSetPatientMeta();
 				mgrSetPatientMeta.Query = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).Query;
+				mgrSetPatientMeta.OrderBy = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).OrderBy;
+				mgrSetPatientMeta.Options = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).Options;
 				mgrSetPatientMeta.HisSet = setPatientMeta;
 				mgrSetPatientMeta.Loaded = false;
 				mgrSetPatientMeta.ReferenceCount = 1;
@@ -841,14 +857,19 @@ namespace Cydetec.His.Data
 			ArrayList arrayList = new ArrayList();
 			SetPatientMemo setPatientMemo = null;
 			int num = 0;
-			while (num < MyListSetPatientMemo.Count && setPatientMemo == null)
+			while (num < MyListSetPatientMemo.Count)
 			{
 				setPatientMemo = new SetPatientMemo();
 				setPatientMemo.parentIsObjectManager = true;
-				// A rebuilt entry keeps the query only and starts unloaded with a count of 1.
+				// A rebuilt entry keeps the query, order and options and starts unloaded with a
+				// count of 1.
 				setPatientMemo.Q = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).Query;
+				setPatientMemo.OrderBy = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).OrderBy;
+				setPatientMemo.Options = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).Options;
 				MgrSetPatientMemo mgrSetPatientMemo = new MgrSetPatientMemo();
 				mgrSetPatientMemo.Query = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).Query;
+				mgrSetPatientMemo.OrderBy = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).OrderBy;
+				mgrSetPatientMemo.Options = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).Options;
 				mgrSetPatientMemo.HisSet = setPatientMemo;
 				mgrSetPatientMemo.Loaded = false;
 				mgrSetPatientMemo.ReferenceCount = 1;

@@ -100,12 +100,16 @@ namespace Cydetec.His.Data
             var newMyListSetMedewerkerMemo = new ArrayList();
             SetMedewerkerMemo NewSet = null;
 
-            for( int i = 0; i < MyListSetMedewerkerMemo.Count & NewSet == null; i++ ) {
+            for( int i = 0; i < MyListSetMedewerkerMemo.Count; i++ ) {
                 NewSet = new SetMedewerkerMemo();
                 NewSet.parentIsObjectManager = true;
                 NewSet.Q = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).Query;
+                NewSet.OrderBy = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).OrderBy;
+                NewSet.Options = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).Options;
                 var _with2 = new MgrSetMedewerkerMemo();
                 _with2.Query = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).Query;
+                _with2.OrderBy = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).OrderBy;
+                _with2.Options = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).Options;
                 _with2.HisSet = NewSet;
                 _with2.Loaded = false;
                 _with2.ReferenceCount = 1;
@@ -253,12 +257,16 @@ namespace Cydetec.His.Data
             var newMyListSetGebruikersInstellingBig = new ArrayList();
             SetGebruikersInstellingBig NewSet = null;
 
-            for( int i = 0; i < MyListSetGebruikersInstellingBig.Count & NewSet == null; i++ ) {
+            for( int i = 0; i < MyListSetGebruikersInstellingBig.Count; i++ ) {
                 NewSet = new SetGebruikersInstellingBig();
                 NewSet.parentIsObjectManager = true;
                 NewSet.Q = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).Query;
+                NewSet.OrderBy = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).OrderBy;
+                NewSet.Options = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).Options;
                 var _with4 = new MgrSetGebruikersInstellingBig();
                 _with4.Query = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).Query;
+                _with4.OrderBy = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).OrderBy;
+                _with4.Options = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).Options;
                 _with4.HisSet = NewSet;
                 _with4.Loaded = false;
                 _with4.ReferenceCount = 1;
@@ -400,13 +408,17 @@ namespace Cydetec.His.Data
                 var newMyListSetWikiPage = new ArrayList();
                 SetWikiPage NewSet = null;
 
-                for (int i = 0; i < MyListSetWikiPage.Count && NewSet == null; i++)
+                for (int i = 0; i < MyListSetWikiPage.Count; i++)
                 {
                     NewSet = new SetWikiPage();
                     NewSet.parentIsObjectManager = true;
                     NewSet.Q = ((MgrSetWikiPage)MyListSetWikiPage[i]).Query;
+                    NewSet.OrderBy = ((MgrSetWikiPage)MyListSetWikiPage[i]).OrderBy;
+                    NewSet.Options = ((MgrSetWikiPage)MyListSetWikiPage[i]).Options;
                     var mgrSetWikiPage = new MgrSetWikiPage();
                     mgrSetWikiPage.Query = ((MgrSetWikiPage)MyListSetWikiPage[i]).Query;
+                    mgrSetWikiPage.OrderBy = ((MgrSetWikiPage)MyListSetWikiPage[i]).OrderBy;
+                    mgrSetWikiPage.Options = ((MgrSetWikiPage)MyListSetWikiPage[i]).Options;
                     mgrSetWikiPage.HisSet = NewSet;
                     mgrSetWikiPage.Loaded = false;
                     mgrSetWikiPage.ReferenceCount = 1;
@@ -546,13 +558,17 @@ namespace Cydetec.His.Data
                 var newMyListSetPatientWiki = new ArrayList();
                 SetPatientWiki NewSet = null;
 
-                for (int i = 0; i < MyListSetPatientWiki.Count && NewSet == null; i++)
+                for (int i = 0; i < MyListSetPatientWiki.Count; i++)
                 {
                     NewSet = new SetPatientWiki();
                     NewSet.parentIsObjectManager = true;
                     NewSet.Q = ((MgrSetPatientWiki)MyListSetPatientWiki[i]).Query;
+                    NewSet.OrderBy = ((MgrSetPatientWiki)MyListSetPatientWiki[i]).OrderBy;
+                    NewSet.Options = ((MgrSetPatientWiki)MyListSetPatientWiki[i]).Options;
                     var mgrSetPatientWiki = new MgrSetPatientWiki();
                     mgrSetPatientWiki.Query = ((MgrSetPatientWiki)MyListSetPatientWiki[i]).Query;
+                    mgrSetPatientWiki.OrderBy = ((MgrSetPatientWiki)MyListSetPatientWiki[i]).OrderBy;
+                    mgrSetPatientWiki.Options = ((MgrSetPatientWiki)MyListSetPatientWiki[i]).Options;
                     mgrSetPatientWiki.HisSet = NewSet;
                     mgrSetPatientWiki.Loaded = false;
                     mgrSetPatientWiki.ReferenceCount = 1;
@@ -689,13 +705,17 @@ namespace Cydetec.His.Data
                 var newMyListSetMedewerkerPatientWiki = new ArrayList();
                 SetMedewerkerPatientWiki NewSet = null;
 
-                for (int i = 0; i < MyListSetMedewerkerPatientWiki.Count && NewSet == null; i++)
+                for (int i = 0; i < MyListSetMedewerkerPatientWiki.Count; i++)
                 {
                     NewSet = new SetMedewerkerPatientWiki();
                     NewSet.parentIsObjectManager = true;
                     NewSet.Q = ((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[i]).Query;
+                    NewSet.OrderBy = ((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[i]).OrderBy;
+                    NewSet.Options = ((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[i]).Options;
                     var mgrSetMedewerkerPatientWiki = new MgrSetMedewerkerPatientWiki();
                     mgrSetMedewerkerPatientWiki.Query = ((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[i]).Query;
+                    mgrSetMedewerkerPatientWiki.OrderBy = ((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[i]).OrderBy;
+                    mgrSetMedewerkerPatientWiki.Options = ((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[i]).Options;
                     mgrSetMedewerkerPatientWiki.HisSet = NewSet;
                     mgrSetMedewerkerPatientWiki.Loaded = false;
                     mgrSetMedewerkerPatientWiki.ReferenceCount = 1;

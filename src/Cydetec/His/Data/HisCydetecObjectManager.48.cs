@@ -144,14 +144,18 @@ namespace Cydetec.His.Data
 				ArrayList arrayList = new ArrayList();
 				SetWoonverbandWiki setWoonverbandWiki = default(SetWoonverbandWiki);
 				int num = 0;
-				while (num < MyListSetWoonverbandWiki.Count & setWoonverbandWiki == null)
+				while (num < MyListSetWoonverbandWiki.Count)
 				{
 					{
 						setWoonverbandWiki = new SetWoonverbandWiki();
 						setWoonverbandWiki.parentIsObjectManager = true;
 						setWoonverbandWiki.Q = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).Query;
+						setWoonverbandWiki.OrderBy = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).OrderBy;
+						setWoonverbandWiki.Options = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).Options;
 						MgrSetWoonverbandWiki mgrSetWoonverbandWiki = new MgrSetWoonverbandWiki();
 						mgrSetWoonverbandWiki.Query = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).Query;
+						mgrSetWoonverbandWiki.OrderBy = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).OrderBy;
+						mgrSetWoonverbandWiki.Options = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).Options;
 						mgrSetWoonverbandWiki.HisSet = setWoonverbandWiki;
 						mgrSetWoonverbandWiki.Loaded = false;
 						// Rebuilt entries start unloaded with a count of 1, whatever their count
@@ -317,14 +321,18 @@ namespace Cydetec.His.Data
 			ArrayList arrayList = new ArrayList();
 			SetOrganisatieType setOrganisatieType = default(SetOrganisatieType);
 			int num = 0;
-			while (num < MyListSetOrganisatieType.Count & setOrganisatieType == null)
+			while (num < MyListSetOrganisatieType.Count)
 			{
 				{
 					setOrganisatieType = new SetOrganisatieType();
 					setOrganisatieType.parentIsObjectManager = true;
 					setOrganisatieType.Q = ((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).Query;
+					setOrganisatieType.OrderBy = ((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).OrderBy;
+					setOrganisatieType.Options = ((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).Options;
 					MgrSetOrganisatieType mgrSetOrganisatieType = new MgrSetOrganisatieType();
 					mgrSetOrganisatieType.Query = ((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).Query;
+					mgrSetOrganisatieType.OrderBy = ((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).OrderBy;
+					mgrSetOrganisatieType.Options = ((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).Options;
 					mgrSetOrganisatieType.HisSet = setOrganisatieType;
 					mgrSetOrganisatieType.Loaded = false;
 					mgrSetOrganisatieType.ReferenceCount = 1;
@@ -446,14 +454,18 @@ namespace Cydetec.His.Data
 			ArrayList arrayList = new ArrayList();
 			SetSOEP setSOEP = default(SetSOEP);
 			int num = 0;
-			while (num < MyListSetSOEP.Count & setSOEP == null)
+			while (num < MyListSetSOEP.Count)
 			{
 				{
 					setSOEP = new SetSOEP();
 					setSOEP.parentIsObjectManager = true;
 					setSOEP.Q = ((MgrSetSOEP)MyListSetSOEP[num]).Query;
+					setSOEP.OrderBy = ((MgrSetSOEP)MyListSetSOEP[num]).OrderBy;
+					setSOEP.Options = ((MgrSetSOEP)MyListSetSOEP[num]).Options;
 					MgrSetSOEP mgrSetSOEP = new MgrSetSOEP();
 					mgrSetSOEP.Query = ((MgrSetSOEP)MyListSetSOEP[num]).Query;
+					mgrSetSOEP.OrderBy = ((MgrSetSOEP)MyListSetSOEP[num]).OrderBy;
+					mgrSetSOEP.Options = ((MgrSetSOEP)MyListSetSOEP[num]).Options;
 					mgrSetSOEP.HisSet = setSOEP;
 					mgrSetSOEP.Loaded = false;
 					mgrSetSOEP.ReferenceCount = 1;
@@ -570,14 +582,18 @@ namespace Cydetec.His.Data
 			ArrayList arrayList = new ArrayList();
 			SetRegelType setRegelType = default(SetRegelType);
 			int num = 0;
-			while (num < MyListSetRegelType.Count & setRegelType == null)
+			while (num < MyListSetRegelType.Count)
 			{
 				{
 					setRegelType = new SetRegelType();
 					setRegelType.parentIsObjectManager = true;
 					setRegelType.Q = ((MgrSetRegelType)MyListSetRegelType[num]).Query;
+					setRegelType.OrderBy = ((MgrSetRegelType)MyListSetRegelType[num]).OrderBy;
+					setRegelType.Options = ((MgrSetRegelType)MyListSetRegelType[num]).Options;
 					MgrSetRegelType mgrSetRegelType = new MgrSetRegelType();
 					mgrSetRegelType.Query = ((MgrSetRegelType)MyListSetRegelType[num]).Query;
+					mgrSetRegelType.OrderBy = ((MgrSetRegelType)MyListSetRegelType[num]).OrderBy;
+					mgrSetRegelType.Options = ((MgrSetRegelType)MyListSetRegelType[num]).Options;
 					mgrSetRegelType.HisSet = setRegelType;
 					mgrSetRegelType.Loaded = false;
 					mgrSetRegelType.ReferenceCount = 1;
@@ -691,14 +707,18 @@ namespace Cydetec.His.Data
 			ArrayList arrayList = new ArrayList();
 			SetAfspraakStatus setAfspraakStatus = default(SetAfspraakStatus);
 			int num = 0;
-			while (num < MyListSetAfspraakStatus.Count & setAfspraakStatus == null)
+			while (num < MyListSetAfspraakStatus.Count)
 			{
 				{
 					setAfspraakStatus = new SetAfspraakStatus();
 					setAfspraakStatus.parentIsObjectManager = true;
 					setAfspraakStatus.Q = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).Query;
+					setAfspraakStatus.OrderBy = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).OrderBy;
+					setAfspraakStatus.Options = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).Options;
 					MgrSetAfspraakStatus mgrSetAfspraakStatus = new MgrSetAfspraakStatus();
 					mgrSetAfspraakStatus.Query = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).Query;
+					mgrSetAfspraakStatus.OrderBy = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).OrderBy;
+					mgrSetAfspraakStatus.Options = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).Options;
 					mgrSetAfspraakStatus.HisSet = setAfspraakStatus;
 					mgrSetAfspraakStatus.Loaded = false;
 					mgrSetAfspraakStatus.ReferenceCount = 1;
@@ -811,14 +831,18 @@ namespace Cydetec.His.Data
 			ArrayList arrayList = new ArrayList();
 			SetObjectType setObjectType = default(SetObjectType);
 			int num = 0;
-			while (num < MyListSetObjectType.Count & setObjectType == null)
+			while (num < MyListSetObjectType.Count)
 			{
 				{
 					setObjectType = new SetObjectType();
 					setObjectType.parentIsObjectManager = true;
 					setObjectType.Q = ((MgrSetObjectType)MyListSetObjectType[num]).Query;
+					setObjectType.OrderBy = ((MgrSetObjectType)MyListSetObjectType[num]).OrderBy;
+					setObjectType.Options = ((MgrSetObjectType)MyListSetObjectType[num]).Options;
 					MgrSetObjectType mgrSetObjectType = new MgrSetObjectType();
 					mgrSetObjectType.Query = ((MgrSetObjectType)MyListSetObjectType[num]).Query;
+					mgrSetObjectType.OrderBy = ((MgrSetObjectType)MyListSetObjectType[num]).OrderBy;
+					mgrSetObjectType.Options = ((MgrSetObjectType)MyListSetObjectType[num]).Options;
 					mgrSetObjectType.HisSet = setObjectType;
 					mgrSetObjectType.Loaded = false;
 					mgrSetObjectType.ReferenceCount = 1;

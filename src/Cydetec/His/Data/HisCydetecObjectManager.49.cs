@@ -30,16 +30,19 @@ namespace Cydetec.His.Data
             #pragma warning disable 168
             SetProfielRegelType MySetProfielRegelType = null;
             int MySetProfielRegelType_i;
-            // One fresh entry per existing entry, in the same order. Only the Query is carried
-            // over here, so OrderBy and Options keep whatever the new MgrSetProfielRegelType
-            // starts with.
+            // One fresh entry per existing entry, in the same order. The Query, OrderBy and
+            // Options are carried over here.
             for (MySetProfielRegelType_i = 0; MySetProfielRegelType_i < this.MyListSetProfielRegelType.Count; MySetProfielRegelType_i++)
             {
                 MySetProfielRegelType = new SetProfielRegelType();
                 MySetProfielRegelType.parentIsObjectManager = true;
                 MySetProfielRegelType.Q = ((MgrSetProfielRegelType)this.MyListSetProfielRegelType[MySetProfielRegelType_i]).Query;
+                MySetProfielRegelType.OrderBy = ((MgrSetProfielRegelType)this.MyListSetProfielRegelType[MySetProfielRegelType_i]).OrderBy;
+                MySetProfielRegelType.Options = ((MgrSetProfielRegelType)this.MyListSetProfielRegelType[MySetProfielRegelType_i]).Options;
                 MgrSetProfielRegelType ThisProfielRegelType = new MgrSetProfielRegelType();
                 ThisProfielRegelType.Query = ((MgrSetProfielRegelType)this.MyListSetProfielRegelType[MySetProfielRegelType_i]).Query;
+                ThisProfielRegelType.OrderBy = ((MgrSetProfielRegelType)this.MyListSetProfielRegelType[MySetProfielRegelType_i]).OrderBy;
+                ThisProfielRegelType.Options = ((MgrSetProfielRegelType)this.MyListSetProfielRegelType[MySetProfielRegelType_i]).Options;
                 ThisProfielRegelType.HisSet = MySetProfielRegelType;
                 // Loaded is false so the new set is fetched again on first use rather than reusing
                 // old rows.
@@ -156,7 +159,7 @@ namespace Cydetec.His.Data
         }
         /// <summary>
         /// This works like RefreshSetProfielRegelType. Each known query gets a new unloaded set
-        /// with a count of 1, and only Query is carried over.
+        /// with a count of 1, and Query, OrderBy and Options are carried over.
         /// </summary>
         public void RefreshSetContactType()
         {
@@ -176,8 +179,12 @@ namespace Cydetec.His.Data
                 MySetContactType = new SetContactType();
                 MySetContactType.parentIsObjectManager = true;
                 MySetContactType.Q = ((MgrSetContactType)this.MyListSetContactType[MySetContactType_i]).Query;
+                MySetContactType.OrderBy = ((MgrSetContactType)this.MyListSetContactType[MySetContactType_i]).OrderBy;
+                MySetContactType.Options = ((MgrSetContactType)this.MyListSetContactType[MySetContactType_i]).Options;
                 MgrSetContactType ThisContactType = new MgrSetContactType();
                 ThisContactType.Query = ((MgrSetContactType)this.MyListSetContactType[MySetContactType_i]).Query;
+                ThisContactType.OrderBy = ((MgrSetContactType)this.MyListSetContactType[MySetContactType_i]).OrderBy;
+                ThisContactType.Options = ((MgrSetContactType)this.MyListSetContactType[MySetContactType_i]).Options;
                 ThisContactType.HisSet = MySetContactType;
                 ThisContactType.Loaded = false;
                 ThisContactType.ReferenceCount = 1;
@@ -271,7 +278,7 @@ namespace Cydetec.His.Data
         }
         /// <summary>
         /// This works like the other refreshes. It builds a new unloaded list with counts of 1 and
-        /// keeps Query only, then swaps it in and notifies listeners.
+        /// keeps Query, OrderBy and Options, then swaps it in and notifies listeners.
         /// </summary>
         public void RefreshSetTypeObject()
         {
@@ -289,8 +296,12 @@ namespace Cydetec.His.Data
                 MySetTypeObject = new SetTypeObject();
                 MySetTypeObject.parentIsObjectManager = true;
                 MySetTypeObject.Q = ((MgrSetTypeObject)this.MyListSetTypeObject[MySetTypeObject_i]).Query;
+                MySetTypeObject.OrderBy = ((MgrSetTypeObject)this.MyListSetTypeObject[MySetTypeObject_i]).OrderBy;
+                MySetTypeObject.Options = ((MgrSetTypeObject)this.MyListSetTypeObject[MySetTypeObject_i]).Options;
                 MgrSetTypeObject ThisTypeObject = new MgrSetTypeObject();
                 ThisTypeObject.Query = ((MgrSetTypeObject)this.MyListSetTypeObject[MySetTypeObject_i]).Query;
+                ThisTypeObject.OrderBy = ((MgrSetTypeObject)this.MyListSetTypeObject[MySetTypeObject_i]).OrderBy;
+                ThisTypeObject.Options = ((MgrSetTypeObject)this.MyListSetTypeObject[MySetTypeObject_i]).Options;
                 ThisTypeObject.HisSet = MySetTypeObject;
                 ThisTypeObject.Loaded = false;
                 ThisTypeObject.ReferenceCount = 1;
@@ -377,7 +388,7 @@ namespace Cydetec.His.Data
         }
         /// <summary>
         /// A new unloaded entry is made for each query, with a count of 1. OrderBy and Options are
-        /// not copied from the old entries.
+        /// copied from the old entries.
         /// </summary>
         public void RefreshSetFreqType()
         {
@@ -395,8 +406,12 @@ namespace Cydetec.His.Data
                 MySetFreqType = new SetFreqType();
                 MySetFreqType.parentIsObjectManager = true;
                 MySetFreqType.Q = ((MgrSetFreqType)this.MyListSetFreqType[MySetFreqType_i]).Query;
+                MySetFreqType.OrderBy = ((MgrSetFreqType)this.MyListSetFreqType[MySetFreqType_i]).OrderBy;
+                MySetFreqType.Options = ((MgrSetFreqType)this.MyListSetFreqType[MySetFreqType_i]).Options;
                 MgrSetFreqType ThisFreqType = new MgrSetFreqType();
                 ThisFreqType.Query = ((MgrSetFreqType)this.MyListSetFreqType[MySetFreqType_i]).Query;
+                ThisFreqType.OrderBy = ((MgrSetFreqType)this.MyListSetFreqType[MySetFreqType_i]).OrderBy;
+                ThisFreqType.Options = ((MgrSetFreqType)this.MyListSetFreqType[MySetFreqType_i]).Options;
                 ThisFreqType.HisSet = MySetFreqType;
                 ThisFreqType.Loaded = false;
                 ThisFreqType.ReferenceCount = 1;
@@ -482,7 +497,8 @@ namespace Cydetec.His.Data
             remove { lock (this) { SetFreqSubTypeRefreshedEvent -= value; } }
         }
         /// <summary>
-        /// This rebuilds the list from Query alone. Every entry becomes unloaded with a count of 1.
+        /// This rebuilds the list from Query, OrderBy and Options. Every entry becomes unloaded with
+        /// a count of 1.
         /// </summary>
         public void RefreshSetFreqSubType()
         {
@@ -500,8 +516,12 @@ namespace Cydetec.His.Data
                 MySetFreqSubType = new SetFreqSubType();
                 MySetFreqSubType.parentIsObjectManager = true;
                 MySetFreqSubType.Q = ((MgrSetFreqSubType)this.MyListSetFreqSubType[MySetFreqSubType_i]).Query;
+                MySetFreqSubType.OrderBy = ((MgrSetFreqSubType)this.MyListSetFreqSubType[MySetFreqSubType_i]).OrderBy;
+                MySetFreqSubType.Options = ((MgrSetFreqSubType)this.MyListSetFreqSubType[MySetFreqSubType_i]).Options;
                 MgrSetFreqSubType ThisFreqSubType = new MgrSetFreqSubType();
                 ThisFreqSubType.Query = ((MgrSetFreqSubType)this.MyListSetFreqSubType[MySetFreqSubType_i]).Query;
+                ThisFreqSubType.OrderBy = ((MgrSetFreqSubType)this.MyListSetFreqSubType[MySetFreqSubType_i]).OrderBy;
+                ThisFreqSubType.Options = ((MgrSetFreqSubType)this.MyListSetFreqSubType[MySetFreqSubType_i]).Options;
                 ThisFreqSubType.HisSet = MySetFreqSubType;
                 ThisFreqSubType.Loaded = false;
                 ThisFreqSubType.ReferenceCount = 1;
@@ -585,7 +605,8 @@ namespace Cydetec.His.Data
             remove { lock (this) { SetFreqRelativeIntervalRefreshedEvent -= value; } }
         }
         /// <summary>
-        /// This is the same rebuild as above. Only Query survives, and counts are reset to 1.
+        /// This is the same rebuild as above. Query, OrderBy and Options survive, and counts are
+        /// reset to 1.
         /// </summary>
         public void RefreshSetFreqRelativeInterval()
         {
@@ -603,8 +624,12 @@ namespace Cydetec.His.Data
                 MySetFreqRelativeInterval = new SetFreqRelativeInterval();
                 MySetFreqRelativeInterval.parentIsObjectManager = true;
                 MySetFreqRelativeInterval.Q = ((MgrSetFreqRelativeInterval)this.MyListSetFreqRelativeInterval[MySetFreqRelativeInterval_i]).Query;
+                MySetFreqRelativeInterval.OrderBy = ((MgrSetFreqRelativeInterval)this.MyListSetFreqRelativeInterval[MySetFreqRelativeInterval_i]).OrderBy;
+                MySetFreqRelativeInterval.Options = ((MgrSetFreqRelativeInterval)this.MyListSetFreqRelativeInterval[MySetFreqRelativeInterval_i]).Options;
                 MgrSetFreqRelativeInterval ThisFreqRelativeInterval = new MgrSetFreqRelativeInterval();
                 ThisFreqRelativeInterval.Query = ((MgrSetFreqRelativeInterval)this.MyListSetFreqRelativeInterval[MySetFreqRelativeInterval_i]).Query;
+                ThisFreqRelativeInterval.OrderBy = ((MgrSetFreqRelativeInterval)this.MyListSetFreqRelativeInterval[MySetFreqRelativeInterval_i]).OrderBy;
+                ThisFreqRelativeInterval.Options = ((MgrSetFreqRelativeInterval)this.MyListSetFreqRelativeInterval[MySetFreqRelativeInterval_i]).Options;
                 ThisFreqRelativeInterval.HisSet = MySetFreqRelativeInterval;
                 ThisFreqRelativeInterval.Loaded = false;
                 ThisFreqRelativeInterval.ReferenceCount = 1;
@@ -689,8 +714,8 @@ namespace Cydetec.His.Data
             remove { lock (this) { SetEpiAttentieSoortRefreshedEvent -= value; } }
         }
         /// <summary>
-        /// This is the same rebuild again. New unloaded sets get a count of 1, and only Query is
-        /// kept.
+        /// This is the same rebuild again. New unloaded sets get a count of 1, and Query, OrderBy
+        /// and Options are kept.
         /// </summary>
         public void RefreshSetEpiAttentieSoort()
         {
@@ -708,8 +733,12 @@ namespace Cydetec.His.Data
                 MySetEpiAttentieSoort = new SetEpiAttentieSoort();
                 MySetEpiAttentieSoort.parentIsObjectManager = true;
                 MySetEpiAttentieSoort.Q = ((MgrSetEpiAttentieSoort)this.MyListSetEpiAttentieSoort[MySetEpiAttentieSoort_i]).Query;
+                MySetEpiAttentieSoort.OrderBy = ((MgrSetEpiAttentieSoort)this.MyListSetEpiAttentieSoort[MySetEpiAttentieSoort_i]).OrderBy;
+                MySetEpiAttentieSoort.Options = ((MgrSetEpiAttentieSoort)this.MyListSetEpiAttentieSoort[MySetEpiAttentieSoort_i]).Options;
                 MgrSetEpiAttentieSoort ThisEpiAttentieSoort = new MgrSetEpiAttentieSoort();
                 ThisEpiAttentieSoort.Query = ((MgrSetEpiAttentieSoort)this.MyListSetEpiAttentieSoort[MySetEpiAttentieSoort_i]).Query;
+                ThisEpiAttentieSoort.OrderBy = ((MgrSetEpiAttentieSoort)this.MyListSetEpiAttentieSoort[MySetEpiAttentieSoort_i]).OrderBy;
+                ThisEpiAttentieSoort.Options = ((MgrSetEpiAttentieSoort)this.MyListSetEpiAttentieSoort[MySetEpiAttentieSoort_i]).Options;
                 ThisEpiAttentieSoort.HisSet = MySetEpiAttentieSoort;
                 ThisEpiAttentieSoort.Loaded = false;
                 ThisEpiAttentieSoort.ReferenceCount = 1;

@@ -72,14 +72,18 @@ namespace Cydetec.His.Data
 			ArrayList _mylist = new ArrayList();
 			SetGezienType _myset = null;
 
-			for (int i = 0; i < MyListSetGezienType.Count & _myset == null; i++) {
+			for (int i = 0; i < MyListSetGezienType.Count; i++) {
 				_myset = new SetGezienType();
 				// Marks the set as owned by this manager rather than by one caller.
 				_myset.parentIsObjectManager = true;
 				_myset.Q = ((MgrSetGezienType)MyListSetGezienType[i]).Query;
+				_myset.OrderBy = ((MgrSetGezienType)MyListSetGezienType[i]).OrderBy;
+				_myset.Options = ((MgrSetGezienType)MyListSetGezienType[i]).Options;
 
 				MgrSetGezienType _mgr = new MgrSetGezienType();
 					_mgr.Query = ((MgrSetGezienType)MyListSetGezienType[i]).Query;
+					_mgr.OrderBy = ((MgrSetGezienType)MyListSetGezienType[i]).OrderBy;
+					_mgr.Options = ((MgrSetGezienType)MyListSetGezienType[i]).Options;
 					_mgr.HisSet = _myset;
 					// Loaded = false makes the new entry look unfetched, so its data is read again
 					// on next use.
@@ -196,13 +200,17 @@ namespace Cydetec.His.Data
 			ArrayList _mylist = new ArrayList();
 			SetGekoppeldType _myset = null;
 
-			for (int i = 0; i < MyListSetGekoppeldType.Count & _myset == null; i++) {
+			for (int i = 0; i < MyListSetGekoppeldType.Count; i++) {
 				_myset = new SetGekoppeldType();
 				_myset.parentIsObjectManager = true;
 				_myset.Q = ((MgrSetGekoppeldType)MyListSetGekoppeldType[i]).Query;
+				_myset.OrderBy = ((MgrSetGekoppeldType)MyListSetGekoppeldType[i]).OrderBy;
+				_myset.Options = ((MgrSetGekoppeldType)MyListSetGekoppeldType[i]).Options;
 
 				MgrSetGekoppeldType _mgr = new MgrSetGekoppeldType();
 					_mgr.Query = ((MgrSetGekoppeldType)MyListSetGekoppeldType[i]).Query;
+					_mgr.OrderBy = ((MgrSetGekoppeldType)MyListSetGekoppeldType[i]).OrderBy;
+					_mgr.Options = ((MgrSetGekoppeldType)MyListSetGekoppeldType[i]).Options;
 					_mgr.HisSet = _myset;
 					_mgr.Loaded = false;
 					_mgr.ReferenceCount = 1;
@@ -301,13 +309,17 @@ namespace Cydetec.His.Data
 			ArrayList _mylist = new ArrayList();
 			SetVecozoStatus _myset = null;
 
-			for (int i = 0; i < MyListSetVecozoStatus.Count & _myset == null; i++) {
+			for (int i = 0; i < MyListSetVecozoStatus.Count; i++) {
 				_myset = new SetVecozoStatus();
 				_myset.parentIsObjectManager = true;
 				_myset.Q = ((MgrSetVecozoStatus)MyListSetVecozoStatus[i]).Query;
+				_myset.OrderBy = ((MgrSetVecozoStatus)MyListSetVecozoStatus[i]).OrderBy;
+				_myset.Options = ((MgrSetVecozoStatus)MyListSetVecozoStatus[i]).Options;
 
 				MgrSetVecozoStatus _mgr = new MgrSetVecozoStatus();
 					_mgr.Query = ((MgrSetVecozoStatus)MyListSetVecozoStatus[i]).Query;
+					_mgr.OrderBy = ((MgrSetVecozoStatus)MyListSetVecozoStatus[i]).OrderBy;
+					_mgr.Options = ((MgrSetVecozoStatus)MyListSetVecozoStatus[i]).Options;
 					_mgr.HisSet = _myset;
 					_mgr.Loaded = false;
 					_mgr.ReferenceCount = 1;
@@ -406,13 +418,17 @@ namespace Cydetec.His.Data
 			ArrayList _mylist = new ArrayList();
 			SetSoortFinancieelRegel _myset = null;
 
-			for (int i = 0; i < MyListSetSoortFinancieelRegel.Count & _myset == null; i++) {
+			for (int i = 0; i < MyListSetSoortFinancieelRegel.Count; i++) {
 				_myset = new SetSoortFinancieelRegel();
 				_myset.parentIsObjectManager = true;
 				_myset.Q = ((MgrSetSoortFinancieelRegel)MyListSetSoortFinancieelRegel[i]).Query;
+				_myset.OrderBy = ((MgrSetSoortFinancieelRegel)MyListSetSoortFinancieelRegel[i]).OrderBy;
+				_myset.Options = ((MgrSetSoortFinancieelRegel)MyListSetSoortFinancieelRegel[i]).Options;
 
 				MgrSetSoortFinancieelRegel _mgr = new MgrSetSoortFinancieelRegel();
 					_mgr.Query = ((MgrSetSoortFinancieelRegel)MyListSetSoortFinancieelRegel[i]).Query;
+					_mgr.OrderBy = ((MgrSetSoortFinancieelRegel)MyListSetSoortFinancieelRegel[i]).OrderBy;
+					_mgr.Options = ((MgrSetSoortFinancieelRegel)MyListSetSoortFinancieelRegel[i]).Options;
 					_mgr.HisSet = _myset;
 					_mgr.Loaded = false;
 					_mgr.ReferenceCount = 1;
@@ -511,13 +527,17 @@ namespace Cydetec.His.Data
 			ArrayList _mylist = new ArrayList();
 			SetReceptAfdrukken _myset = null;
 
-			for (int i = 0; i < MyListSetReceptAfdrukken.Count & _myset == null; i++) {
+			for (int i = 0; i < MyListSetReceptAfdrukken.Count; i++) {
 				_myset = new SetReceptAfdrukken();
 				_myset.parentIsObjectManager = true;
 				_myset.Q = ((MgrSetReceptAfdrukken)MyListSetReceptAfdrukken[i]).Query;
+				_myset.OrderBy = ((MgrSetReceptAfdrukken)MyListSetReceptAfdrukken[i]).OrderBy;
+				_myset.Options = ((MgrSetReceptAfdrukken)MyListSetReceptAfdrukken[i]).Options;
 
 				MgrSetReceptAfdrukken _mgr = new MgrSetReceptAfdrukken();
 					_mgr.Query = ((MgrSetReceptAfdrukken)MyListSetReceptAfdrukken[i]).Query;
+					_mgr.OrderBy = ((MgrSetReceptAfdrukken)MyListSetReceptAfdrukken[i]).OrderBy;
+					_mgr.Options = ((MgrSetReceptAfdrukken)MyListSetReceptAfdrukken[i]).Options;
 					_mgr.HisSet = _myset;
 					_mgr.Loaded = false;
 					_mgr.ReferenceCount = 1;
@@ -616,13 +636,17 @@ namespace Cydetec.His.Data
 			ArrayList _mylist = new ArrayList();
 			SetKoppeling _myset = null;
 
-			for (int i = 0; i < MyListSetKoppeling.Count & _myset == null; i++) {
+			for (int i = 0; i < MyListSetKoppeling.Count; i++) {
 				_myset = new SetKoppeling();
 				_myset.parentIsObjectManager = true;
 				_myset.Q = ((MgrSetKoppeling)MyListSetKoppeling[i]).Query;
+				_myset.OrderBy = ((MgrSetKoppeling)MyListSetKoppeling[i]).OrderBy;
+				_myset.Options = ((MgrSetKoppeling)MyListSetKoppeling[i]).Options;
 
 				MgrSetKoppeling _mgr = new MgrSetKoppeling();
 					_mgr.Query = ((MgrSetKoppeling)MyListSetKoppeling[i]).Query;
+					_mgr.OrderBy = ((MgrSetKoppeling)MyListSetKoppeling[i]).OrderBy;
+					_mgr.Options = ((MgrSetKoppeling)MyListSetKoppeling[i]).Options;
 					_mgr.HisSet = _myset;
 					_mgr.Loaded = false;
 					_mgr.ReferenceCount = 1;
@@ -720,13 +744,17 @@ namespace Cydetec.His.Data
 			ArrayList _mylist = new ArrayList();
 			SetWoonplaats _myset = null;
 
-			for (int i = 0; i < MyListSetWoonplaats.Count & _myset == null; i++) {
+			for (int i = 0; i < MyListSetWoonplaats.Count; i++) {
 				_myset = new SetWoonplaats();
 				_myset.parentIsObjectManager = true;
 				_myset.Q = ((MgrSetWoonplaats)MyListSetWoonplaats[i]).Query;
+				_myset.OrderBy = ((MgrSetWoonplaats)MyListSetWoonplaats[i]).OrderBy;
+				_myset.Options = ((MgrSetWoonplaats)MyListSetWoonplaats[i]).Options;
 
 				MgrSetWoonplaats _mgr = new MgrSetWoonplaats();
 					_mgr.Query = ((MgrSetWoonplaats)MyListSetWoonplaats[i]).Query;
+					_mgr.OrderBy = ((MgrSetWoonplaats)MyListSetWoonplaats[i]).OrderBy;
+					_mgr.Options = ((MgrSetWoonplaats)MyListSetWoonplaats[i]).Options;
 					_mgr.HisSet = _myset;
 					_mgr.Loaded = false;
 					_mgr.ReferenceCount = 1;

@@ -97,14 +97,18 @@ namespace Cydetec.His.Data
 			ArrayList myListNew = new ArrayList();
 			SetSoortAttentie myList = null;
 			int tel = 0;
-			while ((tel < this.MyListSetSoortAttentie.Count) & (myList==null))
+			while (tel < this.MyListSetSoortAttentie.Count)
 			{
 				myList = new SetSoortAttentie();
 				myList.parentIsObjectManager = true;
-				// Only the Query is copied into the rebuilt entry.
+				// The Query, OrderBy and Options are copied into the rebuilt entry.
 				myList.Q=((MgrSetSoortAttentie)(this.MyListSetSoortAttentie[tel])).Query;
+				myList.OrderBy = ((MgrSetSoortAttentie)(this.MyListSetSoortAttentie[tel])).OrderBy;
+				myList.Options = ((MgrSetSoortAttentie)(this.MyListSetSoortAttentie[tel])).Options;
 				MgrSetSoortAttentie newList = new MgrSetSoortAttentie();
 				newList.Query=((MgrSetSoortAttentie)(this.MyListSetSoortAttentie[tel])).Query;
+				newList.OrderBy = ((MgrSetSoortAttentie)(this.MyListSetSoortAttentie[tel])).OrderBy;
+				newList.Options = ((MgrSetSoortAttentie)(this.MyListSetSoortAttentie[tel])).Options;
 				newList.HisSet= myList;
 				newList.Loaded = false;
 				newList.ReferenceCount = 1;
@@ -224,13 +228,17 @@ namespace Cydetec.His.Data
 			ArrayList myListNew = new ArrayList();
 			SetBerichtType myList = null;
 			int tel = 0;
-			while ((tel < this.MyListSetBerichtType.Count) & (myList==null))
+			while (tel < this.MyListSetBerichtType.Count)
 			{
 				myList = new SetBerichtType();
 				myList.parentIsObjectManager = true;
 				myList.Q=((MgrSetBerichtType)(this.MyListSetBerichtType[tel])).Query;
+				myList.OrderBy = ((MgrSetBerichtType)(this.MyListSetBerichtType[tel])).OrderBy;
+				myList.Options = ((MgrSetBerichtType)(this.MyListSetBerichtType[tel])).Options;
 				MgrSetBerichtType newList = new MgrSetBerichtType();
 				newList.Query=((MgrSetBerichtType)(this.MyListSetBerichtType[tel])).Query;
+				newList.OrderBy = ((MgrSetBerichtType)(this.MyListSetBerichtType[tel])).OrderBy;
+				newList.Options = ((MgrSetBerichtType)(this.MyListSetBerichtType[tel])).Options;
 				newList.HisSet= myList;
 				newList.Loaded = false;
 				newList.ReferenceCount = 1;
@@ -337,13 +345,17 @@ namespace Cydetec.His.Data
 			ArrayList myListNew = new ArrayList();
 			SetMetingStatus myList = null;
 			int tel = 0;
-			while ((tel < this.MyListSetMetingStatus.Count) & (myList==null))
+			while (tel < this.MyListSetMetingStatus.Count)
 			{
 				myList = new SetMetingStatus();
 				myList.parentIsObjectManager = true;
 				myList.Q=((MgrSetMetingStatus)(this.MyListSetMetingStatus[tel])).Query;
+				myList.OrderBy = ((MgrSetMetingStatus)(this.MyListSetMetingStatus[tel])).OrderBy;
+				myList.Options = ((MgrSetMetingStatus)(this.MyListSetMetingStatus[tel])).Options;
 				MgrSetMetingStatus newList = new MgrSetMetingStatus();
 				newList.Query=((MgrSetMetingStatus)(this.MyListSetMetingStatus[tel])).Query;
+				newList.OrderBy = ((MgrSetMetingStatus)(this.MyListSetMetingStatus[tel])).OrderBy;
+				newList.Options = ((MgrSetMetingStatus)(this.MyListSetMetingStatus[tel])).Options;
 				newList.HisSet= myList;
 				newList.Loaded = false;
 				newList.ReferenceCount = 1;
@@ -449,13 +461,17 @@ namespace Cydetec.His.Data
 			ArrayList myListNew = new ArrayList();
 			SetPrinterType myList = null;
 			int tel = 0;
-			while ((tel < this.MyListSetPrinterType.Count) & (myList==null))
+			while (tel < this.MyListSetPrinterType.Count)
 			{
 				myList = new SetPrinterType();
 				myList.parentIsObjectManager = true;
 				myList.Q=((MgrSetPrinterType)(this.MyListSetPrinterType[tel])).Query;
+				myList.OrderBy = ((MgrSetPrinterType)(this.MyListSetPrinterType[tel])).OrderBy;
+				myList.Options = ((MgrSetPrinterType)(this.MyListSetPrinterType[tel])).Options;
 				MgrSetPrinterType newList = new MgrSetPrinterType();
 				newList.Query=((MgrSetPrinterType)(this.MyListSetPrinterType[tel])).Query;
+				newList.OrderBy = ((MgrSetPrinterType)(this.MyListSetPrinterType[tel])).OrderBy;
+				newList.Options = ((MgrSetPrinterType)(this.MyListSetPrinterType[tel])).Options;
 				newList.HisSet= myList;
 				newList.Loaded = false;
 				newList.ReferenceCount = 1;
@@ -561,13 +577,17 @@ namespace Cydetec.His.Data
 			ArrayList myListNew = new ArrayList();
 			SetBerichtStatus myList = null;
 			int tel = 0;
-			while ((tel < this.MyListSetBerichtStatus.Count) & (myList==null))
+			while (tel < this.MyListSetBerichtStatus.Count)
 			{
 				myList = new SetBerichtStatus();
 				myList.parentIsObjectManager = true;
 				myList.Q=((MgrSetBerichtStatus)(this.MyListSetBerichtStatus[tel])).Query;
+				myList.OrderBy = ((MgrSetBerichtStatus)(this.MyListSetBerichtStatus[tel])).OrderBy;
+				myList.Options = ((MgrSetBerichtStatus)(this.MyListSetBerichtStatus[tel])).Options;
 				MgrSetBerichtStatus newList = new MgrSetBerichtStatus();
 				newList.Query=((MgrSetBerichtStatus)(this.MyListSetBerichtStatus[tel])).Query;
+				newList.OrderBy = ((MgrSetBerichtStatus)(this.MyListSetBerichtStatus[tel])).OrderBy;
+				newList.Options = ((MgrSetBerichtStatus)(this.MyListSetBerichtStatus[tel])).Options;
 				newList.HisSet= myList;
 				newList.Loaded = false;
 				newList.ReferenceCount = 1;
@@ -673,13 +693,17 @@ namespace Cydetec.His.Data
 			ArrayList myListNew = new ArrayList();
 			SetMetingEenheid myList = null;
 			int tel = 0;
-			while ((tel < this.MyListSetMetingEenheid.Count) & (myList==null))
+			while (tel < this.MyListSetMetingEenheid.Count)
 			{
 				myList = new SetMetingEenheid();
 				myList.parentIsObjectManager = true;
 				myList.Q=((MgrSetMetingEenheid)(this.MyListSetMetingEenheid[tel])).Query;
+				myList.OrderBy = ((MgrSetMetingEenheid)(this.MyListSetMetingEenheid[tel])).OrderBy;
+				myList.Options = ((MgrSetMetingEenheid)(this.MyListSetMetingEenheid[tel])).Options;
 				MgrSetMetingEenheid newList = new MgrSetMetingEenheid();
 				newList.Query=((MgrSetMetingEenheid)(this.MyListSetMetingEenheid[tel])).Query;
+				newList.OrderBy = ((MgrSetMetingEenheid)(this.MyListSetMetingEenheid[tel])).OrderBy;
+				newList.Options = ((MgrSetMetingEenheid)(this.MyListSetMetingEenheid[tel])).Options;
 				newList.HisSet= myList;
 				newList.Loaded = false;
 				newList.ReferenceCount = 1;
@@ -785,13 +809,17 @@ namespace Cydetec.His.Data
 			ArrayList myListNew = new ArrayList();
 			SetTypeCommunicatie myList = null;
 			int tel = 0;
-			while ((tel < this.MyListSetTypeCommunicatie.Count) & (myList==null))
+			while (tel < this.MyListSetTypeCommunicatie.Count)
 			{
 				myList = new SetTypeCommunicatie();
 				myList.parentIsObjectManager = true;
 				myList.Q=((MgrSetTypeCommunicatie)(this.MyListSetTypeCommunicatie[tel])).Query;
+				myList.OrderBy = ((MgrSetTypeCommunicatie)(this.MyListSetTypeCommunicatie[tel])).OrderBy;
+				myList.Options = ((MgrSetTypeCommunicatie)(this.MyListSetTypeCommunicatie[tel])).Options;
 				MgrSetTypeCommunicatie newList = new MgrSetTypeCommunicatie();
 				newList.Query=((MgrSetTypeCommunicatie)(this.MyListSetTypeCommunicatie[tel])).Query;
+				newList.OrderBy = ((MgrSetTypeCommunicatie)(this.MyListSetTypeCommunicatie[tel])).OrderBy;
+				newList.Options = ((MgrSetTypeCommunicatie)(this.MyListSetTypeCommunicatie[tel])).Options;
 				newList.HisSet= myList;
 				newList.Loaded = false;
 				newList.ReferenceCount = 1;

@@ -117,17 +117,19 @@ namespace Cydetec.His.Data
 			_ListWaarschuwingType.Clear();
 			ArrayList MyNewsetWaarschuwingTypes = new ArrayList();
 			SetWaarschuwingType MySetWaarschuwingType = null;
-			// The loop condition includes MySetWaarschuwingType == null, and the body sets that
-			// variable. The body therefore runs at most once, so the new list holds one entry at
-			// most, built from index 0. An empty old list gives an empty new list.
-			for (int i = 0; i <= MyListSetWaarschuwingType.Count - 1 & MySetWaarschuwingType == null; i++) {
+			// The new list holds one entry for each old entry. An empty old list gives an empty
+			// new list.
+			for (int i = 0; i <= MyListSetWaarschuwingType.Count - 1; i++) {
 				MySetWaarschuwingType = new SetWaarschuwingType();
                 MySetWaarschuwingType.parentIsObjectManager = true;
-                // Only Query is carried over. OrderBy and Options on the new entry keep the
-                // defaults of MgrSetWaarschuwingType.
+                // Query, OrderBy and Options are carried over to the new entry.
                 MySetWaarschuwingType.Q = ((MgrSetWaarschuwingType)MyListSetWaarschuwingType[i]).Query;
+                MySetWaarschuwingType.OrderBy = ((MgrSetWaarschuwingType)MyListSetWaarschuwingType[i]).OrderBy;
+                MySetWaarschuwingType.Options = ((MgrSetWaarschuwingType)MyListSetWaarschuwingType[i]).Options;
 				MgrSetWaarschuwingType NewMgrNumber = new MgrSetWaarschuwingType();
 				NewMgrNumber.Query = ((MgrSetWaarschuwingType)MyListSetWaarschuwingType[i]).Query;
+				NewMgrNumber.OrderBy = ((MgrSetWaarschuwingType)MyListSetWaarschuwingType[i]).OrderBy;
+				NewMgrNumber.Options = ((MgrSetWaarschuwingType)MyListSetWaarschuwingType[i]).Options;
 				NewMgrNumber.HisSet = MySetWaarschuwingType;
 				NewMgrNumber.Loaded = false;
 				// Every rebuilt entry starts with count 1 and Loaded false, whatever counts the
@@ -229,9 +231,9 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Follows the same steps as RefreshSetWaarschuwingType: clear the cache, rebuild at most
-		/// one entry carrying only Query, swap the list, then raise SetTableTypeRefreshed inside
-		/// the lock.
+		/// Follows the same steps as RefreshSetWaarschuwingType: clear the cache, rebuild every
+		/// entry carrying Query, OrderBy and Options, swap the list, then raise
+		/// SetTableTypeRefreshed inside the lock.
 		/// </summary>
 		public void RefreshSetTableType()
 		{
@@ -241,13 +243,16 @@ namespace Cydetec.His.Data
 			_ListTableType.Clear();
 			ArrayList MyNewsetTableTypes = new ArrayList();
 			SetTableType MySetTableType = null;
-			// The body assigns MySetTableType, so the loop ends after its first pass.
-			for (int i = 0; i <= MyListSetTableType.Count - 1 & MySetTableType == null; i++) {
+			for (int i = 0; i <= MyListSetTableType.Count - 1; i++) {
 				MySetTableType = new SetTableType();
                 MySetTableType.parentIsObjectManager = true;
                 MySetTableType.Q = ((MgrSetTableType)MyListSetTableType[i]).Query;
+                MySetTableType.OrderBy = ((MgrSetTableType)MyListSetTableType[i]).OrderBy;
+                MySetTableType.Options = ((MgrSetTableType)MyListSetTableType[i]).Options;
 				MgrSetTableType NewMgrNumber = new MgrSetTableType();
 				NewMgrNumber.Query = ((MgrSetTableType)MyListSetTableType[i]).Query;
+				NewMgrNumber.OrderBy = ((MgrSetTableType)MyListSetTableType[i]).OrderBy;
+				NewMgrNumber.Options = ((MgrSetTableType)MyListSetTableType[i]).Options;
 				NewMgrNumber.HisSet = MySetTableType;
 				NewMgrNumber.Loaded = false;
 				NewMgrNumber.ReferenceCount = 1;
@@ -331,8 +336,8 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Same rebuild pattern for line statuses. The new list holds at most one entry, and that
-		/// entry keeps only Query.
+		/// Same rebuild pattern for line statuses. The new list holds one entry per old entry,
+		/// and each keeps Query, OrderBy and Options.
 		/// </summary>
 		public void RefreshSetRegelStatus()
 		{
@@ -342,12 +347,16 @@ namespace Cydetec.His.Data
 			_ListRegelStatus.Clear();
 			ArrayList MyNewsetRegelStatuss = new ArrayList();
 			SetRegelStatus MySetRegelStatus = null;
-			for (int i = 0; i <= MyListSetRegelStatus.Count - 1 & MySetRegelStatus == null; i++) {
+			for (int i = 0; i <= MyListSetRegelStatus.Count - 1; i++) {
 				MySetRegelStatus = new SetRegelStatus();
                 MySetRegelStatus.parentIsObjectManager = true;
                 MySetRegelStatus.Q = ((MgrSetRegelStatus)MyListSetRegelStatus[i]).Query;
+                MySetRegelStatus.OrderBy = ((MgrSetRegelStatus)MyListSetRegelStatus[i]).OrderBy;
+                MySetRegelStatus.Options = ((MgrSetRegelStatus)MyListSetRegelStatus[i]).Options;
 				MgrSetRegelStatus NewMgrNumber = new MgrSetRegelStatus();
 				NewMgrNumber.Query = ((MgrSetRegelStatus)MyListSetRegelStatus[i]).Query;
+				NewMgrNumber.OrderBy = ((MgrSetRegelStatus)MyListSetRegelStatus[i]).OrderBy;
+				NewMgrNumber.Options = ((MgrSetRegelStatus)MyListSetRegelStatus[i]).Options;
 				NewMgrNumber.HisSet = MySetRegelStatus;
 				NewMgrNumber.Loaded = false;
 				NewMgrNumber.ReferenceCount = 1;
@@ -442,13 +451,16 @@ namespace Cydetec.His.Data
 			_ListVerzekeraarStatus.Clear();
 			ArrayList MyNewsetVerzekeraarStatuss = new ArrayList();
 			SetVerzekeraarStatus MySetVerzekeraarStatus = null;
-			// The loop runs at most once because the body makes MySetVerzekeraarStatus non-null.
-			for (int i = 0; i <= MyListSetVerzekeraarStatus.Count - 1 & MySetVerzekeraarStatus == null; i++) {
+			for (int i = 0; i <= MyListSetVerzekeraarStatus.Count - 1; i++) {
 				MySetVerzekeraarStatus = new SetVerzekeraarStatus();
                 MySetVerzekeraarStatus.parentIsObjectManager = true;
                 MySetVerzekeraarStatus.Q = ((MgrSetVerzekeraarStatus)MyListSetVerzekeraarStatus[i]).Query;
+                MySetVerzekeraarStatus.OrderBy = ((MgrSetVerzekeraarStatus)MyListSetVerzekeraarStatus[i]).OrderBy;
+                MySetVerzekeraarStatus.Options = ((MgrSetVerzekeraarStatus)MyListSetVerzekeraarStatus[i]).Options;
 				MgrSetVerzekeraarStatus NewMgrNumber = new MgrSetVerzekeraarStatus();
 				NewMgrNumber.Query = ((MgrSetVerzekeraarStatus)MyListSetVerzekeraarStatus[i]).Query;
+				NewMgrNumber.OrderBy = ((MgrSetVerzekeraarStatus)MyListSetVerzekeraarStatus[i]).OrderBy;
+				NewMgrNumber.Options = ((MgrSetVerzekeraarStatus)MyListSetVerzekeraarStatus[i]).Options;
 				NewMgrNumber.HisSet = MySetVerzekeraarStatus;
 				NewMgrNumber.Loaded = false;
 				NewMgrNumber.ReferenceCount = 1;
@@ -532,7 +544,7 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Same rebuild pattern for invoice statuses: clear the cache, rebuild at most one entry,
+		/// Same rebuild pattern for invoice statuses: clear the cache, rebuild every entry,
 		/// swap under the lock, then notify.
 		/// </summary>
 		public void RefreshSetFactuurStatus()
@@ -543,12 +555,16 @@ namespace Cydetec.His.Data
 			_ListFactuurStatus.Clear();
 			ArrayList MyNewsetFactuurStatuss = new ArrayList();
 			SetFactuurStatus MySetFactuurStatus = null;
-			for (int i = 0; i <= MyListSetFactuurStatus.Count - 1 & MySetFactuurStatus == null; i++) {
+			for (int i = 0; i <= MyListSetFactuurStatus.Count - 1; i++) {
 				MySetFactuurStatus = new SetFactuurStatus();
                 MySetFactuurStatus.parentIsObjectManager = true;
                 MySetFactuurStatus.Q = ((MgrSetFactuurStatus)MyListSetFactuurStatus[i]).Query;
+                MySetFactuurStatus.OrderBy = ((MgrSetFactuurStatus)MyListSetFactuurStatus[i]).OrderBy;
+                MySetFactuurStatus.Options = ((MgrSetFactuurStatus)MyListSetFactuurStatus[i]).Options;
 				MgrSetFactuurStatus NewMgrNumber = new MgrSetFactuurStatus();
 				NewMgrNumber.Query = ((MgrSetFactuurStatus)MyListSetFactuurStatus[i]).Query;
+				NewMgrNumber.OrderBy = ((MgrSetFactuurStatus)MyListSetFactuurStatus[i]).OrderBy;
+				NewMgrNumber.Options = ((MgrSetFactuurStatus)MyListSetFactuurStatus[i]).Options;
 				NewMgrNumber.HisSet = MySetFactuurStatus;
 				NewMgrNumber.Loaded = false;
 				NewMgrNumber.ReferenceCount = 1;
@@ -632,8 +648,8 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Same rebuild pattern for citizen-number statuses. Only Query survives into the new
-		/// entry.
+		/// Same rebuild pattern for citizen-number statuses. Query, OrderBy and Options survive
+		/// into the new entries.
 		/// </summary>
 		public void RefreshSetBSNStatus()
 		{
@@ -643,12 +659,16 @@ namespace Cydetec.His.Data
 			_ListBSNStatus.Clear();
 			ArrayList MyNewsetBSNStatuss = new ArrayList();
 			SetBSNStatus MySetBSNStatus = null;
-			for (int i = 0; i <= MyListSetBSNStatus.Count - 1 & MySetBSNStatus == null; i++) {
+			for (int i = 0; i <= MyListSetBSNStatus.Count - 1; i++) {
 				MySetBSNStatus = new SetBSNStatus();
                 MySetBSNStatus.parentIsObjectManager = true;
                 MySetBSNStatus.Q = ((MgrSetBSNStatus)MyListSetBSNStatus[i]).Query;
+                MySetBSNStatus.OrderBy = ((MgrSetBSNStatus)MyListSetBSNStatus[i]).OrderBy;
+                MySetBSNStatus.Options = ((MgrSetBSNStatus)MyListSetBSNStatus[i]).Options;
 				MgrSetBSNStatus NewMgrNumber = new MgrSetBSNStatus();
 				NewMgrNumber.Query = ((MgrSetBSNStatus)MyListSetBSNStatus[i]).Query;
+				NewMgrNumber.OrderBy = ((MgrSetBSNStatus)MyListSetBSNStatus[i]).OrderBy;
+				NewMgrNumber.Options = ((MgrSetBSNStatus)MyListSetBSNStatus[i]).Options;
 				NewMgrNumber.HisSet = MySetBSNStatus;
 				NewMgrNumber.Loaded = false;
 				NewMgrNumber.ReferenceCount = 1;

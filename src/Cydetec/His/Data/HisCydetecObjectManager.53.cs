@@ -22,17 +22,20 @@ namespace Cydetec.His.Data
             ArrayList IntListSetWIDStatus = new ArrayList();
             SetWIDStatus SetResult = null;
             int i = 0;
-            // Because SetResult is set inside the body, the loop condition stops it after the
-            // first pass. At most one entry is rebuilt. An empty list gives an empty new list.
-            while (i < MyListSetWIDStatus.Count && SetResult == null)
+            // Every entry is rebuilt. An empty list gives an empty new list.
+            while (i < MyListSetWIDStatus.Count)
             {
                 // Every rebuilt entry gets a new set object, so the old sets and the new ones are
                 // separate instances.
                 SetResult = new SetWIDStatus();
                 SetResult.parentIsObjectManager = true;
                 SetResult.Q = ((MgrSetWIDStatus)MyListSetWIDStatus[i]).Query;
+                SetResult.OrderBy = ((MgrSetWIDStatus)MyListSetWIDStatus[i]).OrderBy;
+                SetResult.Options = ((MgrSetWIDStatus)MyListSetWIDStatus[i]).Options;
                 MgrSetWIDStatus NewMgr = new MgrSetWIDStatus();
                 NewMgr.Query = ((MgrSetWIDStatus)MyListSetWIDStatus[i]).Query;
+                NewMgr.OrderBy = ((MgrSetWIDStatus)MyListSetWIDStatus[i]).OrderBy;
+                NewMgr.Options = ((MgrSetWIDStatus)MyListSetWIDStatus[i]).Options;
                 NewMgr.HisSet = SetResult;
                 NewMgr.Loaded = false;
                 NewMgr.ReferenceCount = 1;
@@ -163,8 +166,7 @@ namespace Cydetec.His.Data
         }
         /// <summary>
         /// Rebuilds the dossier status query sets and clears their cache. It works the same way as
-        /// RefreshSetWIDStatus: at most the first entry is rebuilt, with a count of 1 and Loaded
-        /// false.
+        /// RefreshSetWIDStatus: every entry is rebuilt, with a count of 1 and Loaded false.
         /// </summary>
         public void RefreshSetDossierStatus()
         {
@@ -176,13 +178,17 @@ namespace Cydetec.His.Data
             ArrayList IntListSetDossierStatus = new ArrayList();
             SetDossierStatus SetResult = null;
             int i = 0;
-            while (i < MyListSetDossierStatus.Count && SetResult == null)
+            while (i < MyListSetDossierStatus.Count)
             {
                 SetResult = new SetDossierStatus();
                 SetResult.parentIsObjectManager = true;
                 SetResult.Q = ((MgrSetDossierStatus)MyListSetDossierStatus[i]).Query;
+                SetResult.OrderBy = ((MgrSetDossierStatus)MyListSetDossierStatus[i]).OrderBy;
+                SetResult.Options = ((MgrSetDossierStatus)MyListSetDossierStatus[i]).Options;
                 MgrSetDossierStatus NewMgr = new MgrSetDossierStatus();
                 NewMgr.Query = ((MgrSetDossierStatus)MyListSetDossierStatus[i]).Query;
+                NewMgr.OrderBy = ((MgrSetDossierStatus)MyListSetDossierStatus[i]).OrderBy;
+                NewMgr.Options = ((MgrSetDossierStatus)MyListSetDossierStatus[i]).Options;
                 NewMgr.HisSet = SetResult;
                 NewMgr.Loaded = false;
                 NewMgr.ReferenceCount = 1;
@@ -282,7 +288,7 @@ namespace Cydetec.His.Data
             }
         }
         /// <summary>
-        /// Clears the log type cache, then swaps in a rebuilt list of at most one entry, then
+        /// Clears the log type cache, then swaps in a rebuilt list of all entries, then
         /// notifies listeners while the list lock is held.
         /// </summary>
         public void RefreshSetLogType()
@@ -295,13 +301,17 @@ namespace Cydetec.His.Data
             ArrayList IntListSetLogType = new ArrayList();
             SetLogType SetResult = null;
             int i = 0;
-            while (i < MyListSetLogType.Count && SetResult == null)
+            while (i < MyListSetLogType.Count)
             {
                 SetResult = new SetLogType();
                 SetResult.parentIsObjectManager = true;
                 SetResult.Q = ((MgrSetLogType)MyListSetLogType[i]).Query;
+                SetResult.OrderBy = ((MgrSetLogType)MyListSetLogType[i]).OrderBy;
+                SetResult.Options = ((MgrSetLogType)MyListSetLogType[i]).Options;
                 MgrSetLogType NewMgr = new MgrSetLogType();
                 NewMgr.Query = ((MgrSetLogType)MyListSetLogType[i]).Query;
+                NewMgr.OrderBy = ((MgrSetLogType)MyListSetLogType[i]).OrderBy;
+                NewMgr.Options = ((MgrSetLogType)MyListSetLogType[i]).Options;
                 NewMgr.HisSet = SetResult;
                 NewMgr.Loaded = false;
                 NewMgr.ReferenceCount = 1;
@@ -400,8 +410,8 @@ namespace Cydetec.His.Data
             }
         }
         /// <summary>
-        /// Same steps as the other refreshes: clear the role cache, rebuild at most the first
-        /// entry, swap the list, then notify.
+        /// Same steps as the other refreshes: clear the role cache, rebuild every entry, swap
+        /// the list, then notify.
         /// </summary>
         public void RefreshSetRol()
         {
@@ -413,13 +423,17 @@ namespace Cydetec.His.Data
             ArrayList IntListSetRol = new ArrayList();
             SetRol SetResult = null;
             int i = 0;
-            while (i < MyListSetRol.Count && SetResult == null)
+            while (i < MyListSetRol.Count)
             {
                 SetResult = new SetRol();
                 SetResult.parentIsObjectManager = true;
                 SetResult.Q = ((MgrSetRol)MyListSetRol[i]).Query;
+                SetResult.OrderBy = ((MgrSetRol)MyListSetRol[i]).OrderBy;
+                SetResult.Options = ((MgrSetRol)MyListSetRol[i]).Options;
                 MgrSetRol NewMgr = new MgrSetRol();
                 NewMgr.Query = ((MgrSetRol)MyListSetRol[i]).Query;
+                NewMgr.OrderBy = ((MgrSetRol)MyListSetRol[i]).OrderBy;
+                NewMgr.Options = ((MgrSetRol)MyListSetRol[i]).Options;
                 NewMgr.HisSet = SetResult;
                 NewMgr.Loaded = false;
                 NewMgr.ReferenceCount = 1;
@@ -532,13 +546,17 @@ namespace Cydetec.His.Data
             ArrayList IntListSetContactSoort = new ArrayList();
             SetContactSoort SetResult = null;
             int i = 0;
-            while (i < MyListSetContactSoort.Count && SetResult == null)
+            while (i < MyListSetContactSoort.Count)
             {
                 SetResult = new SetContactSoort();
                 SetResult.parentIsObjectManager = true;
                 SetResult.Q = ((MgrSetContactSoort)MyListSetContactSoort[i]).Query;
+                SetResult.OrderBy = ((MgrSetContactSoort)MyListSetContactSoort[i]).OrderBy;
+                SetResult.Options = ((MgrSetContactSoort)MyListSetContactSoort[i]).Options;
                 MgrSetContactSoort NewMgr = new MgrSetContactSoort();
                 NewMgr.Query = ((MgrSetContactSoort)MyListSetContactSoort[i]).Query;
+                NewMgr.OrderBy = ((MgrSetContactSoort)MyListSetContactSoort[i]).OrderBy;
+                NewMgr.Options = ((MgrSetContactSoort)MyListSetContactSoort[i]).Options;
                 NewMgr.HisSet = SetResult;
                 NewMgr.Loaded = false;
                 NewMgr.ReferenceCount = 1;
@@ -637,8 +655,8 @@ namespace Cydetec.His.Data
             }
         }
         /// <summary>
-        /// The country cache is cleared first, then at most one rebuilt entry replaces the list,
-        /// and then listeners are told.
+        /// The country cache is cleared first, then the rebuilt entries replace the list, and
+        /// then listeners are told.
         /// </summary>
         public void RefreshSetLand()
         {
@@ -650,13 +668,17 @@ namespace Cydetec.His.Data
             ArrayList IntListSetLand = new ArrayList();
             SetLand SetResult = null;
             int i = 0;
-            while (i < MyListSetLand.Count && SetResult == null)
+            while (i < MyListSetLand.Count)
             {
                 SetResult = new SetLand();
                 SetResult.parentIsObjectManager = true;
                 SetResult.Q = ((MgrSetLand)MyListSetLand[i]).Query;
+                SetResult.OrderBy = ((MgrSetLand)MyListSetLand[i]).OrderBy;
+                SetResult.Options = ((MgrSetLand)MyListSetLand[i]).Options;
                 MgrSetLand NewMgr = new MgrSetLand();
                 NewMgr.Query = ((MgrSetLand)MyListSetLand[i]).Query;
+                NewMgr.OrderBy = ((MgrSetLand)MyListSetLand[i]).OrderBy;
+                NewMgr.Options = ((MgrSetLand)MyListSetLand[i]).Options;
                 NewMgr.HisSet = SetResult;
                 NewMgr.Loaded = false;
                 NewMgr.ReferenceCount = 1;
@@ -755,8 +777,8 @@ namespace Cydetec.His.Data
             }
         }
         /// <summary>
-        /// Clears the check type cache, rebuilds at most the first entry with a count of 1, swaps
-        /// the list, then notifies listeners under the lock.
+        /// Clears the check type cache, rebuilds every entry with a count of 1, swaps the list,
+        /// then notifies listeners under the lock.
         /// </summary>
         public void RefreshSetSoortAORTAControle()
         {
@@ -768,13 +790,17 @@ namespace Cydetec.His.Data
             ArrayList IntListSetSoortAORTAControle = new ArrayList();
             SetSoortAORTAControle SetResult = null;
             int i = 0;
-            while (i < MyListSetSoortAORTAControle.Count && SetResult == null)
+            while (i < MyListSetSoortAORTAControle.Count)
             {
                 SetResult = new SetSoortAORTAControle();
                 SetResult.parentIsObjectManager = true;
                 SetResult.Q = ((MgrSetSoortAORTAControle)MyListSetSoortAORTAControle[i]).Query;
+                SetResult.OrderBy = ((MgrSetSoortAORTAControle)MyListSetSoortAORTAControle[i]).OrderBy;
+                SetResult.Options = ((MgrSetSoortAORTAControle)MyListSetSoortAORTAControle[i]).Options;
                 MgrSetSoortAORTAControle NewMgr = new MgrSetSoortAORTAControle();
                 NewMgr.Query = ((MgrSetSoortAORTAControle)MyListSetSoortAORTAControle[i]).Query;
+                NewMgr.OrderBy = ((MgrSetSoortAORTAControle)MyListSetSoortAORTAControle[i]).OrderBy;
+                NewMgr.Options = ((MgrSetSoortAORTAControle)MyListSetSoortAORTAControle[i]).Options;
                 NewMgr.HisSet = SetResult;
                 NewMgr.Loaded = false;
                 NewMgr.ReferenceCount = 1;

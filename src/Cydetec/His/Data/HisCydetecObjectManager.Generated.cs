@@ -33,7 +33,7 @@ namespace Cydetec.His.Data
             ArrayList newList = new ArrayList();
             SetMetaNaam mySet = null;
             int index = 0;
-            while ((index < this.MyListSetMetaNaam.Count) && (mySet == null))
+            while (index < this.MyListSetMetaNaam.Count)
             {
                 // Each rebuilt entry gets a new set object with Loaded false and ReferenceCount 1.
                 // Set objects handed out before the refresh are not in the new list, so later
@@ -41,8 +41,12 @@ namespace Cydetec.His.Data
                 mySet = new SetMetaNaam();
                 mySet.parentIsObjectManager = true;
                 mySet.Q = ((MgrSetMetaNaam)this.MyListSetMetaNaam[index]).Query;
+                mySet.OrderBy = ((MgrSetMetaNaam)this.MyListSetMetaNaam[index]).OrderBy;
+                mySet.Options = ((MgrSetMetaNaam)this.MyListSetMetaNaam[index]).Options;
                 MgrSetMetaNaam item = new MgrSetMetaNaam();
                 item.Query = ((MgrSetMetaNaam)this.MyListSetMetaNaam[index]).Query;
+                item.OrderBy = ((MgrSetMetaNaam)this.MyListSetMetaNaam[index]).OrderBy;
+                item.Options = ((MgrSetMetaNaam)this.MyListSetMetaNaam[index]).Options;
                 item.HisSet = mySet;
                 item.Loaded = false;
                 item.ReferenceCount = 1;
@@ -211,13 +215,17 @@ namespace Cydetec.His.Data
             ArrayList newList = new ArrayList();
             SetFactureerToDoType mySet = null;
             int index = 0;
-            while ((index < this.MyListSetFactureerToDoType.Count) && (mySet == null))
+            while (index < this.MyListSetFactureerToDoType.Count)
             {
                 mySet = new SetFactureerToDoType();
                 mySet.parentIsObjectManager = true;
                 mySet.Q = ((MgrSetFactureerToDoType)this.MyListSetFactureerToDoType[index]).Query;
+                mySet.OrderBy = ((MgrSetFactureerToDoType)this.MyListSetFactureerToDoType[index]).OrderBy;
+                mySet.Options = ((MgrSetFactureerToDoType)this.MyListSetFactureerToDoType[index]).Options;
                 MgrSetFactureerToDoType item = new MgrSetFactureerToDoType();
                 item.Query = ((MgrSetFactureerToDoType)this.MyListSetFactureerToDoType[index]).Query;
+                item.OrderBy = ((MgrSetFactureerToDoType)this.MyListSetFactureerToDoType[index]).OrderBy;
+                item.Options = ((MgrSetFactureerToDoType)this.MyListSetFactureerToDoType[index]).Options;
                 item.HisSet = mySet;
                 item.Loaded = false;
                 item.ReferenceCount = 1;
@@ -360,13 +368,17 @@ namespace Cydetec.His.Data
             ArrayList newList = new ArrayList();
             SetAutoFactLogType mySet = null;
             int index = 0;
-            while ((index < this.MyListSetAutoFactLogType.Count) && (mySet == null))
+            while (index < this.MyListSetAutoFactLogType.Count)
             {
                 mySet = new SetAutoFactLogType();
                 mySet.parentIsObjectManager = true;
                 mySet.Q = ((MgrSetAutoFactLogType)this.MyListSetAutoFactLogType[index]).Query;
+                mySet.OrderBy = ((MgrSetAutoFactLogType)this.MyListSetAutoFactLogType[index]).OrderBy;
+                mySet.Options = ((MgrSetAutoFactLogType)this.MyListSetAutoFactLogType[index]).Options;
                 MgrSetAutoFactLogType item = new MgrSetAutoFactLogType();
                 item.Query = ((MgrSetAutoFactLogType)this.MyListSetAutoFactLogType[index]).Query;
+                item.OrderBy = ((MgrSetAutoFactLogType)this.MyListSetAutoFactLogType[index]).OrderBy;
+                item.Options = ((MgrSetAutoFactLogType)this.MyListSetAutoFactLogType[index]).Options;
                 item.HisSet = mySet;
                 item.Loaded = false;
                 item.ReferenceCount = 1;

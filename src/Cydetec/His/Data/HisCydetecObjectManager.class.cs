@@ -31,17 +31,19 @@ namespace Cydetec.His.Data
 			// MyListSetMedewerker see either the old list or the finished new one.
 			ArrayList MyNewListSetMedewerker = new ArrayList();
 			SetMedewerker MyNewSetMedewerker = null;
-			// The loop stops as soon as MyNewSetMedewerker is set, which happens on the first
-			// pass; with three cached queries only the first is carried into the new list, and
-			// with none the new list is empty.
-			for (int i = 0;i <= MyListSetMedewerker.Count - 1 && MyNewSetMedewerker == null;i++) {
+			// Every cached query is carried into the new list; with none the new list is empty.
+			for (int i = 0;i <= MyListSetMedewerker.Count - 1;i++) {
 				MyNewSetMedewerker = new SetMedewerker();
 				MyNewSetMedewerker.parentIsObjectManager = true;
-				// Only the query is carried over; OrderBy and Options are left at their defaults
-				// on the rebuilt set and its manager entry.
+				// The query, OrderBy and Options are carried over to the rebuilt set and its manager
+				// entry.
 				MyNewSetMedewerker.Q = ((MgrSetMedewerker)(MyListSetMedewerker[i])).Query;
+				MyNewSetMedewerker.OrderBy = ((MgrSetMedewerker)(MyListSetMedewerker[i])).OrderBy;
+				MyNewSetMedewerker.Options = ((MgrSetMedewerker)(MyListSetMedewerker[i])).Options;
 				MgrSetMedewerker MyMgrSetMedewerker = new MgrSetMedewerker();
 				MyMgrSetMedewerker.Query = ((MgrSetMedewerker)(MyListSetMedewerker[i])).Query;
+				MyMgrSetMedewerker.OrderBy = ((MgrSetMedewerker)(MyListSetMedewerker[i])).OrderBy;
+				MyMgrSetMedewerker.Options = ((MgrSetMedewerker)(MyListSetMedewerker[i])).Options;
 				MyMgrSetMedewerker.HisSet = MyNewSetMedewerker;
 				MyMgrSetMedewerker.Loaded = false;
 				// The reference count restarts at 1 for the rebuilt entry, whatever it was before.
@@ -195,14 +197,17 @@ namespace Cydetec.His.Data
 			//  Recreate Set to trigger refresh
 			ArrayList MyNewListSetAdres = new ArrayList();
 			SetAdres MyNewSetAdres = null;
-			// Stops after the first entry, as in the staff rebuild; only that query survives and
-			// its OrderBy and Options are dropped.
-			for (int i = 0;i <= MyListSetAdres.Count - 1 && MyNewSetAdres == null;i++) {
+			// As in the staff rebuild, every query survives with its OrderBy and Options.
+			for (int i = 0;i <= MyListSetAdres.Count - 1;i++) {
 				MyNewSetAdres = new SetAdres();
 				MyNewSetAdres.parentIsObjectManager = true;
 				MyNewSetAdres.Q = ((MgrSetAdres)(MyListSetAdres[i])).Query;
+				MyNewSetAdres.OrderBy = ((MgrSetAdres)(MyListSetAdres[i])).OrderBy;
+				MyNewSetAdres.Options = ((MgrSetAdres)(MyListSetAdres[i])).Options;
 				MgrSetAdres MyMgrSetAdres = new MgrSetAdres();
 				MyMgrSetAdres.Query = ((MgrSetAdres)(MyListSetAdres[i])).Query;
+				MyMgrSetAdres.OrderBy = ((MgrSetAdres)(MyListSetAdres[i])).OrderBy;
+				MyMgrSetAdres.Options = ((MgrSetAdres)(MyListSetAdres[i])).Options;
 				MyMgrSetAdres.HisSet = MyNewSetAdres;
 				MyMgrSetAdres.Loaded = false;
 				MyMgrSetAdres.ReferenceCount = 1;
@@ -330,14 +335,17 @@ namespace Cydetec.His.Data
 			//  Recreate Set to trigger refresh
 			ArrayList MyNewListSetPersoonTelefoonNummer = new ArrayList();
 			SetPersoonTelefoonNummer MyNewSetPersoonTelefoonNummer = null;
-			// Only the first cached phone number query is rebuilt; the loop ends once a set
-			// exists.
-			for (int i = 0;i <= MyListSetPersoonTelefoonNummer.Count - 1 && MyNewSetPersoonTelefoonNummer == null;i++) {
+			// Every cached phone number query is rebuilt.
+			for (int i = 0;i <= MyListSetPersoonTelefoonNummer.Count - 1;i++) {
 				MyNewSetPersoonTelefoonNummer = new SetPersoonTelefoonNummer();
 				MyNewSetPersoonTelefoonNummer.parentIsObjectManager = true;
 				MyNewSetPersoonTelefoonNummer.Q = ((MgrSetPersoonTelefoonNummer)(MyListSetPersoonTelefoonNummer[i])).Query;
+				MyNewSetPersoonTelefoonNummer.OrderBy = ((MgrSetPersoonTelefoonNummer)(MyListSetPersoonTelefoonNummer[i])).OrderBy;
+				MyNewSetPersoonTelefoonNummer.Options = ((MgrSetPersoonTelefoonNummer)(MyListSetPersoonTelefoonNummer[i])).Options;
 				MgrSetPersoonTelefoonNummer MyMgrSetPersoonTelefoonNummer = new MgrSetPersoonTelefoonNummer();
 				MyMgrSetPersoonTelefoonNummer.Query = ((MgrSetPersoonTelefoonNummer)(MyListSetPersoonTelefoonNummer[i])).Query;
+				MyMgrSetPersoonTelefoonNummer.OrderBy = ((MgrSetPersoonTelefoonNummer)(MyListSetPersoonTelefoonNummer[i])).OrderBy;
+				MyMgrSetPersoonTelefoonNummer.Options = ((MgrSetPersoonTelefoonNummer)(MyListSetPersoonTelefoonNummer[i])).Options;
 				MyMgrSetPersoonTelefoonNummer.HisSet = MyNewSetPersoonTelefoonNummer;
 				MyMgrSetPersoonTelefoonNummer.Loaded = false;
 				MyMgrSetPersoonTelefoonNummer.ReferenceCount = 1;
@@ -463,13 +471,17 @@ namespace Cydetec.His.Data
 			//  Recreate Set to trigger refresh
 			ArrayList MyNewListSetPersoonEmail = new ArrayList();
 			SetPersoonEmail MyNewSetPersoonEmail = null;
-			// Only the first cached e-mail query survives the rebuild, without OrderBy or Options.
-			for (int i = 0;i <= MyListSetPersoonEmail.Count - 1 && MyNewSetPersoonEmail == null;i++) {
+			// Every cached e-mail query survives the rebuild, with its OrderBy and Options.
+			for (int i = 0;i <= MyListSetPersoonEmail.Count - 1;i++) {
 				MyNewSetPersoonEmail = new SetPersoonEmail();
 				MyNewSetPersoonEmail.parentIsObjectManager = true;
 				MyNewSetPersoonEmail.Q = ((MgrSetPersoonEmail)(MyListSetPersoonEmail[i])).Query;
+				MyNewSetPersoonEmail.OrderBy = ((MgrSetPersoonEmail)(MyListSetPersoonEmail[i])).OrderBy;
+				MyNewSetPersoonEmail.Options = ((MgrSetPersoonEmail)(MyListSetPersoonEmail[i])).Options;
 				MgrSetPersoonEmail MyMgrSetPersoonEmail = new MgrSetPersoonEmail();
 				MyMgrSetPersoonEmail.Query = ((MgrSetPersoonEmail)(MyListSetPersoonEmail[i])).Query;
+				MyMgrSetPersoonEmail.OrderBy = ((MgrSetPersoonEmail)(MyListSetPersoonEmail[i])).OrderBy;
+				MyMgrSetPersoonEmail.Options = ((MgrSetPersoonEmail)(MyListSetPersoonEmail[i])).Options;
 				MyMgrSetPersoonEmail.HisSet = MyNewSetPersoonEmail;
 				MyMgrSetPersoonEmail.Loaded = false;
 				MyMgrSetPersoonEmail.ReferenceCount = 1;
@@ -594,13 +606,17 @@ namespace Cydetec.His.Data
 			//  Recreate Set to trigger refresh
 			ArrayList MyNewListSetZorgverlener = new ArrayList();
 			SetZorgverlener MyNewSetZorgverlener = null;
-			// As in the other rebuilds, only the first cached query is recreated.
-			for (int i = 0;i <= MyListSetZorgverlener.Count - 1 && MyNewSetZorgverlener == null;i++) {
+			// As in the other rebuilds, every cached query is recreated.
+			for (int i = 0;i <= MyListSetZorgverlener.Count - 1;i++) {
 				MyNewSetZorgverlener = new SetZorgverlener();
 				MyNewSetZorgverlener.parentIsObjectManager = true;
 				MyNewSetZorgverlener.Q = ((MgrSetZorgverlener)(MyListSetZorgverlener[i])).Query;
+				MyNewSetZorgverlener.OrderBy = ((MgrSetZorgverlener)(MyListSetZorgverlener[i])).OrderBy;
+				MyNewSetZorgverlener.Options = ((MgrSetZorgverlener)(MyListSetZorgverlener[i])).Options;
 				MgrSetZorgverlener MyMgrSetZorgverlener = new MgrSetZorgverlener();
 				MyMgrSetZorgverlener.Query = ((MgrSetZorgverlener)(MyListSetZorgverlener[i])).Query;
+				MyMgrSetZorgverlener.OrderBy = ((MgrSetZorgverlener)(MyListSetZorgverlener[i])).OrderBy;
+				MyMgrSetZorgverlener.Options = ((MgrSetZorgverlener)(MyListSetZorgverlener[i])).Options;
 				MyMgrSetZorgverlener.HisSet = MyNewSetZorgverlener;
 				MyMgrSetZorgverlener.Loaded = false;
 				MyMgrSetZorgverlener.ReferenceCount = 1;

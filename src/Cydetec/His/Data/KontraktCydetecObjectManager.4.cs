@@ -457,13 +457,17 @@ namespace Cydetec.His.Data
                     ArrayList mList = new ArrayList();
                     SetVoorwaarde mSet = null;
                     int i = 0;
-                    while (((mSet == null) & (i < this.MyListSetVoorwaarde.Count)))
+                    while (i < this.MyListSetVoorwaarde.Count)
                     {
                         mSet = new SetVoorwaarde();
                         mSet.parentIsObjectManager = true;
                         mSet.Q = ((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).Query;
+                        mSet.OrderBy = ((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).OrderBy;
+                        mSet.Options = ((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).Options;
                         MgrSetVoorwaarde NewSet = new MgrSetVoorwaarde();
                         NewSet.Query = ((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).Query;
+                        NewSet.OrderBy = ((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).OrderBy;
+                        NewSet.Options = ((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).Options;
                         NewSet.HisSet = mSet;
                         NewSet.Loaded = false;
                         NewSet.ReferenceCount = 1;
@@ -644,13 +648,17 @@ namespace Cydetec.His.Data
                     ArrayList mList = new ArrayList();
                     SetContractVerrichting mSet = null;
                     int i = 0;
-                    while (((mSet == null) & (i < this.MyListSetContractVerrichting.Count)))
+                    while (i < this.MyListSetContractVerrichting.Count)
                     {
                         mSet = new SetContractVerrichting();
                         mSet.parentIsObjectManager = true;
                         mSet.Q = ((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).Query;
+                        mSet.OrderBy = ((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).OrderBy;
+                        mSet.Options = ((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).Options;
                         MgrSetContractVerrichting NewSet = new MgrSetContractVerrichting();
                         NewSet.Query = ((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).Query;
+                        NewSet.OrderBy = ((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).OrderBy;
+                        NewSet.Options = ((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).Options;
                         NewSet.HisSet = mSet;
                         NewSet.Loaded = false;
                         NewSet.ReferenceCount = 1;
@@ -812,13 +820,17 @@ namespace Cydetec.His.Data
                     ArrayList mList = new ArrayList();
                     SetNVerrichting mSet = null;
                     int i = 0;
-                    while (((mSet == null) & (i < this.MyListSetNVerrichting.Count)))
+                    while (i < this.MyListSetNVerrichting.Count)
                     {
                         mSet = new SetNVerrichting();
                         mSet.parentIsObjectManager = true;
                         mSet.Q = ((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).Query;
+                        mSet.OrderBy = ((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).OrderBy;
+                        mSet.Options = ((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).Options;
                         MgrSetNVerrichting NewSet = new MgrSetNVerrichting();
                         NewSet.Query = ((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).Query;
+                        NewSet.OrderBy = ((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).OrderBy;
+                        NewSet.Options = ((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).Options;
                         NewSet.HisSet = mSet;
                         NewSet.Loaded = false;
                         NewSet.ReferenceCount = 1;

@@ -26,12 +26,16 @@ namespace Cydetec.His.Data {
 					SetZorgModule LocalHisSet = null;
 					// Cached sets are rebuilt from the query of each existing entry. Every rebuilt
 					// entry starts unloaded and counts one user.
-					for (int i = 0; i < MyListSetZorgModule.Count & LocalHisSet == null; i++) {
+					for (int i = 0; i < MyListSetZorgModule.Count; i++) {
 						LocalHisSet = new SetZorgModule();
 						LocalHisSet.parentIsObjectManager = true;
 						LocalHisSet.Q = ((MgrSetZorgModule)MyListSetZorgModule[i]).Query;
+						LocalHisSet.OrderBy = ((MgrSetZorgModule)MyListSetZorgModule[i]).OrderBy;
+						LocalHisSet.Options = ((MgrSetZorgModule)MyListSetZorgModule[i]).Options;
 						MgrSetZorgModule NewHisSetEntry = new MgrSetZorgModule();
 						NewHisSetEntry.Query = ((MgrSetZorgModule)MyListSetZorgModule[i]).Query;
+						NewHisSetEntry.OrderBy = ((MgrSetZorgModule)MyListSetZorgModule[i]).OrderBy;
+						NewHisSetEntry.Options = ((MgrSetZorgModule)MyListSetZorgModule[i]).Options;
 						NewHisSetEntry.HisSet = LocalHisSet;
 						NewHisSetEntry.Loaded = false;
 						NewHisSetEntry.ReferenceCount = 1;
@@ -161,12 +165,16 @@ namespace Cydetec.His.Data {
 					_ListContract.Clear();
 					ArrayList LocalListSetContract = new ArrayList();
 					SetContract LocalHisSet = null;
-					for (int i = 0; i < MyListSetContract.Count & LocalHisSet == null; i++) {
+					for (int i = 0; i < MyListSetContract.Count; i++) {
 						LocalHisSet = new SetContract();
 						LocalHisSet.parentIsObjectManager = true;
 						LocalHisSet.Q = ((MgrSetContract)MyListSetContract[i]).Query;
+						LocalHisSet.OrderBy = ((MgrSetContract)MyListSetContract[i]).OrderBy;
+						LocalHisSet.Options = ((MgrSetContract)MyListSetContract[i]).Options;
 						MgrSetContract NewHisSetEntry = new MgrSetContract();
 						NewHisSetEntry.Query = ((MgrSetContract)MyListSetContract[i]).Query;
+						NewHisSetEntry.OrderBy = ((MgrSetContract)MyListSetContract[i]).OrderBy;
+						NewHisSetEntry.Options = ((MgrSetContract)MyListSetContract[i]).Options;
 						NewHisSetEntry.HisSet = LocalHisSet;
 						NewHisSetEntry.Loaded = false;
 						NewHisSetEntry.ReferenceCount = 1;
@@ -272,12 +280,16 @@ namespace Cydetec.His.Data {
 					_ListIniatiefVerrichting.Clear();
 					ArrayList LocalListSetIniatiefVerrichting = new ArrayList();
 					SetIniatiefVerrichting LocalHisSet = null;
-					for (int i = 0; i < MyListSetIniatiefVerrichting.Count & LocalHisSet == null; i++) {
+					for (int i = 0; i < MyListSetIniatiefVerrichting.Count; i++) {
 						LocalHisSet = new SetIniatiefVerrichting();
 						LocalHisSet.parentIsObjectManager = true;
 						LocalHisSet.Q = ((MgrSetIniatiefVerrichting)MyListSetIniatiefVerrichting[i]).Query;
+						LocalHisSet.OrderBy = ((MgrSetIniatiefVerrichting)MyListSetIniatiefVerrichting[i]).OrderBy;
+						LocalHisSet.Options = ((MgrSetIniatiefVerrichting)MyListSetIniatiefVerrichting[i]).Options;
 						MgrSetIniatiefVerrichting NewHisSetEntry = new MgrSetIniatiefVerrichting();
 						NewHisSetEntry.Query = ((MgrSetIniatiefVerrichting)MyListSetIniatiefVerrichting[i]).Query;
+						NewHisSetEntry.OrderBy = ((MgrSetIniatiefVerrichting)MyListSetIniatiefVerrichting[i]).OrderBy;
+						NewHisSetEntry.Options = ((MgrSetIniatiefVerrichting)MyListSetIniatiefVerrichting[i]).Options;
 						NewHisSetEntry.HisSet = LocalHisSet;
 						NewHisSetEntry.Loaded = false;
 						NewHisSetEntry.ReferenceCount = 1;
@@ -380,12 +392,16 @@ namespace Cydetec.His.Data {
 					_ListContractModule.Clear();
 					ArrayList LocalListSetContractModule = new ArrayList();
 					SetContractModule LocalHisSet = null;
-					for (int i = 0; i < MyListSetContractModule.Count & LocalHisSet == null; i++) {
+					for (int i = 0; i < MyListSetContractModule.Count; i++) {
 						LocalHisSet = new SetContractModule();
 						LocalHisSet.parentIsObjectManager = true;
 						LocalHisSet.Q = ((MgrSetContractModule)MyListSetContractModule[i]).Query;
+						LocalHisSet.OrderBy = ((MgrSetContractModule)MyListSetContractModule[i]).OrderBy;
+						LocalHisSet.Options = ((MgrSetContractModule)MyListSetContractModule[i]).Options;
 						MgrSetContractModule NewHisSetEntry = new MgrSetContractModule();
 						NewHisSetEntry.Query = ((MgrSetContractModule)MyListSetContractModule[i]).Query;
+						NewHisSetEntry.OrderBy = ((MgrSetContractModule)MyListSetContractModule[i]).OrderBy;
+						NewHisSetEntry.Options = ((MgrSetContractModule)MyListSetContractModule[i]).Options;
 						NewHisSetEntry.HisSet = LocalHisSet;
 						NewHisSetEntry.Loaded = false;
 						NewHisSetEntry.ReferenceCount = 1;
@@ -488,12 +504,16 @@ namespace Cydetec.His.Data {
 					_ListAchterstands.Clear();
 					ArrayList LocalListSetAchterstands = new ArrayList();
 					SetAchterstands LocalHisSet = null;
-					for (int i = 0; i < MyListSetAchterstands.Count & LocalHisSet == null; i++) {
+					for (int i = 0; i < MyListSetAchterstands.Count; i++) {
 						LocalHisSet = new SetAchterstands();
 						LocalHisSet.parentIsObjectManager = true;
 						LocalHisSet.Q = ((MgrSetAchterstands)MyListSetAchterstands[i]).Query;
+						LocalHisSet.OrderBy = ((MgrSetAchterstands)MyListSetAchterstands[i]).OrderBy;
+						LocalHisSet.Options = ((MgrSetAchterstands)MyListSetAchterstands[i]).Options;
 						MgrSetAchterstands NewHisSetEntry = new MgrSetAchterstands();
 						NewHisSetEntry.Query = ((MgrSetAchterstands)MyListSetAchterstands[i]).Query;
+						NewHisSetEntry.OrderBy = ((MgrSetAchterstands)MyListSetAchterstands[i]).OrderBy;
+						NewHisSetEntry.Options = ((MgrSetAchterstands)MyListSetAchterstands[i]).Options;
 						NewHisSetEntry.HisSet = LocalHisSet;
 						NewHisSetEntry.Loaded = false;
 						NewHisSetEntry.ReferenceCount = 1;

@@ -42,15 +42,19 @@ namespace Cydetec.His.Data
                     // Built apart from the live list and swapped in below.
                     ListSetVerrichtingTab = new ArrayList();
                     HisSet = null;
-                    for (i = 0; (i <= MyListSetVerrichtingTab.Count - 1) & (HisSet == null); i++)
+                    for (i = 0; i <= MyListSetVerrichtingTab.Count - 1; i++)
                     {
                         HisSet = new SetVerrichtingTab();
                         // We zijn door de ObjectManager aangemaakt, en die is ze ook de eigenaar
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetVerrichtingTab)MyListSetVerrichtingTab[i]).Query;
+                        HisSet.OrderBy = ((MgrSetVerrichtingTab)MyListSetVerrichtingTab[i]).OrderBy;
+                        HisSet.Options = ((MgrSetVerrichtingTab)MyListSetVerrichtingTab[i]).Options;
 
                         MyMgr = new MgrSetVerrichtingTab();
                         MyMgr.Query = ((MgrSetVerrichtingTab)MyListSetVerrichtingTab[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetVerrichtingTab)MyListSetVerrichtingTab[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetVerrichtingTab)MyListSetVerrichtingTab[i]).Options;
                         MyMgr.HisSet = HisSet;
                         MyMgr.Loaded = false;
                         MyMgr.ReferenceCount = 1;
@@ -214,15 +218,19 @@ namespace Cydetec.His.Data
                     // using the old list until the swap below.
                     ListSetVerzekeraar = new ArrayList();
                     HisSet = null;
-                    for (i = 0; (i <= MyListSetVerzekeraar.Count - 1) & (HisSet == null); i++)
+                    for (i = 0; i <= MyListSetVerzekeraar.Count - 1; i++)
                     {
                         HisSet = new SetVerzekeraar();
                         // We zijn door de ObjectManager aangemaakt, en die is ze ook de eigenaar
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetVerzekeraar)MyListSetVerzekeraar[i]).Query;
+                        HisSet.OrderBy = ((MgrSetVerzekeraar)MyListSetVerzekeraar[i]).OrderBy;
+                        HisSet.Options = ((MgrSetVerzekeraar)MyListSetVerzekeraar[i]).Options;
 
                         MyMgr = new MgrSetVerzekeraar();
                         MyMgr.Query = ((MgrSetVerzekeraar)MyListSetVerzekeraar[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetVerzekeraar)MyListSetVerzekeraar[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetVerzekeraar)MyListSetVerzekeraar[i]).Options;
                         // Each rebuilt manager gets a new set with Loaded false and a count of 1,
                         // so it loads again on first use.
                         MyMgr.HisSet = HisSet;
@@ -392,15 +400,19 @@ namespace Cydetec.His.Data
 
                     ListSetFormulierDef = new ArrayList();
                     HisSet = null;
-                    for (i = 0; (i <= MyListSetFormulierDef.Count - 1) & (HisSet == null); i++)
+                    for (i = 0; i <= MyListSetFormulierDef.Count - 1; i++)
                     {
                         HisSet = new SetFormulierDef();
                         // We zijn door de ObjectManager aangemaakt, en die is ze ook de eigenaar
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetFormulierDef)MyListSetFormulierDef[i]).Query;
+                        HisSet.OrderBy = ((MgrSetFormulierDef)MyListSetFormulierDef[i]).OrderBy;
+                        HisSet.Options = ((MgrSetFormulierDef)MyListSetFormulierDef[i]).Options;
 
                         MyMgr = new MgrSetFormulierDef();
                         MyMgr.Query = ((MgrSetFormulierDef)MyListSetFormulierDef[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetFormulierDef)MyListSetFormulierDef[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetFormulierDef)MyListSetFormulierDef[i]).Options;
                         MyMgr.HisSet = HisSet;
                         MyMgr.Loaded = false;
                         MyMgr.ReferenceCount = 1;
@@ -542,15 +554,19 @@ namespace Cydetec.His.Data
 
                     ListSetFormulierVeld = new ArrayList();
                     HisSet = null;
-                    for (i = 0; (i <= MyListSetFormulierVeld.Count - 1) & (HisSet == null); i++)
+                    for (i = 0; i <= MyListSetFormulierVeld.Count - 1; i++)
                     {
                         HisSet = new SetFormulierVeld();
                         // We zijn door de ObjectManager aangemaakt, en die is ze ook de eigenaar
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetFormulierVeld)MyListSetFormulierVeld[i]).Query;
+                        HisSet.OrderBy = ((MgrSetFormulierVeld)MyListSetFormulierVeld[i]).OrderBy;
+                        HisSet.Options = ((MgrSetFormulierVeld)MyListSetFormulierVeld[i]).Options;
 
                         MyMgr = new MgrSetFormulierVeld();
                         MyMgr.Query = ((MgrSetFormulierVeld)MyListSetFormulierVeld[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetFormulierVeld)MyListSetFormulierVeld[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetFormulierVeld)MyListSetFormulierVeld[i]).Options;
                         MyMgr.HisSet = HisSet;
                         MyMgr.Loaded = false;
                         MyMgr.ReferenceCount = 1;
@@ -689,15 +705,19 @@ namespace Cydetec.His.Data
 
                     ListSetApo = new ArrayList();
                     HisSet = null;
-                    for (i = 0; (i <= MyListSetApo.Count - 1) & (HisSet == null); i++)
+                    for (i = 0; i <= MyListSetApo.Count - 1; i++)
                     {
                         HisSet = new SetApo();
                         // We zijn door de ObjectManager aangemaakt, en die is ze ook de eigenaar
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetApo)MyListSetApo[i]).Query;
+                        HisSet.OrderBy = ((MgrSetApo)MyListSetApo[i]).OrderBy;
+                        HisSet.Options = ((MgrSetApo)MyListSetApo[i]).Options;
 
                         MyMgr = new MgrSetApo();
                         MyMgr.Query = ((MgrSetApo)MyListSetApo[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetApo)MyListSetApo[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetApo)MyListSetApo[i]).Options;
                         MyMgr.HisSet = HisSet;
                         MyMgr.Loaded = false;
                         MyMgr.ReferenceCount = 1;

@@ -30,21 +30,23 @@ namespace Cydetec.His.Data
                 ArrayList aNewHisCol = new ArrayList();
                 SetSoortPolis objHisSetSoortPolis = null;
 
-                // The loop ends as soon as a set has been created, so the new list holds at most
-                // one entry, built from the first cached query. An empty cache gives an empty
-                // list. Only Query is copied. OrderBy and Options on the new entry keep their
-                // defaults, so a later lookup matches it only if those defaults equal the values
-                // asked for.
-                for (int i = 0; i < this.MyListSetSoortPolis.Count && objHisSetSoortPolis == null; i++)
+                // The new list holds one entry for each cached query. An empty cache gives an empty
+                // list. Query, OrderBy and Options are copied, so a later lookup with the same values
+                // matches the new entry.
+                for (int i = 0; i < this.MyListSetSoortPolis.Count; i++)
                 {
                     objHisSetSoortPolis = new SetSoortPolis();
                     // This marks the set as owned by the manager, as it is for every set handed
                     // out from here.
                     objHisSetSoortPolis.parentIsObjectManager = true;
                     objHisSetSoortPolis.Q = ((MgrSetSoortPolis)this.MyListSetSoortPolis[i]).Query;
+                    objHisSetSoortPolis.OrderBy = ((MgrSetSoortPolis)this.MyListSetSoortPolis[i]).OrderBy;
+                    objHisSetSoortPolis.Options = ((MgrSetSoortPolis)this.MyListSetSoortPolis[i]).Options;
 
                     MgrSetSoortPolis objHisCol = new MgrSetSoortPolis();
                     objHisCol.Query = ((MgrSetSoortPolis)this.MyListSetSoortPolis[i]).Query;
+                    objHisCol.OrderBy = ((MgrSetSoortPolis)this.MyListSetSoortPolis[i]).OrderBy;
+                    objHisCol.Options = ((MgrSetSoortPolis)this.MyListSetSoortPolis[i]).Options;
                     objHisCol.HisSet = objHisSetSoortPolis;
                     // Loaded starts false, so the new set counts as not yet loaded whatever state
                     // the old entry had.
@@ -175,9 +177,8 @@ namespace Cydetec.His.Data
         #region Public Functions and Properties for SetSoortSelectie
 
         /// <summary>
-        /// This follows the same rebuild as RefreshSetSoortPolis. The old entries are replaced, at
-        /// most one new entry is built from the first cached query, and listeners are told
-        /// afterwards.
+        /// This follows the same rebuild as RefreshSetSoortPolis. The old entries are replaced, one
+        /// new entry is built from each cached query, and listeners are told afterwards.
         /// </summary>
         public void RefreshSetSoortSelectie()
         {
@@ -192,16 +193,19 @@ namespace Cydetec.His.Data
                 ArrayList aNewHisCol = new ArrayList();
                 SetSoortSelectie objHisSetSoortSelectie = null;
 
-                // The loop ends once a set exists, so at most the first query is kept and only
-                // Query is copied.
-                for (int i = 0; i < this.MyListSetSoortSelectie.Count && objHisSetSoortSelectie == null; i++)
+                // Every query is kept, and Query, OrderBy and Options are copied.
+                for (int i = 0; i < this.MyListSetSoortSelectie.Count; i++)
                 {
                     objHisSetSoortSelectie = new SetSoortSelectie();
                     objHisSetSoortSelectie.parentIsObjectManager = true;
                     objHisSetSoortSelectie.Q = ((MgrSetSoortSelectie)this.MyListSetSoortSelectie[i]).Query;
+                    objHisSetSoortSelectie.OrderBy = ((MgrSetSoortSelectie)this.MyListSetSoortSelectie[i]).OrderBy;
+                    objHisSetSoortSelectie.Options = ((MgrSetSoortSelectie)this.MyListSetSoortSelectie[i]).Options;
 
                     MgrSetSoortSelectie objHisCol = new MgrSetSoortSelectie();
                     objHisCol.Query = ((MgrSetSoortSelectie)this.MyListSetSoortSelectie[i]).Query;
+                    objHisCol.OrderBy = ((MgrSetSoortSelectie)this.MyListSetSoortSelectie[i]).OrderBy;
+                    objHisCol.Options = ((MgrSetSoortSelectie)this.MyListSetSoortSelectie[i]).Options;
                     objHisCol.HisSet = objHisSetSoortSelectie;
                     objHisCol.Loaded = false;
                     objHisCol.ReferenceCount = 1;
@@ -305,7 +309,7 @@ namespace Cydetec.His.Data
 
         /// <summary>
         /// This rebuilds the invoice-period cache in the same way. Sets handed out earlier are left
-        /// as they are, and at most one entry, for the first query, survives with a count of 1.
+        /// as they are, and one entry per query survives with a count of 1.
         /// </summary>
         public void RefreshSetFactuurPeriode()
         {
@@ -320,16 +324,19 @@ namespace Cydetec.His.Data
                 ArrayList aNewHisCol = new ArrayList();
                 SetFactuurPeriode objHisSetFactuurPeriode = null;
 
-                // Only the first cached query is carried over. OrderBy and Options on it revert to
-                // defaults.
-                for (int i = 0; i < this.MyListSetFactuurPeriode.Count && objHisSetFactuurPeriode == null; i++)
+                // Every cached query is carried over with its OrderBy and Options.
+                for (int i = 0; i < this.MyListSetFactuurPeriode.Count; i++)
                 {
                     objHisSetFactuurPeriode = new SetFactuurPeriode();
                     objHisSetFactuurPeriode.parentIsObjectManager = true;
                     objHisSetFactuurPeriode.Q = ((MgrSetFactuurPeriode)this.MyListSetFactuurPeriode[i]).Query;
+                    objHisSetFactuurPeriode.OrderBy = ((MgrSetFactuurPeriode)this.MyListSetFactuurPeriode[i]).OrderBy;
+                    objHisSetFactuurPeriode.Options = ((MgrSetFactuurPeriode)this.MyListSetFactuurPeriode[i]).Options;
 
                     MgrSetFactuurPeriode objHisCol = new MgrSetFactuurPeriode();
                     objHisCol.Query = ((MgrSetFactuurPeriode)this.MyListSetFactuurPeriode[i]).Query;
+                    objHisCol.OrderBy = ((MgrSetFactuurPeriode)this.MyListSetFactuurPeriode[i]).OrderBy;
+                    objHisCol.Options = ((MgrSetFactuurPeriode)this.MyListSetFactuurPeriode[i]).Options;
                     objHisCol.HisSet = objHisSetFactuurPeriode;
                     objHisCol.Loaded = false;
                     objHisCol.ReferenceCount = 1;
@@ -429,8 +436,8 @@ namespace Cydetec.His.Data
         #region Public Functions and Properties for SetModuleType
 
         /// <summary>
-        /// This rebuilds the module-type cache. The new list has at most one entry, taken from the
-        /// first cached query, with Loaded false and a count of 1.
+        /// This rebuilds the module-type cache. The new list has one entry per cached query, with
+        /// Loaded false and a count of 1.
         /// </summary>
         public void RefreshSetModuleType()
         {
@@ -445,15 +452,18 @@ namespace Cydetec.His.Data
                 ArrayList aNewHisCol = new ArrayList();
                 SetModuleType objHisSetModuleType = null;
 
-                // The loop condition ends after the first set is created.
-                for (int i = 0; i < this.MyListSetModuleType.Count && objHisSetModuleType == null; i++)
+                for (int i = 0; i < this.MyListSetModuleType.Count; i++)
                 {
                     objHisSetModuleType = new SetModuleType();
                     objHisSetModuleType.parentIsObjectManager = true;
                     objHisSetModuleType.Q = ((MgrSetModuleType)this.MyListSetModuleType[i]).Query;
+                    objHisSetModuleType.OrderBy = ((MgrSetModuleType)this.MyListSetModuleType[i]).OrderBy;
+                    objHisSetModuleType.Options = ((MgrSetModuleType)this.MyListSetModuleType[i]).Options;
 
                     MgrSetModuleType objHisCol = new MgrSetModuleType();
                     objHisCol.Query = ((MgrSetModuleType)this.MyListSetModuleType[i]).Query;
+                    objHisCol.OrderBy = ((MgrSetModuleType)this.MyListSetModuleType[i]).OrderBy;
+                    objHisCol.Options = ((MgrSetModuleType)this.MyListSetModuleType[i]).Options;
                     objHisCol.HisSet = objHisSetModuleType;
                     objHisCol.Loaded = false;
                     objHisCol.ReferenceCount = 1;
@@ -554,8 +564,8 @@ namespace Cydetec.His.Data
         #region Public Functions and Properties for SetFormulierVeldType
 
         /// <summary>
-        /// This rebuilds the form-field-type cache. At most one entry, for the first query, is kept
-        /// with only Query copied, Loaded false and a count of 1.
+        /// This rebuilds the form-field-type cache. One entry per query is kept with Query, OrderBy
+        /// and Options copied, Loaded false and a count of 1.
         /// </summary>
         public void RefreshSetFormulierVeldType()
         {
@@ -570,15 +580,18 @@ namespace Cydetec.His.Data
                 ArrayList aNewHisCol = new ArrayList();
                 SetFormulierVeldType objHisSetFormulierVeldType = null;
 
-                // The loop stops once a set has been made.
-                for (int i = 0; i < this.MyListSetFormulierVeldType.Count && objHisSetFormulierVeldType == null; i++)
+                for (int i = 0; i < this.MyListSetFormulierVeldType.Count; i++)
                 {
                     objHisSetFormulierVeldType = new SetFormulierVeldType();
                     objHisSetFormulierVeldType.parentIsObjectManager = true;
                     objHisSetFormulierVeldType.Q = ((MgrSetFormulierVeldType)this.MyListSetFormulierVeldType[i]).Query;
+                    objHisSetFormulierVeldType.OrderBy = ((MgrSetFormulierVeldType)this.MyListSetFormulierVeldType[i]).OrderBy;
+                    objHisSetFormulierVeldType.Options = ((MgrSetFormulierVeldType)this.MyListSetFormulierVeldType[i]).Options;
 
                     MgrSetFormulierVeldType objHisCol = new MgrSetFormulierVeldType();
                     objHisCol.Query = ((MgrSetFormulierVeldType)this.MyListSetFormulierVeldType[i]).Query;
+                    objHisCol.OrderBy = ((MgrSetFormulierVeldType)this.MyListSetFormulierVeldType[i]).OrderBy;
+                    objHisCol.Options = ((MgrSetFormulierVeldType)this.MyListSetFormulierVeldType[i]).Options;
                     objHisCol.HisSet = objHisSetFormulierVeldType;
                     objHisCol.Loaded = false;
                     objHisCol.ReferenceCount = 1;
@@ -680,7 +693,7 @@ namespace Cydetec.His.Data
 
         /// <summary>
         /// This rebuilds the form-type cache the same way. Sets handed out earlier stay as they
-        /// are, and at most the first query is kept.
+        /// are, and every query is kept.
         /// </summary>
         public void RefreshSetFormulierType()
         {
@@ -695,16 +708,18 @@ namespace Cydetec.His.Data
                 ArrayList aNewHisCol = new ArrayList();
                 SetFormulierType objHisSetFormulierType = null;
 
-                // At most one iteration produces an entry, since the loop ends once the set is
-                // non-null.
-                for (int i = 0; i < this.MyListSetFormulierType.Count && objHisSetFormulierType == null; i++)
+                for (int i = 0; i < this.MyListSetFormulierType.Count; i++)
                 {
                     objHisSetFormulierType = new SetFormulierType();
                     objHisSetFormulierType.parentIsObjectManager = true;
                     objHisSetFormulierType.Q = ((MgrSetFormulierType)this.MyListSetFormulierType[i]).Query;
+                    objHisSetFormulierType.OrderBy = ((MgrSetFormulierType)this.MyListSetFormulierType[i]).OrderBy;
+                    objHisSetFormulierType.Options = ((MgrSetFormulierType)this.MyListSetFormulierType[i]).Options;
 
                     MgrSetFormulierType objHisCol = new MgrSetFormulierType();
                     objHisCol.Query = ((MgrSetFormulierType)this.MyListSetFormulierType[i]).Query;
+                    objHisCol.OrderBy = ((MgrSetFormulierType)this.MyListSetFormulierType[i]).OrderBy;
+                    objHisCol.Options = ((MgrSetFormulierType)this.MyListSetFormulierType[i]).Options;
                     objHisCol.HisSet = objHisSetFormulierType;
                     objHisCol.Loaded = false;
                     objHisCol.ReferenceCount = 1;
@@ -804,9 +819,8 @@ namespace Cydetec.His.Data
         #region Public Functions and Properties for SetVerrichtingType
 
         /// <summary>
-        /// This rebuilds the procedure-type cache. The new list holds at most one entry, from the
-        /// first cached query, with Loaded false and a count of 1. Listeners are told once the list
-        /// has been swapped.
+        /// This rebuilds the procedure-type cache. The new list holds one entry per cached query,
+        /// with Loaded false and a count of 1. Listeners are told once the list has been swapped.
         /// </summary>
         public void RefreshSetVerrichtingType()
         {
@@ -821,15 +835,19 @@ namespace Cydetec.His.Data
                 ArrayList aNewHisCol = new ArrayList();
                 SetVerrichtingType objHisSetVerrichtingType = null;
 
-                // The loop ends after the first set is created. Only Query is copied.
-                for (int i = 0; i < this.MyListSetVerrichtingType.Count && objHisSetVerrichtingType == null; i++)
+                // Query, OrderBy and Options are copied.
+                for (int i = 0; i < this.MyListSetVerrichtingType.Count; i++)
                 {
                     objHisSetVerrichtingType = new SetVerrichtingType();
                     objHisSetVerrichtingType.parentIsObjectManager = true;
                     objHisSetVerrichtingType.Q = ((MgrSetVerrichtingType)this.MyListSetVerrichtingType[i]).Query;
+                    objHisSetVerrichtingType.OrderBy = ((MgrSetVerrichtingType)this.MyListSetVerrichtingType[i]).OrderBy;
+                    objHisSetVerrichtingType.Options = ((MgrSetVerrichtingType)this.MyListSetVerrichtingType[i]).Options;
 
                     MgrSetVerrichtingType objHisCol = new MgrSetVerrichtingType();
                     objHisCol.Query = ((MgrSetVerrichtingType)this.MyListSetVerrichtingType[i]).Query;
+                    objHisCol.OrderBy = ((MgrSetVerrichtingType)this.MyListSetVerrichtingType[i]).OrderBy;
+                    objHisCol.Options = ((MgrSetVerrichtingType)this.MyListSetVerrichtingType[i]).Options;
                     objHisCol.HisSet = objHisSetVerrichtingType;
                     objHisCol.Loaded = false;
                     objHisCol.ReferenceCount = 1;

@@ -1095,16 +1095,19 @@ namespace Cydetec.His.Data
                     // one, never a half-built one.
                     ArrayList newListSetFormular = new ArrayList();
                     SetFormular setFormular = null;
-                    for (int i = 0; i < MyListSetFormular.Count & setFormular == null; i++)
+                    for (int i = 0; i < MyListSetFormular.Count; i++)
                     {
                         setFormular = new SetFormular();
                         setFormular.parentIsObjectManager = true;
-                        // A rebuilt entry carries over only the query text. OrderBy and Options
-                        // are not copied to the new set or the new wrapper, and the reference
-                        // count restarts at 1.
+                        // A rebuilt entry carries over the query text, OrderBy and Options to the
+                        // new set and the new wrapper, and the reference count restarts at 1.
                         setFormular.Q = ((MgrSetFormular)MyListSetFormular[i]).Query;
+                        setFormular.OrderBy = ((MgrSetFormular)MyListSetFormular[i]).OrderBy;
+                        setFormular.Options = ((MgrSetFormular)MyListSetFormular[i]).Options;
                         MgrSetFormular mgrSetFormularToAdd = new MgrSetFormular();
                         mgrSetFormularToAdd.Query = ((MgrSetFormular)MyListSetFormular[i]).Query;
+                        mgrSetFormularToAdd.OrderBy = ((MgrSetFormular)MyListSetFormular[i]).OrderBy;
+                        mgrSetFormularToAdd.Options = ((MgrSetFormular)MyListSetFormular[i]).Options;
                         mgrSetFormularToAdd.HisSet = setFormular;
                         mgrSetFormularToAdd.Loaded = false;
                         mgrSetFormularToAdd.ReferenceCount = 1;
@@ -1287,15 +1290,18 @@ namespace Cydetec.His.Data
                     // Built aside and swapped in, so readers never see a partly filled list.
                     ArrayList newListSetFormTekst = new ArrayList();
                     SetFormTekst setFormTekst = null;
-                    for (int i = 0; i < MyListSetFormTekst.Count & setFormTekst == null; i++)
+                    for (int i = 0; i < MyListSetFormTekst.Count; i++)
                     {
                         setFormTekst = new SetFormTekst();
                         setFormTekst.parentIsObjectManager = true;
-                        // Only the query carries over. OrderBy and Options are not copied, and the
-                        // count restarts at 1.
+                        // The query, OrderBy and Options carry over, and the count restarts at 1.
                         setFormTekst.Q = ((MgrSetFormTekst)MyListSetFormTekst[i]).Query;
+                        setFormTekst.OrderBy = ((MgrSetFormTekst)MyListSetFormTekst[i]).OrderBy;
+                        setFormTekst.Options = ((MgrSetFormTekst)MyListSetFormTekst[i]).Options;
                         MgrSetFormTekst mgrSetFormTekstToAdd = new MgrSetFormTekst();
                         mgrSetFormTekstToAdd.Query = ((MgrSetFormTekst)MyListSetFormTekst[i]).Query;
+                        mgrSetFormTekstToAdd.OrderBy = ((MgrSetFormTekst)MyListSetFormTekst[i]).OrderBy;
+                        mgrSetFormTekstToAdd.Options = ((MgrSetFormTekst)MyListSetFormTekst[i]).Options;
                         mgrSetFormTekstToAdd.HisSet = setFormTekst;
                         mgrSetFormTekstToAdd.Loaded = false;
                         mgrSetFormTekstToAdd.ReferenceCount = 1;
@@ -1461,15 +1467,18 @@ namespace Cydetec.His.Data
                     // Built aside and swapped in whole.
                     ArrayList newListSetICPCPatBrief = new ArrayList();
                     SetICPCPatBrief setICPCPatBrief = null;
-                    for (int i = 0; i < MyListSetICPCPatBrief.Count & setICPCPatBrief == null; i++)
+                    for (int i = 0; i < MyListSetICPCPatBrief.Count; i++)
                     {
                         setICPCPatBrief = new SetICPCPatBrief();
                         setICPCPatBrief.parentIsObjectManager = true;
-                        // Only the query carries over; OrderBy and Options are not copied, and the
-                        // count restarts at 1.
+                        // The query, OrderBy and Options carry over, and the count restarts at 1.
                         setICPCPatBrief.Q = ((MgrSetICPCPatBrief)MyListSetICPCPatBrief[i]).Query;
+                        setICPCPatBrief.OrderBy = ((MgrSetICPCPatBrief)MyListSetICPCPatBrief[i]).OrderBy;
+                        setICPCPatBrief.Options = ((MgrSetICPCPatBrief)MyListSetICPCPatBrief[i]).Options;
                         MgrSetICPCPatBrief mgrSetICPCPatBriefToAdd = new MgrSetICPCPatBrief();
                         mgrSetICPCPatBriefToAdd.Query = ((MgrSetICPCPatBrief)MyListSetICPCPatBrief[i]).Query;
+                        mgrSetICPCPatBriefToAdd.OrderBy = ((MgrSetICPCPatBrief)MyListSetICPCPatBrief[i]).OrderBy;
+                        mgrSetICPCPatBriefToAdd.Options = ((MgrSetICPCPatBrief)MyListSetICPCPatBrief[i]).Options;
                         mgrSetICPCPatBriefToAdd.HisSet = setICPCPatBrief;
                         mgrSetICPCPatBriefToAdd.Loaded = false;
                         mgrSetICPCPatBriefToAdd.ReferenceCount = 1;
@@ -1630,15 +1639,18 @@ namespace Cydetec.His.Data
                     // Built aside and swapped in whole.
                     ArrayList newListSetICPCPatFolder = new ArrayList();
                     SetICPCPatFolder setICPCPatFolder = null;
-                    for (int i = 0; i < MyListSetICPCPatFolder.Count & setICPCPatFolder == null; i++)
+                    for (int i = 0; i < MyListSetICPCPatFolder.Count; i++)
                     {
                         setICPCPatFolder = new SetICPCPatFolder();
                         setICPCPatFolder.parentIsObjectManager = true;
-                        // Only the query carries over; OrderBy and Options are not copied, and the
-                        // count restarts at 1.
+                        // The query, OrderBy and Options carry over, and the count restarts at 1.
                         setICPCPatFolder.Q = ((MgrSetICPCPatFolder)MyListSetICPCPatFolder[i]).Query;
+                        setICPCPatFolder.OrderBy = ((MgrSetICPCPatFolder)MyListSetICPCPatFolder[i]).OrderBy;
+                        setICPCPatFolder.Options = ((MgrSetICPCPatFolder)MyListSetICPCPatFolder[i]).Options;
                         MgrSetICPCPatFolder mgrSetICPCPatFolderToAdd = new MgrSetICPCPatFolder();
                         mgrSetICPCPatFolderToAdd.Query = ((MgrSetICPCPatFolder)MyListSetICPCPatFolder[i]).Query;
+                        mgrSetICPCPatFolderToAdd.OrderBy = ((MgrSetICPCPatFolder)MyListSetICPCPatFolder[i]).OrderBy;
+                        mgrSetICPCPatFolderToAdd.Options = ((MgrSetICPCPatFolder)MyListSetICPCPatFolder[i]).Options;
                         mgrSetICPCPatFolderToAdd.HisSet = setICPCPatFolder;
                         mgrSetICPCPatFolderToAdd.Loaded = false;
                         mgrSetICPCPatFolderToAdd.ReferenceCount = 1;
@@ -1799,15 +1811,18 @@ namespace Cydetec.His.Data
                     // Built aside and swapped in whole.
                     ArrayList newListSetMagist = new ArrayList();
                     SetMagist setMagist = null;
-                    for (int i = 0; i < MyListSetMagist.Count & setMagist == null; i++)
+                    for (int i = 0; i < MyListSetMagist.Count; i++)
                     {
                         setMagist = new SetMagist();
                         setMagist.parentIsObjectManager = true;
-                        // Only the query carries over; OrderBy and Options are not copied, and the
-                        // count restarts at 1.
+                        // The query, OrderBy and Options carry over, and the count restarts at 1.
                         setMagist.Q = ((MgrSetMagist)MyListSetMagist[i]).Query;
+                        setMagist.OrderBy = ((MgrSetMagist)MyListSetMagist[i]).OrderBy;
+                        setMagist.Options = ((MgrSetMagist)MyListSetMagist[i]).Options;
                         MgrSetMagist mgrSetMagistToAdd = new MgrSetMagist();
                         mgrSetMagistToAdd.Query = ((MgrSetMagist)MyListSetMagist[i]).Query;
+                        mgrSetMagistToAdd.OrderBy = ((MgrSetMagist)MyListSetMagist[i]).OrderBy;
+                        mgrSetMagistToAdd.Options = ((MgrSetMagist)MyListSetMagist[i]).Options;
                         mgrSetMagistToAdd.HisSet = setMagist;
                         mgrSetMagistToAdd.Loaded = false;
                         mgrSetMagistToAdd.ReferenceCount = 1;
@@ -1967,15 +1982,18 @@ namespace Cydetec.His.Data
                     // Built aside and swapped in whole.
                     ArrayList newListSetMagistraalTabel = new ArrayList();
                     SetMagistraalTabel setMagistraalTabel = null;
-                    for (int i = 0; i < MyListSetMagistraalTabel.Count & setMagistraalTabel == null; i++)
+                    for (int i = 0; i < MyListSetMagistraalTabel.Count; i++)
                     {
                         setMagistraalTabel = new SetMagistraalTabel();
                         setMagistraalTabel.parentIsObjectManager = true;
-                        // Only the query carries over; OrderBy and Options are not copied, and the
-                        // count restarts at 1.
+                        // The query, OrderBy and Options carry over, and the count restarts at 1.
                         setMagistraalTabel.Q = ((MgrSetMagistraalTabel)MyListSetMagistraalTabel[i]).Query;
+                        setMagistraalTabel.OrderBy = ((MgrSetMagistraalTabel)MyListSetMagistraalTabel[i]).OrderBy;
+                        setMagistraalTabel.Options = ((MgrSetMagistraalTabel)MyListSetMagistraalTabel[i]).Options;
                         MgrSetMagistraalTabel mgrSetMagistraalTabelToAdd = new MgrSetMagistraalTabel();
                         mgrSetMagistraalTabelToAdd.Query = ((MgrSetMagistraalTabel)MyListSetMagistraalTabel[i]).Query;
+                        mgrSetMagistraalTabelToAdd.OrderBy = ((MgrSetMagistraalTabel)MyListSetMagistraalTabel[i]).OrderBy;
+                        mgrSetMagistraalTabelToAdd.Options = ((MgrSetMagistraalTabel)MyListSetMagistraalTabel[i]).Options;
                         mgrSetMagistraalTabelToAdd.HisSet = setMagistraalTabel;
                         mgrSetMagistraalTabelToAdd.Loaded = false;
                         mgrSetMagistraalTabelToAdd.ReferenceCount = 1;
@@ -2136,15 +2154,18 @@ namespace Cydetec.His.Data
                     // Built aside and swapped in whole.
                     ArrayList newListSetICPCStandaard = new ArrayList();
                     SetICPCStandaard setICPCStandaard = null;
-                    for (int i = 0; i < MyListSetICPCStandaard.Count & setICPCStandaard == null; i++)
+                    for (int i = 0; i < MyListSetICPCStandaard.Count; i++)
                     {
                         setICPCStandaard = new SetICPCStandaard();
                         setICPCStandaard.parentIsObjectManager = true;
-                        // Only the query carries over; OrderBy and Options are not copied, and the
-                        // count restarts at 1.
+                        // The query, OrderBy and Options carry over, and the count restarts at 1.
                         setICPCStandaard.Q = ((MgrSetICPCStandaard)MyListSetICPCStandaard[i]).Query;
+                        setICPCStandaard.OrderBy = ((MgrSetICPCStandaard)MyListSetICPCStandaard[i]).OrderBy;
+                        setICPCStandaard.Options = ((MgrSetICPCStandaard)MyListSetICPCStandaard[i]).Options;
                         MgrSetICPCStandaard mgrSetICPCStandaardToAdd = new MgrSetICPCStandaard();
                         mgrSetICPCStandaardToAdd.Query = ((MgrSetICPCStandaard)MyListSetICPCStandaard[i]).Query;
+                        mgrSetICPCStandaardToAdd.OrderBy = ((MgrSetICPCStandaard)MyListSetICPCStandaard[i]).OrderBy;
+                        mgrSetICPCStandaardToAdd.Options = ((MgrSetICPCStandaard)MyListSetICPCStandaard[i]).Options;
                         mgrSetICPCStandaardToAdd.HisSet = setICPCStandaard;
                         mgrSetICPCStandaardToAdd.Loaded = false;
                         mgrSetICPCStandaardToAdd.ReferenceCount = 1;
@@ -2305,15 +2326,18 @@ namespace Cydetec.His.Data
                     // Built aside and swapped in whole.
                     ArrayList newListSetICPCZiekte = new ArrayList();
                     SetICPCZiekte setICPCZiekte = null;
-                    for (int i = 0; i < MyListSetICPCZiekte.Count & setICPCZiekte == null; i++)
+                    for (int i = 0; i < MyListSetICPCZiekte.Count; i++)
                     {
                         setICPCZiekte = new SetICPCZiekte();
                         setICPCZiekte.parentIsObjectManager = true;
-                        // Only the query carries over; OrderBy and Options are not copied, and the
-                        // count restarts at 1.
+                        // The query, OrderBy and Options carry over, and the count restarts at 1.
                         setICPCZiekte.Q = ((MgrSetICPCZiekte)MyListSetICPCZiekte[i]).Query;
+                        setICPCZiekte.OrderBy = ((MgrSetICPCZiekte)MyListSetICPCZiekte[i]).OrderBy;
+                        setICPCZiekte.Options = ((MgrSetICPCZiekte)MyListSetICPCZiekte[i]).Options;
                         MgrSetICPCZiekte mgrSetICPCZiekteToAdd = new MgrSetICPCZiekte();
                         mgrSetICPCZiekteToAdd.Query = ((MgrSetICPCZiekte)MyListSetICPCZiekte[i]).Query;
+                        mgrSetICPCZiekteToAdd.OrderBy = ((MgrSetICPCZiekte)MyListSetICPCZiekte[i]).OrderBy;
+                        mgrSetICPCZiekteToAdd.Options = ((MgrSetICPCZiekte)MyListSetICPCZiekte[i]).Options;
                         mgrSetICPCZiekteToAdd.HisSet = setICPCZiekte;
                         mgrSetICPCZiekteToAdd.Loaded = false;
                         mgrSetICPCZiekteToAdd.ReferenceCount = 1;

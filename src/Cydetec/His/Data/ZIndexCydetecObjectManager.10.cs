@@ -119,11 +119,14 @@ namespace Cydetec.His.Data
                         MySets = new SetZoekMedicatie();
                         MySets.parentIsObjectManager = true;
                         MySets.Q = ((MgrSetZoekMedicatie)MyListSetZoekMedicatie[i]).Query;
+                        MySets.OrderBy = ((MgrSetZoekMedicatie)MyListSetZoekMedicatie[i]).OrderBy;
+                        MySets.Options = ((MgrSetZoekMedicatie)MyListSetZoekMedicatie[i]).Options;
                         MgrSetZoekMedicatie MyMgrSets = new MgrSetZoekMedicatie();
-                        // Only the Query is copied into the new entry; OrderBy and Options stay
-                        // unset. A later lookup with a non-empty OrderBy or Options therefore
-                        // won't match this entry and registers a new one.
+                        // The Query, OrderBy and Options are copied into the new entry, so a later
+                        // lookup with the same OrderBy and Options matches this entry.
                         MyMgrSets.Query = ((MgrSetZoekMedicatie)MyListSetZoekMedicatie[i]).Query;
+                        MyMgrSets.OrderBy = ((MgrSetZoekMedicatie)MyListSetZoekMedicatie[i]).OrderBy;
+                        MyMgrSets.Options = ((MgrSetZoekMedicatie)MyListSetZoekMedicatie[i]).Options;
                         MyMgrSets.HisSet = MySets;
                         MyMgrSets.Loaded = false;
                         // Reference counts restart at 1 for every rebuilt entry, whatever they
@@ -280,8 +283,8 @@ namespace Cydetec.His.Data
 
         /// <summary>
         /// This follows the same rules as the search medication rebuild: the id is recorded first,
-        /// fresh unloaded sets are created per query with count 1, only Query is carried over, the
-        /// list is swapped, and listeners are called under the lock.
+        /// fresh unloaded sets are created per query with count 1, Query, OrderBy and Options are
+        /// carried over, the list is swapped, and listeners are called under the lock.
         /// </summary>
         public void InternalRefreshSetEenheidAdviesBasisEenheid()
         {
@@ -304,8 +307,12 @@ namespace Cydetec.His.Data
                         MySets = new SetEenheidAdviesBasisEenheid();
                         MySets.parentIsObjectManager = true;
                         MySets.Q = ((MgrSetEenheidAdviesBasisEenheid)MyListSetEenheidAdviesBasisEenheid[i]).Query;
+                        MySets.OrderBy = ((MgrSetEenheidAdviesBasisEenheid)MyListSetEenheidAdviesBasisEenheid[i]).OrderBy;
+                        MySets.Options = ((MgrSetEenheidAdviesBasisEenheid)MyListSetEenheidAdviesBasisEenheid[i]).Options;
                         MgrSetEenheidAdviesBasisEenheid MyMgrSets = new MgrSetEenheidAdviesBasisEenheid();
                         MyMgrSets.Query = ((MgrSetEenheidAdviesBasisEenheid)MyListSetEenheidAdviesBasisEenheid[i]).Query;
+                        MyMgrSets.OrderBy = ((MgrSetEenheidAdviesBasisEenheid)MyListSetEenheidAdviesBasisEenheid[i]).OrderBy;
+                        MyMgrSets.Options = ((MgrSetEenheidAdviesBasisEenheid)MyListSetEenheidAdviesBasisEenheid[i]).Options;
                         MyMgrSets.HisSet = MySets;
                         MyMgrSets.Loaded = false;
                         MyMgrSets.ReferenceCount = 1;
@@ -446,7 +453,7 @@ namespace Cydetec.His.Data
 
         /// <summary>
         /// The id is recorded before rebuilding, so overlapping refreshes skip. Rebuilt entries
-        /// keep only Query and restart at count 1.
+        /// keep Query, OrderBy and Options and restart at count 1.
         /// </summary>
         public void InternalRefreshSetHulpstof()
         {
@@ -469,8 +476,12 @@ namespace Cydetec.His.Data
                         MySets = new SetHulpstof();
                         MySets.parentIsObjectManager = true;
                         MySets.Q = ((MgrSetHulpstof)MyListSetHulpstof[i]).Query;
+                        MySets.OrderBy = ((MgrSetHulpstof)MyListSetHulpstof[i]).OrderBy;
+                        MySets.Options = ((MgrSetHulpstof)MyListSetHulpstof[i]).Options;
                         MgrSetHulpstof MyMgrSets = new MgrSetHulpstof();
                         MyMgrSets.Query = ((MgrSetHulpstof)MyListSetHulpstof[i]).Query;
+                        MyMgrSets.OrderBy = ((MgrSetHulpstof)MyListSetHulpstof[i]).OrderBy;
+                        MyMgrSets.Options = ((MgrSetHulpstof)MyListSetHulpstof[i]).Options;
                         MyMgrSets.HisSet = MySets;
                         MyMgrSets.Loaded = false;
                         MyMgrSets.ReferenceCount = 1;
@@ -627,8 +638,12 @@ namespace Cydetec.His.Data
                         MySets = new SetSamenstellingHulpstof();
                         MySets.parentIsObjectManager = true;
                         MySets.Q = ((MgrSetSamenstellingHulpstof)MyListSetSamenstellingHulpstof[i]).Query;
+                        MySets.OrderBy = ((MgrSetSamenstellingHulpstof)MyListSetSamenstellingHulpstof[i]).OrderBy;
+                        MySets.Options = ((MgrSetSamenstellingHulpstof)MyListSetSamenstellingHulpstof[i]).Options;
                         MgrSetSamenstellingHulpstof MyMgrSets = new MgrSetSamenstellingHulpstof();
                         MyMgrSets.Query = ((MgrSetSamenstellingHulpstof)MyListSetSamenstellingHulpstof[i]).Query;
+                        MyMgrSets.OrderBy = ((MgrSetSamenstellingHulpstof)MyListSetSamenstellingHulpstof[i]).OrderBy;
+                        MyMgrSets.Options = ((MgrSetSamenstellingHulpstof)MyListSetSamenstellingHulpstof[i]).Options;
                         MyMgrSets.HisSet = MySets;
                         MyMgrSets.Loaded = false;
                         MyMgrSets.ReferenceCount = 1;

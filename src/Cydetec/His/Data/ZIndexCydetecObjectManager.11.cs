@@ -38,13 +38,17 @@ namespace Cydetec.His.Data
                     // the current list until the swap.
                     SetSamenstelling MySet = null;
                     var loopTo = MyListSetSamenstelling.Count - 1;
-                    for (int i = 0; i <= loopTo & MySet is null; i++)
+                    for (int i = 0; i <= loopTo; i++)
                     {
                         MySet = new SetSamenstelling();
                         MySet.parentIsObjectManager = true;
                         MySet.Q = ((MgrSetSamenstelling)MyListSetSamenstelling[i]).Query;
+                        MySet.OrderBy = ((MgrSetSamenstelling)MyListSetSamenstelling[i]).OrderBy;
+                        MySet.Options = ((MgrSetSamenstelling)MyListSetSamenstelling[i]).Options;
                         MgrSetSamenstelling MyMgr = new MgrSetSamenstelling();
                         MyMgr.Query = ((MgrSetSamenstelling)MyListSetSamenstelling[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetSamenstelling)MyListSetSamenstelling[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetSamenstelling)MyListSetSamenstelling[i]).Options;
                         MyMgr.HisSet = MySet;  // FAST!
                         MyMgr.Loaded = false;  // FAST but BAD!
                         // Each rebuilt entry starts again at a single reference.
@@ -256,13 +260,17 @@ namespace Cydetec.His.Data
                     ArrayList MyList = new ArrayList();
                     SetSamenstellingWerkzameStof MySet = null;
                     var loopTo = MyListSetSamenstellingWerkzameStof.Count - 1;
-                    for (int i = 0; i <= loopTo & MySet is null; i++)
+                    for (int i = 0; i <= loopTo; i++)
                     {
                         MySet = new SetSamenstellingWerkzameStof();
                         MySet.parentIsObjectManager = true;
                         MySet.Q = ((MgrSetSamenstellingWerkzameStof)MyListSetSamenstellingWerkzameStof[i]).Query;
+                        MySet.OrderBy = ((MgrSetSamenstellingWerkzameStof)MyListSetSamenstellingWerkzameStof[i]).OrderBy;
+                        MySet.Options = ((MgrSetSamenstellingWerkzameStof)MyListSetSamenstellingWerkzameStof[i]).Options;
                         MgrSetSamenstellingWerkzameStof MyMgr = new MgrSetSamenstellingWerkzameStof();
                         MyMgr.Query = ((MgrSetSamenstellingWerkzameStof)MyListSetSamenstellingWerkzameStof[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetSamenstellingWerkzameStof)MyListSetSamenstellingWerkzameStof[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetSamenstellingWerkzameStof)MyListSetSamenstellingWerkzameStof[i]).Options;
                         MyMgr.HisSet = MySet;  // FAST!
                         MyMgr.Loaded = false;  // FAST but BAD!
                         MyMgr.ReferenceCount = 1;
@@ -438,13 +446,17 @@ namespace Cydetec.His.Data
                     ArrayList MyList = new ArrayList();
                     SetWerkzameStof MySet = null;
                     var loopTo = MyListSetWerkzameStof.Count - 1;
-                    for (int i = 0; i <= loopTo & MySet is null; i++)
+                    for (int i = 0; i <= loopTo; i++)
                     {
                         MySet = new SetWerkzameStof();
                         MySet.parentIsObjectManager = true;
                         MySet.Q = ((MgrSetWerkzameStof)MyListSetWerkzameStof[i]).Query;
+                        MySet.OrderBy = ((MgrSetWerkzameStof)MyListSetWerkzameStof[i]).OrderBy;
+                        MySet.Options = ((MgrSetWerkzameStof)MyListSetWerkzameStof[i]).Options;
                         MgrSetWerkzameStof MyMgr = new MgrSetWerkzameStof();
                         MyMgr.Query = ((MgrSetWerkzameStof)MyListSetWerkzameStof[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetWerkzameStof)MyListSetWerkzameStof[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetWerkzameStof)MyListSetWerkzameStof[i]).Options;
                         MyMgr.HisSet = MySet;  // FAST!
                         MyMgr.Loaded = false;  // FAST but BAD!
                         MyMgr.ReferenceCount = 1;
@@ -616,13 +628,17 @@ namespace Cydetec.His.Data
                     ArrayList MyList = new ArrayList();
                     SetGeneesmiddelGroep MySet = null;
                     var loopTo = MyListSetGeneesmiddelGroep.Count - 1;
-                    for (int i = 0; i <= loopTo & MySet is null; i++)
+                    for (int i = 0; i <= loopTo; i++)
                     {
                         MySet = new SetGeneesmiddelGroep();
                         MySet.parentIsObjectManager = true;
                         MySet.Q = ((MgrSetGeneesmiddelGroep)MyListSetGeneesmiddelGroep[i]).Query;
+                        MySet.OrderBy = ((MgrSetGeneesmiddelGroep)MyListSetGeneesmiddelGroep[i]).OrderBy;
+                        MySet.Options = ((MgrSetGeneesmiddelGroep)MyListSetGeneesmiddelGroep[i]).Options;
                         MgrSetGeneesmiddelGroep MyMgr = new MgrSetGeneesmiddelGroep();
                         MyMgr.Query = ((MgrSetGeneesmiddelGroep)MyListSetGeneesmiddelGroep[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetGeneesmiddelGroep)MyListSetGeneesmiddelGroep[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetGeneesmiddelGroep)MyListSetGeneesmiddelGroep[i]).Options;
                         MyMgr.HisSet = MySet;  // FAST!
                         MyMgr.Loaded = false;  // FAST but BAD!
                         MyMgr.ReferenceCount = 1;
@@ -793,13 +809,17 @@ namespace Cydetec.His.Data
                     ArrayList MyList = new ArrayList();
                     SetHPKGroep MySet = null;
                     var loopTo = MyListSetHPKGroep.Count - 1;
-                    for (int i = 0; i <= loopTo & MySet is null; i++)
+                    for (int i = 0; i <= loopTo; i++)
                     {
                         MySet = new SetHPKGroep();
                         MySet.parentIsObjectManager = true;
                         MySet.Q = ((MgrSetHPKGroep)MyListSetHPKGroep[i]).Query;
+                        MySet.OrderBy = ((MgrSetHPKGroep)MyListSetHPKGroep[i]).OrderBy;
+                        MySet.Options = ((MgrSetHPKGroep)MyListSetHPKGroep[i]).Options;
                         MgrSetHPKGroep MyMgr = new MgrSetHPKGroep();
                         MyMgr.Query = ((MgrSetHPKGroep)MyListSetHPKGroep[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetHPKGroep)MyListSetHPKGroep[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetHPKGroep)MyListSetHPKGroep[i]).Options;
                         MyMgr.HisSet = MySet;  // FAST!
                         MyMgr.Loaded = false;  // FAST but BAD!
                         MyMgr.ReferenceCount = 1;

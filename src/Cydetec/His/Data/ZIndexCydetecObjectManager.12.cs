@@ -137,16 +137,19 @@ namespace Cydetec.His.Data
                     // readers see either the old list or the new one.
                     ArrayList tNewList = new ArrayList();
                     SetKruisGroep tHisSet = null;
-                    for (int i = 0; i < MyListSetKruisGroep.Count && tHisSet == null; i++)
+                    for (int i = 0; i < MyListSetKruisGroep.Count; i++)
                     {
                         // Each new entry gets a fresh set with Loaded false and a reference count
-                        // of 1. Only Query is copied from the old entry, so OrderBy and Options
-                        // are not set here.
+                        // of 1. Query, OrderBy and Options are copied from the old entry.
                         tHisSet = new SetKruisGroep();
                         tHisSet.parentIsObjectManager = true;
                         tHisSet.Q = ((MgrSetKruisGroep)MyListSetKruisGroep[i]).Query;
+                        tHisSet.OrderBy = ((MgrSetKruisGroep)MyListSetKruisGroep[i]).OrderBy;
+                        tHisSet.Options = ((MgrSetKruisGroep)MyListSetKruisGroep[i]).Options;
                         MgrSetKruisGroep tMgrSetKruisGroep = new MgrSetKruisGroep();
                         tMgrSetKruisGroep.Query = ((MgrSetKruisGroep)MyListSetKruisGroep[i]).Query;
+                        tMgrSetKruisGroep.OrderBy = ((MgrSetKruisGroep)MyListSetKruisGroep[i]).OrderBy;
+                        tMgrSetKruisGroep.Options = ((MgrSetKruisGroep)MyListSetKruisGroep[i]).Options;
                         tMgrSetKruisGroep.HisSet = tHisSet;
                         tMgrSetKruisGroep.Loaded = false;
                         tMgrSetKruisGroep.ReferenceCount = 1;
@@ -346,13 +349,17 @@ namespace Cydetec.His.Data
                     // Built separately and swapped in whole.
                     ArrayList tNewList = new ArrayList();
                     SetZoekMedicatieAlternatief tHisSet = null;
-                    for (int i = 0; i < MyListSetZoekMedicatieAlternatief.Count && tHisSet == null; i++)
+                    for (int i = 0; i < MyListSetZoekMedicatieAlternatief.Count; i++)
                     {
                         tHisSet = new SetZoekMedicatieAlternatief();
                         tHisSet.parentIsObjectManager = true;
                         tHisSet.Q = ((MgrSetZoekMedicatieAlternatief)MyListSetZoekMedicatieAlternatief[i]).Query;
+                        tHisSet.OrderBy = ((MgrSetZoekMedicatieAlternatief)MyListSetZoekMedicatieAlternatief[i]).OrderBy;
+                        tHisSet.Options = ((MgrSetZoekMedicatieAlternatief)MyListSetZoekMedicatieAlternatief[i]).Options;
                         MgrSetZoekMedicatieAlternatief tMgrSetZoekMedicatieAlternatief = new MgrSetZoekMedicatieAlternatief();
                         tMgrSetZoekMedicatieAlternatief.Query = ((MgrSetZoekMedicatieAlternatief)MyListSetZoekMedicatieAlternatief[i]).Query;
+                        tMgrSetZoekMedicatieAlternatief.OrderBy = ((MgrSetZoekMedicatieAlternatief)MyListSetZoekMedicatieAlternatief[i]).OrderBy;
+                        tMgrSetZoekMedicatieAlternatief.Options = ((MgrSetZoekMedicatieAlternatief)MyListSetZoekMedicatieAlternatief[i]).Options;
                         tMgrSetZoekMedicatieAlternatief.HisSet = tHisSet;
                         tMgrSetZoekMedicatieAlternatief.Loaded = false;
                         tMgrSetZoekMedicatieAlternatief.ReferenceCount = 1;
@@ -536,13 +543,17 @@ namespace Cydetec.His.Data
                     // Filled separately and then swapped in.
                     ArrayList tNewList = new ArrayList();
                     SetVoorschrijfProductAlternatief tHisSet = null;
-                    for (int i = 0; i < MyListSetVoorschrijfProductAlternatief.Count && tHisSet == null; i++)
+                    for (int i = 0; i < MyListSetVoorschrijfProductAlternatief.Count; i++)
                     {
                         tHisSet = new SetVoorschrijfProductAlternatief();
                         tHisSet.parentIsObjectManager = true;
                         tHisSet.Q = ((MgrSetVoorschrijfProductAlternatief)MyListSetVoorschrijfProductAlternatief[i]).Query;
+                        tHisSet.OrderBy = ((MgrSetVoorschrijfProductAlternatief)MyListSetVoorschrijfProductAlternatief[i]).OrderBy;
+                        tHisSet.Options = ((MgrSetVoorschrijfProductAlternatief)MyListSetVoorschrijfProductAlternatief[i]).Options;
                         MgrSetVoorschrijfProductAlternatief tMgrSetVoorschrijfProductAlternatief = new MgrSetVoorschrijfProductAlternatief();
                         tMgrSetVoorschrijfProductAlternatief.Query = ((MgrSetVoorschrijfProductAlternatief)MyListSetVoorschrijfProductAlternatief[i]).Query;
+                        tMgrSetVoorschrijfProductAlternatief.OrderBy = ((MgrSetVoorschrijfProductAlternatief)MyListSetVoorschrijfProductAlternatief[i]).OrderBy;
+                        tMgrSetVoorschrijfProductAlternatief.Options = ((MgrSetVoorschrijfProductAlternatief)MyListSetVoorschrijfProductAlternatief[i]).Options;
                         tMgrSetVoorschrijfProductAlternatief.HisSet = tHisSet;
                         tMgrSetVoorschrijfProductAlternatief.Loaded = false;
                         tMgrSetVoorschrijfProductAlternatief.ReferenceCount = 1;
@@ -724,13 +735,17 @@ namespace Cydetec.His.Data
                     // Built separately and then swapped in whole.
                     ArrayList tNewList = new ArrayList();
                     SetHandelsProductAlternatief tHisSet = null;
-                    for (int i = 0; i < MyListSetHandelsProductAlternatief.Count && tHisSet == null; i++)
+                    for (int i = 0; i < MyListSetHandelsProductAlternatief.Count; i++)
                     {
                         tHisSet = new SetHandelsProductAlternatief();
                         tHisSet.parentIsObjectManager = true;
                         tHisSet.Q = ((MgrSetHandelsProductAlternatief)MyListSetHandelsProductAlternatief[i]).Query;
+                        tHisSet.OrderBy = ((MgrSetHandelsProductAlternatief)MyListSetHandelsProductAlternatief[i]).OrderBy;
+                        tHisSet.Options = ((MgrSetHandelsProductAlternatief)MyListSetHandelsProductAlternatief[i]).Options;
                         MgrSetHandelsProductAlternatief tMgrSetHandelsProductAlternatief = new MgrSetHandelsProductAlternatief();
                         tMgrSetHandelsProductAlternatief.Query = ((MgrSetHandelsProductAlternatief)MyListSetHandelsProductAlternatief[i]).Query;
+                        tMgrSetHandelsProductAlternatief.OrderBy = ((MgrSetHandelsProductAlternatief)MyListSetHandelsProductAlternatief[i]).OrderBy;
+                        tMgrSetHandelsProductAlternatief.Options = ((MgrSetHandelsProductAlternatief)MyListSetHandelsProductAlternatief[i]).Options;
                         tMgrSetHandelsProductAlternatief.HisSet = tHisSet;
                         tMgrSetHandelsProductAlternatief.Loaded = false;
                         tMgrSetHandelsProductAlternatief.ReferenceCount = 1;

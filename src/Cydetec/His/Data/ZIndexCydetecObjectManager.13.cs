@@ -50,13 +50,18 @@ void RefreshSetRedenGebruik()
                 SetRedenGebruik NewHisSet = null;
                 for (int i = 0, loopTo = MyListSetRedenGebruik.Count; i < loopTo; i++)
                 {
+                    NewHisSet = null;
                     if (NewHisSet == null)
                     {
                         NewHisSet = new SetRedenGebruik();
                         NewHisSet.parentIsObjectManager = true;
                         NewHisSet.Q = ((MgrSetRedenGebruik)MyListSetRedenGebruik[i]).Query;
+                        NewHisSet.OrderBy = ((MgrSetRedenGebruik)MyListSetRedenGebruik[i]).OrderBy;
+                        NewHisSet.Options = ((MgrSetRedenGebruik)MyListSetRedenGebruik[i]).Options;
                         var NewMgr = new MgrSetRedenGebruik();
                         NewMgr.Query = ((MgrSetRedenGebruik)MyListSetRedenGebruik[i]).Query;
+                        NewMgr.OrderBy = ((MgrSetRedenGebruik)MyListSetRedenGebruik[i]).OrderBy;
+                        NewMgr.Options = ((MgrSetRedenGebruik)MyListSetRedenGebruik[i]).Options;
                         NewMgr.HisSet = NewHisSet;
                         NewMgr.Loaded = false;
                         NewMgr.ReferenceCount = 1;
@@ -196,13 +201,18 @@ void RefreshSetDosering1Geslacht()
                 SetDosering1Geslacht NewHisSet = null;
                 for (int i = 0, loopTo = MyListSetDosering1Geslacht.Count; i < loopTo; i++)
                 {
+                    NewHisSet = null;
                     if (NewHisSet == null)
                     {
                         NewHisSet = new SetDosering1Geslacht();
                         NewHisSet.parentIsObjectManager = true;
                         NewHisSet.Q = ((MgrSetDosering1Geslacht)MyListSetDosering1Geslacht[i]).Query;
+                        NewHisSet.OrderBy = ((MgrSetDosering1Geslacht)MyListSetDosering1Geslacht[i]).OrderBy;
+                        NewHisSet.Options = ((MgrSetDosering1Geslacht)MyListSetDosering1Geslacht[i]).Options;
                         var NewMgr = new MgrSetDosering1Geslacht();
                         NewMgr.Query = ((MgrSetDosering1Geslacht)MyListSetDosering1Geslacht[i]).Query;
+                        NewMgr.OrderBy = ((MgrSetDosering1Geslacht)MyListSetDosering1Geslacht[i]).OrderBy;
+                        NewMgr.Options = ((MgrSetDosering1Geslacht)MyListSetDosering1Geslacht[i]).Options;
                         NewMgr.HisSet = NewHisSet;
                         NewMgr.Loaded = false;
                         NewMgr.ReferenceCount = 1;
@@ -326,13 +336,18 @@ void RefreshSetDuurBerekenbaar()
                 SetDuurBerekenbaar NewHisSet = null;
                 for (int i = 0, loopTo = MyListSetDuurBerekenbaar.Count; i < loopTo; i++)
                 {
+                    NewHisSet = null;
                     if (NewHisSet == null)
                     {
                         NewHisSet = new SetDuurBerekenbaar();
                         NewHisSet.parentIsObjectManager = true;
                         NewHisSet.Q = ((MgrSetDuurBerekenbaar)MyListSetDuurBerekenbaar[i]).Query;
+                        NewHisSet.OrderBy = ((MgrSetDuurBerekenbaar)MyListSetDuurBerekenbaar[i]).OrderBy;
+                        NewHisSet.Options = ((MgrSetDuurBerekenbaar)MyListSetDuurBerekenbaar[i]).Options;
                         var NewMgr = new MgrSetDuurBerekenbaar();
                         NewMgr.Query = ((MgrSetDuurBerekenbaar)MyListSetDuurBerekenbaar[i]).Query;
+                        NewMgr.OrderBy = ((MgrSetDuurBerekenbaar)MyListSetDuurBerekenbaar[i]).OrderBy;
+                        NewMgr.Options = ((MgrSetDuurBerekenbaar)MyListSetDuurBerekenbaar[i]).Options;
                         NewMgr.HisSet = NewHisSet;
                         NewMgr.Loaded = false;
                         NewMgr.ReferenceCount = 1;
@@ -452,13 +467,18 @@ void RefreshSetErnstNiveauObvAfhandeling()
                 SetErnstNiveauObvAfhandeling NewHisSet = null;
                 for (int i = 0, loopTo = MyListSetErnstNiveauObvAfhandeling.Count; i < loopTo; i++)
                 {
+                    NewHisSet = null;
                     if (NewHisSet == null)
                     {
                         NewHisSet = new SetErnstNiveauObvAfhandeling();
                         NewHisSet.parentIsObjectManager = true;
                         NewHisSet.Q = ((MgrSetErnstNiveauObvAfhandeling)MyListSetErnstNiveauObvAfhandeling[i]).Query;
+                        NewHisSet.OrderBy = ((MgrSetErnstNiveauObvAfhandeling)MyListSetErnstNiveauObvAfhandeling[i]).OrderBy;
+                        NewHisSet.Options = ((MgrSetErnstNiveauObvAfhandeling)MyListSetErnstNiveauObvAfhandeling[i]).Options;
                         var NewMgr = new MgrSetErnstNiveauObvAfhandeling();
                         NewMgr.Query = ((MgrSetErnstNiveauObvAfhandeling)MyListSetErnstNiveauObvAfhandeling[i]).Query;
+                        NewMgr.OrderBy = ((MgrSetErnstNiveauObvAfhandeling)MyListSetErnstNiveauObvAfhandeling[i]).OrderBy;
+                        NewMgr.Options = ((MgrSetErnstNiveauObvAfhandeling)MyListSetErnstNiveauObvAfhandeling[i]).Options;
                         NewMgr.HisSet = NewHisSet;
                         NewMgr.Loaded = false;
                         NewMgr.ReferenceCount = 1;
@@ -577,13 +597,18 @@ void RefreshSetRedenAlternatief()
                 SetRedenAlternatief NewHisSet = null;
                 for (int i = 0, loopTo = MyListSetRedenAlternatief.Count; i < loopTo; i++)
                 {
+                    NewHisSet = null;
                     if (NewHisSet == null)
                     {
                         NewHisSet = new SetRedenAlternatief();
                         NewHisSet.parentIsObjectManager = true;
                         NewHisSet.Q = ((MgrSetRedenAlternatief)MyListSetRedenAlternatief[i]).Query;
+                        NewHisSet.OrderBy = ((MgrSetRedenAlternatief)MyListSetRedenAlternatief[i]).OrderBy;
+                        NewHisSet.Options = ((MgrSetRedenAlternatief)MyListSetRedenAlternatief[i]).Options;
                         var NewMgr = new MgrSetRedenAlternatief();
                         NewMgr.Query = ((MgrSetRedenAlternatief)MyListSetRedenAlternatief[i]).Query;
+                        NewMgr.OrderBy = ((MgrSetRedenAlternatief)MyListSetRedenAlternatief[i]).OrderBy;
+                        NewMgr.Options = ((MgrSetRedenAlternatief)MyListSetRedenAlternatief[i]).Options;
                         NewMgr.HisSet = NewHisSet;
                         NewMgr.Loaded = false;
                         NewMgr.ReferenceCount = 1;
@@ -702,13 +727,18 @@ void RefreshSetRedenAlternatiefVoorschrijfproduct()
                 SetRedenAlternatiefVoorschrijfproduct NewHisSet = null;
                 for (int i = 0, loopTo = MyListSetRedenAlternatiefVoorschrijfproduct.Count; i < loopTo; i++)
                 {
+                    NewHisSet = null;
                     if (NewHisSet == null)
                     {
                         NewHisSet = new SetRedenAlternatiefVoorschrijfproduct();
                         NewHisSet.parentIsObjectManager = true;
                         NewHisSet.Q = ((MgrSetRedenAlternatiefVoorschrijfproduct)MyListSetRedenAlternatiefVoorschrijfproduct[i]).Query;
+                        NewHisSet.OrderBy = ((MgrSetRedenAlternatiefVoorschrijfproduct)MyListSetRedenAlternatiefVoorschrijfproduct[i]).OrderBy;
+                        NewHisSet.Options = ((MgrSetRedenAlternatiefVoorschrijfproduct)MyListSetRedenAlternatiefVoorschrijfproduct[i]).Options;
                         var NewMgr = new MgrSetRedenAlternatiefVoorschrijfproduct();
                         NewMgr.Query = ((MgrSetRedenAlternatiefVoorschrijfproduct)MyListSetRedenAlternatiefVoorschrijfproduct[i]).Query;
+                        NewMgr.OrderBy = ((MgrSetRedenAlternatiefVoorschrijfproduct)MyListSetRedenAlternatiefVoorschrijfproduct[i]).OrderBy;
+                        NewMgr.Options = ((MgrSetRedenAlternatiefVoorschrijfproduct)MyListSetRedenAlternatiefVoorschrijfproduct[i]).Options;
                         NewMgr.HisSet = NewHisSet;
                         NewMgr.Loaded = false;
                         NewMgr.ReferenceCount = 1;

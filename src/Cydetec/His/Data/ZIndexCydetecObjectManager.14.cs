@@ -100,18 +100,20 @@ namespace Cydetec.His.Data
 
                 ArrayList NewList = new ArrayList();
                 SetRedenAlternatiefHandelsProduct Set = null;
-                // The loop condition also tests Set == null, and the first pass assigns Set. So at
-                // most one entry, the first, is carried over into the new list, and that copy
-                // keeps only its Query. OrderBy and Options are not copied, and its reference
-                // count goes back to 1.
-                for (int i = 0; (i < MyListSetRedenAlternatiefHandelsProduct.Count) && (Set == null); i++)
+                // Every entry is carried over into the new list with its Query, OrderBy and
+                // Options, and its reference count goes back to 1.
+                for (int i = 0; i < MyListSetRedenAlternatiefHandelsProduct.Count; i++)
                 {
                     Set = new SetRedenAlternatiefHandelsProduct();
                     Set.parentIsObjectManager = true;
                     Set.Q = ((MgrSetRedenAlternatiefHandelsProduct)MyListSetRedenAlternatiefHandelsProduct[i]).Query;
+                    Set.OrderBy = ((MgrSetRedenAlternatiefHandelsProduct)MyListSetRedenAlternatiefHandelsProduct[i]).OrderBy;
+                    Set.Options = ((MgrSetRedenAlternatiefHandelsProduct)MyListSetRedenAlternatiefHandelsProduct[i]).Options;
                     MgrSetRedenAlternatiefHandelsProduct Mgr = new MgrSetRedenAlternatiefHandelsProduct();
                     {
                         Mgr.Query = ((MgrSetRedenAlternatiefHandelsProduct)MyListSetRedenAlternatiefHandelsProduct[i]).Query;
+                        Mgr.OrderBy = ((MgrSetRedenAlternatiefHandelsProduct)MyListSetRedenAlternatiefHandelsProduct[i]).OrderBy;
+                        Mgr.Options = ((MgrSetRedenAlternatiefHandelsProduct)MyListSetRedenAlternatiefHandelsProduct[i]).Options;
                         Mgr.HisSet = Set;
                         Mgr.Loaded = false;
                         Mgr.ReferenceCount = 1;

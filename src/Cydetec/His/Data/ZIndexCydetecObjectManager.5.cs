@@ -282,16 +282,20 @@ namespace Cydetec.His.Data
                     ArrayList NewMyListSetMemoCode = new ArrayList();
                     SetMemoCode MyHisSet = null;
                     int Counter = 0;
-                    // Each rebuilt entry copies only the query of its source entry. Its reference
-                    // count starts again at 1 and it is marked as not loaded, so the set is
-                    // fetched again on its next use.
-                    while (MyHisSet == null & Counter < MyListSetMemoCode.Count)
+                    // Each rebuilt entry copies the query, OrderBy and Options of its source entry.
+                    // Its reference count starts again at 1 and it is marked as not loaded, so the set
+                    // is fetched again on its next use.
+                    while (Counter < MyListSetMemoCode.Count)
                     {
                         MyHisSet = new SetMemoCode();
                         MyHisSet.parentIsObjectManager = true;
                         MyHisSet.Q = ((MgrSetMemoCode) MyListSetMemoCode[Counter]).Query;
+                        MyHisSet.OrderBy = ((MgrSetMemoCode) MyListSetMemoCode[Counter]).OrderBy;
+                        MyHisSet.Options = ((MgrSetMemoCode) MyListSetMemoCode[Counter]).Options;
                         MgrSetMemoCode MySetElement = new MgrSetMemoCode();
                         MySetElement.Query = ((MgrSetMemoCode) MyListSetMemoCode[Counter]).Query;
+                        MySetElement.OrderBy = ((MgrSetMemoCode) MyListSetMemoCode[Counter]).OrderBy;
+                        MySetElement.Options = ((MgrSetMemoCode) MyListSetMemoCode[Counter]).Options;
                         MySetElement.HisSet = MyHisSet;
                         MySetElement.Loaded = false;
                         MySetElement.ReferenceCount = 1;
@@ -481,13 +485,17 @@ namespace Cydetec.His.Data
                     ArrayList NewMyListSetICPCRedenToediening = new ArrayList();
                     SetICPCRedenToediening MyHisSet = null;
                     int Counter = 0;
-                    while (MyHisSet == null & Counter < MyListSetICPCRedenToediening.Count)
+                    while (Counter < MyListSetICPCRedenToediening.Count)
                     {
                         MyHisSet = new SetICPCRedenToediening();
                         MyHisSet.parentIsObjectManager = true;
                         MyHisSet.Q = ((MgrSetICPCRedenToediening) MyListSetICPCRedenToediening[Counter]).Query;
+                        MyHisSet.OrderBy = ((MgrSetICPCRedenToediening) MyListSetICPCRedenToediening[Counter]).OrderBy;
+                        MyHisSet.Options = ((MgrSetICPCRedenToediening) MyListSetICPCRedenToediening[Counter]).Options;
                         MgrSetICPCRedenToediening MySetElement = new MgrSetICPCRedenToediening();
                         MySetElement.Query = ((MgrSetICPCRedenToediening) MyListSetICPCRedenToediening[Counter]).Query;
+                        MySetElement.OrderBy = ((MgrSetICPCRedenToediening) MyListSetICPCRedenToediening[Counter]).OrderBy;
+                        MySetElement.Options = ((MgrSetICPCRedenToediening) MyListSetICPCRedenToediening[Counter]).Options;
                         MySetElement.HisSet = MyHisSet;
                         MySetElement.Loaded = false;
                         MySetElement.ReferenceCount = 1;
@@ -649,13 +657,17 @@ namespace Cydetec.His.Data
                     ArrayList NewMyListSetContraindicatieDef = new ArrayList();
                     SetContraindicatieDef MyHisSet = null;
                     int Counter = 0;
-                    while (MyHisSet == null & Counter < MyListSetContraindicatieDef.Count)
+                    while (Counter < MyListSetContraindicatieDef.Count)
                     {
                         MyHisSet = new SetContraindicatieDef();
                         MyHisSet.parentIsObjectManager = true;
                         MyHisSet.Q = ((MgrSetContraindicatieDef) MyListSetContraindicatieDef[Counter]).Query;
+                        MyHisSet.OrderBy = ((MgrSetContraindicatieDef) MyListSetContraindicatieDef[Counter]).OrderBy;
+                        MyHisSet.Options = ((MgrSetContraindicatieDef) MyListSetContraindicatieDef[Counter]).Options;
                         MgrSetContraindicatieDef MySetElement = new MgrSetContraindicatieDef();
                         MySetElement.Query = ((MgrSetContraindicatieDef) MyListSetContraindicatieDef[Counter]).Query;
+                        MySetElement.OrderBy = ((MgrSetContraindicatieDef) MyListSetContraindicatieDef[Counter]).OrderBy;
+                        MySetElement.Options = ((MgrSetContraindicatieDef) MyListSetContraindicatieDef[Counter]).Options;
                         MySetElement.HisSet = MyHisSet;
                         MySetElement.Loaded = false;
                         MySetElement.ReferenceCount = 1;
@@ -818,13 +830,17 @@ namespace Cydetec.His.Data
                     ArrayList NewMyListSetAllergieDef = new ArrayList();
                     SetAllergieDef MyHisSet = null;
                     int Counter = 0;
-                    while (MyHisSet == null & Counter < MyListSetAllergieDef.Count)
+                    while (Counter < MyListSetAllergieDef.Count)
                     {
                         MyHisSet = new SetAllergieDef();
                         MyHisSet.parentIsObjectManager = true;
                         MyHisSet.Q = ((MgrSetAllergieDef) MyListSetAllergieDef[Counter]).Query;
+                        MyHisSet.OrderBy = ((MgrSetAllergieDef) MyListSetAllergieDef[Counter]).OrderBy;
+                        MyHisSet.Options = ((MgrSetAllergieDef) MyListSetAllergieDef[Counter]).Options;
                         MgrSetAllergieDef MySetElement = new MgrSetAllergieDef();
                         MySetElement.Query = ((MgrSetAllergieDef) MyListSetAllergieDef[Counter]).Query;
+                        MySetElement.OrderBy = ((MgrSetAllergieDef) MyListSetAllergieDef[Counter]).OrderBy;
+                        MySetElement.Options = ((MgrSetAllergieDef) MyListSetAllergieDef[Counter]).Options;
                         MySetElement.HisSet = MyHisSet;
                         MySetElement.Loaded = false;
                         MySetElement.ReferenceCount = 1;

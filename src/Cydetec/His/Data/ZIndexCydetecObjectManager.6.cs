@@ -131,11 +131,14 @@ namespace Cydetec.His.Data
                 {
                     setHandelsProduct = new SetHandelsProduct();
                     setHandelsProduct.parentIsObjectManager = true;
-                    // Only Query is carried over into the new set and manager. OrderBy and Options
-                    // are not copied into the rebuilt entries.
+                    // Query, OrderBy and Options are carried over into the new set and manager.
                     setHandelsProduct.Q = ((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).Query;
+                    setHandelsProduct.OrderBy = ((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).OrderBy;
+                    setHandelsProduct.Options = ((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).Options;
                     var setHandelsProductManager = new MgrSetHandelsProduct();
                     setHandelsProductManager.Query = ((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).Query;
+                    setHandelsProductManager.OrderBy = ((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).OrderBy;
+                    setHandelsProductManager.Options = ((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).Options;
                     setHandelsProductManager.HisSet = setHandelsProduct;
                     // Each rebuilt set starts unloaded, with its reference count reset to 1
                     // whatever it was before.
@@ -329,8 +332,12 @@ namespace Cydetec.His.Data
                     setVoorschrijfProduct = new SetVoorschrijfProduct();
                     setVoorschrijfProduct.parentIsObjectManager = true;
                     setVoorschrijfProduct.Q = ((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).Query;
+                    setVoorschrijfProduct.OrderBy = ((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).OrderBy;
+                    setVoorschrijfProduct.Options = ((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).Options;
                     var setVoorschrijfProductManager = new MgrSetVoorschrijfProduct();
                     setVoorschrijfProductManager.Query = ((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).Query;
+                    setVoorschrijfProductManager.OrderBy = ((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).OrderBy;
+                    setVoorschrijfProductManager.Options = ((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).Options;
                     setVoorschrijfProductManager.HisSet = setVoorschrijfProduct;
                     setVoorschrijfProductManager.Loaded = false;
                     setVoorschrijfProductManager.ReferenceCount = 1;
@@ -503,8 +510,12 @@ namespace Cydetec.His.Data
                     setTijdseenheid = new SetTijdseenheid();
                     setTijdseenheid.parentIsObjectManager = true;
                     setTijdseenheid.Q = ((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).Query;
+                    setTijdseenheid.OrderBy = ((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).OrderBy;
+                    setTijdseenheid.Options = ((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).Options;
                     var setTijdseenheidManager = new MgrSetTijdseenheid();
                     setTijdseenheidManager.Query = ((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).Query;
+                    setTijdseenheidManager.OrderBy = ((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).OrderBy;
+                    setTijdseenheidManager.Options = ((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).Options;
                     setTijdseenheidManager.HisSet = setTijdseenheid;
                     setTijdseenheidManager.Loaded = false;
                     setTijdseenheidManager.ReferenceCount = 1;
@@ -649,8 +660,8 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// This rebuilds the dosage-advice-unit sets. The new managers keep only Query and restart
-        /// at one reference each.
+        /// This rebuilds the dosage-advice-unit sets. The new managers keep Query, OrderBy and
+        /// Options and restart at one reference each.
         /// </summary>
         public void InternalRefreshSetEenheidGebruiksadvies()
         {
@@ -675,8 +686,12 @@ namespace Cydetec.His.Data
                     setEenheidGebruiksadvies = new SetEenheidGebruiksadvies();
                     setEenheidGebruiksadvies.parentIsObjectManager = true;
                     setEenheidGebruiksadvies.Q = ((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).Query;
+                    setEenheidGebruiksadvies.OrderBy = ((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).OrderBy;
+                    setEenheidGebruiksadvies.Options = ((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).Options;
                     var setEenheidGebruiksadviesManager = new MgrSetEenheidGebruiksadvies();
                     setEenheidGebruiksadviesManager.Query = ((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).Query;
+                    setEenheidGebruiksadviesManager.OrderBy = ((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).OrderBy;
+                    setEenheidGebruiksadviesManager.Options = ((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).Options;
                     setEenheidGebruiksadviesManager.HisSet = setEenheidGebruiksadvies;
                     setEenheidGebruiksadviesManager.Loaded = false;
                     setEenheidGebruiksadviesManager.ReferenceCount = 1;

@@ -50,15 +50,19 @@ namespace Cydetec.His.Data
                     System.Collections.ArrayList MyNewListSetGeneriekProduct = new System.Collections.ArrayList();
 
                     SetGeneriekProduct Set = null;
-                    for (int i = 0; i < MyListSetGeneriekProduct.Count & Set == null; i++)
+                    for (int i = 0; i < MyListSetGeneriekProduct.Count; i++)
                     {
                         // Each new entry starts unloaded with a reference count of 1, so the set
                         // reloads from the server on its next use instead of serving stale rows.
                         Set = new SetGeneriekProduct();
                         Set.parentIsObjectManager = true;
                         Set.Q = ((MgrSetGeneriekProduct)MyListSetGeneriekProduct[i]).Query;
+                        Set.OrderBy = ((MgrSetGeneriekProduct)MyListSetGeneriekProduct[i]).OrderBy;
+                        Set.Options = ((MgrSetGeneriekProduct)MyListSetGeneriekProduct[i]).Options;
                         MgrSetGeneriekProduct NewListItem = new MgrSetGeneriekProduct();
                         NewListItem.Query = ((MgrSetGeneriekProduct)MyListSetGeneriekProduct[i]).Query;
+                        NewListItem.OrderBy = ((MgrSetGeneriekProduct)MyListSetGeneriekProduct[i]).OrderBy;
+                        NewListItem.Options = ((MgrSetGeneriekProduct)MyListSetGeneriekProduct[i]).Options;
                         NewListItem.HisSet = Set;
                         NewListItem.Loaded = false;
                         NewListItem.ReferenceCount = 1;
@@ -246,13 +250,17 @@ namespace Cydetec.His.Data
                     System.Collections.ArrayList MyNewListSetToedieningsweg = new System.Collections.ArrayList();
 
                     SetToedieningsweg Set = null;
-                    for (int i = 0; i < MyListSetToedieningsweg.Count & Set == null; i++)
+                    for (int i = 0; i < MyListSetToedieningsweg.Count; i++)
                     {
                         Set = new SetToedieningsweg();
                         Set.parentIsObjectManager = true;
                         Set.Q = ((MgrSetToedieningsweg)MyListSetToedieningsweg[i]).Query;
+                        Set.OrderBy = ((MgrSetToedieningsweg)MyListSetToedieningsweg[i]).OrderBy;
+                        Set.Options = ((MgrSetToedieningsweg)MyListSetToedieningsweg[i]).Options;
                         MgrSetToedieningsweg NewListItem = new MgrSetToedieningsweg();
                         NewListItem.Query = ((MgrSetToedieningsweg)MyListSetToedieningsweg[i]).Query;
+                        NewListItem.OrderBy = ((MgrSetToedieningsweg)MyListSetToedieningsweg[i]).OrderBy;
+                        NewListItem.Options = ((MgrSetToedieningsweg)MyListSetToedieningsweg[i]).Options;
                         NewListItem.HisSet = Set;
                         NewListItem.Loaded = false;
                         NewListItem.ReferenceCount = 1;
@@ -419,13 +427,17 @@ namespace Cydetec.His.Data
                     System.Collections.ArrayList MyNewListSetBasiseenheidProduct = new System.Collections.ArrayList();
 
                     SetBasiseenheidProduct Set = null;
-                    for (int i = 0; i < MyListSetBasiseenheidProduct.Count & Set == null; i++)
+                    for (int i = 0; i < MyListSetBasiseenheidProduct.Count; i++)
                     {
                         Set = new SetBasiseenheidProduct();
                         Set.parentIsObjectManager = true;
                         Set.Q = ((MgrSetBasiseenheidProduct)MyListSetBasiseenheidProduct[i]).Query;
+                        Set.OrderBy = ((MgrSetBasiseenheidProduct)MyListSetBasiseenheidProduct[i]).OrderBy;
+                        Set.Options = ((MgrSetBasiseenheidProduct)MyListSetBasiseenheidProduct[i]).Options;
                         MgrSetBasiseenheidProduct NewListItem = new MgrSetBasiseenheidProduct();
                         NewListItem.Query = ((MgrSetBasiseenheidProduct)MyListSetBasiseenheidProduct[i]).Query;
+                        NewListItem.OrderBy = ((MgrSetBasiseenheidProduct)MyListSetBasiseenheidProduct[i]).OrderBy;
+                        NewListItem.Options = ((MgrSetBasiseenheidProduct)MyListSetBasiseenheidProduct[i]).Options;
                         NewListItem.HisSet = Set;
                         NewListItem.Loaded = false;
                         NewListItem.ReferenceCount = 1;
@@ -588,13 +600,17 @@ namespace Cydetec.His.Data
                     System.Collections.ArrayList MyNewListSetZIndexICPC = new System.Collections.ArrayList();
 
                     SetZIndexICPC Set = null;
-                    for (int i = 0; i < MyListSetZIndexICPC.Count & Set == null; i++)
+                    for (int i = 0; i < MyListSetZIndexICPC.Count; i++)
                     {
                         Set = new SetZIndexICPC();
                         Set.parentIsObjectManager = true;
                         Set.Q = ((MgrSetZIndexICPC)MyListSetZIndexICPC[i]).Query;
+                        Set.OrderBy = ((MgrSetZIndexICPC)MyListSetZIndexICPC[i]).OrderBy;
+                        Set.Options = ((MgrSetZIndexICPC)MyListSetZIndexICPC[i]).Options;
                         MgrSetZIndexICPC NewListItem = new MgrSetZIndexICPC();
                         NewListItem.Query = ((MgrSetZIndexICPC)MyListSetZIndexICPC[i]).Query;
+                        NewListItem.OrderBy = ((MgrSetZIndexICPC)MyListSetZIndexICPC[i]).OrderBy;
+                        NewListItem.Options = ((MgrSetZIndexICPC)MyListSetZIndexICPC[i]).Options;
                         NewListItem.HisSet = Set;
                         NewListItem.Loaded = false;
                         NewListItem.ReferenceCount = 1;
@@ -755,13 +771,17 @@ namespace Cydetec.His.Data
                     System.Collections.ArrayList MyNewListSetNaam = new System.Collections.ArrayList();
 
                     SetNaam Set = null;
-                    for (int i = 0; i < MyListSetNaam.Count & Set == null; i++)
+                    for (int i = 0; i < MyListSetNaam.Count; i++)
                     {
                         Set = new SetNaam();
                         Set.parentIsObjectManager = true;
                         Set.Q = ((MgrSetNaam)MyListSetNaam[i]).Query;
+                        Set.OrderBy = ((MgrSetNaam)MyListSetNaam[i]).OrderBy;
+                        Set.Options = ((MgrSetNaam)MyListSetNaam[i]).Options;
                         MgrSetNaam NewListItem = new MgrSetNaam();
                         NewListItem.Query = ((MgrSetNaam)MyListSetNaam[i]).Query;
+                        NewListItem.OrderBy = ((MgrSetNaam)MyListSetNaam[i]).OrderBy;
+                        NewListItem.Options = ((MgrSetNaam)MyListSetNaam[i]).Options;
                         NewListItem.HisSet = Set;
                         NewListItem.Loaded = false;
                         NewListItem.ReferenceCount = 1;

@@ -74,13 +74,17 @@ namespace Cydetec.His.Data
 					ArrayList arrayList = new ArrayList();
 					SetDubbelMedicatie setDubbelMedicatie = null;
 					int num = 0;
-					while (num < this.MyListSetDubbelMedicatie.Count && setDubbelMedicatie == null)
+					while (num < this.MyListSetDubbelMedicatie.Count)
 					{
 						setDubbelMedicatie = new SetDubbelMedicatie();
 						setDubbelMedicatie.parentIsObjectManager = true;
 						setDubbelMedicatie.Q = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Query;
+						setDubbelMedicatie.OrderBy = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).OrderBy;
+						setDubbelMedicatie.Options = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Options;
 						MgrSetDubbelMedicatie mgrSetDubbelMedicatie = new MgrSetDubbelMedicatie();
 						mgrSetDubbelMedicatie.Query = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Query;
+						mgrSetDubbelMedicatie.OrderBy = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).OrderBy;
+						mgrSetDubbelMedicatie.Options = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Options;
 						mgrSetDubbelMedicatie.HisSet = setDubbelMedicatie;
 						mgrSetDubbelMedicatie.Loaded = false;
 						mgrSetDubbelMedicatie.ReferenceCount = 1;
@@ -294,13 +298,17 @@ namespace Cydetec.His.Data
 					ArrayList arrayList = new ArrayList();
 					SetTekst setTekst = null;
 					int num = 0;
-					while (num < this.MyListSetTekst.Count && setTekst == null)
+					while (num < this.MyListSetTekst.Count)
 					{
 						setTekst = new SetTekst();
 						setTekst.parentIsObjectManager = true;
 						setTekst.Q = ((MgrSetTekst)this.MyListSetTekst[num]).Query;
+						setTekst.OrderBy = ((MgrSetTekst)this.MyListSetTekst[num]).OrderBy;
+						setTekst.Options = ((MgrSetTekst)this.MyListSetTekst[num]).Options;
 						MgrSetTekst mgrSetTekst = new MgrSetTekst();
 						mgrSetTekst.Query = ((MgrSetTekst)this.MyListSetTekst[num]).Query;
+						mgrSetTekst.OrderBy = ((MgrSetTekst)this.MyListSetTekst[num]).OrderBy;
+						mgrSetTekst.Options = ((MgrSetTekst)this.MyListSetTekst[num]).Options;
 						mgrSetTekst.HisSet = setTekst;
 						mgrSetTekst.Loaded = false;
 						mgrSetTekst.ReferenceCount = 1;
@@ -493,13 +501,17 @@ namespace Cydetec.His.Data
 					ArrayList arrayList = new ArrayList();
 					SetDosering2 setDosering = null;
 					int num = 0;
-					while (num < this.MyListSetDosering2.Count && setDosering == null)
+					while (num < this.MyListSetDosering2.Count)
 					{
 						setDosering = new SetDosering2();
 						setDosering.parentIsObjectManager = true;
 						setDosering.Q = ((MgrSetDosering2)this.MyListSetDosering2[num]).Query;
+						setDosering.OrderBy = ((MgrSetDosering2)this.MyListSetDosering2[num]).OrderBy;
+						setDosering.Options = ((MgrSetDosering2)this.MyListSetDosering2[num]).Options;
 						MgrSetDosering2 mgrSetDosering = new MgrSetDosering2();
 						mgrSetDosering.Query = ((MgrSetDosering2)this.MyListSetDosering2[num]).Query;
+						mgrSetDosering.OrderBy = ((MgrSetDosering2)this.MyListSetDosering2[num]).OrderBy;
+						mgrSetDosering.Options = ((MgrSetDosering2)this.MyListSetDosering2[num]).Options;
 						mgrSetDosering.HisSet = setDosering;
 						mgrSetDosering.Loaded = false;
 						mgrSetDosering.ReferenceCount = 1;
@@ -689,13 +701,17 @@ namespace Cydetec.His.Data
 					ArrayList arrayList = new ArrayList();
 					SetInteractie setInteractie = null;
 					int num = 0;
-					while (num < this.MyListSetInteractie.Count && setInteractie == null)
+					while (num < this.MyListSetInteractie.Count)
 					{
 						setInteractie = new SetInteractie();
 						setInteractie.parentIsObjectManager = true;
 						setInteractie.Q = ((MgrSetInteractie)this.MyListSetInteractie[num]).Query;
+						setInteractie.OrderBy = ((MgrSetInteractie)this.MyListSetInteractie[num]).OrderBy;
+						setInteractie.Options = ((MgrSetInteractie)this.MyListSetInteractie[num]).Options;
 						MgrSetInteractie mgrSetInteractie = new MgrSetInteractie();
 						mgrSetInteractie.Query = ((MgrSetInteractie)this.MyListSetInteractie[num]).Query;
+						mgrSetInteractie.OrderBy = ((MgrSetInteractie)this.MyListSetInteractie[num]).OrderBy;
+						mgrSetInteractie.Options = ((MgrSetInteractie)this.MyListSetInteractie[num]).Options;
 						mgrSetInteractie.HisSet = setInteractie;
 						mgrSetInteractie.Loaded = false;
 						mgrSetInteractie.ReferenceCount = 1;
@@ -884,13 +900,17 @@ namespace Cydetec.His.Data
 					ArrayList arrayList = new ArrayList();
 					SetWFGCodering setWFGCodering = null;
 					int num = 0;
-					while (num < this.MyListSetWFGCodering.Count && setWFGCodering == null)
+					while (num < this.MyListSetWFGCodering.Count)
 					{
 						setWFGCodering = new SetWFGCodering();
 						setWFGCodering.parentIsObjectManager = true;
 						setWFGCodering.Q = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Query;
+						setWFGCodering.OrderBy = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).OrderBy;
+						setWFGCodering.Options = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Options;
 						MgrSetWFGCodering mgrSetWFGCodering = new MgrSetWFGCodering();
 						mgrSetWFGCodering.Query = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Query;
+						mgrSetWFGCodering.OrderBy = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).OrderBy;
+						mgrSetWFGCodering.Options = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Options;
 						mgrSetWFGCodering.HisSet = setWFGCodering;
 						mgrSetWFGCodering.Loaded = false;
 						mgrSetWFGCodering.ReferenceCount = 1;

@@ -27,19 +27,20 @@ namespace Cydetec.His.Data
                _ListGeneesmiddelContraindicatie.Clear();
                var aListGeneesmiddelContraindicatie = new ArrayList();
                SetGeneesmiddelContraindicatie anItem = null;
-               // The "& anItem == null" test is part of the loop condition, so the loop stops as
-               // soon as anItem has been set. Because "&" does not short-circuit, both sides are
-               // evaluated on every pass.
-               for (int i = 0; i <= (MyListSetGeneesmiddelContraindicatie.Count - 1) & anItem == null; i++)
+               for (int i = 0; i <= (MyListSetGeneesmiddelContraindicatie.Count - 1); i++)
                {
                   anItem = new SetGeneesmiddelContraindicatie();
                  anItem.parentIsObjectManager = true;
-                  // Each replacement manager entry takes its Query from the old entry. It starts
-                  // unloaded with a reference count of 1, whatever count the old entry had.
+                  // Each replacement manager entry takes its Query, OrderBy and Options from the old
+                  // entry. It starts unloaded with a reference count of 1, whatever count the old entry had.
                   var ithMgrSetGeneesmiddelContraindicatie = (MgrSetGeneesmiddelContraindicatie)(MyListSetGeneesmiddelContraindicatie[i]);
                   anItem.Q = ithMgrSetGeneesmiddelContraindicatie.Query;
+                  anItem.OrderBy = ithMgrSetGeneesmiddelContraindicatie.OrderBy;
+                  anItem.Options = ithMgrSetGeneesmiddelContraindicatie.Options;
                   var newMgrSetGeneesmiddelContraindicatie = new MgrSetGeneesmiddelContraindicatie();
                   newMgrSetGeneesmiddelContraindicatie.Query = ithMgrSetGeneesmiddelContraindicatie.Query;
+                  newMgrSetGeneesmiddelContraindicatie.OrderBy = ithMgrSetGeneesmiddelContraindicatie.OrderBy;
+                  newMgrSetGeneesmiddelContraindicatie.Options = ithMgrSetGeneesmiddelContraindicatie.Options;
                   newMgrSetGeneesmiddelContraindicatie.HisSet = anItem;
                   newMgrSetGeneesmiddelContraindicatie.@Loaded = false;
                   newMgrSetGeneesmiddelContraindicatie.ReferenceCount = 1;
@@ -212,14 +213,18 @@ namespace Cydetec.His.Data
                _ListSpecialiteMemocode.Clear();
                var aListSpecialiteMemocode = new ArrayList();
                SetSpecialiteMemocode anItem = null;
-               for (int i = 0; i <= (MyListSetSpecialiteMemocode.Count - 1) & anItem == null; i++)
+               for (int i = 0; i <= (MyListSetSpecialiteMemocode.Count - 1); i++)
                {
                   anItem = new SetSpecialiteMemocode();
                   anItem.parentIsObjectManager = true;
                   var ithMgrSetSpecialiteMemocode = (MgrSetSpecialiteMemocode)(MyListSetSpecialiteMemocode[i]);
                   anItem.Q = ithMgrSetSpecialiteMemocode.Query;
+                  anItem.OrderBy = ithMgrSetSpecialiteMemocode.OrderBy;
+                  anItem.Options = ithMgrSetSpecialiteMemocode.Options;
                   var newMgrSetSpecialiteMemocode = new MgrSetSpecialiteMemocode();
                   newMgrSetSpecialiteMemocode.Query = ithMgrSetSpecialiteMemocode.Query;
+                  newMgrSetSpecialiteMemocode.OrderBy = ithMgrSetSpecialiteMemocode.OrderBy;
+                  newMgrSetSpecialiteMemocode.Options = ithMgrSetSpecialiteMemocode.Options;
                   newMgrSetSpecialiteMemocode.HisSet = anItem;
                   newMgrSetSpecialiteMemocode.@Loaded = false;
                   newMgrSetSpecialiteMemocode.ReferenceCount = 1;
@@ -367,14 +372,18 @@ namespace Cydetec.His.Data
                _ListGeneriekMemocode.Clear();
                var aListGeneriekMemocode = new ArrayList();
                SetGeneriekMemocode anItem = null;
-               for (int i = 0; i <= (MyListSetGeneriekMemocode.Count - 1) & anItem == null; i++)
+               for (int i = 0; i <= (MyListSetGeneriekMemocode.Count - 1); i++)
                {
                   anItem = new SetGeneriekMemocode();
                   anItem.parentIsObjectManager = true;
                   var ithMgrSetGeneriekMemocode = (MgrSetGeneriekMemocode)(MyListSetGeneriekMemocode[i]);
                   anItem.Q = ithMgrSetGeneriekMemocode.Query;
+                  anItem.OrderBy = ithMgrSetGeneriekMemocode.OrderBy;
+                  anItem.Options = ithMgrSetGeneriekMemocode.Options;
                   var newMgrSetGeneriekMemocode = new MgrSetGeneriekMemocode();
                   newMgrSetGeneriekMemocode.Query = ithMgrSetGeneriekMemocode.Query;
+                  newMgrSetGeneriekMemocode.OrderBy = ithMgrSetGeneriekMemocode.OrderBy;
+                  newMgrSetGeneriekMemocode.Options = ithMgrSetGeneriekMemocode.Options;
                   newMgrSetGeneriekMemocode.HisSet = anItem;
                   newMgrSetGeneriekMemocode.@Loaded = false;
                   newMgrSetGeneriekMemocode.ReferenceCount = 1;
@@ -523,14 +532,18 @@ namespace Cydetec.His.Data
                _ListArtikel.Clear();
                var aListArtikel = new ArrayList();
                SetArtikel anItem = null;
-               for (int i = 0; i <= (MyListSetArtikel.Count - 1) & anItem == null; i++)
+               for (int i = 0; i <= (MyListSetArtikel.Count - 1); i++)
                {
                   anItem = new SetArtikel();
                  anItem.parentIsObjectManager = true;
                   var ithMgrSetArtikel = (MgrSetArtikel)(MyListSetArtikel[i]);
                   anItem.Q = ithMgrSetArtikel.Query;
+                  anItem.OrderBy = ithMgrSetArtikel.OrderBy;
+                  anItem.Options = ithMgrSetArtikel.Options;
                   var newMgrSetArtikel = new MgrSetArtikel();
                   newMgrSetArtikel.Query = ithMgrSetArtikel.Query;
+                  newMgrSetArtikel.OrderBy = ithMgrSetArtikel.OrderBy;
+                  newMgrSetArtikel.Options = ithMgrSetArtikel.Options;
                   newMgrSetArtikel.HisSet = anItem;
                   newMgrSetArtikel.@Loaded = false;
                   newMgrSetArtikel.ReferenceCount = 1;
@@ -673,14 +686,18 @@ namespace Cydetec.His.Data
                _ListClassificatie.Clear();
                var aListClassificatie = new ArrayList();
                SetClassificatie anItem = null;
-               for (int i = 0; i <= (MyListSetClassificatie.Count - 1) & anItem == null; i++)
+               for (int i = 0; i <= (MyListSetClassificatie.Count - 1); i++)
                {
                   anItem = new SetClassificatie();
                  anItem.parentIsObjectManager = true;
                   var ithMgrSetClassificatie = (MgrSetClassificatie)(MyListSetClassificatie[i]);
                   anItem.Q = ithMgrSetClassificatie.Query;
+                  anItem.OrderBy = ithMgrSetClassificatie.OrderBy;
+                  anItem.Options = ithMgrSetClassificatie.Options;
                   var newMgrSetClassificatie = new MgrSetClassificatie();
                   newMgrSetClassificatie.Query = ithMgrSetClassificatie.Query;
+                  newMgrSetClassificatie.OrderBy = ithMgrSetClassificatie.OrderBy;
+                  newMgrSetClassificatie.Options = ithMgrSetClassificatie.Options;
                   newMgrSetClassificatie.HisSet = anItem;
                   newMgrSetClassificatie.@Loaded = false;
                   newMgrSetClassificatie.ReferenceCount = 1;
