@@ -821,15 +821,19 @@ namespace Cydetec.His.Data
 			// readers of MyListSetCydetecSystem see either the old list or the complete new one.
 			System.Collections.ArrayList newMyListSetCydetecSystem = new System.Collections.ArrayList();
 			SetCydetecSystem nSet = null;
-			for (i = 0; i < MyListSetCydetecSystem.Count & nSet == null; i++)
+			for (i = 0; i < MyListSetCydetecSystem.Count; i++)
 			{
 				// Replacement entries start unloaded with a reference count of 1, whatever count
 				// the old entry had.
 				nSet = new SetCydetecSystem();
 				nSet.parentIsObjectManager = true;
 				nSet.Q = ((MgrSetCydetecSystem)MyListSetCydetecSystem[i]).Query;
+				nSet.OrderBy = ((MgrSetCydetecSystem)MyListSetCydetecSystem[i]).OrderBy;
+				nSet.Options = ((MgrSetCydetecSystem)MyListSetCydetecSystem[i]).Options;
 				MgrSetCydetecSystem msnSet = new MgrSetCydetecSystem();
 				msnSet.Query = ((MgrSetCydetecSystem)MyListSetCydetecSystem[i]).Query;
+				msnSet.OrderBy = ((MgrSetCydetecSystem)MyListSetCydetecSystem[i]).OrderBy;
+				msnSet.Options = ((MgrSetCydetecSystem)MyListSetCydetecSystem[i]).Options;
 				msnSet.HisSet = nSet;
 				msnSet.Loaded = false;
 				msnSet.ReferenceCount = 1;
@@ -1002,13 +1006,17 @@ namespace Cydetec.His.Data
 			_ListPraktijk.Clear();
 			System.Collections.ArrayList newMyListSetPraktijk = new System.Collections.ArrayList();
 			SetPraktijk nSet = null;
-			for (i = 0; i < MyListSetPraktijk.Count & nSet == null; i++)
+			for (i = 0; i < MyListSetPraktijk.Count; i++)
 			{
 				nSet = new SetPraktijk();
 				nSet.parentIsObjectManager = true;
 				nSet.Q = ((MgrSetPraktijk)MyListSetPraktijk[i]).Query;
+				nSet.OrderBy = ((MgrSetPraktijk)MyListSetPraktijk[i]).OrderBy;
+				nSet.Options = ((MgrSetPraktijk)MyListSetPraktijk[i]).Options;
 				MgrSetPraktijk msnSet = new MgrSetPraktijk();
 				msnSet.Query = ((MgrSetPraktijk)MyListSetPraktijk[i]).Query;
+				msnSet.OrderBy = ((MgrSetPraktijk)MyListSetPraktijk[i]).OrderBy;
+				msnSet.Options = ((MgrSetPraktijk)MyListSetPraktijk[i]).Options;
 				msnSet.HisSet = nSet;
 				msnSet.Loaded = false;
 				msnSet.ReferenceCount = 1;
