@@ -128,16 +128,20 @@ namespace Cydetec.His.Data
 			// rebuilt entry starts unloaded with a reference count of 1.
 			System.Collections.ArrayList NewListSetOrganisatie = new System.Collections.ArrayList();
 			SetOrganisatie NewSetOrganisatie = null;
-			for (int i = 0; ((i < MyListSetOrganisatie.Count) & (NewSetOrganisatie == null)); i ++)  
+			for (int i = 0; (i < MyListSetOrganisatie.Count); i ++)  
 			{
 				{
 					NewSetOrganisatie = new SetOrganisatie();
 					NewSetOrganisatie.parentIsObjectManager = true;
 					NewSetOrganisatie.Q = ((MgrSetOrganisatie) MyListSetOrganisatie[i]).Query;
+					NewSetOrganisatie.OrderBy = ((MgrSetOrganisatie) MyListSetOrganisatie[i]).OrderBy;
+					NewSetOrganisatie.Options = ((MgrSetOrganisatie) MyListSetOrganisatie[i]).Options;
 
 					MgrSetOrganisatie NewMgrSetOrganisatie = new MgrSetOrganisatie();
 
 					NewMgrSetOrganisatie.Query = ((MgrSetOrganisatie) MyListSetOrganisatie[i]).Query;
+					NewMgrSetOrganisatie.OrderBy = ((MgrSetOrganisatie) MyListSetOrganisatie[i]).OrderBy;
+					NewMgrSetOrganisatie.Options = ((MgrSetOrganisatie) MyListSetOrganisatie[i]).Options;
 					NewMgrSetOrganisatie.HisSet = NewSetOrganisatie;
 					NewMgrSetOrganisatie.Loaded = false;
 					NewMgrSetOrganisatie.ReferenceCount = 1;
@@ -316,16 +320,20 @@ namespace Cydetec.His.Data
 
 			System.Collections.ArrayList NewListSetPatient = new System.Collections.ArrayList();
 			SetPatient NewSetPatient = null;
-			for (int i = 0; ((i < MyListSetPatient.Count) & (NewSetPatient == null)); i ++)  
+			for (int i = 0; (i < MyListSetPatient.Count); i ++)  
 			{
 				{
 					NewSetPatient = new SetPatient();
 					NewSetPatient.parentIsObjectManager = true;
 					NewSetPatient.Q = ((MgrSetPatient) MyListSetPatient[i]).Query;
+					NewSetPatient.OrderBy = ((MgrSetPatient) MyListSetPatient[i]).OrderBy;
+					NewSetPatient.Options = ((MgrSetPatient) MyListSetPatient[i]).Options;
 
 					MgrSetPatient NewMgrSetPatient = new MgrSetPatient();
 
 					NewMgrSetPatient.Query = ((MgrSetPatient) MyListSetPatient[i]).Query;
+					NewMgrSetPatient.OrderBy = ((MgrSetPatient) MyListSetPatient[i]).OrderBy;
+					NewMgrSetPatient.Options = ((MgrSetPatient) MyListSetPatient[i]).Options;
 					NewMgrSetPatient.HisSet = NewSetPatient;
 					NewMgrSetPatient.Loaded = false;
 					NewMgrSetPatient.ReferenceCount = 1;
@@ -494,16 +502,20 @@ namespace Cydetec.His.Data
 
 			System.Collections.ArrayList NewListSetContact = new System.Collections.ArrayList();
 			SetContact NewSetContact = null;
-			for (int i = 0; ((i < MyListSetContact.Count) & (NewSetContact == null)); i ++)  
+			for (int i = 0; (i < MyListSetContact.Count); i ++)  
 			{
 				{
 					NewSetContact = new SetContact();
 					NewSetContact.parentIsObjectManager = true;
 					NewSetContact.Q = ((MgrSetContact) MyListSetContact[i]).Query;
+					NewSetContact.OrderBy = ((MgrSetContact) MyListSetContact[i]).OrderBy;
+					NewSetContact.Options = ((MgrSetContact) MyListSetContact[i]).Options;
 
 					MgrSetContact NewMgrSetContact = new MgrSetContact();
 
 					NewMgrSetContact.Query = ((MgrSetContact) MyListSetContact[i]).Query;
+					NewMgrSetContact.OrderBy = ((MgrSetContact) MyListSetContact[i]).OrderBy;
+					NewMgrSetContact.Options = ((MgrSetContact) MyListSetContact[i]).Options;
 					NewMgrSetContact.HisSet = NewSetContact;
 					NewMgrSetContact.Loaded = false;
 					NewMgrSetContact.ReferenceCount = 1;
@@ -668,16 +680,20 @@ namespace Cydetec.His.Data
 
 			System.Collections.ArrayList NewListSetPersoon = new System.Collections.ArrayList();
 			SetPersoon NewSetPersoon = null;
-			for (int i = 0; ((i < MyListSetPersoon.Count) & (NewSetPersoon == null)); i ++)  
+			for (int i = 0; (i < MyListSetPersoon.Count); i ++)  
 			{
 				{
 					NewSetPersoon = new SetPersoon();
 					NewSetPersoon.parentIsObjectManager = true;
 					NewSetPersoon.Q = ((MgrSetPersoon) MyListSetPersoon[i]).Query;
+					NewSetPersoon.OrderBy = ((MgrSetPersoon) MyListSetPersoon[i]).OrderBy;
+					NewSetPersoon.Options = ((MgrSetPersoon) MyListSetPersoon[i]).Options;
 
 					MgrSetPersoon NewMgrSetPersoon = new MgrSetPersoon();
 
 					NewMgrSetPersoon.Query = ((MgrSetPersoon) MyListSetPersoon[i]).Query;
+					NewMgrSetPersoon.OrderBy = ((MgrSetPersoon) MyListSetPersoon[i]).OrderBy;
+					NewMgrSetPersoon.Options = ((MgrSetPersoon) MyListSetPersoon[i]).Options;
 					NewMgrSetPersoon.HisSet = NewSetPersoon;
 					NewMgrSetPersoon.Loaded = false;
 					NewMgrSetPersoon.ReferenceCount = 1;
@@ -845,16 +861,20 @@ namespace Cydetec.His.Data
 
 			System.Collections.ArrayList NewListSetDeelcontact = new System.Collections.ArrayList();
 			SetDeelcontact NewSetDeelcontact = null;
-			for (int i = 0; ((i < MyListSetDeelcontact.Count) & (NewSetDeelcontact == null)); i ++)  
+			for (int i = 0; (i < MyListSetDeelcontact.Count); i ++)  
 			{
 				{
 					NewSetDeelcontact = new SetDeelcontact();
 					NewSetDeelcontact.parentIsObjectManager = true;
 					NewSetDeelcontact.Q = ((MgrSetDeelcontact) MyListSetDeelcontact[i]).Query;
+					NewSetDeelcontact.OrderBy = ((MgrSetDeelcontact) MyListSetDeelcontact[i]).OrderBy;
+					NewSetDeelcontact.Options = ((MgrSetDeelcontact) MyListSetDeelcontact[i]).Options;
 
 					MgrSetDeelcontact NewMgrSetDeelcontact = new MgrSetDeelcontact();
 
 					NewMgrSetDeelcontact.Query = ((MgrSetDeelcontact) MyListSetDeelcontact[i]).Query;
+					NewMgrSetDeelcontact.OrderBy = ((MgrSetDeelcontact) MyListSetDeelcontact[i]).OrderBy;
+					NewMgrSetDeelcontact.Options = ((MgrSetDeelcontact) MyListSetDeelcontact[i]).Options;
 					NewMgrSetDeelcontact.HisSet = NewSetDeelcontact;
 					NewMgrSetDeelcontact.Loaded = false;
 					NewMgrSetDeelcontact.ReferenceCount = 1;
