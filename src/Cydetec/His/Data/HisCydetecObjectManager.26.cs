@@ -49,13 +49,17 @@ namespace Cydetec.His.Data
 
 			SetEpisode NewSet = null;
 
-			for (int i = 0, loopTo = MyListSetEpisode.Count - 1; i <= loopTo & NewSet == null; i++)
+			for (int i = 0, loopTo = MyListSetEpisode.Count - 1; i <= loopTo; i++)
 			{
 				NewSet = new SetEpisode();
 				NewSet.parentIsObjectManager = true;
 				NewSet.Q = ((MgrSetEpisode) MyListSetEpisode[i]).Query;
+				NewSet.OrderBy = ((MgrSetEpisode) MyListSetEpisode[i]).OrderBy;
+				NewSet.Options = ((MgrSetEpisode) MyListSetEpisode[i]).Options;
 				MgrSetEpisode NewData = new MgrSetEpisode();
 				NewData.Query = ((MgrSetEpisode) MyListSetEpisode[i]).Query;
+				NewData.OrderBy = ((MgrSetEpisode) MyListSetEpisode[i]).OrderBy;
+				NewData.Options = ((MgrSetEpisode) MyListSetEpisode[i]).Options;
 				NewData.HisSet = NewSet;
 				// A rebuilt entry restarts unloaded with a single reference. Earlier reference
 				// counts and loaded state are not carried over.
@@ -251,13 +255,17 @@ namespace Cydetec.His.Data
 
 			SetDeelcontactRegel NewSet = null;
 
-			for (int i = 0, loopTo = MyListSetDeelcontactRegel.Count - 1; i <= loopTo & NewSet == null; i++)
+			for (int i = 0, loopTo = MyListSetDeelcontactRegel.Count - 1; i <= loopTo; i++)
 			{
 				NewSet = new SetDeelcontactRegel();
 				NewSet.parentIsObjectManager = true;
 				NewSet.Q = ((MgrSetDeelcontactRegel) MyListSetDeelcontactRegel[i]).Query;
+				NewSet.OrderBy = ((MgrSetDeelcontactRegel) MyListSetDeelcontactRegel[i]).OrderBy;
+				NewSet.Options = ((MgrSetDeelcontactRegel) MyListSetDeelcontactRegel[i]).Options;
 				MgrSetDeelcontactRegel NewData = new MgrSetDeelcontactRegel();
 				NewData.Query = ((MgrSetDeelcontactRegel) MyListSetDeelcontactRegel[i]).Query;
+				NewData.OrderBy = ((MgrSetDeelcontactRegel) MyListSetDeelcontactRegel[i]).OrderBy;
+				NewData.Options = ((MgrSetDeelcontactRegel) MyListSetDeelcontactRegel[i]).Options;
 				NewData.HisSet = NewSet;
 				NewData.Loaded = false;
 				NewData.ReferenceCount = 1;
@@ -432,13 +440,17 @@ namespace Cydetec.His.Data
 
 			SetVerwijzing NewSet = null;
 
-			for (int i = 0, loopTo = MyListSetVerwijzing.Count - 1; i <= loopTo & NewSet == null; i++)
+			for (int i = 0, loopTo = MyListSetVerwijzing.Count - 1; i <= loopTo; i++)
 			{
 				NewSet = new SetVerwijzing();
 				NewSet.parentIsObjectManager = true;
 				NewSet.Q = ((MgrSetVerwijzing) MyListSetVerwijzing[i]).Query;
+				NewSet.OrderBy = ((MgrSetVerwijzing) MyListSetVerwijzing[i]).OrderBy;
+				NewSet.Options = ((MgrSetVerwijzing) MyListSetVerwijzing[i]).Options;
 				MgrSetVerwijzing NewData = new MgrSetVerwijzing();
 				NewData.Query = ((MgrSetVerwijzing) MyListSetVerwijzing[i]).Query;
+				NewData.OrderBy = ((MgrSetVerwijzing) MyListSetVerwijzing[i]).OrderBy;
+				NewData.Options = ((MgrSetVerwijzing) MyListSetVerwijzing[i]).Options;
 				NewData.HisSet = NewSet;
 				NewData.Loaded = false;
 				NewData.ReferenceCount = 1;
@@ -602,13 +614,17 @@ namespace Cydetec.His.Data
 
 			SetCorrespondentie NewSet = null;
 
-			for (int i = 0, loopTo = MyListSetCorrespondentie.Count - 1; i <= loopTo & NewSet == null; i++)
+			for (int i = 0, loopTo = MyListSetCorrespondentie.Count - 1; i <= loopTo; i++)
 			{
 				NewSet = new SetCorrespondentie();
 				NewSet.parentIsObjectManager = true;
 				NewSet.Q = ((MgrSetCorrespondentie) MyListSetCorrespondentie[i]).Query;
+				NewSet.OrderBy = ((MgrSetCorrespondentie) MyListSetCorrespondentie[i]).OrderBy;
+				NewSet.Options = ((MgrSetCorrespondentie) MyListSetCorrespondentie[i]).Options;
 				MgrSetCorrespondentie NewData = new MgrSetCorrespondentie();
 				NewData.Query = ((MgrSetCorrespondentie) MyListSetCorrespondentie[i]).Query;
+				NewData.OrderBy = ((MgrSetCorrespondentie) MyListSetCorrespondentie[i]).OrderBy;
+				NewData.Options = ((MgrSetCorrespondentie) MyListSetCorrespondentie[i]).Options;
 				NewData.HisSet = NewSet;
 				NewData.Loaded = false;
 				NewData.ReferenceCount = 1;
@@ -768,14 +784,16 @@ namespace Cydetec.His.Data
 
 			SetMedicatie NewSet = null;
 
-			for (int i = 0, loopTo = MyListSetMedicatie.Count - 1; i <= loopTo & NewSet == null; i++)
+			for (int i = 0, loopTo = MyListSetMedicatie.Count - 1; i <= loopTo; i++)
 			{
 				NewSet = new SetMedicatie();
 				NewSet.parentIsObjectManager = true;
 				NewSet.Q = ((MgrSetMedicatie) MyListSetMedicatie[i]).Query;
+				NewSet.OrderBy = ((MgrSetMedicatie) MyListSetMedicatie[i]).OrderBy;
+				NewSet.Options = ((MgrSetMedicatie) MyListSetMedicatie[i]).Options;
 				MgrSetMedicatie NewData = new MgrSetMedicatie();
 				NewData.Query = ((MgrSetMedicatie) MyListSetMedicatie[i]).Query;
-				// Unlike the other kinds, a rebuilt medication entry keeps its Options and
+				// Like the other kinds, a rebuilt medication entry keeps its Options and
 				// OrderBy, so later lookups with those keys can still match it.
 				NewData.Options = ((MgrSetMedicatie) MyListSetMedicatie[i]).Options;
 				NewData.OrderBy = ((MgrSetMedicatie) MyListSetMedicatie[i]).OrderBy;
