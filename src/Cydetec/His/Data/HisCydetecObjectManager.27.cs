@@ -40,15 +40,20 @@ namespace Cydetec.His.Data
 			SetWoonverband TmpSetWoonverband = null;
 			for (int intI1 = 0; intI1 < MyListSetWoonverband.Count; intI1++)
 			{
+				TmpSetWoonverband = null;
 				if (TmpSetWoonverband == null)
 				{
 					TmpSetWoonverband = new SetWoonverband();
 					TmpSetWoonverband.parentIsObjectManager = true;
 					TmpSetWoonverband.Q = ((MgrSetWoonverband)MyListSetWoonverband[intI1]).Query;
+					TmpSetWoonverband.OrderBy = ((MgrSetWoonverband)MyListSetWoonverband[intI1]).OrderBy;
+					TmpSetWoonverband.Options = ((MgrSetWoonverband)MyListSetWoonverband[intI1]).Options;
 
 
 					MgrSetWoonverband HisSet = new MgrSetWoonverband();
 					HisSet.Query = ((MgrSetWoonverband)MyListSetWoonverband[intI1]).Query;
+					HisSet.OrderBy = ((MgrSetWoonverband)MyListSetWoonverband[intI1]).OrderBy;
+					HisSet.Options = ((MgrSetWoonverband)MyListSetWoonverband[intI1]).Options;
 					HisSet.HisSet = TmpSetWoonverband;
 					HisSet.Loaded = false;
 					HisSet.ReferenceCount = 1;
@@ -240,15 +245,20 @@ namespace Cydetec.His.Data
 			SetHuisTelefoon TmpSetHuisTelefoon = null;
 			for (int intI1 = 0; intI1 < MyListSetHuisTelefoon.Count; intI1++)
 			{
+				TmpSetHuisTelefoon = null;
 				if (TmpSetHuisTelefoon == null)
 				{
 					TmpSetHuisTelefoon = new SetHuisTelefoon();
 					TmpSetHuisTelefoon.parentIsObjectManager = true;
 					TmpSetHuisTelefoon.Q = ((MgrSetHuisTelefoon)MyListSetHuisTelefoon[intI1]).Query;
+					TmpSetHuisTelefoon.OrderBy = ((MgrSetHuisTelefoon)MyListSetHuisTelefoon[intI1]).OrderBy;
+					TmpSetHuisTelefoon.Options = ((MgrSetHuisTelefoon)MyListSetHuisTelefoon[intI1]).Options;
 
 
 					MgrSetHuisTelefoon HisSet = new MgrSetHuisTelefoon();
 					HisSet.Query = ((MgrSetHuisTelefoon)MyListSetHuisTelefoon[intI1]).Query;
+					HisSet.OrderBy = ((MgrSetHuisTelefoon)MyListSetHuisTelefoon[intI1]).OrderBy;
+					HisSet.Options = ((MgrSetHuisTelefoon)MyListSetHuisTelefoon[intI1]).Options;
 					HisSet.HisSet = TmpSetHuisTelefoon;
 					HisSet.Loaded = false;
 					HisSet.ReferenceCount = 1;
@@ -414,15 +424,20 @@ namespace Cydetec.His.Data
 			SetHuisEmail TmpSetHuisEmail = null;
 			for (int intI1 = 0; intI1 < MyListSetHuisEmail.Count; intI1++)
 			{
+				TmpSetHuisEmail = null;
 				if (TmpSetHuisEmail == null)
 				{
 					TmpSetHuisEmail = new SetHuisEmail();
 					TmpSetHuisEmail.parentIsObjectManager = true;
 					TmpSetHuisEmail.Q = ((MgrSetHuisEmail)MyListSetHuisEmail[intI1]).Query;
+					TmpSetHuisEmail.OrderBy = ((MgrSetHuisEmail)MyListSetHuisEmail[intI1]).OrderBy;
+					TmpSetHuisEmail.Options = ((MgrSetHuisEmail)MyListSetHuisEmail[intI1]).Options;
 
 
 					MgrSetHuisEmail HisSet = new MgrSetHuisEmail();
 					HisSet.Query = ((MgrSetHuisEmail)MyListSetHuisEmail[intI1]).Query;
+					HisSet.OrderBy = ((MgrSetHuisEmail)MyListSetHuisEmail[intI1]).OrderBy;
+					HisSet.Options = ((MgrSetHuisEmail)MyListSetHuisEmail[intI1]).Options;
 					HisSet.HisSet = TmpSetHuisEmail;
 					HisSet.Loaded = false;
 					HisSet.ReferenceCount = 1;
@@ -586,15 +601,20 @@ namespace Cydetec.His.Data
 			SetOokBekendAls TmpSetOokBekendAls = null;
 			for (int intI1 = 0; intI1 < MyListSetOokBekendAls.Count; intI1++)
 			{
+				TmpSetOokBekendAls = null;
 				if (TmpSetOokBekendAls == null)
 				{
 					TmpSetOokBekendAls = new SetOokBekendAls();
 					TmpSetOokBekendAls.parentIsObjectManager = true;
 					TmpSetOokBekendAls.Q = ((MgrSetOokBekendAls)MyListSetOokBekendAls[intI1]).Query;
+					TmpSetOokBekendAls.OrderBy = ((MgrSetOokBekendAls)MyListSetOokBekendAls[intI1]).OrderBy;
+					TmpSetOokBekendAls.Options = ((MgrSetOokBekendAls)MyListSetOokBekendAls[intI1]).Options;
 
 
 					MgrSetOokBekendAls HisSet = new MgrSetOokBekendAls();
 					HisSet.Query = ((MgrSetOokBekendAls)MyListSetOokBekendAls[intI1]).Query;
+					HisSet.OrderBy = ((MgrSetOokBekendAls)MyListSetOokBekendAls[intI1]).OrderBy;
+					HisSet.Options = ((MgrSetOokBekendAls)MyListSetOokBekendAls[intI1]).Options;
 					HisSet.HisSet = TmpSetOokBekendAls;
 					HisSet.Loaded = false;
 					HisSet.ReferenceCount = 1;
@@ -757,15 +777,20 @@ namespace Cydetec.His.Data
 			SetMemo TmpSetMemo = null;
 			for (int intI1 = 0; intI1 < MyListSetMemo.Count; intI1++)
 			{
+				TmpSetMemo = null;
 				if (TmpSetMemo == null)
 				{
 					TmpSetMemo = new SetMemo();
 					TmpSetMemo.parentIsObjectManager = true;
 					TmpSetMemo.Q = ((MgrSetMemo)MyListSetMemo[intI1]).Query;
+					TmpSetMemo.OrderBy = ((MgrSetMemo)MyListSetMemo[intI1]).OrderBy;
+					TmpSetMemo.Options = ((MgrSetMemo)MyListSetMemo[intI1]).Options;
 
 
 					MgrSetMemo HisSet = new MgrSetMemo();
 					HisSet.Query = ((MgrSetMemo)MyListSetMemo[intI1]).Query;
+					HisSet.OrderBy = ((MgrSetMemo)MyListSetMemo[intI1]).OrderBy;
+					HisSet.Options = ((MgrSetMemo)MyListSetMemo[intI1]).Options;
 					HisSet.HisSet = TmpSetMemo;
 					HisSet.Loaded = false;
 					HisSet.ReferenceCount = 1;
@@ -924,15 +949,20 @@ namespace Cydetec.His.Data
 			SetReceptBrief TmpSetReceptBrief = null;
 			for (int intI1 = 0; intI1 < MyListSetReceptBrief.Count; intI1++)
 			{
+				TmpSetReceptBrief = null;
 				if (TmpSetReceptBrief == null)
 				{
 					TmpSetReceptBrief = new SetReceptBrief();
 					TmpSetReceptBrief.parentIsObjectManager = true;
 					TmpSetReceptBrief.Q = ((MgrSetReceptBrief)MyListSetReceptBrief[intI1]).Query;
+					TmpSetReceptBrief.OrderBy = ((MgrSetReceptBrief)MyListSetReceptBrief[intI1]).OrderBy;
+					TmpSetReceptBrief.Options = ((MgrSetReceptBrief)MyListSetReceptBrief[intI1]).Options;
 
 
 					MgrSetReceptBrief HisSet = new MgrSetReceptBrief();
 					HisSet.Query = ((MgrSetReceptBrief)MyListSetReceptBrief[intI1]).Query;
+					HisSet.OrderBy = ((MgrSetReceptBrief)MyListSetReceptBrief[intI1]).OrderBy;
+					HisSet.Options = ((MgrSetReceptBrief)MyListSetReceptBrief[intI1]).Options;
 					HisSet.HisSet = TmpSetReceptBrief;
 					HisSet.Loaded = false;
 					HisSet.ReferenceCount = 1;
