@@ -409,6 +409,19 @@ namespace Cydetec.Tests
             Assert.Equal("SELECT id FROM Patient", custom.SQLQuery());
         }
 
+        [Fact]
+        public void FilterLanguageTakesSingleQuotesAndANewQueryReplacesTheOld()
+        {
+            Assert.Equal(Query("naam:\"jan\" leeftijd:1").SQLQuery(), Query("naam:'jan' leeftijd:1").SQLQuery());
+            CydetecQuery q = Query("naam:jan");
+            q.Query = "leeftijd:1";
+            Assert.Equal(Query("leeftijd:1").SQLQuery(), q.SQLQuery());
+            QueryGeslacht g = new QueryGeslacht();
+            g.Query = "id:3";
+            g.Query = "id:4";
+            Assert.Equal("SELECT Geslacht.id Id, Name FROM Geslacht WHERE (Geslacht.Id = '4')", g.SQL);
+        }
+
         #endregion
 
         // A code-table query builder as the Query<CodeTable> classes of the His data make them.
@@ -666,6 +679,16 @@ namespace Cydetec.Tests
             Assert.False(modNL.IsValidBsn("111222334"));
             Assert.False(modNL.IsValidBsn("11122233"));
             Assert.False(modNL.IsValidBsn("11122233a"));
+        }
+
+        [Fact]
+        public void TwelveAmIsReadAsMidnight()
+        {
+            bool valid = false;
+            Assert.Equal(new DateTime(2024, 1, 31, 0, 5, 0), ModDatum.StringToDate("1/31/2024 12:05 AM", ref valid));
+            Assert.True(valid);
+            Assert.Equal(new DateTime(2024, 1, 31, 12, 5, 0), ModDatum.StringToDate("1/31/2024 12:05 PM", ref valid));
+            Assert.Equal(new DateTime(2004, 3, 15, 0, 5, 0), Cydetec.UI.modDatum.StringToDate("15-03-2004 12:05 AM", ref valid));
         }
 
         [Fact]

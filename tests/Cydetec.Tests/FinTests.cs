@@ -132,6 +132,15 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void StartupParametersMergedWithTheCommonOnesKeepTheCreditInvoiceNumberMethod()
+        {
+            var mine = Parameters(42);
+            mine.CreateCreditInvoiceNrMethod = CreateCreditInvoiceNrMethod.BookNrAndRelationNr;
+            var merged = mine.MergeCommonStartupParameters(new CommonStartupParameters { PraktijkNummer = 7 });
+            Assert.Equal(CreateCreditInvoiceNrMethod.BookNrAndRelationNr, merged.CreateCreditInvoiceNrMethod);
+        }
+
+        [Fact]
         public void StartupParametersAreTakenFromAnOldSettingsFileAndWrittenBack()
         {
             string dir = TempDir();
@@ -326,6 +335,31 @@ namespace Cydetec.Tests
             mgr.ClearCacheSetJournal();
             Assert.NotSame(set, mgr.SetJournal("factuurid:5", "mutatiedatum,id"));
             mgr.ClearAll();
+        }
+
+        [Fact]
+        public void ARefreshRebuildsEverySetWithItsOrderAndTellsAFailingListenerOnce()
+        {
+            var mgr = modTFObjectManager.TFObjectsMgr;
+            mgr.ClearCacheSetClieOp3Status();
+            SetClieOp3Status all = mgr.SetClieOp3Status("", "Name"), open = mgr.SetClieOp3Status("Name:Open", "Name");
+            int calls = 0;
+            TFCydetecObjectManager.SetClieOp3StatusRefreshedEventHandler failing = () => { if (++calls < 10) throw new InvalidOperationException(); };
+            mgr.SetClieOp3StatusRefreshed += failing;
+            try
+            {
+                mgr.RefreshSetClieOp3Status();
+            }
+            finally
+            {
+                mgr.SetClieOp3StatusRefreshed -= failing;
+            }
+            Assert.Equal(1, calls);
+            // Both sets are rebuilt, and asking again with their query and order finds the new ones.
+            Assert.NotSame(all, mgr.SetClieOp3Status("", "Name"));
+            Assert.NotSame(open, mgr.SetClieOp3Status("Name:Open", "Name"));
+            Assert.Equal(2, mgr.MyListSetClieOp3Status.Count);
+            mgr.ClearCacheSetClieOp3Status();
         }
 
         [Fact]

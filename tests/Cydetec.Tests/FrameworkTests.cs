@@ -67,6 +67,13 @@ namespace Cydetec.Tests
             Assert.False(Util.TryParseDutchDate("abc", out d));
         }
 
+        [Fact]
+        public void UtilDeEscapesWhatItEscapedAndKeepsQuotedPrintableLines()
+        {
+            Assert.Equal("c:\\new\tmap", Util.DeEscape(Util.Escape("c:\\new\tmap")));
+            Assert.Equal("Beste Jansen," + Environment.NewLine + "tot ziens", Util.DecodeQuotedPrintable("Beste Jan=\r\nsen,\r\ntot ziens"));
+        }
+
         #endregion
 
         #region Parsers
@@ -175,6 +182,25 @@ namespace Cydetec.Tests
                     var notFound = client.Request(missing);
                     Assert.Equal(System.Net.HttpStatusCode.NotFound, notFound.StatusCode);
                     Assert.Equal("niet gevonden", notFound.BodyText);
+                }
+            }
+        }
+
+        [Fact]
+        public void HttpServerReadsARequestLineThatHoldsAColon()
+        {
+            // A request made from the client's parameters names the absolute URI, host:port included.
+            int port = Cydetec.Framework.Net.LocalPort.GetAvailableLocalPort(22000, 23000);
+            var serverParms = new Cydetec.Framework.Http.HttpServer.StartupParameters { Port = port, ReceiveTimeout = 5000, SendTimeout = 5000 };
+            using (var server = Cydetec.Framework.Http.HttpServer.Create(serverParms))
+            {
+                server.Provider = new EchoProvider();
+                var parms = new Cydetec.Framework.Http.ClientStartupParameters { Hostname = "127.0.0.1", Port = port, ProxyDetection = Cydetec.Framework.Net.ProxyDetection.None };
+                System.Threading.Thread.Sleep(200);
+                using (var client = Cydetec.Framework.Http.HttpClient.Create(parms))
+                {
+                    var response = client.Request(new Cydetec.Framework.Http.HttpRequest(parms) { BodyText = "hallo" });
+                    Assert.Equal("GET http://127.0.0.1:" + port + "/: hallo", response.BodyText);
                 }
             }
         }
@@ -1137,6 +1163,14 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void JSONParserDecodesUnicodeEscapesAndExponents()
+        {
+            var json = Cydetec.Framework.JSON.JSONParser.Parse("{\"naam\": \"Caf\\u00e9 \\u0041\", \"dosis\": 1.5e2}");
+            Assert.Equal("Caf\u00e9 A", json["naam"].Value);
+            Assert.Equal(150m, json["dosis"].Value);
+        }
+
+        [Fact]
         public void StatCorrelatesDataRanges()
         {
             var x = new DataRange(new double[] { 1, 2, 3, 4, 5 });
@@ -1174,6 +1208,21 @@ namespace Cydetec.Tests
             int port = Cydetec.Framework.Net.LocalPort.GetAvailableLocalPort(20000, 20100);
             Assert.InRange(port, 20000, 20100);
             Assert.True(Cydetec.Framework.Net.LocalPort.IsAvailable(port));
+        }
+
+        [Fact]
+        public void RecurrentJobStartsAgainAfterStop()
+        {
+            int runs = 0;
+            var job = new RecurrentJob("teller", () => runs++, new IntervalScheduler { Interval = TimeSpan.Zero });
+            Assert.True(job.Start());
+            PumpUntil(() => runs > 0);
+            Assert.True(job.Stop());
+            int stoppedAt = runs;
+            Assert.True(job.Start());
+            PumpUntil(() => runs > stoppedAt);
+            job.Stop();
+            Assert.True(runs > stoppedAt);
         }
 
         #endregion

@@ -364,6 +364,20 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void DiagnosesReadBackAnEditAndDescribeAnEmptyTextByTheirCode()
+        {
+            modHisObjectManager.HisObjectsMgr.ClearAll();
+            Commander.Answer = (c, sql) => sql.Contains("FROM Diagnose")
+                ? new List<object[]> { new object[] { 3, 103, new DateTime(2026, 1, 2), 1, "Hoest", "R05", false, new DateTime(2026, 1, 2), false, false, "R05. Hoest", -1, -1, 5, "S", "", "", -1 } }
+                : sql.Contains("FROM ICPC") && sql.Contains("R05") ? new List<object[]> { new object[] { 4, 104, new DateTime(2026, 1, 1), 1, "R05", "Hoest" } }
+                : Database(c, sql);
+            Diagnose d = modHisObjectManager.HisObjectsMgr.SetDiagnose("ID:3").Item(0);
+            d.SOEP = "O";
+            Assert.Equal("O", d.SOEP);
+            Assert.Equal("R05. Hoest", new Diagnose { ICPCCode = "R05" }.KorteOmschrijving);
+        }
+
+        [Fact]
         public void EpisodeListShowsUnsetDatesEmpty()
         {
             modHisObjectManager.HisObjectsMgr.ClearAll();
@@ -870,6 +884,29 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void DoseCodesReadDecimalCommasInADutchCulture()
+        {
+            Commander.Answer = (c, sql) =>
+                sql.Contains("FROM Tijdseenheid") && sql.Contains("'D'") ? new List<object[]> { new object[] { 1, 101, new DateTime(2026, 1, 1), 1, "per dag", "D", 1000000L, 1 } }
+                : sql.Contains("FROM EenheidGebruiksadvies") && sql.Contains("'TAB'") ? new List<object[]> { new object[] { 2, 102, new DateTime(2026, 1, 1), 1, "TAB", "tablet", "tabletten" } }
+                : Database(c, sql);
+
+            System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nl-NL");
+            try
+            {
+                Dosering anderhalf = new Dosering("2D1,5TAB");
+                Assert.False(anderhalf.DoseringFout());
+                Assert.Equal(1500, anderhalf.AantalEenhedenVast1000);
+                Assert.Equal(500, new Dosering("2D0.5-1TAB").AantalEenhedenVan1000);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void PreferredPrescriptionsAreReadFromThePracticeSetting()
         {
             OBRIFEN.His_VoorkeursVoorschriften stored = new OBRIFEN.His_VoorkeursVoorschriften();
@@ -933,6 +970,17 @@ namespace Cydetec.Tests
             {
                 File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void APharmacyWithoutAddressGivesItsPrescriptionRecord()
+        {
+            var apotheek = new Apotheek();
+            apotheek.Naam = "Apotheek Oost";
+            apotheek.AGB = "06054321";
+            OBRIFEN.His_Apotheek record = apotheek.His_Apotheek();
+            Assert.Equal("Apotheek Oost", record.Naam);
+            Assert.Equal("06054321", record.AGB);
         }
 
         #endregion

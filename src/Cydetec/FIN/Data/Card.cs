@@ -170,8 +170,9 @@ namespace Cydetec.FIN.Data
         {
             get
             {
-                // Unlike Code, this getter has no RecLoaded or Id 0 shortcut. A result set found
-                // for the id is always preferred over the local field, at column 10.
+                // Like Code, a loaded or new (Id 0) record answers from its backing field;
+                // otherwise a result set found for the id is read, at column 10.
+                if (RecLoaded || (Id == 0)) { return _Balance; }
                 if (QuickParentResultSet == null) { FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet); }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _Balance; }
                 return QuickParentResultSet.AsString(RecordNumberInParentResultSet, 10);
@@ -190,8 +191,9 @@ namespace Cydetec.FIN.Data
         {
             get
             {
-                // Like Balance, this is read from the parent result set when one is found, at
-                // column 11, before the local field is used.
+                // Like Balance, a loaded or new (Id 0) record answers from its backing field;
+                // otherwise a parent result set found for the id is read, at column 11.
+                if (RecLoaded || (Id == 0)) { return _DebitCredit; }
                 if (QuickParentResultSet == null) { FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet); }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _DebitCredit; }
                 return QuickParentResultSet.AsString(RecordNumberInParentResultSet, 11);
@@ -212,6 +214,7 @@ namespace Cydetec.FIN.Data
             {
                 // No FindSet is attempted here. The id is read from column 7 only if another
                 // getter has already located the parent row; otherwise the local field is used.
+                if (RecLoaded || (Id == 0)) { return _LoginUserId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _LoginUserId; }
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 7);
             }
@@ -234,6 +237,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) { return _VATTypeId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _VATTypeId; }
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 8);
             }
@@ -254,6 +258,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) { return _SystemFINId; }
                 if (QuickParentResultSet == null) { CheckGetSel(); return _SystemFINId; }
                 return QuickParentResultSet.AsInteger(RecordNumberInParentResultSet, 9);
             }

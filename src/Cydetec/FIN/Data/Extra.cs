@@ -113,9 +113,10 @@ namespace Cydetec.FIN.Data
         {
             get
             {
-                // ExtraType never short-circuits on RecLoaded or Id == 0 like Name, Value and
-                // Description do, so it always tries the cached set first and only then falls back
+                // ExtraType short-circuits on RecLoaded or Id == 0 like Name, Value and
+                // Description do; otherwise it tries the cached set first and only then falls back
                 // to the loaded field.
+                if (RecLoaded || (Id == 0)) return _ExtraType;
                 if (QuickParentResultSet == null) FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
                 if (QuickParentResultSet == null)
                 {
@@ -223,6 +224,7 @@ namespace Cydetec.FIN.Data
                 // The id getters never call FindSet themselves; they read the cache only when a
                 // text getter or DescribeObject has already located the set, otherwise they fall
                 // back to the field via CheckGetSel.
+                if (RecLoaded || (Id == 0)) return _RelationFINId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -258,6 +260,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _CardId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -286,6 +289,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _JournalId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -314,6 +318,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _AddressId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -342,6 +347,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _SystemFINId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -370,6 +376,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _YearFINId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -398,6 +405,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _VATTypeId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -426,6 +434,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _PeriodId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -454,6 +463,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _CardVATTypeId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -482,6 +492,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _RelTypeId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -510,6 +521,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _FactuurId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -538,6 +550,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _JournalTypeId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -566,6 +579,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _InstellingJournaalId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -594,6 +608,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _ReminderTypeId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -622,6 +637,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _ReminderId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -650,6 +666,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _ArticleId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -678,6 +695,7 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if (RecLoaded || (Id == 0)) return _ScheduleId;
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

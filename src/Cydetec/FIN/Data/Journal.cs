@@ -58,7 +58,7 @@ namespace Cydetec.FIN.Data
 			modTFObjectManager.TFObjectsMgr.RefreshSetJournal();
 			// The highest booking number for this year and journal type is read fresh after the
 			// refresh above. The returned number has no prefix; the caller adds one.
-			SetJournal setJournal = modTFObjectManager.TFObjectsMgr.SetJournal("YearFinId:" + Conversions.ToString(yearFinId) + " JournalTypeId:" + Conversions.ToString(journalTypeId), "BookingsNumber DESC", "top 1");
+			SetJournal setJournal = modTFObjectManager.TFObjectsMgr.SetJournal("YearFinId:" + Conversions.ToString(yearFinId) + " JournalTypeId:" + Conversions.ToString(journalTypeId), "BookingsNumber DESC", "");
 			if (setJournal.Count == 0)
 			{
 				// No journal exists yet for this year and type, so numbering starts at "00001".
@@ -66,11 +66,20 @@ namespace Cydetec.FIN.Data
 			}
 			else
 			{
-				Journal journal = setJournal.Item(0);
-				// The first two characters of the highest booking number are taken as its prefix
-				// and dropped. For example, "0000041" gives 41, and the next number is "00042". A
-				// number of two characters or fewer, or a non-numeric rest, throws here.
-				int @int = int.Parse(journal.BookingsNumber.Remove(0, 2));
+				// The first two characters of each booking number are taken as its prefix and
+				// dropped, and the highest rest wins. For example, "0000041" gives 41, and the next
+				// number is "00042". A number of two characters or fewer, or a non-numeric rest, is
+				// skipped.
+				int @int = 0;
+				for (int k = 0; k < setJournal.Count; k++)
+				{
+					Journal journal = setJournal.Item(k);
+					int n;
+					if (journal.BookingsNumber.Length > 2 && int.TryParse(journal.BookingsNumber.Remove(0, 2), out n) && n > @int)
+					{
+						@int = n;
+					}
+				}
 				checked
 				{
 					@int++;
@@ -774,8 +783,12 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
-				// These getters have no RecLoaded check. Once a parent result set is attached, its
-				// row wins over values set locally since then.
+				// Like BookingDate, a loaded or new (Id 0) record answers from its backing field;
+				// otherwise an attached parent result set is read.
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._CardId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -807,6 +820,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._LoginUserId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -838,6 +855,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._PeriodId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -869,6 +890,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._ParentJournalId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -900,6 +925,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._RelationFINId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -931,6 +960,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._JournalTypeId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -962,6 +995,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._FactuurId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -993,6 +1030,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._YearFINId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -1024,6 +1065,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._VATTypeId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -1055,6 +1100,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._ScheduleId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -1086,6 +1135,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._CostCentreId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();
@@ -1117,6 +1170,10 @@ namespace Cydetec.FIN.Data
 		{
 			get
 			{
+				if (this.RecLoaded | Id == 0)
+				{
+					return this._FactuurDetailId;
+				}
 				if (this.QuickParentResultSet == null)
 				{
 					this.CheckGetSel();

@@ -61,8 +61,8 @@ namespace Cydetec.FIN.Data
                 Products products = modTFObjectManager.TFObjectsMgr.Products(this.ProductsId);
                 string periode = products.SubscriptionPeriod;
                 System.DateTime period = this.EindDate;
-                // "<= 0" keeps stepping while the end equals or lies before now, so the result is
-                // always in the future.
+                // "<= 0" keeps stepping while the end equals or lies before now, so for a known
+                // period the result is always in the future; any other period returns EindDate.
                 while (System.DateTime.Compare(period, DateAndTime.Now) <= 0)
                 {
                     switch (periode)
@@ -76,6 +76,8 @@ namespace Cydetec.FIN.Data
                         case "Maand":
                             period = period.AddMonths(1);
                             break;
+                        default:
+                            return period;
                     }
                 }
                 return period;
@@ -692,8 +694,12 @@ namespace Cydetec.FIN.Data
         {
             get
             {
-                // Unlike the other getters, this one does not check RecLoaded. It reads column 12
-                // whenever a parent result set is known.
+                // Like the other getters, a loaded or new (Id 0) record answers from its backing
+                // field. Otherwise it reads column 12 whenever a parent result set is known.
+                if ((RecLoaded | Id == 0))
+                {
+                    return _RelationFINId;
+                }
                 if ((QuickParentResultSet == null))
                 {
                     CheckGetSel();
@@ -725,6 +731,10 @@ namespace Cydetec.FIN.Data
         {
             get
             {
+                if ((RecLoaded | Id == 0))
+                {
+                    return _ProductsId;
+                }
                 if ((QuickParentResultSet == null))
                 {
                     CheckGetSel();

@@ -215,8 +215,12 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				// This getter does not check RecLoaded. Whenever a parent result set is attached,
-				// the value comes from column 7 of that set.
+				// Like the other getters, a loaded or new (Id 0) record answers from its backing field;
+				// otherwise the value comes from column 7 of an attached parent result set.
+				if (RecLoaded || Id == 0)
+				{
+					return _ScheduleDefinitionId;
+				}
 				if ((QuickParentResultSet == null))
 				{
 					this.CheckGetSel();
@@ -522,10 +526,11 @@ namespace Cydetec.His.Data
 									break;
 								}
 							}
-							// FindNextDay has already moved up to a week forward. Adding
-							// (FreqRecFactor - 1) weeks skips the weeks in between. For example,
-							// FreqRecFactor 2 adds 7 days, so the schedule runs every other week.
-							NextRun = NextRun.AddDays((ScheduleDefinition().FreqRecFactor - 1) * 7);
+							// One extra day moves past the day just tried, so the next FindNextDay
+							// lands on a later date. Adding (FreqRecFactor - 1) weeks skips the weeks
+							// in between. For example, FreqRecFactor 2 adds 8 days, so the schedule
+							// runs every other week.
+							NextRun = NextRun.AddDays((ScheduleDefinition().FreqRecFactor - 1) * 7 + 1);
 
 						}
 					}

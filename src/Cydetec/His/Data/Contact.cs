@@ -161,13 +161,17 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Unlike the other getters, this one has no RecLoaded or Id 0 shortcut, so it reads from
-		/// the parent result set whenever one can be found.
+		/// Like the other value getters, a loaded record or a new object answers from its own field.
 		/// </summary>
 		public string ContactType
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _ContactType;
+				}
+
 				if (QuickParentResultSet == null)
 					FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
 
@@ -327,6 +331,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _PatientId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -364,6 +372,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _MedewerkerId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -400,6 +412,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _BronBerichtId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();
@@ -436,6 +452,10 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
+				if (RecLoaded | Id == 0)
+				{
+					return _ReceptBriefId;
+				}
 				if (QuickParentResultSet == null)
 				{
 					CheckGetSel();

@@ -249,6 +249,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _SOEP;
+                }
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -280,6 +284,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _RegelType;
+                }
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -311,6 +319,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _SoortAttentie;
+                }
                 if (QuickParentResultSet == null)
                 {
                     FindSet(Id, ref QuickParentResultSet, ref RecordNumberInParentResultSet);
@@ -532,6 +544,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _DeelcontactId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -571,6 +587,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _GoedkeurderZorgverlenerId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();
@@ -610,6 +630,10 @@ namespace Cydetec.His.Data
         {
             get
             {
+                if (RecLoaded || Id == 0)
+                {
+                    return _PatientId;
+                }
                 if (QuickParentResultSet == null)
                 {
                     CheckGetSel();

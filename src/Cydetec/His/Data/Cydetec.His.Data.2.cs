@@ -10,6 +10,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetSoortTelefoonnummer()
         {
+            var previousChkSumMaxId = RefreshSets.lastSoortTelefoonnummerChkSumMaxId;
             try
             {
                 // The rebuild runs only when the last seen checksum differs from the current one.
@@ -34,17 +35,20 @@ namespace Cydetec.His.Data
                     ArrayList newList = new ArrayList();
 
                     SetSoortTelefoonnummer set = null;
-                    for (int i = 0; i < MyListSetSoortTelefoonnummer.Count && set == null; i++)
+                    for (int i = 0; i < MyListSetSoortTelefoonnummer.Count; i++)
                     {
                         set = new SetSoortTelefoonnummer();
                         set.parentIsObjectManager = true;
-                        // Only Query is carried over to the rebuilt entry. OrderBy and Options
-                        // keep the new object's defaults, so later lookups must match those
-                        // defaults to hit this entry.
+                        // Query, OrderBy and Options are carried over to the rebuilt entry, so
+                        // later lookups with the same keys hit this entry.
                         set.Q = ((MgrSetSoortTelefoonnummer)(MyListSetSoortTelefoonnummer[i])).Query;
+                        set.OrderBy = ((MgrSetSoortTelefoonnummer)(MyListSetSoortTelefoonnummer[i])).OrderBy;
+                        set.Options = ((MgrSetSoortTelefoonnummer)(MyListSetSoortTelefoonnummer[i])).Options;
 
                         Cydetec.His.Data.MgrSetSoortTelefoonnummer reference = new Cydetec.His.Data.MgrSetSoortTelefoonnummer();
                         reference.Query = ((MgrSetSoortTelefoonnummer)(MyListSetSoortTelefoonnummer[i])).Query;
+                        reference.OrderBy = ((MgrSetSoortTelefoonnummer)(MyListSetSoortTelefoonnummer[i])).OrderBy;
+                        reference.Options = ((MgrSetSoortTelefoonnummer)(MyListSetSoortTelefoonnummer[i])).Options;
                         
                         reference.HisSet = set;
                         // Loaded false makes the rebuilt set fetch fresh data on first use.
@@ -73,6 +77,7 @@ namespace Cydetec.His.Data
                 // On any exception this falls back to the public refresh, which first re-reads the
                 // checksums from the server.
                 RefreshSetSoortTelefoonnummer();
+                RefreshSets.lastSoortTelefoonnummerChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -213,6 +218,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetTABEL21()
         {
+            var previousChkSumMaxId = RefreshSets.lastTABEL21ChkSumMaxId;
             try
             {
                 // The same guard as in the public refresh. Without it a direct or threaded call
@@ -230,14 +236,18 @@ namespace Cydetec.His.Data
                     ArrayList newList = new ArrayList();
 
                     SetTABEL21 set = null;
-                    for (int i = 0; i < MyListSetTABEL21.Count && set == null; i++)
+                    for (int i = 0; i < MyListSetTABEL21.Count; i++)
                     {
                         set = new SetTABEL21();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetTABEL21)(MyListSetTABEL21[i])).Query;
+                        set.OrderBy = ((MgrSetTABEL21)(MyListSetTABEL21[i])).OrderBy;
+                        set.Options = ((MgrSetTABEL21)(MyListSetTABEL21[i])).Options;
 
                         Cydetec.His.Data.MgrSetTABEL21 reference = new Cydetec.His.Data.MgrSetTABEL21();
                         reference.Query = ((MgrSetTABEL21)(MyListSetTABEL21[i])).Query;
+                        reference.OrderBy = ((MgrSetTABEL21)(MyListSetTABEL21[i])).OrderBy;
+                        reference.Options = ((MgrSetTABEL21)(MyListSetTABEL21[i])).Options;
                         
                         reference.HisSet = set;
                         reference.Loaded = false;
@@ -260,6 +270,7 @@ namespace Cydetec.His.Data
             {
                 // On failure this re-reads the checksums through the public refresh.
                 RefreshSetTABEL21();
+                RefreshSets.lastTABEL21ChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -377,6 +388,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetTabel25X()
         {
+            var previousChkSumMaxId = RefreshSets.lastTabel25XChkSumMaxId;
             try
             {
                 if (RefreshSets.lastTabel25XChkSumMaxId != RefreshSets.Tabel25XChkSumMaxId)
@@ -393,15 +405,19 @@ namespace Cydetec.His.Data
                     ArrayList newList = new ArrayList();
 
                     SetTabel25X set = null;
-                    for (int i = 0; i < MyListSetTabel25X.Count && set == null; i++)
+                    for (int i = 0; i < MyListSetTabel25X.Count; i++)
                     {
                         set = new SetTabel25X();
                         set.parentIsObjectManager = true;
-                        // Only Query survives the rebuild for Tabel25X entries.
+                        // Query, OrderBy and Options survive the rebuild for Tabel25X entries.
                         set.Q = ((MgrSetTabel25X)(MyListSetTabel25X[i])).Query;
+                        set.OrderBy = ((MgrSetTabel25X)(MyListSetTabel25X[i])).OrderBy;
+                        set.Options = ((MgrSetTabel25X)(MyListSetTabel25X[i])).Options;
 
                         Cydetec.His.Data.MgrSetTabel25X reference = new Cydetec.His.Data.MgrSetTabel25X();
                         reference.Query = ((MgrSetTabel25X)(MyListSetTabel25X[i])).Query;
+                        reference.OrderBy = ((MgrSetTabel25X)(MyListSetTabel25X[i])).OrderBy;
+                        reference.Options = ((MgrSetTabel25X)(MyListSetTabel25X[i])).Options;
                         
                         reference.HisSet = set;
                         reference.Loaded = false;
@@ -421,6 +437,7 @@ namespace Cydetec.His.Data
             catch (Exception)
             {
                 RefreshSetTabel25X();
+                RefreshSets.lastTabel25XChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -535,6 +552,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetTABEL25Y()
         {
+            var previousChkSumMaxId = RefreshSets.lastTABEL25YChkSumMaxId;
             try
             {
                 if (RefreshSets.lastTABEL25YChkSumMaxId != RefreshSets.TABEL25YChkSumMaxId)
@@ -551,16 +569,20 @@ namespace Cydetec.His.Data
                     ArrayList newList = new ArrayList();
 
                     SetTABEL25Y set = null;
-                    // The rebuilt TABEL25Y entries lose OrderBy and Options and restart at count
+                    // The rebuilt TABEL25Y entries keep OrderBy and Options and restart at count
                     // 1.
-                    for (int i = 0; i < MyListSetTABEL25Y.Count && set == null; i++)
+                    for (int i = 0; i < MyListSetTABEL25Y.Count; i++)
                     {
                         set = new SetTABEL25Y();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetTABEL25Y)(MyListSetTABEL25Y[i])).Query;
+                        set.OrderBy = ((MgrSetTABEL25Y)(MyListSetTABEL25Y[i])).OrderBy;
+                        set.Options = ((MgrSetTABEL25Y)(MyListSetTABEL25Y[i])).Options;
 
                         Cydetec.His.Data.MgrSetTABEL25Y reference = new Cydetec.His.Data.MgrSetTABEL25Y();
                         reference.Query = ((MgrSetTABEL25Y)(MyListSetTABEL25Y[i])).Query;
+                        reference.OrderBy = ((MgrSetTABEL25Y)(MyListSetTABEL25Y[i])).OrderBy;
+                        reference.Options = ((MgrSetTABEL25Y)(MyListSetTABEL25Y[i])).Options;
                         
                         reference.HisSet = set;
                         reference.Loaded = false;
@@ -580,6 +602,7 @@ namespace Cydetec.His.Data
             catch (Exception)
             {
                 RefreshSetTABEL25Y();
+                RefreshSets.lastTABEL25YChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -695,6 +718,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetTijdseenheden()
         {
+            var previousChkSumMaxId = RefreshSets.lastTijdseenhedenChkSumMaxId;
             try
             {
                 if (RefreshSets.lastTijdseenhedenChkSumMaxId != RefreshSets.TijdseenhedenChkSumMaxId)
@@ -712,14 +736,18 @@ namespace Cydetec.His.Data
                     ArrayList newList = new ArrayList();
 
                     SetTijdseenheden set = null;
-                    for (int i = 0; i < MyListSetTijdseenheden.Count && set == null; i++)
+                    for (int i = 0; i < MyListSetTijdseenheden.Count; i++)
                     {
                         set = new SetTijdseenheden();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetTijdseenheden)(MyListSetTijdseenheden[i])).Query;
+                        set.OrderBy = ((MgrSetTijdseenheden)(MyListSetTijdseenheden[i])).OrderBy;
+                        set.Options = ((MgrSetTijdseenheden)(MyListSetTijdseenheden[i])).Options;
 
                         Cydetec.His.Data.MgrSetTijdseenheden reference = new Cydetec.His.Data.MgrSetTijdseenheden();
                         reference.Query = ((MgrSetTijdseenheden)(MyListSetTijdseenheden[i])).Query;
+                        reference.OrderBy = ((MgrSetTijdseenheden)(MyListSetTijdseenheden[i])).OrderBy;
+                        reference.Options = ((MgrSetTijdseenheden)(MyListSetTijdseenheden[i])).Options;
                         
                         reference.HisSet = set;
                         reference.Loaded = false;
@@ -743,6 +771,7 @@ namespace Cydetec.His.Data
                 // On failure this retries through the public refresh after re-reading the
                 // checksums.
                 RefreshSetTijdseenheden();
+                RefreshSets.lastTijdseenhedenChkSumMaxId = previousChkSumMaxId;
             }
         }
 

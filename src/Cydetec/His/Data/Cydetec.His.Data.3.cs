@@ -63,6 +63,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetInteractieActie()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastInteractieActieChkSumMaxId;
             try
             {
                 // The check is repeated because this method can be called directly or from its own
@@ -82,13 +83,17 @@ namespace Cydetec.His.Data
                     var newListSetInteractieActie = new System.Collections.ArrayList();
                     SetInteractieActie newSet = null;
                     var index = 0;
-                    while ((index < this.MyListSetInteractieActie.Count) & (newSet is null))
+                    while (index < this.MyListSetInteractieActie.Count)
                     {
                         newSet = new SetInteractieActie();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetInteractieActie)MyListSetInteractieActie[index]).Query;
+                        newSet.OrderBy = ((MgrSetInteractieActie)MyListSetInteractieActie[index]).OrderBy;
+                        newSet.Options = ((MgrSetInteractieActie)MyListSetInteractieActie[index]).Options;
                         var newMgr = new MgrSetInteractieActie();
                         newMgr.Query = ((MgrSetInteractieActie)MyListSetInteractieActie[index]).Query;
+                        newMgr.OrderBy = ((MgrSetInteractieActie)MyListSetInteractieActie[index]).OrderBy;
+                        newMgr.Options = ((MgrSetInteractieActie)MyListSetInteractieActie[index]).Options;
                         newMgr.HisSet = newSet;
                         newMgr.Loaded = false;
                         // Each rebuilt entry starts with a count of one and Loaded false. Its set
@@ -118,6 +123,7 @@ namespace Cydetec.His.Data
             catch (Exception e)
             {
                 this.RefreshSetInteractieActie();
+                this.RefreshSets.lastInteractieActieChkSumMaxId = previousChkSumMaxId;
             }
         }
         /// <summary>
@@ -263,6 +269,7 @@ namespace Cydetec.His.Data
         }
         public void InternalRefreshSetDosering1()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastDosering1ChkSumMaxId;
             try
             {
                 // Rechecked because the internal method can also be started directly or on its own
@@ -281,13 +288,17 @@ namespace Cydetec.His.Data
                     var newListSetDosering1 = new System.Collections.ArrayList();
                     SetDosering1 newSet = null;
                     var index = 0;
-                    while ((index < this.MyListSetDosering1.Count) & (newSet is null))
+                    while (index < this.MyListSetDosering1.Count)
                     {
                         newSet = new SetDosering1();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetDosering1)MyListSetDosering1[index]).Query;
+                        newSet.OrderBy = ((MgrSetDosering1)MyListSetDosering1[index]).OrderBy;
+                        newSet.Options = ((MgrSetDosering1)MyListSetDosering1[index]).Options;
                         var newMgr = new MgrSetDosering1();
                         newMgr.Query = ((MgrSetDosering1)MyListSetDosering1[index]).Query;
+                        newMgr.OrderBy = ((MgrSetDosering1)MyListSetDosering1[index]).OrderBy;
+                        newMgr.Options = ((MgrSetDosering1)MyListSetDosering1[index]).Options;
                         newMgr.HisSet = newSet;
                         newMgr.Loaded = false;
                         newMgr.ReferenceCount = 1;
@@ -311,6 +322,7 @@ namespace Cydetec.His.Data
             catch (Exception e)
             {
                 this.RefreshSetDosering1();
+                this.RefreshSets.lastDosering1ChkSumMaxId = previousChkSumMaxId;
             }
         }
         /// <summary>
@@ -443,6 +455,7 @@ namespace Cydetec.His.Data
         }
         public void InternalRefreshSetVoorschrijfProductRedenVoorschrijven()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastVoorschrijfProductRedenVoorschrijvenChkSumMaxId;
             try
             {
                 // Repeated check for direct or threaded calls.
@@ -459,13 +472,17 @@ namespace Cydetec.His.Data
                     var newListSetVoorschrijfProductRedenVoorschrijven = new System.Collections.ArrayList();
                     SetVoorschrijfProductRedenVoorschrijven newSet = null;
                     var index = 0;
-                    while ((index < this.MyListSetVoorschrijfProductRedenVoorschrijven.Count) & (newSet is null))
+                    while (index < this.MyListSetVoorschrijfProductRedenVoorschrijven.Count)
                     {
                         newSet = new SetVoorschrijfProductRedenVoorschrijven();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetVoorschrijfProductRedenVoorschrijven)MyListSetVoorschrijfProductRedenVoorschrijven[index]).Query;
+                        newSet.OrderBy = ((MgrSetVoorschrijfProductRedenVoorschrijven)MyListSetVoorschrijfProductRedenVoorschrijven[index]).OrderBy;
+                        newSet.Options = ((MgrSetVoorschrijfProductRedenVoorschrijven)MyListSetVoorschrijfProductRedenVoorschrijven[index]).Options;
                         var newMgr = new MgrSetVoorschrijfProductRedenVoorschrijven();
                         newMgr.Query = ((MgrSetVoorschrijfProductRedenVoorschrijven)MyListSetVoorschrijfProductRedenVoorschrijven[index]).Query;
+                        newMgr.OrderBy = ((MgrSetVoorschrijfProductRedenVoorschrijven)MyListSetVoorschrijfProductRedenVoorschrijven[index]).OrderBy;
+                        newMgr.Options = ((MgrSetVoorschrijfProductRedenVoorschrijven)MyListSetVoorschrijfProductRedenVoorschrijven[index]).Options;
                         newMgr.HisSet = newSet;
                         newMgr.Loaded = false;
                         newMgr.ReferenceCount = 1;
@@ -489,6 +506,7 @@ namespace Cydetec.His.Data
             catch (Exception e)
             {
                 this.RefreshSetVoorschrijfProductRedenVoorschrijven();
+                this.RefreshSets.lastVoorschrijfProductRedenVoorschrijvenChkSumMaxId = previousChkSumMaxId;
             }
         }
         /// <summary>
@@ -621,6 +639,7 @@ namespace Cydetec.His.Data
         }
         public void InternalRefreshSetAanvullendeTekst()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastAanvullendeTekstChkSumMaxId;
             try
             {
                 // Checked again because this method is also started directly or on its own thread.
@@ -636,13 +655,17 @@ namespace Cydetec.His.Data
                     var newListSetAanvullendeTekst = new System.Collections.ArrayList();
                     SetAanvullendeTekst newSet = null;
                     var index = 0;
-                    while ((index < this.MyListSetAanvullendeTekst.Count) & (newSet is null))
+                    while (index < this.MyListSetAanvullendeTekst.Count)
                     {
                         newSet = new SetAanvullendeTekst();
                         newSet.parentIsObjectManager = true;
                         newSet.Q = ((MgrSetAanvullendeTekst)MyListSetAanvullendeTekst[index]).Query;
+                        newSet.OrderBy = ((MgrSetAanvullendeTekst)MyListSetAanvullendeTekst[index]).OrderBy;
+                        newSet.Options = ((MgrSetAanvullendeTekst)MyListSetAanvullendeTekst[index]).Options;
                         var newMgr = new MgrSetAanvullendeTekst();
                         newMgr.Query = ((MgrSetAanvullendeTekst)MyListSetAanvullendeTekst[index]).Query;
+                        newMgr.OrderBy = ((MgrSetAanvullendeTekst)MyListSetAanvullendeTekst[index]).OrderBy;
+                        newMgr.Options = ((MgrSetAanvullendeTekst)MyListSetAanvullendeTekst[index]).Options;
                         newMgr.HisSet = newSet;
                         newMgr.Loaded = false;
                         newMgr.ReferenceCount = 1;
@@ -668,6 +691,7 @@ namespace Cydetec.His.Data
             catch (Exception e)
             {
                 this.RefreshSetAanvullendeTekst();
+                this.RefreshSets.lastAanvullendeTekstChkSumMaxId = previousChkSumMaxId;
             }
         }
         /// <summary>

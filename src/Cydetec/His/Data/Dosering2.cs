@@ -742,10 +742,14 @@ public class Dosering2 : Cydetec.Data.Client.CydetecObject
     {
         get
         {
-            // Unlike the scalar properties, the four link ids do not check RecLoaded or Id == 0.
-            // Whenever a cached parent set exists, the value is read from it. The field is used
-            // only when that set is null, so a value assigned through the setter is not returned
-            // while a parent set is attached.
+            // Like the scalar properties, a loaded or new (Id 0) record answers from its backing
+            // field, so a value assigned through the setter is returned. Otherwise the value is
+            // read from a cached parent set when one exists, and the field is used only when that
+            // set is null.
+            if (RecLoaded || Id == 0)
+            {
+                return _TijdseenheidId;
+            }
             if (QuickParentResultSet == null)
             {
                 CheckGetSel();
@@ -787,6 +791,10 @@ public class Dosering2 : Cydetec.Data.Client.CydetecObject
     {
         get
         {
+            if (RecLoaded || Id == 0)
+            {
+                return _Dosering1Id;
+            }
             if (QuickParentResultSet == null)
             {
                 CheckGetSel();
@@ -823,6 +831,10 @@ public class Dosering2 : Cydetec.Data.Client.CydetecObject
     {
         get
         {
+            if (RecLoaded || Id == 0)
+            {
+                return _ICPCRedenToedieningId;
+            }
             if (QuickParentResultSet == null)
             {
                 CheckGetSel();
@@ -859,6 +871,10 @@ public class Dosering2 : Cydetec.Data.Client.CydetecObject
     {
         get
         {
+            if (RecLoaded || Id == 0)
+            {
+                return _ZIndexICPCId;
+            }
             if (QuickParentResultSet == null)
             {
                 CheckGetSel();
@@ -1205,10 +1221,9 @@ public class Dosering2 : Cydetec.Data.Client.CydetecObject
     {
         // NormMinimum1000 holds thousandths of a unit and FrequentieAantal100 hundredths, so the
         // product is divided by 100000 to get whole units. For example, 2500 (2.5) times 300
-        // (3.00) is 750000, and 750000 / 100000 rounds to 7. The multiply happens in int before
-        // the division, so a large pair can overflow inside the checked context and throw
-        // OverflowException.
-        return checked((int)Math.Round(NormMinimum1000 * FrequentieAantal100 / 100000d));
+        // (3.00) is 750000, and 750000 / 100000 rounds to 7. The multiply happens in double before
+        // the division, so a large pair does not overflow in int before the division.
+        return checked((int)Math.Round((double)NormMinimum1000 * FrequentieAantal100 / 100000d));
     }
 
     public int DagDoseringMax()

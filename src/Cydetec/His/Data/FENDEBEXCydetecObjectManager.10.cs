@@ -137,6 +137,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetRedenInschrijving()
         {
+            var previousChkSumMaxId = RefreshSets.lastRedenInschrijvingChkSumMaxId;
             try
             {
                 if (RefreshSets.lastRedenInschrijvingChkSumMaxId !=
@@ -155,16 +156,20 @@ namespace Cydetec.His.Data
                     // current list keep seeing its old entries until the swap below.
                     var NewSet = new ArrayList();
                     SetRedenInschrijving set = null;
-                    for (int i = 0; (i < MyListSetRedenInschrijving.Count) & (set == null); i++)
+                    for (int i = 0; i < MyListSetRedenInschrijving.Count; i++)
                     {
                         // Each rebuilt entry starts unloaded with a count of 1, whatever count the
                         // old entry had.
                         set = new SetRedenInschrijving();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetRedenInschrijving)(MyListSetRedenInschrijving[i])).Query;
+                        set.OrderBy = ((MgrSetRedenInschrijving)(MyListSetRedenInschrijving[i])).OrderBy;
+                        set.Options = ((MgrSetRedenInschrijving)(MyListSetRedenInschrijving[i])).Options;
 
                         var mgrset = new MgrSetRedenInschrijving();
                         mgrset.Query = ((MgrSetRedenInschrijving)(MyListSetRedenInschrijving[i])).Query;
+                        mgrset.OrderBy = ((MgrSetRedenInschrijving)(MyListSetRedenInschrijving[i])).OrderBy;
+                        mgrset.Options = ((MgrSetRedenInschrijving)(MyListSetRedenInschrijving[i])).Options;
                         mgrset.HisSet = set;
                         mgrset.Loaded = false;
                         mgrset.ReferenceCount = 1;
@@ -191,10 +196,10 @@ namespace Cydetec.His.Data
             }
             catch (Exception ex)
             {
-                // If the rebuild fails, the checksums are read again. Because the last-seen
-                // checksum was already updated, another rebuild only happens if the database
-                // checksum has changed again since then.
+                // If the rebuild fails, the checksums are read again. The last-seen checksum is
+                // then set back, so a later refresh tries the rebuild again.
                 RefreshSetRedenInschrijving();
+                RefreshSets.lastRedenInschrijvingChkSumMaxId = previousChkSumMaxId;
             }
         }
         /// <summary>
@@ -324,6 +329,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetSocialeLaag()
         {
+            var previousChkSumMaxId = RefreshSets.lastSocialeLaagChkSumMaxId;
             try
             {
                 // This is checked again because the method is public and may be called without
@@ -342,14 +348,18 @@ namespace Cydetec.His.Data
                     var NewSet = new ArrayList();
                     SetSocialeLaag set = null;
 
-                    for (int i = 0; (i < MyListSetSocialeLaag.Count) & (set == null); i++)
+                    for (int i = 0; i < MyListSetSocialeLaag.Count; i++)
                     {
                         set = new SetSocialeLaag();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetSocialeLaag)(MyListSetSocialeLaag[i])).Query;
+                        set.OrderBy = ((MgrSetSocialeLaag)(MyListSetSocialeLaag[i])).OrderBy;
+                        set.Options = ((MgrSetSocialeLaag)(MyListSetSocialeLaag[i])).Options;
 
                         var mgrset = new MgrSetSocialeLaag();
                         mgrset.Query = ((MgrSetSocialeLaag)(MyListSetSocialeLaag[i])).Query;
+                        mgrset.OrderBy = ((MgrSetSocialeLaag)(MyListSetSocialeLaag[i])).OrderBy;
+                        mgrset.Options = ((MgrSetSocialeLaag)(MyListSetSocialeLaag[i])).Options;
                         mgrset.HisSet = set;
                         mgrset.Loaded = false;
                         mgrset.ReferenceCount = 1;
@@ -376,6 +386,7 @@ namespace Cydetec.His.Data
                 // The retry re-reads the checksums and rebuilds only if they moved again after the
                 // failed attempt.
                 RefreshSetSocialeLaag();
+                RefreshSets.lastSocialeLaagChkSumMaxId = previousChkSumMaxId;
             }
         }
         public void DelayedRefreshSetSocialeLaag()
@@ -500,6 +511,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetSoortDerde()
         {
+            var previousChkSumMaxId = RefreshSets.lastSoortDerdeChkSumMaxId;
             try
             {
                 if (RefreshSets.lastSoortDerdeChkSumMaxId !=
@@ -516,14 +528,18 @@ namespace Cydetec.His.Data
                     var NewSet = new ArrayList();
                     SetSoortDerde set = null;
 
-                    for (int i = 0; (i < MyListSetSoortDerde.Count) & (set == null); i++)
+                    for (int i = 0; i < MyListSetSoortDerde.Count; i++)
                     {
                         set = new SetSoortDerde();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetSoortDerde)(MyListSetSoortDerde[i])).Query;
+                        set.OrderBy = ((MgrSetSoortDerde)(MyListSetSoortDerde[i])).OrderBy;
+                        set.Options = ((MgrSetSoortDerde)(MyListSetSoortDerde[i])).Options;
 
                         var mgrset = new MgrSetSoortDerde();
                         mgrset.Query = ((MgrSetSoortDerde)(MyListSetSoortDerde[i])).Query;
+                        mgrset.OrderBy = ((MgrSetSoortDerde)(MyListSetSoortDerde[i])).OrderBy;
+                        mgrset.Options = ((MgrSetSoortDerde)(MyListSetSoortDerde[i])).Options;
                         mgrset.HisSet = set;
                         mgrset.Loaded = false;
                         mgrset.ReferenceCount = 1;
@@ -549,6 +565,7 @@ namespace Cydetec.His.Data
                 // This retries only if the database checksum has changed since the value recorded
                 // before the failure.
                 RefreshSetSoortDerde();
+                RefreshSets.lastSoortDerdeChkSumMaxId = previousChkSumMaxId;
             }
         }
         public void DelayedRefreshSetSoortDerde()
@@ -672,6 +689,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetGroepscodeDerden()
         {
+            var previousChkSumMaxId = RefreshSets.lastGroepscodeDerdenChkSumMaxId;
             try
             {
                 if (RefreshSets.lastGroepscodeDerdenChkSumMaxId !=
@@ -688,14 +706,18 @@ namespace Cydetec.His.Data
                     var NewSet = new ArrayList();
                     SetGroepscodeDerden set = null;
 
-                    for (int i = 0; (i < MyListSetGroepscodeDerden.Count) & (set == null); i++)
+                    for (int i = 0; i < MyListSetGroepscodeDerden.Count; i++)
                     {
                         set = new SetGroepscodeDerden();
                         set.parentIsObjectManager = true;
                         set.Q = ((MgrSetGroepscodeDerden)(MyListSetGroepscodeDerden[i])).Query;
+                        set.OrderBy = ((MgrSetGroepscodeDerden)(MyListSetGroepscodeDerden[i])).OrderBy;
+                        set.Options = ((MgrSetGroepscodeDerden)(MyListSetGroepscodeDerden[i])).Options;
 
                         var mgrset = new MgrSetGroepscodeDerden();
                         mgrset.Query = ((MgrSetGroepscodeDerden)(MyListSetGroepscodeDerden[i])).Query;
+                        mgrset.OrderBy = ((MgrSetGroepscodeDerden)(MyListSetGroepscodeDerden[i])).OrderBy;
+                        mgrset.Options = ((MgrSetGroepscodeDerden)(MyListSetGroepscodeDerden[i])).Options;
                         mgrset.HisSet = set;
                         mgrset.Loaded = false;
                         mgrset.ReferenceCount = 1;
@@ -720,6 +742,7 @@ namespace Cydetec.His.Data
                 // After a failure the checksums are read again. A rebuild follows only if the
                 // database checksum moved once more.
                 RefreshSetGroepscodeDerden();
+                RefreshSets.lastGroepscodeDerdenChkSumMaxId = previousChkSumMaxId;
             }
         }
         public void DelayedRefreshSetGroepscodeDerden()

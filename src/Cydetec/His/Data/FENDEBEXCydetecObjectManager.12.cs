@@ -92,6 +92,7 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public void InternalRefreshSetAangifteplichtigeInfectieziekte()
 		{
+			var previousChkSumMaxId = RefreshSets.lastAangifteplichtigeInfectieziekteChkSumMaxId;
 			checked
 			{
 				try
@@ -120,15 +121,19 @@ namespace Cydetec.His.Data
 						global::Cydetec.His.Data.SetAangifteplichtigeInfectieziekte Mgr = null;
 						int I = 0;
 						global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte TmpMgr;
-						for (; I < MyListSetAangifteplichtigeInfectieziekte.Count && Mgr == null; I++)
+						for (; I < MyListSetAangifteplichtigeInfectieziekte.Count; I++)
 						{
 							Mgr = new global::Cydetec.His.Data.SetAangifteplichtigeInfectieziekte();
 							Mgr.parentIsObjectManager = true;
 							Mgr.Q = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).Query;
-							// Each rebuilt entry copies only the Query of the old one. It starts
+							Mgr.OrderBy = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).OrderBy;
+							Mgr.Options = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).Options;
+							// Each rebuilt entry copies the Query, OrderBy and Options of the old one. It starts
 							// with one reference and is not marked loaded.
 							TmpMgr = new global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte();
 							TmpMgr.Query = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).Query;
+							TmpMgr.OrderBy = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).OrderBy;
+							TmpMgr.Options = ((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)MyListSetAangifteplichtigeInfectieziekte[I]).Options;
 							TmpMgr.HisSet = Mgr;
 							TempListSetAangifteplichtigeInfectieziekte.Add(TmpMgr);
 							TmpMgr.Loaded = false;
@@ -162,10 +167,11 @@ namespace Cydetec.His.Data
 				}
 				catch (Exception exp)
 				{
-					// The checksum id was stored before anything could throw. The call below
-					// therefore rebuilds again only if SetMaxIds now reports a different id.
+					// The checksum id was stored before anything could throw, so it is set back
+					// after the call below and a later refresh tries again.
 					ProjectData.SetProjectError(exp);
 					RefreshSetAangifteplichtigeInfectieziekte();
+					RefreshSets.lastAangifteplichtigeInfectieziekteChkSumMaxId = previousChkSumMaxId;
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -296,6 +302,7 @@ namespace Cydetec.His.Data
 		}
 		public void InternalRefreshSetFamilieRelatie()
 		{
+			var previousChkSumMaxId = RefreshSets.lastFamilieRelatieChkSumMaxId;
 			checked
 			{
 				try
@@ -320,13 +327,17 @@ namespace Cydetec.His.Data
 						global::Cydetec.His.Data.SetFamilieRelatie Mgr = null;
 						int I = 0;
 						global::Cydetec.His.Data.MgrSetFamilieRelatie TmpMgr;
-						for (; I < MyListSetFamilieRelatie.Count && Mgr == null; I++)
+						for (; I < MyListSetFamilieRelatie.Count; I++)
 						{
 							Mgr = new global::Cydetec.His.Data.SetFamilieRelatie();
 							Mgr.parentIsObjectManager = true;
 							Mgr.Q = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).Query;
+							Mgr.OrderBy = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).OrderBy;
+							Mgr.Options = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).Options;
 							TmpMgr = new global::Cydetec.His.Data.MgrSetFamilieRelatie();
 							TmpMgr.Query = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).Query;
+							TmpMgr.OrderBy = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).OrderBy;
+							TmpMgr.Options = ((global::Cydetec.His.Data.MgrSetFamilieRelatie)MyListSetFamilieRelatie[I]).Options;
 							TmpMgr.HisSet = Mgr;
 							TempListSetFamilieRelatie.Add(TmpMgr);
 							TmpMgr.Loaded = false;
@@ -359,6 +370,7 @@ namespace Cydetec.His.Data
 					// This rebuilds only if SetMaxIds now returns an id different from the one
 					// stored before the failure.
 					RefreshSetFamilieRelatie();
+					RefreshSets.lastFamilieRelatieChkSumMaxId = previousChkSumMaxId;
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -485,14 +497,14 @@ namespace Cydetec.His.Data
 		}
 		public void InternalRefreshSetICPCCICAutomatisch()
 		{
+			var previousChkSumMaxId = RefreshSets.lastICPCCICAutomatischChkSumMaxId;
 			checked
 			{
 				try
 				{
 					if (RefreshSets.lastICPCCICAutomatischChkSumMaxId != RefreshSets.ICPCCICAutomatischChkSumMaxId)
 					{
-						// Recorded before rebuilding, so a failed rebuild is not retried for the
-						// same id.
+						// Recorded before rebuilding; the catch sets it back if the rebuild fails.
 						RefreshSets.lastICPCCICAutomatischChkSumMaxId = RefreshSets.ICPCCICAutomatischChkSumMaxId;
 						ArrayList obj = _ListICPCCICAutomatisch;
 						Monitor.Enter(obj);
@@ -509,15 +521,19 @@ namespace Cydetec.His.Data
 						global::Cydetec.His.Data.SetICPCCICAutomatisch Mgr = null;
 						int I = 0;
 						global::Cydetec.His.Data.MgrSetICPCCICAutomatisch TmpMgr;
-						for (; I < MyListSetICPCCICAutomatisch.Count && Mgr == null; I++)
+						for (; I < MyListSetICPCCICAutomatisch.Count; I++)
 						{
 							Mgr = new global::Cydetec.His.Data.SetICPCCICAutomatisch();
 							Mgr.parentIsObjectManager = true;
 							Mgr.Q = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).Query;
+							Mgr.OrderBy = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).OrderBy;
+							Mgr.Options = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).Options;
 							TmpMgr = new global::Cydetec.His.Data.MgrSetICPCCICAutomatisch();
-							// Only the Query carries over. The count is reset to one and the entry
+							// Query, OrderBy and Options carry over. The count is reset to one and the entry
 							// is not loaded.
 							TmpMgr.Query = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).Query;
+							TmpMgr.OrderBy = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).OrderBy;
+							TmpMgr.Options = ((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)MyListSetICPCCICAutomatisch[I]).Options;
 							TmpMgr.HisSet = Mgr;
 							TempListSetICPCCICAutomatisch.Add(TmpMgr);
 							TmpMgr.Loaded = false;
@@ -547,6 +563,7 @@ namespace Cydetec.His.Data
 				{
 					ProjectData.SetProjectError(exp);
 					RefreshSetICPCCICAutomatisch();
+					RefreshSets.lastICPCCICAutomatischChkSumMaxId = previousChkSumMaxId;
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -670,6 +687,7 @@ namespace Cydetec.His.Data
 		}
 		public void InternalRefreshSetICPCCICHandmatig()
 		{
+			var previousChkSumMaxId = RefreshSets.lastICPCCICHandmatigChkSumMaxId;
 			checked
 			{
 				try
@@ -694,13 +712,17 @@ namespace Cydetec.His.Data
 						global::Cydetec.His.Data.SetICPCCICHandmatig Mgr = null;
 						int I = 0;
 						global::Cydetec.His.Data.MgrSetICPCCICHandmatig TmpMgr;
-						for (; I < MyListSetICPCCICHandmatig.Count && Mgr == null; I++)
+						for (; I < MyListSetICPCCICHandmatig.Count; I++)
 						{
 							Mgr = new global::Cydetec.His.Data.SetICPCCICHandmatig();
 							Mgr.parentIsObjectManager = true;
 							Mgr.Q = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).Query;
+							Mgr.OrderBy = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).OrderBy;
+							Mgr.Options = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).Options;
 							TmpMgr = new global::Cydetec.His.Data.MgrSetICPCCICHandmatig();
 							TmpMgr.Query = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).Query;
+							TmpMgr.OrderBy = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).OrderBy;
+							TmpMgr.Options = ((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)MyListSetICPCCICHandmatig[I]).Options;
 							TmpMgr.HisSet = Mgr;
 							TempListSetICPCCICHandmatig.Add(TmpMgr);
 							TmpMgr.Loaded = false;
@@ -731,6 +753,7 @@ namespace Cydetec.His.Data
 					ProjectData.SetProjectError(exp);
 					// Runs again only if SetMaxIds reports a different id.
 					RefreshSetICPCCICHandmatig();
+					RefreshSets.lastICPCCICHandmatigChkSumMaxId = previousChkSumMaxId;
 					ProjectData.ClearProjectError();
 				}
 			}

@@ -96,13 +96,14 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetStandaardAanspreekVorm()
         {
+            var previousChkSumMaxId = RefreshSets.lastStandaardAanspreekVormChkSumMaxId;
             try
             {
                 if (RefreshSets.lastStandaardAanspreekVormChkSumMaxId != RefreshSets.StandaardAanspreekVormChkSumMaxId)
                 {
-                    // The last-seen id is stored before the rebuild starts. A concurrent or
-                    // repeated call with the same server id falls through the check above, even if
-                    // this rebuild later fails.
+                    // The last-seen id is stored before the rebuild starts. A concurrent call with
+                    // the same server id falls through the check above; if this rebuild fails, the
+                    // catch sets the id back.
                     RefreshSets.lastStandaardAanspreekVormChkSumMaxId = RefreshSets.StandaardAanspreekVormChkSumMaxId;
                     lock (_ListStandaardAanspreekVorm)
                         _ListStandaardAanspreekVorm.Clear();
@@ -114,16 +115,19 @@ namespace Cydetec.His.Data
                     SetStandaardAanspreekVorm newSetStandaardAanspreekVorm = null;
                     int i;
                     var loopTo = MyListSetStandaardAanspreekVorm.Count - 1;
-                    for (i = 0; i <= loopTo & newSetStandaardAanspreekVorm is null; i++)
+                    for (i = 0; i <= loopTo; i++)
                     {
-                        // Each replacement set keeps only the Query of the old entry. It starts
-                        // unloaded with ReferenceCount 1, and OrderBy and Options are not carried
-                        // over.
+                        // Each replacement set keeps the Query, OrderBy and Options of the old
+                        // entry. It starts unloaded with ReferenceCount 1.
                         newSetStandaardAanspreekVorm = new SetStandaardAanspreekVorm();
                         newSetStandaardAanspreekVorm.parentIsObjectManager = true;
                         newSetStandaardAanspreekVorm.Q = ((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).Query;
+                        newSetStandaardAanspreekVorm.OrderBy = ((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).OrderBy;
+                        newSetStandaardAanspreekVorm.Options = ((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).Options;
                         var newMgrSetStandaardAanspreekVorm = new MgrSetStandaardAanspreekVorm();
                         newMgrSetStandaardAanspreekVorm.Query = ((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).Query;
+                        newMgrSetStandaardAanspreekVorm.OrderBy = ((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).OrderBy;
+                        newMgrSetStandaardAanspreekVorm.Options = ((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).Options;
                         newMgrSetStandaardAanspreekVorm.HisSet = newSetStandaardAanspreekVorm;
                         newMgrSetStandaardAanspreekVorm.Loaded = false;
                         newMgrSetStandaardAanspreekVorm.ReferenceCount = 1;
@@ -146,10 +150,10 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
                 // On an exception the public refresh is called again, which re-reads the server
-                // ids. The last-seen id was already updated, so this only rebuilds again if the
-                // server id has moved since.
+                // ids. The last-seen id is then set back, so a later refresh tries again.
                 ProjectData.SetProjectError(ex);
                 RefreshSetStandaardAanspreekVorm();
+                RefreshSets.lastStandaardAanspreekVormChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }
@@ -295,10 +299,11 @@ namespace Cydetec.His.Data
 
         /// <summary>
         /// Rebuilds the Wordt cache from the ids already held. The last-seen id is updated first,
-        /// so the same server id never triggers a second rebuild.
+        /// so the same server id triggers no second rebuild unless this one fails.
         /// </summary>
         public void InternalRefreshSetWordt()
         {
+            var previousChkSumMaxId = RefreshSets.lastWordtChkSumMaxId;
             try
             {
                 if (RefreshSets.lastWordtChkSumMaxId != RefreshSets.WordtChkSumMaxId)
@@ -313,15 +318,19 @@ namespace Cydetec.His.Data
                     SetWordt newSetWordt = null;
                     int i;
                     var loopTo = MyListSetWordt.Count - 1;
-                    for (i = 0; i <= loopTo & newSetWordt is null; i++)
+                    for (i = 0; i <= loopTo; i++)
                     {
                         // Replacement entries copy only Query from the old entry. They start
                         // unloaded with ReferenceCount 1.
                         newSetWordt = new SetWordt();
                         newSetWordt.parentIsObjectManager = true;
                         newSetWordt.Q = ((MgrSetWordt)MyListSetWordt[i]).Query;
+                        newSetWordt.OrderBy = ((MgrSetWordt)MyListSetWordt[i]).OrderBy;
+                        newSetWordt.Options = ((MgrSetWordt)MyListSetWordt[i]).Options;
                         var newMgrSetWordt = new MgrSetWordt();
                         newMgrSetWordt.Query = ((MgrSetWordt)MyListSetWordt[i]).Query;
+                        newMgrSetWordt.OrderBy = ((MgrSetWordt)MyListSetWordt[i]).OrderBy;
+                        newMgrSetWordt.Options = ((MgrSetWordt)MyListSetWordt[i]).Options;
                         newMgrSetWordt.HisSet = newSetWordt;
                         newMgrSetWordt.Loaded = false;
                         newMgrSetWordt.ReferenceCount = 1;
@@ -347,6 +356,7 @@ namespace Cydetec.His.Data
                 // only if the server id changed after the failed attempt.
                 ProjectData.SetProjectError(ex);
                 RefreshSetWordt();
+                RefreshSets.lastWordtChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }

@@ -34,6 +34,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
   /// last read.
   /// </summary>
   public void InternalRefreshSetTypeHuisvesting() {
+    var previousChkSumMaxId = RefreshSets.lastTypeHuisvestingChkSumMaxId;
     try {
       if (RefreshSets.lastTypeHuisvestingChkSumMaxId != RefreshSets.TypeHuisvestingChkSumMaxId) {
         // The stored id is updated before the rebuild starts. A second call that arrives during
@@ -47,12 +48,16 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
         MgrSetTypeHuisvesting nMgr;
         // Each replacement manager starts unloaded with a reference count of 1. Its set keeps the
         // old query, so it loads fresh rows on its next use.
-        for (int i = 0; i < MyListSetTypeHuisvesting.Count & nSet == null; i++) {
+        for (int i = 0; i < MyListSetTypeHuisvesting.Count; i++) {
           nSet = new SetTypeHuisvesting();
           nSet.parentIsObjectManager = true;
           nSet.Q = ((MgrSetTypeHuisvesting)MyListSetTypeHuisvesting[i]).Query;
+          nSet.OrderBy = ((MgrSetTypeHuisvesting)MyListSetTypeHuisvesting[i]).OrderBy;
+          nSet.Options = ((MgrSetTypeHuisvesting)MyListSetTypeHuisvesting[i]).Options;
           nMgr = new MgrSetTypeHuisvesting();
           nMgr.Query = ((MgrSetTypeHuisvesting)MyListSetTypeHuisvesting[i]).Query;
+          nMgr.OrderBy = ((MgrSetTypeHuisvesting)MyListSetTypeHuisvesting[i]).OrderBy;
+          nMgr.Options = ((MgrSetTypeHuisvesting)MyListSetTypeHuisvesting[i]).Options;
           nMgr.HisSet = nSet;
           nMgr.Loaded = false;
           nMgr.ReferenceCount = 1;
@@ -73,6 +78,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
       // If the rebuild fails, this re-reads the server ids and tries again. It only gets as far as
       // a rebuild if the checksum has changed again since the stored id was updated.
       RefreshSetTypeHuisvesting();
+      RefreshSets.lastTypeHuisvestingChkSumMaxId = previousChkSumMaxId;
     }
   }
   /// <summary>
@@ -189,6 +195,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
   /// updates the last id first so that overlapping calls skip.
   /// </summary>
   public void InternalRefreshSetCodeOpleiding() {
+    var previousChkSumMaxId = RefreshSets.lastCodeOpleidingChkSumMaxId;
     try {
       if (RefreshSets.lastCodeOpleidingChkSumMaxId != RefreshSets.CodeOpleidingChkSumMaxId) {
         RefreshSets.lastCodeOpleidingChkSumMaxId = RefreshSets.CodeOpleidingChkSumMaxId;
@@ -197,12 +204,16 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
         ArrayList Te = new ArrayList();
         SetCodeOpleiding nSet = null;
         MgrSetCodeOpleiding nMgr;
-        for (int i = 0; i < MyListSetCodeOpleiding.Count & nSet == null; i++) {
+        for (int i = 0; i < MyListSetCodeOpleiding.Count; i++) {
           nSet = new SetCodeOpleiding();
           nSet.parentIsObjectManager = true;
           nSet.Q = ((MgrSetCodeOpleiding)MyListSetCodeOpleiding[i]).Query;
+          nSet.OrderBy = ((MgrSetCodeOpleiding)MyListSetCodeOpleiding[i]).OrderBy;
+          nSet.Options = ((MgrSetCodeOpleiding)MyListSetCodeOpleiding[i]).Options;
           nMgr = new MgrSetCodeOpleiding();
           nMgr.Query = ((MgrSetCodeOpleiding)MyListSetCodeOpleiding[i]).Query;
+          nMgr.OrderBy = ((MgrSetCodeOpleiding)MyListSetCodeOpleiding[i]).OrderBy;
+          nMgr.Options = ((MgrSetCodeOpleiding)MyListSetCodeOpleiding[i]).Options;
           nMgr.HisSet = nSet;
           nMgr.Loaded = false;
           nMgr.ReferenceCount = 1;
@@ -222,6 +233,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
       // On failure this retries through the id-reading refresh, which stops unless the checksum
       // has moved again.
       RefreshSetCodeOpleiding();
+      RefreshSets.lastCodeOpleidingChkSumMaxId = previousChkSumMaxId;
     }
   }
   /// <summary>
@@ -326,6 +338,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
   /// calls skip.
   /// </summary>
   public void InternalRefreshSetICPC() {
+    var previousChkSumMaxId = RefreshSets.lastICPCChkSumMaxId;
     try {
       if (RefreshSets.lastICPCChkSumMaxId != RefreshSets.ICPCChkSumMaxId) {
         RefreshSets.lastICPCChkSumMaxId = RefreshSets.ICPCChkSumMaxId;
@@ -334,12 +347,16 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
         ArrayList Te = new ArrayList();
         SetICPC nSet = null;
         MgrSetICPC nMgr;
-        for (int i = 0; i < MyListSetICPC.Count & nSet == null; i++) {
+        for (int i = 0; i < MyListSetICPC.Count; i++) {
           nSet = new SetICPC();
           nSet.parentIsObjectManager = true;
           nSet.Q = ((MgrSetICPC)MyListSetICPC[i]).Query;
+          nSet.OrderBy = ((MgrSetICPC)MyListSetICPC[i]).OrderBy;
+          nSet.Options = ((MgrSetICPC)MyListSetICPC[i]).Options;
           nMgr = new MgrSetICPC();
           nMgr.Query = ((MgrSetICPC)MyListSetICPC[i]).Query;
+          nMgr.OrderBy = ((MgrSetICPC)MyListSetICPC[i]).OrderBy;
+          nMgr.Options = ((MgrSetICPC)MyListSetICPC[i]).Options;
           nMgr.HisSet = nSet;
           nMgr.Loaded = false;
           nMgr.ReferenceCount = 1;
@@ -358,6 +375,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
     } catch (Exception) {
       // On failure this retries through the id-reading refresh.
       RefreshSetICPC();
+      RefreshSets.lastICPCChkSumMaxId = previousChkSumMaxId;
     }
   }
   public void DelayedRefreshSetICPC() {
@@ -460,6 +478,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
   /// calls skip.
   /// </summary>
   public void InternalRefreshSetLabCode() {
+    var previousChkSumMaxId = RefreshSets.lastLabCodeChkSumMaxId;
     try {
       if (RefreshSets.lastLabCodeChkSumMaxId != RefreshSets.LabCodeChkSumMaxId) {
         RefreshSets.lastLabCodeChkSumMaxId = RefreshSets.LabCodeChkSumMaxId;
@@ -468,12 +487,16 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
         ArrayList Te = new ArrayList();
         SetLabCode nSet = null;
         MgrSetLabCode nMgr;
-        for (int i = 0; i < MyListSetLabCode.Count & nSet == null; i++) {
+        for (int i = 0; i < MyListSetLabCode.Count; i++) {
           nSet = new SetLabCode();
           nSet.parentIsObjectManager = true;
           nSet.Q = ((MgrSetLabCode)MyListSetLabCode[i]).Query;
+          nSet.OrderBy = ((MgrSetLabCode)MyListSetLabCode[i]).OrderBy;
+          nSet.Options = ((MgrSetLabCode)MyListSetLabCode[i]).Options;
           nMgr = new MgrSetLabCode();
           nMgr.Query = ((MgrSetLabCode)MyListSetLabCode[i]).Query;
+          nMgr.OrderBy = ((MgrSetLabCode)MyListSetLabCode[i]).OrderBy;
+          nMgr.Options = ((MgrSetLabCode)MyListSetLabCode[i]).Options;
           nMgr.HisSet = nSet;
           nMgr.Loaded = false;
           nMgr.ReferenceCount = 1;
@@ -492,6 +515,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
     } catch (Exception) {
       // On failure this retries through the id-reading refresh.
       RefreshSetLabCode();
+      RefreshSets.lastLabCodeChkSumMaxId = previousChkSumMaxId;
     }
   }
   public void DelayedRefreshSetLabCode() {
@@ -594,6 +618,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
   /// calls skip.
   /// </summary>
   public void InternalRefreshSetAanduidingNaamgebruik() {
+    var previousChkSumMaxId = RefreshSets.lastAanduidingNaamgebruikChkSumMaxId;
     try {
       if (RefreshSets.lastAanduidingNaamgebruikChkSumMaxId != RefreshSets.AanduidingNaamgebruikChkSumMaxId) {
         RefreshSets.lastAanduidingNaamgebruikChkSumMaxId = RefreshSets.AanduidingNaamgebruikChkSumMaxId;
@@ -602,12 +627,16 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
         ArrayList Te = new ArrayList();
         SetAanduidingNaamgebruik nSet = null;
         MgrSetAanduidingNaamgebruik nMgr;
-        for (int i = 0; i < MyListSetAanduidingNaamgebruik.Count & nSet == null; i++) {
+        for (int i = 0; i < MyListSetAanduidingNaamgebruik.Count; i++) {
           nSet = new SetAanduidingNaamgebruik();
           nSet.parentIsObjectManager = true;
           nSet.Q = ((MgrSetAanduidingNaamgebruik)MyListSetAanduidingNaamgebruik[i]).Query;
+          nSet.OrderBy = ((MgrSetAanduidingNaamgebruik)MyListSetAanduidingNaamgebruik[i]).OrderBy;
+          nSet.Options = ((MgrSetAanduidingNaamgebruik)MyListSetAanduidingNaamgebruik[i]).Options;
           nMgr = new MgrSetAanduidingNaamgebruik();
           nMgr.Query = ((MgrSetAanduidingNaamgebruik)MyListSetAanduidingNaamgebruik[i]).Query;
+          nMgr.OrderBy = ((MgrSetAanduidingNaamgebruik)MyListSetAanduidingNaamgebruik[i]).OrderBy;
+          nMgr.Options = ((MgrSetAanduidingNaamgebruik)MyListSetAanduidingNaamgebruik[i]).Options;
           nMgr.HisSet = nSet;
           nMgr.Loaded = false;
           nMgr.ReferenceCount = 1;
@@ -626,6 +655,7 @@ public partial class FENDEBEXCydetecObjectManager: baseCydetecObjectManager {
     } catch (Exception) {
       // On failure this retries through the id-reading refresh.
       RefreshSetAanduidingNaamgebruik();
+      RefreshSets.lastAanduidingNaamgebruikChkSumMaxId = previousChkSumMaxId;
     }
   }
   /// <summary>

@@ -151,6 +151,9 @@ namespace Cydetec.His.Data
 		public int MedicatieId
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._MedicatieId;
+				}
 				if (this.QuickParentResultSet == null) {
 					CheckGetSel();
 					return this._MedicatieId;
@@ -178,6 +181,9 @@ namespace Cydetec.His.Data
 		public int MedicatieProfielRegelId
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._MedicatieProfielRegelId;
+				}
 				if (this.QuickParentResultSet == null) {
 					CheckGetSel();
 					return this._MedicatieProfielRegelId;
@@ -202,12 +208,15 @@ namespace Cydetec.His.Data
 		
 
 		/// <summary>
-		/// SOEP, RegelType and SoortAttentie skip the RecLoaded/Id 0 shortcut, so once a result set
-		/// is bound they read columns 15-17 even after local edits.
+		/// SOEP, RegelType and SoortAttentie answer from their fields when the record is loaded or
+		/// new (Id 0); otherwise they read columns 15-17 of the bound result set.
 		/// </summary>
 		public string SOEP
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._SOEP;
+				}
 				if (this.QuickParentResultSet == null) {
 					FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
 				}
@@ -230,6 +239,9 @@ namespace Cydetec.His.Data
 		public string RegelType
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._RegelType;
+				}
 				if (this.QuickParentResultSet == null) {
 					FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
 				}
@@ -252,6 +264,9 @@ namespace Cydetec.His.Data
 		public string SoortAttentie
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._SoortAttentie;
+				}
 				if (this.QuickParentResultSet == null) {
 					FindSet(this.Id, ref this.QuickParentResultSet, ref this.RecordNumberInParentResultSet);
 				}
@@ -399,6 +414,9 @@ namespace Cydetec.His.Data
 		public int DeelcontactId
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._DeelcontactId;
+				}
 				if (this.QuickParentResultSet == null) {
 					CheckGetSel();
 					return this._DeelcontactId;
@@ -425,6 +443,9 @@ namespace Cydetec.His.Data
 		public int GoedkeurderZorgverlenerId
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._GoedkeurderZorgverlenerId;
+				}
 				if (this.QuickParentResultSet == null) {
 					CheckGetSel();
 					return this._GoedkeurderZorgverlenerId;
@@ -451,6 +472,9 @@ namespace Cydetec.His.Data
 		public int PatientId
 		{
 			get {
+				if ((this.RecLoaded | this.Id == 0)) {
+					return this._PatientId;
+				}
 				if (this.QuickParentResultSet == null) {
 					CheckGetSel();
 					return this._PatientId;

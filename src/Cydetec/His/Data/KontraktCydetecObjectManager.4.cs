@@ -432,6 +432,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetVoorwaarde()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastVoorwaardeChkSumMaxId;
             try
             {
                 if (this.RefreshSets.lastVoorwaardeChkSumMaxId != this.RefreshSets.VoorwaardeChkSumMaxId)
@@ -456,13 +457,17 @@ namespace Cydetec.His.Data
                     ArrayList mList = new ArrayList();
                     SetVoorwaarde mSet = null;
                     int i = 0;
-                    while (((mSet == null) & (i < this.MyListSetVoorwaarde.Count)))
+                    while (i < this.MyListSetVoorwaarde.Count)
                     {
                         mSet = new SetVoorwaarde();
                         mSet.parentIsObjectManager = true;
                         mSet.Q = ((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).Query;
+                        mSet.OrderBy = ((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).OrderBy;
+                        mSet.Options = ((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).Options;
                         MgrSetVoorwaarde NewSet = new MgrSetVoorwaarde();
                         NewSet.Query = ((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).Query;
+                        NewSet.OrderBy = ((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).OrderBy;
+                        NewSet.Options = ((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).Options;
                         NewSet.HisSet = mSet;
                         NewSet.Loaded = false;
                         NewSet.ReferenceCount = 1;
@@ -497,10 +502,11 @@ namespace Cydetec.His.Data
             catch (Exception exception1)
             {
                 // Any failure during the rebuild leads to one more checksum comparison through
-                // RefreshSetVoorwaarde; the last-seen id was already updated, so that call
-                // rebuilds only if the checksum moved again.
+                // RefreshSetVoorwaarde; the last-seen id is then set back, so a later refresh
+                // tries again.
                 ProjectData.SetProjectError(exception1);
                 this.RefreshSetVoorwaarde();
+                this.RefreshSets.lastVoorwaardeChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }
@@ -623,6 +629,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetContractVerrichting()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastContractVerrichtingChkSumMaxId;
             try
             {
                 if (this.RefreshSets.lastContractVerrichtingChkSumMaxId != this.RefreshSets.ContractVerrichtingChkSumMaxId)
@@ -641,13 +648,17 @@ namespace Cydetec.His.Data
                     ArrayList mList = new ArrayList();
                     SetContractVerrichting mSet = null;
                     int i = 0;
-                    while (((mSet == null) & (i < this.MyListSetContractVerrichting.Count)))
+                    while (i < this.MyListSetContractVerrichting.Count)
                     {
                         mSet = new SetContractVerrichting();
                         mSet.parentIsObjectManager = true;
                         mSet.Q = ((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).Query;
+                        mSet.OrderBy = ((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).OrderBy;
+                        mSet.Options = ((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).Options;
                         MgrSetContractVerrichting NewSet = new MgrSetContractVerrichting();
                         NewSet.Query = ((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).Query;
+                        NewSet.OrderBy = ((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).OrderBy;
+                        NewSet.Options = ((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).Options;
                         NewSet.HisSet = mSet;
                         NewSet.Loaded = false;
                         NewSet.ReferenceCount = 1;
@@ -680,6 +691,7 @@ namespace Cydetec.His.Data
                 // only if the checksum changed once more.
                 ProjectData.SetProjectError(exception1);
                 this.RefreshSetContractVerrichting();
+                this.RefreshSets.lastContractVerrichtingChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }
@@ -789,6 +801,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetNVerrichting()
         {
+            var previousChkSumMaxId = this.RefreshSets.lastNVerrichtingChkSumMaxId;
             try
             {
                 if (this.RefreshSets.lastNVerrichtingChkSumMaxId != this.RefreshSets.NVerrichtingChkSumMaxId)
@@ -807,13 +820,17 @@ namespace Cydetec.His.Data
                     ArrayList mList = new ArrayList();
                     SetNVerrichting mSet = null;
                     int i = 0;
-                    while (((mSet == null) & (i < this.MyListSetNVerrichting.Count)))
+                    while (i < this.MyListSetNVerrichting.Count)
                     {
                         mSet = new SetNVerrichting();
                         mSet.parentIsObjectManager = true;
                         mSet.Q = ((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).Query;
+                        mSet.OrderBy = ((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).OrderBy;
+                        mSet.Options = ((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).Options;
                         MgrSetNVerrichting NewSet = new MgrSetNVerrichting();
                         NewSet.Query = ((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).Query;
+                        NewSet.OrderBy = ((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).OrderBy;
+                        NewSet.Options = ((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).Options;
                         NewSet.HisSet = mSet;
                         NewSet.Loaded = false;
                         NewSet.ReferenceCount = 1;
@@ -844,6 +861,7 @@ namespace Cydetec.His.Data
             {
                 ProjectData.SetProjectError(exception1);
                 this.RefreshSetNVerrichting();
+                this.RefreshSets.lastNVerrichtingChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
             }
         }

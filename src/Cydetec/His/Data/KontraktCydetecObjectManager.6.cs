@@ -17,6 +17,7 @@ namespace Cydetec.His.Data
 		/// handled; the steps match InternalRefreshSetVerzekeraar.
 		/// </summary>
 		public void InternalRefreshSetVerrichtingTab() {
+			var previousChkSumMaxId = RefreshSets.lastVerrichtingTabChkSumMaxId;
 			ArrayList ListSetVerrichtingTab = null;
 			SetVerrichtingTab HisSet = null;
 			MgrSetVerrichtingTab MyMgr = null;
@@ -41,15 +42,19 @@ namespace Cydetec.His.Data
                     // Built apart from the live list and swapped in below.
                     ListSetVerrichtingTab = new ArrayList();
                     HisSet = null;
-                    for (i = 0; (i <= MyListSetVerrichtingTab.Count - 1) & (HisSet == null); i++)
+                    for (i = 0; i <= MyListSetVerrichtingTab.Count - 1; i++)
                     {
                         HisSet = new SetVerrichtingTab();
                         // We zijn door de ObjectManager aangemaakt, en die is ze ook de eigenaar
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetVerrichtingTab)MyListSetVerrichtingTab[i]).Query;
+                        HisSet.OrderBy = ((MgrSetVerrichtingTab)MyListSetVerrichtingTab[i]).OrderBy;
+                        HisSet.Options = ((MgrSetVerrichtingTab)MyListSetVerrichtingTab[i]).Options;
 
                         MyMgr = new MgrSetVerrichtingTab();
                         MyMgr.Query = ((MgrSetVerrichtingTab)MyListSetVerrichtingTab[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetVerrichtingTab)MyListSetVerrichtingTab[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetVerrichtingTab)MyListSetVerrichtingTab[i]).Options;
                         MyMgr.HisSet = HisSet;
                         MyMgr.Loaded = false;
                         MyMgr.ReferenceCount = 1;
@@ -73,6 +78,7 @@ namespace Cydetec.His.Data
                 // Retries through RefreshSetVerrichtingTab, which reads the server ids again
                 // first.
                 RefreshSetVerrichtingTab();
+                RefreshSets.lastVerrichtingTabChkSumMaxId = previousChkSumMaxId;
             }
 				
 		} //InternalRefreshSetVerrichtingTab
@@ -183,6 +189,7 @@ namespace Cydetec.His.Data
 		/// the other Internal refresh methods follow the same steps for their own lists.
 		/// </summary>
 		public void InternalRefreshSetVerzekeraar() {
+			var previousChkSumMaxId = RefreshSets.lastVerzekeraarChkSumMaxId;
 			ArrayList ListSetVerzekeraar = null;
 			SetVerzekeraar HisSet = null;
 			MgrSetVerzekeraar MyMgr = null;
@@ -211,15 +218,19 @@ namespace Cydetec.His.Data
                     // using the old list until the swap below.
                     ListSetVerzekeraar = new ArrayList();
                     HisSet = null;
-                    for (i = 0; (i <= MyListSetVerzekeraar.Count - 1) & (HisSet == null); i++)
+                    for (i = 0; i <= MyListSetVerzekeraar.Count - 1; i++)
                     {
                         HisSet = new SetVerzekeraar();
                         // We zijn door de ObjectManager aangemaakt, en die is ze ook de eigenaar
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetVerzekeraar)MyListSetVerzekeraar[i]).Query;
+                        HisSet.OrderBy = ((MgrSetVerzekeraar)MyListSetVerzekeraar[i]).OrderBy;
+                        HisSet.Options = ((MgrSetVerzekeraar)MyListSetVerzekeraar[i]).Options;
 
                         MyMgr = new MgrSetVerzekeraar();
                         MyMgr.Query = ((MgrSetVerzekeraar)MyListSetVerzekeraar[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetVerzekeraar)MyListSetVerzekeraar[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetVerzekeraar)MyListSetVerzekeraar[i]).Options;
                         // Each rebuilt manager gets a new set with Loaded false and a count of 1,
                         // so it loads again on first use.
                         MyMgr.HisSet = HisSet;
@@ -248,6 +259,7 @@ namespace Cydetec.His.Data
                 // On failure this goes through RefreshSetVerzekeraar, which reads the server ids
                 // again and rebuilds only if they changed.
                 RefreshSetVerzekeraar();
+                RefreshSets.lastVerzekeraarChkSumMaxId = previousChkSumMaxId;
             }
 				
 		} //InternalRefreshSetVerzekeraar
@@ -367,6 +379,7 @@ namespace Cydetec.His.Data
 		/// for insurers.
 		/// </summary>
 		public void InternalRefreshSetFormulierDef() {
+			var previousChkSumMaxId = RefreshSets.lastFormulierDefChkSumMaxId;
 			ArrayList ListSetFormulierDef = null;
 			SetFormulierDef HisSet = null;
 			MgrSetFormulierDef MyMgr = null;
@@ -387,15 +400,19 @@ namespace Cydetec.His.Data
 
                     ListSetFormulierDef = new ArrayList();
                     HisSet = null;
-                    for (i = 0; (i <= MyListSetFormulierDef.Count - 1) & (HisSet == null); i++)
+                    for (i = 0; i <= MyListSetFormulierDef.Count - 1; i++)
                     {
                         HisSet = new SetFormulierDef();
                         // We zijn door de ObjectManager aangemaakt, en die is ze ook de eigenaar
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetFormulierDef)MyListSetFormulierDef[i]).Query;
+                        HisSet.OrderBy = ((MgrSetFormulierDef)MyListSetFormulierDef[i]).OrderBy;
+                        HisSet.Options = ((MgrSetFormulierDef)MyListSetFormulierDef[i]).Options;
 
                         MyMgr = new MgrSetFormulierDef();
                         MyMgr.Query = ((MgrSetFormulierDef)MyListSetFormulierDef[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetFormulierDef)MyListSetFormulierDef[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetFormulierDef)MyListSetFormulierDef[i]).Options;
                         MyMgr.HisSet = HisSet;
                         MyMgr.Loaded = false;
                         MyMgr.ReferenceCount = 1;
@@ -416,6 +433,7 @@ namespace Cydetec.His.Data
             {
                 // On failure it checks the server ids again before another rebuild.
                 RefreshSetFormulierDef();
+                RefreshSets.lastFormulierDefChkSumMaxId = previousChkSumMaxId;
             }
 				
 		} //InternalRefreshSetFormulierDef
@@ -515,6 +533,7 @@ namespace Cydetec.His.Data
 		/// and event under a lock.
 		/// </summary>
 		public void InternalRefreshSetFormulierVeld() {
+			var previousChkSumMaxId = RefreshSets.lastFormulierVeldChkSumMaxId;
 			ArrayList ListSetFormulierVeld = null;
 			SetFormulierVeld HisSet = null;
 			MgrSetFormulierVeld MyMgr = null;
@@ -535,15 +554,19 @@ namespace Cydetec.His.Data
 
                     ListSetFormulierVeld = new ArrayList();
                     HisSet = null;
-                    for (i = 0; (i <= MyListSetFormulierVeld.Count - 1) & (HisSet == null); i++)
+                    for (i = 0; i <= MyListSetFormulierVeld.Count - 1; i++)
                     {
                         HisSet = new SetFormulierVeld();
                         // We zijn door de ObjectManager aangemaakt, en die is ze ook de eigenaar
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetFormulierVeld)MyListSetFormulierVeld[i]).Query;
+                        HisSet.OrderBy = ((MgrSetFormulierVeld)MyListSetFormulierVeld[i]).OrderBy;
+                        HisSet.Options = ((MgrSetFormulierVeld)MyListSetFormulierVeld[i]).Options;
 
                         MyMgr = new MgrSetFormulierVeld();
                         MyMgr.Query = ((MgrSetFormulierVeld)MyListSetFormulierVeld[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetFormulierVeld)MyListSetFormulierVeld[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetFormulierVeld)MyListSetFormulierVeld[i]).Options;
                         MyMgr.HisSet = HisSet;
                         MyMgr.Loaded = false;
                         MyMgr.ReferenceCount = 1;
@@ -564,6 +587,7 @@ namespace Cydetec.His.Data
             {
                 // On failure it checks the server ids again before another rebuild.
                 RefreshSetFormulierVeld();
+                RefreshSets.lastFormulierVeldChkSumMaxId = previousChkSumMaxId;
             }
 				
 		} //InternalRefreshSetFormulierVeld
@@ -660,6 +684,7 @@ namespace Cydetec.His.Data
 		/// this.
 		/// </summary>
 		public void InternalRefreshSetApo() {
+			var previousChkSumMaxId = RefreshSets.lastApoChkSumMaxId;
 			ArrayList ListSetApo = null;
 			SetApo HisSet = null;
 			MgrSetApo MyMgr = null;
@@ -680,15 +705,19 @@ namespace Cydetec.His.Data
 
                     ListSetApo = new ArrayList();
                     HisSet = null;
-                    for (i = 0; (i <= MyListSetApo.Count - 1) & (HisSet == null); i++)
+                    for (i = 0; i <= MyListSetApo.Count - 1; i++)
                     {
                         HisSet = new SetApo();
                         // We zijn door de ObjectManager aangemaakt, en die is ze ook de eigenaar
                         HisSet.parentIsObjectManager = true;
                         HisSet.Q = ((MgrSetApo)MyListSetApo[i]).Query;
+                        HisSet.OrderBy = ((MgrSetApo)MyListSetApo[i]).OrderBy;
+                        HisSet.Options = ((MgrSetApo)MyListSetApo[i]).Options;
 
                         MyMgr = new MgrSetApo();
                         MyMgr.Query = ((MgrSetApo)MyListSetApo[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetApo)MyListSetApo[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetApo)MyListSetApo[i]).Options;
                         MyMgr.HisSet = HisSet;
                         MyMgr.Loaded = false;
                         MyMgr.ReferenceCount = 1;
@@ -709,6 +738,7 @@ namespace Cydetec.His.Data
             {
                 // On failure it checks the server ids again before another rebuild.
                 RefreshSetApo();
+                RefreshSets.lastApoChkSumMaxId = previousChkSumMaxId;
             }
 				
 		} //InternalRefreshSetApo

@@ -15,6 +15,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetSamenstelling()
         {
+            var previousChkSumMaxId = RefreshSets.lastSamenstellingChkSumMaxId;
             // Rebuilds the registered Samenstelling sets only when the stored checksum id differs
             // from the current one. Callers that want fresh ids from the server go through
             // RefreshSetSamenstelling instead.
@@ -37,13 +38,17 @@ namespace Cydetec.His.Data
                     // the current list until the swap.
                     SetSamenstelling MySet = null;
                     var loopTo = MyListSetSamenstelling.Count - 1;
-                    for (int i = 0; i <= loopTo & MySet is null; i++)
+                    for (int i = 0; i <= loopTo; i++)
                     {
                         MySet = new SetSamenstelling();
                         MySet.parentIsObjectManager = true;
                         MySet.Q = ((MgrSetSamenstelling)MyListSetSamenstelling[i]).Query;
+                        MySet.OrderBy = ((MgrSetSamenstelling)MyListSetSamenstelling[i]).OrderBy;
+                        MySet.Options = ((MgrSetSamenstelling)MyListSetSamenstelling[i]).Options;
                         MgrSetSamenstelling MyMgr = new MgrSetSamenstelling();
                         MyMgr.Query = ((MgrSetSamenstelling)MyListSetSamenstelling[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetSamenstelling)MyListSetSamenstelling[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetSamenstelling)MyListSetSamenstelling[i]).Options;
                         MyMgr.HisSet = MySet;  // FAST!
                         MyMgr.Loaded = false;  // FAST but BAD!
                         // Each rebuilt entry starts again at a single reference.
@@ -71,9 +76,9 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
                 // The catch goes through the public refresh, which re-reads the ids from the
-                // server first. The stored id was already updated above, so the rebuild only runs
-                // again if the server ids have moved since then.
+                // server first. The stored id is then set back, so a later refresh tries again.
                 RefreshSetSamenstelling();
+                RefreshSets.lastSamenstellingChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -238,6 +243,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetSamenstellingWerkzameStof()
         {
+            var previousChkSumMaxId = RefreshSets.lastSamenstellingWerkzameStofChkSumMaxId;
             try
             {
                 if (RefreshSets.lastSamenstellingWerkzameStofChkSumMaxId != RefreshSets.SamenstellingWerkzameStofChkSumMaxId)
@@ -254,13 +260,17 @@ namespace Cydetec.His.Data
                     ArrayList MyList = new ArrayList();
                     SetSamenstellingWerkzameStof MySet = null;
                     var loopTo = MyListSetSamenstellingWerkzameStof.Count - 1;
-                    for (int i = 0; i <= loopTo & MySet is null; i++)
+                    for (int i = 0; i <= loopTo; i++)
                     {
                         MySet = new SetSamenstellingWerkzameStof();
                         MySet.parentIsObjectManager = true;
                         MySet.Q = ((MgrSetSamenstellingWerkzameStof)MyListSetSamenstellingWerkzameStof[i]).Query;
+                        MySet.OrderBy = ((MgrSetSamenstellingWerkzameStof)MyListSetSamenstellingWerkzameStof[i]).OrderBy;
+                        MySet.Options = ((MgrSetSamenstellingWerkzameStof)MyListSetSamenstellingWerkzameStof[i]).Options;
                         MgrSetSamenstellingWerkzameStof MyMgr = new MgrSetSamenstellingWerkzameStof();
                         MyMgr.Query = ((MgrSetSamenstellingWerkzameStof)MyListSetSamenstellingWerkzameStof[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetSamenstellingWerkzameStof)MyListSetSamenstellingWerkzameStof[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetSamenstellingWerkzameStof)MyListSetSamenstellingWerkzameStof[i]).Options;
                         MyMgr.HisSet = MySet;  // FAST!
                         MyMgr.Loaded = false;  // FAST but BAD!
                         MyMgr.ReferenceCount = 1;
@@ -280,9 +290,10 @@ namespace Cydetec.His.Data
             }
             catch (Exception ex)
             {
-                // Re-reads the server ids before trying again. The stored id was already advanced,
-                // so this reruns only on a newer id.
+                // Re-reads the server ids before trying again. The stored id is then set back, so
+                // a later refresh tries again.
                 RefreshSetSamenstellingWerkzameStof();
+                RefreshSets.lastSamenstellingWerkzameStofChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -418,6 +429,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetWerkzameStof()
         {
+            var previousChkSumMaxId = RefreshSets.lastWerkzameStofChkSumMaxId;
             try
             {
                 // The stored id is advanced before the rebuild, so a second call with the same ids
@@ -434,13 +446,17 @@ namespace Cydetec.His.Data
                     ArrayList MyList = new ArrayList();
                     SetWerkzameStof MySet = null;
                     var loopTo = MyListSetWerkzameStof.Count - 1;
-                    for (int i = 0; i <= loopTo & MySet is null; i++)
+                    for (int i = 0; i <= loopTo; i++)
                     {
                         MySet = new SetWerkzameStof();
                         MySet.parentIsObjectManager = true;
                         MySet.Q = ((MgrSetWerkzameStof)MyListSetWerkzameStof[i]).Query;
+                        MySet.OrderBy = ((MgrSetWerkzameStof)MyListSetWerkzameStof[i]).OrderBy;
+                        MySet.Options = ((MgrSetWerkzameStof)MyListSetWerkzameStof[i]).Options;
                         MgrSetWerkzameStof MyMgr = new MgrSetWerkzameStof();
                         MyMgr.Query = ((MgrSetWerkzameStof)MyListSetWerkzameStof[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetWerkzameStof)MyListSetWerkzameStof[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetWerkzameStof)MyListSetWerkzameStof[i]).Options;
                         MyMgr.HisSet = MySet;  // FAST!
                         MyMgr.Loaded = false;  // FAST but BAD!
                         MyMgr.ReferenceCount = 1;
@@ -462,6 +478,7 @@ namespace Cydetec.His.Data
                 // The retry re-reads the server ids, so it repeats the rebuild only if the ids
                 // changed again.
                 RefreshSetWerkzameStof();
+                RefreshSets.lastWerkzameStofChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -594,6 +611,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetGeneesmiddelGroep()
         {
+            var previousChkSumMaxId = RefreshSets.lastGeneesmiddelGroepChkSumMaxId;
             try
             {
                 // Only a changed checksum id triggers the rebuild. An equal id leaves the
@@ -610,13 +628,17 @@ namespace Cydetec.His.Data
                     ArrayList MyList = new ArrayList();
                     SetGeneesmiddelGroep MySet = null;
                     var loopTo = MyListSetGeneesmiddelGroep.Count - 1;
-                    for (int i = 0; i <= loopTo & MySet is null; i++)
+                    for (int i = 0; i <= loopTo; i++)
                     {
                         MySet = new SetGeneesmiddelGroep();
                         MySet.parentIsObjectManager = true;
                         MySet.Q = ((MgrSetGeneesmiddelGroep)MyListSetGeneesmiddelGroep[i]).Query;
+                        MySet.OrderBy = ((MgrSetGeneesmiddelGroep)MyListSetGeneesmiddelGroep[i]).OrderBy;
+                        MySet.Options = ((MgrSetGeneesmiddelGroep)MyListSetGeneesmiddelGroep[i]).Options;
                         MgrSetGeneesmiddelGroep MyMgr = new MgrSetGeneesmiddelGroep();
                         MyMgr.Query = ((MgrSetGeneesmiddelGroep)MyListSetGeneesmiddelGroep[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetGeneesmiddelGroep)MyListSetGeneesmiddelGroep[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetGeneesmiddelGroep)MyListSetGeneesmiddelGroep[i]).Options;
                         MyMgr.HisSet = MySet;  // FAST!
                         MyMgr.Loaded = false;  // FAST but BAD!
                         MyMgr.ReferenceCount = 1;
@@ -637,6 +659,7 @@ namespace Cydetec.His.Data
             {
                 // Retries through the path that fetches ids from the server first.
                 RefreshSetGeneesmiddelGroep();
+                RefreshSets.lastGeneesmiddelGroepChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -769,6 +792,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetHPKGroep()
         {
+            var previousChkSumMaxId = RefreshSets.lastHPKGroepChkSumMaxId;
             try
             {
                 // The stored id is advanced before the rebuild, so repeated calls with the same
@@ -785,13 +809,17 @@ namespace Cydetec.His.Data
                     ArrayList MyList = new ArrayList();
                     SetHPKGroep MySet = null;
                     var loopTo = MyListSetHPKGroep.Count - 1;
-                    for (int i = 0; i <= loopTo & MySet is null; i++)
+                    for (int i = 0; i <= loopTo; i++)
                     {
                         MySet = new SetHPKGroep();
                         MySet.parentIsObjectManager = true;
                         MySet.Q = ((MgrSetHPKGroep)MyListSetHPKGroep[i]).Query;
+                        MySet.OrderBy = ((MgrSetHPKGroep)MyListSetHPKGroep[i]).OrderBy;
+                        MySet.Options = ((MgrSetHPKGroep)MyListSetHPKGroep[i]).Options;
                         MgrSetHPKGroep MyMgr = new MgrSetHPKGroep();
                         MyMgr.Query = ((MgrSetHPKGroep)MyListSetHPKGroep[i]).Query;
+                        MyMgr.OrderBy = ((MgrSetHPKGroep)MyListSetHPKGroep[i]).OrderBy;
+                        MyMgr.Options = ((MgrSetHPKGroep)MyListSetHPKGroep[i]).Options;
                         MyMgr.HisSet = MySet;  // FAST!
                         MyMgr.Loaded = false;  // FAST but BAD!
                         MyMgr.ReferenceCount = 1;
@@ -812,6 +840,7 @@ namespace Cydetec.His.Data
             {
                 // Retries with freshly fetched ids, rebuilding again only if the id moved.
                 RefreshSetHPKGroep();
+                RefreshSets.lastHPKGroepChkSumMaxId = previousChkSumMaxId;
             }
         }
 

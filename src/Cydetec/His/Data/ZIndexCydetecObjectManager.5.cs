@@ -257,6 +257,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetMemoCode()
         {
+            var previousChkSumMaxId = RefreshSets.lastMemoCodeChkSumMaxId;
             try
             {
                 // This is checked again here because this method is public and can also be started
@@ -281,16 +282,20 @@ namespace Cydetec.His.Data
                     ArrayList NewMyListSetMemoCode = new ArrayList();
                     SetMemoCode MyHisSet = null;
                     int Counter = 0;
-                    // Each rebuilt entry copies only the query of its source entry. Its reference
-                    // count starts again at 1 and it is marked as not loaded, so the set is
-                    // fetched again on its next use.
-                    while (MyHisSet == null & Counter < MyListSetMemoCode.Count)
+                    // Each rebuilt entry copies the query, OrderBy and Options of its source entry.
+                    // Its reference count starts again at 1 and it is marked as not loaded, so the set
+                    // is fetched again on its next use.
+                    while (Counter < MyListSetMemoCode.Count)
                     {
                         MyHisSet = new SetMemoCode();
                         MyHisSet.parentIsObjectManager = true;
                         MyHisSet.Q = ((MgrSetMemoCode) MyListSetMemoCode[Counter]).Query;
+                        MyHisSet.OrderBy = ((MgrSetMemoCode) MyListSetMemoCode[Counter]).OrderBy;
+                        MyHisSet.Options = ((MgrSetMemoCode) MyListSetMemoCode[Counter]).Options;
                         MgrSetMemoCode MySetElement = new MgrSetMemoCode();
                         MySetElement.Query = ((MgrSetMemoCode) MyListSetMemoCode[Counter]).Query;
+                        MySetElement.OrderBy = ((MgrSetMemoCode) MyListSetMemoCode[Counter]).OrderBy;
+                        MySetElement.Options = ((MgrSetMemoCode) MyListSetMemoCode[Counter]).Options;
                         MySetElement.HisSet = MyHisSet;
                         MySetElement.Loaded = false;
                         MySetElement.ReferenceCount = 1;
@@ -319,6 +324,7 @@ namespace Cydetec.His.Data
                 // refresh reads the markers again and only rebuilds if they differ from the value
                 // stored above.
                 RefreshSetMemoCode();
+                RefreshSets.lastMemoCodeChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -461,10 +467,11 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetICPCRedenToediening()
         {
+            var previousChkSumMaxId = RefreshSets.lastICPCRedenToedieningChkSumMaxId;
             try
             {
-                // Stores the new marker before rebuilding. A failure partway through therefore
-                // does not cause the same marker to be rebuilt again.
+                // Stores the new marker before rebuilding. After a failure partway through, the
+                // catch sets it back so a later refresh rebuilds again.
                 if (RefreshSets.lastICPCRedenToedieningChkSumMaxId != RefreshSets.ICPCRedenToedieningChkSumMaxId)
                 {
                     RefreshSets.lastICPCRedenToedieningChkSumMaxId = RefreshSets.ICPCRedenToedieningChkSumMaxId;
@@ -478,13 +485,17 @@ namespace Cydetec.His.Data
                     ArrayList NewMyListSetICPCRedenToediening = new ArrayList();
                     SetICPCRedenToediening MyHisSet = null;
                     int Counter = 0;
-                    while (MyHisSet == null & Counter < MyListSetICPCRedenToediening.Count)
+                    while (Counter < MyListSetICPCRedenToediening.Count)
                     {
                         MyHisSet = new SetICPCRedenToediening();
                         MyHisSet.parentIsObjectManager = true;
                         MyHisSet.Q = ((MgrSetICPCRedenToediening) MyListSetICPCRedenToediening[Counter]).Query;
+                        MyHisSet.OrderBy = ((MgrSetICPCRedenToediening) MyListSetICPCRedenToediening[Counter]).OrderBy;
+                        MyHisSet.Options = ((MgrSetICPCRedenToediening) MyListSetICPCRedenToediening[Counter]).Options;
                         MgrSetICPCRedenToediening MySetElement = new MgrSetICPCRedenToediening();
                         MySetElement.Query = ((MgrSetICPCRedenToediening) MyListSetICPCRedenToediening[Counter]).Query;
+                        MySetElement.OrderBy = ((MgrSetICPCRedenToediening) MyListSetICPCRedenToediening[Counter]).OrderBy;
+                        MySetElement.Options = ((MgrSetICPCRedenToediening) MyListSetICPCRedenToediening[Counter]).Options;
                         MySetElement.HisSet = MyHisSet;
                         MySetElement.Loaded = false;
                         MySetElement.ReferenceCount = 1;
@@ -507,6 +518,7 @@ namespace Cydetec.His.Data
             {
                 // Retries through the public refresh, which reads the markers again first.
                 RefreshSetICPCRedenToediening();
+                RefreshSets.lastICPCRedenToedieningChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -630,6 +642,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetContraindicatieDef()
         {
+            var previousChkSumMaxId = RefreshSets.lastContraindicatieDefChkSumMaxId;
             try
             {
                 if (RefreshSets.lastContraindicatieDefChkSumMaxId != RefreshSets.ContraindicatieDefChkSumMaxId)
@@ -644,13 +657,17 @@ namespace Cydetec.His.Data
                     ArrayList NewMyListSetContraindicatieDef = new ArrayList();
                     SetContraindicatieDef MyHisSet = null;
                     int Counter = 0;
-                    while (MyHisSet == null & Counter < MyListSetContraindicatieDef.Count)
+                    while (Counter < MyListSetContraindicatieDef.Count)
                     {
                         MyHisSet = new SetContraindicatieDef();
                         MyHisSet.parentIsObjectManager = true;
                         MyHisSet.Q = ((MgrSetContraindicatieDef) MyListSetContraindicatieDef[Counter]).Query;
+                        MyHisSet.OrderBy = ((MgrSetContraindicatieDef) MyListSetContraindicatieDef[Counter]).OrderBy;
+                        MyHisSet.Options = ((MgrSetContraindicatieDef) MyListSetContraindicatieDef[Counter]).Options;
                         MgrSetContraindicatieDef MySetElement = new MgrSetContraindicatieDef();
                         MySetElement.Query = ((MgrSetContraindicatieDef) MyListSetContraindicatieDef[Counter]).Query;
+                        MySetElement.OrderBy = ((MgrSetContraindicatieDef) MyListSetContraindicatieDef[Counter]).OrderBy;
+                        MySetElement.Options = ((MgrSetContraindicatieDef) MyListSetContraindicatieDef[Counter]).Options;
                         MySetElement.HisSet = MyHisSet;
                         MySetElement.Loaded = false;
                         MySetElement.ReferenceCount = 1;
@@ -674,6 +691,7 @@ namespace Cydetec.His.Data
                 // The retry goes through the public refresh, which reads the markers again before
                 // deciding to rebuild.
                 RefreshSetContraindicatieDef();
+                RefreshSets.lastContraindicatieDefChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -794,6 +812,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetAllergieDef()
         {
+            var previousChkSumMaxId = RefreshSets.lastAllergieDefChkSumMaxId;
             try
             {
                 if (RefreshSets.lastAllergieDefChkSumMaxId != RefreshSets.AllergieDefChkSumMaxId)
@@ -811,13 +830,17 @@ namespace Cydetec.His.Data
                     ArrayList NewMyListSetAllergieDef = new ArrayList();
                     SetAllergieDef MyHisSet = null;
                     int Counter = 0;
-                    while (MyHisSet == null & Counter < MyListSetAllergieDef.Count)
+                    while (Counter < MyListSetAllergieDef.Count)
                     {
                         MyHisSet = new SetAllergieDef();
                         MyHisSet.parentIsObjectManager = true;
                         MyHisSet.Q = ((MgrSetAllergieDef) MyListSetAllergieDef[Counter]).Query;
+                        MyHisSet.OrderBy = ((MgrSetAllergieDef) MyListSetAllergieDef[Counter]).OrderBy;
+                        MyHisSet.Options = ((MgrSetAllergieDef) MyListSetAllergieDef[Counter]).Options;
                         MgrSetAllergieDef MySetElement = new MgrSetAllergieDef();
                         MySetElement.Query = ((MgrSetAllergieDef) MyListSetAllergieDef[Counter]).Query;
+                        MySetElement.OrderBy = ((MgrSetAllergieDef) MyListSetAllergieDef[Counter]).OrderBy;
+                        MySetElement.Options = ((MgrSetAllergieDef) MyListSetAllergieDef[Counter]).Options;
                         MySetElement.HisSet = MyHisSet;
                         MySetElement.Loaded = false;
                         MySetElement.ReferenceCount = 1;
@@ -840,6 +863,7 @@ namespace Cydetec.His.Data
             {
                 // The retry reads the markers again first, through the public refresh.
                 RefreshSetAllergieDef();
+                RefreshSets.lastAllergieDefChkSumMaxId = previousChkSumMaxId;
             }
         }
 

@@ -107,6 +107,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetHandelsProduct()
         {
+            var previousChkSumMaxId = RefreshSets.lastHandelsProductChkSumMaxId;
             try
             {
                 if (RefreshSets.lastHandelsProductChkSumMaxId == RefreshSets.HandelsProductChkSumMaxId)
@@ -130,11 +131,14 @@ namespace Cydetec.His.Data
                 {
                     setHandelsProduct = new SetHandelsProduct();
                     setHandelsProduct.parentIsObjectManager = true;
-                    // Only Query is carried over into the new set and manager. OrderBy and Options
-                    // are not copied into the rebuilt entries.
+                    // Query, OrderBy and Options are carried over into the new set and manager.
                     setHandelsProduct.Q = ((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).Query;
+                    setHandelsProduct.OrderBy = ((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).OrderBy;
+                    setHandelsProduct.Options = ((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).Options;
                     var setHandelsProductManager = new MgrSetHandelsProduct();
                     setHandelsProductManager.Query = ((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).Query;
+                    setHandelsProductManager.OrderBy = ((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).OrderBy;
+                    setHandelsProductManager.Options = ((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).Options;
                     setHandelsProductManager.HisSet = setHandelsProduct;
                     // Each rebuilt set starts unloaded, with its reference count reset to 1
                     // whatever it was before.
@@ -158,9 +162,10 @@ namespace Cydetec.His.Data
             }
             catch (Exception ex)
             {
-                // On any exception the refresh is retried through the checksum check. Because the
-                // last id was already stored, that retry finds equal ids and does not rebuild.
+                // On any exception the refresh is retried through the checksum check. The last
+                // id is then set back, so a later refresh tries again.
                 this.RefreshSetHandelsProduct();
+                RefreshSets.lastHandelsProductChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -306,6 +311,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetVoorschrijfProduct()
         {
+            var previousChkSumMaxId = RefreshSets.lastVoorschrijfProductChkSumMaxId;
             try
             {
                 if (RefreshSets.lastVoorschrijfProductChkSumMaxId == RefreshSets.VoorschrijfProductChkSumMaxId)
@@ -326,8 +332,12 @@ namespace Cydetec.His.Data
                     setVoorschrijfProduct = new SetVoorschrijfProduct();
                     setVoorschrijfProduct.parentIsObjectManager = true;
                     setVoorschrijfProduct.Q = ((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).Query;
+                    setVoorschrijfProduct.OrderBy = ((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).OrderBy;
+                    setVoorschrijfProduct.Options = ((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).Options;
                     var setVoorschrijfProductManager = new MgrSetVoorschrijfProduct();
                     setVoorschrijfProductManager.Query = ((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).Query;
+                    setVoorschrijfProductManager.OrderBy = ((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).OrderBy;
+                    setVoorschrijfProductManager.Options = ((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).Options;
                     setVoorschrijfProductManager.HisSet = setVoorschrijfProduct;
                     setVoorschrijfProductManager.Loaded = false;
                     setVoorschrijfProductManager.ReferenceCount = 1;
@@ -347,6 +357,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
                 this.RefreshSetVoorschrijfProduct();
+                RefreshSets.lastVoorschrijfProductChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -478,6 +489,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public void InternalRefreshSetTijdseenheid()
         {
+            var previousChkSumMaxId = RefreshSets.lastTijdseenheidChkSumMaxId;
             try
             {
                 if (RefreshSets.lastTijdseenheidChkSumMaxId == RefreshSets.TijdseenheidChkSumMaxId)
@@ -498,8 +510,12 @@ namespace Cydetec.His.Data
                     setTijdseenheid = new SetTijdseenheid();
                     setTijdseenheid.parentIsObjectManager = true;
                     setTijdseenheid.Q = ((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).Query;
+                    setTijdseenheid.OrderBy = ((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).OrderBy;
+                    setTijdseenheid.Options = ((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).Options;
                     var setTijdseenheidManager = new MgrSetTijdseenheid();
                     setTijdseenheidManager.Query = ((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).Query;
+                    setTijdseenheidManager.OrderBy = ((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).OrderBy;
+                    setTijdseenheidManager.Options = ((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).Options;
                     setTijdseenheidManager.HisSet = setTijdseenheid;
                     setTijdseenheidManager.Loaded = false;
                     setTijdseenheidManager.ReferenceCount = 1;
@@ -517,6 +533,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
                 this.RefreshSetTijdseenheid();
+                RefreshSets.lastTijdseenheidChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -643,11 +660,12 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// This rebuilds the dosage-advice-unit sets. The new managers keep only Query and restart
-        /// at one reference each.
+        /// This rebuilds the dosage-advice-unit sets. The new managers keep Query, OrderBy and
+        /// Options and restart at one reference each.
         /// </summary>
         public void InternalRefreshSetEenheidGebruiksadvies()
         {
+            var previousChkSumMaxId = RefreshSets.lastEenheidGebruiksadviesChkSumMaxId;
             try
             {
                 if (RefreshSets.lastEenheidGebruiksadviesChkSumMaxId == RefreshSets.EenheidGebruiksadviesChkSumMaxId)
@@ -668,8 +686,12 @@ namespace Cydetec.His.Data
                     setEenheidGebruiksadvies = new SetEenheidGebruiksadvies();
                     setEenheidGebruiksadvies.parentIsObjectManager = true;
                     setEenheidGebruiksadvies.Q = ((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).Query;
+                    setEenheidGebruiksadvies.OrderBy = ((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).OrderBy;
+                    setEenheidGebruiksadvies.Options = ((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).Options;
                     var setEenheidGebruiksadviesManager = new MgrSetEenheidGebruiksadvies();
                     setEenheidGebruiksadviesManager.Query = ((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).Query;
+                    setEenheidGebruiksadviesManager.OrderBy = ((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).OrderBy;
+                    setEenheidGebruiksadviesManager.Options = ((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).Options;
                     setEenheidGebruiksadviesManager.HisSet = setEenheidGebruiksadvies;
                     setEenheidGebruiksadviesManager.Loaded = false;
                     setEenheidGebruiksadviesManager.ReferenceCount = 1;
@@ -687,6 +709,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
                 this.RefreshSetEenheidGebruiksadvies();
+                RefreshSets.lastEenheidGebruiksadviesChkSumMaxId = previousChkSumMaxId;
             }
         }
 

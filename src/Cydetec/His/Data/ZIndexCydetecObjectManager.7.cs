@@ -27,6 +27,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetGeneriekProduct()
         {
+            var previousChkSumMaxId = RefreshSets.lastGeneriekProductChkSumMaxId;
             try
             {
                 // The checksum id recorded at the last rebuild is compared with the latest id
@@ -49,15 +50,19 @@ namespace Cydetec.His.Data
                     System.Collections.ArrayList MyNewListSetGeneriekProduct = new System.Collections.ArrayList();
 
                     SetGeneriekProduct Set = null;
-                    for (int i = 0; i < MyListSetGeneriekProduct.Count & Set == null; i++)
+                    for (int i = 0; i < MyListSetGeneriekProduct.Count; i++)
                     {
                         // Each new entry starts unloaded with a reference count of 1, so the set
                         // reloads from the server on its next use instead of serving stale rows.
                         Set = new SetGeneriekProduct();
                         Set.parentIsObjectManager = true;
                         Set.Q = ((MgrSetGeneriekProduct)MyListSetGeneriekProduct[i]).Query;
+                        Set.OrderBy = ((MgrSetGeneriekProduct)MyListSetGeneriekProduct[i]).OrderBy;
+                        Set.Options = ((MgrSetGeneriekProduct)MyListSetGeneriekProduct[i]).Options;
                         MgrSetGeneriekProduct NewListItem = new MgrSetGeneriekProduct();
                         NewListItem.Query = ((MgrSetGeneriekProduct)MyListSetGeneriekProduct[i]).Query;
+                        NewListItem.OrderBy = ((MgrSetGeneriekProduct)MyListSetGeneriekProduct[i]).OrderBy;
+                        NewListItem.Options = ((MgrSetGeneriekProduct)MyListSetGeneriekProduct[i]).Options;
                         NewListItem.HisSet = Set;
                         NewListItem.Loaded = false;
                         NewListItem.ReferenceCount = 1;
@@ -84,6 +89,7 @@ namespace Cydetec.His.Data
                 // being rethrown, because this runs on a background thread with no caller to catch
                 // it.
                 RefreshSetGeneriekProduct();
+                RefreshSets.lastGeneriekProductChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -219,6 +225,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetToedieningsweg()
         {
+            var previousChkSumMaxId = RefreshSets.lastToedieningswegChkSumMaxId;
             try
             {
                 // The rebuild happens only when the server's id differs from the one recorded at
@@ -243,13 +250,17 @@ namespace Cydetec.His.Data
                     System.Collections.ArrayList MyNewListSetToedieningsweg = new System.Collections.ArrayList();
 
                     SetToedieningsweg Set = null;
-                    for (int i = 0; i < MyListSetToedieningsweg.Count & Set == null; i++)
+                    for (int i = 0; i < MyListSetToedieningsweg.Count; i++)
                     {
                         Set = new SetToedieningsweg();
                         Set.parentIsObjectManager = true;
                         Set.Q = ((MgrSetToedieningsweg)MyListSetToedieningsweg[i]).Query;
+                        Set.OrderBy = ((MgrSetToedieningsweg)MyListSetToedieningsweg[i]).OrderBy;
+                        Set.Options = ((MgrSetToedieningsweg)MyListSetToedieningsweg[i]).Options;
                         MgrSetToedieningsweg NewListItem = new MgrSetToedieningsweg();
                         NewListItem.Query = ((MgrSetToedieningsweg)MyListSetToedieningsweg[i]).Query;
+                        NewListItem.OrderBy = ((MgrSetToedieningsweg)MyListSetToedieningsweg[i]).OrderBy;
+                        NewListItem.Options = ((MgrSetToedieningsweg)MyListSetToedieningsweg[i]).Options;
                         NewListItem.HisSet = Set;
                         NewListItem.Loaded = false;
                         NewListItem.ReferenceCount = 1;
@@ -274,6 +285,7 @@ namespace Cydetec.His.Data
                 // On failure this falls back to the public refresh, which fetches the ids again
                 // and rebuilds only if they still differ.
                 RefreshSetToedieningsweg();
+                RefreshSets.lastToedieningswegChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -394,6 +406,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetBasiseenheidProduct()
         {
+            var previousChkSumMaxId = RefreshSets.lastBasiseenheidProductChkSumMaxId;
             try
             {
                 if (RefreshSets.lastBasiseenheidProductChkSumMaxId != RefreshSets.BasiseenheidProductChkSumMaxId)
@@ -414,13 +427,17 @@ namespace Cydetec.His.Data
                     System.Collections.ArrayList MyNewListSetBasiseenheidProduct = new System.Collections.ArrayList();
 
                     SetBasiseenheidProduct Set = null;
-                    for (int i = 0; i < MyListSetBasiseenheidProduct.Count & Set == null; i++)
+                    for (int i = 0; i < MyListSetBasiseenheidProduct.Count; i++)
                     {
                         Set = new SetBasiseenheidProduct();
                         Set.parentIsObjectManager = true;
                         Set.Q = ((MgrSetBasiseenheidProduct)MyListSetBasiseenheidProduct[i]).Query;
+                        Set.OrderBy = ((MgrSetBasiseenheidProduct)MyListSetBasiseenheidProduct[i]).OrderBy;
+                        Set.Options = ((MgrSetBasiseenheidProduct)MyListSetBasiseenheidProduct[i]).Options;
                         MgrSetBasiseenheidProduct NewListItem = new MgrSetBasiseenheidProduct();
                         NewListItem.Query = ((MgrSetBasiseenheidProduct)MyListSetBasiseenheidProduct[i]).Query;
+                        NewListItem.OrderBy = ((MgrSetBasiseenheidProduct)MyListSetBasiseenheidProduct[i]).OrderBy;
+                        NewListItem.Options = ((MgrSetBasiseenheidProduct)MyListSetBasiseenheidProduct[i]).Options;
                         NewListItem.HisSet = Set;
                         NewListItem.Loaded = false;
                         NewListItem.ReferenceCount = 1;
@@ -443,6 +460,7 @@ namespace Cydetec.His.Data
                 // Any exception goes back through the public refresh, which fetches the ids again
                 // before retrying.
                 RefreshSetBasiseenheidProduct();
+                RefreshSets.lastBasiseenheidProductChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -561,6 +579,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetZIndexICPC()
         {
+            var previousChkSumMaxId = RefreshSets.lastZIndexICPCChkSumMaxId;
             try
             {
                 if (RefreshSets.lastZIndexICPCChkSumMaxId != RefreshSets.ZIndexICPCChkSumMaxId)
@@ -581,13 +600,17 @@ namespace Cydetec.His.Data
                     System.Collections.ArrayList MyNewListSetZIndexICPC = new System.Collections.ArrayList();
 
                     SetZIndexICPC Set = null;
-                    for (int i = 0; i < MyListSetZIndexICPC.Count & Set == null; i++)
+                    for (int i = 0; i < MyListSetZIndexICPC.Count; i++)
                     {
                         Set = new SetZIndexICPC();
                         Set.parentIsObjectManager = true;
                         Set.Q = ((MgrSetZIndexICPC)MyListSetZIndexICPC[i]).Query;
+                        Set.OrderBy = ((MgrSetZIndexICPC)MyListSetZIndexICPC[i]).OrderBy;
+                        Set.Options = ((MgrSetZIndexICPC)MyListSetZIndexICPC[i]).Options;
                         MgrSetZIndexICPC NewListItem = new MgrSetZIndexICPC();
                         NewListItem.Query = ((MgrSetZIndexICPC)MyListSetZIndexICPC[i]).Query;
+                        NewListItem.OrderBy = ((MgrSetZIndexICPC)MyListSetZIndexICPC[i]).OrderBy;
+                        NewListItem.Options = ((MgrSetZIndexICPC)MyListSetZIndexICPC[i]).Options;
                         NewListItem.HisSet = Set;
                         NewListItem.Loaded = false;
                         NewListItem.ReferenceCount = 1;
@@ -610,6 +633,7 @@ namespace Cydetec.His.Data
                 // On error this falls back to the public refresh, which fetches the ids again and
                 // retries only if a change is still pending.
                 RefreshSetZIndexICPC();
+                RefreshSets.lastZIndexICPCChkSumMaxId = previousChkSumMaxId;
             }
         }
 
@@ -726,6 +750,7 @@ namespace Cydetec.His.Data
 
         public void InternalRefreshSetNaam()
         {
+            var previousChkSumMaxId = RefreshSets.lastNaamChkSumMaxId;
             try
             {
                 if (RefreshSets.lastNaamChkSumMaxId != RefreshSets.NaamChkSumMaxId)
@@ -746,13 +771,17 @@ namespace Cydetec.His.Data
                     System.Collections.ArrayList MyNewListSetNaam = new System.Collections.ArrayList();
 
                     SetNaam Set = null;
-                    for (int i = 0; i < MyListSetNaam.Count & Set == null; i++)
+                    for (int i = 0; i < MyListSetNaam.Count; i++)
                     {
                         Set = new SetNaam();
                         Set.parentIsObjectManager = true;
                         Set.Q = ((MgrSetNaam)MyListSetNaam[i]).Query;
+                        Set.OrderBy = ((MgrSetNaam)MyListSetNaam[i]).OrderBy;
+                        Set.Options = ((MgrSetNaam)MyListSetNaam[i]).Options;
                         MgrSetNaam NewListItem = new MgrSetNaam();
                         NewListItem.Query = ((MgrSetNaam)MyListSetNaam[i]).Query;
+                        NewListItem.OrderBy = ((MgrSetNaam)MyListSetNaam[i]).OrderBy;
+                        NewListItem.Options = ((MgrSetNaam)MyListSetNaam[i]).Options;
                         NewListItem.HisSet = Set;
                         NewListItem.Loaded = false;
                         NewListItem.ReferenceCount = 1;
@@ -775,6 +804,7 @@ namespace Cydetec.His.Data
                 // Exceptions on this background thread are not rethrown; the public refresh
                 // fetches the ids again and decides whether to retry.
                 RefreshSetNaam();
+                RefreshSets.lastNaamChkSumMaxId = previousChkSumMaxId;
             }
         }
 

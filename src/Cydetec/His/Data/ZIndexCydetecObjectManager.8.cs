@@ -56,6 +56,7 @@ namespace Cydetec.His.Data
 
 		public void InternalRefreshSetDubbelMedicatie()
 		{
+			var previousChkSumMaxId = this.RefreshSets.lastDubbelMedicatieChkSumMaxId;
 			try
 			{
 				// The check is repeated here because this method can be called directly or on its
@@ -73,13 +74,17 @@ namespace Cydetec.His.Data
 					ArrayList arrayList = new ArrayList();
 					SetDubbelMedicatie setDubbelMedicatie = null;
 					int num = 0;
-					while (num < this.MyListSetDubbelMedicatie.Count && setDubbelMedicatie == null)
+					while (num < this.MyListSetDubbelMedicatie.Count)
 					{
 						setDubbelMedicatie = new SetDubbelMedicatie();
 						setDubbelMedicatie.parentIsObjectManager = true;
 						setDubbelMedicatie.Q = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Query;
+						setDubbelMedicatie.OrderBy = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).OrderBy;
+						setDubbelMedicatie.Options = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Options;
 						MgrSetDubbelMedicatie mgrSetDubbelMedicatie = new MgrSetDubbelMedicatie();
 						mgrSetDubbelMedicatie.Query = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Query;
+						mgrSetDubbelMedicatie.OrderBy = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).OrderBy;
+						mgrSetDubbelMedicatie.Options = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Options;
 						mgrSetDubbelMedicatie.HisSet = setDubbelMedicatie;
 						mgrSetDubbelMedicatie.Loaded = false;
 						mgrSetDubbelMedicatie.ReferenceCount = 1;
@@ -108,10 +113,10 @@ namespace Cydetec.His.Data
 			catch (Exception ex)
 			{
 				// Any exception is kept in the VB error state and a full refresh is run again;
-				// because the checksum id was already stored, that retry only rebuilds if the
-				// stored ids changed once more.
+				// the checksum id is then set back, so a later refresh tries again.
 				ProjectData.SetProjectError(ex);
 				this.RefreshSetDubbelMedicatie();
+				this.RefreshSets.lastDubbelMedicatieChkSumMaxId = previousChkSumMaxId;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -277,6 +282,7 @@ namespace Cydetec.His.Data
 
 		public void InternalRefreshSetTekst()
 		{
+			var previousChkSumMaxId = this.RefreshSets.lastTekstChkSumMaxId;
 			try
 			{
 				// The check is repeated because this can also run directly or on its own thread.
@@ -292,13 +298,17 @@ namespace Cydetec.His.Data
 					ArrayList arrayList = new ArrayList();
 					SetTekst setTekst = null;
 					int num = 0;
-					while (num < this.MyListSetTekst.Count && setTekst == null)
+					while (num < this.MyListSetTekst.Count)
 					{
 						setTekst = new SetTekst();
 						setTekst.parentIsObjectManager = true;
 						setTekst.Q = ((MgrSetTekst)this.MyListSetTekst[num]).Query;
+						setTekst.OrderBy = ((MgrSetTekst)this.MyListSetTekst[num]).OrderBy;
+						setTekst.Options = ((MgrSetTekst)this.MyListSetTekst[num]).Options;
 						MgrSetTekst mgrSetTekst = new MgrSetTekst();
 						mgrSetTekst.Query = ((MgrSetTekst)this.MyListSetTekst[num]).Query;
+						mgrSetTekst.OrderBy = ((MgrSetTekst)this.MyListSetTekst[num]).OrderBy;
+						mgrSetTekst.Options = ((MgrSetTekst)this.MyListSetTekst[num]).Options;
 						mgrSetTekst.HisSet = setTekst;
 						mgrSetTekst.Loaded = false;
 						mgrSetTekst.ReferenceCount = 1;
@@ -326,6 +336,7 @@ namespace Cydetec.His.Data
 				// since it was stored.
 				ProjectData.SetProjectError(ex);
 				this.RefreshSetTekst();
+				this.RefreshSets.lastTekstChkSumMaxId = previousChkSumMaxId;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -475,6 +486,7 @@ namespace Cydetec.His.Data
 
 		public void InternalRefreshSetDosering2()
 		{
+			var previousChkSumMaxId = this.RefreshSets.lastDosering2ChkSumMaxId;
 			try
 			{
 				if (this.RefreshSets.lastDosering2ChkSumMaxId != this.RefreshSets.Dosering2ChkSumMaxId)
@@ -489,13 +501,17 @@ namespace Cydetec.His.Data
 					ArrayList arrayList = new ArrayList();
 					SetDosering2 setDosering = null;
 					int num = 0;
-					while (num < this.MyListSetDosering2.Count && setDosering == null)
+					while (num < this.MyListSetDosering2.Count)
 					{
 						setDosering = new SetDosering2();
 						setDosering.parentIsObjectManager = true;
 						setDosering.Q = ((MgrSetDosering2)this.MyListSetDosering2[num]).Query;
+						setDosering.OrderBy = ((MgrSetDosering2)this.MyListSetDosering2[num]).OrderBy;
+						setDosering.Options = ((MgrSetDosering2)this.MyListSetDosering2[num]).Options;
 						MgrSetDosering2 mgrSetDosering = new MgrSetDosering2();
 						mgrSetDosering.Query = ((MgrSetDosering2)this.MyListSetDosering2[num]).Query;
+						mgrSetDosering.OrderBy = ((MgrSetDosering2)this.MyListSetDosering2[num]).OrderBy;
+						mgrSetDosering.Options = ((MgrSetDosering2)this.MyListSetDosering2[num]).Options;
 						mgrSetDosering.HisSet = setDosering;
 						mgrSetDosering.Loaded = false;
 						mgrSetDosering.ReferenceCount = 1;
@@ -523,6 +539,7 @@ namespace Cydetec.His.Data
 				// since it was stored.
 				ProjectData.SetProjectError(ex);
 				this.RefreshSetDosering2();
+				this.RefreshSets.lastDosering2ChkSumMaxId = previousChkSumMaxId;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -669,6 +686,7 @@ namespace Cydetec.His.Data
 
 		public void InternalRefreshSetInteractie()
 		{
+			var previousChkSumMaxId = this.RefreshSets.lastInteractieChkSumMaxId;
 			try
 			{
 				if (this.RefreshSets.lastInteractieChkSumMaxId != this.RefreshSets.InteractieChkSumMaxId)
@@ -683,13 +701,17 @@ namespace Cydetec.His.Data
 					ArrayList arrayList = new ArrayList();
 					SetInteractie setInteractie = null;
 					int num = 0;
-					while (num < this.MyListSetInteractie.Count && setInteractie == null)
+					while (num < this.MyListSetInteractie.Count)
 					{
 						setInteractie = new SetInteractie();
 						setInteractie.parentIsObjectManager = true;
 						setInteractie.Q = ((MgrSetInteractie)this.MyListSetInteractie[num]).Query;
+						setInteractie.OrderBy = ((MgrSetInteractie)this.MyListSetInteractie[num]).OrderBy;
+						setInteractie.Options = ((MgrSetInteractie)this.MyListSetInteractie[num]).Options;
 						MgrSetInteractie mgrSetInteractie = new MgrSetInteractie();
 						mgrSetInteractie.Query = ((MgrSetInteractie)this.MyListSetInteractie[num]).Query;
+						mgrSetInteractie.OrderBy = ((MgrSetInteractie)this.MyListSetInteractie[num]).OrderBy;
+						mgrSetInteractie.Options = ((MgrSetInteractie)this.MyListSetInteractie[num]).Options;
 						mgrSetInteractie.HisSet = setInteractie;
 						mgrSetInteractie.Loaded = false;
 						mgrSetInteractie.ReferenceCount = 1;
@@ -717,6 +739,7 @@ namespace Cydetec.His.Data
 				// changed since it was stored.
 				ProjectData.SetProjectError(ex);
 				this.RefreshSetInteractie();
+				this.RefreshSets.lastInteractieChkSumMaxId = previousChkSumMaxId;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -862,6 +885,7 @@ namespace Cydetec.His.Data
 
 		public void InternalRefreshSetWFGCodering()
 		{
+			var previousChkSumMaxId = this.RefreshSets.lastWFGCoderingChkSumMaxId;
 			try
 			{
 				if (this.RefreshSets.lastWFGCoderingChkSumMaxId != this.RefreshSets.WFGCoderingChkSumMaxId)
@@ -876,13 +900,17 @@ namespace Cydetec.His.Data
 					ArrayList arrayList = new ArrayList();
 					SetWFGCodering setWFGCodering = null;
 					int num = 0;
-					while (num < this.MyListSetWFGCodering.Count && setWFGCodering == null)
+					while (num < this.MyListSetWFGCodering.Count)
 					{
 						setWFGCodering = new SetWFGCodering();
 						setWFGCodering.parentIsObjectManager = true;
 						setWFGCodering.Q = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Query;
+						setWFGCodering.OrderBy = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).OrderBy;
+						setWFGCodering.Options = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Options;
 						MgrSetWFGCodering mgrSetWFGCodering = new MgrSetWFGCodering();
 						mgrSetWFGCodering.Query = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Query;
+						mgrSetWFGCodering.OrderBy = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).OrderBy;
+						mgrSetWFGCodering.Options = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Options;
 						mgrSetWFGCodering.HisSet = setWFGCodering;
 						mgrSetWFGCodering.Loaded = false;
 						mgrSetWFGCodering.ReferenceCount = 1;
@@ -910,6 +938,7 @@ namespace Cydetec.His.Data
 				// since it was stored.
 				ProjectData.SetProjectError(ex);
 				this.RefreshSetWFGCodering();
+				this.RefreshSets.lastWFGCoderingChkSumMaxId = previousChkSumMaxId;
 				ProjectData.ClearProjectError();
 			}
 		}
