@@ -52,6 +52,28 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void His_ThePollReloadsTheAppointmentsWhenOnlyTheirMarkerMoved()
+        {
+            LoggedIn(db =>
+            {
+                HisMaxChkSumIds sets = modHisObjectManager.HisObjectsMgr.RefreshSets;
+                // An appointment made on another workstation.
+                db.ExecuteNonQuery("insert into Afspraak (Uid) values (5)");
+                int period = sets.TijdsblokRefreshTime;
+                sets.TijdsblokRefreshTime = 1;
+                try
+                {
+                    sets.Refresh(null, EventArgs.Empty);
+                }
+                finally
+                {
+                    sets.TijdsblokRefreshTime = period;
+                }
+                Assert.Equal(5, sets.lastAfspraakChkSumMaxId);
+            });
+        }
+
+        [Fact]
         public void His_AnAppointmentWithoutRemarksIsStored()
         {
             WithHisDatabase((db, catalog) =>

@@ -1077,10 +1077,10 @@ namespace Cydetec.His.Data
             {
                 modHisObjectManager.HisObjectsMgr.InternalDelayedRefreshSetMedewerkerAgenda();
             }
-            // The combined reload fires when any of three markers changes: Tijdsblok, AfspraakType
-            // or AgendaBlokkade. It uses the Tijdsblok period and runs immediately rather than
-            // delayed.
-            if (TijdsblokRefreshTime > 0 & (TijdsblokChkSumMaxId != lastTijdsblokChkSumMaxId || AfspraakTypeChkSumMaxId != lastAfspraakTypeChkSumMaxId || lastAgendaBlokkadeChkSumMaxId != AgendaBlokkadeChkSumMaxId) && tickCount % TijdsblokRefreshTime == 0 | RefreshAll)
+            // The combined reload fires when any of four markers changes: Tijdsblok, Afspraak,
+            // AfspraakType or AgendaBlokkade. It uses the Tijdsblok period and runs immediately
+            // rather than delayed.
+            if (TijdsblokRefreshTime > 0 & (TijdsblokChkSumMaxId != lastTijdsblokChkSumMaxId || AfspraakChkSumMaxId != lastAfspraakChkSumMaxId || AfspraakTypeChkSumMaxId != lastAfspraakTypeChkSumMaxId || lastAgendaBlokkadeChkSumMaxId != AgendaBlokkadeChkSumMaxId) && tickCount % TijdsblokRefreshTime == 0 | RefreshAll)
             {
                 modHisObjectManager.HisObjectsMgr.InternalRefreshSetTijdsblokAndAfspraakAndBlokkade();
             }
