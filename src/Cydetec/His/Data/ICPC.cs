@@ -76,8 +76,8 @@ namespace Cydetec.His.Data
 
         public string Code {
             get {
-                // When the selection check fails this returns null, and VerkorteCode then throws
-                // on .Length.
+                // When the selection check fails this returns null, and VerkorteCode then gives
+                // "???".
                 if (!CheckGetSel ()) {
                     return null;
                 }
@@ -328,7 +328,7 @@ namespace Cydetec.His.Data
 
             // Codes of three or more characters give their first three; shorter codes give "???",
             // so "R7" becomes "???" and "R74.01" becomes "R74".
-            if( this.Code.Length > 2 )
+            if( this.Code != null && this.Code.Length > 2 )
                 return this.Code.Substring(0, 3);
             
             return "???";
