@@ -674,7 +674,7 @@ namespace Cydetec.His.Data
 		}
 		/// <summary>
 		/// The name match ignores case through ToUpper; an unknown name returns null.
-		/// REDENVOORSCHRIJVENNOODZAKELIJK is not matched here.
+		/// REDENVOORSCHRIJVENNOODZAKELIJK is matched here as well.
 		/// </summary>
 		public override object GetPropertyByName(string Name)
 		{
@@ -703,6 +703,10 @@ namespace Cydetec.His.Data
 			else if (ucPropName == "VOLDOENDEINFORMATIEOPPRKNIVEAU")
 			{
 				return this.VoldoendeInformatieOpPrkNiveau;
+			}
+			else if (ucPropName == "REDENVOORSCHRIJVENNOODZAKELIJK")
+			{
+				return this.RedenVoorschrijvenNoodzakelijk;
 			}
 			else if (ucPropName == "HANDELSPRODUCTID")
 			{
