@@ -26,6 +26,7 @@ namespace Cydetec.His.Data
             _GebruikersInstellingId = -1;
             _LoginUserId = -1;
             _InstellingDefinitieId = -1;
+            _TypeList = "";
         }
 
         /// <summary>
