@@ -75,7 +75,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
 
-                RefreshSetSoortPolis();
+                System.Diagnostics.Trace.WriteLine(ex);
             }
         }
 
@@ -228,7 +228,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
 
-                RefreshSetSoortSelectie();
+                System.Diagnostics.Trace.WriteLine(ex);
             }
         }
 
@@ -357,7 +357,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
 
-                RefreshSetFactuurPeriode();
+                System.Diagnostics.Trace.WriteLine(ex);
             }
         }
 
@@ -484,7 +484,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
 
-                RefreshSetModuleType();
+                System.Diagnostics.Trace.WriteLine(ex);
             }
         }
 
@@ -612,7 +612,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
 
-                RefreshSetFormulierVeldType();
+                System.Diagnostics.Trace.WriteLine(ex);
             }
         }
 
@@ -739,7 +739,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
 
-                RefreshSetFormulierType();
+                System.Diagnostics.Trace.WriteLine(ex);
             }
         }
 
@@ -868,7 +868,7 @@ namespace Cydetec.His.Data
             catch (Exception ex)
             {
 
-                RefreshSetVerrichtingType();
+                System.Diagnostics.Trace.WriteLine(ex);
             }
         }
         #endregion
