@@ -107,7 +107,7 @@ namespace Cydetec.FIN.Data
         {
             string sOut = "";
             sOut = sOut + "UserName: " + UserName;
-            sOut = sOut + "Password: " + Password;
+            sOut = sOut + "Password: " + "********";
             sOut = sOut + "AskForNewPassword: " + Conversions.ToString(AskForNewPassword);
             sOut = sOut + "Deactivated: " + Conversions.ToString(Deactivated);
             sOut = sOut + "Rights: " + Rights;

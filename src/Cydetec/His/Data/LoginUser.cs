@@ -21,7 +21,7 @@ namespace Cydetec.His.Data
 
             string r = "";
             r += "UserName: " + UserName;
-            r += "Password: " + Password;
+            r += "Password: " + "********";
             if (MedewerkerId != -1)
             {
                 r += "Medewerker: " + this.Medewerker().DisplayText();
