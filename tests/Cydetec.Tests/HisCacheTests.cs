@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Cydetec.Data.Client;
 using Cydetec.Framework.DB;
@@ -53,6 +54,26 @@ namespace Cydetec.Tests
                 db.ExecuteNonQuery("insert into Patient (id) values (7)");
                 modHisObjectManager.HisObjectsMgr.Patient(7);
                 Assert.Contains("\rPatient(7) - 1", modHisObjectManager.HisObjectsMgr.CacheStatus());
+            });
+        }
+
+        [Fact]
+        public void His_PreparationsStoredForAnotherPracticeLeaveTheCurrentOnes()
+        {
+            LoggedIn(db =>
+            {
+                int huidig = modHisObjectManager.HisObjectsMgr.CurPraktijkId;
+                modHisObjectManager.HisObjectsMgr.CurPraktijkId = 1;
+                try
+                {
+                    Magistraal.StorePraktijkMagistralen(new List<OBRIFEN.ZIndex_Magistraal> { new OBRIFEN.ZIndex_Magistraal { Nummer = 90000001, EtiketTekst = "Zalf" } });
+                    Magistraal.StorePraktijkMagistralen(new List<OBRIFEN.ZIndex_Magistraal> { new OBRIFEN.ZIndex_Magistraal { Nummer = 90001001, EtiketTekst = "Creme" } }, 2);
+                    Assert.Equal("Zalf", Magistraal.GetPraktijkMagistraal(90000001).EtiketTekst);
+                }
+                finally
+                {
+                    modHisObjectManager.HisObjectsMgr.CurPraktijkId = huidig;
+                }
             });
         }
 

@@ -171,9 +171,8 @@ namespace Cydetec.His.Data
             instellingBig.MemoValue = stringBuilder.ToString();
             instellingBig.Changed();
             instellingBig.Store();
-            // Reloads the cache from the given practice, even when that practice is not the
-            // current one.
-            RefreshPraktijkMagistralen(praktijkId);
+            // Reloads the cache from the current practice.
+            RefreshPraktijkMagistralen();
         }
 
         public static int BareMinimumMagistraalNummer = 90000001;
