@@ -24,13 +24,13 @@ namespace Cydetec.His.Data
         {
         }
         /// <summary>
-        /// The text includes the Password value in plain form, as read through the property.
+        /// The text shows the Password value masked, never in plain form.
         /// </summary>
         public override string DescribeObject()
         {
             string strDescribe = "";
             strDescribe = strDescribe + "Account: " + this.Account;
-            strDescribe = strDescribe + "Password: " + this.Password;
+            strDescribe = strDescribe + "Password: " + "********";
             strDescribe = strDescribe + "SMTP: " + this.SMTP;
             strDescribe = strDescribe + "SMTPPort: " + System.Convert.ToString(this.SMTPPort);
             strDescribe = strDescribe + "POP3: " + this.POP3;
