@@ -161,8 +161,10 @@ if (NameUCase=="TITEL") {this.Titel = Value;}
 }
 public override string DisplayText()
 {
-// Calls Medewerker() three times and dereferences it, so it throws when MedewerkerId is -1.
-return this.Titel + " - "+ this.Medewerker() + " ("+ (this.Medewerker().IsInactief?"Inactief":"Actief") +", "+ this.Medewerker().Praktijk() +")";
+// Returns only the title when no Medewerker is linked (MedewerkerId is -1).
+Medewerker medewerker = this.Medewerker();
+if (medewerker == null) {return this.Titel;}
+return this.Titel + " - "+ medewerker + " ("+ (medewerker.IsInactief?"Inactief":"Actief") +", "+ medewerker.Praktijk() +")";
 } 
 }
 }
