@@ -90,10 +90,9 @@ namespace Cydetec.His.Data {
 		public string Omschrijving {
 			get {
 				if (CheckGetSel()) {
-					// The stored text may contain "+" characters, and the getter strips them. A
-					// null _Omschrijving throws here, for example on an object that was never
-					// loaded.
-					return _Omschrijving.Replace("+", "");
+					// The stored text is returned as is, and may be null on an object that was
+					// never loaded.
+					return _Omschrijving;
 				} else {
 					return null;
 				}
@@ -443,7 +442,7 @@ namespace Cydetec.His.Data {
 
 		public override string DisplayText() {
 			// The display text looks like "EIMCode. Omschrijving", for example "A12. Consult". It
-			// goes through the checked getters, so the "+" characters are stripped.
+			// goes through the checked getters.
 			string Txt = EIMCode + ". " + Omschrijving;
 			return Txt;
 		}
