@@ -120,5 +120,24 @@ namespace Cydetec.Tests
                 Assert.Equal(0, modHisObjectManager.HisObjectsMgr.SetPraktijkInstelling("PraktijkId:2").Count);
             });
         }
+
+        [Fact]
+        public void His_APatientWithoutProviderPharmacyOrUzoviIsExportedAndKeepsAFreeTextAllergy()
+        {
+            LoggedIn(db =>
+            {
+                db.ExecuteNonQuery("insert into Praktijk (id) values (1)");
+                db.ExecuteNonQuery("insert into Persoon (id) values (4)");
+                db.ExecuteNonQuery("insert into Patient (id, PraktijkId, PersoonId, ZorgverlenerId, ApotheekId) values (7, 1, 4, -1, -1)");
+                db.ExecuteNonQuery("insert into PatientVerzekering (PatientId, StartDatum, EindDatum) values (7, '01/01/2020 00:00:00', '12/31/2099 00:00:00')");
+                Patient p = modHisObjectManager.HisObjectsMgr.Patient(7);
+                OBRIFEN.His_PatientAdministratief simpel = p.OBRIFEN_PatientAdministratiefSimpel();
+                Assert.Empty(simpel.Zorgverleners);
+                Assert.Null(simpel.Apotheek);
+                p.His_Allergieen = new OBRIFEN.ListHis_Allergie { new OBRIFEN.His_Allergie_Groep { Tekst = "Pinda" } };
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Assert.Equal("Pinda", modHisObjectManager.HisObjectsMgr.Patient(7).His_Allergieen.Cast<OBRIFEN.His_Allergie>().Single().Tekst);
+            });
+        }
     }
 }

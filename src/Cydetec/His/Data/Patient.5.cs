@@ -490,7 +490,7 @@ namespace Cydetec.His.Data
             {
                 administratief.RedenUitschrijving = OBRIFEN.FENDEBEX_RedenUitschrijving.FENDEBEX_RedenUitschrijving_Onbekend;
             }
-            if (Conversions.ToDouble(UzoviOpPeildatum(DateTime.Now)) > -1d)
+            if (!string.IsNullOrEmpty(UzoviOpPeildatum(DateTime.Now)) && Conversions.ToDouble(UzoviOpPeildatum(DateTime.Now)) > -1d)
             {
                 administratief.Verzekering.Verzekeraarnaam = ModFinancieel.VerzekeraarNaamByUzovi(UzoviOpPeildatum(DateTime.Now));
                 administratief.Verzekering.UZOVI = UzoviOpPeildatum(DateTime.Now);
@@ -503,8 +503,11 @@ namespace Cydetec.His.Data
             administratief.Geboorteplaats = GeboortePlaats;
             administratief.Overlijdensdatum = OverlijdensDatum;
             Zorgverlener hoofdbehandelaar = modHisObjectManager.HisObjectsMgr.Zorgverlener(ZorgverlenerId);
-            // The main care provider is dereferenced without a null check.
-            administratief.Zorgverleners.Add(hoofdbehandelaar.His_Zorgverlener());
+            // The main care provider is added only when one is assigned.
+            if (hoofdbehandelaar != null)
+            {
+                administratief.Zorgverleners.Add(hoofdbehandelaar.His_Zorgverlener());
+            }
             administratief.HoofdbehandelaarId = ZorgverlenerId;
             if (this.Zorgverlener() != null)
             {
@@ -514,9 +517,12 @@ namespace Cydetec.His.Data
             {
                 administratief.AGBArts = "";
             }
-            // A pharmacy is required here, unlike in the full export, which checks for null.
-            administratief.ApotheekAGB = this.Apotheek().AGB;
-            administratief.Apotheek = this.Apotheek().His_Apotheek();
+            // A pharmacy is optional here, as in the full export.
+            if (this.Apotheek() != null)
+            {
+                administratief.ApotheekAGB = this.Apotheek().AGB;
+                administratief.Apotheek = this.Apotheek().His_Apotheek();
+            }
             administratief.SoortPatient = OBRIFEN.FENDEBEX_SoortPatient.ByCodeTekst(SoortPatientMemoCode);
             administratief.StandaardBezorgen = DefaultBezorgen;
             return administratief;
@@ -669,8 +675,15 @@ namespace Cydetec.His.Data
                 PatientAllergieGroep allergieGroep = new PatientAllergieGroep();
                 allergieGroep.PatientId = Id;
                 // Only the group's description is stored, so a group without a recognised
-                // unwanted-group code is stored by its "not filled" description.
-                allergieGroep.GroepOmschrijving = hisGroep.OngewensteGroep.Omschrijving();
+                // unwanted-group code is stored by its free text when that is given.
+                if (hisGroep.OngewensteGroep.Omschrijving() == OBRIFEN.ZIndex_OngewensteGroep.OBRIFEN_NietGevuld.Omschrijving() && !string.IsNullOrEmpty(hisGroep.Tekst))
+                {
+                    allergieGroep.GroepOmschrijving = hisGroep.Tekst;
+                }
+                else
+                {
+                    allergieGroep.GroepOmschrijving = hisGroep.OngewensteGroep.Omschrijving();
+                }
                 allergieGroep.store();
             }
             else
