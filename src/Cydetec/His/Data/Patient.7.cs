@@ -863,12 +863,10 @@ namespace Cydetec.His.Data
 
                 if (Operators.ConditionalCompareObjectLessEqual(OverlijdensDatum, Peildatum, false))
                 {
-                    return false;
-                }
-
-                if (DateTime.Compare(OverlijdensDatum, Conversions.ToDate("1/1/1970")) < 0)
-                {
-                    return false;
+                    if (DateTime.Compare(OverlijdensDatum, Conversions.ToDate("1/1/1970")) >= 0)
+                    {
+                        return false;
+                    }
                 }
 
                 if (HasCategorie("Vast passant"))
