@@ -462,9 +462,9 @@ namespace Cydetec.His.Data
 		public override string DisplayText()
 		{
 			string uzovi;
-			uzovi = Uzovi;
+			uzovi = Uzovi ?? "";
 			// Left-pads Uzovi with zeros to at least four characters, e.g. "37" becomes "0037". A
-			// null Uzovi throws here, before the try block.
+			// null Uzovi is treated as empty.
 			while (uzovi.Length < 4)
 			{
 				uzovi = "0" + uzovi;
