@@ -139,5 +139,20 @@ namespace Cydetec.Tests
                 Assert.Equal("Pinda", modHisObjectManager.HisObjectsMgr.Patient(7).His_Allergieen.Cast<OBRIFEN.His_Allergie>().Single().Tekst);
             });
         }
+
+        [Fact]
+        public void His_ThreeMonthlyCorticosteroidPrescriptionsInARowAreLongUse()
+        {
+            LoggedIn(db =>
+            {
+                db.ExecuteNonQuery("insert into Patient (id) values (7)");
+                foreach (int maand in new[] { 1, 2, 3 })
+                {
+                    db.ExecuteNonQuery("insert into DeelcontactRegel (id, DatumInvoer, PatientId) values (" + maand + ", '0" + maand + "/01/2026 00:00:00', 7)");
+                    db.ExecuteNonQuery("insert into Medicatie (ATCode, Einddatum, DeelcontactRegelId, SnelPatientId) values ('H02AB06', '0" + maand + "/28/2026 00:00:00', " + maand + ", 7)");
+                }
+                Assert.True(modHisObjectManager.HisObjectsMgr.Patient(7).SliktCorticosteroidenLangerDanDrieMaanden());
+            });
+        }
     }
 }

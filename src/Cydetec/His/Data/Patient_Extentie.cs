@@ -547,8 +547,10 @@ namespace Cydetec.His.Data
 					else
 					{
 						// Run length is measured from the run's first start to this prescription's
-						// end plus 10 days. Vfinish is not moved forward here, so the next gap
-						// check still uses the end date of the prescription that opened the run.
+						// end plus 10 days. Vfinish moves forward to the latest end date in the run,
+						// so the next gap check uses that date.
+						if (med.Einddatum.CompareTo(Vfinish) > 0)
+							Vfinish = med.Einddatum;
 						var end = med.Einddatum.AddDays(10);
 						var loadeddays = end.Subtract(Vstart);
 						// Once set, Gefonde stays true for the rest of the loop.
