@@ -392,6 +392,26 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void NewRecordsAreShownBeforeTheirFieldsAreSet()
+        {
+            Commander.Answer = Database;
+            Persoon persoon = new Persoon();
+            persoon.Empty();
+            Assert.Equal("Dhr/Mw   ", persoon.VolledigeNaam());
+            Assert.False(persoon.HasMeisjesnaam);
+            Patient patient = new Patient();
+            patient.Empty();
+            Assert.StartsWith("Dhr/Mw ", patient.DisplayText());
+            InstellingPostkamer postkamer = new InstellingPostkamer();
+            postkamer.TypeOZIS = true;
+            Assert.Equal(",OZIS,", postkamer.TypeList);
+            Assert.Equal("Spreekuur", new MedewerkerAgenda { Titel = "Spreekuur" }.DisplayText());
+            Assert.Equal("13001. ", new NVerrichting { EIMCode = "13001" }.DisplayText());
+            Assert.StartsWith("Uzovi: 0000 ", new PatientVerzekering().DisplayText());
+            Assert.Equal("???", new ICPC().VerkorteCode());
+        }
+
+        [Fact]
         public void SettingsAreReadAndStoredAsPraktijkInstellingen()
         {
             modHisObjectManager.HisObjectsMgr.ClearAll();

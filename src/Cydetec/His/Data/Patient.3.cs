@@ -72,6 +72,8 @@ namespace Cydetec.His.Data
 		}
 
 		protected override void InitProperties() {
+			_Voorletters = _Achternaam = _Meisjesnaam = _Tussenvoegsel = _Voornaam = _ImportWoonverbandNummer = _MedixID = _ImportBetalerPersoonId = _ImportBetalerDerdeNAWId = "";
+			_SOFI = _TussenvoegselMeisjesnaam = _PositieWoonverbandMemoCode = _GeslachtMemoCode = _TitulatuurMemoCode = "";
 		}
 
 		protected override bool SaveNew(ref int NewId, ref int NewUid, ref int StatusCode, ref string StatusString) {
