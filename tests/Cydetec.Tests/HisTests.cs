@@ -431,6 +431,47 @@ namespace Cydetec.Tests
             Assert.StartsWith("AddPraktijkInstellingItem 'sessie1', ", added[1]);
         }
 
+        [Fact]
+        public void ANewOrUnloadableRecordHasNoLinkedRecord()
+        {
+            modHisObjectManager.HisObjectsMgr.ClearAll();
+            Commander.Answer = Database;
+            Assert.Null(new PraktijkInstelling().PraktijkInstellingBig);
+            PraktijkInstelling missing = new PraktijkInstelling();
+            missing.Id = 99;
+            Assert.Null(missing.PraktijkInstellingBig);
+            Assert.Null(new Instelling().Ziekenhuis);
+            Instelling onbekendeInstelling = new Instelling();
+            onbekendeInstelling.Id = 99;
+            Assert.Null(onbekendeInstelling.Ziekenhuis);
+            TelefoonNummer nummer = new TelefoonNummer();
+            Assert.Null(nummer.PersoonTelefoonNummer);
+            Assert.Null(nummer.HuisTelefoon);
+            Organisatie organisatie = new Organisatie();
+            Assert.Null(organisatie.Ziekenhuis);
+            Assert.Null(organisatie.Instelling);
+            Assert.Null(organisatie.ZIM);
+            Organisatie onbekend = new Organisatie();
+            onbekend.Id = 99;
+            Assert.Null(onbekend.Praktijk);
+            Assert.Null(new GebruikersInstelling().GebruikersInstellingBig);
+            Assert.Null(new Memo().PatientMemo);
+            Assert.Null(new Memo().WoonverbandMemo);
+            Assert.Null(new Persoon().Patient);
+            Assert.Null(new Persoon().Medewerker);
+            Assert.Null(new Agenda().SpecialeAgenda);
+            Assert.Null(new DeelcontactRegel().Medicatie);
+            Assert.Null(new DeelcontactRegel().MedMut);
+            // The organisation row has no hospital column, so a loaded organisation is no hospital.
+            object[] rij = new object[20];
+            rij[0] = 7;
+            Commander.Answer = (c, sql) => sql.Contains("FROM Organisatie") ? new List<object[]> { rij } : Database(c, sql);
+            Organisatie geladen = new Organisatie();
+            geladen.Id = 7;
+            Assert.Null(geladen.Ziekenhuis);
+            Assert.Null(geladen.Instelling);
+        }
+
         #endregion
 
         #region Startup parameters

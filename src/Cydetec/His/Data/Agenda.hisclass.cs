@@ -19,6 +19,8 @@ namespace Cydetec.His.Data
         private int _MedewerkerAgendaId;
         public Agenda()
         {
+            _SpecialeAgendaId = -1;
+            _MedewerkerAgendaId = -1;
         }
         public override string DescribeObject()
         {
@@ -245,8 +247,8 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Reads 0 when the record cannot be loaded, and 0 is not -1, so isSpecialeAgenda is then
-        /// true; -1 is what marks the absence of a special calendar.
+        /// Reads -1 when the record cannot be loaded, so isSpecialeAgenda is then false; -1 is what
+        /// marks the absence of a special calendar.
         /// </summary>
         public int SpecialeAgendaId
         {
@@ -254,7 +256,7 @@ namespace Cydetec.His.Data
             {
                 if (CheckGetSel())
                     return _SpecialeAgendaId;
-                return 0;
+                return -1;
             }
         }
         public bool isSpecialeAgenda
@@ -278,7 +280,7 @@ namespace Cydetec.His.Data
             {
                 if (CheckGetSel())
                     return _MedewerkerAgendaId;
-                return 0;
+                return -1;
             }
         }
         public bool isMedewerkerAgenda

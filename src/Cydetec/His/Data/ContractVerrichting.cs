@@ -25,8 +25,8 @@ namespace Cydetec.His.Data {
 			// The parts are joined with no separator, so the text runs together, e.g. "Bedrag100:
 			// 1250NVerrichting: ...".
 			dummy = dummy + "Bedrag100: " + _with1.Bedrag100.ToString();
-			// The -1 check keeps an unset link from being looked up. When selection access is
-			// denied the getter returns 0, not -1, so the lookup still runs with id 0.
+			// The -1 check keeps an unset link from being looked up; the getters also return -1
+			// when selection access is denied.
 			if (_with1.NVerrichtingId != -1) {
 				dummy = dummy + "NVerrichting: " + _with1.NVerrichting().DisplayText();
 			}
@@ -80,7 +80,7 @@ namespace Cydetec.His.Data {
 				if (CheckGetSel()) {
 					return _NVerrichtingId;
 				} else {
-					return 0;
+					return -1;
 				}
 			}
 			set {
@@ -106,7 +106,7 @@ namespace Cydetec.His.Data {
 				if (CheckGetSel()) {
 					return _ContractId;
 				} else {
-					return 0;
+					return -1;
 				}
 			}
 			set {

@@ -579,7 +579,7 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Returns 0, not -1, when CheckGetSel fails.
+		/// Returns the -1 sentinel when CheckGetSel fails.
 		/// </summary>
 		public int VerwijzingId
 		{
@@ -589,7 +589,7 @@ namespace Cydetec.His.Data
 				{
 					return _VerwijzingId;
 				}
-				return 0;
+				return -1;
 			}
 			
 		}
@@ -633,7 +633,7 @@ namespace Cydetec.His.Data
 				{
 					return _CorrespondentieInId;
 				}
-				return 0;
+				return -1;
 			}
 			
 		}

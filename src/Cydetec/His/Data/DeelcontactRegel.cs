@@ -40,14 +40,16 @@ namespace Cydetec.His.Data
 		private int _MedMutId;
 		
 		/// <summary>
-		/// Only these three ids start at -1, the value the lookup methods treat as "no link"; the
-		/// other link ids start at 0 until a result row is loaded.
+		/// All ids start at -1, the value the lookup methods treat as "no link", until a result row
+		/// is loaded.
 		/// </summary>
 		public DeelcontactRegel()
 		{
 				_DeelcontactId = -1;
 				_GoedkeurderZorgverlenerId = -1;
 				_PatientId = -1;
+				_VerwijzingId = _CorrespondentieInId = _CorrespondentieId = _MedicatieId = _DiagnoseId = _VrijeRegelId = _RuiterId = -1;
+				_LabBepalingMetingId = _ImportMedMutId = _GestopteMedicatieId = _FinancieelRegelId = _UitgebreideVrijeRegelId = _MedMutId = -1;
 		}
 		
 		/// <summary>
@@ -650,7 +652,7 @@ namespace Cydetec.His.Data
 		
 		
 		/// <summary>
-		/// Read only; the value comes from the loaded selection and is 0 when CheckGetSel reports
+		/// Read only; the value comes from the loaded selection and is -1 when CheckGetSel reports
 		/// it could not load.
 		/// </summary>
 		public int VerwijzingId
@@ -663,7 +665,7 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			
@@ -680,15 +682,14 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			
 		}
 		
 		/// <summary>
-		/// Only -1 counts as no link here, so a 0 returned when the selection failed still reads as
-		/// a link.
+		/// Only -1 counts as no link here.
 		/// </summary>
 		public bool isVerwijzing
 		{
@@ -730,7 +731,7 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			
@@ -769,7 +770,7 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			
@@ -808,7 +809,7 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			
@@ -847,7 +848,7 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			
@@ -886,7 +887,7 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			
@@ -925,7 +926,7 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			
@@ -964,7 +965,7 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			
@@ -1005,7 +1006,7 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			
@@ -1044,7 +1045,7 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			
@@ -1083,7 +1084,7 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			
@@ -1122,7 +1123,7 @@ namespace Cydetec.His.Data
 				}
 				else
 				{
-					return 0;
+					return -1;
 				}
 			}
 			

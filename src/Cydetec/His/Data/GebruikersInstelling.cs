@@ -33,13 +33,14 @@ public class GebruikersInstelling : CydetecObject
 	private System.Int32 _GebruikersInstellingBigId;
 
 	/// <summary>
-	/// Starting both keys at -1 lets a new, unsaved object report no user and no definition instead
-	/// of the object with id 0.
+	/// Starting the keys at -1 lets a new, unsaved object report no user, no definition and no
+	/// downcast instead of the object with id 0.
 	/// </summary>
 	public GebruikersInstelling() : base()
 	{
 	    _LoginUserId = -1;
 		_InstellingDefinitieId = -1;
+		_InstellingAgendaId = _InstellingWachtkamerId = _InstellingPostkamerId = _GebruikersInstellingBigId = -1;
 	}
 
     /// <summary>
@@ -227,12 +228,12 @@ public class GebruikersInstelling : CydetecObject
 	{
 		get
 		{
-			// Yields 0, not the field, when CheckGetSel returns false.
+			// Yields the -1 sentinel, not the field, when CheckGetSel returns false.
 			if (CheckGetSel())
 			{
 				return _InstellingAgendaId;
 			}
-			return default(System.Int32);
+			return -1;
 		}
 	}
 	/// <summary>
@@ -269,7 +270,7 @@ public class GebruikersInstelling : CydetecObject
 			{
 				return _InstellingWachtkamerId;
 			}
-			return default(System.Int32);
+			return -1;
 		}
 	}
 	public System.Boolean isInstellingWachtkamer
@@ -301,7 +302,7 @@ public class GebruikersInstelling : CydetecObject
 			{
 				return _InstellingPostkamerId;
 			}
-			return default(System.Int32);
+			return -1;
 		}
 	}
 	public System.Boolean isInstellingPostkamer
@@ -333,7 +334,7 @@ public class GebruikersInstelling : CydetecObject
 			{
 				return _GebruikersInstellingBigId;
 			}
-			return default(System.Int32);
+			return -1;
 		}
 	}
 	public System.Boolean isGebruikersInstellingBig

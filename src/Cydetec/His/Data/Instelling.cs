@@ -396,12 +396,11 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public int ZiekenhuisId {
 			get {
-				// Returns 0 when the selective load check fails. 0 is not -1, so isZiekenhuis then
-				// reports true.
+				// Returns the -1 sentinel when the selective load check fails.
 				if (CheckGetSel()) {
 					return _ZiekenhuisId;
 				} else {
-					return 0;
+					return -1;
 				}
 			}
 		}
@@ -410,7 +409,7 @@ namespace Cydetec.His.Data
 		/// isZiekenhuis of this Instelling
 		/// </summary>
 		public bool isZiekenhuis {
-			// Only -1 means "not a hospital". Any other value, 0 included, counts as a hospital.
+			// Only -1 means "not a hospital".
 			get { return (!(ZiekenhuisId == -1)); }
 		}
 		
@@ -431,10 +430,11 @@ namespace Cydetec.His.Data
 		#endregion
 		public Instelling()
 		{
-			// -1 marks both links as unset until a load fills them, and Organisatie() and Adres()
-			// return null for it.
+			// -1 marks the links as unset until a load fills them, and Organisatie(), Adres() and
+			// Ziekenhuis return null for it.
 			_OrganisatieId = -1;
 			_AdresId = -1;
+			_ZiekenhuisId = -1;
 		}
 		public override string DescribeObject()
 		{

@@ -22,6 +22,7 @@ namespace Cydetec.His.Data {
 		int _MedewerkerMemoId;
 		
 		public Memo() {
+			_WoonverbandMemoId = _PatientMemoId = _MedewerkerMemoId = -1;
 		}
 		
 		/// <summary>
@@ -138,18 +139,18 @@ namespace Cydetec.His.Data {
 		
 		public int WoonverbandMemoId {
 			get {
-				// Returns 0 when CheckGetSel fails; 0 is not -1, so isWoonverbandMemo is then
-				// true.
+				// Returns the -1 sentinel when CheckGetSel fails, so isWoonverbandMemo is then
+				// false.
 				if (this.CheckGetSel()) {
 					return this._WoonverbandMemoId;
 				}
-				return 0;
+				return -1;
 			}
 		}
 		
 		public bool isWoonverbandMemo {
 			get {
-				// -1 marks "not linked"; every other value, 0 included, counts as a link.
+				// -1 marks "not linked"; every other value counts as a link.
 				return (WoonverbandMemoId != -1);
 			}
 		}
@@ -170,7 +171,7 @@ namespace Cydetec.His.Data {
 				if (this.CheckGetSel()) {
 					return this._PatientMemoId;
 				}
-				return 0;
+				return -1;
 			}
 		}
 		
@@ -204,7 +205,7 @@ namespace Cydetec.His.Data {
 				if (this.CheckGetSel()) {
 					return this._MedewerkerMemoId;
 				}
-				return 0;
+				return -1;
 			}
 		}
 		

@@ -169,7 +169,7 @@ namespace Cydetec.His.Data {
 				if (CheckGetSel()) {
 					return _VerrichtingTabId;
 				} else {
-					return 0;
+					return -1;
 				}
 			}
 			set {

@@ -28,9 +28,10 @@ public class Organisatie : CydetecObject
 		
     public Organisatie()
     {
-        // -1 means no address. Adres(), DescribeObject and SetTelBoekContact all test for this
-        // value.
+        // -1 means no address or no such type. Adres(), DescribeObject, SetTelBoekContact and
+        // the isX checks test for this value.
         _AdresId = -1;
+        _ZiekenhuisId = -1; _InstellingId = -1; _ApotheekId = -1; _PraktijkId = -1; _HAPId = -1; _ZIMId = -1;
     }
 		
     /// <summary>
@@ -779,8 +780,8 @@ public class Organisatie : CydetecObject
         }
         
     /// <summary>
-    /// Returns 0, not -1, when CheckGetSel fails, so isZiekenhuis then reports true. Only -1 means
-    /// "not this type".
+    /// Returns the -1 sentinel when CheckGetSel fails, so isZiekenhuis then reports false. Only -1
+    /// means "not this type".
     /// </summary>
     public int ZiekenhuisId
         {
@@ -790,7 +791,7 @@ public class Organisatie : CydetecObject
                 {
                     return _ZiekenhuisId;
                 }
-                return 0;
+                return -1;
             }
         }
 
@@ -823,7 +824,7 @@ public class Organisatie : CydetecObject
                 {
                     return _InstellingId;
                 }
-                return 0;
+                return -1;
             }
         }
 
@@ -854,7 +855,7 @@ public class Organisatie : CydetecObject
                 {
                     return _ApotheekId;
                 }
-                return 0;
+                return -1;
             }
         }
 
@@ -885,7 +886,7 @@ public class Organisatie : CydetecObject
                 {
                     return _PraktijkId;
                 }
-                return 0;
+                return -1;
             }
         }
 
@@ -916,7 +917,7 @@ public class Organisatie : CydetecObject
                 {
                     return _HAPId;
                 }
-                return 0;
+                return -1;
             }
         }
 
@@ -947,7 +948,7 @@ public class Organisatie : CydetecObject
                 {
                     return _ZIMId;
                 }
-                return 0;
+                return -1;
             }
         }
 
@@ -1041,7 +1042,7 @@ public class Organisatie : CydetecObject
         _GroepsCodeDerdeMemocode = QuickResultSet.AsString(RecNr, FldNr); 
 		FldNr = FldNr + 1;
         // There is no ZiekenhuisId column in this row. _ZiekenhuisId is never loaded here, so it
-        // keeps the int default of 0 unless it is set somewhere else.
+        // keeps the -1 the constructor gives it.
         _AdresId = QuickResultSet.AsInteger(RecNr, FldNr); 
 			FldNr = FldNr + 1;
         _InstellingId = QuickResultSet.AsInteger(RecNr, FldNr); 

@@ -33,8 +33,10 @@ namespace Cydetec.His.Data
         public Persoon()
         {
             // -1 marks "no household". Woonverband() and DescribeObject test for exactly this
-            // value, so a 0 here would be treated as a real household id.
+            // value, so a 0 here would be treated as a real household id. The same holds for the
+            // Patient, Medewerker and Derde ids.
             _WoonverbandId = -1;
+            _PatientId = _MedewerkerId = _DerdeId = -1;
         }
 
         /// <summary>
@@ -958,7 +960,7 @@ namespace Cydetec.His.Data
 
         /// <summary>
         /// Read-only. The value comes only from column 21 during a quick load. When CheckGetSel
-        /// fails the result is 0, not -1.
+        /// fails the result is the -1 sentinel.
         /// </summary>
         public int PatientId
         {
@@ -969,12 +971,12 @@ namespace Cydetec.His.Data
                     return _PatientId;
                 }
                 else
-                    return 0;
+                    return -1;
             }
         }
 
         /// <summary>
-        /// Only -1 counts as "not a patient", so any other value, 0 included, counts as a patient.
+        /// Only -1 counts as "not a patient"; any other value counts as a patient.
         /// </summary>
         public bool isPatient
         {
@@ -1004,7 +1006,7 @@ namespace Cydetec.His.Data
                     return _MedewerkerId;
                 }
                 else
-                    return 0;
+                    return -1;
             }
         }
 
@@ -1038,7 +1040,7 @@ namespace Cydetec.His.Data
                     return _DerdeId;
                 }
                 else
-                    return 0;
+                    return -1;
             }
         }
 

@@ -48,9 +48,10 @@ namespace Cydetec.His.Data
 
         public PraktijkInstelling()
         {
-            // Both links start as -1 (unset), so DescribeObject and the lookups skip them.
+            // All links start as -1 (unset), so DescribeObject and the lookups skip them.
             _InstellingDefinitieId = -1;
             _PraktijkId = -1;
+            _PraktijkInstellingBigId = -1;
         }
 
         public override string DescribeObject()
@@ -198,12 +199,12 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // When CheckGetSel fails this returns 0, not the -1 sentinel.
+                // When CheckGetSel fails this returns the -1 sentinel.
                 if (CheckGetSel())
                 {
                     return _PraktijkInstellingBigId;
                 }
-                return 0;
+                return -1;
             }
         }
 

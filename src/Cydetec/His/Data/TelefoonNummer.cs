@@ -22,7 +22,8 @@ namespace Cydetec.His.Data
 
         public TelefoonNummer()
         {
-
+            _PersoonTelefoonNummerId = -1;
+            _HuisTelefoonId = -1;
         }
 
         public override string DescribeObject()
@@ -194,11 +195,11 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // Returns 0 rather than the field when CheckGetSel fails.
+                // Returns the -1 sentinel rather than the field when CheckGetSel fails.
                 if (CheckGetSel())
                     return _PersoonTelefoonNummerId;
                 else
-                    return 0;
+                    return -1;
             }
         }
 
@@ -209,8 +210,7 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // -1 means no linked person phone; 0, including the value returned when
-                // CheckGetSel fails, counts as linked.
+                // -1 means no linked person phone.
                 return PersoonTelefoonNummerId != -1;
             }
         }
@@ -239,7 +239,7 @@ namespace Cydetec.His.Data
                 if (CheckGetSel())
                     return _HuisTelefoonId;
                 else
-                    return 0;
+                    return -1;
             }
         }
 

@@ -349,7 +349,7 @@ namespace Cydetec.His.Data
 		}
 
 		/// <summary>
-		/// Returns 0 when CheckGetSel is false, not -1. DeelcontactRegel() only treats -1 as
+		/// Returns the -1 sentinel when CheckGetSel is false, which DeelcontactRegel() treats as
 		/// "none".
 		/// </summary>
 		public int DeelcontactRegelId {
@@ -357,7 +357,7 @@ namespace Cydetec.His.Data
 				if (CheckGetSel()) {
 				    return _DeelcontactRegelId;
 				}
-                return 0;
+                return -1;
 			}
 		}
 

@@ -116,8 +116,8 @@ namespace Cydetec.His.Data
         }
 
         /// <summary>
-        /// Returns the loaded field only when CheckGetSel succeeds, and 0 otherwise, not -1.
-        /// Because of that, Organisatie() only skips the lookup when the field itself is -1.
+        /// Returns the loaded field only when CheckGetSel succeeds, and the -1 sentinel otherwise,
+        /// so Organisatie() then skips the lookup.
         /// </summary>
         public Int32 OrganisatieId
         {
@@ -125,7 +125,7 @@ namespace Cydetec.His.Data
             {
                 if (CheckGetSel())
                     return _OrganisatieId;
-                return 0;
+                return -1;
             }
         }
 
