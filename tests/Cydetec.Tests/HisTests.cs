@@ -409,6 +409,7 @@ namespace Cydetec.Tests
             Assert.Equal("13001. ", new NVerrichting { EIMCode = "13001" }.DisplayText());
             Assert.StartsWith("Uzovi: 0000 ", new PatientVerzekering().DisplayText());
             Assert.Equal("???", new ICPC().VerkorteCode());
+            Assert.Equal("", new StandaardTarief().NVerrichting);
         }
 
         [Fact]

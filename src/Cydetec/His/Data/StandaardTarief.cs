@@ -335,9 +335,10 @@ public class StandaardTarief : CydetecObject
     {
         get
         {
-            // Throws when no treatment code record is found, because kontraktNVerrichting then
-            // returns null.
-            return kontraktNVerrichting().Omschrijving;
+            // Gives an empty string when no treatment code record is found, because
+            // kontraktNVerrichting then returns null.
+            var verrichting = kontraktNVerrichting();
+            return verrichting == null ? "" : verrichting.Omschrijving;
         }
     }
     public string Bedrag
