@@ -80,7 +80,7 @@ void RefreshSetRedenGebruik()
             }
             catch (Exception e)
             {
-                RefreshSetRedenGebruik();
+                System.Diagnostics.Trace.WriteLine(e);
             }
         }
         /// <summary>
@@ -231,7 +231,7 @@ void RefreshSetDosering1Geslacht()
             }
             catch (Exception e)
             {
-                RefreshSetDosering1Geslacht();
+                System.Diagnostics.Trace.WriteLine(e);
             }
         }
         /// <summary>
@@ -364,7 +364,7 @@ void RefreshSetDuurBerekenbaar()
             }
             catch (Exception e)
             {
-                RefreshSetDuurBerekenbaar();
+                System.Diagnostics.Trace.WriteLine(e);
             }
         }
         /// <summary>
@@ -495,7 +495,7 @@ void RefreshSetErnstNiveauObvAfhandeling()
             }
             catch (Exception e)
             {
-                RefreshSetErnstNiveauObvAfhandeling();
+                System.Diagnostics.Trace.WriteLine(e);
             }
         }
         /// <summary>
@@ -625,7 +625,7 @@ void RefreshSetRedenAlternatief()
             }
             catch (Exception e)
             {
-                RefreshSetRedenAlternatief();
+                System.Diagnostics.Trace.WriteLine(e);
             }
         }
         /// <summary>
@@ -757,7 +757,7 @@ void RefreshSetRedenAlternatiefVoorschrijfproduct()
             }
             catch (Exception e)
             {
-                RefreshSetRedenAlternatiefVoorschrijfproduct();
+                System.Diagnostics.Trace.WriteLine(e);
             }
         }
         /// <summary>
