@@ -44,6 +44,34 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void ARefreshWithoutChecksumTellsAFailingListenerOnce()
+        {
+            int calls = 0;
+            Action failing = () => { if (++calls < 10) throw new InvalidOperationException(); };
+            ZIndexCydetecObjectManager zindex = modZIndexObjectManager.ZIndexObjectsMgr;
+            ZIndexCydetecObjectManager.SetRedenGebruikRefreshedEventHandler redenGebruik = () => failing();
+            zindex.SetRedenGebruikRefreshed += redenGebruik;
+            zindex.RefreshSetRedenGebruik();
+            zindex.SetRedenGebruikRefreshed -= redenGebruik;
+            Assert.Equal(1, calls);
+
+            calls = 0;
+            ZIndexCydetecObjectManager.SetRedenAlternatiefHandelsProductRefreshedEventHandler handelsProduct = () => failing();
+            zindex.SetRedenAlternatiefHandelsProductRefreshed += handelsProduct;
+            zindex.RefreshSetRedenAlternatiefHandelsProduct();
+            zindex.SetRedenAlternatiefHandelsProductRefreshed -= handelsProduct;
+            Assert.Equal(1, calls);
+
+            calls = 0;
+            KontraktCydetecObjectManager kontrakt = modKontraktObjectManager.KontraktObjectsMgr;
+            KontraktCydetecObjectManager.SetSoortPolisRefreshedEventHandler soortPolis = () => failing();
+            kontrakt.SetSoortPolisRefreshed += soortPolis;
+            kontrakt.RefreshSetSoortPolis();
+            kontrakt.SetSoortPolisRefreshed -= soortPolis;
+            Assert.Equal(1, calls);
+        }
+
+        [Fact]
         public void RefreshRebuildsEveryCachedSetWithItsKeys()
         {
             HisCydetecObjectManager mgr = His;

@@ -140,10 +140,9 @@ namespace Cydetec.His.Data
             }
             catch (Exception exx)
             {
-                // Any failure triggers a full retry by recursion with no limit. An error that
-                // keeps happening recurses until the stack runs out.
+                // A failure is logged and not retried; the next refresh rebuilds the list again.
                 ProjectData.SetProjectError(exx);
-                RefreshSetRedenAlternatiefHandelsProduct();
+                System.Diagnostics.Trace.WriteLine(exx);
                 ProjectData.ClearProjectError();
             }
         }
