@@ -44,8 +44,8 @@ namespace Cydetec.His.Data
         {
             get
             {
-                // No RecLoaded check here, so a cached set row always wins over local values.
-                if ((QuickParentResultSet == null))
+                // A loaded record holds the local values, so it wins over a cached set row.
+                if ((QuickParentResultSet == null) || RecLoaded)
                 {
                     CheckGetSel();
                     return _ContraindicatieDefId;
@@ -80,7 +80,7 @@ namespace Cydetec.His.Data
         {
             get
             {
-                if ((QuickParentResultSet == null))
+                if ((QuickParentResultSet == null) || RecLoaded)
                 {
                     CheckGetSel();
                     return _VoorschrijfProductId;
@@ -109,7 +109,7 @@ namespace Cydetec.His.Data
         {
             get
             {
-                if ((QuickParentResultSet == null))
+                if ((QuickParentResultSet == null) || RecLoaded)
                 {
                     CheckGetSel();
                     return _HandelsProductId;
@@ -138,7 +138,7 @@ namespace Cydetec.His.Data
         {
             get
             {
-                if ((QuickParentResultSet == null))
+                if ((QuickParentResultSet == null) || RecLoaded)
                 {
                     CheckGetSel();
                     return _AfhandelingTekstId;
