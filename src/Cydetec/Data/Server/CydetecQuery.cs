@@ -760,6 +760,26 @@
 
 
 
+            /// <summary>
+            /// Each comma-separated sort term must be a plain or bracketed identifier, optionally
+            /// dotted, followed by an optional ASC or DESC, as in FIN's genTF.SortClause.
+            /// </summary>
+            private static readonly System.Text.RegularExpressions.Regex SortTermPattern = new System.Text.RegularExpressions.Regex(@"^\s*(\[[^\]]+\]|[A-Za-z_][A-Za-z0-9_]*)(\s*\.\s*(\[[^\]]+\]|[A-Za-z_][A-Za-z0-9_]*))*(\s+(ASC|DESC))?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+
+            /// <summary>
+            /// Turns a caller-supplied column list into an ORDER BY suffix and throws ArgumentException
+            /// before any query runs if even one term fails the pattern.
+            /// </summary>
+            public static string SortClause(string OrderBy)
+            {
+                foreach (string term in OrderBy.Split(','))
+                {
+                    if (!SortTermPattern.IsMatch(term))
+                        throw new ArgumentException("Invalid sort column list.", "OrderBy");
+                }
+                return " Order By " + OrderBy;
+            }
+
             public void QuickAnswer(string connectionString, ref int StatusCode, ref string StatusString, ref string _orderby, ref List<Object[]> XMLResults)
             {
                 OrderBy = _orderby;
@@ -780,7 +800,7 @@
                 {
                     if (!string.IsNullOrEmpty(OrderBy))
                     {
-                        OrderBy = " Order By " + OrderBy;
+                        OrderBy = SortClause(OrderBy);
                     }
 
                     if (modDBManager.UseZMQConnection)

@@ -164,7 +164,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply oCydetecReply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
             oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -177,11 +177,19 @@ namespace Cydetec.His.Data
             CydetecReply oCydetecReply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             QueryResult oQueryResult = RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, false);
             oCydetecReply.LoadFromFast(oQueryResult, false);
             oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
+        }
+
+        /// <summary>
+        /// Turns a caller-supplied column list into an ORDER BY suffix; see CydetecQuery.SortClause.
+        /// </summary>
+        internal static string SortClause(string OrderBy)
+        {
+            return CydetecQuery.SortClause(OrderBy);
         }
 
         public void AddOrganisatieType(string SessionId, ref int StatusCode, ref string Statusstring, ref int NewId, ref int NewUid, string Name)
@@ -218,7 +226,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply oCydetecReply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
             oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -231,7 +239,7 @@ namespace Cydetec.His.Data
             CydetecReply oCydetecReply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             QueryResult oQueryResult = RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, false);
             oCydetecReply.LoadFromFast(oQueryResult, false);
@@ -272,7 +280,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply oCydetecReply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
             oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -285,7 +293,7 @@ namespace Cydetec.His.Data
             CydetecReply oCydetecReply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             QueryResult oQueryResult = RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, false);
             oCydetecReply.LoadFromFast(oQueryResult, false);
@@ -326,7 +334,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply oCydetecReply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
             oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -339,7 +347,7 @@ namespace Cydetec.His.Data
             CydetecReply oCydetecReply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             QueryResult oQueryResult = RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, false);
             oCydetecReply.LoadFromFast(oQueryResult, false);
@@ -380,7 +388,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply oCydetecReply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
             oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -393,7 +401,7 @@ namespace Cydetec.His.Data
             CydetecReply oCydetecReply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             QueryResult oQueryResult = RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, false);
             oCydetecReply.LoadFromFast(oQueryResult, false);
@@ -434,7 +442,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply oCydetecReply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
             oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -447,7 +455,7 @@ namespace Cydetec.His.Data
             CydetecReply oCydetecReply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             QueryResult oQueryResult = RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, false);
             oCydetecReply.LoadFromFast(oQueryResult, false);

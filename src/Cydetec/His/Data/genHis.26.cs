@@ -25,7 +25,7 @@ namespace Cydetec.His.Data
 			CydetecReply cydetecReply = new CydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryFreqSubType.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
@@ -66,7 +66,7 @@ namespace Cydetec.His.Data
 			QuickCydetecReply quickCydetecReply = new QuickCydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryFreqRelativeInterval.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -79,7 +79,7 @@ namespace Cydetec.His.Data
 			CydetecReply cydetecReply = new CydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryFreqRelativeInterval.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
@@ -120,7 +120,7 @@ namespace Cydetec.His.Data
 			QuickCydetecReply quickCydetecReply = new QuickCydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryEpiAttentieSoort.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -133,7 +133,7 @@ namespace Cydetec.His.Data
 			CydetecReply cydetecReply = new CydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryEpiAttentieSoort.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
@@ -174,7 +174,7 @@ namespace Cydetec.His.Data
 			QuickCydetecReply quickCydetecReply = new QuickCydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryGezienType.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -187,7 +187,7 @@ namespace Cydetec.His.Data
 			CydetecReply cydetecReply = new CydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryGezienType.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
@@ -228,7 +228,7 @@ namespace Cydetec.His.Data
 			QuickCydetecReply quickCydetecReply = new QuickCydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryGekoppeldType.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -241,7 +241,7 @@ namespace Cydetec.His.Data
 			CydetecReply cydetecReply = new CydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryGekoppeldType.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
@@ -297,7 +297,7 @@ namespace Cydetec.His.Data
 			CydetecReply cydetecReply = new CydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryVecozoStatus.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
@@ -338,7 +338,7 @@ namespace Cydetec.His.Data
 			QuickCydetecReply quickCydetecReply = new QuickCydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, querySoortFinancieelRegel.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -351,7 +351,7 @@ namespace Cydetec.His.Data
 			CydetecReply cydetecReply = new CydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, querySoortFinancieelRegel.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
@@ -392,7 +392,7 @@ namespace Cydetec.His.Data
 			QuickCydetecReply quickCydetecReply = new QuickCydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryReceptAfdrukken.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -405,7 +405,7 @@ namespace Cydetec.His.Data
 			CydetecReply cydetecReply = new CydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryReceptAfdrukken.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
@@ -446,7 +446,7 @@ namespace Cydetec.His.Data
 			QuickCydetecReply quickCydetecReply = new QuickCydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryKoppeling.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -459,7 +459,7 @@ namespace Cydetec.His.Data
 			CydetecReply cydetecReply = new CydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryKoppeling.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);
@@ -500,7 +500,7 @@ namespace Cydetec.His.Data
 			QuickCydetecReply quickCydetecReply = new QuickCydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			quickCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, queryWoonplaats.SQL + OrderBy, true), false);
 			quickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -513,7 +513,7 @@ namespace Cydetec.His.Data
 			CydetecReply cydetecReply = new CydetecReply();
 			if (Operators.CompareString(OrderBy, "", false) != 0)
 			{
-				OrderBy = " Order By " + OrderBy;
+				OrderBy = SortClause(OrderBy);
 			}
 			QueryResult queryResult = RunQueryDbNameFast("His", SessionId, queryWoonplaats.SQL + OrderBy, false);
 			cydetecReply.LoadFromFast(queryResult, false);

@@ -47,7 +47,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply Reply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, true);
             Reply.LoadFromFast(sqlrs, false);
@@ -60,7 +60,7 @@ namespace Cydetec.His.Data
             CydetecReply Reply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, false);
             Reply.LoadFromFast(sqlrs, false);
@@ -119,7 +119,7 @@ namespace Cydetec.His.Data
             CydetecReply Reply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, false);
             Reply.LoadFromFast(sqlrs, false);
@@ -163,7 +163,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply Reply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, true);
             Reply.LoadFromFast(sqlrs, false);
@@ -176,7 +176,7 @@ namespace Cydetec.His.Data
             CydetecReply Reply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, false);
             Reply.LoadFromFast(sqlrs, false);
@@ -220,7 +220,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply Reply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, true);
             Reply.LoadFromFast(sqlrs, false);
@@ -233,7 +233,7 @@ namespace Cydetec.His.Data
             CydetecReply Reply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, false);
             Reply.LoadFromFast(sqlrs, false);
@@ -277,7 +277,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply Reply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, true);
             Reply.LoadFromFast(sqlrs, false);
@@ -290,7 +290,7 @@ namespace Cydetec.His.Data
             CydetecReply Reply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, false);
             Reply.LoadFromFast(sqlrs, false);
@@ -334,7 +334,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply Reply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, true);
             Reply.LoadFromFast(sqlrs, false);
@@ -347,7 +347,7 @@ namespace Cydetec.His.Data
             CydetecReply Reply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, false);
             Reply.LoadFromFast(sqlrs, false);
@@ -391,7 +391,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply Reply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, true);
             Reply.LoadFromFast(sqlrs, false);
@@ -404,7 +404,7 @@ namespace Cydetec.His.Data
             CydetecReply Reply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, false);
             Reply.LoadFromFast(sqlrs, false);
@@ -448,7 +448,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply Reply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, true);
             Reply.LoadFromFast(sqlrs, false);
@@ -461,7 +461,7 @@ namespace Cydetec.His.Data
             CydetecReply Reply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, false);
             Reply.LoadFromFast(sqlrs, false);
@@ -505,7 +505,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply Reply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, true);
             Reply.LoadFromFast(sqlrs, false);
@@ -518,7 +518,7 @@ namespace Cydetec.His.Data
             CydetecReply Reply = new CydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, false);
             Reply.LoadFromFast(sqlrs, false);
@@ -562,7 +562,7 @@ namespace Cydetec.His.Data
             QuickCydetecReply Reply = new QuickCydetecReply();
             if (OrderBy != "")
             {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = SortClause(OrderBy);
             }
             Cydetec.Data.Server.QueryResult sqlrs = RunQueryDbNameFast("His", SessionId, MyQuery.SQL + OrderBy, true);
             Reply.LoadFromFast(sqlrs, false);

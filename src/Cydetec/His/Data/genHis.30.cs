@@ -17,7 +17,7 @@ namespace Cydetec.His.Data
       QuickCydetecReply oCydetecReply = new QuickCydetecReply();
       if (Operators.CompareString(OrderBy, "", false) != 0)
       {
-        OrderBy = " Order By " + OrderBy;
+        OrderBy = SortClause(OrderBy);
       }
       oCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, oQuery.SQL + OrderBy, true), false);
       oCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
