@@ -284,7 +284,7 @@ namespace Cydetec.His.Data {
             QueryInOut.Query = Query;
             Cydetec.Data.Server.QuickCydetecReply quicktetrareply = new Cydetec.Data.Server.QuickCydetecReply();
             if (!string.IsNullOrEmpty(OrderBy)) {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             }
 
             quicktetrareply.LoadFromFast(genCydetecObjectmailer.RunQueryDbNameFast("CydetecObjectmailer", SessionId, QueryInOut.SQL + OrderBy), false);
@@ -295,7 +295,7 @@ namespace Cydetec.His.Data {
             QueryInOut.Query = Query;
             Cydetec.Data.Server.CydetecReply tetrareply = new Cydetec.Data.Server.CydetecReply();
             if (!string.IsNullOrEmpty(OrderBy)) {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             }
 
             System.Collections.Generic.IEnumerable<System.Data.IDataReader> QueryResult = genCydetecObjectmailer.RunQueryDbNameFast("CydetecObjectmailer", SessionId, QueryInOut.SQL + OrderBy);
@@ -332,7 +332,7 @@ namespace Cydetec.His.Data {
             QueryCydetecObjecttype.Query = Query;
             Cydetec.Data.Server.QuickCydetecReply quicktetrareply = new Cydetec.Data.Server.QuickCydetecReply();
             if (!string.IsNullOrEmpty(OrderBy)) {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             }
 
             quicktetrareply.LoadFromFast(genCydetecObjectmailer.RunQueryDbNameFast("CydetecObjectmailer", SessionId, QueryCydetecObjecttype.SQL + OrderBy), false);
@@ -343,7 +343,7 @@ namespace Cydetec.His.Data {
             QueryCydetecObjecttype.Query = Query;
             Cydetec.Data.Server.CydetecReply tetrareply = new Cydetec.Data.Server.CydetecReply();
             if (!string.IsNullOrEmpty(OrderBy)) {
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             }
 
             System.Collections.Generic.IEnumerable<System.Data.IDataReader> QueryResult = genCydetecObjectmailer.RunQueryDbNameFast("CydetecObjectmailer", SessionId, QueryCydetecObjecttype.SQL + OrderBy);
