@@ -22,7 +22,7 @@ namespace Cydetec.His.Data {
             QuerySoortAttentie TheQuery = new QuerySoortAttentie();
             TheQuery.Query = Query;
             QuickCydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             TheBasicCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, true), false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
@@ -31,7 +31,7 @@ namespace Cydetec.His.Data {
             QuerySoortAttentie TheQuery = new QuerySoortAttentie();
             TheQuery.Query = Query;
             CydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             QueryResult TheQueryResult = RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, false);
             TheBasicCydetecReply.LoadFromFast(TheQueryResult, false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -65,7 +65,7 @@ namespace Cydetec.His.Data {
             QueryBerichtType TheQuery = new QueryBerichtType();
             TheQuery.Query = Query;
             QuickCydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             TheBasicCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, true), false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
@@ -74,7 +74,7 @@ namespace Cydetec.His.Data {
             QueryBerichtType TheQuery = new QueryBerichtType();
             TheQuery.Query = Query;
             CydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             QueryResult TheQueryResult = RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, false);
             TheBasicCydetecReply.LoadFromFast(TheQueryResult, false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -108,7 +108,7 @@ namespace Cydetec.His.Data {
             QueryMetingStatus TheQuery = new QueryMetingStatus();
             TheQuery.Query = Query;
             QuickCydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             TheBasicCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, true), false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
@@ -117,7 +117,7 @@ namespace Cydetec.His.Data {
             QueryMetingStatus TheQuery = new QueryMetingStatus();
             TheQuery.Query = Query;
             CydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             QueryResult TheQueryResult = RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, false);
             TheBasicCydetecReply.LoadFromFast(TheQueryResult, false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -151,7 +151,7 @@ namespace Cydetec.His.Data {
             QueryPrinterType TheQuery = new QueryPrinterType();
             TheQuery.Query = Query;
             QuickCydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             TheBasicCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, true), false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
@@ -160,7 +160,7 @@ namespace Cydetec.His.Data {
             QueryPrinterType TheQuery = new QueryPrinterType();
             TheQuery.Query = Query;
             CydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             QueryResult TheQueryResult = RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, false);
             TheBasicCydetecReply.LoadFromFast(TheQueryResult, false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -194,7 +194,7 @@ namespace Cydetec.His.Data {
             QueryBerichtStatus TheQuery = new QueryBerichtStatus();
             TheQuery.Query = Query;
             QuickCydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             TheBasicCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, true), false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
@@ -203,7 +203,7 @@ namespace Cydetec.His.Data {
             QueryBerichtStatus TheQuery = new QueryBerichtStatus();
             TheQuery.Query = Query;
             CydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             QueryResult TheQueryResult = RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, false);
             TheBasicCydetecReply.LoadFromFast(TheQueryResult, false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -237,7 +237,7 @@ namespace Cydetec.His.Data {
             QueryMetingEenheid TheQuery = new QueryMetingEenheid();
             TheQuery.Query = Query;
             QuickCydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             TheBasicCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, true), false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
@@ -246,7 +246,7 @@ namespace Cydetec.His.Data {
             QueryMetingEenheid TheQuery = new QueryMetingEenheid();
             TheQuery.Query = Query;
             CydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             QueryResult TheQueryResult = RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, false);
             TheBasicCydetecReply.LoadFromFast(TheQueryResult, false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -280,7 +280,7 @@ namespace Cydetec.His.Data {
             QueryTypeCommunicatie TheQuery = new QueryTypeCommunicatie();
             TheQuery.Query = Query;
             QuickCydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             TheBasicCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, true), false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
@@ -289,7 +289,7 @@ namespace Cydetec.His.Data {
             QueryTypeCommunicatie TheQuery = new QueryTypeCommunicatie();
             TheQuery.Query = Query;
             CydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             QueryResult TheQueryResult = RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, false);
             TheBasicCydetecReply.LoadFromFast(TheQueryResult, false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -323,7 +323,7 @@ namespace Cydetec.His.Data {
             QueryWaarschuwingType TheQuery = new QueryWaarschuwingType();
             TheQuery.Query = Query;
             QuickCydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             TheBasicCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, true), false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
@@ -332,7 +332,7 @@ namespace Cydetec.His.Data {
             QueryWaarschuwingType TheQuery = new QueryWaarschuwingType();
             TheQuery.Query = Query;
             CydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             QueryResult TheQueryResult = RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, false);
             TheBasicCydetecReply.LoadFromFast(TheQueryResult, false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -366,7 +366,7 @@ namespace Cydetec.His.Data {
             QueryTableType TheQuery = new QueryTableType();
             TheQuery.Query = Query;
             QuickCydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             TheBasicCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, true), false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
@@ -375,7 +375,7 @@ namespace Cydetec.His.Data {
             QueryTableType TheQuery = new QueryTableType();
             TheQuery.Query = Query;
             CydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             QueryResult TheQueryResult = RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, false);
             TheBasicCydetecReply.LoadFromFast(TheQueryResult, false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
@@ -409,7 +409,7 @@ namespace Cydetec.His.Data {
             QueryRegelStatus TheQuery = new QueryRegelStatus();
             TheQuery.Query = Query;
             QuickCydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             TheBasicCydetecReply.LoadFromFast(RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, true), false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
         }
@@ -418,7 +418,7 @@ namespace Cydetec.His.Data {
             QueryRegelStatus TheQuery = new QueryRegelStatus();
             TheQuery.Query = Query;
             CydetecReply TheBasicCydetecReply = new Cydetec.Data.Server.CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
             QueryResult TheQueryResult = RunQueryDbNameFast("His", SessionId, TheQuery.SQL + OrderBy, false);
             TheBasicCydetecReply.LoadFromFast(TheQueryResult, false);
             TheBasicCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
