@@ -19,7 +19,7 @@ namespace Cydetec.His.Data
             var AQuery = new QuerySoortAORTAControle();
             AQuery.Query = Query;
             var ACydetecReply = new CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
 
             var qr = RunQueryDbNameFast("His", SessionId, AQuery.SQL + OrderBy, false);
             ACydetecReply.LoadFromFast(qr, false);
@@ -79,7 +79,7 @@ namespace Cydetec.His.Data
             var AQuery = new QueryMetaNaam();
             AQuery.Query = Query;
             var ACydetecReply = new QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
 
             var qr = RunQueryDbNameFast("His", SessionId, AQuery.SQL + OrderBy, true);
             ACydetecReply.LoadFromFast(qr, false);
@@ -94,7 +94,7 @@ namespace Cydetec.His.Data
             var AQuery = new QueryMetaNaam();
             AQuery.Query = Query;
             var ACydetecReply = new CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
 
             var qr = RunQueryDbNameFast("His", SessionId, AQuery.SQL + OrderBy, false);
             ACydetecReply.LoadFromFast(qr, false);
@@ -157,7 +157,7 @@ namespace Cydetec.His.Data
             var AQuery = new QueryFactureerToDoType();
             AQuery.Query = Query;
             var ACydetecReply = new QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
 
             var qr = RunQueryDbNameFast("His", SessionId, AQuery.SQL + OrderBy, true);
             ACydetecReply.LoadFromFast(qr, false);
@@ -172,7 +172,7 @@ namespace Cydetec.His.Data
             var AQuery = new QueryFactureerToDoType();
             AQuery.Query = Query;
             var ACydetecReply = new CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
 
             var qr = RunQueryDbNameFast("His", SessionId, AQuery.SQL + OrderBy, false);
             ACydetecReply.LoadFromFast(qr, false);
@@ -235,7 +235,7 @@ namespace Cydetec.His.Data
             var AQuery = new QueryAutoFactLogType();
             AQuery.Query = Query;
             var ACydetecReply = new QuickCydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
 
             var qr = RunQueryDbNameFast("His", SessionId, AQuery.SQL + OrderBy, true);
             ACydetecReply.LoadFromFast(qr, false);
@@ -250,7 +250,7 @@ namespace Cydetec.His.Data
             var AQuery = new QueryAutoFactLogType();
             AQuery.Query = Query;
             var ACydetecReply = new CydetecReply();
-            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = " Order By " + OrderBy;
+            if (!string.IsNullOrEmpty(OrderBy)) OrderBy = SortClause(OrderBy);
 
             var qr = RunQueryDbNameFast("His", SessionId, AQuery.SQL + OrderBy, false);
             ACydetecReply.LoadFromFast(qr, false);
