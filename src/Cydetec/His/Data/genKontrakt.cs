@@ -1122,7 +1122,7 @@ namespace Cydetec.His.Data
             QuerySoortPolis.Query = Query;
             QuickCydetecReply QuickCydetecReply = new QuickCydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             QuickCydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QuerySoortPolis.SQL + OrderBy, true), false);
             QuickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1133,7 +1133,7 @@ namespace Cydetec.His.Data
             QuerySoortPolis.Query = Query;
             CydetecReply CydetecReply = new CydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             CydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QuerySoortPolis.SQL + OrderBy, false), false);
             CydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1171,7 +1171,7 @@ namespace Cydetec.His.Data
             QuerySoortSelectie.Query = Query;
             QuickCydetecReply QuickCydetecReply = new QuickCydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             QuickCydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QuerySoortSelectie.SQL + OrderBy, true), false);
             QuickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1182,7 +1182,7 @@ namespace Cydetec.His.Data
             QuerySoortSelectie.Query = Query;
             CydetecReply CydetecReply = new CydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             CydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QuerySoortSelectie.SQL + OrderBy, false), false);
             CydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1220,7 +1220,7 @@ namespace Cydetec.His.Data
             QueryFactuurPeriode.Query = Query;
             QuickCydetecReply QuickCydetecReply = new QuickCydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             QuickCydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QueryFactuurPeriode.SQL + OrderBy, true), false);
             QuickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1231,7 +1231,7 @@ namespace Cydetec.His.Data
             QueryFactuurPeriode.Query = Query;
             CydetecReply CydetecReply = new CydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             CydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QueryFactuurPeriode.SQL + OrderBy, false), false);
             CydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1269,7 +1269,7 @@ namespace Cydetec.His.Data
             QueryModuleType.Query = Query;
             QuickCydetecReply QuickCydetecReply = new QuickCydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             QuickCydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QueryModuleType.SQL + OrderBy, true), false);
             QuickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1280,7 +1280,7 @@ namespace Cydetec.His.Data
             QueryModuleType.Query = Query;
             CydetecReply CydetecReply = new CydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             CydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QueryModuleType.SQL + OrderBy, false), false);
             CydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1318,7 +1318,7 @@ namespace Cydetec.His.Data
             QueryFormulierVeldType.Query = Query;
             QuickCydetecReply QuickCydetecReply = new QuickCydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             QuickCydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QueryFormulierVeldType.SQL + OrderBy, true), false);
             QuickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1329,7 +1329,7 @@ namespace Cydetec.His.Data
             QueryFormulierVeldType.Query = Query;
             CydetecReply CydetecReply = new CydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             CydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QueryFormulierVeldType.SQL + OrderBy, false), false);
             CydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1367,7 +1367,7 @@ namespace Cydetec.His.Data
             QueryFormulierType.Query = Query;
             QuickCydetecReply QuickCydetecReply = new QuickCydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             QuickCydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QueryFormulierType.SQL + OrderBy, true), false);
             QuickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1378,7 +1378,7 @@ namespace Cydetec.His.Data
             QueryFormulierType.Query = Query;
             CydetecReply CydetecReply = new CydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             CydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QueryFormulierType.SQL + OrderBy, false), false);
             CydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1416,7 +1416,7 @@ namespace Cydetec.His.Data
             QueryVerrichtingType.Query = Query;
             QuickCydetecReply QuickCydetecReply = new QuickCydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             QuickCydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QueryVerrichtingType.SQL + OrderBy, true), false);
             QuickCydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
@@ -1427,7 +1427,7 @@ namespace Cydetec.His.Data
             QueryVerrichtingType.Query = Query;
             CydetecReply CydetecReply = new CydetecReply();
             if (Operators.CompareString(OrderBy, "", false) != 0)
-                OrderBy = " Order By " + OrderBy;
+                OrderBy = genHis.SortClause(OrderBy);
             CydetecReply.LoadFromFast(RunQueryDbNameFast("Kontrakt", SessionId, QueryVerrichtingType.SQL + OrderBy, false), false);
             CydetecReply.AnswerFast(ref StatusCode, ref Statusstring, ref XMLResults);
 
