@@ -20,7 +20,7 @@ namespace Cydetec.His.Data
             var jr = new QuickCydetecReply();
             // Any non-empty OrderBy must pass the column-list check before it is appended after "
             // Order By ".
-            if (OrderBy != "")
+            if (!string.IsNullOrEmpty(OrderBy))
             {
                 OrderBy = " Order By " + CheckedOrderBy(OrderBy);
             }
@@ -37,7 +37,7 @@ namespace Cydetec.His.Data
             var query = new QueryDosering1Geslacht();
             query.Query = Query;
             var jr = new CydetecReply();
-            if (OrderBy != "")
+            if (!string.IsNullOrEmpty(OrderBy))
             {
                 OrderBy = " Order By " + CheckedOrderBy(OrderBy);
             }

@@ -19,7 +19,7 @@ namespace Cydetec.His.Data
             query.Query = Query;
             var jr = new QuickCydetecReply();
             // Any non-empty OrderBy must pass the column-list check before it reaches the SQL.
-            if (OrderBy != "")
+            if (!string.IsNullOrEmpty(OrderBy))
             {
                 OrderBy = " Order By " + CheckedOrderBy(OrderBy);
             }
@@ -36,7 +36,7 @@ namespace Cydetec.His.Data
             var query = new QueryRedenAlternatief();
             query.Query = Query;
             var jr = new CydetecReply();
-            if (OrderBy != "")
+            if (!string.IsNullOrEmpty(OrderBy))
             {
                 OrderBy = " Order By " + CheckedOrderBy(OrderBy);
             }

@@ -43,7 +43,7 @@ namespace Cydetec.His.Data
             var jr = new QuickCydetecReply();
             // An empty OrderBy appends nothing. Any other value, including whitespace, must pass
             // CheckedOrderBy.
-            if (OrderBy != "")
+            if (!string.IsNullOrEmpty(OrderBy))
             {
                 OrderBy = " Order By " + CheckedOrderBy(OrderBy);
             }
@@ -62,7 +62,7 @@ namespace Cydetec.His.Data
             var query = new QueryRedenGebruik();
             query.Query = Query;
             var jr = new CydetecReply();
-            if (OrderBy != "")
+            if (!string.IsNullOrEmpty(OrderBy))
             {
                 OrderBy = " Order By " + CheckedOrderBy(OrderBy);
             }
