@@ -410,6 +410,7 @@ namespace Cydetec.Tests
             Assert.StartsWith("Uzovi: 0000 ", new PatientVerzekering().DisplayText());
             Assert.Equal("???", new ICPC().VerkorteCode());
             Assert.Equal("", new StandaardTarief().NVerrichting);
+            Assert.Equal("", new PersoonTelefoonNummer().DisplayText());
         }
 
         [Fact]

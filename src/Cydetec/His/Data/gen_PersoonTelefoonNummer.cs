@@ -310,8 +310,13 @@ namespace Cydetec.His.Data
     #region ListViewing
     public override string DisplayText()
     {
-      // Throws when TelefoonNummerId is -1, because TelefoonNummer() returns null then.
-      return this.TelefoonNummer().DisplayText();
+      // Returns an empty string when TelefoonNummerId is -1, because TelefoonNummer() returns null then.
+      TelefoonNummer nummer = this.TelefoonNummer();
+      if ((nummer == null))
+      {
+        return "";
+      }
+      return nummer.DisplayText();
     }
     #endregion
   }
