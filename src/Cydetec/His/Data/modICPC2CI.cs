@@ -267,7 +267,7 @@ namespace Cydetec.His.Data
                 case "Y85": return "211";
                 case "D84.02": return "214";
                 case "D84.03": return "214";
-                case "P06.01": return "214";
+                case "P06.01": return "215";
                 case "K94": return "216";
                 case "W78": return "1320";
                 case "W79": return "1320";
