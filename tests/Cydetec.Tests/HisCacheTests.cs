@@ -47,6 +47,25 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void His_ASearchTextWithABirthDateFindsOnlyThatPatient()
+        {
+            LoggedIn(db =>
+            {
+                Func<string, Patient> patient = naam =>
+                {
+                    var p = new Patient { Achternaam = naam, GeboorteDatum = new DateTime(2021, 3, 15), InschrijfDatum = new DateTime(2021, 4, 1) };
+                    p.Store();
+                    return p;
+                };
+                var jansen = patient("Jansen");
+                patient("Klaassen");
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                foreach (string zoek in new[] { "15032021 jansen", "jansen and 15032021" })
+                    Assert.Equal(new[] { jansen.Id }, modHisObjectManager.HisObjectsMgr.SetPatient(modPatSelecties.GetPatientQuery(zoek, false, false, true, true)).Cast<Patient>().Select(p => p.Id));
+            });
+        }
+
+        [Fact]
         public void His_CacheReportListsTheCachedPatients()
         {
             LoggedIn(db =>

@@ -221,7 +221,7 @@ namespace Cydetec.His.Data
                     if (s.Length == 4 && PatientPostcode == "")
                         PatientPostcode = s;
 
-                    if (PatientQuery != "")
+                    if (PatientQuery != "" && s.ToLower() != "not" && s.ToLower() != "or" && s.ToLower() != "and")
                         PatientQuery = PatientQuery + " AND ";
 
                     //Extra voor geboortedatum
@@ -248,12 +248,12 @@ namespace Cydetec.His.Data
                         {
                              gebdatum = new DateTime(1900, 1, 1);
                         }
-                        // Dates before 1850 or after 1/1/2020 are also replaced by 1/1/1900.
-                        if ((DateTime.Compare(gebdatum, new DateTime(1850, 1, 1)) < 0) | (DateTime.Compare(gebdatum, new DateTime(2020, 1, 1)) > 0))
+                        // Dates before 1850 or after today are also replaced by 1/1/1900.
+                        if ((DateTime.Compare(gebdatum, new DateTime(1850, 1, 1)) < 0) | (DateTime.Compare(gebdatum, DateTime.Today) > 0))
                              gebdatum = new DateTime(1900, 1, 1);
-                        PatientQuery = PatientQuery + "(persoon:geboortedatum:" + Cydetec.Data.Shared.ModDatum.USDate(gebdatum) + ")";
+                        PatientQuery = PatientQuery + "((persoon:geboortedatum:" + Cydetec.Data.Shared.ModDatum.USDate(gebdatum) + ")";
                         // The same eight digits may also be a citizen number, so both are tried.
-                        PatientQuery = PatientQuery + " or (bsn:" + s.Trim() + ")";
+                        PatientQuery = PatientQuery + " or (bsn:" + s.Trim() + "))";
 
                     }
                     else if (s.Length == 9 & Cydetec.Data.Shared.GeneralFunctions.AllDigits(s))
