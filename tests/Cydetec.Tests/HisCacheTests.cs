@@ -66,6 +66,27 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void His_RepeatListTakesTheLinesEnteredWithTheLatestOne()
+        {
+            LoggedIn(db =>
+            {
+                var regel = new MedicatieProfielRegel();
+                regel.Store();
+                Func<string, DateTime, DateTime, Medicatie> medicatie = (hpk, invoer, eind) =>
+                {
+                    var m = new Medicatie { HPKCode = hpk, DatumInvoer = invoer, Einddatum = eind, MedicatieProfielRegelId = regel.Id, OpmerkingVasthouden = true };
+                    m.Store();
+                    return m;
+                };
+                var last = medicatie("1", new DateTime(2020, 1, 1), new DateTime(2020, 12, 31));
+                var first = medicatie("2", new DateTime(2020, 9, 1), new DateTime(2020, 10, 1));
+                medicatie("3", new DateTime(2020, 6, 1), new DateTime(2020, 7, 1));
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Assert.Equal(new[] { first.Id, last.Id }, modProfielFunctions.GetMedicatieProfielHerhaalMedicatie(regel).Select(m => m.Id));
+            });
+        }
+
+        [Fact]
         public void His_CacheReportListsTheCachedPatients()
         {
             LoggedIn(db =>

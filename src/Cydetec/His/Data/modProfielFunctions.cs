@@ -400,7 +400,7 @@ namespace Cydetec.His.Data
                     }
                     if (m != medFirst)
                     {
-                        if (m.DatumInvoer.Date >= medLast.DatumInvoer.Date)
+                        if (m.DatumInvoer.Date >= medFirst.DatumInvoer.Date)
                         {
                             rList.Add(m);
                         }
