@@ -38,7 +38,7 @@ namespace Cydetec.His.Data
 			for (int i = 0; i < MyListSetFactuur.Count; i++)
 			{
 				// Each replacement entry starts with Loaded false and ReferenceCount 1. The new
-				// set carries the old entry's Query, so data is fetched again on its next load.
+				// set carries the old entry's Query, OrderBy and Options, so data is fetched again on its next load.
 				RefreshedSet = new SetFactuur();
 				RefreshedSet.parentIsObjectManager = true;
 				RefreshedSet.Q = ((MgrSetFactuur)MyListSetFactuur[i]).Query;
