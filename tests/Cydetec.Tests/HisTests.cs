@@ -464,6 +464,9 @@ namespace Cydetec.Tests
             Assert.Null(new Agenda().SpecialeAgenda);
             Assert.Null(new DeelcontactRegel().Medicatie);
             Assert.Null(new DeelcontactRegel().MedMut);
+            Tijdsblok blok = new Tijdsblok();
+            Assert.Null(blok.Afspraak);
+            Assert.Null(blok.AgendaBlokkade);
             // The organisation row has no hospital column, so a loaded organisation is no hospital.
             object[] rij = new object[20];
             rij[0] = 7;

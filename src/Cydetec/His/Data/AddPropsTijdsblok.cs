@@ -18,7 +18,7 @@ ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His","Tijdsblok","T
 ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His","Tijdsblok","AgendaId","Integer","ObjectId","",false);
 ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His","Tijdsblok","Agenda","Agenda","Object","",false);
 ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His","Tijdsblok","AfspraakId","Integer","ObjectId","",false);
-// isAfspraak and isAgendaBlokkade report whether the matching id differs from -1.
+// isAfspraak and isAgendaBlokkade report whether the matching id is a real (positive) id.
 ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His","Tijdsblok","isAfspraak","Boolean","IsObject","",false);
 ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His","Tijdsblok","Afspraak","Afspraak","DerivedObject","",false);
 ClientGlobalModule.SetObjectsProperties.AddObjectProperties("His","Tijdsblok","AgendaBlokkadeId","Integer","ObjectId","",false);

@@ -97,8 +97,8 @@ return 0;
 }
 public bool isAfspraak {
 get {
-// Only -1 counts as "no appointment", so the 0 returned when selection fails reads as true here.
-return (this.AfspraakId != -1);
+// Ids start at 1: -1 means no appointment, and 0 is returned for unsaved slots or when selection fails.
+return (this.AfspraakId > 0);
 }
 }
 public Afspraak Afspraak {
@@ -115,7 +115,7 @@ return 0;
 }
 public bool isAgendaBlokkade {
 get {
-return (this.AgendaBlokkadeId != -1);
+return (this.AgendaBlokkadeId > 0);
 }
 }
 public AgendaBlokkade AgendaBlokkade {
