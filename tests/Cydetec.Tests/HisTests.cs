@@ -464,6 +464,7 @@ namespace Cydetec.Tests
             Assert.Null(new Agenda().SpecialeAgenda);
             Assert.Null(new DeelcontactRegel().Medicatie);
             Assert.Null(new DeelcontactRegel().MedMut);
+            Assert.Null(new VoorkeurMedicatie().ICPCRedenToediening());
             Tijdsblok blok = new Tijdsblok();
             Assert.Null(blok.Afspraak);
             Assert.Null(blok.AgendaBlokkade);

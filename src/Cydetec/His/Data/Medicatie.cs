@@ -87,7 +87,7 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public ICPCRedenToediening ICPCRedenToediening()
 		{
-			if ((RedenGebruik.Trim() != "") & (RedenICPC.Trim() != "") & (ToedieningswegCode.Trim() != ""))
+			if (((RedenGebruik ?? "").Trim() != "") & ((RedenICPC ?? "").Trim() != "") & ((ToedieningswegCode ?? "").Trim() != ""))
 			{
 				// The query text quotes each value, so a value that itself holds a double quote
 				// changes the query.

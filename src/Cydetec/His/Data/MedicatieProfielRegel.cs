@@ -46,13 +46,13 @@ namespace Cydetec.His.Data
 		/// <summary>
 		/// Returns the first ICPC/administration-route entry matching all three fields. The lookup
 		/// runs only when RedenGebruik, RedenICPC and ToedieningsWeg are all non-blank. Otherwise,
-		/// or when nothing matches, it returns null. A null field throws on Trim.
+		/// or when nothing matches, it returns null. A null field counts as blank.
 		/// </summary>
 		public ICPCRedenToediening ICPCRedenToediening()
 		{
 			// The non-short-circuit & evaluates all three Trim calls even when an earlier test is
 			// false.
-			if (string.Compare(RedenGebruik.Trim(), "") != 0 & string.Compare(RedenICPC.Trim(), "") != 0 & string.Compare(ToedieningsWeg.Trim(), "") != 0) {
+			if (string.Compare((RedenGebruik ?? "").Trim(), "") != 0 & string.Compare((RedenICPC ?? "").Trim(), "") != 0 & string.Compare((ToedieningsWeg ?? "").Trim(), "") != 0) {
 				SetICPCRedenToediening set = modZIndexObjectManager.ZIndexObjectsMgr.SetICPCRedenToediening("RedenGebruik:\"" + RedenGebruik + "\" ZIndexICPC:code:\"" + RedenICPC + "\" ToedieningsWeg:GPKTWG:\"" + ToedieningsWeg + "\"");
 				if (set.Count > 0) {
 					return set.Item(0);

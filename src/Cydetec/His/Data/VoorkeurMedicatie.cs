@@ -37,8 +37,8 @@ namespace Cydetec.His.Data
         public ICPCRedenToediening ICPCRedenToediening()
         {
             // Uses non-short-circuit &, so all three Trim calls always run; a null in any of the
-            // three fields throws instead of returning null.
-            if (RedenGebruik.Trim() != "" & RedenICPC.Trim() != "" & Toedieningsweg.Trim() != "")
+            // three fields counts as empty.
+            if ((RedenGebruik ?? "").Trim() != "" & (RedenICPC ?? "").Trim() != "" & (Toedieningsweg ?? "").Trim() != "")
             {
                 // The filter string embeds the raw values between double quotes, so a value
                 // containing a quote changes the query text.
