@@ -378,6 +378,16 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void AnOzisIndicationStoredInOtherCaseMarksThePatientAsAddedToOzis()
+        {
+            modHisObjectManager.HisObjectsMgr.ClearAll();
+            Commander.Answer = (c, sql) => sql.Contains("FROM PatientMeta")
+                ? new List<object[]> { new object[] { 6, 106, new DateTime(2026, 1, 2), 1, "", 5, "OZISIndicatie" } }
+                : Database(c, sql);
+            Assert.True(modHisObjectManager.HisObjectsMgr.Patient(5).added2OZIS);
+        }
+
+        [Fact]
         public void EpisodeListShowsUnsetDatesEmpty()
         {
             modHisObjectManager.HisObjectsMgr.ClearAll();

@@ -288,7 +288,7 @@ namespace Cydetec.His.Data
 			get
 			{
 				// Is de metanaam 'OZISIndicatie'
-				return this.MetaNaam == "OZISINDICATIE";
+				return string.Equals(this.MetaNaam, "OZISINDICATIE", StringComparison.OrdinalIgnoreCase);
 			}
 		}
 		public object AsAllergieProduct
