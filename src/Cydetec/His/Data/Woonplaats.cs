@@ -92,8 +92,8 @@ namespace Cydetec.His.Data
 
         public override void QuickLoadSelFromResultSet(QuickResultSet QuickResultSet, int RecNr)
         {
-            // Column 1 of the result row holds the name. The value is stored as returned, with no
-            // HTML decoding, so text encoded on save comes back in encoded form.
+            // Column 1 of the result row holds the name. AsString undoes the HTML encoding applied
+            // on save, so the name comes back as it was typed.
             _Name = QuickResultSet.AsString(RecNr, 1);
         }
 
