@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Cydetec.Data.Client;
 using Cydetec.Framework.DB;
@@ -46,6 +47,46 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void His_ASearchTextWithABirthDateFindsOnlyThatPatient()
+        {
+            LoggedIn(db =>
+            {
+                Func<string, Patient> patient = naam =>
+                {
+                    var p = new Patient { Achternaam = naam, GeboorteDatum = new DateTime(2021, 3, 15), InschrijfDatum = new DateTime(2021, 4, 1) };
+                    p.Store();
+                    return p;
+                };
+                var jansen = patient("Jansen");
+                patient("Klaassen");
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                foreach (string zoek in new[] { "15032021 jansen", "jansen and 15032021" })
+                    Assert.Equal(new[] { jansen.Id }, modHisObjectManager.HisObjectsMgr.SetPatient(modPatSelecties.GetPatientQuery(zoek, false, false, true, true)).Cast<Patient>().Select(p => p.Id));
+            });
+        }
+
+        [Fact]
+        public void His_RepeatListTakesTheLinesEnteredWithTheLatestOne()
+        {
+            LoggedIn(db =>
+            {
+                var regel = new MedicatieProfielRegel();
+                regel.Store();
+                Func<string, DateTime, DateTime, Medicatie> medicatie = (hpk, invoer, eind) =>
+                {
+                    var m = new Medicatie { HPKCode = hpk, DatumInvoer = invoer, Einddatum = eind, MedicatieProfielRegelId = regel.Id, OpmerkingVasthouden = true };
+                    m.Store();
+                    return m;
+                };
+                var last = medicatie("1", new DateTime(2020, 1, 1), new DateTime(2020, 12, 31));
+                var first = medicatie("2", new DateTime(2020, 9, 1), new DateTime(2020, 10, 1));
+                medicatie("3", new DateTime(2020, 6, 1), new DateTime(2020, 7, 1));
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Assert.Equal(new[] { first.Id, last.Id }, modProfielFunctions.GetMedicatieProfielHerhaalMedicatie(regel).Select(m => m.Id));
+            });
+        }
+
+        [Fact]
         public void His_CacheReportListsTheCachedPatients()
         {
             LoggedIn(db =>
@@ -53,6 +94,26 @@ namespace Cydetec.Tests
                 db.ExecuteNonQuery("insert into Patient (id) values (7)");
                 modHisObjectManager.HisObjectsMgr.Patient(7);
                 Assert.Contains("\rPatient(7) - 1", modHisObjectManager.HisObjectsMgr.CacheStatus());
+            });
+        }
+
+        [Fact]
+        public void His_PreparationsStoredForAnotherPracticeLeaveTheCurrentOnes()
+        {
+            LoggedIn(db =>
+            {
+                int huidig = modHisObjectManager.HisObjectsMgr.CurPraktijkId;
+                modHisObjectManager.HisObjectsMgr.CurPraktijkId = 1;
+                try
+                {
+                    Magistraal.StorePraktijkMagistralen(new List<OBRIFEN.ZIndex_Magistraal> { new OBRIFEN.ZIndex_Magistraal { Nummer = 90000001, EtiketTekst = "Zalf" } });
+                    Magistraal.StorePraktijkMagistralen(new List<OBRIFEN.ZIndex_Magistraal> { new OBRIFEN.ZIndex_Magistraal { Nummer = 90001001, EtiketTekst = "Creme" } }, 2);
+                    Assert.Equal("Zalf", Magistraal.GetPraktijkMagistraal(90000001).EtiketTekst);
+                }
+                finally
+                {
+                    modHisObjectManager.HisObjectsMgr.CurPraktijkId = huidig;
+                }
             });
         }
 
@@ -97,6 +158,40 @@ namespace Cydetec.Tests
                 Formulieren.DelFormulierByNaam(2, "Astma");
                 modHisObjectManager.HisObjectsMgr.ClearAll();
                 Assert.Equal(0, modHisObjectManager.HisObjectsMgr.SetPraktijkInstelling("PraktijkId:2").Count);
+            });
+        }
+
+        [Fact]
+        public void His_APatientWithoutProviderPharmacyOrUzoviIsExportedAndKeepsAFreeTextAllergy()
+        {
+            LoggedIn(db =>
+            {
+                db.ExecuteNonQuery("insert into Praktijk (id) values (1)");
+                db.ExecuteNonQuery("insert into Persoon (id) values (4)");
+                db.ExecuteNonQuery("insert into Patient (id, PraktijkId, PersoonId, ZorgverlenerId, ApotheekId) values (7, 1, 4, -1, -1)");
+                db.ExecuteNonQuery("insert into PatientVerzekering (PatientId, StartDatum, EindDatum) values (7, '01/01/2020 00:00:00', '12/31/2099 00:00:00')");
+                Patient p = modHisObjectManager.HisObjectsMgr.Patient(7);
+                OBRIFEN.His_PatientAdministratief simpel = p.OBRIFEN_PatientAdministratiefSimpel();
+                Assert.Empty(simpel.Zorgverleners);
+                Assert.Null(simpel.Apotheek);
+                p.His_Allergieen = new OBRIFEN.ListHis_Allergie { new OBRIFEN.His_Allergie_Groep { Tekst = "Pinda" } };
+                modHisObjectManager.HisObjectsMgr.ClearAll();
+                Assert.Equal("Pinda", modHisObjectManager.HisObjectsMgr.Patient(7).His_Allergieen.Cast<OBRIFEN.His_Allergie>().Single().Tekst);
+            });
+        }
+
+        [Fact]
+        public void His_ThreeMonthlyCorticosteroidPrescriptionsInARowAreLongUse()
+        {
+            LoggedIn(db =>
+            {
+                db.ExecuteNonQuery("insert into Patient (id) values (7)");
+                foreach (int maand in new[] { 1, 2, 3 })
+                {
+                    db.ExecuteNonQuery("insert into DeelcontactRegel (id, DatumInvoer, PatientId) values (" + maand + ", '0" + maand + "/01/2026 00:00:00', 7)");
+                    db.ExecuteNonQuery("insert into Medicatie (ATCode, Einddatum, DeelcontactRegelId, SnelPatientId) values ('H02AB06', '0" + maand + "/28/2026 00:00:00', " + maand + ", 7)");
+                }
+                Assert.True(modHisObjectManager.HisObjectsMgr.Patient(7).SliktCorticosteroidenLangerDanDrieMaanden());
             });
         }
     }

@@ -378,6 +378,16 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void AnOzisIndicationStoredInOtherCaseMarksThePatientAsAddedToOzis()
+        {
+            modHisObjectManager.HisObjectsMgr.ClearAll();
+            Commander.Answer = (c, sql) => sql.Contains("FROM PatientMeta")
+                ? new List<object[]> { new object[] { 6, 106, new DateTime(2026, 1, 2), 1, "", 5, "OZISIndicatie" } }
+                : Database(c, sql);
+            Assert.True(modHisObjectManager.HisObjectsMgr.Patient(5).added2OZIS);
+        }
+
+        [Fact]
         public void EpisodeListShowsUnsetDatesEmpty()
         {
             modHisObjectManager.HisObjectsMgr.ClearAll();
@@ -389,6 +399,28 @@ namespace Cydetec.Tests
             Patient p = new Patient();
             p.Id = 5;
             Assert.Equal("R05\tHoest (4-3-26)\r\nA04\tMoe ( / 7-6-25)\r\n", p.EpisodenAsString());
+        }
+
+        [Fact]
+        public void NewRecordsAreShownBeforeTheirFieldsAreSet()
+        {
+            Commander.Answer = Database;
+            Persoon persoon = new Persoon();
+            persoon.Empty();
+            Assert.Equal("Dhr/Mw   ", persoon.VolledigeNaam());
+            Assert.False(persoon.HasMeisjesnaam);
+            Patient patient = new Patient();
+            patient.Empty();
+            Assert.StartsWith("Dhr/Mw ", patient.DisplayText());
+            InstellingPostkamer postkamer = new InstellingPostkamer();
+            postkamer.TypeOZIS = true;
+            Assert.Equal(",OZIS,", postkamer.TypeList);
+            Assert.Equal("Spreekuur", new MedewerkerAgenda { Titel = "Spreekuur" }.DisplayText());
+            Assert.Equal("13001. ", new NVerrichting { EIMCode = "13001" }.DisplayText());
+            Assert.StartsWith("Uzovi: 0000 ", new PatientVerzekering().DisplayText());
+            Assert.Equal("???", new ICPC().VerkorteCode());
+            Assert.Equal("", new StandaardTarief().NVerrichting);
+            Assert.Equal("", new PersoonTelefoonNummer().DisplayText());
         }
 
         [Fact]
@@ -409,6 +441,51 @@ namespace Cydetec.Tests
             Assert.Equal(2, added.Count);
             Assert.StartsWith("AddInstellingDefinitieItem 'sessie1', 'nieuwe'", added[0]);
             Assert.StartsWith("AddPraktijkInstellingItem 'sessie1', ", added[1]);
+        }
+
+        [Fact]
+        public void ANewOrUnloadableRecordHasNoLinkedRecord()
+        {
+            modHisObjectManager.HisObjectsMgr.ClearAll();
+            Commander.Answer = Database;
+            Assert.Null(new PraktijkInstelling().PraktijkInstellingBig);
+            PraktijkInstelling missing = new PraktijkInstelling();
+            missing.Id = 99;
+            Assert.Null(missing.PraktijkInstellingBig);
+            Assert.Null(new Instelling().Ziekenhuis);
+            Instelling onbekendeInstelling = new Instelling();
+            onbekendeInstelling.Id = 99;
+            Assert.Null(onbekendeInstelling.Ziekenhuis);
+            TelefoonNummer nummer = new TelefoonNummer();
+            Assert.Null(nummer.PersoonTelefoonNummer);
+            Assert.Null(nummer.HuisTelefoon);
+            Organisatie organisatie = new Organisatie();
+            Assert.Null(organisatie.Ziekenhuis);
+            Assert.Null(organisatie.Instelling);
+            Assert.Null(organisatie.ZIM);
+            Organisatie onbekend = new Organisatie();
+            onbekend.Id = 99;
+            Assert.Null(onbekend.Praktijk);
+            Assert.Null(new GebruikersInstelling().GebruikersInstellingBig);
+            Assert.Null(new Memo().PatientMemo);
+            Assert.Null(new Memo().WoonverbandMemo);
+            Assert.Null(new Persoon().Patient);
+            Assert.Null(new Persoon().Medewerker);
+            Assert.Null(new Agenda().SpecialeAgenda);
+            Assert.Null(new DeelcontactRegel().Medicatie);
+            Assert.Null(new DeelcontactRegel().MedMut);
+            Assert.Null(new VoorkeurMedicatie().ICPCRedenToediening());
+            Tijdsblok blok = new Tijdsblok();
+            Assert.Null(blok.Afspraak);
+            Assert.Null(blok.AgendaBlokkade);
+            // The organisation row has no hospital column, so a loaded organisation is no hospital.
+            object[] rij = new object[20];
+            rij[0] = 7;
+            Commander.Answer = (c, sql) => sql.Contains("FROM Organisatie") ? new List<object[]> { rij } : Database(c, sql);
+            Organisatie geladen = new Organisatie();
+            geladen.Id = 7;
+            Assert.Null(geladen.Ziekenhuis);
+            Assert.Null(geladen.Instelling);
         }
 
         #endregion
