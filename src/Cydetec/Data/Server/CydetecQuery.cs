@@ -762,7 +762,8 @@
 
             /// <summary>
             /// Each comma-separated sort term must be a plain or bracketed identifier, optionally
-            /// dotted, followed by an optional ASC or DESC, as in FIN's genTF.SortClause.
+            /// dotted (for example Balance.[Name]), followed by an optional ASC or DESC, with case
+            /// ignored.
             /// </summary>
             private static readonly System.Text.RegularExpressions.Regex SortTermPattern = new System.Text.RegularExpressions.Regex(@"^\s*(\[[^\]]+\]|[A-Za-z_][A-Za-z0-9_]*)(\s*\.\s*(\[[^\]]+\]|[A-Za-z_][A-Za-z0-9_]*))*(\s+(ASC|DESC))?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
@@ -772,11 +773,15 @@
             /// </summary>
             public static string SortClause(string OrderBy)
             {
+                // Splitting on commas means an empty term, as in "Name,,Id" or a trailing comma, fails
+                // the pattern and rejects the whole list.
                 foreach (string term in OrderBy.Split(','))
                 {
                     if (!SortTermPattern.IsMatch(term))
                         throw new ArgumentException("Invalid sort column list.", "OrderBy");
                 }
+                // The leading space is needed because the clause is appended straight onto the
+                // generated SQL text.
                 return " Order By " + OrderBy;
             }
 

@@ -1,4 +1,3 @@
-using System.Text.RegularExpressions;
 using Cydetec.Data.Server;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -7,28 +6,11 @@ namespace Cydetec.FIN.Data
 	public partial class genTF
 	{
 		/// <summary>
-		/// Each comma-separated sort term must be a plain or bracketed identifier, optionally
-		/// dotted (for example Balance.[Name]), followed by an optional ASC or DESC, with case
-		/// ignored.
-		/// </summary>
-		private static readonly Regex SortTermPattern = new Regex(@"^\s*(\[[^\]]+\]|[A-Za-z_][A-Za-z0-9_]*)(\s*\.\s*(\[[^\]]+\]|[A-Za-z_][A-Za-z0-9_]*))*(\s+(ASC|DESC))?\s*$", RegexOptions.IgnoreCase);
-
-		/// <summary>
-		/// Turns a caller-supplied column list into an ORDER BY suffix and throws ArgumentException
-		/// before any query runs if even one term fails the pattern.
+		/// Turns a caller-supplied column list into an ORDER BY suffix; see CydetecQuery.SortClause.
 		/// </summary>
 		private static string SortClause(string OrderBy)
 		{
-			// Splitting on commas means an empty term, as in "Name,,Id" or a trailing comma, fails
-			// the pattern and rejects the whole list.
-			foreach (string term in OrderBy.Split(','))
-			{
-				if (!SortTermPattern.IsMatch(term))
-					throw new System.ArgumentException("Invalid sort column list.", "OrderBy");
-			}
-			// The leading space is needed because the clause is appended straight onto the
-			// generated SQL text.
-			return " Order By " + OrderBy;
+			return CydetecQuery.SortClause(OrderBy);
 		}
 
 		/// <summary>
