@@ -3,12 +3,11 @@ using Cydetec.Data.Server;
 namespace Cydetec.His.Data
 {
 	/// <summary>
-	/// Static descriptors are shared by every SystemDescriptionTM instance, so their fields
-	/// and relations are added only by the first load.
+	/// Static descriptors are shared by every SystemDescriptionTM instance, so repeated loads
+	/// append duplicate fields to the same lists.
 	/// </summary>
 	public static class modSystemDescriptionTM
 	{
-		internal static bool DescriptionsLoaded;
 		public static CydetecObjectDescription TMFormularDescription = new CydetecObjectDescription("Formular");
 		public static CydetecObjectDescription TMFormTekstDescription = new CydetecObjectDescription("FormTekst");
 		public static CydetecObjectDescription TMICPCPatBriefDescription = new CydetecObjectDescription("ICPCPatBrief");
@@ -33,20 +32,6 @@ namespace Cydetec.His.Data
 			// This uses the same "TM" connection entry as the mailer system, so both sets of
 			// objects are described against one database.
 			this.DatabaseName = StartupParameters.Current.DBConnectionInfos[SystemName].DBName;
-
-			if (modSystemDescriptionTM.DescriptionsLoaded)
-			{
-				Objects.Add("Formular", modSystemDescriptionTM.TMFormularDescription);
-				Objects.Add("FormTekst", modSystemDescriptionTM.TMFormTekstDescription);
-				Objects.Add("ICPCPatBrief", modSystemDescriptionTM.TMICPCPatBriefDescription);
-				Objects.Add("ICPCPatFolder", modSystemDescriptionTM.TMICPCPatFolderDescription);
-				Objects.Add("Magist", modSystemDescriptionTM.TMMagistDescription);
-				Objects.Add("MagistraalTabel", modSystemDescriptionTM.TMMagistraalTabelDescription);
-				Objects.Add("ICPCStandaard", modSystemDescriptionTM.TMICPCStandaardDescription);
-				Objects.Add("ICPCZiekte", modSystemDescriptionTM.TMICPCZiekteDescription);
-				return;
-			}
-			modSystemDescriptionTM.DescriptionsLoaded = true;
 
 			modSystemDescriptionTM.TMFormularDescription.FieldDescriptionList.Add(new CydetecFieldDescription("Code", CydetecType.Type_String, false));
 			modSystemDescriptionTM.TMFormularDescription.FieldDescriptionList.Add(new CydetecFieldDescription("Titel", CydetecType.Type_String, false));
