@@ -1085,5 +1085,43 @@ namespace Cydetec.Tests
         }
 
         #endregion
+
+        #region The ZIndex poll (modZIndexObjectManager.ZIndexMaxChkSumIds)
+
+        [Fact]
+        public void TheZIndexPollReloadsAChangedTypeOnTheFirstTickAndThenOnItsSchedule()
+        {
+            int counter = 10;
+            Commander.Answer = (c, sql) => sql.StartsWith("GetLastUpdateIds") ? Counters(counter) : Database(c, sql);
+            ZIndexCydetecObjectManager mgr = modZIndexObjectManager.ZIndexObjectsMgr;
+            modZIndexObjectManager.ZIndexMaxChkSumIds saved = mgr.RefreshSets;
+            // Column 35 of the counters, where Counters puts its value, is HPKGroep in the ZIndex row.
+            var poll = new modZIndexObjectManager.ZIndexMaxChkSumIds { HPKGroepRefreshTime = 3 };
+            var reloaded = new SemaphoreSlim(0);
+            ZIndexCydetecObjectManager.SetHPKGroepRefreshedEventHandler handler = () => reloaded.Release();
+            mgr.RefreshSets = poll;
+            mgr.SetHPKGroepRefreshed += handler;
+            try
+            {
+                poll.Refresh(null, EventArgs.Empty);
+                Assert.True(reloaded.Wait(10000));
+                Assert.Equal(10, poll.lastHPKGroepChkSumMaxId);
+
+                // A later change waits for tick 3, the next multiple of the period.
+                counter = 11;
+                poll.Refresh(null, EventArgs.Empty);
+                Assert.False(reloaded.Wait(1000));
+                poll.Refresh(null, EventArgs.Empty);
+                Assert.True(reloaded.Wait(10000));
+                Assert.Equal(11, poll.lastHPKGroepChkSumMaxId);
+            }
+            finally
+            {
+                mgr.SetHPKGroepRefreshed -= handler;
+                mgr.RefreshSets = saved;
+            }
+        }
+
+        #endregion
     }
 }

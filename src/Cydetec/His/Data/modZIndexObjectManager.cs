@@ -767,6 +767,9 @@ namespace Cydetec.His.Data
 				{
 					modZIndexObjectManager.ZIndexObjectsMgr.InternalDelayedRefreshSetHandelsProductAlternatief();
 				}
+				// Only the first tick skips the schedule. The baselines are moved by the reloads
+				// themselves (InternalRefreshSet...), which put them back if a reload fails.
+				RefreshAll = false;
 				// The increment comes after all checks, so every type sees the same tick value
 				// within one call.
 				tickCount++;
