@@ -28,9 +28,17 @@ namespace Cydetec.His.Data
 			while (SanitizeXmlString_i < SanitizeXmlString_cnt - 0)
 			{
                 char SanitizeXmlString_curChar = SanitizeXmlString_str[SanitizeXmlString_i];
-                // Strings.Asc reads the character as one UTF-16 unit, so surrogate pairs
-                // (55296-57343) are dropped and the range from 65536 is never reached here.
-                if (IsLegalXmlChar(Strings.Asc(SanitizeXmlString_curChar)))
+                // A surrogate pair is read as one code point; a lone surrogate unit
+                // (55296-57343) is dropped.
+                if (char.IsSurrogatePair(SanitizeXmlString_str, SanitizeXmlString_i))
+				{
+					if (IsLegalXmlChar(char.ConvertToUtf32(SanitizeXmlString_str, SanitizeXmlString_i)))
+					{
+						buffer.Append(SanitizeXmlString_str, SanitizeXmlString_i, 2);
+					}
+					SanitizeXmlString_i = SanitizeXmlString_i + 1;
+				}
+                else if (IsLegalXmlChar((int)SanitizeXmlString_curChar))
 				{
 					// add it to the effluent buffer;
 					buffer.Append(SanitizeXmlString_curChar);
