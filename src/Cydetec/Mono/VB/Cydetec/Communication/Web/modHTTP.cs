@@ -46,8 +46,8 @@ namespace Cydetec.Mono.VB.Cydetec.Communication.Web {
                     (enumerator as System.IDisposable).Dispose();
                 }
             }
-            // This separator ends the field section and opens the first file part; each file is
-            // then followed by another one.
+            // This separator ends the field section and opens the first file part; each file but
+            // the last is then followed by another one, and the last by the closing boundary.
             outStream.Write(buffer, 0, buffer.Length);
             string str5 = "Content-Disposition: form-data; name=\"{0}\"; filename=\"{1}\"\r\n Content-Type: application/octet-stream\r\n\r\n";
             int num2 = files.Length - 1;
@@ -64,7 +64,8 @@ namespace Cydetec.Mono.VB.Cydetec.Communication.Web {
                 for (count = stream2.Read(buffer4, 0, buffer4.Length); count != 0; count = stream2.Read(buffer4, 0, buffer4.Length)) {
                     outStream.Write(buffer4, 0, count);
                 }
-                outStream.Write(buffer, 0, buffer.Length);
+                byte[] separator = (i < num2) ? buffer : Encoding.ASCII.GetBytes("\r\n--" + str2 + "--\r\n");
+                outStream.Write(separator, 0, separator.Length);
                 stream2.Close();
             }
             request.ContentLength = outStream.Length;
@@ -140,7 +141,8 @@ namespace Cydetec.Mono.VB.Cydetec.Communication.Web {
                     (enumerator as System.IDisposable).Dispose();
                 }
             }
-            outStream.Write(buffer, 0, buffer.Length);
+            byte[] trailer = Encoding.ASCII.GetBytes("\r\n--" + str2 + "--\r\n");
+            outStream.Write(trailer, 0, trailer.Length);
             request.ContentLength = outStream.Length;
             Stream requestStream = request.GetRequestStream();
             outStream.Position = 0L;
