@@ -7,8 +7,7 @@ namespace Cydetec.Mono.VB.My
 {
 	[global::System.Runtime.CompilerServices.CompilerGenerated()]
 	[global::System.CodeDom.Compiler.GeneratedCode("MyTemplate", "8.0.0.0")]
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.ApplicationBase
+		internal partial class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.ApplicationBase
 	{
 	}
 }
