@@ -185,8 +185,10 @@ namespace Cydetec.PackageManagement.ApplicationLauncher
 		}
 		void client_ShutDown(object sender, ClientEventArgs e)
 		{
-			cbAutostart.Checked = false;
-			Close();
+			this.SafeInvoke(() => {
+				cbAutostart.Checked = false;
+				Close();
+			});
 		}
 
 		private void ApplicationLauncher_Shown(object sender, EventArgs e)
