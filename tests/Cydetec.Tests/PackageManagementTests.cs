@@ -890,5 +890,29 @@ namespace Cydetec.Tests
         }
 
         #endregion
+
+        [Fact]
+        public void TreeSearcherLeavesOutTheDependenciesOfAVersionItGaveUp()
+        {
+            // X-2 depends on A; A-2 depends on B and C, but C-1 does not fit A-2, so the installed A-1 is kept.
+            Func<string, int, PackageVersion> stable = (name, version) => new PackageVersion(name, version) { Usability = Usability.Stable };
+            var list = new PackageList();
+            foreach (var pv in new[] { stable("X", 1), stable("X", 2), stable("A", 1), stable("A", 2), stable("B", 1), stable("B", 2), stable("C", 1) })
+                list.PackageVersions[pv] = new AvailabilityDownloadable { DeploySetServers = new SerializableDictionary<ClientStartupParameters, Upgradability> { { Loopback(9), new Upgradability { Installable = true, UpgradableFrom = new List<VersionCollection> { new VersionCollectionAll() } } } } };
+            list.Relations.Add(new Relation { X = stable("X", 2), Y = new PackageInfo("A"), Type = RelationType.DependsOn });
+            list.Relations.Add(new Relation { X = stable("A", 2), Y = new PackageInfo("B"), Type = RelationType.DependsOn });
+            list.Relations.Add(new Relation { X = stable("A", 2), Y = new PackageInfo("C"), Type = RelationType.DependsOn });
+            list.Compatibility[new Tup<PackageVersion, PackageVersion>(stable("A", 2), stable("C", 1))] = Compatibility.NotCompatible;
+            var installed = new SerializableDictionary<PackageVersion, InstallationInfo>();
+            foreach (var name in new[] { "X", "A", "B", "C" })
+                installed[stable(name, 1)] = InstalledAt(P(name));
+            var parms = ClientParms(9, 9, installed);
+            Util.Serialize(list, parms.PackageListFilePath);
+            using (var client = new Client(parms, null))
+            {
+                var requests = new Client.PackageTreeSearcher(client, parms.PackageTreeSearcherParms).GetDeploySetRequestList(new DeploySetRequest { PackageVersion = stable("X", 2), InstalledVersion = 1 });
+                Assert.Equal(new[] { "X-2 from 1" }, requests.Select(r => r.PackageVersion.PackageInfo.Name + "-" + r.PackageVersion.Version + " from " + r.InstalledVersion).ToArray());
+            }
+        }
     }
 }

@@ -254,6 +254,7 @@ namespace Cydetec.PackageManagement
                 }
 
 
+                int pathLength = nodes.Count;
                 nodes.Add(cur);
                 version[cur.PackageInfo] = cur.Version;
 
@@ -275,8 +276,11 @@ namespace Cydetec.PackageManagement
                         }
                         if (!foundone)
                         {
-                            nodes.Remove(cur);
-                            version.Remove(cur.PackageInfo);
+                            for (int i = nodes.Count - 1; i >= pathLength; i--)
+                            {
+                                version.Remove(nodes[i].PackageInfo);
+                                nodes.RemoveAt(i);
+                            }
                             return false;
                         }
                     }
