@@ -31,11 +31,16 @@ namespace Cydetec.PackageManagement.Deploy
 
         /// <summary>
         /// Two infos are equal when their target directories match and their connection strings are
-        /// both null or fully equal. If only one side is null, the call below throws
-        /// NullReferenceException. A null other also throws.
+        /// both null or fully equal. If only one side is null, CompleteEqual returns false.
+        /// A null other returns false.
         /// </summary>
         public bool Equals(DeployInfo other)
         {
+            if (object.ReferenceEquals(other, null))
+            {
+                return false;
+            }
+
             if (object.Equals(GetBaseDirectoryPathTarget(), other.GetBaseDirectoryPathTarget()))
             {
                 if (DatabaseConnectionString == null && other.DatabaseConnectionString == null)
