@@ -167,5 +167,18 @@ namespace Cydetec.Tests
             CreatePackages(Loopback(9), true);
             Assert.True(File.Exists(P("server", "deploySets", "Demo-1-2.zip")));
         }
+
+        [Fact]
+        public void DisposingADeployerWhoseInitFailedLeavesTheInstallFolderAlone()
+        {
+            Directory.CreateDirectory(P("install"));
+            File.WriteAllText(P("install", "keep.txt"), "keep");
+            using (var deployer = new Deployer(TargetDeployInfo(P("set.zip"))))
+            {
+                deployer.Initializing += delegate { throw new IOException("no space left"); };
+                Assert.Throws<IOException>(() => deployer.Init());
+            }
+            Assert.True(File.Exists(P("install", "keep.txt")));
+        }
     }
 }

@@ -14,6 +14,7 @@ namespace Cydetec.PackageManagement.Deploy
 	{
 		private DeploySet deploySet;
 		private bool disposeDeploySet;
+		private bool tempDirCreated;
 		
 		public DeployInfo Info {
 			get;
@@ -61,6 +62,7 @@ namespace Cydetec.PackageManagement.Deploy
 			}
 				
 			tempDirInfo.Create();
+			tempDirCreated = true;
 			
 			deploySet = DeploySet.LoadFromZip(
 				Info.DeploySetFilePath,
@@ -172,7 +174,7 @@ namespace Cydetec.PackageManagement.Deploy
 			var tempDir = new DirectoryInfo(Info.BaseDirectoryPath[BaseDirectoryType.Install]);
 			
 			// This is a recursive delete of the folder Init created.
-			if (tempDir.Exists) { tempDir.Delete(true); }
+			if (tempDirCreated && tempDir.Exists) { tempDir.Delete(true); }
 		}
 		
 		public event InitializingEventHandler Initializing;
