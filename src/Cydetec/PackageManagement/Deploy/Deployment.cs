@@ -686,17 +686,19 @@ namespace Cydetec.PackageManagement.Deploy
             // @@ROWCOUNT becomes 0. Because of this, a session opened meanwhile with a lower spid
             // is not revisited.
             var SQL = @"DECLARE @spid varchar(10)
-                SELECT @spid = spid
+                SELECT TOP 1 @spid = spid
                 FROM master..sysprocesses
                 WHERE dbid =  DB_ID('" + database + @"')  
+                ORDER BY spid
                 WHILE @@ROWCOUNT <> 0
                 BEGIN
                   EXEC('KILL ' + @spid)
-                  SELECT @spid = spid
+                  SELECT TOP 1 @spid = spid
                   FROM master..sysprocesses
                   WHERE dbid =  DB_ID('" + database +
             @"')  
                   AND spid > @spid
+                  ORDER BY spid
                 END";
 
             // Runs through master so the connection issuing the KILLs is not itself counted
