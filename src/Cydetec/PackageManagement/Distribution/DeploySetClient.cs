@@ -136,13 +136,20 @@ namespace Cydetec.PackageManagement.Distribution
         public DeploySetInfoResponse GetDeploySetInfoResponse(DeploySetRequest request)
         {
             // Connected is a static event raised during HttpClient.Create, so the handler has to
-            // be attached before Create and detached right after it. Otherwise handlers build up
-            // across calls and keep this client reachable. If Create throws, the handler stays
-            // attached.
+            // be attached before Create and detached right after it, also when Create throws.
+            // Otherwise handlers build up across calls and keep this client reachable.
             HttpClient.Connected += HttpClient_Connected;
-            using (var httpClient = HttpClient.Create(Server))
+            HttpClient httpClient;
+            try
+            {
+                httpClient = HttpClient.Create(Server);
+            }
+            finally
             {
                 HttpClient.Connected -= HttpClient_Connected;
+            }
+            using (httpClient)
+            {
                 httpClient.Disconnected += HttpClient_Disconnected;
                 httpClient.Requested += HttpClient_Requested;
                 httpClient.ResponseReceived += HttpClient_ResponseReceived;
@@ -153,9 +160,12 @@ namespace Cydetec.PackageManagement.Distribution
                 httpRequest.Finalize();
                 var httpResponse = DeploySetHttpResponse.Parse(httpClient.Request(httpRequest));
 
-                // No response type is checked here, unlike in the other two requests; a response
-                // of any other type makes this cast throw InvalidCastException.
-                var infoResponse = (DeploySetInfoResponse) httpResponse.DeploySetResponse;
+                // A response of any other type becomes a DeployException rather than a cast failure.
+                var infoResponse = httpResponse.DeploySetResponse as DeploySetInfoResponse;
+                if (infoResponse == null)
+                {
+                    throw new DeployException("Server does not have a DeploySet with info available that is suitable for this request");
+                }
                 // A reply for a different package version or starting version is rejected, so the
                 // caller never installs the wrong DeploySet.
                 if (!infoResponse.PackageVersion.Equals(request.PackageVersion) || infoResponse.FromVersion != request.InstalledVersion)
@@ -174,9 +184,17 @@ namespace Cydetec.PackageManagement.Distribution
         public Stream GetInstallationInfo(DeploySetRequest request)
         {
             HttpClient.Connected += HttpClient_Connected;
-            using (var httpClient = HttpClient.Create(Server))
+            HttpClient httpClient;
+            try
+            {
+                httpClient = HttpClient.Create(Server);
+            }
+            finally
             {
                 HttpClient.Connected -= HttpClient_Connected;
+            }
+            using (httpClient)
+            {
                 httpClient.Disconnected += HttpClient_Disconnected;
                 httpClient.Requested += HttpClient_Requested;
                 httpClient.ResponseReceived += HttpClient_ResponseReceived;
@@ -214,12 +232,20 @@ namespace Cydetec.PackageManagement.Distribution
             HttpClient.DetectingProxySettings += HttpClient_DetectingProxySettings;
             HttpClient.ProxySettingsDetected += HttpClient_ProxySettingsDetected;
             HttpClient.Connected += HttpClient_Connected;
-            using (var httpClient = HttpClient.Create(Server))
+            HttpClient httpClient;
+            try
+            {
+                httpClient = HttpClient.Create(Server);
+            }
+            finally
             {
                 HttpClient.ProxySettingsForced -= HttpClient_ProxySettingsForced;
                 HttpClient.DetectingProxySettings -= HttpClient_DetectingProxySettings;
                 HttpClient.ProxySettingsDetected -= HttpClient_ProxySettingsDetected;
                 HttpClient.Connected -= HttpClient_Connected;
+            }
+            using (httpClient)
+            {
                 httpClient.Disconnected += HttpClient_Disconnected;
                 httpClient.Requested += HttpClient_Requested;
                 httpClient.ResponseReceived += HttpClient_ResponseReceived;
