@@ -146,6 +146,11 @@ namespace Cydetec.PackageManagement.Distribution
 				// HTTP errors are rethrown as download errors with the original exception kept as
 				// the inner one.
 				throw new PackageListDownloadException("", e);
+			} finally {
+				HttpClient.ProxySettingsForced -= HttpClient_ProxySettingsForced;
+				HttpClient.DetectingProxySettings -= HttpClient_DetectingProxySettings;
+				HttpClient.ProxySettingsDetected -= HttpClient_ProxySettingsDetected;
+				HttpClient.Connected -= HttpClient_Connected;
 			}
 		}
 		
