@@ -914,5 +914,14 @@ namespace Cydetec.Tests
                 Assert.Equal(new[] { "X-2 from 1" }, requests.Select(r => r.PackageVersion.PackageInfo.Name + "-" + r.PackageVersion.Version + " from " + r.InstalledVersion).ToArray());
             }
         }
+
+        [Fact]
+        public void APracticeNumberBelow1000GivesFileNamesThatTheSweepsFindAgain()
+        {
+            var info = new FileApplicationInstallInfo<object>(new PackageInfo("CydetecHis"), new string[0], new Dictionary<string, FileInstallInfo>(), "CydetecHis.exe", null, null, null, null);
+            var praktijk = new PraktijkInfo { Nummer = 123, Name = "Demopraktijk" };
+            Assert.Matches("^" + info.StartupParametersFilePattern + "$", info.GetStartupParametersFileName(praktijk));
+            Assert.Matches("^" + info.LaunchFilePattern + "$", info.GetLaunchFileName(praktijk));
+        }
     }
 }

@@ -38,15 +38,15 @@ namespace Cydetec.PackageManagement.Installer
             get
             {
                 // Must stay in step with GetLaunchFileName; the number group only matches exactly
-                // four digits, so a practice number of any other length yields files this pattern
-                // never finds.
+                // four digits, so a practice number above 9999 yields files this pattern never
+                // finds.
                 return "Launch" + this.PackageInfo.Name + "(?<PraktijkNummer>[0-9]{4})\\.xml";
             }
         }
 
         public string GetLaunchFileName(PraktijkInfo praktijkInfo)
         {
-            return "Launch" + this.PackageInfo.Name + praktijkInfo.Nummer + ".xml";
+            return "Launch" + this.PackageInfo.Name + praktijkInfo.Nummer.ToString("D4") + ".xml";
         }
 
         public string StartupParametersFilePattern
@@ -61,7 +61,7 @@ namespace Cydetec.PackageManagement.Installer
 
         public string GetStartupParametersFileName(PraktijkInfo praktijkInfo)
         {
-            return this.PackageInfo.Name + praktijkInfo.Nummer + ".config.xml";
+            return this.PackageInfo.Name + praktijkInfo.Nummer.ToString("D4") + ".config.xml";
         }
 
         public string GetShortcutFileName(PraktijkInfo praktijkInfo)
