@@ -447,6 +447,7 @@ namespace Cydetec.PackageManagement.Installer
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).Replace("\\" + Environment.UserName + "\\", @"\All Users\").Replace(@"\Users\All Users\", @"\ProgramData\") + @"\Microsoft\Internet Explorer\Quick Launch");
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.StartMenu).Replace("\\" + Environment.UserName + "\\", @"\All Users\").Replace(@"\Users\All Users\", @"\ProgramData\"));
                 TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.Programs).Replace("\\" + Environment.UserName + "\\", @"\All Users\").Replace(@"\Users\All Users\", @"\ProgramData\") + @"\Cydetec");
+                TryAddDirectory(list, Environment.GetFolderPath(Environment.SpecialFolder.Programs).Replace("\\" + Environment.UserName + "\\", @"\All Users\").Replace(@"\Users\All Users\" + @"AppData\Roaming\", @"\ProgramData\") + @"\Cydetec");
 
                 TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"Users\Public\Desktop"));
                 TryAddDirectory(list, Path.Combine(GetRootDirectory().FullName, @"Users\Public\Bureaublad"));
