@@ -380,7 +380,8 @@ namespace Cydetec.Tools.ApplicationBuilder {
 					// The last project of the application is taken as the main executable. Its bin
 					// folder holds all the files copied out.
 					Project lastMainProject = application.Projects.Last();
-					DirectoryInfo marketWindowBinDir = builders[lastMainProject].GetBinDir(lastMainProject, configuration, application, SourceDirPath, WorkingCopyDirPath);
+					Builder lastMainBuilder = Builders.Where(b => b.Type == lastMainProject.BuilderType).First();
+					DirectoryInfo marketWindowBinDir = lastMainBuilder.GetBinDir(lastMainProject, configuration, application, SourceDirPath, WorkingCopyDirPath);
 
 					// first check if all dlls that were just built are found
 
@@ -414,9 +415,11 @@ namespace Cydetec.Tools.ApplicationBuilder {
 
 					foreach (FileInfo fi in files) {
 						// Keeps each pdb's path relative to the bin folder, so pdbs found in
-						// subfolders land in the same subfolders. CopyTo throws if that subfolder
-						// does not exist under binPath.
-						fi.CopyTo(binPath + fi.FullName.Substring(marketWindowBinDir.FullName.Length));
+						// subfolders land in the same subfolders. A missing subfolder is created
+						// under binPath first.
+						string pdbTargetPath = binPath + fi.FullName.Substring(marketWindowBinDir.FullName.Length);
+						Directory.CreateDirectory(Path.GetDirectoryName(pdbTargetPath));
+						fi.CopyTo(pdbTargetPath);
 					}
 
 					// and finally, store svn revision number in dir, but only if every thing went successfully.
