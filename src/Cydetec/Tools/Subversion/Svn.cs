@@ -228,7 +228,7 @@ namespace Cydetec.Tools.Subversion
 
         /// <summary>
         /// Reads stderr line by line while the process runs, so a login prompt, conflict, lock or
-        /// failure throws at once; stdout is read only after exit.
+        /// failure throws at once; stdout is drained in the background and collected after exit.
         /// </summary>
         private static int RunProcess(string fileName, string arguments, out string stdoutput, out string stderror)
         {
@@ -252,6 +252,7 @@ namespace Cydetec.Tools.Subversion
             using (StreamReader se = p.StandardError)
             using (StreamReader so = p.StandardOutput)
             {
+                var stdoutTask = so.ReadToEndAsync();
                 while (!p.HasExited)
                 {
                     if (!se.EndOfStream)
@@ -282,7 +283,7 @@ namespace Cydetec.Tools.Subversion
                     }
                 }
 
-                stdoutput += so.ReadToEnd();
+                stdoutput += stdoutTask.Result;
                 // Appends whatever stderr still holds after the lines already read in the loop.
                 stderror += se.ReadToEnd();
             }
