@@ -115,5 +115,25 @@ namespace Cydetec.Tests
                 Assert.Equal("b,c,a", string.Join(",", view.Items.Cast<ListViewItem>().Select(i => i.Text)));
             }
         }
+
+        [Fact]
+        public void TaskQueueFailsATaskThatThrowsAndGoesOnWithTheNext()
+        {
+            var processor = new FlakyProcessor();
+            processor.Failures["daarna"] = 0;
+            var queue = new Cydetec.Tools.Tasks.TaskQueue { SleepTime = TimeSpan.FromMilliseconds(20) };
+            // No entry in Failures, so its Process throws.
+            var fout = new Cydetec.Tools.Tasks.Task<CountedInfo>(new CountedInfo { Name = "fout" }, processor);
+            queue.AddTask(fout);
+            DateTime until = DateTime.Now.AddSeconds(10);
+            while (processor.Finalized.Count < 1 && DateTime.Now < until)
+                System.Threading.Thread.Sleep(20);
+            queue.AddTask(new Cydetec.Tools.Tasks.Task<CountedInfo>(new CountedInfo { Name = "daarna" }, processor));
+            while (processor.Finalized.Count < 2 && DateTime.Now < until)
+                System.Threading.Thread.Sleep(20);
+
+            Assert.Equal(new[] { "fout:Failure", "daarna:Success" }, processor.Finalized);
+            Assert.IsType<KeyNotFoundException>(fout.GetLastResult().Info.Exception);
+        }
     }
 }

@@ -127,9 +127,23 @@ namespace Cydetec.Tools.Tasks
             // Initialize and Process run outside the lock, so AddTask is not blocked while a task
             // works.
             selectedTask.SetStatus(null, TaskStatus.InProcess);
-            selectedTask.Initialize();
+            TaskResult result;
+            try
+            {
+                selectedTask.Initialize();
 
-            TaskResult result = selectedTask.Process();
+                result = selectedTask.Process();
+            }
+            catch (ThreadAbortException)
+            {
+                throw;
+            }
+            catch (Exception ex)
+            {
+                selectedTask.SetStatus(new TaskResultFailure(ex), TaskStatus.Failure);
+                FinalizeTask(selectedTask);
+                return true;
+            }
 
             if (result.EndResult == TaskEndResult.Success)
             {
