@@ -1070,5 +1070,28 @@ namespace Cydetec.Tests
             Assert.False(modCydetecZoom.ProcessHotkeys(p, Keys.Oemplus));
             Assert.Equal(new[] { "prev", "next", "in", "out" }, p.Calls);
         }
+
+        [Fact]
+        public void ConnectedListViewLetsGoOfAReplacedConnectorAndIgnoresClicksThatSelectNothing()
+        {
+            var lv = new ConnectedListView { Width = 300, Height = 150 };
+            using (Show(lv))
+            {
+                var old = new Connector();
+                lv.ListViewConnector = old;
+                lv.ListViewConnector = null;
+                old.Rows.Add(new[] { "Jansen", "Utrecht" });
+                old.ListChanged();
+                Assert.Equal(0, lv.VirtualListSize);
+
+                var con = new Connector();
+                con.Rows.Add(new[] { "de Vries", "Zwolle" });
+                lv.ListViewConnector = con;
+                con.ListChanged();
+                Click(lv);
+                Raise(lv, "OnDoubleClick", EventArgs.Empty);
+                Assert.Empty(con.Selected);
+            }
+        }
     }
 }

@@ -42,9 +42,13 @@ namespace Cydetec.UI
             }
             set
             {
+                if (_ListViewConnector != null)
+                {
+                    _ListViewConnector.onListChanged -= ListChanged;
+                }
                 _ListViewConnector = value;
-                // Each assignment subscribes ListChanged again, so setting the same connector
-                // twice adds a second handler.
+                // The previous connector's handler is removed before Init subscribes ListChanged
+                // to the new one.
                 Init();
             }
         }
@@ -123,12 +127,20 @@ namespace Cydetec.UI
 
         private void ConnectedListView_Click(object sender, System.EventArgs e)
         {
-            // Throws when a click leaves nothing selected.
+            // Does nothing when a click leaves nothing selected.
+            if (this.SelectedIndices.Count == 0)
+            {
+                return;
+            }
             ListViewConnector.RaiseSelected(ListViewConnector.GetItem(this.SelectedIndices[0]));
         }
 
         private void ConnectedListView_DoubleClick(object sender, System.EventArgs e)
         {
+            if (this.SelectedIndices.Count == 0)
+            {
+                return;
+            }
             ListViewConnector.RaiseDoubleClick(ListViewConnector.GetItem(this.SelectedIndices[0]));
         }
 
