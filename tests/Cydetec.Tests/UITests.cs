@@ -1093,5 +1093,21 @@ namespace Cydetec.Tests
                 Assert.Empty(con.Selected);
             }
         }
+
+        [Fact]
+        public void CalendarDisposesTheDaysItReplaces()
+        {
+            var f = new frmCydetecCalendar();
+            f.Show();
+            Application.DoEvents();
+            try
+            {
+                var cal = f.CydetecCalender1;
+                var days = Find<Panel>(cal, "pnlDays").Controls.OfType<CydetecCalendarDay>().ToList();
+                Find<Button>(cal, "btMonthNext").PerformClick();
+                Assert.All(days, d => Assert.True(d.IsDisposed));
+            }
+            finally { f.Dispose(); }
+        }
     }
 }

@@ -163,6 +163,10 @@ namespace Cydetec.UI
 
             //-- controls toevoegen
 
+            while (this.pnlDays.Controls.Count > 0)
+            {
+                this.pnlDays.Controls[0].Dispose();
+            }
             this.pnlDays.Controls.Clear();
             DateTime datum = startDate;
             int s = 0;
