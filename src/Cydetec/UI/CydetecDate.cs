@@ -119,10 +119,13 @@ namespace Cydetec.UI
                     else
                         jaar = "200" + wjrcn.ToString();
 
-                    // Only parseability decides validity in this branch. The result is not stored.
+                    // The parsed date is checked against the MinYear..MaxYear range. The result is not stored.
                     DateTime datum2 = DateTime.Parse(dag + "-" + maand + "-" + jaar, culture);
 
-                    IsValid = true;
+                    if (DateTime.Compare(datum2, new DateTime(MinYear, 1, 1)) >= 0 && DateTime.Compare(datum2, new DateTime(MaxYear, 12, 31)) <= 0)
+                        IsValid = true;
+                    else
+                        IsValid = false;
                     return;
 
                 }
@@ -234,7 +237,10 @@ namespace Cydetec.UI
 
                     DateTime datum2 = DateTime.Parse(dag + "-" + maand + "-" + jaar, culture);
 
-                    IsValid = true;
+                    if (DateTime.Compare(datum2, new DateTime(MinYear, 1, 1)) >= 0 && DateTime.Compare(datum2, new DateTime(MaxYear, 12, 31)) <= 0)
+                        IsValid = true;
+                    else
+                        IsValid = false;
                     return;
 
                 }
