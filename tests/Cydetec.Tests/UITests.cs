@@ -1109,5 +1109,23 @@ namespace Cydetec.Tests
             }
             finally { f.Dispose(); }
         }
+
+        [Fact]
+        public void DoubleReadsTheDecimalCommaUnderADutchCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nl-NL");
+            try
+            {
+                var d = new CydetecDouble();
+                using (Show(d))
+                {
+                    d.ViewMode = Mode.Edit;
+                    Type(d, "3,5");
+                    Assert.Equal(3.5, d.Value);
+                }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
     }
 }

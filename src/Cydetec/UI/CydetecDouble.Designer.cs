@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -27,7 +28,7 @@ namespace Cydetec.UI
 				} else {
 					double? e;
 					try {
-						e = double.Parse(tbValue.Text.Replace(",", "."));
+						e = double.Parse(tbValue.Text.Replace(",", "."), CultureInfo.InvariantCulture);
 					} catch (FormatException ex) {
 						e = d;
 					}
