@@ -80,7 +80,7 @@ namespace Cydetec.UI
 						break;
 				}
 
-				if (Operators.CompareString(tb1.Text, "", false) != 0 && Conversions.ToInteger(tb1.Text) > 0 & Conversions.ToInteger(tb1.Text) < 256 && Operators.CompareString(tb2.Text, "", false) != 0 && Conversions.ToInteger(tb2.Text) >= 0 & Conversions.ToInteger(tb2.Text) < 256 && Operators.CompareString(tb3.Text, "", false) != 0 && Conversions.ToInteger(tb3.Text) >= 0 & Conversions.ToInteger(tb3.Text) < 256 && Operators.CompareString(tb4.Text, "", false) != 0 && Conversions.ToInteger(tb4.Text) >= 0 & Conversions.ToInteger(tb4.Text) < 256) {
+				if (Information.IsNumeric(tb1.Text) && Conversions.ToInteger(tb1.Text) > 0 & Conversions.ToInteger(tb1.Text) < 256 && Information.IsNumeric(tb2.Text) && Conversions.ToInteger(tb2.Text) >= 0 & Conversions.ToInteger(tb2.Text) < 256 && Information.IsNumeric(tb3.Text) && Conversions.ToInteger(tb3.Text) >= 0 & Conversions.ToInteger(tb3.Text) < 256 && Information.IsNumeric(tb4.Text) && Conversions.ToInteger(tb4.Text) >= 0 & Conversions.ToInteger(tb4.Text) < 256) {
 					IsValid = true;
 				} else {
 					IsValid = false;
@@ -149,7 +149,7 @@ namespace Cydetec.UI
 						if (Operators.CompareString(tb1.Text, "", false) == 0) {
 							if (Conversions.ToInteger(e.KeyChar.ToString()) == 0)
 								e.Handled = true;
-						} else if (Conversions.ToInteger(tb1.Text) <= 0 & Conversions.ToInteger(tb1.Text) >= 256) {
+						} else if (Information.IsNumeric(tb1.Text) && Conversions.ToInteger(tb1.Text) <= 0 & Conversions.ToInteger(tb1.Text) >= 256) {
 							e.Handled = true;
 						}
 						break;
@@ -157,7 +157,7 @@ namespace Cydetec.UI
 					case 2:
 						if (!(Information.IsNumeric(e.KeyChar))) {
 							e.Handled = true;
-						} else if (Operators.CompareString(tb2.Text, "", false) != 0 && Conversions.ToInteger(tb2.Text) < 0 & Conversions.ToInteger(tb2.Text) >= 256) {
+						} else if (Information.IsNumeric(tb2.Text) && Conversions.ToInteger(tb2.Text) < 0 & Conversions.ToInteger(tb2.Text) >= 256) {
 							e.Handled = true;
 						}
 						break;
@@ -165,7 +165,7 @@ namespace Cydetec.UI
 					case 3:
 						if (!(Information.IsNumeric(e.KeyChar))) {
 							e.Handled = true;
-						} else if (Operators.CompareString(tb3.Text, "", false) != 0 && Conversions.ToInteger(tb3.Text) < 0 & Conversions.ToInteger(tb3.Text) >= 256) {
+						} else if (Information.IsNumeric(tb3.Text) && Conversions.ToInteger(tb3.Text) < 0 & Conversions.ToInteger(tb3.Text) >= 256) {
 							e.Handled = true;
 						}
 						break;
@@ -173,7 +173,7 @@ namespace Cydetec.UI
 					case 4:
 						if (!(Information.IsNumeric(e.KeyChar))) {
 							e.Handled = true;
-						} else if (Operators.CompareString(tb4.Text, "", false) != 0 && Conversions.ToInteger(tb4.Text) < 0 & Conversions.ToInteger(tb4.Text) >= 256) {
+						} else if (Information.IsNumeric(tb4.Text) && Conversions.ToInteger(tb4.Text) < 0 & Conversions.ToInteger(tb4.Text) >= 256) {
 							e.Handled = true;
 						}
 						break;
