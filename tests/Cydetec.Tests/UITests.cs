@@ -1127,5 +1127,30 @@ namespace Cydetec.Tests
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
         }
+
+        [Fact]
+        public void IntegerAndIpControlsSurvivePastedTextTheyCannotRead()
+        {
+            var i = new CydetecInteger();
+            var ip = new CydetecIP();
+            using (Show(i, ip))
+            {
+                i.ViewMode = ip.ViewMode = Mode.Edit;
+                i.Value = 7;
+                Type(i, "12345678901");
+                Assert.Equal(7, i.Value);
+                Type(i, "12a");
+                Assert.False(i.IsValid);
+                Assert.Equal(7, i.Value);
+
+                ip.Value = "127.0.0.1";
+                var tb2 = Find<TextBox>(ip, "tb2");
+                tb2.Text = "ab";
+                Application.DoEvents();
+                Assert.False(ip.IsValid);
+                Raise(tb2, "OnKeyPress", new KeyPressEventArgs('1'));
+                Assert.Equal("", ip.Value);
+            }
+        }
     }
 }

@@ -55,8 +55,10 @@ namespace Cydetec.UI
 			get {
 				if (Operators.CompareString(tbValue.Text, "", false) == 0)
 					return 0;
-				else
-					return System.Convert.ToInt32(tbValue.Text);
+				else {
+					int parsed;
+					return int.TryParse(tbValue.Text, out parsed) ? parsed : _lastvalue;
+				}
 			}
 			set {
 				if (ViewMode != Mode.Example) {
