@@ -1152,5 +1152,13 @@ namespace Cydetec.Tests
                 Assert.Equal("", ip.Value);
             }
         }
+
+        [Fact]
+        public void SkinReadsAShortTimesFontInTheOldFormat()
+        {
+            var skin = new TestSkin();
+            skin.LoadFromString("*Titel\nKop=Times 12 Bold\n");
+            Assert.Equal(new[] { "TITEL.KOP=12 Bold" }, skin.Filled);
+        }
     }
 }

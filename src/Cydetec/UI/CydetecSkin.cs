@@ -134,11 +134,10 @@ namespace Cydetec.UI
                                     FontName = "Times New Roman";
                                 }
 
-                                // The cut uses the length of the proper name. The three prefixes
-                                // checked above are exactly as long as "Verdana", "Arial" and
-                                // "Times", except that "Times New Roman" is longer than "TIMES",
-                                // so more is cut off for that family.
-                                Str = Str.Substring(FontName.Length);
+                                // The cut uses the length of the matched prefix. For Times the
+                                // proper name "Times New Roman" is longer than "TIMES", so the
+                                // prefix length is used for that family.
+                                Str = Str.Substring(FontName == "Times New Roman" ? "TIMES".Length : FontName.Length);
 
                                 // 1 and 2 match FontStyle.Bold and FontStyle.Italic, so
                                 // "8BOLDITALIC" gives style 3 and size 8.
@@ -195,8 +194,15 @@ namespace Cydetec.UI
                                     // strings go on to the HTML parser.
                                     if (tmp.Length == 3)
                                     {
-                                        this.FillColor(Header, Ident, System.Drawing.Color.FromArgb(Conversions.ToInteger(tmp[0]), Conversions.ToInteger(tmp[1]), Conversions.ToInteger(tmp[2])));
-                                        Success = true;
+                                        try
+                                        {
+                                            this.FillColor(Header, Ident, System.Drawing.Color.FromArgb(Conversions.ToInteger(tmp[0]), Conversions.ToInteger(tmp[1]), Conversions.ToInteger(tmp[2])));
+                                            Success = true;
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            Success = false;
+                                        }
                                     }
                                 }
 
