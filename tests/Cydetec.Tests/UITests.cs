@@ -1160,5 +1160,28 @@ namespace Cydetec.Tests
             skin.LoadFromString("*Titel\nKop=Times 12 Bold\n");
             Assert.Equal(new[] { "TITEL.KOP=12 Bold" }, skin.Filled);
         }
+
+        [Fact]
+        public void TabControlShowsTheHighlightedPageAfterATabIsRemoved()
+        {
+            var tabs = new CydetecTabControl { Width = 400, Height = 200 };
+            using (Show(tabs))
+            {
+                tabs.AddTab("Eén");
+                tabs.AddTab("Twee");
+                tabs.AddTab("Drie");
+                tabs.AddTab("Vier");
+                var drie = tabs.GetTab(2);
+                tabs.SelectedPage = 1;
+                tabs.RemoveTab(tabs.GetTab(1));
+                Assert.Same(drie, tabs.GetTab(tabs.SelectedPage));
+                Assert.True(drie.Visible);
+
+                tabs.RemoveTab(tabs.GetTab(0));
+                Assert.Same(drie, tabs.GetTab(tabs.SelectedPage));
+                Assert.True(drie.Visible);
+                Assert.False(tabs.GetTab(1).Visible);
+            }
+        }
     }
 }

@@ -196,12 +196,19 @@ namespace Cydetec.UI
 		
 		private void customTAB_ControlRemoved(object sender, ControlEventArgs e)
 		{
+			int removedIndex = TabPageList.IndexOf((ContainerControl) e.Control);
 			TabPageList.Remove((ContainerControl) e.Control);
+			if (removedIndex >= 0 && removedIndex < _SelectedPage)
+			{
+				_SelectedPage--;
+			}
 			// Keeps the selection in range; removing the only page leaves -1.
 			if (SelectedPage >= TabPageList.Count)
 			{
 				SelectedPage = TabPageList.Count - 1;
 			}
+			for (int j = 0; j < TabPageList.Count; j++)
+				TabPageList[j].Visible = j == _SelectedPage;
 			Refresh();
 		}
 	}
