@@ -73,12 +73,13 @@ namespace Cydetec.UI
 
         public static bool IsInteger(string S)
         {
-            return Information.IsNumeric(S);
+            decimal d;
+            return decimal.TryParse(S, out d) && d == decimal.Truncate(d);
         }
 
         /// <summary>
-        /// Expects four digits, an optional space, then two letters, at most seven characters;
-        /// isValid is set true only once the seventh character passes as a letter.
+        /// Expects four digits, an optional space, then two letters, at most seven characters; a
+        /// missing space is inserted, and isValid is set true once the last letter passes.
         /// </summary>
         public static string ValidatePostcode(string S, ref bool isValid)
         {
@@ -111,6 +112,11 @@ namespace Cydetec.UI
                     // just this position.
                     S = S.Replace(A[i], char.ToUpper(A[i]));
                     S = S.Insert(i, " ");
+                    if (A.Length == 6 && char.IsLetter(A[5]))
+                    {
+                        S = S.Replace(A[5], char.ToUpper(A[5]));
+                        isValid = true;
+                    }
                     break;
                 }
                 else
