@@ -82,9 +82,9 @@ namespace OBRIFEN
 			Result._Commando = _Commando;
 			// A null list in the source is not assigned here, so the copy keeps whatever the
 			// default constructor left in that field.
-			if (_Parameters != null) Result._Parameters = _Parameters.Clone();
-			if (_GewensteInstellingenPraktijk != null) Result._GewensteInstellingenPraktijk = _GewensteInstellingenPraktijk.Clone();
-			if (_GewensteInstellingenMedewerker != null) Result._GewensteInstellingenMedewerker = _GewensteInstellingenMedewerker.Clone();
+			if (_Parameters != null) Result.Parameters = _Parameters.Clone();
+			if (_GewensteInstellingenPraktijk != null) Result.GewensteInstellingenPraktijk = _GewensteInstellingenPraktijk.Clone();
+			if (_GewensteInstellingenMedewerker != null) Result.GewensteInstellingenMedewerker = _GewensteInstellingenMedewerker.Clone();
 			Result._InstellingenCommando = _InstellingenCommando;
 			Result._InstellingenUitlegURL = _InstellingenUitlegURL;
 			Result._Wizard = _Wizard;
@@ -97,7 +97,7 @@ namespace OBRIFEN
 			// Gives the copy its own list, so adding or removing browsers on the copy does not
 			// change the source.
 			Result._VerplichteBrowser = new List<enumCydetec_VerplichteBrowser>();
-			Result._VerplichteBrowser.AddRange(_VerplichteBrowser);
+			if (_VerplichteBrowser != null) Result._VerplichteBrowser.AddRange(_VerplichteBrowser);
 			Result._Methode = _Methode;
 			Result._RedirectMelding = _RedirectMelding;
 			return Result;
@@ -266,7 +266,7 @@ namespace OBRIFEN
 					foreach (enumCydetec_VerplichteBrowser V in _VerplichteBrowser)
 					{
 						if (Result != "") Result = Result + ",";
-						Result = Result + Enum.GetName(typeof(Cydetec_VerplichteBrowser), V);
+						Result = Result + Enum.GetName(typeof(enumCydetec_VerplichteBrowser), V);
 					}
 					return Result;
 				}
@@ -310,7 +310,7 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder Result = new System.Text.StringBuilder();
 				if (this._BronEntiteit != null) {
-					Result.Append("<BronEntiteit>" + this._BronEntiteit + "</BronEntiteit>");
+					Result.Append("<BronEntiteit>" + System.Security.SecurityElement.Escape(this._BronEntiteit) + "</BronEntiteit>");
 				} else {
 					Result.Append("<BronEntiteit/>");								
 				}
@@ -319,21 +319,20 @@ namespace OBRIFEN
 				} else {
 					Result.Append("<ObjectType/>");								
 				}
-				// Conversions.ToString formats the date with the Visual Basic rules for the
-				// current culture, not with the XmlConvert form used for the /VersieDatum path.
-				Result.Append("<VersieDatum>" + Conversions.ToString(this._VersieDatum) + "</VersieDatum>");
+				// The date is written in the XmlConvert form used for the /VersieDatum path.
+				Result.Append("<VersieDatum>" + XmlConvert.ToString(this._VersieDatum, XmlDateTimeSerializationMode.Local) + "</VersieDatum>");
 				if (this._Identifier != null) {
 					Result.Append("<Identifier>" + this._Identifier + "</Identifier>");
 				} else {
 					Result.Append("<Identifier/>");								
 				}
 				if (this._Omschrijving != null) {
-					Result.Append("<Omschrijving>" + this._Omschrijving + "</Omschrijving>");
+					Result.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(this._Omschrijving) + "</Omschrijving>");
 				} else {
 					Result.Append("<Omschrijving/>");								
 				}
 				if (this._Categorie != null) {
-					Result.Append("<Categorie>" + this._Categorie + "</Categorie>");
+					Result.Append("<Categorie>" + System.Security.SecurityElement.Escape(this._Categorie) + "</Categorie>");
 				} else {
 					Result.Append("<Categorie/>");								
 				}
@@ -348,17 +347,17 @@ namespace OBRIFEN
 					Result.Append("<Waar/>");								
 				}
 				if (this._Commando != null) {
-					Result.Append("<Commando>" + this._Commando + "</Commando>");
+					Result.Append("<Commando>" + System.Security.SecurityElement.Escape(this._Commando) + "</Commando>");
 				} else {
 					Result.Append("<Commando/>");								
 				}
 				if (this._InstellingenCommando != null) {
-					Result.Append("<InstellingenCommando>" + this._InstellingenCommando + "</InstellingenCommando>");
+					Result.Append("<InstellingenCommando>" + System.Security.SecurityElement.Escape(this._InstellingenCommando) + "</InstellingenCommando>");
 				} else {
 					Result.Append("<InstellingenCommando/>");								
 				}
 				if (this._InstellingenUitlegURL != null) {
-					Result.Append("<InstellingenUitlegURL>" + this._InstellingenUitlegURL + "</InstellingenUitlegURL>");
+					Result.Append("<InstellingenUitlegURL>" + System.Security.SecurityElement.Escape(this._InstellingenUitlegURL) + "</InstellingenUitlegURL>");
 				} else {
 					Result.Append("<InstellingenUitlegURL/>");								
 				}
@@ -368,7 +367,7 @@ namespace OBRIFEN
 					Result.Append("<Wizard/>");								
 				}
 				if (this._Auteur != null) {
-					Result.Append("<Auteur>" + this._Auteur + "</Auteur>");
+					Result.Append("<Auteur>" + System.Security.SecurityElement.Escape(this._Auteur) + "</Auteur>");
 				} else {
 					Result.Append("<Auteur/>");								
 				}
@@ -378,17 +377,17 @@ namespace OBRIFEN
 					Result.Append("<Method/>");								
 				}
 				if (this._VensterNaam != null) {
-					Result.Append("<VensterNaam>" + this._VensterNaam + "</VensterNaam>");
+					Result.Append("<VensterNaam>" + System.Security.SecurityElement.Escape(this._VensterNaam) + "</VensterNaam>");
 				} else {
 					Result.Append("<VensterNaam/>");								
 				}
 				if (this._PanelNaam != null) {
-					Result.Append("<PanelNaam>" + this._PanelNaam + "</PanelNaam>");
+					Result.Append("<PanelNaam>" + System.Security.SecurityElement.Escape(this._PanelNaam) + "</PanelNaam>");
 				} else {
 					Result.Append("<PanelNaam/>");								
 				}
 				if (this._URL != null) {
-					Result.Append("<URL>" + this._URL + "</URL>");
+					Result.Append("<URL>" + System.Security.SecurityElement.Escape(this._URL) + "</URL>");
 				} else {
 					Result.Append("<URL/>");								
 				}
@@ -406,7 +405,7 @@ namespace OBRIFEN
 					Result.Append("<Methode/>");								
 				}
 				if (this._RedirectMelding != null) {
-					Result.Append("<RedirectMelding>" + this._RedirectMelding + "</RedirectMelding>");
+					Result.Append("<RedirectMelding>" + System.Security.SecurityElement.Escape(this._RedirectMelding) + "</RedirectMelding>");
 				} else {
 					Result.Append("<RedirectMelding/>");								
 				}
@@ -831,6 +830,9 @@ namespace OBRIFEN
 				// that is not a Cydetec_Plugin_Parameter throws partway through. The field then
 				// holds only the elements added so far.
 				this._Parameters = new ListCydetec_Plugin_Parameter();
+				this._Parameters.FieldName = "Parameters";
+				this._Parameters.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Plugin;
+				this._Parameters.Parent = this;
 				foreach (BaseOBRIFENObject I in ((System.Collections.IEnumerable) Value))
 				{
 					this._Parameters.Add((Cydetec_Plugin_Parameter) I);
@@ -841,6 +843,9 @@ namespace OBRIFEN
 				// Same pattern as Parameters: every element must be a
 				// Cydetec_Plugin_GewensteInstelling.
 				this._GewensteInstellingenPraktijk = new ListCydetec_Plugin_GewensteInstelling();
+				this._GewensteInstellingenPraktijk.FieldName = "GewensteInstellingenPraktijk";
+				this._GewensteInstellingenPraktijk.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Plugin;
+				this._GewensteInstellingenPraktijk.Parent = this;
 				foreach (BaseOBRIFENObject I in ((System.Collections.IEnumerable) Value))
 				{
 					this._GewensteInstellingenPraktijk.Add((Cydetec_Plugin_GewensteInstelling) I);
@@ -849,6 +854,9 @@ namespace OBRIFEN
 			else if (Path == "/GewensteInstellingenMedewerker")
 			{
 				this._GewensteInstellingenMedewerker = new ListCydetec_Plugin_GewensteInstelling();
+				this._GewensteInstellingenMedewerker.FieldName = "GewensteInstellingenMedewerker";
+				this._GewensteInstellingenMedewerker.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Plugin;
+				this._GewensteInstellingenMedewerker.Parent = this;
 				foreach (BaseOBRIFENObject I in ((System.Collections.IEnumerable) Value))
 				{
 					this._GewensteInstellingenMedewerker.Add((Cydetec_Plugin_GewensteInstelling) I);
