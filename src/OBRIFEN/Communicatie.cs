@@ -135,12 +135,12 @@ namespace OBRIFEN {
 					ret.Append("<CommunicatieStatus />");
 				}
 				if(_StatusTekst != null) {
-					ret.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					ret.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				} else {
 					ret.Append("<StatusTekst />");
 				}
 				if(_UitgebreideStatus != null) {
-					ret.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					ret.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				} else {
 					ret.Append("<UitgebreideStatus />");
 				}
@@ -406,18 +406,26 @@ namespace OBRIFEN {
 		public override string XMLInnerText(string Path) {
 			if(Path == "") {
 				System.Text.StringBuilder ret = new System.Text.StringBuilder();
-				ret.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				if(_Identificatie != null) {
+					ret.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				} else {
+					ret.Append("<Identificatie />\r\n");
+				}
 				if(_ZenderIP != null) {
-					ret.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					ret.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				} else {
 					ret.Append("<ZenderIP />");
 				}
 				if(_OntvangerEntiteit != null) {
-					ret.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					ret.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				} else {
 					ret.Append("<OntvangerEntiteit />");
 				}
-				ret.Append("<Groep>" + _Groep.XMLInnerText("") + "</Groep>");
+				if(_Groep != null) {
+					ret.Append("<Groep>" + _Groep.XMLInnerText("") + "</Groep>");
+				} else {
+					ret.Append("<Groep />\r\n");
+				}
 				return ret.ToString();
 			} else if(Path == "/Identificatie") {
 				if(_Identificatie != null) {
@@ -638,12 +646,12 @@ namespace OBRIFEN {
 					ret.Append("<CommunicatieStatus />");
 				}
 				if(_StatusTekst != null) {
-					ret.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					ret.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				} else {
 					ret.Append("<StatusTekst />");
 				}
 				if(_UitgebreideStatus != null) {
-					ret.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					ret.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				} else {
 					ret.Append("<UitgebreideStatus />");
 				}

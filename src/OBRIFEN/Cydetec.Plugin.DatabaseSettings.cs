@@ -227,7 +227,7 @@ namespace OBRIFEN
 				Sb = new System.Text.StringBuilder();
 				if ((_HostName != null))
 				{
-					Sb.Append(("<HostName>" + (_HostName + "</HostName>")));
+					Sb.Append(("<HostName>" + (System.Security.SecurityElement.Escape(_HostName) + "</HostName>")));
 				}
 				else
 				{
@@ -243,7 +243,7 @@ namespace OBRIFEN
 				}
 				if ((_UserName != null))
 				{
-					Sb.Append(("<UserName>" + (_UserName + "</UserName>")));
+					Sb.Append(("<UserName>" + (System.Security.SecurityElement.Escape(_UserName) + "</UserName>")));
 				}
 				else
 				{
@@ -251,7 +251,7 @@ namespace OBRIFEN
 				}
 				if ((_Password != null))
 				{
-					Sb.Append(("<Password>" + (_Password + "</Password>")));
+					Sb.Append(("<Password>" + (System.Security.SecurityElement.Escape(_Password) + "</Password>")));
 				}
 				else
 				{
@@ -259,7 +259,7 @@ namespace OBRIFEN
 				}
 				if ((_Database != null))
 				{
-					Sb.Append(("<Database>" + (_Database + "</Database>")));
+					Sb.Append(("<Database>" + (System.Security.SecurityElement.Escape(_Database) + "</Database>")));
 				}
 				else
 				{
@@ -615,7 +615,7 @@ namespace OBRIFEN
 				}
 				if ((_StatusTekst != null))
 				{
-					Sb.Append(("<StatusTekst>" + (_StatusTekst + "</StatusTekst>")));
+					Sb.Append(("<StatusTekst>" + (System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>")));
 				}
 				else
 				{
@@ -623,7 +623,7 @@ namespace OBRIFEN
 				}
 				if ((_UitgebreideStatus != null))
 				{
-					Sb.Append(("<UitgebreideStatus>" + (_UitgebreideStatus + "</UitgebreideStatus>")));
+					Sb.Append(("<UitgebreideStatus>" + (System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>")));
 				}
 				else
 				{
@@ -945,7 +945,7 @@ namespace OBRIFEN
 				}
 				if ((_ZenderIP != null))
 				{
-					Sb.Append(("<ZenderIP>" + (_ZenderIP + "</ZenderIP>")));
+					Sb.Append(("<ZenderIP>" + (System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>")));
 				}
 				else
 				{
@@ -953,7 +953,7 @@ namespace OBRIFEN
 				}
 				if ((_OntvangerEntiteit != null))
 				{
-					Sb.Append(("<OntvangerEntiteit>" + (_OntvangerEntiteit + "</OntvangerEntiteit>")));
+					Sb.Append(("<OntvangerEntiteit>" + (System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>")));
 				}
 				else
 				{
