@@ -114,20 +114,19 @@ namespace OBRIFEN
             if (Path == "")
             {
                 StringBuilder StringValueBuilder = new StringBuilder();
-                // A full serialization dereferences _Identificatie unconditionally, so it must be
-                // set before XMLInnerText("") or StringValue("") is called. Field order in the
+                // A null _Identificatie gives an empty element. Field order in the
                 // output is fixed: Identificatie, ZenderIP, OntvangerEntiteit, Query.
-                StringValueBuilder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                StringValueBuilder.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
-                    StringValueBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    StringValueBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 else
                     StringValueBuilder.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit != null)
-                    StringValueBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    StringValueBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 else
                     StringValueBuilder.Append("<OntvangerEntiteit/>");
                 if (_Query != null)
-                    StringValueBuilder.Append("<Query>" + _Query + "</Query>");
+                    StringValueBuilder.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
                 else
                     StringValueBuilder.Append("<Query/>");
                 return StringValueBuilder.ToString();
@@ -374,7 +373,7 @@ namespace OBRIFEN
             {
                 StringBuilder StringValueBuilder = new StringBuilder();
                 if (_Tekst != null)
-                    StringValueBuilder.Append("<Tekst>" + _Tekst + "</Tekst>");
+                    StringValueBuilder.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
                 else
                     StringValueBuilder.Append("<Tekst/>");
                 if (_OngewensteGroep != null)
@@ -574,11 +573,11 @@ namespace OBRIFEN
             {
                 StringBuilder StringValueBuilder = new StringBuilder();
                 if (_Tekst != null)
-                    StringValueBuilder.Append("<Tekst>" + _Tekst + "</Tekst>");
+                    StringValueBuilder.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
                 else
                     StringValueBuilder.Append("<Tekst/>");
                 if (_Product != null)
-                    StringValueBuilder.Append("<Product>_" + this.Product + "</Product>");
+                    StringValueBuilder.Append("<Product>" + this.Product + "</Product>");
                 else
                     StringValueBuilder.Append("<Product/>");
                 return StringValueBuilder.ToString();
@@ -779,15 +778,15 @@ namespace OBRIFEN
             {
                 StringBuilder StringValueBuilder = new StringBuilder();
                 if (_Tekst != null)
-                    StringValueBuilder.Append("<Tekst>" + _Tekst + "</Tekst>");
+                    StringValueBuilder.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
                 else
                     StringValueBuilder.Append("<Tekst/>");
                 if (_StofGeneriek != null)
-                    StringValueBuilder.Append("<StofGeneriek>_" + this.StofGeneriek + "</StofGeneriek>");
+                    StringValueBuilder.Append("<StofGeneriek>" + this.StofGeneriek + "</StofGeneriek>");
                 else
                     StringValueBuilder.Append("<StofGeneriek/>");
                 if (_StofStam != null)
-                    StringValueBuilder.Append("<StofStam>_" + this.StofStam + "</StofStam>");
+                    StringValueBuilder.Append("<StofStam>" + this.StofStam + "</StofStam>");
                 else
                     StringValueBuilder.Append("<StofStam/>");
                 if (_Toedieningsweg != null)
