@@ -228,15 +228,13 @@ namespace OBRIFEN
             {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
-                // Start and Eind use culture-dependent Conversions.ToString here, but XmlConvert
-                // under their own paths.
-                sb.Append("<Start>" + Conversions.ToString(this._Start) + "</Start>");
-                sb.Append("<Eind>" + Conversions.ToString(this._Eind) + "</Eind>");
+                // Start and Eind use XmlConvert here, as under their own paths.
+                sb.Append("<Start>" + XmlConvert.ToString(this._Start, XmlDateTimeSerializationMode.Local) + "</Start>");
+                sb.Append("<Eind>" + XmlConvert.ToString(this._Eind, XmlDateTimeSerializationMode.Local) + "</Eind>");
                 if ((this._Omschrijving != null))
                 {
-                    // The text is inserted without escaping, so '<' or '&' in it ends up verbatim
-                    // in the XML.
-                    sb.Append("<Omschrijving>" + this._Omschrijving + "</Omschrijving>");
+                    // The text is escaped before it is inserted into the XML.
+                    sb.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(this._Omschrijving) + "</Omschrijving>");
                 }
                 else
                 {
