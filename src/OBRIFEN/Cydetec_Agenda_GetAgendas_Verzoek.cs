@@ -96,21 +96,25 @@ namespace OBRIFEN {
 		public override string XMLInnerText(string Path) {
 			if (string.IsNullOrEmpty(Path)) {
 				StringBuilder result = new StringBuilder();
-				// Throws on a null Identificatie, although the single-field branch below handles
-				// null.
-				result.Append("<" + "Identificatie>" + _Identificatie.XMLInnerText("") + "</" + "Identificatie>");
+				// A null Identificatie yields an empty element, as in the single-field branch
+				// below.
+				if (_Identificatie != null) {
+					result.Append("<" + "Identificatie>" + _Identificatie.XMLInnerText("") + "</" + "Identificatie>");
+				} else {
+					result.Append("<" + "Identificatie />\r\n");
+				}
 				if (_ZenderIP != null) {
-					result.Append("<" + "ZenderIP>" + _ZenderIP + "</" + "ZenderIP>");
+					result.Append("<" + "ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</" + "ZenderIP>");
 				} else {
 					result.Append("<" + "ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null) {
-					result.Append("<" + "OntvangerEntiteit>" + _OntvangerEntiteit + "</" + "OntvangerEntiteit>");
+					result.Append("<" + "OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</" + "OntvangerEntiteit>");
 				} else {
 					result.Append("<" + "OntvangerEntiteit/>");
 				}
 				if (_Query != null) {
-					result.Append("<" + "Query>" + _Query + "</" + "Query>");
+					result.Append("<" + "Query>" + System.Security.SecurityElement.Escape(_Query) + "</" + "Query>");
 				} else {
 					// A null Query yields an empty element.
 					result.Append("<" + "Query/>");
