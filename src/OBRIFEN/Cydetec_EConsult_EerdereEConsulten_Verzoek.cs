@@ -156,12 +156,18 @@ namespace OBRIFEN
             {
                 StringBuilder res;
                 res = new StringBuilder();
-                // Unlike the path branches, this line does not check Identificatie for null, so a
-                // request without it throws here.
-                res.Append(("<Identificatie>" + (this._Identificatie.XMLInnerText("") + "</Identificatie>")));
+                // Like the path branches, an unset Identificatie is written as an empty element.
+                if ((this._Identificatie != null))
+                {
+                    res.Append(("<Identificatie>" + (this._Identificatie.XMLInnerText("") + "</Identificatie>")));
+                }
+                else
+                {
+                    res.Append("<Identificatie />\r\n");
+                }
                 if ((this._ZenderIP != null))
                 {
-                    res.Append(("<ZenderIP>" + (this._ZenderIP + "</ZenderIP>")));
+                    res.Append(("<ZenderIP>" + (System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>")));
                 }
                 else
                 {
@@ -171,7 +177,7 @@ namespace OBRIFEN
 
                 if ((this._OntvangerEntiteit != null))
                 {
-                    res.Append(("<OntvangerEntiteit>" + (this._OntvangerEntiteit + "</OntvangerEntiteit>")));
+                    res.Append(("<OntvangerEntiteit>" + (System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>")));
                 }
                 else
                 {
