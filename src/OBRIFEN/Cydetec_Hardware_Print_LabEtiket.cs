@@ -154,7 +154,14 @@ namespace OBRIFEN
             if (Path == "")
             {
                 var xmlBuilder = new System.Text.StringBuilder();
-                xmlBuilder.Append("<Administratief>" + _Administratief.XMLInnerText("") + "</Administratief>");
+                if (_Administratief != null)
+                {
+                    xmlBuilder.Append("<Administratief>" + _Administratief.XMLInnerText("") + "</Administratief>");
+                }
+                else
+                {
+                    xmlBuilder.Append("<Administratief />\r\n");
+                }
                 if ((_LabId != null))
                 {
                     // LabId is written without escaping.
