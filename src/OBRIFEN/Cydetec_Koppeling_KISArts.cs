@@ -231,7 +231,7 @@ namespace OBRIFEN
                 StringBuilder bericht = new StringBuilder();
                 if (this._Naam != null)
                 {
-                    bericht.Append("<Naam>" + this._Naam + "</Naam>");
+                    bericht.Append("<Naam>" + System.Security.SecurityElement.Escape(this._Naam) + "</Naam>");
                 }
                 else
                 {
@@ -247,7 +247,7 @@ namespace OBRIFEN
                 }
                 if (this._AGBArts != null)
                 {
-                    bericht.Append("<AGBArts>_" + AGBArts + "</AGBArts>");
+                    bericht.Append("<AGBArts>" + this._AGBArts + "</AGBArts>");
                 }
                 else
                 {
@@ -255,7 +255,7 @@ namespace OBRIFEN
                 }
                 if (this._Email != null)
                 {
-                    bericht.Append("<Email>" + this._Email + "</Email>");
+                    bericht.Append("<Email>" + System.Security.SecurityElement.Escape(this._Email) + "</Email>");
                 }
                 else
                 {
@@ -263,7 +263,7 @@ namespace OBRIFEN
                 }
                 if (this._ApiURL != null)
                 {
-                    bericht.Append("<ApiURL>" + this._ApiURL + "</ApiURL>");
+                    bericht.Append("<ApiURL>" + System.Security.SecurityElement.Escape(this._ApiURL) + "</ApiURL>");
                 }
                 else
                 {
@@ -271,7 +271,7 @@ namespace OBRIFEN
                 }
                 if (this._ApiUsername != null)
                 {
-                    bericht.Append("<ApiUsername>" + this._ApiUsername + "</ApiUsername>");
+                    bericht.Append("<ApiUsername>" + System.Security.SecurityElement.Escape(this._ApiUsername) + "</ApiUsername>");
                 }
                 else
                 {
@@ -279,7 +279,7 @@ namespace OBRIFEN
                 }
                 if (this._ApiPassword != null)
                 {
-                    bericht.Append("<ApiPassword>" + this._ApiPassword + "</ApiPassword>");
+                    bericht.Append("<ApiPassword>" + System.Security.SecurityElement.Escape(this._ApiPassword) + "</ApiPassword>");
                 }
                 else
                 {
