@@ -223,8 +223,8 @@ namespace OBRIFEN
             // The Id constructor keeps the same Id on the copy, so a clone is the same record
             // rather than a new one.
             Cydetec_Koppeling_KISPartij CydetecKoppelingKISPartij = new Cydetec_Koppeling_KISPartij(this.Id);
-            // Fields are copied directly, so the property setters and their parent wiring do not
-            // run here.
+            // Fields are copied directly; only the lists go through their setters, which tie them
+            // and their items to the copy.
             CydetecKoppelingKISPartij._Naam = this._Naam;
             CydetecKoppelingKISPartij._IPInternet = this._IPInternet;
             CydetecKoppelingKISPartij._IPEzorg = this._IPEzorg;
@@ -238,11 +238,11 @@ namespace OBRIFEN
             }
             if (this._Artsen != null)
             {
-                CydetecKoppelingKISPartij._Artsen = this._Artsen.Clone();
+                CydetecKoppelingKISPartij.Artsen = this._Artsen.Clone();
             }
             if (this._Praktijken != null)
             {
-                CydetecKoppelingKISPartij._Praktijken = this._Praktijken.Clone();
+                CydetecKoppelingKISPartij.Praktijken = this._Praktijken.Clone();
             }
             return CydetecKoppelingKISPartij;
         }
@@ -378,11 +378,11 @@ namespace OBRIFEN
             if (StringType.StrCmp(Path, "", false) == 0)
             {
                 var arrStrings = new StringBuilder();
-                // Values are concatenated as they are, without XML escaping. A null field becomes
+                // Values are XML-escaped before they are concatenated. A null field becomes
                 // an empty element such as "<Naam />".
                 if (this._Naam != null)
                 {
-                    arrStrings.Append("<Naam>" + this._Naam + "</Naam>");
+                    arrStrings.Append("<Naam>" + System.Security.SecurityElement.Escape(this._Naam) + "</Naam>");
                 }
                 else
                 {
@@ -390,7 +390,7 @@ namespace OBRIFEN
                 }
                 if (this._IPInternet != null)
                 {
-                    arrStrings.Append("<IPInternet>" + this._IPInternet + "</IPInternet>");
+                    arrStrings.Append("<IPInternet>" + System.Security.SecurityElement.Escape(this._IPInternet) + "</IPInternet>");
                 }
                 else
                 {
@@ -398,7 +398,7 @@ namespace OBRIFEN
                 }
                 if (this._IPEzorg != null)
                 {
-                    arrStrings.Append("<IPEzorg>" + this._IPEzorg + "</IPEzorg>");
+                    arrStrings.Append("<IPEzorg>" + System.Security.SecurityElement.Escape(this._IPEzorg) + "</IPEzorg>");
                 }
                 else
                 {
@@ -406,18 +406,17 @@ namespace OBRIFEN
                 }
                 if (this._Email != null)
                 {
-                    arrStrings.Append("<Email>" + this._Email + "</Email>");
+                    arrStrings.Append("<Email>" + System.Security.SecurityElement.Escape(this._Email) + "</Email>");
                 }
                 else
                 {
                     arrStrings.Append("<Email />");
                 }
-                // Conversions.ToString writes a Boolean as "True" or "False", while the
-                // "/GebruiktLDAP" path reads below return lowercase "true" or "false".
-                arrStrings.Append("<GebruiktLDAP>" + Conversions.ToString(this._GebruiktLDAP) + "</GebruiktLDAP>");
+                // Lowercase "true" or "false", as the "/GebruiktLDAP" path reads below return.
+                arrStrings.Append("<GebruiktLDAP>" + System.Xml.XmlConvert.ToString(this._GebruiktLDAP) + "</GebruiktLDAP>");
                 // Artsen and Praktijken are never written into this fragment; only the scalar
                 // fields and the ring are.
-                arrStrings.Append("<OZISRing>" + this._OZISRing.XMLInnerText("") + "</OZISRing>");
+                arrStrings.Append(this.XMLInnerText("/OZISRing"));
 
                 return arrStrings.ToString();
             }
@@ -678,6 +677,9 @@ namespace OBRIFEN
                 // The list is replaced with a new one instead of being merged. Every element must
                 // be a KISArts, or the cast throws.
                 this._Artsen = new ListCydetec_Koppeling_KISArts();
+                this._Artsen.FieldName = "Artsen";
+                this._Artsen.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Koppeling_KISPartij;
+                this._Artsen.Parent = this;
                 var enumerator0 = ((IEnumerable)Value).GetEnumerator();
                 while (enumerator0.MoveNext())
                 {
@@ -692,6 +694,9 @@ namespace OBRIFEN
                 // The list is replaced with a new one instead of being merged. Every element must
                 // be an OZISPraktijk, or the cast throws.
                 this._Praktijken = new ListCydetec_Koppeling_OZISPraktijk();
+                this._Praktijken.FieldName = "Praktijken";
+                this._Praktijken.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Koppeling_KISPartij;
+                this._Praktijken.Parent = this;
                 var enumerator0 = ((IEnumerable)Value).GetEnumerator();
                 while (enumerator0.MoveNext())
                 {
