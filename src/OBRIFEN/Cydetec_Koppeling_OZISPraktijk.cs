@@ -281,10 +281,9 @@ namespace OBRIFEN
             cloned._LDAPBase = _LDAPBase;
             if (_Artsen != null)
             {
-                // The cloned doctor list replaces that empty one but is not given this clone as
-                // Parent, and its items' ParentObject comes from the new list's unset Parent; link
-                // it up before relying on parent navigation.
-                cloned._Artsen = _Artsen.Clone();
+                // The cloned doctor list replaces that empty one; the setter ties it and its
+                // items to the clone.
+                cloned.Artsen = _Artsen.Clone();
             }
             return cloned;
         }
@@ -447,8 +446,8 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Values are appended without XML escaping, so a field containing &lt; or &amp; produces
-        /// malformed output.
+        /// Text values are appended XML-escaped, so a field containing &lt; or &amp; keeps the
+        /// output well-formed.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -458,7 +457,7 @@ namespace OBRIFEN
                 StringBuilder sb = new StringBuilder();
                 if (_Naam != null)
                 {
-                    sb.Append("<Naam>" + _Naam + "</Naam>");
+                    sb.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else
                 {
@@ -483,10 +482,7 @@ namespace OBRIFEN
                 }
                 if (_AGBPraktijk != null)
                 {
-                    // The practice code is written with a leading underscore inside its tag, so
-                    // the XML text differs from what "/AGBPraktijk" returns below; a reader must
-                    // strip it to round-trip.
-                    sb.Append("<AGBPraktijk>_" + _AGBPraktijk + "</AGBPraktijk>");
+                    sb.Append("<AGBPraktijk>" + _AGBPraktijk + "</AGBPraktijk>");
                 }
                 else
                 {
@@ -494,7 +490,7 @@ namespace OBRIFEN
                 }
                 if (_Email != null)
                 {
-                    sb.Append("<Email>" + _Email + "</Email>");
+                    sb.Append("<Email>" + System.Security.SecurityElement.Escape(_Email) + "</Email>");
                 }
                 else
                 {
@@ -502,7 +498,7 @@ namespace OBRIFEN
                 }
                 if (_ApiURL != null)
                 {
-                    sb.Append("<ApiURL>" + _ApiURL + "</ApiURL>");
+                    sb.Append("<ApiURL>" + System.Security.SecurityElement.Escape(_ApiURL) + "</ApiURL>");
                 }
                 else
                 {
@@ -510,7 +506,7 @@ namespace OBRIFEN
                 }
                 if (_ApiUsername != null)
                 {
-                    sb.Append("<ApiUsername>" + _ApiUsername + "</ApiUsername>");
+                    sb.Append("<ApiUsername>" + System.Security.SecurityElement.Escape(_ApiUsername) + "</ApiUsername>");
                 }
                 else
                 {
@@ -518,7 +514,7 @@ namespace OBRIFEN
                 }
                 if (_ApiPassword != null)
                 {
-                    sb.Append("<ApiPassword>" + _ApiPassword + "</ApiPassword>");
+                    sb.Append("<ApiPassword>" + System.Security.SecurityElement.Escape(_ApiPassword) + "</ApiPassword>");
                 }
                 else
                 {
@@ -526,7 +522,7 @@ namespace OBRIFEN
                 }
                 if (_OZISMailadres != null)
                 {
-                    sb.Append("<OZISMailadres>" + _OZISMailadres + "</OZISMailadres>");
+                    sb.Append("<OZISMailadres>" + System.Security.SecurityElement.Escape(_OZISMailadres) + "</OZISMailadres>");
                 }
                 else
                 {
@@ -534,7 +530,7 @@ namespace OBRIFEN
                 }
                 if (_OZISMailIP != null)
                 {
-                    sb.Append("<OZISMailIP>" + _OZISMailIP + "</OZISMailIP>");
+                    sb.Append("<OZISMailIP>" + System.Security.SecurityElement.Escape(_OZISMailIP) + "</OZISMailIP>");
                 }
                 else
                 {
@@ -550,7 +546,7 @@ namespace OBRIFEN
                 }
                 if (_LDAPBase != null)
                 {
-                    sb.Append("<LDAPBase>" + _LDAPBase + "</LDAPBase>");
+                    sb.Append("<LDAPBase>" + System.Security.SecurityElement.Escape(_LDAPBase) + "</LDAPBase>");
                 }
                 else
                 {
@@ -925,13 +921,15 @@ namespace OBRIFEN
                 // The list is replaced, not merged: old doctors are dropped even if Value is
                 // empty.
                 _Artsen = new ListCydetec_Koppeling_OZISPraktijkAGB();
+                _Artsen.FieldName = "Artsen";
+                _Artsen.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Koppeling_OZISPraktijk;
+                _Artsen.Parent = this;
                 // Value must be enumerable and hold only Cydetec_Koppeling_OZISPraktijkAGB items;
                 // anything else throws on the cast.
                 foreach (BaseOBRIFENObject O in (System.Collections.IEnumerable)Value)
                 {
-                    // The new list has no Parent, FieldName or ParentClassIdentifier set, so the
-                    // added items receive a null ParentObject, unlike lists set through the Artsen
-                    // property.
+                    // The new list is linked to this practice, so the added items receive it as
+                    // their ParentObject.
                     _Artsen.Add((Cydetec_Koppeling_OZISPraktijkAGB)O);
                 }
             }
@@ -1117,7 +1115,7 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// No escaping and no balanced tags for null fields, as in the practice's XMLInnerText.
+        /// Text is XML-escaped and null fields give empty elements, as in the practice's XMLInnerText.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -1127,7 +1125,7 @@ namespace OBRIFEN
                 StringBuilder sb = new StringBuilder();
                 if (_Naam != null)
                 {
-                    sb.Append("<Naam>" + _Naam + "</Naam>");
+                    sb.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else
                 {
