@@ -91,9 +91,9 @@ namespace OBRIFEN
 			retObject._UitgebreideStatus = this._UitgebreideStatus;
 			if ((this._MedLabs != null)) 
 			{
-				// The cloned list keeps field name and owner type but has no Parent, and its items
-				// get no parent object.
-				retObject._MedLabs = this._MedLabs.Clone();
+				// The cloned list keeps field name and owner type; the setter ties it and its items
+				// to the clone.
+				retObject.MedLabs = this._MedLabs.Clone();
 			}
 			return retObject;
 		}
@@ -159,9 +159,8 @@ namespace OBRIFEN
 				}
 				if ((this._StatusTekst != null)) 
 				{
-					// Text is inserted without escaping, so characters such as < or & in it
-					// produce invalid XML.
-					sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					// Text is escaped so that characters such as < or & in it keep the XML valid.
+					sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else 
 				{
@@ -169,7 +168,7 @@ namespace OBRIFEN
 				}
 				if ((this._UitgebreideStatus != null)) 
 				{
-					sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else 
 				{
@@ -272,9 +271,12 @@ namespace OBRIFEN
 			}
 			else if ((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Path, "/MedLabs", false) == 0)) 
             {
-                // The old list is discarded and the new one has no field name, owner type or
-                // Parent, so added results get no parent object.
+                // The old list is replaced by a new one owned by this reply, so added results get
+                // this reply as parent object.
                 _MedLabs = new ListCydetec_Portal_MedLab();
+                this._MedLabs.FieldName = "MedLabs";
+                this._MedLabs.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Portal_GetMedLabs_Antwoord;
+                this._MedLabs.Parent = this;
                 try
                 {
                     // Value must be enumerable, and every element must be a Cydetec_Portal_MedLab or
