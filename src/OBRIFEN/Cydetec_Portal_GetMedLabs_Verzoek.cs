@@ -151,10 +151,17 @@ namespace OBRIFEN
 				// The result has no leading tag of its own, so the caller wraps it in this
 				// message's element. The fields are written in a fixed order: Identificatie,
 				// ZenderIP, OntvangerEntiteit, PatientId.
-				SBPreXML.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				if (_Identificatie != null)
+				{
+					SBPreXML.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				}
+				else
+				{
+					SBPreXML.Append("<Identificatie />" + Constants.vbCrLf);
+				}
 				if (_ZenderIP != null)
 				{
-					SBPreXML.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					SBPreXML.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -162,7 +169,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					SBPreXML.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					SBPreXML.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
