@@ -172,11 +172,18 @@ namespace OBRIFEN
             if ((Operators.CompareString(Path, "", false) == 0))
             {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                // No null check is made, so the whole-object XML needs an Identificatie to be set.
-                sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // An unset Identificatie is written as an empty element.
+                if ((_Identificatie != null))
+                {
+                    sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                }
+                else
+                {
+                    sb.Append("<Identificatie />\r\n");
+                }
                 if ((_ZenderIP != null))
                 {
-                    sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -184,7 +191,7 @@ namespace OBRIFEN
                 }
                 if ((_OntvangerEntiteit != null))
                 {
-                    sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -192,7 +199,7 @@ namespace OBRIFEN
                 }
                 if ((_Query != null))
                 {
-                    sb.Append("<Query>" + _Query + "</Query>");
+                    sb.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
                 }
                 else
                 {
