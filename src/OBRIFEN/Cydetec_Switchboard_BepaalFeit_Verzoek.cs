@@ -207,8 +207,8 @@ namespace OBRIFEN
 			}
 			else if (Path == "/FeitAan")
 			{
-				// FeitAan is written in lower case here, while XMLInnerText with the empty path
-				// uses bool.ToString, which gives "True" or "False".
+				// FeitAan is written in lower case here, as XMLInnerText with the empty path
+				// does through XmlConvert.
 				if (_FeitAan == true)
 				{
 					return "true";
@@ -248,15 +248,14 @@ namespace OBRIFEN
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
-			// Elements come out in a fixed order ending with FeitAan. Text values are appended as
-			// they are, with no XML escaping.
+			// Elements come out in a fixed order ending with FeitAan. Text values are XML-escaped.
 			if (Path == "")
 			{
 				System.Text.StringBuilder XMLString = new System.Text.StringBuilder();
-				XMLString.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				XMLString.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					XMLString.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					XMLString.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -264,7 +263,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					XMLString.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					XMLString.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -272,7 +271,7 @@ namespace OBRIFEN
 				}
 				if (_FeitOmschrijving != null)
 				{
-					XMLString.Append("<FeitOmschrijving>" + _FeitOmschrijving + "</FeitOmschrijving>");
+					XMLString.Append("<FeitOmschrijving>" + System.Security.SecurityElement.Escape(_FeitOmschrijving) + "</FeitOmschrijving>");
 				}
 				else
 				{
@@ -280,14 +279,14 @@ namespace OBRIFEN
 				}
 				if (_ToegekendDoor != null)
 				{
-					XMLString.Append("<ToegekendDoor>" + _ToegekendDoor + "</ToegekendDoor>");
+					XMLString.Append("<ToegekendDoor>" + System.Security.SecurityElement.Escape(_ToegekendDoor) + "</ToegekendDoor>");
 				}
 				else
 				{
 					XMLString.Append("<ToegekendDoor/>");
 				}
-				// bool.ToString writes "True" or "False" with a capital letter.
-				XMLString.Append("<FeitAan>" + _FeitAan.ToString() + "</FeitAan>");
+				// XmlConvert writes "true" or "false", as the reader expects.
+				XMLString.Append("<FeitAan>" + System.Xml.XmlConvert.ToString(_FeitAan) + "</FeitAan>");
 				
 				return XMLString.ToString();
 			}
