@@ -139,26 +139,29 @@ namespace OBRIFEN
         public override string XMLInnerText(string Path) {
             if (string.IsNullOrEmpty(Path)) {
                 StringBuilder strResult = new StringBuilder();
-                // Unlike the other fields this one has no null check, so an empty path requires
-                // Identificatie to be set.
-                strResult.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // Like the other fields a missing Identificatie is written as an empty element.
+                if (_Identificatie != null) {
+                    strResult.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                } else {
+                    strResult.Append("<Identificatie />\r\n");
+                }
                 if (_ZenderIP != null) {
-                    strResult.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    strResult.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 } else {
                     strResult.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null) {
-                    strResult.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    strResult.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 } else {
                     strResult.Append("<OntvangerEntiteit/>");
                 }
                 if (_Query != null) {
-                    strResult.Append("<Query>" + _Query + "</Query>");
+                    strResult.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
                 } else {
                     strResult.Append("<Query/>");
                 }
                 if (_GroepNaam != null) {
-                    strResult.Append("<GroepNaam>" + _GroepNaam + "</GroepNaam>");
+                    strResult.Append("<GroepNaam>" + System.Security.SecurityElement.Escape(_GroepNaam) + "</GroepNaam>");
                 } else {
                     strResult.Append("<GroepNaam/>");
                 }
