@@ -115,21 +115,24 @@ namespace OBRIFEN
         public override string XMLInnerText(string Path) {
             if (string.IsNullOrEmpty(Path)) {
                 StringBuilder strResult = new StringBuilder();
-                // There is no null check here, so Identificatie must be set before rendering with
-                // an empty path.
-                strResult.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // A missing Identificatie is rendered as an empty element.
+                if (_Identificatie != null) {
+                    strResult.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                } else {
+                    strResult.Append("<Identificatie />\r\n");
+                }
                 if (_ZenderIP != null) {
-                    strResult.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    strResult.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 } else {
                     strResult.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null) {
-                    strResult.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    strResult.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 } else {
                     strResult.Append("<OntvangerEntiteit/>");
                 }
                 if (_Query != null) {
-                    strResult.Append("<Query>" + _Query + "</Query>");
+                    strResult.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
                 } else {
                     strResult.Append("<Query/>");
                 }
