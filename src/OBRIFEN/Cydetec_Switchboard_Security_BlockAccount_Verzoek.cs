@@ -110,18 +110,18 @@ public class Cydetec_Switchboard_Security_BlockAccount_Verzoek : OBRIFEN_Communi
       switch (Path ?? "") {
       case "": {
          StringBuilder builder = new StringBuilder();
-         // Identificatie is dereferenced without a null check, so building the full fragment
-         // throws when it is null.
-         builder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+         // With no Identificatie a self-closing tag is written, as for the "/Identificatie" path.
+         if (_Identificatie != null) builder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+         else builder.Append("<Identificatie />\r\n");
          if (_ZenderIP != null) {
-            builder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+            builder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
          }
          else {
-            // A null field writes an empty element. Values are appended without escaping.
+            // A null field writes an empty element. Text values are escaped.
             builder.Append("<ZenderIP/>");
          }
          if (_OntvangerEntiteit != null) {
-            builder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+            builder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
          }
          else {
             builder.Append("<OntvangerEntiteit/>");
