@@ -148,19 +148,22 @@ namespace OBRIFEN
 			if (string.IsNullOrEmpty(Path))
 			{
 				System.Text.StringBuilder s = new System.Text.StringBuilder();
-				s.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				if (_Identificatie != null)
+					s.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				else
+					s.Append("<Identificatie />\r\n");
 				if (_ZenderIP != null)
-					s.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					s.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				else
 					s.Append("<ZenderIP/>");
 
 				if (_OntvangerEntiteit != null)
-					s.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					s.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				else
 					s.Append("<OntvangerEntiteit/>");
 
 				if (_Password != null)
-					s.Append("<Password>" + _Password + "</Password>");
+					s.Append("<Password>" + System.Security.SecurityElement.Escape(_Password) + "</Password>");
 				else
 					s.Append("<Password/>");
 
