@@ -197,11 +197,18 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				var sb = new System.Text.StringBuilder();
-				// This reads _Identificatie with no null check, unlike the other branches.
-				sb.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				// With no Identificatie an empty element is rendered, as in the other branches.
+				if (this._Identificatie != null)
+				{
+					sb.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				}
+				else
+				{
+					sb.Append("<Identificatie />\r\n");
+				}
 				if (this._ZenderIP != null)
 				{
-					sb.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+					sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -209,7 +216,7 @@ namespace OBRIFEN
 				}
 				if (this._OntvangerEntiteit != null)
 				{
-					sb.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -217,7 +224,7 @@ namespace OBRIFEN
 				}
 				if (this._GebruikersNaam != null)
 				{
-					sb.Append("<GebruikersNaam>" + this._GebruikersNaam + "</GebruikersNaam>");
+					sb.Append("<GebruikersNaam>" + System.Security.SecurityElement.Escape(this._GebruikersNaam) + "</GebruikersNaam>");
 				}
 				else
 				{
@@ -225,7 +232,7 @@ namespace OBRIFEN
 				}
 				if (this._Body != null)
 				{
-					sb.Append("<Body>" + this._Body + "</Body>");
+					sb.Append("<Body>" + System.Security.SecurityElement.Escape(this._Body) + "</Body>");
 				}
 				else
 				{
