@@ -108,13 +108,11 @@ namespace OBRIFEN {
             if (Path == "") {
                 System.Text.StringBuilder OutPut = new System.Text.StringBuilder();
                 if ((object)_HisPatientnummer != null) {
-                    OutPut.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
+                    OutPut.Append("<HisPatientnummer>" + HisPatientnummer + "</HisPatientnummer>");
                 } else {
                     OutPut.Append("<HisPatientnummer/>");
                 }
-                // Unlike the checks for the other paths, this line assumes _Uitslag is not null.
-                // Every constructor sets it.
-                OutPut.Append("<Uitslag>" + _Uitslag.XMLInnerText("") + "</Uitslag>");
+                OutPut.Append(XMLInnerText("/Uitslag"));
                 return OutPut.ToString();
             }
             if (Path == "/HisPatientnummer") {
@@ -166,9 +164,9 @@ namespace OBRIFEN {
                 return;
             }
             if (Path == "/Uitslag") {
-                // The field is assigned directly, bypassing the Uitslag setter. The given object's
-                // Id and ParentObject are left as they are.
-                _Uitslag = (His_Uitslag)Value;
+                // Assigned through the Uitslag setter, so the given object gets an Id if it has
+                // none and is re-parented to this object.
+                this.Uitslag = (His_Uitslag)Value;
                 return;
             }
             if (Path.StartsWith("/Uitslag/")) {
@@ -311,16 +309,15 @@ namespace OBRIFEN {
             if (Path == "") {
                 System.Text.StringBuilder OutPut = new System.Text.StringBuilder();
                 if ((object)_HisPatientnummer != null) {
-                    OutPut.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
+                    OutPut.Append("<HisPatientnummer>" + HisPatientnummer + "</HisPatientnummer>");
                 } else {
                     OutPut.Append("<HisPatientnummer/>");
                 }
-                // The whole-object form writes Datum through the Visual Basic conversion. The
-                // single-path form below uses XmlConvert with a local offset. So the same date can
-                // appear in two different text formats.
-                OutPut.Append("<Datum>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_Datum) + "</Datum>");
+                // The whole-object form writes Datum through XmlConvert with a local offset, as the
+                // single-path form below does.
+                OutPut.Append("<Datum>" + System.Xml.XmlConvert.ToString(_Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
                 if ((object)_ATC != null) {
-                    OutPut.Append("<ATC>_" + ATC + "</ATC>");
+                    OutPut.Append("<ATC>" + ATC + "</ATC>");
                 } else {
                     OutPut.Append("<ATC/>");
                 }
@@ -508,8 +505,8 @@ namespace OBRIFEN {
             tmpClone._Omschrijving = _Omschrijving;
             tmpClone._AanmaakDatum = _AanmaakDatum;
             // The parameter list is copied through its own Clone, which keeps FieldName and
-            // ParentClassIdentifier and clones each parameter.
-            if ((object)_RapportParameters != null) tmpClone._RapportParameters = _RapportParameters.Clone();
+            // ParentClassIdentifier and clones each parameter; the setter ties it to the copy.
+            if ((object)_RapportParameters != null) tmpClone.RapportParameters = _RapportParameters.Clone();
             return tmpClone;
         }
 
@@ -542,16 +539,16 @@ namespace OBRIFEN {
             if (Path == "") {
                 System.Text.StringBuilder OutPut = new System.Text.StringBuilder();
                 if ((object)_AGBPraktijk != null) {
-                    OutPut.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
+                    OutPut.Append("<AGBPraktijk>" + AGBPraktijk + "</AGBPraktijk>");
                 } else {
                     OutPut.Append("<AGBPraktijk/>");
                 }
                 if ((object)_Omschrijving != null) {
-                    OutPut.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                    OutPut.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                 } else {
                     OutPut.Append("<Omschrijving/>");
                 }
-                OutPut.Append("<AanmaakDatum>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_AanmaakDatum) + "</AanmaakDatum>");
+                OutPut.Append("<AanmaakDatum>" + System.Xml.XmlConvert.ToString(_AanmaakDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</AanmaakDatum>");
                 return OutPut.ToString();
             }
             if (Path == "/AGBPraktijk") {
@@ -608,10 +605,13 @@ namespace OBRIFEN {
                 return;
             }
             if (Path == "/RapportParameters") {
-                // The replacement list is not given a FieldName, ParentClassIdentifier or Parent
-                // here, unlike the list built by the constructors. Every element of Value must be
+                // The replacement list gets the same FieldName, ParentClassIdentifier and Parent
+                // as the list built by the constructors. Every element of Value must be
                 // a His_Rapportage_RapportParameter, or the cast throws.
                 _RapportParameters = new ListHis_Rapportage_RapportParameter();
+                _RapportParameters.FieldName = "RapportParameters";
+                _RapportParameters.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Rapport;
+                _RapportParameters.Parent = this;
                 foreach (object tmpItem in (System.Collections.IEnumerable)Value) {
                     BaseOBRIFENObject O = (BaseOBRIFENObject)tmpItem;
                     _RapportParameters.Add((His_Rapportage_RapportParameter)O);
@@ -728,12 +728,12 @@ namespace OBRIFEN {
             if (Path == "") {
                 System.Text.StringBuilder OutPut = new System.Text.StringBuilder();
                 if ((object)_Naam != null) {
-                    OutPut.Append("<Naam>" + _Naam + "</Naam>");
+                    OutPut.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 } else {
                     OutPut.Append("<Naam/>");
                 }
                 if ((object)_Waarde != null) {
-                    OutPut.Append("<Waarde>" + _Waarde + "</Waarde>");
+                    OutPut.Append("<Waarde>" + System.Security.SecurityElement.Escape(_Waarde) + "</Waarde>");
                 } else {
                     OutPut.Append("<Waarde/>");
                 }
