@@ -134,13 +134,13 @@ namespace OBRIFEN
 			nOBRIFEN_Object._Naam = this._Naam;
 			if (_Indicaties != null)
 			{
-				// The cloned list gets its FieldName and class id from the source, but this setter
-				// path sets no Parent.
-				nOBRIFEN_Object._Indicaties = this._Indicaties.Clone();
+				// The cloned list gets its FieldName and class id from the source, and the setter
+				// sets its Parent.
+				nOBRIFEN_Object.Indicaties = this._Indicaties.Clone();
 			}
 			if (_GeneesmiddelGroepen != null)
 			{
-				nOBRIFEN_Object._GeneesmiddelGroepen = this._GeneesmiddelGroepen.Clone();
+				nOBRIFEN_Object.GeneesmiddelGroepen = this._GeneesmiddelGroepen.Clone();
 			}
 			
 			return nOBRIFEN_Object;
@@ -182,7 +182,7 @@ namespace OBRIFEN
 				// fragment.
 				if (_Naam != null)
 				{
-					sb.Append("<Naam>" + _Naam + "</Naam>");
+					sb.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
 				}
 				else
 				{
@@ -252,18 +252,23 @@ namespace OBRIFEN
 			else if ((Path == "/Indicaties"))
 			{
 				this._Indicaties = new ListEVS_Indicatie();
+				_Indicaties.FieldName = "Indicaties";
+				_Indicaties.ParentClassIdentifier = enumOBRIFEN_Object.EVS_Formularium;
+				_Indicaties.Parent = this;
 				// Value must be enumerable and contain only EVS_Indicatie items, otherwise the
 				// cast throws. The old list is discarded rather than appended to.
 				foreach(BaseOBRIFENObject Item in ((System.Collections.IEnumerable)Value))
 				{
-					// Add takes ParentObject from the new list's Parent, and that Parent has not
-					// been set on this fresh list.
+					// Add takes ParentObject from the new list's Parent, which is set above.
 					_Indicaties.Add((EVS_Indicatie)Item);
 				}
 			}
 			else if ((Path == "/GeneesmiddelGroepen"))
 			{
 				this._GeneesmiddelGroepen = new ListEVS_GeneesmiddelGroep();
+				_GeneesmiddelGroepen.FieldName = "GeneesmiddelGroepen";
+				_GeneesmiddelGroepen.ParentClassIdentifier = enumOBRIFEN_Object.EVS_Formularium;
+				_GeneesmiddelGroepen.Parent = this;
 				foreach(BaseOBRIFENObject Item in ((System.Collections.IEnumerable)Value))
 				{
 					_GeneesmiddelGroepen.Add((EVS_GeneesmiddelGroep)Item);
