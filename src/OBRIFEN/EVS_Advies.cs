@@ -101,8 +101,8 @@ namespace OBRIFEN
 				
 				if (_Tekst != null)
 				{
-					// The text is concatenated into the tag without escaping.
-					sb.Append("<Tekst>" + _Tekst + "</Tekst>");
+					// The text is escaped for XML before it is placed in the tag.
+					sb.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
 				}
 				else
 				{
