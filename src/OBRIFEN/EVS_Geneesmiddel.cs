@@ -203,10 +203,10 @@ namespace OBRIFEN
             TmpExemplaar._Aandachtspunten = this._Aandachtspunten;
 
 
-            // The clone's list is replaced wholesale, so the owner fields set by the Id
-            // constructor are only kept if Clone() of the list carries them over.
+            // The list's Clone() keeps FieldName and ParentClassIdentifier; the setter ties it
+            // and its ranges to the clone.
             if ((this._Ranges != null))
-                TmpExemplaar._Ranges = this._Ranges.Clone();
+                TmpExemplaar.Ranges = this._Ranges.Clone();
             return TmpExemplaar;
         }
 
@@ -264,7 +264,7 @@ namespace OBRIFEN
 
                 if ((this._Werkzaamheid != null))
                 {
-                    sb.Append("<Werkzaamheid>" + this._Werkzaamheid + "</Werkzaamheid>");
+                    sb.Append("<Werkzaamheid>" + System.Security.SecurityElement.Escape(this._Werkzaamheid) + "</Werkzaamheid>");
                 }
                 else
                 {
@@ -273,7 +273,7 @@ namespace OBRIFEN
 
                 if ((this._Aandachtspunten != null))
                 {
-                    sb.Append("<Aandachtspunten>" + this._Aandachtspunten + "</Aandachtspunten>");
+                    sb.Append("<Aandachtspunten>" + System.Security.SecurityElement.Escape(this._Aandachtspunten) + "</Aandachtspunten>");
                 }
                 else
                 {
@@ -376,12 +376,17 @@ namespace OBRIFEN
             }
             else if ((Path == "/Ranges"))
             {
-                // Builds a new list without FieldName, Parent or ParentId, and does not re-parent
-                // the ranges; every element must be an EVS_Range or the cast throws.
+                // Builds a new owned list without ParentId and re-parents the ranges; every
+                // element must be an EVS_Range or the cast throws.
                 this._Ranges = new ListEVS_Range();
+                _Ranges.FieldName = "Ranges";
+                _Ranges.ParentClassIdentifier = enumOBRIFEN_Object.EVS_Geneesmiddel;
+                _Ranges.Parent = this;
                 foreach (OBRIFEN.BaseOBRIFENObject TmpOBRIFEN in (IEnumerable)Value)
                 {
-                    _Ranges.Add(((OBRIFEN.EVS_Range)(TmpOBRIFEN)));
+                    var TmpRange = (OBRIFEN.EVS_Range)(TmpOBRIFEN);
+                    TmpRange.ParentObject = this;
+                    _Ranges.Add(TmpRange);
                 }
             }
         }
