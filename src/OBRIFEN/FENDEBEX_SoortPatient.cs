@@ -135,7 +135,7 @@ namespace OBRIFEN
 		}
 		public bool Equals(FENDEBEX_SoortPatient other)
 		{
-	      return (Enumerator() == other.Enumerator());
+	      return (!ReferenceEquals(other, null) && Enumerator() == other.Enumerator());
 		}
 		/// <summary>
 		/// The hash tracks the enum value, so keep that value unchanged while the object is in a
