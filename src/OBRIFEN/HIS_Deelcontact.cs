@@ -121,12 +121,13 @@ namespace OBRIFEN
         #region "Clone"
         public HIS_Deelcontact Clone()
         {
-            // The clone keeps the same Id, and its rule list is cloned rather than shared.
+            // The clone keeps the same Id, and its rule list is cloned rather than shared; the
+            // setter ties the cloned list and its rules to the clone.
             HIS_Deelcontact clone = new HIS_Deelcontact(this.Id);
             clone._EpisodeId = this._EpisodeId;
             if (this._Deelcontactregels != null)
             {
-                clone._Deelcontactregels = this._Deelcontactregels.Clone();
+                clone.Deelcontactregels = this._Deelcontactregels.Clone();
             }
             return clone;
         }
@@ -216,8 +217,11 @@ namespace OBRIFEN
             else if (Path == "/Deelcontactregels")
             {
                 this._Deelcontactregels = new ListHis_Deelcontactregel();
-                // Items are added without setting their ParentObject, unlike the Deelcontactregels
-                // setter. A non-enumerable value throws.
+                _Deelcontactregels.FieldName = "Deelcontactregels";
+                _Deelcontactregels.ParentClassIdentifier = enumOBRIFEN_Object.His_Deelcontact;
+                _Deelcontactregels.Parent = this;
+                // Add gives the items this object as ParentObject, as the Deelcontactregels
+                // setter does. A non-enumerable value throws.
                 foreach (BaseOBRIFENObject OBRIFENObjLoc1 in (System.Collections.IEnumerable)Value)
                     this._Deelcontactregels.Add((His_Deelcontactregel)OBRIFENObjLoc1);
             }
