@@ -249,7 +249,7 @@ namespace OBRIFEN
             _C._Contraindicaties = this._Contraindicaties;
             if (!(this._Episodes == null))
             {
-                _C._Episodes = this._Episodes.Clone();
+                _C.Episodes = this._Episodes.Clone();
             }
             _C._LaatsteContactenAantal = this._LaatsteContactenAantal;
             _C._LaatsteContactenAantalDagen = this._LaatsteContactenAantalDagen;
@@ -431,8 +431,7 @@ namespace OBRIFEN
         /// <summary>
         /// An empty path gives all scalar fields as concatenated XML elements, without a
         /// surrounding element and without the episodes. Booleans in that output come from
-        /// bool.ToString and read "True"/"False", while the per-path results below use lowercase
-        /// "true"/"false". Callers may depend on either form, so keep both as they are.
+        /// XmlConvert and read "true"/"false", as the per-path results below do.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -442,22 +441,22 @@ namespace OBRIFEN
                 _SB = new System.Text.StringBuilder();
                 if ((_Naam != null))
                 {
-                    _SB.Append(("<Naam>" + (_Naam + "</Naam>")));
+                    _SB.Append(("<Naam>" + (System.Security.SecurityElement.Escape(_Naam) + "</Naam>")));
                 }
                 else
                 {
                     _SB.Append("<Naam></Naam>");
                 }
-                _SB.Append(("<Contraindicaties>" + (_Contraindicaties.ToString() + "</Contraindicaties>")));
+                _SB.Append(("<Contraindicaties>" + (System.Xml.XmlConvert.ToString(_Contraindicaties) + "</Contraindicaties>")));
                 _SB.Append(("<LaatsteContactenAantal>" + (_LaatsteContactenAantal.ToString() + "</LaatsteContactenAantal>")));
                 _SB.Append(("<LaatsteContactenAantalDagen>" + (_LaatsteContactenAantalDagen.ToString() + "</LaatsteContactenAantalDagen>")));
-                _SB.Append(("<ActieveMedicatie>" + (_ActieveMedicatie.ToString() + "</ActieveMedicatie>")));
-                _SB.Append(("<Allergieen>" + (_Allergieen.ToString() + "</Allergieen>")));
-                _SB.Append(("<Meetwaarden>" + (_Meetwaarden.ToString() + "</Meetwaarden>")));
-                _SB.Append(("<Ruiters>" + (_Ruiters.ToString() + "</Ruiters>")));
-                _SB.Append(("<Memos>" + (_Memos.ToString() + "</Memos>")));
-                _SB.Append(("<AttentieRegels>" + (_AttentieRegels.ToString() + "</AttentieRegels>")));
-                _SB.Append(("<RegelsVoorgeschiedenis>" + (_RegelsVoorgeschiedenis.ToString() + "</RegelsVoorgeschiedenis>")));
+                _SB.Append(("<ActieveMedicatie>" + (System.Xml.XmlConvert.ToString(_ActieveMedicatie) + "</ActieveMedicatie>")));
+                _SB.Append(("<Allergieen>" + (System.Xml.XmlConvert.ToString(_Allergieen) + "</Allergieen>")));
+                _SB.Append(("<Meetwaarden>" + (System.Xml.XmlConvert.ToString(_Meetwaarden) + "</Meetwaarden>")));
+                _SB.Append(("<Ruiters>" + (System.Xml.XmlConvert.ToString(_Ruiters) + "</Ruiters>")));
+                _SB.Append(("<Memos>" + (System.Xml.XmlConvert.ToString(_Memos) + "</Memos>")));
+                _SB.Append(("<AttentieRegels>" + (System.Xml.XmlConvert.ToString(_AttentieRegels) + "</AttentieRegels>")));
+                _SB.Append(("<RegelsVoorgeschiedenis>" + (System.Xml.XmlConvert.ToString(_RegelsVoorgeschiedenis) + "</RegelsVoorgeschiedenis>")));
                 return (_SB.ToString());
             }
             if ((Path == "/Naam"))
@@ -645,6 +644,9 @@ namespace OBRIFEN
                         // through, leaving a partly filled new list. The early return skips the
                         // remaining path checks.
                         _Episodes = new ListHis_DossierSelectie_Episode();
+                        _Episodes.FieldName = "Episodes";
+                        _Episodes.ParentClassIdentifier = enumOBRIFEN_Object.His_DossierSelectie;
+                        _Episodes.Parent = this;
                         foreach (BaseOBRIFENObject _SubOBRIFEN in (System.Collections.IEnumerable)Value)
                         {
                             _Episodes.Add(((His_DossierSelectie_Episode)_SubOBRIFEN));
