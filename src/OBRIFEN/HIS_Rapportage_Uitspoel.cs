@@ -235,7 +235,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// The scalar fields are copied as they are, and the lists and parameters are deep-cloned.
-        /// The cloned lists have no Parent, so this report is not set as the parent of the copies.
+        /// The cloned lists are assigned through the setters, so the copy is their Parent.
         /// </summary>
         public His_Rapportage_Uitspoel_Rapport Clone()
         {
@@ -244,30 +244,30 @@ namespace OBRIFEN
             Result._Omschrijving = this._Omschrijving;
             Result._AanmaakDatum = this._AanmaakDatum;
             if (_RapportParameters != null) {
-                Result._RapportParameters = _RapportParameters.Clone();
+                Result.RapportParameters = _RapportParameters.Clone();
             }
 
             Result._StartPeriode = this._StartPeriode;
             Result._EindPeriode = this._EindPeriode;
             Result._Selectie = this._Selectie;
             if (_Patienten != null) {
-                Result._Patienten = _Patienten.Clone();
+                Result.Patienten = _Patienten.Clone();
             }
 
             if (_Diagnosen != null) {
-                Result._Diagnosen = _Diagnosen.Clone();
+                Result.Diagnosen = _Diagnosen.Clone();
             }
 
             if (_Uitslagen != null) {
-                Result._Uitslagen = _Uitslagen.Clone();
+                Result.Uitslagen = _Uitslagen.Clone();
             }
 
             if (_Voorschriften != null) {
-                Result._Voorschriften = _Voorschriften.Clone();
+                Result.Voorschriften = _Voorschriften.Clone();
             }
 
             if (_Ruiters != null) {
-                Result._Ruiters = _Ruiters.Clone();
+                Result.Ruiters = _Ruiters.Clone();
             }
 
             return Result;
@@ -328,7 +328,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// The empty path renders only the scalar fields. Parameters and the five lists are left
-        /// out. Values are added as they are, without XML escaping.
+        /// out. Text values are XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -336,24 +336,23 @@ namespace OBRIFEN
 
                 StringBuilder xmlBuilder = new StringBuilder();
                 if ((_AGBPraktijk != null)) {
-                    xmlBuilder.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
+                    xmlBuilder.Append("<AGBPraktijk>" + _AGBPraktijk + "</AGBPraktijk>");
                 } else {
                     xmlBuilder.Append("<AGBPraktijk/>");
                 }
 
                 if ((_Omschrijving != null)) {
-                    xmlBuilder.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                    xmlBuilder.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                 } else {
                     xmlBuilder.Append("<Omschrijving/>");
                 }
 
-                // Conversions.ToString formats the date the Visual Basic way, not in the
-                // XmlConvert format that the single-field paths use.
-                xmlBuilder.Append("<AanmaakDatum>" + Conversions.ToString(_AanmaakDatum) + "</AanmaakDatum>");
-                xmlBuilder.Append("<StartPeriode>" + Conversions.ToString(_StartPeriode) + "</StartPeriode>");
-                xmlBuilder.Append("<EindPeriode>" + Conversions.ToString(_EindPeriode) + "</EindPeriode>");
+                // The dates are written in the XmlConvert format that the single-field paths use.
+                xmlBuilder.Append("<AanmaakDatum>" + XmlConvert.ToString(_AanmaakDatum, XmlDateTimeSerializationMode.Local) + "</AanmaakDatum>");
+                xmlBuilder.Append("<StartPeriode>" + XmlConvert.ToString(_StartPeriode, XmlDateTimeSerializationMode.Local) + "</StartPeriode>");
+                xmlBuilder.Append("<EindPeriode>" + XmlConvert.ToString(_EindPeriode, XmlDateTimeSerializationMode.Local) + "</EindPeriode>");
                 if ((_Selectie != null)) {
-                    xmlBuilder.Append("<Selectie>" + _Selectie + "</Selectie>");
+                    xmlBuilder.Append("<Selectie>" + System.Security.SecurityElement.Escape(_Selectie) + "</Selectie>");
                 } else {
                     xmlBuilder.Append("<Selectie/>");
                 }
@@ -500,9 +499,12 @@ namespace OBRIFEN
                 // Conversions.ToDate accepts a DateTime or a string that can be parsed as a date.
                 _AanmaakDatum = Conversions.ToDate(Value);
             } else if (object.Equals(Path,"/RapportParameters")) {
-                // The whole collection is replaced by a fresh list. The previous list and its
-                // FieldName, owner and Parent settings are dropped.
+                // The whole collection is replaced by a fresh list, with the FieldName, owner and
+                // Parent the constructors give it.
                 _RapportParameters = new ListHis_Rapportage_RapportParameter();
+                _RapportParameters.FieldName = "RapportParameters";
+                _RapportParameters.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Rapport;
+                _RapportParameters.Parent = this;
 
 
                 // Value must be enumerable, and every element must be a parameter, otherwise the
@@ -519,9 +521,13 @@ namespace OBRIFEN
             } else if (object.Equals(Path,"/Selectie")) {
                 _Selectie = Value.ToString();
             } else if (object.Equals(Path,"/Patienten")) {
-                // The new list has no Parent, so the patients added here get the new list's empty
-                // parent, not this report. The same applies to the four lists below.
+                // The new list gets the FieldName, owner and Parent the constructors give it, so
+                // the patients added here get this report as parent. The same applies to the four
+                // lists below.
                 _Patienten = new ListHis_Rapportage_Uitspoel_Patient();
+                _Patienten.FieldName = "Patienten";
+                _Patienten.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Uitspoel_Rapport;
+                _Patienten.Parent = this;
 
 
                 // The list Add gives an Id to any item that has -1.
@@ -532,6 +538,9 @@ namespace OBRIFEN
 
             } else if (object.Equals(Path,"/Diagnosen")) {
                 _Diagnosen = new ListHis_Rapportage_Uitspoel_Diagnose();
+                _Diagnosen.FieldName = "Diagnosen";
+                _Diagnosen.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Uitspoel_Rapport;
+                _Diagnosen.Parent = this;
 
 
                 foreach (BaseOBRIFENObject item in (System.Collections.IEnumerable)Value) {
@@ -541,6 +550,9 @@ namespace OBRIFEN
 
             } else if (object.Equals(Path,"/Uitslagen")) {
                 _Uitslagen = new ListHis_Rapportage_Uitspoel_Uitslag();
+                _Uitslagen.FieldName = "Uitslagen";
+                _Uitslagen.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Uitspoel_Rapport;
+                _Uitslagen.Parent = this;
 
 
                 foreach (BaseOBRIFENObject item in (System.Collections.IEnumerable)Value) {
@@ -550,6 +562,9 @@ namespace OBRIFEN
 
             } else if (object.Equals(Path,"/Voorschriften")) {
                 _Voorschriften = new ListHis_Rapportage_Uitspoel_Voorschrift();
+                _Voorschriften.FieldName = "Voorschriften";
+                _Voorschriften.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Uitspoel_Rapport;
+                _Voorschriften.Parent = this;
 
 
                 foreach (BaseOBRIFENObject item in (System.Collections.IEnumerable)Value) {
@@ -559,6 +574,9 @@ namespace OBRIFEN
 
             } else if (object.Equals(Path,"/Ruiters")) {
                 _Ruiters = new ListHis_Rapportage_Uitspoel_Ruiter();
+                _Ruiters.FieldName = "Ruiters";
+                _Ruiters.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Uitspoel_Rapport;
+                _Ruiters.Parent = this;
 
 
                 foreach (BaseOBRIFENObject item in (System.Collections.IEnumerable)Value) {
