@@ -161,9 +161,8 @@ namespace OBRIFEN
 
                 if ((_ArtsUZI != null))
                 {
-                    // The element text is prefixed with an underscore, so the rendered value
-                    // differs from what GetValue returns for the same field.
-                    b.Append("<ArtsUZI>_" + ArtsUZI + "</ArtsUZI>");
+                    // The element text matches what GetValue returns for the same field.
+                    b.Append("<ArtsUZI>" + ArtsUZI + "</ArtsUZI>");
                 }
                 else {
                     // A null field is rendered as an empty element.
