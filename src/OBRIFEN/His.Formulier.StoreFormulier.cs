@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using System.Security;
 using System.Text;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic.CompilerServices;
@@ -263,7 +264,7 @@ namespace OBRIFEN
 		}
 		/// <summary>
 		/// With an empty Path this returns the fields in a fixed order: Titel, SubTitel, GUID,
-		/// EnableAls, OpmaakHint. Field values are inserted as they are.
+		/// EnableAls, OpmaakHint. The text values are XML-escaped; GUID is inserted as it is.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -272,7 +273,7 @@ namespace OBRIFEN
 				var XMLInString = new StringBuilder();
 				if (_Titel != null)
 				{
-					XMLInString.Append("<Titel>" + _Titel + "</Titel>");
+					XMLInString.Append("<Titel>" + SecurityElement.Escape(_Titel) + "</Titel>");
 				}
 				else
 				{
@@ -280,7 +281,7 @@ namespace OBRIFEN
 				}
 				if (_SubTitel != null)
 				{
-					XMLInString.Append("<SubTitel>" + _SubTitel + "</SubTitel>");
+					XMLInString.Append("<SubTitel>" + SecurityElement.Escape(_SubTitel) + "</SubTitel>");
 				}
 				else
 				{
@@ -296,7 +297,7 @@ namespace OBRIFEN
 				}
 				if (_EnableAls != null)
 				{
-					XMLInString.Append("<EnableAls>" + _EnableAls + "</EnableAls>");
+					XMLInString.Append("<EnableAls>" + SecurityElement.Escape(_EnableAls) + "</EnableAls>");
 				}
 				else
 				{
@@ -304,7 +305,7 @@ namespace OBRIFEN
 				}
 				if (_OpmaakHint != null)
 				{
-					XMLInString.Append("<OpmaakHint>" + _OpmaakHint + "</OpmaakHint>");
+					XMLInString.Append("<OpmaakHint>" + SecurityElement.Escape(_OpmaakHint) + "</OpmaakHint>");
 				}
 				else
 				{
@@ -612,7 +613,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					XMLInString.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					XMLInString.Append("<StatusTekst>" + SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -620,7 +621,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					XMLInString.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					XMLInString.Append("<UitgebreideStatus>" + SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
@@ -945,12 +946,18 @@ namespace OBRIFEN
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
 				var XMLInString = new StringBuilder();
-				// Identificatie and Formulier are written without a null check. The constructors
-				// always create a form, but Identificatie is null unless it has been set.
-				XMLInString.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// A null Identificatie or Formulier is written as an empty element.
+				if (_Identificatie != null)
+				{
+					XMLInString.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				}
+				else
+				{
+					XMLInString.Append("<Identificatie />\r\n");
+				}
 				if (_ZenderIP != null)
 				{
-					XMLInString.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					XMLInString.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -958,13 +965,13 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					XMLInString.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					XMLInString.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
 					XMLInString.Append("<OntvangerEntiteit/>");
 				}
-				XMLInString.Append("<Formulier>" + _Formulier.XMLInnerText("") + "</Formulier>");
+				XMLInString.Append(XMLInnerText("/Formulier"));
 				return XMLInString.ToString();
 			}
 			else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
