@@ -104,7 +104,7 @@ namespace OBRIFEN
 			result._Bepalingen = new System.Collections.Generic.List<OBRIFEN.enumHis_Bepaling>();
 			// A new list is made so that changes to the clone's tests do not reach this object.
 			// The enum values are copied as values.
-			result._Bepalingen.AddRange(this._Bepalingen);
+			if (this._Bepalingen != null) result._Bepalingen.AddRange(this._Bepalingen);
 			return result;
 		}
 
@@ -132,9 +132,8 @@ namespace OBRIFEN
 					{
 						if (result != "")
 							result += ",";
-						// The names are looked up through typeof(His_Bepaling), not through the
-						// enumHis_Bepaling type of the list items.
-						result += Enum.GetName(typeof(OBRIFEN.His_Bepaling), x);
+						// The names are looked up through the enumHis_Bepaling type of the list items.
+						result += Enum.GetName(typeof(OBRIFEN.enumHis_Bepaling), x);
 					}
 					return result;
 				}
@@ -160,7 +159,7 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder result = new System.Text.StringBuilder();
 				if (_Naam != null) {
-					result.Append("<Naam>" + _Naam + "</Naam>");
+					result.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
 				} else {
 					result.Append("<Naam />"); // lege tag
 				}
