@@ -195,7 +195,7 @@ namespace OBRIFEN
             // RapportParameters stays null in the copy when it is null here.
             if (this._RapportParameters != null)
             {
-                obj._RapportParameters = this._RapportParameters.Clone();
+                obj.RapportParameters = this._RapportParameters.Clone();
             }
             obj._StartPeriode = this._StartPeriode;
             obj._EindPeriode = this._EindPeriode;
@@ -203,9 +203,9 @@ namespace OBRIFEN
             obj._IndicatorSetMnemonic = this._IndicatorSetMnemonic;
             // The determination list is copied so changes to one object's list do not reach the
             // other; the lead practitioner determination is shared by reference. A null list here
-            // makes AddRange throw.
+            // gives an empty one.
             obj._Bepalingen = new List<enumHis_Bepaling>();
-            obj._Bepalingen.AddRange(this._Bepalingen);
+            if (this._Bepalingen != null) obj._Bepalingen.AddRange(this._Bepalingen);
             obj._BepalingVoorHoofdbehandelaar = this._BepalingVoorHoofdbehandelaar;
             
             return obj;
@@ -325,9 +325,8 @@ namespace OBRIFEN
                 StringBuilder XmlInnerText = new StringBuilder();
                 if (this._AGBPraktijk != null)
                 {
-                    // The AGB value is written with a leading underscore inside the element,
-                    // unlike the other text fields.
-                    XmlInnerText.Append("<AGBPraktijk>_" + this.AGBPraktijk + "</AGBPraktijk>");
+                    // The AGB code is written as is inside the element.
+                    XmlInnerText.Append("<AGBPraktijk>" + this.AGBPraktijk + "</AGBPraktijk>");
                 }
                 else
                 {
@@ -336,21 +335,20 @@ namespace OBRIFEN
                 
                 if (this._Omschrijving != null)
                 {
-                    XmlInnerText.Append("<Omschrijving>" + this._Omschrijving + "</Omschrijving>");
+                    XmlInnerText.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(this._Omschrijving) + "</Omschrijving>");
                 }
                 else
                 {
                     XmlInnerText.Append("<Omschrijving/>");
                 }
                 
-                // These dates use Conversions.ToString, which follows the current culture, so this
-                // text differs from the XmlConvert form used for single paths.
-                XmlInnerText.Append("<AanmaakDatum>" + Conversions.ToString(this._AanmaakDatum) + "</AanmaakDatum>");
-                XmlInnerText.Append("<StartPeriode>" + Conversions.ToString(this._StartPeriode) + "</StartPeriode>");
-                XmlInnerText.Append("<EindPeriode>" + Conversions.ToString(this._EindPeriode) + "</EindPeriode>");
+                // These dates use the XmlConvert form used for single paths.
+                XmlInnerText.Append("<AanmaakDatum>" + XmlConvert.ToString(this._AanmaakDatum, XmlDateTimeSerializationMode.Local) + "</AanmaakDatum>");
+                XmlInnerText.Append("<StartPeriode>" + XmlConvert.ToString(this._StartPeriode, XmlDateTimeSerializationMode.Local) + "</StartPeriode>");
+                XmlInnerText.Append("<EindPeriode>" + XmlConvert.ToString(this._EindPeriode, XmlDateTimeSerializationMode.Local) + "</EindPeriode>");
                 if (this._IndicatorSet != null)
                 {
-                    XmlInnerText.Append("<IndicatorSet>" + this._IndicatorSet + "</IndicatorSet>");
+                    XmlInnerText.Append("<IndicatorSet>" + System.Security.SecurityElement.Escape(this._IndicatorSet) + "</IndicatorSet>");
                 }
                 else
                 {
@@ -359,7 +357,7 @@ namespace OBRIFEN
                 
                 if (this._IndicatorSetMnemonic != null)
                 {
-                    XmlInnerText.Append("<IndicatorSetMnemonic>" + this._IndicatorSetMnemonic + "</IndicatorSetMnemonic>");
+                    XmlInnerText.Append("<IndicatorSetMnemonic>" + System.Security.SecurityElement.Escape(this._IndicatorSetMnemonic) + "</IndicatorSetMnemonic>");
                 }
                 else
                 {
@@ -552,6 +550,9 @@ namespace OBRIFEN
             if (Path == "/RapportParameters")
             {
                     this._RapportParameters = new ListHis_Rapportage_RapportParameter();
+                    this._RapportParameters.FieldName = "RapportParameters";
+                    this._RapportParameters.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Rapport;
+                    this._RapportParameters.Parent = this;
                             foreach (BaseOBRIFENObject TempVar in (IEnumerable)Value)
                             {
                                 this._RapportParameters.Add((His_Rapportage_RapportParameter)TempVar);
