@@ -168,7 +168,7 @@ namespace OBRIFEN
 			if (string.IsNullOrEmpty(Path)) { // Enkel eigen XML Node
 				var Builder = new System.Text.StringBuilder();
 				if (_UZOVI != null) {
-					Builder.Append("<UZOVI>_" + UZOVI + "</UZOVI>");
+					Builder.Append("<UZOVI>" + UZOVI + "</UZOVI>");
 				} else {
 						Builder.Append("<UZOVI/>");
 				}
@@ -178,14 +178,13 @@ namespace OBRIFEN
 						Builder.Append("<Polisnummer/>");
 				}
 				if (_Verzekeraarnaam != null) {
-					Builder.Append("<Verzekeraarnaam>" + _Verzekeraarnaam + "</Verzekeraarnaam>");
+					Builder.Append("<Verzekeraarnaam>" + System.Security.SecurityElement.Escape(_Verzekeraarnaam) + "</Verzekeraarnaam>");
 				} else {
 						Builder.Append("<Verzekeraarnaam/>");
 				}
-				// Conversions.ToString formats dates differently from the XmlConvert text that the
-				// path branches return. The two forms are not interchangeable.
-				Builder.Append("<Begindatum>" + Conversions.ToString(_Begindatum) + "</Begindatum>");
-				Builder.Append("<Einddatum>" + Conversions.ToString(_Einddatum) + "</Einddatum>");
+				// Dates are written as the XmlConvert text that the path branches return.
+				Builder.Append("<Begindatum>" + XmlConvert.ToString(_Begindatum, XmlDateTimeSerializationMode.Local) + "</Begindatum>");
+				Builder.Append("<Einddatum>" + XmlConvert.ToString(_Einddatum, XmlDateTimeSerializationMode.Local) + "</Einddatum>");
 				return Builder.ToString();
 			} else if (Path == "/UZOVI") {
 				if (_UZOVI != null) {
