@@ -144,10 +144,8 @@ namespace OBRIFEN{
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
 				System.Text.StringBuilder SB = new System.Text.StringBuilder();
-				// Conversions.ToString on a Boolean gives "True" or "False", while the "/Niet"
-				// path below returns lowercase "true" or "false"; anything comparing the two forms
-				// must allow for the difference in case.
-				SB.Append("<Niet>" + Conversions.ToString(_Niet) + "</Niet>");
+				// Lowercase "true" or "false", as the "/Niet" path below returns.
+				SB.Append("<Niet>" + System.Xml.XmlConvert.ToString(_Niet) + "</Niet>");
 				// Numbers go out as raw thousandths, not scaled, so a reader must divide by 1000
 				// itself.
 				SB.Append("<WaardeMin1000>" + Conversions.ToString(_WaardeMin1000) + "</WaardeMin1000>");
@@ -406,12 +404,12 @@ namespace OBRIFEN{
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
 				System.Text.StringBuilder SB = new System.Text.StringBuilder();
-				SB.Append("<Niet>" + Conversions.ToString(_Niet) + "</Niet>");
+				SB.Append("<Niet>" + System.Xml.XmlConvert.ToString(_Niet) + "</Niet>");
 				if (_Waarde != null)
 				{
-					// _Waarde is inserted without escaping, so a value holding "<" or "&" makes
-					// the fragment invalid XML.
-					SB.Append("<Waarde>" + _Waarde + "</Waarde>");
+					// _Waarde is escaped, so a value holding "<" or "&" keeps the fragment valid
+					// XML.
+					SB.Append("<Waarde>" + System.Security.SecurityElement.Escape(_Waarde) + "</Waarde>");
 				}
 				else
 				{
@@ -654,11 +652,11 @@ namespace OBRIFEN{
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
 				System.Text.StringBuilder SB = new System.Text.StringBuilder();
-				SB.Append("<Niet>" + Conversions.ToString(_Niet) + "</Niet>");
+				SB.Append("<Niet>" + System.Xml.XmlConvert.ToString(_Niet) + "</Niet>");
 				if (_Waarde != null)
 				{
-					// Same as in TekstBevat: the text goes in without escaping.
-					SB.Append("<Waarde>" + _Waarde + "</Waarde>");
+					// Same as in TekstBevat: the text goes in escaped.
+					SB.Append("<Waarde>" + System.Security.SecurityElement.Escape(_Waarde) + "</Waarde>");
 				}
 				else
 				{
@@ -941,7 +939,7 @@ namespace OBRIFEN{
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
 				System.Text.StringBuilder SB = new System.Text.StringBuilder();
-				SB.Append("<Niet>" + Conversions.ToString(_Niet) + "</Niet>");
+				SB.Append("<Niet>" + System.Xml.XmlConvert.ToString(_Niet) + "</Niet>");
 				return SB.ToString();
 			}
 			else if (Operators.CompareString(Path, "/Niet", false) == 0)
