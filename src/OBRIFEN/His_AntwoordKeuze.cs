@@ -3920,6 +3920,8 @@ namespace OBRIFEN
         /// </summary>
         public bool Equals(His_AntwoordKeuze other)
         {
+            if (ReferenceEquals(other, null))
+                return false;
             return Enumerator() == other.Enumerator();
         }
 
