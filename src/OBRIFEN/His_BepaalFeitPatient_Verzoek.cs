@@ -204,8 +204,7 @@ namespace OBRIFEN
             {
                 if (_FeitAan)
                 {
-                    // These are lowercase here. The XML body writes Conversions.ToString, which
-                    // gives "True" or "False" instead.
+                    // These are lowercase here, as in the XML body.
                     return "true";
                 }
                 else
@@ -273,7 +272,7 @@ namespace OBRIFEN
 
                 if ((_ZenderIP != null))
                 {
-                    s.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    s.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -282,7 +281,7 @@ namespace OBRIFEN
 
                 if ((_OntvangerEntiteit != null))
                 {
-                    s.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    s.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -291,7 +290,7 @@ namespace OBRIFEN
 
                 if ((_FeitOmschrijving != null))
                 {
-                    s.Append("<FeitOmschrijving>" + _FeitOmschrijving + "</FeitOmschrijving>");
+                    s.Append("<FeitOmschrijving>" + System.Security.SecurityElement.Escape(_FeitOmschrijving) + "</FeitOmschrijving>");
                 }
                 else
                 {
@@ -300,21 +299,20 @@ namespace OBRIFEN
 
                 if ((_ToegekendDoor != null))
                 {
-                    s.Append("<ToegekendDoor>" + _ToegekendDoor + "</ToegekendDoor>");
+                    s.Append("<ToegekendDoor>" + System.Security.SecurityElement.Escape(_ToegekendDoor) + "</ToegekendDoor>");
                 }
                 else
                 {
                     s.Append("<ToegekendDoor />");
                 }
 
-                // Conversions.ToString writes a Boolean as "True" or "False" with a capital
-                // letter. The "/FeitAan" path below answers in lowercase.
-                s.Append("<FeitAan>" + Conversions.ToString(_FeitAan) + "</FeitAan>");
+                // Lowercase, as the "/FeitAan" path below answers.
+                s.Append("<FeitAan>" + System.Xml.XmlConvert.ToString(_FeitAan) + "</FeitAan>");
                 s.Append("<PatientId>" + Conversions.ToString(_PatientId) + "</PatientId>");
 
                 if ((_Uitleg != null))
                 {
-                    s.Append("<Uitleg>" + _Uitleg + "</Uitleg>");
+                    s.Append("<Uitleg>" + System.Security.SecurityElement.Escape(_Uitleg) + "</Uitleg>");
                 }
                 else
                 {
