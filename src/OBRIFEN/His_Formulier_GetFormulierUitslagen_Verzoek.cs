@@ -180,6 +180,8 @@ namespace OBRIFEN
 				}
 				return "";
 			}
+			if(Path=="/PatientId")
+				return _PatientId.ToString();
 			if(Path=="/OokHistorie")
 			{
 				if(_OokHistorie)
@@ -203,19 +205,18 @@ namespace OBRIFEN
 			throw new Exception("Not found: " + Name);
 		}
 		/// <summary>
-		/// Builds the element body in a fixed order. With an empty path, Identificatie must be set,
-		/// because it is read without a null check. Text values are appended as they are, without
-		/// XML escaping.
+		/// Builds the element body in a fixed order. With an empty path, a null Identificatie gives
+		/// an empty element. Text values are appended XML-escaped.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if((Path==""))
 			{
 				StringBuilder Result = new StringBuilder();
-				Result.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				Result.Append(XMLInnerText("/Identificatie"));
 				if(_ZenderIP!=null)
 				{
-					Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					Result.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -223,7 +224,7 @@ namespace OBRIFEN
 				}
 				if(_OntvangerEntiteit!=null)
 				{
-					Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					Result.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -238,9 +239,10 @@ namespace OBRIFEN
 				{
 					Result.Append("<FormulierId />");
 				}
-				// bool.ToString writes "True" or "False" with a capital letter, while the single
-				// "/OokHistorie" path returns lower case.
-				Result.Append("<OokHistorie>" + _OokHistorie.ToString() + "</OokHistorie>");
+				Result.Append("<PatientId>" + _PatientId.ToString() + "</PatientId>");
+				// XmlConvert writes "true" or "false" in lower case, as the single
+				// "/OokHistorie" path returns.
+				Result.Append("<OokHistorie>" + System.Xml.XmlConvert.ToString(_OokHistorie) + "</OokHistorie>");
 				return Result.ToString();
 			}
 			if(Path=="/Identificatie")
@@ -286,6 +288,8 @@ namespace OBRIFEN
 				}
 				return "";
 			}
+			if(Path=="/PatientId")
+				return _PatientId.ToString();
 			if(Path=="/Patient")
 			{
 				if(Patient!=null)
@@ -349,6 +353,8 @@ namespace OBRIFEN
 						return _FormulierId;
 					}
 					return "";
+				case "/PatientId":
+					return _PatientId;
 				case "/Patient":
 					return Patient;
 				case "/OokHistorie":
@@ -389,6 +395,9 @@ namespace OBRIFEN
 					return;
 				case "/FormulierId":
 					_FormulierId = Value.ToString();
+					return;
+				case "/PatientId":
+					_PatientId = Convert.ToInt32(Value);
 					return;
 				case "/OokHistorie":
 					_OokHistorie = Convert.ToBoolean(Value);

@@ -294,5 +294,22 @@ namespace Cydetec.Tests
             Assert.Equal(5250, numeriek.Waarde1000);
             Assert.Equal(His_Bepaling.FENDEBEX_Bepaling_Cholesterol_totaal, numeriek.Bepaling);
         }
+
+        [Fact]
+        public void FormResultsRequestCarriesItsPatientIdThroughXmlAndPaths()
+        {
+            var verzoek = new His_Formulier_GetFormulierUitslagen_Verzoek(new OBRIFEN_Communicatie_Identificatie_Anoniem(), "127.0.0.1", "Switchboard", 3, "F1", 42, false);
+            var doc = new XmlDocument();
+            doc.LoadXml("<Verzoek>" + verzoek.XMLInnerText() + "</Verzoek>");
+            var terug = new His_Formulier_GetFormulierUitslagen_Verzoek();
+            foreach (XmlElement veld in doc.DocumentElement.ChildNodes)
+            {
+                if (veld.Name != "Identificatie")
+                    terug.SetValue("/" + veld.Name, veld.InnerText);
+            }
+            Assert.Equal(42, terug.PatientId);
+            Assert.Equal(42, terug.GetValue("/PatientId"));
+            Assert.Equal("42", terug.StringValue("/PatientId"));
+        }
     }
 }
