@@ -160,8 +160,8 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					// Text goes in without escaping.
-					Bld.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					// Text goes in with XML escaping.
+					Bld.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -169,7 +169,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					Bld.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					Bld.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
