@@ -182,9 +182,8 @@ namespace OBRIFEN
             if (Path == "")
             {
                 StringBuilder Str = new StringBuilder();
-                // Both children are assumed non-null here, unlike in the path branches below.
-                Str.Append("<Patient>" + _Patient.XMLInnerText("") + "</Patient>");
-                Str.Append("<Journaal>" + _Journaal.XMLInnerText("") + "</Journaal>");
+                Str.Append(XMLInnerText("/Patient"));
+                Str.Append(XMLInnerText("/Journaal"));
                 return Str.ToString();
             }
             if (Path == "/Patient")
@@ -267,9 +266,9 @@ namespace OBRIFEN
                 case "":
                     throw new Exception("Path cannot be empty");
                 case "/Patient":
-                    // Direct field assignment skips the setter, so there is no id assignment and
-                    // no re-parenting, and null is accepted.
-                    this._Patient = (His_PatientAdministratief)Value;
+                    // Goes through the setter, so the new object gets an id if needed and is
+                    // re-parented.
+                    this.Patient = (His_PatientAdministratief)Value;
                     break;
             }
             // "/Patient" itself does not match "/Patient/", so a whole replacement is never also
@@ -281,7 +280,7 @@ namespace OBRIFEN
             switch (Path)
             {
                 case "/Journaal":
-                    this._Journaal = (His_Journaal)Value;
+                    this.Journaal = (His_Journaal)Value;
                     break;
             }
             if (Path.StartsWith("/Journaal/"))
