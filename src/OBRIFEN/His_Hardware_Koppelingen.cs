@@ -76,14 +76,14 @@ namespace OBRIFEN
         }
         /// <summary>
         /// The clone keeps this Id, and its list is a deep clone with the same FieldName and
-        /// ParentClassIdentifier.
+        /// ParentClassIdentifier, tied to the clone by the Lijst setter.
         /// </summary>
         public His_Hardware_Koppelingen Clone()
         {
             His_Hardware_Koppelingen New = new His_Hardware_Koppelingen(this.Id);
             if (_Lijst != null)
             {
-                New._Lijst = _Lijst.Clone();
+                New.Lijst = _Lijst.Clone();
             }
             return New;
         }
@@ -143,11 +143,14 @@ namespace OBRIFEN
                 case "":
                     throw new Exception("Path cannot be empty");
                 case "/Lijst":
-                    // The list is replaced by a new list that gets no FieldName,
-                    // ParentClassIdentifier or Parent, so Add sets each item's ParentObject from a
-                    // null Parent. Value must be enumerable and hold only His_Hardware_Koppeling
+                    // The list is replaced by a new list that gets its FieldName,
+                    // ParentClassIdentifier and Parent before the items are added.
+                    // Value must be enumerable and hold only His_Hardware_Koppeling
                     // items, or the cast throws.
                     _Lijst = new ListHis_Hardware_Koppeling();
+                    _Lijst.FieldName = "Lijst";
+                    _Lijst.ParentClassIdentifier = enumOBRIFEN_Object.His_Hardware_Koppelingen;
+                    _Lijst.Parent = this;
                     foreach (BaseOBRIFENObject Sub in ((System.Collections.IEnumerable)Value))
                     {
                         _Lijst.Add((His_Hardware_Koppeling)Sub);
