@@ -149,14 +149,11 @@ namespace OBRIFEN
             if (Path == "")
             {
                 StringBuilder Str = new StringBuilder();
-                // Throws if _Patient is null. Unlike ResultaatPad, Patient has no null fallback
-                // here.
-                Str.Append("<Patient>" + _Patient.XMLInnerText("") + "</Patient>");
+                Str.Append(XMLInnerText("/Patient"));
                 if (_ResultaatPad != null)
                 {
-                    // The path text is written out without XML escaping, so a value containing '<'
-                    // or '&' gives malformed XML.
-                    Str.Append("<ResultaatPad>" + _ResultaatPad + "</ResultaatPad>");
+                    // The path text is XML-escaped before it is written out.
+                    Str.Append("<ResultaatPad>" + System.Security.SecurityElement.Escape(_ResultaatPad) + "</ResultaatPad>");
                 }
                 else
                 {
@@ -234,7 +231,7 @@ namespace OBRIFEN
                 case "":
                     throw new Exception("Path cannot be empty");
                 case "/Patient":
-                    this._Patient = (His_PatientAdministratief)Value;
+                    this.Patient = (His_PatientAdministratief)Value;
                     break;
             }
             if (Path.StartsWith("/Patient/"))
