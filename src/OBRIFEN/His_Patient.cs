@@ -238,20 +238,29 @@ namespace OBRIFEN
             // Built with the Id constructor so the copy keeps this patient's Id.
             OBRIFEN.His_Patient TmpExemplaar = new His_Patient(this.Id);
 
-            // Children are cloned, but their ParentObject is not pointed back at the copy here;
+            // Children are cloned and their ParentObject is pointed back at the copy;
             // fields are assigned directly, bypassing the setters.
             if ((this._Administratief != null))
+            {
                 TmpExemplaar._Administratief = this._Administratief.Clone();
+                TmpExemplaar._Administratief.ParentObject = TmpExemplaar;
+            }
 
             if ((this._Journaal != null))
+            {
                 TmpExemplaar._Journaal = this._Journaal.Clone();
+                TmpExemplaar._Journaal.ParentObject = TmpExemplaar;
+            }
 
             TmpExemplaar._Exportdatum = this._Exportdatum;
             // Value-type fields are copied as they are.
             TmpExemplaar._LaatsteDeelcontactRegelId = this._LaatsteDeelcontactRegelId;
 
             if ((this._AortaInfo != null))
+            {
                 TmpExemplaar._AortaInfo = this._AortaInfo.Clone();
+                TmpExemplaar._AortaInfo.ParentObject = TmpExemplaar;
+            }
 
             return TmpExemplaar;
         }
@@ -360,8 +369,7 @@ namespace OBRIFEN
                     return "";
             }
 
-            // ISO-style local time here, unlike XMLInnerText("") which uses the culture-dependent
-            // Conversions.ToString.
+            // ISO-style local time here, as XMLInnerText("") uses.
             if ((Path == "/Exportdatum"))
                 return XmlConvert.ToString(this._Exportdatum, XmlDateTimeSerializationMode.Local);
             if ((Path == "/LaatsteDeelcontactRegelId"))
@@ -420,11 +428,10 @@ namespace OBRIFEN
             {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
-                // Administratief and Journaal are assumed non-null here, unlike AortaInfo below,
-                // which may be absent and then renders as an empty element.
-                sb.Append("<Administratief>" + this._Administratief.XMLInnerText("") + "</Administratief>");
-                sb.Append("<Journaal>" + this._Journaal.XMLInnerText("") + "</Journaal>");
-                sb.Append("<Exportdatum>" + Conversions.ToString(this._Exportdatum) + "</Exportdatum>");
+                // A null Administratief, Journaal or AortaInfo renders as an empty element.
+                sb.Append(XMLInnerText("/Administratief"));
+                sb.Append(XMLInnerText("/Journaal"));
+                sb.Append("<Exportdatum>" + System.Xml.XmlConvert.ToString(this._Exportdatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Exportdatum>");
                 sb.Append("<LaatsteDeelcontactRegelId>" + Conversions.ToString(this._LaatsteDeelcontactRegelId) + "</LaatsteDeelcontactRegelId>");
                 if ((this._AortaInfo != null))
                     sb.Append("<AortaInfo>" + this._AortaInfo.XMLInnerText("") + "</AortaInfo>");
