@@ -277,9 +277,11 @@ namespace OBRIFEN
             }
             if (_PKCConclusies != null)
             {
-                // The cloned list replaces the one the id constructor bound to the copy; its
-                // Parent is not set here.
-                rtn._PKCConclusies = _PKCConclusies.Clone();
+                // The cloned list replaces the one the id constructor bound to the copy, and the
+                // setter binds it and its conclusions to the copy in turn.
+                rtn.PKCConclusies = _PKCConclusies.Clone();
+                rtn._PKCConclusies.FieldName = "PKCConclusies";
+                rtn._PKCConclusies.ParentClassIdentifier = enumOBRIFEN_Object.His_ProtocolElement;
             }
             rtn._IsProtocolUitkomst = _IsProtocolUitkomst;
             return rtn;
@@ -434,8 +436,8 @@ namespace OBRIFEN
         }
         
         /// <summary>
-        /// Text is added without escaping, so a '&lt;' or '&amp;' in Toelichting or a condition
-        /// ends up raw in the XML. PKCConclusies is not written.
+        /// Text is added XML-escaped, so a '&lt;' or '&amp;' in Toelichting or a condition
+        /// stays text in the XML. PKCConclusies is not written.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -463,7 +465,7 @@ namespace OBRIFEN
                 sb.Append("<SectieNummer>" + System.Convert.ToString(_SectieNummer) + "</SectieNummer>");
                 if (_Toelichting != null)
                 {
-                    sb.Append("<Toelichting>" + _Toelichting + "</Toelichting>");
+                    sb.Append("<Toelichting>" + System.Security.SecurityElement.Escape(_Toelichting) + "</Toelichting>");
                 }
                 else
                 {
@@ -472,7 +474,7 @@ namespace OBRIFEN
 
                 if (_TonenAls != null)
                 {
-                    sb.Append("<TonenAls>" + _TonenAls + "</TonenAls>");
+                    sb.Append("<TonenAls>" + System.Security.SecurityElement.Escape(_TonenAls) + "</TonenAls>");
                 }
                 else
                 {
@@ -481,7 +483,7 @@ namespace OBRIFEN
 
                 if (_OptioneelAls != null)
                 {
-                    sb.Append("<OptioneelAls>" + _OptioneelAls + "</OptioneelAls>");
+                    sb.Append("<OptioneelAls>" + System.Security.SecurityElement.Escape(_OptioneelAls) + "</OptioneelAls>");
                 }
                 else
                 {
@@ -496,9 +498,9 @@ namespace OBRIFEN
                 {
                     sb.Append("<Formule />");
                 }
-                // Convert.ToString on a bool gives "True" or "False", while the
-                // "/IsProtocolUitkomst" path gives lowercase text.
-                sb.Append("<IsProtocolUitkomst>" + System.Convert.ToString(_IsProtocolUitkomst) + "</IsProtocolUitkomst>");
+                // XmlConvert on a bool gives lowercase text, as the
+                // "/IsProtocolUitkomst" path gives.
+                sb.Append("<IsProtocolUitkomst>" + System.Xml.XmlConvert.ToString(_IsProtocolUitkomst) + "</IsProtocolUitkomst>");
                 return sb.ToString();
             }
             else if (Path == "/StandaardBepaling")
@@ -782,9 +784,12 @@ namespace OBRIFEN
             }
             else if (Path == "/PKCConclusies")
             {
-                // A new list replaces the old one without FieldName, ParentClassIdentifier or
-                // Parent, and each item must be a His_BepalingPKCConclusie or the cast throws.
+                // A new list bound to this element replaces the old one, and each item must be a
+                // His_BepalingPKCConclusie or the cast throws.
                 _PKCConclusies = new ListHis_BepalingPKCConclusie();
+                this._PKCConclusies.FieldName = "PKCConclusies";
+                this._PKCConclusies.ParentClassIdentifier = enumOBRIFEN_Object.His_ProtocolElement;
+                this._PKCConclusies.Parent = this;
                 foreach (BaseOBRIFENObject conclusie in (System.Collections.IEnumerable)Value)
                 {
                     _PKCConclusies.Add((His_BepalingPKCConclusie)conclusie);
