@@ -118,40 +118,40 @@ namespace OBRIFEN
 			clone._AanmaakDatum = _AanmaakDatum;
 			if(_RapportParameters != null)
 			{
-				clone._RapportParameters = _RapportParameters.Clone();
+				clone.RapportParameters = _RapportParameters.Clone();
 			}
 			clone._StartPeriode = _StartPeriode;
 			clone._EindPeriode = _EindPeriode;
 			clone._IndicatorSet = _IndicatorSet;
 			clone._IndicatorSetMnemonic = _IndicatorSetMnemonic;
 			// A new list is built so that changes to one report's Bepalingen do not show in the
-			// other. This throws if _Bepalingen is null.
+			// other. A null list gives an empty one.
 			clone._Bepalingen = new List<enumHis_Bepaling>();
-			clone._Bepalingen.AddRange(this._Bepalingen);
+			if (this._Bepalingen != null) clone._Bepalingen.AddRange(this._Bepalingen);
 			clone._BepalingVoorHoofdbehandelaar = _BepalingVoorHoofdbehandelaar;
 			if(_IngeschrevenPatienten != null)
 			{
-				clone._IngeschrevenPatienten = _IngeschrevenPatienten.Clone();
+				clone.IngeschrevenPatienten = _IngeschrevenPatienten.Clone();
 			}
 			if(_PatientenMetAandoening != null)
 			{
-				clone._PatientenMetAandoening = _PatientenMetAandoening.Clone();
+				clone.PatientenMetAandoening = _PatientenMetAandoening.Clone();
 			}
 			if(_Diagnosen != null)
 			{
-				clone._Diagnosen = _Diagnosen.Clone();
+				clone.Diagnosen = _Diagnosen.Clone();
 			}
 			if(_Uitslagen != null)
 			{
-				clone._Uitslagen = _Uitslagen.Clone();
+				clone.Uitslagen = _Uitslagen.Clone();
 			}
 			if(_Voorschriften != null)
 			{
-				clone._Voorschriften = _Voorschriften.Clone();
+				clone.Voorschriften = _Voorschriften.Clone();
 			}
 			if(_Patienten != null)
 			{
-				clone._Patienten = _Patienten.Clone();
+				clone.Patienten = _Patienten.Clone();
 			}
 			return clone;
 		}
@@ -224,7 +224,7 @@ namespace OBRIFEN
 						{
 							ItemsString = (ItemsString + ",");
 						}
-						ItemsString = (ItemsString + Enum.GetName(typeof(His_Bepaling), Item));
+						ItemsString = (ItemsString + Enum.GetName(typeof(enumHis_Bepaling), Item));
 					}
 					return ItemsString;
 				} else {
@@ -267,28 +267,26 @@ namespace OBRIFEN
 			{
 				StringBuilder Str = new StringBuilder();
 				if ((_AGBPraktijk != null)) {
-					Str.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
+					Str.Append("<AGBPraktijk>" + AGBPraktijk + "</AGBPraktijk>");
 				} else {
 					Str.Append("<AGBPraktijk/>");
 				}
 				if ((_Omschrijving != null)) {
-					Str.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+					Str.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
 				} else {
 					Str.Append("<Omschrijving/>");
 				}
-				// Dates in the fragment use Conversions.ToString, which follows the current
-				// culture. The single-field paths below use XmlConvert instead, so the two formats
-				// differ.
-				Str.Append("<AanmaakDatum>" + Conversions.ToString(_AanmaakDatum) + "</AanmaakDatum>");
-				Str.Append("<StartPeriode>" + Conversions.ToString(_StartPeriode) + "</StartPeriode>");
-				Str.Append("<EindPeriode>" + Conversions.ToString(_EindPeriode) + "</EindPeriode>");
+				// Dates in the fragment use XmlConvert, as the single-field paths below do.
+				Str.Append("<AanmaakDatum>" + XmlConvert.ToString(_AanmaakDatum, XmlDateTimeSerializationMode.Local) + "</AanmaakDatum>");
+				Str.Append("<StartPeriode>" + XmlConvert.ToString(_StartPeriode, XmlDateTimeSerializationMode.Local) + "</StartPeriode>");
+				Str.Append("<EindPeriode>" + XmlConvert.ToString(_EindPeriode, XmlDateTimeSerializationMode.Local) + "</EindPeriode>");
 				if ((_IndicatorSet != null)) {
-					Str.Append("<IndicatorSet>" + _IndicatorSet + "</IndicatorSet>");
+					Str.Append("<IndicatorSet>" + System.Security.SecurityElement.Escape(_IndicatorSet) + "</IndicatorSet>");
 				} else {
 					Str.Append("<IndicatorSet/>");
 				}
 				if ((_IndicatorSetMnemonic != null)) {
-					Str.Append("<IndicatorSetMnemonic>" + _IndicatorSetMnemonic + "</IndicatorSetMnemonic>");
+					Str.Append("<IndicatorSetMnemonic>" + System.Security.SecurityElement.Escape(_IndicatorSetMnemonic) + "</IndicatorSetMnemonic>");
 				} else {
 					Str.Append("<IndicatorSetMnemonic/>");
 				}
@@ -517,6 +515,9 @@ namespace OBRIFEN
 				// List paths rebuild from any IEnumerable. Each element must be the exact item
 				// type, or the cast throws partway and leaves a partly filled list.
 				_RapportParameters = new ListHis_Rapportage_RapportParameter();
+				_RapportParameters.FieldName = "RapportParameters";
+				_RapportParameters.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Rapport;
+				_RapportParameters.Parent = this;
 				foreach(BaseOBRIFENObject SubValue in ((IEnumerable) Value))
 				{
 					_RapportParameters.Add((His_Rapportage_RapportParameter)SubValue);
@@ -550,6 +551,9 @@ namespace OBRIFEN
 			else if ((Path == "/IngeschrevenPatienten"))
 			{
 				_IngeschrevenPatienten = new ListHis_Rapportage_Indicatoren_IngeschrevenPatient();
+				_IngeschrevenPatienten.FieldName = "IngeschrevenPatienten";
+				_IngeschrevenPatienten.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Indicatoren_Rapport;
+				_IngeschrevenPatienten.Parent = this;
 				foreach(BaseOBRIFENObject SubValue in ((IEnumerable) Value))
 				{
 					_IngeschrevenPatienten.Add((His_Rapportage_Indicatoren_IngeschrevenPatient)SubValue);
@@ -558,6 +562,9 @@ namespace OBRIFEN
 			else if ((Path == "/PatientenMetAandoening"))
 			{
 				_PatientenMetAandoening = new ListHis_Rapportage_Indicatoren_PatientMetAandoening();
+				_PatientenMetAandoening.FieldName = "PatientenMetAandoening";
+				_PatientenMetAandoening.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Indicatoren_Rapport;
+				_PatientenMetAandoening.Parent = this;
 				foreach(BaseOBRIFENObject SubValue in ((IEnumerable) Value))
 				{
 					_PatientenMetAandoening.Add((His_Rapportage_Indicatoren_PatientMetAandoening)SubValue);
@@ -566,6 +573,9 @@ namespace OBRIFEN
 			else if ((Path == "/Diagnosen"))
 			{
 				_Diagnosen = new ListHis_Rapportage_Indicatoren_Diagnose();
+				_Diagnosen.FieldName = "Diagnosen";
+				_Diagnosen.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Indicatoren_Rapport;
+				_Diagnosen.Parent = this;
 				foreach(BaseOBRIFENObject SubValue in ((IEnumerable) Value))
 				{
 					_Diagnosen.Add((His_Rapportage_Indicatoren_Diagnose)SubValue);
@@ -574,6 +584,9 @@ namespace OBRIFEN
 			else if ((Path == "/Uitslagen"))
 			{
 				_Uitslagen = new ListHis_Rapportage_Indicatoren_Uitslag();
+				_Uitslagen.FieldName = "Uitslagen";
+				_Uitslagen.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Indicatoren_Rapport;
+				_Uitslagen.Parent = this;
 				foreach(BaseOBRIFENObject SubValue in ((IEnumerable) Value))
 				{
 					_Uitslagen.Add((His_Rapportage_Indicatoren_Uitslag)SubValue);
@@ -582,6 +595,9 @@ namespace OBRIFEN
 			else if ((Path == "/Voorschriften"))
 			{
 				_Voorschriften = new ListHis_Rapportage_Indicatoren_Voorschrift();
+				_Voorschriften.FieldName = "Voorschriften";
+				_Voorschriften.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Indicatoren_Rapport;
+				_Voorschriften.Parent = this;
 				foreach(BaseOBRIFENObject SubValue in ((IEnumerable) Value))
 				{
 					_Voorschriften.Add((His_Rapportage_Indicatoren_Voorschrift)SubValue);
@@ -589,9 +605,12 @@ namespace OBRIFEN
 			}
 			else if ((Path == "/Patienten"))
 			{
-				// A new list is built here without FieldName, ParentClassIdentifier or Parent,
-				// unlike the constructors and the Patienten setter.
+				// A new list is built here with the FieldName, ParentClassIdentifier and Parent
+				// that the constructors give it.
 				_Patienten = new ListHis_PatientAdministratief();
+				_Patienten.FieldName = "Patienten";
+				_Patienten.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Circularus_Rapport;
+				_Patienten.Parent = this;
 				foreach(BaseOBRIFENObject SubValue in ((IEnumerable) Value))
 				{
 					_Patienten.Add((His_PatientAdministratief)SubValue);
