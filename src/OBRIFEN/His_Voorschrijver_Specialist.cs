@@ -148,14 +148,13 @@ namespace OBRIFEN
             if (Path == "") {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 if (_Naam != null) {
-                    sb.Append("<Naam>" + _Naam + "</Naam>");
+                    sb.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else 
                 sb.Append("<Naam/>");
                 if (_AGBArts != null) {
-                    // Here the AGB value is written with a leading underscore, unlike the /AGBArts
-                    // path, which returns it bare.
-                    sb.Append("<AGBArts>_" + AGBArts + "</AGBArts>");
+                    // Here the AGB value is written bare, as the /AGBArts path returns it.
+                    sb.Append("<AGBArts>" + AGBArts + "</AGBArts>");
                 }
                 else 
                 sb.Append("<AGBArts/>");
