@@ -73,7 +73,7 @@ namespace OBRIFEN
             Clone._Niet = _Niet;
             // A new list is made, so changing the clone's months leaves the original alone.
             Clone._Maanden = new List<enumOBRIFEN_Maand>();
-            Clone._Maanden.AddRange(_Maanden);
+            if (_Maanden != null) Clone._Maanden.AddRange(_Maanden);
             return Clone;
         }
         
@@ -143,9 +143,10 @@ namespace OBRIFEN
         {
             if (Path == "") {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                sb.Append("<Niet>"+ Convert.ToString(_Niet) +"</Niet>");
-                // The months are not written into the fragment; the element is always empty.
+                sb.Append("<Niet>"+ System.Xml.XmlConvert.ToString(_Niet) +"</Niet>");
+                // The months are written into the fragment as comma-separated enum names.
                 sb.Append("<Maanden>");
+                sb.Append(StringValue("/Maanden"));
                 sb.Append("</Maanden>");
                 return sb.ToString();
             }

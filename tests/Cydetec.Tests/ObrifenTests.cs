@@ -311,5 +311,14 @@ namespace Cydetec.Tests
             Assert.Equal(42, terug.GetValue("/PatientId"));
             Assert.Equal("42", terug.StringValue("/PatientId"));
         }
+
+        [Fact]
+        public void MonthConditionWritesItsMonthsIntoTheXml()
+        {
+            var voorwaarde = new His_Voorwaarde_DatumMaand(false, new List<enumOBRIFEN_Maand> { enumOBRIFEN_Maand.OBRIFEN_Maand_Maart, enumOBRIFEN_Maand.OBRIFEN_Maand_April });
+            var doc = new XmlDocument();
+            doc.LoadXml("<Voorwaarde>" + voorwaarde.StringValue("") + "</Voorwaarde>");
+            Assert.Equal("OBRIFEN_Maand_Maart,OBRIFEN_Maand_April", doc.DocumentElement["Maanden"].InnerText);
+        }
     }
 }
