@@ -92,7 +92,7 @@ namespace OBRIFEN
 				oClonedObject._Niet = _Niet;
 				if (_Waarde != null)
 				{
-					oClonedObject._Waarde = _Waarde.Clone();
+					oClonedObject.Waarde = _Waarde.Clone();
 				}
 				// AndOfOr is shared by reference between original and clone.
 				oClonedObject._AndOfOr = _AndOfOr;
@@ -167,7 +167,7 @@ namespace OBRIFEN
 			if ((Path ?? "") == "")
 			{
 				System.Text.StringBuilder o = new System.Text.StringBuilder();
-				o.Append("<Niet>" + VB.Conversions.ToString(_Niet) + "</Niet>");
+				o.Append("<Niet>" + System.Xml.XmlConvert.ToString(_Niet) + "</Niet>");
 				if (_AndOfOr != null)
 					o.Append("<AndOfOr>" + _AndOfOr.EnumNaam + "</AndOfOr>");
 				else
@@ -246,6 +246,9 @@ namespace OBRIFEN
 			else if ((Path ?? "") == "/Waarde")
 			{
 				_Waarde = new ListHis_Voorwaarde_Keuze();
+				_Waarde.FieldName = "Waarde";
+				_Waarde.ParentClassIdentifier = enumOBRIFEN_Object.His_Voorwaarde_Keuzen;
+				_Waarde.Parent = this;
 				foreach (BaseOBRIFENObject oaWaarde in (System.Collections.IEnumerable) Value)
 				{
 					_Waarde.Add((His_Voorwaarde_Keuze) oaWaarde);
