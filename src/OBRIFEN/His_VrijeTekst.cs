@@ -8,6 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using System.Management;
+using System.Security;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -164,17 +165,15 @@ public
         if (string.IsNullOrEmpty(Path))
         {
             StringBuilder builder = new StringBuilder();
-            // Here the date and flags go through VB conversion, which follows the current culture
-            // and writes True/False, unlike the XML forms "true"/"false" the single-field paths
-            // return. The same object can render two ways.
-            builder.Append("<DatumTijd>" + Conversions.ToString(this._DatumTijd) + "</DatumTijd>");
-            builder.Append("<IsAttentie>" + Conversions.ToString(this._IsAttentie) + "</IsAttentie>");
-            builder.Append("<IsVoorgeschiedenis>" + Conversions.ToString(this._IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
+            // Here the date and flags use the XML forms, the same as the single-field paths
+            // return.
+            builder.Append("<DatumTijd>" + XmlConvert.ToString(this._DatumTijd, XmlDateTimeSerializationMode.Local) + "</DatumTijd>");
+            builder.Append("<IsAttentie>" + XmlConvert.ToString(this._IsAttentie) + "</IsAttentie>");
+            builder.Append("<IsVoorgeschiedenis>" + XmlConvert.ToString(this._IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
             if (this._Tekst != null)
             {
-                // Text is put in as is, without escaping; a "<" or "&" in it yields markup that is
-                // not well-formed.
-                builder.Append("<Tekst>" + this._Tekst + "</Tekst>");
+                // Text is escaped, so a "<" or "&" in it keeps the markup well-formed.
+                builder.Append("<Tekst>" + SecurityElement.Escape(this._Tekst) + "</Tekst>");
             }
             else
             {
