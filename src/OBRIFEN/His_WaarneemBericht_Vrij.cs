@@ -113,8 +113,8 @@ public
             StringBuilder builder = new StringBuilder();
             if (this._Tekst != null)
             {
-                // Text is not escaped, so markup characters pass through into the XML text.
-                builder.Append("<Tekst>" + this._Tekst + "</Tekst>");
+                // Text is escaped, so markup characters stay plain text in the XML.
+                builder.Append("<Tekst>" + System.Security.SecurityElement.Escape(this._Tekst) + "</Tekst>");
             }
             else
             {
