@@ -125,8 +125,8 @@ namespace OBRIFEN
 				
 				if (_Tekst != null)
 				{
-					// Tekst is written into the tag as it stands, with no escaping.
-					sb.Append("<Tekst>" + _Tekst + "</Tekst>");
+					// Tekst is XML-escaped before it is written into the tag.
+					sb.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
 				}
 				else
 				{
