@@ -121,7 +121,8 @@ namespace OBRIFEN
       // A new list is made so that changes to the copy's characteristics do not affect the
       // original.
       newObj._Patientkenmerken = new List<enumHis_PatientKenmerk>();
-      newObj._Patientkenmerken.AddRange(_Patientkenmerken);
+      if (_Patientkenmerken != null)
+        newObj._Patientkenmerken.AddRange(_Patientkenmerken);
       if (_Administratief != null)
         newObj._Administratief = _Administratief.Clone();
       return newObj;
@@ -164,10 +165,9 @@ namespace OBRIFEN
             {
               if (kenmerken != "")
                 kenmerken += ",";
-              // Each value is named through the type His_PatientKenmerk while the list holds
-              // enumHis_PatientKenmerk. Two characteristics give a result like "A,B", and an empty
-              // list gives "".
-              kenmerken += System.Enum.GetName(typeof(His_PatientKenmerk), value);
+              // Each value is named through its own type enumHis_PatientKenmerk. Two
+              // characteristics give a result like "A,B", and an empty list gives "".
+              kenmerken += System.Enum.GetName(typeof(enumHis_PatientKenmerk), value);
             }
           }
           return kenmerken;
@@ -220,20 +220,19 @@ namespace OBRIFEN
         else
           sb.Append("<CommunicatieStatus />");
         if (_StatusTekst != null)
-          sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+          sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
         else
           sb.Append("<StatusTekst />");
         if (_UitgebreideStatus != null)
-          sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+          sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
         else
           sb.Append("<UitgebreideStatus />");
         // Patientkenmerken is always written as an empty element, whatever the list holds. The
         // characteristics appear only through StringValue("/Patientkenmerken").
         sb.Append("<Patientkenmerken>");
         sb.Append("</Patientkenmerken>");
-        // This line has no null check, unlike the "/Administratief" branch below. Every
-        // constructor and Clone assign a child, so it is non-null unless SetValue stored null.
-        sb.Append("<Administratief>" + _Administratief.XMLInnerText("") + "</Administratief>");
+        // A null Administratief gives an empty element, as the "/Administratief" branch below does.
+        sb.Append(XMLInnerText("/Administratief"));
         return sb.ToString();
       }
       else if (Path == "/CommunicatieStatus")
@@ -546,7 +545,7 @@ namespace OBRIFEN
       newObj._StatusTekst = _StatusTekst;
       newObj._UitgebreideStatus = _UitgebreideStatus;
       if (_Formulieren != null)
-        newObj._Formulieren = _Formulieren.Clone();
+        newObj.Formulieren = _Formulieren.Clone();
       return newObj;
     }
 
@@ -596,11 +595,11 @@ namespace OBRIFEN
         else
           sb.Append("<CommunicatieStatus />");
         if (_StatusTekst != null)
-          sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+          sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
         else
           sb.Append("<StatusTekst />");
         if (_UitgebreideStatus != null)
-          sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+          sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
         else
           sb.Append("<UitgebreideStatus />");
         // The forms list is not written into the XML fragment.
@@ -689,9 +688,12 @@ namespace OBRIFEN
       else if (Path == "/Formulieren")
       {
         // The list is rebuilt instead of stored, so the caller's collection is not shared. The new
-        // list does not get the FieldName, ParentClassIdentifier or Parent that the constructors
-        // set, so Add sets each form's ParentObject to null.
+        // list gets the FieldName, ParentClassIdentifier and Parent that the constructors set, so
+        // Add points each form's ParentObject at this reply.
         _Formulieren = new ListHis_Formulier_FormulierStatus();
+        _Formulieren.FieldName = "Formulieren";
+        _Formulieren.ParentClassIdentifier = enumOBRIFEN_Object.His_Formulier_GetBeschikbareFormulieren_Antwoord;
+        _Formulieren.Parent = this;
         // Each element must be a His_Formulier_FormulierStatus, or the cast throws.
         foreach (BaseOBRIFENObject formulier in (System.Collections.IEnumerable)Value)
           _Formulieren.Add((His_Formulier_FormulierStatus)formulier);
