@@ -154,12 +154,12 @@ namespace OBRIFEN
 				// Fields are written in a fixed order: Identificatie, ZenderIP, OntvangerEntiteit,
 				// ObjectId. A reader that expects this order depends on it staying the same.
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				// Identificatie is read here without a null check, unlike the other fields and the
-				// "/Identificatie" branch below.
-				sb.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				// Identificatie is written through the "/Identificatie" branch below, which also
+				// handles a missing value.
+				sb.Append(this.XMLInnerText("/Identificatie"));
 				if ((this._ZenderIP != null))
 				{
-					sb.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+					sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -167,7 +167,7 @@ namespace OBRIFEN
 				}
 				if ((this._OntvangerEntiteit != null))
 				{
-					sb.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -516,7 +516,7 @@ namespace OBRIFEN
 				}
 				if ((this._StatusTekst != null))
 				{
-					sb.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+					sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -524,7 +524,7 @@ namespace OBRIFEN
 				}
 				if ((this._UitgebreideStatus != null))
 				{
-					sb.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
@@ -866,11 +866,11 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
 				// Fields are written in the order Identificatie, ZenderIP, OntvangerEntiteit,
-				// GroepNaam, GebruikersNaam; Identificatie is read without a null check here.
-				sb.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				// GroepNaam, GebruikersNaam; Identificatie goes through the "/Identificatie" branch.
+				sb.Append(this.XMLInnerText("/Identificatie"));
 				if ((this._ZenderIP != null))
 				{
-					sb.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+					sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -878,7 +878,7 @@ namespace OBRIFEN
 				}
 				if ((this._OntvangerEntiteit != null))
 				{
-					sb.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -886,7 +886,7 @@ namespace OBRIFEN
 				}
 				if ((this._GroepNaam != null))
 				{
-					sb.Append("<GroepNaam>" + this._GroepNaam + "</GroepNaam>");
+					sb.Append("<GroepNaam>" + System.Security.SecurityElement.Escape(this._GroepNaam) + "</GroepNaam>");
 				}
 				else
 				{
@@ -894,7 +894,7 @@ namespace OBRIFEN
 				}
 				if ((this._GebruikersNaam != null))
 				{
-					sb.Append("<GebruikersNaam>" + this._GebruikersNaam + "</GebruikersNaam>");
+					sb.Append("<GebruikersNaam>" + System.Security.SecurityElement.Escape(this._GebruikersNaam) + "</GebruikersNaam>");
 				}
 				else
 				{
