@@ -87,7 +87,7 @@ namespace OBRIFEN
 				StringBuilder SB = new StringBuilder();
 				if (_Omschrijving != null)
 				{
-					SB.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+					SB.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
 				}
 				else
 				{
@@ -359,13 +359,13 @@ namespace OBRIFEN
 				StringBuilder SB = new StringBuilder();
 				if (_Omschrijving != null)
 				{
-					SB.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+					SB.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
 				}
 				else
 				{
 					SB.Append("<Omschrijving/>");
 				}
-				SB.Append("<StartStap>" + _StartStap.XMLInnerText("") + "</StartStap>");
+				SB.Append(XMLInnerText("/StartStap"));
 				return SB.ToString();
 			}
 			else
@@ -663,13 +663,13 @@ namespace OBRIFEN
 				StringBuilder SB = new StringBuilder();
 				if (_Voorwaarde != null)
 				{
-					SB.Append("<Voorwaarde>" + _Voorwaarde + "</Voorwaarde>");
+					SB.Append("<Voorwaarde>" + System.Security.SecurityElement.Escape(_Voorwaarde) + "</Voorwaarde>");
 				}
 				else
 				{
 					SB.Append("<Voorwaarde/>");
 				}
-				SB.Append("<VolgendeStap>" + _VolgendeStap.XMLInnerText("") + "</VolgendeStap>");
+				SB.Append(XMLInnerText("/VolgendeStap"));
 				return SB.ToString();
 			}
 			else
@@ -917,11 +917,11 @@ namespace OBRIFEN
 		public Cydetec_Beslisregels_Splitsing Clone()
 		{
 			// The copy keeps this split's id and a cloned options list, which keeps the field name
-			// and parent class but has no Parent set yet.
+			// and parent class; the Opties setter makes the copy its Parent.
 			Cydetec_Beslisregels_Splitsing RetVal = new Cydetec_Beslisregels_Splitsing(Id);
 			RetVal._Omschrijving = _Omschrijving;
 			RetVal._VoorwaardeType = _VoorwaardeType;
-			if (_Opties != null) RetVal._Opties = _Opties.Clone();
+			if (_Opties != null) RetVal.Opties = _Opties.Clone();
 			return RetVal;
 		}
 		
@@ -966,7 +966,7 @@ namespace OBRIFEN
 				StringBuilder SB = new StringBuilder();
 				if (_Omschrijving != null)
 				{
-					SB.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+					SB.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
 				}
 				else
 				{
@@ -974,7 +974,7 @@ namespace OBRIFEN
 				}
 				if (_VoorwaardeType != null)
 				{
-					SB.Append("<VoorwaardeType>" + _VoorwaardeType + "</VoorwaardeType>");
+					SB.Append("<VoorwaardeType>" + System.Security.SecurityElement.Escape(_VoorwaardeType) + "</VoorwaardeType>");
 				}
 				else
 				{
@@ -1083,6 +1083,9 @@ namespace OBRIFEN
 				// A fresh list replaces the old one and every option is added through Add, so each
 				// gets an id if it has -1 and its parent is taken from the list's Parent.
 				_Opties = new ListCydetec_Beslisregels_Optie();
+				_Opties.FieldName = "Opties";
+				_Opties.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Beslisregels_Splitsing;
+				_Opties.Parent = this;
 				foreach (OBRIFEN.BaseOBRIFENObject ii in ((System.Collections.IEnumerable)(Value)))
 				{
 					_Opties.Add((OBRIFEN.Cydetec_Beslisregels_Optie)(ii));
