@@ -77,9 +77,9 @@ namespace OBRIFEN {
 		{
 			OBRIFEN_Communicatie_Toegangslijst ret = new OBRIFEN_Communicatie_Toegangslijst(this.Id);
 		
-			// The cloned list is put in place without the property, so its Parent stays unset and
-			// its items point at the cloned list's null Parent.
-			if(_Sleutels != null) ret._Sleutels = _Sleutels.Clone();
+			// The cloned list is put in place through the property, so it and its items point at
+			// the copy.
+			if(_Sleutels != null) ret.Sleutels = _Sleutels.Clone();
 
 			return ret;
 		}
@@ -136,10 +136,13 @@ namespace OBRIFEN {
 			switch(Path)
 			{
 				case "/Sleutels":
-					// A new list is built without FieldName, ParentClassIdentifier or Parent, so
-					// added items get a null parent. Value must be enumerable and hold only
+					// A new list is built with FieldName, ParentClassIdentifier and Parent set, so
+					// added items get this object as parent. Value must be enumerable and hold only
 					// access-key items, or the cast throws. Unknown paths are silently ignored.
 					_Sleutels = new  ListOBRIFEN_Communicatie_Toegang();
+					_Sleutels.FieldName = "Sleutels";
+					_Sleutels.ParentClassIdentifier = enumOBRIFEN_Object.OBRIFEN_Communicatie_Toegangslijst;
+					_Sleutels.Parent = this;
 				foreach(BaseOBRIFENObject obj in ( System.Collections.IEnumerable)Value)
 				{
 					_Sleutels.Add((OBRIFEN_Communicatie_Toegang)obj);
