@@ -121,9 +121,8 @@ namespace OBRIFEN {
             if (string.IsNullOrEmpty(Path)) {
                 StringBuilder sb = new StringBuilder();
                 if ((this._Naam != null)) {
-                    // The name is written without escaping, so &, < or > in it will produce
-                    // invalid XML.
-                    sb.Append("<Naam>" + this._Naam + "</Naam>");
+                    // The name is escaped so that &, < or > in it keep the XML valid.
+                    sb.Append("<Naam>" + System.Security.SecurityElement.Escape(this._Naam) + "</Naam>");
                 }
                 else {
                     sb.Append("<Naam />");
