@@ -62,7 +62,7 @@ namespace OBRIFEN
 			o._UitgebreideStatus = _UitgebreideStatus;
 			if (_ObjectOmschrijvingen != null)
 			{
-				o._ObjectOmschrijvingen = _ObjectOmschrijvingen.Clone();
+				o.ObjectOmschrijvingen = _ObjectOmschrijvingen.Clone();
 			}
 			return o;
 		}
@@ -133,7 +133,7 @@ namespace OBRIFEN
 
 		/// <summary>
 		/// With an empty path this gives the fields in a fixed order: CommunicatieStatus,
-		/// StatusTekst, then UitgebreideStatus. Field text goes in as it is, with no XML escaping.
+		/// StatusTekst, then UitgebreideStatus. Field text is XML-escaped.
 		/// ObjectOmschrijvingen is never written here. A path not listed below throws, while
 		/// StringValue falls back to extra values instead.
 		/// </summary>
@@ -152,7 +152,7 @@ namespace OBRIFEN
 				}
 				if (! (_StatusTekst == null))
 				{
-					sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -160,7 +160,7 @@ namespace OBRIFEN
 				}
 				if (! (_UitgebreideStatus == null))
 				{
-					sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
@@ -296,6 +296,9 @@ namespace OBRIFEN
 				// leaves an empty list, and an element that is not an object description throws
 				// partway through, after the old list is already gone.
 				_ObjectOmschrijvingen = new ListOBRIFEN_Communicatie_ObjectOmschrijving();
+				_ObjectOmschrijvingen.FieldName = "ObjectOmschrijvingen";
+				_ObjectOmschrijvingen.ParentClassIdentifier = enumOBRIFEN_Object.OBRIFEN_Communicatie_ObjectenAntwoord;
+				_ObjectOmschrijvingen.Parent = this;
 				foreach (BaseOBRIFENObject x in ((IEnumerable) Value))
 				{
 					_ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving) (x));
@@ -543,17 +546,24 @@ namespace OBRIFEN
 
 		/// <summary>
 		/// The order of the body is fixed: Identificatie, ZenderIP, OntvangerEntiteit, Query, then
-		/// GroepNaam. Identificatie is written without a null check.
+		/// GroepNaam. A missing Identificatie is written as an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (Path == "")
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				if (_Identificatie != null)
+				{
+					sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				}
+				else
+				{
+					sb.Append("<Identificatie />\r\n");
+				}
 				if (! (_ZenderIP == null))
 				{
-					sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -561,7 +571,7 @@ namespace OBRIFEN
 				}
 				if (! (_OntvangerEntiteit == null))
 				{
-					sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -569,7 +579,7 @@ namespace OBRIFEN
 				}
 				if (! (_Query == null))
 				{
-					sb.Append("<Query>" + _Query + "</Query>");
+					sb.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
 				}
 				else
 				{
@@ -577,7 +587,7 @@ namespace OBRIFEN
 				}
 				if (! (_GroepNaam == null))
 				{
-					sb.Append("<GroepNaam>" + _GroepNaam + "</GroepNaam>");
+					sb.Append("<GroepNaam>" + System.Security.SecurityElement.Escape(_GroepNaam) + "</GroepNaam>");
 				}
 				else
 				{
@@ -860,7 +870,7 @@ namespace OBRIFEN
 			o._UitgebreideStatus = _UitgebreideStatus;
 			if (_ObjectOmschrijvingen != null)
 			{
-				o._ObjectOmschrijvingen = _ObjectOmschrijvingen.Clone();
+				o.ObjectOmschrijvingen = _ObjectOmschrijvingen.Clone();
 			}
 			return o;
 		}
@@ -937,7 +947,7 @@ namespace OBRIFEN
 				}
 				if (! (_StatusTekst == null))
 				{
-					sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -945,7 +955,7 @@ namespace OBRIFEN
 				}
 				if (! (_UitgebreideStatus == null))
 				{
-					sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
@@ -1073,6 +1083,9 @@ namespace OBRIFEN
 			else if (Path == "/ObjectOmschrijvingen")
 			{
 				_ObjectOmschrijvingen = new ListOBRIFEN_Communicatie_ObjectOmschrijving();
+				_ObjectOmschrijvingen.FieldName = "ObjectOmschrijvingen";
+				_ObjectOmschrijvingen.ParentClassIdentifier = enumOBRIFEN_Object.OBRIFEN_Communicatie_ObjectenAntwoord;
+				_ObjectOmschrijvingen.Parent = this;
 				foreach (BaseOBRIFENObject x in ((IEnumerable) Value))
 				{
 					_ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving) (x));
