@@ -131,7 +131,7 @@ namespace OBRIFEN
 			C._UitgebreideStatus = _UitgebreideStatus;
 			
 			if (_Perioden != null)
-			{C._Perioden = _Perioden.Clone();}
+			{C.Perioden = _Perioden.Clone();}
 			
 			return C;
 		}
@@ -197,7 +197,7 @@ namespace OBRIFEN
 				
 				if (_StatusTekst != null)
 				{
-					aSB.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					aSB.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -206,7 +206,7 @@ namespace OBRIFEN
 				
 				if (_UitgebreideStatus != null)
 				{
-					aSB.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					aSB.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
@@ -324,6 +324,9 @@ namespace OBRIFEN
 			else if (Path == "/Perioden")
 			{
 				_Perioden = new ListCydetec_Agenda_Periode();
+				_Perioden.FieldName = "Perioden";
+				_Perioden.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Agenda_GetSlots_Antwoord;
+				_Perioden.Parent = this;
 				// The new list is filled from any enumerable of BaseOBRIFENObject. Each element
 				// must really be a Cydetec_Agenda_Periode, or the cast throws.
 				foreach (BaseOBRIFENObject _Temp in (IEnumerable)(Value))
@@ -515,13 +518,19 @@ namespace OBRIFEN
 			if (string.IsNullOrEmpty(Path))
 			{
 				StringBuilder aSB = new StringBuilder();
-				// This line has no null check, unlike the other fields, so rendering the whole
-				// request requires Identificatie to be set.
-				aSB.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// A missing identification is written as an empty element.
+				if (_Identificatie != null)
+				{
+					aSB.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				}
+				else
+				{
+					aSB.Append("<Identificatie />\r\n");
+				}
 				
 				if (_ZenderIP != null)
 				{
-					aSB.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					aSB.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -530,7 +539,7 @@ namespace OBRIFEN
 				
 				if (_OntvangerEntiteit != null)
 				{
-					aSB.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					aSB.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -741,10 +750,11 @@ namespace OBRIFEN
 		}
 		
 		/// <summary>
-		/// This is left empty, so the period list's ParentId is not set for this class.
+		/// The base class sets the period list's ParentId for this class as well.
 		/// </summary>
 		public override void SetParentIds()
 		{
+			base.SetParentIds();
 		}
 		
 		
@@ -760,7 +770,7 @@ namespace OBRIFEN
 			C._UitgebreideStatus = _UitgebreideStatus;
 			
 			if (_Perioden != null)
-			{C._Perioden = _Perioden.Clone();}
+			{C.Perioden = _Perioden.Clone();}
 			
 			return C;
 		}
@@ -823,7 +833,7 @@ namespace OBRIFEN
 				
 				if (_StatusTekst != null)
 				{
-					aSB.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					aSB.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -832,7 +842,7 @@ namespace OBRIFEN
 				
 				if (_UitgebreideStatus != null)
 				{
-					aSB.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					aSB.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
@@ -944,6 +954,9 @@ namespace OBRIFEN
 			else if (Path == "/Perioden")
 			{
 				_Perioden = new ListCydetec_Agenda_Periode();
+				_Perioden.FieldName = "Perioden";
+				_Perioden.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Agenda_GetSlots_Antwoord;
+				_Perioden.Parent = this;
 				foreach (BaseOBRIFENObject _Temp in (IEnumerable)(Value))
 				{
 					_Perioden.Add((Cydetec_Agenda_Periode)(_Temp));
