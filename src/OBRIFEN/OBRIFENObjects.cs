@@ -257,25 +257,23 @@ namespace OBRIFEN
 				}
 				if (_Titel != null)
 				{
-					builder.Append("<Titel>" + _Titel + "</Titel>");
+					builder.Append("<Titel>" + System.Security.SecurityElement.Escape(_Titel) + "</Titel>");
 				}
 				else
 				{
 					builder.Append("<Titel></Titel>");
 				}
-				// In the full fragment, dates use the culture-dependent Conversions.ToString and
-				// booleans use bool.ToString ("True"/"False"). The single-path branches below use
-				// XmlConvert in Local mode and lowercase "true"/"false", so the two outputs of the
-				// same field can differ.
-				builder.Append("<Begindatum>" + Conversions.ToString(_Begindatum) + "</Begindatum>");
-				builder.Append("<Einddatum>" + Conversions.ToString(_Einddatum) + "</Einddatum>");
-				builder.Append("<IsGesloten>" + _IsGesloten.ToString() + "</IsGesloten>");
-				builder.Append("<IsAttentie>" + _IsAttentie.ToString() + "</IsAttentie>");
-				builder.Append("<EersteContactDatum>" + Conversions.ToString(_EersteContactDatum) + "</EersteContactDatum>");
-				builder.Append("<LaatsteContactDatum>" + Conversions.ToString(_LaatsteContactDatum) + "</LaatsteContactDatum>");
+				// In the full fragment, dates and booleans use XmlConvert, in Local mode and
+				// lowercase "true"/"false", as the single-path branches below do.
+				builder.Append("<Begindatum>" + XmlConvert.ToString(_Begindatum, XmlDateTimeSerializationMode.Local) + "</Begindatum>");
+				builder.Append("<Einddatum>" + XmlConvert.ToString(_Einddatum, XmlDateTimeSerializationMode.Local) + "</Einddatum>");
+				builder.Append("<IsGesloten>" + System.Xml.XmlConvert.ToString(_IsGesloten) + "</IsGesloten>");
+				builder.Append("<IsAttentie>" + System.Xml.XmlConvert.ToString(_IsAttentie) + "</IsAttentie>");
+				builder.Append("<EersteContactDatum>" + XmlConvert.ToString(_EersteContactDatum, XmlDateTimeSerializationMode.Local) + "</EersteContactDatum>");
+				builder.Append("<LaatsteContactDatum>" + XmlConvert.ToString(_LaatsteContactDatum, XmlDateTimeSerializationMode.Local) + "</LaatsteContactDatum>");
 				if (_HISSleutel != null)
 				{
-					builder.Append("<HISSleutel>_" + HISSleutel + "</HISSleutel>");
+					builder.Append("<HISSleutel>" + _HISSleutel + "</HISSleutel>");
 				}
 				else
 				{
@@ -725,20 +723,20 @@ namespace OBRIFEN
 		}
 		/// <summary>
 		/// An empty Path gives the full fragment, with the base-class fields first and then the own
-		/// fields, in the same order that StringValue uses for the paths. Dates and booleans in
-		/// this full form use Conversions.ToString and bool.ToString, unlike the single-path form.
+		/// fields, in the same order that StringValue uses for the paths. Dates and booleans use
+		/// XmlConvert, as in the single-path form.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
 			StringBuilder builder = new StringBuilder();
-				builder.Append("<DatumTijd>" + Conversions.ToString(_DatumTijd) + "</DatumTijd>");
-				builder.Append("<IsAttentie>" + _IsAttentie.ToString() + "</IsAttentie>");
-				builder.Append("<IsVoorgeschiedenis>" + _IsVoorgeschiedenis.ToString() + "</IsVoorgeschiedenis>");
+				builder.Append("<DatumTijd>" + XmlConvert.ToString(_DatumTijd, XmlDateTimeSerializationMode.Local) + "</DatumTijd>");
+				builder.Append("<IsAttentie>" + System.Xml.XmlConvert.ToString(_IsAttentie) + "</IsAttentie>");
+				builder.Append("<IsVoorgeschiedenis>" + System.Xml.XmlConvert.ToString(_IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
 				if (_Tekst != null)
 				{
-					builder.Append("<Tekst>" + _Tekst + "</Tekst>");
+					builder.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
 				}
 				else
 				{
@@ -757,7 +755,7 @@ namespace OBRIFEN
 				builder.Append("<RegelNummer>" + _RegelNummer.ToString() + "</RegelNummer>");
 				if (_FamilieLid != null)
 				{
-					builder.Append("<FamilieLid>" + _FamilieLid + "</FamilieLid>");
+					builder.Append("<FamilieLid>" + System.Security.SecurityElement.Escape(_FamilieLid) + "</FamilieLid>");
 				}
 				else
 				{
