@@ -1014,7 +1014,7 @@ namespace OBRIFEN
 		{
 			// Equality depends only on the enum value, so two separate instances for the same
 			// message kind are equal.
-			return Enumerator() == other.Enumerator();
+			return !ReferenceEquals(other, null) && Enumerator() == other.Enumerator();
 		}
 		/// <summary>Overschrijf GetHashCode().</summary>
 		public override int GetHashCode()
