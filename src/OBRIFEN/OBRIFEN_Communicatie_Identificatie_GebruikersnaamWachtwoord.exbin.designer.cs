@@ -83,13 +83,13 @@ public class OBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord: OBRIFE
 		if (string.IsNullOrEmpty(Path)) {
 			var sb = new System.Text.StringBuilder();
 			if ((this._Gebruikersnaam != null)) {
-				sb.Append("<Gebruikersnaam>" + this._Gebruikersnaam + "</Gebruikersnaam>");
+				sb.Append("<Gebruikersnaam>" + System.Security.SecurityElement.Escape(this._Gebruikersnaam) + "</Gebruikersnaam>");
 			}
 			else {
 				sb.Append("<Gebruikersnaam/>");
 			}
 			if ((this._Wachtwoord != null)) {
-				sb.Append("<Wachtwoord>" + this._Wachtwoord + "</Wachtwoord>");
+				sb.Append("<Wachtwoord>" + System.Security.SecurityElement.Escape(this._Wachtwoord) + "</Wachtwoord>");
 			}
 			else {
 				sb.Append("<Wachtwoord/>");
