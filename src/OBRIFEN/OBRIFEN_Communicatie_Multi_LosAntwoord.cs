@@ -172,15 +172,21 @@ namespace OBRIFEN
                 var VInnerText = new StringBuilder();
                 if (_AfkomstigVan is object)
                 {
-                    VInnerText.Append("<AfkomstigVan>" + _AfkomstigVan + "</AfkomstigVan>");
+                    VInnerText.Append("<AfkomstigVan>" + System.Security.SecurityElement.Escape(_AfkomstigVan) + "</AfkomstigVan>");
                 }
                 else
                 {
                     VInnerText.Append("<AfkomstigVan/>");
                 }
-                // Unlike the other branches, this one does not check _Antwoord for null, so a
-                // missing response throws here.
-                VInnerText.Append("<Antwoord>" + _Antwoord.XMLInnerText("") + "</Antwoord>");
+                // Like the other branches, a missing response gives an empty element.
+                if (_Antwoord is object)
+                {
+                    VInnerText.Append("<Antwoord>" + _Antwoord.XMLInnerText("") + "</Antwoord>");
+                }
+                else
+                {
+                    VInnerText.Append("<Antwoord />\r\n");
+                }
                 return VInnerText.ToString();
             }
             if ((Path ?? "") == "/AfkomstigVan")
