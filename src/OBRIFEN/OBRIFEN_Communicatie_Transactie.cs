@@ -270,11 +270,11 @@ namespace OBRIFEN
 				// a self-closing element, so each tag is always present.
 				if (Operators.CompareString(Path, "", false) == 0)
 				{
-					stringBuilder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+					stringBuilder.Append(_Identificatie != null ? "<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>" : "<Identificatie />\r\n");
 					if (_ZenderIP != null)
 					{
-						// The values are inserted as they are, with no XML escaping.
-						stringBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+						// The text values are XML-escaped.
+						stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 					}
 					else
 					{
@@ -282,7 +282,7 @@ namespace OBRIFEN
 					}
 					if (_OntvangerEntiteit != null)
 					{
-						stringBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+						stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 					}
 					else
 					{
