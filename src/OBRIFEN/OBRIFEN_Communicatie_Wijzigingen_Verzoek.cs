@@ -92,8 +92,8 @@ namespace OBRIFEN
 		}
 		/// <summary>
 		/// Builds the copy through the Id constructor, so the clone keeps this Id and does not draw
-		/// a new one. Identificatie and Wijzigingen are cloned. The cloned list is assigned to the
-		/// field directly, so its Parent and FieldName are not set to the clone.
+		/// a new one. Identificatie and Wijzigingen are cloned. The cloned list keeps FieldName and
+		/// is assigned through the setter, so it and its items belong to the clone.
 		/// </summary>
 		public OBRIFEN_Communicatie_Wijzigingen_Verzoek Clone() {
 			OBRIFEN_Communicatie_Wijzigingen_Verzoek _OBRIFEN_Communicatie_Wijzigingen_Verzoek = new OBRIFEN_Communicatie_Wijzigingen_Verzoek(this.Id);
@@ -102,7 +102,7 @@ namespace OBRIFEN
 			_OBRIFEN_Communicatie_Wijzigingen_Verzoek._OntvangerEntiteit = _OntvangerEntiteit;
 			_OBRIFEN_Communicatie_Wijzigingen_Verzoek._ClassName = _ClassName;
 			_OBRIFEN_Communicatie_Wijzigingen_Verzoek._DoelId = _DoelId;
-			if (_Wijzigingen != null) _OBRIFEN_Communicatie_Wijzigingen_Verzoek._Wijzigingen = _Wijzigingen.Clone();
+			if (_Wijzigingen != null) _OBRIFEN_Communicatie_Wijzigingen_Verzoek.Wijzigingen = _Wijzigingen.Clone();
 			return _OBRIFEN_Communicatie_Wijzigingen_Verzoek;
 		}
 
@@ -160,11 +160,11 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				StringBuilder _str = new StringBuilder();
-				// Unlike the branches below, this line reads _Identificatie with no null check.
-				_str.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
-				if (_ZenderIP != null) _str.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>"); else _str.Append("<ZenderIP/>");
-				if (_OntvangerEntiteit != null) _str.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>"); else _str.Append("<OntvangerEntiteit/>");
-				if (_ClassName != null) _str.Append("<ClassName>" + _ClassName + "</ClassName>"); else _str.Append("<ClassName/>");
+				// As in the branches below, a null _Identificatie gives an empty element.
+				if (_Identificatie != null) _str.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>"); else _str.Append("<Identificatie />\r\n");
+				if (_ZenderIP != null) _str.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>"); else _str.Append("<ZenderIP/>");
+				if (_OntvangerEntiteit != null) _str.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>"); else _str.Append("<OntvangerEntiteit/>");
+				if (_ClassName != null) _str.Append("<ClassName>" + System.Security.SecurityElement.Escape(_ClassName) + "</ClassName>"); else _str.Append("<ClassName/>");
 				_str.Append("<DoelId>" + _DoelId.ToString() + "</DoelId>");
 				return _str.ToString();
 			}
@@ -242,10 +242,12 @@ namespace OBRIFEN
 			} else if (Path == "/DoelId") {
 				_DoelId = Convert.ToInt32(Value);
 			} else if (Path == "/Wijzigingen") {
-				// A new list replaces the old one and does not get FieldName,
-				// ParentClassIdentifier or Parent. Each element must be a OBRIFEN_Wijziging, or
+				// A new list replaces the old one. Each element must be a OBRIFEN_Wijziging, or
 				// the cast throws.
 				_Wijzigingen = new ListOBRIFEN_Wijziging();
+				_Wijzigingen.FieldName = "Wijzigingen";
+				_Wijzigingen.ParentClassIdentifier = enumOBRIFEN_Object.OBRIFEN_Communicatie_Wijzigingen_Verzoek;
+				_Wijzigingen.Parent = this;
 				foreach (BaseOBRIFENObject _obj in ((System.Collections.IEnumerable)Value)) _Wijzigingen.Add((OBRIFEN_Wijziging)_obj);
 			}
 		}
