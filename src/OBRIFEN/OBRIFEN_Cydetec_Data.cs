@@ -129,9 +129,7 @@ public class Cydetec_Agenda_SetAgendaInstellingen_Verzoek : OBRIFEN_Communicatie
             }
             else
             {
-                // This empty form ends with a line break. The full rendering in XMLInnerText("")
-                // writes "<Identificatie>...</Identificatie>" without one, so the two outputs are
-                // not character-identical.
+                // This empty form ends with a line break, as in XMLInnerText("").
                 return "<Identificatie />\r\n";
             }
         }
@@ -227,10 +225,10 @@ public class Cydetec_Agenda_SetAgendaInstellingen_Verzoek : OBRIFEN_Communicatie
             // Elements are written in a fixed order: Identificatie, ZenderIP, OntvangerEntiteit,
             // Instellingen. A null string field becomes a self-closing element rather than being
             // left out.
-            retval.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+            retval.Append(XMLInnerText("/Identificatie"));
             if ((this._ZenderIP != null))
             {
-                retval.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+                retval.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
             }
             else
             {
@@ -238,13 +236,13 @@ public class Cydetec_Agenda_SetAgendaInstellingen_Verzoek : OBRIFEN_Communicatie
             }
             if ((this._OntvangerEntiteit != null))
             {
-                retval.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+                retval.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
             }
             else
             {
                     retval.Append("<OntvangerEntiteit />");
             }
-            retval.Append("<Instellingen>" + _Instellingen.XMLInnerText("") + "</Instellingen>");
+            retval.Append(XMLInnerText("/Instellingen"));
             return retval.ToString();
         }
         else if ((Path == "/Identificatie"))
@@ -649,6 +647,7 @@ public class Cydetec_Agenda_Status : BaseOBRIFENAntwoordKeuze, System.IEquatable
 
     public bool Equals(Cydetec_Agenda_Status other)
     {
+        if (ReferenceEquals(other, null)) return false;
         // Two instances are equal exactly when their enum values are equal, and GetHashCode below
         // uses the same value so hashing stays consistent.
         return this.Enumerator() == other.Enumerator();
@@ -775,9 +774,9 @@ public class Cydetec_Agenda_Triage_Hoofdstuk : BaseOBRIFENObject
         retval._Naam = this._Naam;
         if ((this._Klachten != null))
         {
-            // The cloned list is assigned to the field, so the setter's re-parenting is not run
-            // for the copy.
-            retval._Klachten = this._Klachten.Clone();
+            // The cloned list is assigned through the setter, which re-parents it and its
+            // complaints to the copy.
+            retval.Klachten = this._Klachten.Clone();
         }
         return retval;
     }
@@ -823,7 +822,7 @@ public class Cydetec_Agenda_Triage_Hoofdstuk : BaseOBRIFENObject
             // Only Naam is rendered. Klachten never appears in this XML output.
             if ((this._Naam != null))
             {
-                retval.Append("<Naam>" + this._Naam + "</Naam>");
+                retval.Append("<Naam>" + System.Security.SecurityElement.Escape(this._Naam) + "</Naam>");
             }
             else
             {
@@ -893,6 +892,9 @@ public class Cydetec_Agenda_Triage_Hoofdstuk : BaseOBRIFENObject
             // The old list is replaced by a new empty one, not filled up further. Each element
             // must be a Cydetec_Agenda_Triage_Klacht, or the cast throws InvalidCastException.
             this._Klachten = new ListCydetec_Agenda_Triage_Klacht();
+            this._Klachten.FieldName = "Klachten";
+            this._Klachten.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Agenda_Triage_Hoofdstuk;
+            this._Klachten.Parent = this;
             foreach (BaseOBRIFENObject _BaseOBRIFENObject in ((System.Collections.IEnumerable)(Value)))
             {
                 this._Klachten.Add(((Cydetec_Agenda_Triage_Klacht)(_BaseOBRIFENObject)));
@@ -1066,7 +1068,7 @@ public class Cydetec_Agenda_Triage_Klacht : BaseOBRIFENObject
             StringBuilder retval = new System.Text.StringBuilder();
             if ((this._Naam != null))
             {
-                retval.Append("<Naam>" + this._Naam + "</Naam>");
+                retval.Append("<Naam>" + System.Security.SecurityElement.Escape(this._Naam) + "</Naam>");
             }
             else
             {
