@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Security;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.VisualBasic;
@@ -353,19 +354,25 @@ namespace OBRIFEN
 
         /// <summary>
         /// With an empty path this builds the XML content of all fields in a fixed order; values
-        /// are appended without escaping, so text containing &lt; or &amp; goes out as is.
+        /// are escaped, so text containing &lt; or &amp; goes out as entity references.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
             if (Path == "")
             {
                 StringBuilder VeldenWaarden = new StringBuilder();
-                // Unlike the other fields, this one is not checked for null, so calling it with no
-                // Identificatie throws a NullReferenceException.
-                VeldenWaarden.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // A missing Identificatie is written as an empty element.
+                if (_Identificatie != null)
+                {
+                    VeldenWaarden.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                }
+                else
+                {
+                    VeldenWaarden.Append("<Identificatie />\r\n");
+                }
                 if (_ZenderIP != null)
                 {
-                    VeldenWaarden.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    VeldenWaarden.Append("<ZenderIP>" + SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -374,7 +381,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    VeldenWaarden.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    VeldenWaarden.Append("<OntvangerEntiteit>" + SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -382,7 +389,7 @@ namespace OBRIFEN
                 }
                 if (_AfzenderEmail != null)
                 {
-                    VeldenWaarden.Append("<AfzenderEmail>" + _AfzenderEmail + "</AfzenderEmail>");
+                    VeldenWaarden.Append("<AfzenderEmail>" + SecurityElement.Escape(_AfzenderEmail) + "</AfzenderEmail>");
                 }
                 else
                 {
@@ -390,7 +397,7 @@ namespace OBRIFEN
                 }
                 if (_AfzenderNaam != null)
                 {
-                    VeldenWaarden.Append("<AfzenderNaam>" + _AfzenderNaam + "</AfzenderNaam>");
+                    VeldenWaarden.Append("<AfzenderNaam>" + SecurityElement.Escape(_AfzenderNaam) + "</AfzenderNaam>");
                 }
                 else
                 {
@@ -398,7 +405,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerEmail != null)
                 {
-                    VeldenWaarden.Append("<OntvangerEmail>" + _OntvangerEmail + "</OntvangerEmail>");
+                    VeldenWaarden.Append("<OntvangerEmail>" + SecurityElement.Escape(_OntvangerEmail) + "</OntvangerEmail>");
                 }
                 else
                 {
@@ -406,7 +413,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerNaam != null)
                 {
-                    VeldenWaarden.Append("<OntvangerNaam>" + _OntvangerNaam + "</OntvangerNaam>");
+                    VeldenWaarden.Append("<OntvangerNaam>" + SecurityElement.Escape(_OntvangerNaam) + "</OntvangerNaam>");
                 }
                 else
                 {
@@ -414,7 +421,7 @@ namespace OBRIFEN
                 }
                 if (_Onderwerp != null)
                 {
-                    VeldenWaarden.Append("<Onderwerp>" + _Onderwerp + "</Onderwerp>");
+                    VeldenWaarden.Append("<Onderwerp>" + SecurityElement.Escape(_Onderwerp) + "</Onderwerp>");
                 }
                 else
                 {
@@ -422,7 +429,7 @@ namespace OBRIFEN
                 }
                 if (_Inhoud != null)
                 {
-                    VeldenWaarden.Append("<Inhoud>" + _Inhoud + "</Inhoud>");
+                    VeldenWaarden.Append("<Inhoud>" + SecurityElement.Escape(_Inhoud) + "</Inhoud>");
                 }
                 else
                 {
@@ -430,7 +437,7 @@ namespace OBRIFEN
                 }
                 if (_Headers != null)
                 {
-                    VeldenWaarden.Append("<Headers>" + _Headers + "</Headers>");
+                    VeldenWaarden.Append("<Headers>" + SecurityElement.Escape(_Headers) + "</Headers>");
                 }
                 else
                 {
