@@ -132,25 +132,28 @@ namespace OBRIFEN
 
 		/// <summary>
 		/// With an empty path, this builds the full inner XML in a fixed element order. Values are
-		/// appended without escaping. The Identificatie element is written without a null check,
-		/// unlike the paths below.
+		/// XML-escaped when appended. A missing Identificatie gives an empty element, as in the
+		/// paths below.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (string.IsNullOrEmpty(Path))
 			{
 				var Tekst = new StringBuilder();
-				Tekst.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				if (this._Identificatie != null)
+					Tekst.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				else
+					Tekst.Append("<Identificatie />" + "\r\n");
 				if (this._ZenderIP != null)
-					Tekst.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+					Tekst.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				else
 					Tekst.Append("<ZenderIP />");
 				if (this._OntvangerEntiteit != null)
-					Tekst.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+					Tekst.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				else
 					Tekst.Append("<OntvangerEntiteit />");
 				if (this._Email != null)
-					Tekst.Append("<Email>" + this._Email + "</Email>");
+					Tekst.Append("<Email>" + System.Security.SecurityElement.Escape(this._Email) + "</Email>");
 				else
 					Tekst.Append("<Email />");
 				
