@@ -170,21 +170,24 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// With an empty path, this returns all fields as XML in a fixed order, with values not
-		/// escaped. Identificatie has no null check here.
+		/// With an empty path, this returns all fields as XML in a fixed order, with text values
+		/// escaped. A missing Identificatie gives an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (string.IsNullOrEmpty(Path))
 			{
 				var Tekst = new StringBuilder();
-				Tekst.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				if (this._Identificatie != null)
+					Tekst.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				else
+					Tekst.Append("<Identificatie />" + "\r\n");
 				if (this._ZenderIP != null)
-					Tekst.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+					Tekst.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				else
 					Tekst.Append("<ZenderIP />");
 				if (this._OntvangerEntiteit != null)
-					Tekst.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+					Tekst.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				else
 					Tekst.Append("<OntvangerEntiteit />");
 				if (this._MailToken != null)
@@ -192,11 +195,11 @@ namespace OBRIFEN
 				else
 					Tekst.Append("<MailToken />");
 				if (this._SMS != null)
-					Tekst.Append("<SMS>" + this._SMS + "</SMS>");
+					Tekst.Append("<SMS>" + System.Security.SecurityElement.Escape(this._SMS) + "</SMS>");
 				else
 					Tekst.Append("<SMS />");
 				if (this._NewPassword != null)
-					Tekst.Append("<NewPassword>" + this._NewPassword + "</NewPassword>");
+					Tekst.Append("<NewPassword>" + System.Security.SecurityElement.Escape(this._NewPassword) + "</NewPassword>");
 				else
 					Tekst.Append("<NewPassword />");
 				
