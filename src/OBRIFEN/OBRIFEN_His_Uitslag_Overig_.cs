@@ -159,9 +159,8 @@ namespace OBRIFEN
     public override string WaardeToString(bool includingDetails)
     {
       string Afwijktekst = "";
-      // Afwijkend is dereferenced without a null check, so this throws when no deviation has been
-      // set.
-      if (Afwijkend.Enumerator() == enumHis_Uitslag_Afwijkend.His_Uitslag_Afwijkend_Wijkt_af)
+      // No marker is added when no deviation has been set.
+      if (Afwijkend != null && Afwijkend.Enumerator() == enumHis_Uitslag_Afwijkend.His_Uitslag_Afwijkend_Wijkt_af)
         Afwijktekst = "*";
 	    
       string MinMaxTekst = "(";
@@ -270,26 +269,25 @@ namespace OBRIFEN
     }
 
     /// <summary>
-    /// Values are concatenated without XML escaping, so text holding '&lt;' or '&amp;' gives
-    /// malformed XML. DatumBepaling here uses Conversions.ToString, while the path form uses
-    /// XmlConvert, so the two date formats differ.
+    /// Text values are XML-escaped, so text holding '&lt;' or '&amp;' stays
+    /// well-formed. DatumBepaling uses XmlConvert here, as in the path form.
     /// </summary>
     public override string XMLInnerText(string Path)
     {
       if (string.IsNullOrEmpty(Path))
       {
         System.Text.StringBuilder u = new System.Text.StringBuilder();
-        u.Append("<DatumBepaling>" + Conversions.ToString(_DatumBepaling) + "</DatumBepaling>");
+        u.Append("<DatumBepaling>" + XmlConvert.ToString(_DatumBepaling, XmlDateTimeSerializationMode.Local) + "</DatumBepaling>");
         if (_Bepaling != null)
           u.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
         else
           u.Append("<Bepaling />");
         if (_MetingOmschrijving != null)
-          u.Append("<MetingOmschrijving>" + _MetingOmschrijving + "</MetingOmschrijving>");
+          u.Append("<MetingOmschrijving>" + System.Security.SecurityElement.Escape(_MetingOmschrijving) + "</MetingOmschrijving>");
         else
           u.Append("<MetingOmschrijving />");
         if (_MetingMemo != null)
-          u.Append("<MetingMemo>" + _MetingMemo + "</MetingMemo>");
+          u.Append("<MetingMemo>" + System.Security.SecurityElement.Escape(_MetingMemo) + "</MetingMemo>");
         else
           u.Append("<MetingMemo />");
         if (_Afwijkend != null)
@@ -297,11 +295,11 @@ namespace OBRIFEN
         else
           u.Append("<Afwijkend />");
         if (_Opmerking != null)
-          u.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
+          u.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
         else
           u.Append("<Opmerking />");
         if (_WaardeTekst != null)
-          u.Append("<WaardeTekst>" + _WaardeTekst + "</WaardeTekst>");
+          u.Append("<WaardeTekst>" + System.Security.SecurityElement.Escape(_WaardeTekst) + "</WaardeTekst>");
         else
           u.Append("<WaardeTekst />");
         u.Append("<Waarde1000>" + Conversions.ToString(_Waarde1000) + "</Waarde1000>");
