@@ -176,25 +176,25 @@ namespace OBRIFEN
     }
 
     /// <summary>
-    /// Values are written without escaping, and the date uses Conversions.ToString, unlike the
-    /// XmlConvert form of the "/DatumBepaling" path.
+    /// Text values are escaped for XML, and the date uses XmlConvert, as the "/DatumBepaling"
+    /// path does.
     /// </summary>
     public override string XMLInnerText(string Path)
     {
       if (string.IsNullOrEmpty(Path))
       {
         System.Text.StringBuilder u = new System.Text.StringBuilder();
-        u.Append("<DatumBepaling>" + Conversions.ToString(_DatumBepaling) + "</DatumBepaling>");
+        u.Append("<DatumBepaling>" + XmlConvert.ToString(_DatumBepaling, XmlDateTimeSerializationMode.Local) + "</DatumBepaling>");
         if (_Bepaling != null)
           u.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
         else
           u.Append("<Bepaling />");
         if (_MetingOmschrijving != null)
-          u.Append("<MetingOmschrijving>" + _MetingOmschrijving + "</MetingOmschrijving>");
+          u.Append("<MetingOmschrijving>" + System.Security.SecurityElement.Escape(_MetingOmschrijving) + "</MetingOmschrijving>");
         else
           u.Append("<MetingOmschrijving />");
         if (_MetingMemo != null)
-          u.Append("<MetingMemo>" + _MetingMemo + "</MetingMemo>");
+          u.Append("<MetingMemo>" + System.Security.SecurityElement.Escape(_MetingMemo) + "</MetingMemo>");
         else
           u.Append("<MetingMemo />");
         if (_Afwijkend != null)
@@ -202,11 +202,11 @@ namespace OBRIFEN
         else
           u.Append("<Afwijkend />");
         if (_Opmerking != null)
-          u.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
+          u.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
         else
           u.Append("<Opmerking />");
         if (_Waarde != null)
-          u.Append("<Waarde>" + _Waarde + "</Waarde>");
+          u.Append("<Waarde>" + System.Security.SecurityElement.Escape(_Waarde) + "</Waarde>");
         else
           u.Append("<Waarde />");
 

@@ -320,5 +320,33 @@ namespace Cydetec.Tests
             doc.LoadXml("<Voorwaarde>" + voorwaarde.StringValue("") + "</Voorwaarde>");
             Assert.Equal("OBRIFEN_Maand_Maart,OBRIFEN_Maand_April", doc.DocumentElement["Maanden"].InnerText);
         }
+
+        private static T LeesTerug<T>(T Bericht) where T : BaseOBRIFENObject
+        {
+            string xml = "<" + typeof(T).Name + ">" + Bericht.XMLInnerText() + "</" + typeof(T).Name + ">";
+            return (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(xml));
+        }
+
+        [Fact]
+        public void TextAndDatesSurviveTheXmlOfTheWholeObject()
+        {
+            var start = new DateTime(2021, 3, 5, 9, 30, 0);
+            var blokkade = LeesTerug(new Cydetec_Agenda_Blokkade(1, start, start.AddHours(2), "Overleg huisarts & POH"));
+            Assert.Equal("Overleg huisarts & POH", blokkade.Omschrijving);
+            Assert.Equal(start, blokkade.Start);
+
+            var regel = LeesTerug(new His_VrijeTekst(start, true, false, "RR 140/90, pols < 100", HIS_Deelcontactregel_SOEP.OBRIFEN_NietGevuld, 1));
+            Assert.Equal("RR 140/90, pols < 100", regel.Tekst);
+            Assert.True(regel.IsAttentie);
+
+            var uitslag = new His_Uitslag_Tekst();
+            uitslag.DatumBepaling = start;
+            uitslag.Waarde = "Kweek: E. coli > 10^5/ml";
+            uitslag.Opmerking = "Controle na kuur & herhalen";
+            var terug = LeesTerug(uitslag);
+            Assert.Equal(uitslag.Waarde, terug.Waarde);
+            Assert.Equal(uitslag.Opmerking, terug.Opmerking);
+            Assert.Equal(start, terug.DatumBepaling);
+        }
     }
 }
