@@ -310,8 +310,10 @@ namespace OBRIFEN
             OZIS_AKL res = new OZIS_AKL(this.Id);
             if ((_Lijst != null))
             {
-                // The cloned list does not get this object set as its Parent here.
-                res._Lijst = _Lijst.Clone();
+                // The cloned list gets the copy as its Parent, and its items point to the copy.
+                res.Lijst = _Lijst.Clone();
+                res._Lijst.FieldName = "Lijst";
+                res._Lijst.ParentClassIdentifier = enumOBRIFEN_Object.OZIS_AKL;
             }
             res._ZenderAGB = _ZenderAGB;
             res._ZenderNaam = _ZenderNaam;
@@ -508,8 +510,8 @@ namespace OBRIFEN
         /// </summary>
         public override string XMLInnerText(string Path)
         {
-            // The element order follows the field order. Values are concatenated without XML
-            // escaping, so a value containing "<" or "&" ends up in the output unchanged. The
+            // The element order follows the field order. Text values are concatenated
+            // XML-escaped, so a value containing "<" or "&" stays text in the output. The
             // Lijst is not included.
             if (Path == "")
             {
@@ -524,7 +526,7 @@ namespace OBRIFEN
                 }
                 if (_ZenderNaam != null)
                 {
-                    res.Append("<ZenderNaam>" + _ZenderNaam + "</ZenderNaam>");
+                    res.Append("<ZenderNaam>" + System.Security.SecurityElement.Escape(_ZenderNaam) + "</ZenderNaam>");
                 }
                 else
                 {
@@ -532,7 +534,7 @@ namespace OBRIFEN
                 }
                 if (_ZenderStraat != null)
                 {
-                    res.Append("<ZenderStraat>" + _ZenderStraat + "</ZenderStraat>");
+                    res.Append("<ZenderStraat>" + System.Security.SecurityElement.Escape(_ZenderStraat) + "</ZenderStraat>");
                 }
                 else
                 {
@@ -548,7 +550,7 @@ namespace OBRIFEN
                 }
                 if (_ZenderPlaats != null)
                 {
-                    res.Append("<ZenderPlaats>" + _ZenderPlaats + "</ZenderPlaats>");
+                    res.Append("<ZenderPlaats>" + System.Security.SecurityElement.Escape(_ZenderPlaats) + "</ZenderPlaats>");
                 }
                 else
                 {
@@ -564,7 +566,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerNaam != null)
                 {
-                    res.Append("<OntvangerNaam>" + _OntvangerNaam + "</OntvangerNaam>");
+                    res.Append("<OntvangerNaam>" + System.Security.SecurityElement.Escape(_OntvangerNaam) + "</OntvangerNaam>");
                 }
                 else
                 {
@@ -572,7 +574,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerStraat != null)
                 {
-                    res.Append("<OntvangerStraat>" + _OntvangerStraat + "</OntvangerStraat>");
+                    res.Append("<OntvangerStraat>" + System.Security.SecurityElement.Escape(_OntvangerStraat) + "</OntvangerStraat>");
                 }
                 else
                 {
@@ -588,7 +590,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerPlaats != null)
                 {
-                    res.Append("<OntvangerPlaats>" + _OntvangerPlaats + "</OntvangerPlaats>");
+                    res.Append("<OntvangerPlaats>" + System.Security.SecurityElement.Escape(_OntvangerPlaats) + "</OntvangerPlaats>");
                 }
                 else
                 {
@@ -949,11 +951,13 @@ namespace OBRIFEN
             }
             else if (Path == "/Lijst")
             {
-                // This builds a fresh list instead of using the setter. The new list gets no
-                // FieldName, ParentClassIdentifier or Parent, and the items' ParentObject is not
-                // changed. Every item must be a His_PatientAdministratief, or the cast throws. A
-                // null Value throws.
+                // This builds a fresh list with FieldName, ParentClassIdentifier and Parent set,
+                // so Add points the items to this object. Every item must be a
+                // His_PatientAdministratief, or the cast throws. A null Value throws.
                 _Lijst = new ListHis_PatientAdministratief();
+                _Lijst.FieldName = "Lijst";
+                _Lijst.ParentClassIdentifier = enumOBRIFEN_Object.OZIS_AKL;
+                _Lijst.Parent = this;
                 foreach (BaseOBRIFENObject Item in (System.Collections.IEnumerable)Value)
                 {
                     _Lijst.Add((His_PatientAdministratief)Item);

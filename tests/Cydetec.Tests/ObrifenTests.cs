@@ -348,5 +348,32 @@ namespace Cydetec.Tests
             Assert.Equal(uitslag.Opmerking, terug.Opmerking);
             Assert.Equal(start, terug.DatumBepaling);
         }
+
+        [Fact]
+        public void ListsAndPartsSetByPathOrClonedBelongToTheirNewOwner()
+        {
+            var rapport = new His_Rapportage_Rapport();
+            var parameter = new His_Rapportage_RapportParameter("Jaar", "2020");
+            rapport.SetValue("/RapportParameters", new[] { parameter });
+            Assert.Same(rapport, parameter.ParentObject);
+
+            var lijst = new OZIS_AKL();
+            lijst.Lijst.Add(new His_PatientAdministratief());
+            OZIS_AKL lijstKopie = lijst.Clone();
+            Assert.Same(lijstKopie, lijstKopie.Lijst[0].ParentObject);
+
+            var element = new His_ProtocolElement();
+            element.PKCConclusies.Add(new His_BepalingPKCConclusie());
+            His_ProtocolElement elementKopie = element.Clone();
+            Assert.Same(elementKopie, elementKopie.PKCConclusies[0].ParentObject);
+
+            His_Patient patientKopie = new His_Patient().Clone();
+            Assert.Same(patientKopie, patientKopie.Administratief.ParentObject);
+
+            var slots = new Cydetec_Agenda_GetSlotsParameters_Antwoord();
+            slots.Id = 42;
+            slots.SetParentIds();
+            Assert.Equal(42, slots.Perioden.ParentId);
+        }
     }
 }
