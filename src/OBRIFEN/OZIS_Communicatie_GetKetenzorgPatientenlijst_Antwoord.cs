@@ -174,7 +174,7 @@ namespace OBRIFEN
                 }
                 if(_StatusTekst != null)
                 {
-                    builder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    builder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 
                 }
                 else
@@ -183,15 +183,14 @@ namespace OBRIFEN
                 }
                 if(_UitgebreideStatus != null)
                 {
-                    builder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    builder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 
                 }
                 else
                 {
                     builder.Append("<UitgebreideStatus />");
                 }
-                // Unlike the other fields, _AKL is not null-checked here and a null AKL throws.
-                builder.Append("<AKL>" + _AKL.XMLInnerText("") + "</AKL>");
+                builder.Append(XMLInnerText("/AKL"));
                 return builder.ToString();
             }
 	        if(Path == "/CommunicatieStatus")
