@@ -165,11 +165,18 @@ namespace OBRIFEN
             {
                 var builder = new StringBuilder();
                 // _Identificatie is never set by the constructors shown, so full serialisation
-                // throws until it is assigned.
-                builder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // writes an empty element until it is assigned.
+                if(_Identificatie != null)
+                {
+                    builder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                }
+                else
+                {
+                    builder.Append("<Identificatie />\r\n");
+                }
                 if(_ZenderIP != null)
                 {
-                    builder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    builder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 
                 }
                 else
@@ -178,14 +185,21 @@ namespace OBRIFEN
                 }
                 if(_OntvangerEntiteit != null)
                 {
-                    builder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    builder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 
                 }
                 else
                 {
                     builder.Append("<OntvangerEntiteit />");
                 }
-                builder.Append("<Bericht>" + _Bericht.XMLInnerText("") + "</Bericht>");
+                if(_Bericht != null)
+                {
+                    builder.Append("<Bericht>" + _Bericht.XMLInnerText("") + "</Bericht>");
+                }
+                else
+                {
+                    builder.Append("<Bericht />\r\n");
+                }
                 return builder.ToString();
             }
 	        if(Path == "/Identificatie")
