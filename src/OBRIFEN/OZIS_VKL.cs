@@ -350,12 +350,12 @@ namespace OBRIFEN
                         // "<ZenderPlaats>Utrecht</ZenderPlaats>".
                         StringBuilder _StringBuilder = new StringBuilder();
                         if (_AGBPraktijk != null)
-                            _StringBuilder.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
+                            _StringBuilder.Append("<AGBPraktijk>" + AGBPraktijk + "</AGBPraktijk>");
                         else
                             _StringBuilder.Append("<AGBPraktijk/>");
 
                         if (_AGBZorgverlener != null)
-                            _StringBuilder.Append("<AGBZorgverlener>_" + AGBZorgverlener + "</AGBZorgverlener>");
+                            _StringBuilder.Append("<AGBZorgverlener>" + AGBZorgverlener + "</AGBZorgverlener>");
                         else
                             _StringBuilder.Append("<AGBZorgverlener/>");
 
@@ -365,12 +365,12 @@ namespace OBRIFEN
                             _StringBuilder.Append("<ZenderAGB/>");
 
                         if (_ZenderNaam != null)
-                            _StringBuilder.Append("<ZenderNaam>" + _ZenderNaam + "</ZenderNaam>");
+                            _StringBuilder.Append("<ZenderNaam>" + System.Security.SecurityElement.Escape(_ZenderNaam) + "</ZenderNaam>");
                         else
                             _StringBuilder.Append("<ZenderNaam/>");
 
                         if (_ZenderStraat != null)
-                            _StringBuilder.Append("<ZenderStraat>" + _ZenderStraat + "</ZenderStraat>");
+                            _StringBuilder.Append("<ZenderStraat>" + System.Security.SecurityElement.Escape(_ZenderStraat) + "</ZenderStraat>");
                         else
                             _StringBuilder.Append("<ZenderStraat/>");
 
@@ -380,12 +380,12 @@ namespace OBRIFEN
                             _StringBuilder.Append("<ZenderHuisnummer/>");
 
                         if (_ZenderPlaats != null)
-                            _StringBuilder.Append("<ZenderPlaats>" + _ZenderPlaats + "</ZenderPlaats>");
+                            _StringBuilder.Append("<ZenderPlaats>" + System.Security.SecurityElement.Escape(_ZenderPlaats) + "</ZenderPlaats>");
                         else
                             _StringBuilder.Append("<ZenderPlaats/>");
 
                         if (_Ontvanger != null)
-                            _StringBuilder.Append("<Ontvanger>" + _Ontvanger + "</Ontvanger>");
+                            _StringBuilder.Append("<Ontvanger>" + System.Security.SecurityElement.Escape(_Ontvanger) + "</Ontvanger>");
                         else
                             _StringBuilder.Append("<Ontvanger/>");
 
