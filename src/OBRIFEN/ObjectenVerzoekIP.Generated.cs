@@ -166,14 +166,14 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				// Unlike the other branches this does not check _Identificatie for null, so a
-				// request without Identificatie throws here.
-				sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
-				if (_ZenderIP != null)  sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+				// A request without Identificatie is written as an empty element.
+				if (_Identificatie != null) sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				else sb.Append("<Identificatie />\r\n");
+				if (_ZenderIP != null)  sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				else sb.Append("<ZenderIP/>");
-				if (_OntvangerEntiteit != null)  sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+				if (_OntvangerEntiteit != null)  sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				else sb.Append("<OntvangerEntiteit/>");
-				if (_Query != null)  sb.Append("<Query>" + _Query + "</Query>");
+				if (_Query != null)  sb.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
 				else sb.Append("<Query/>");
 				return sb.ToString();
 			}
