@@ -173,12 +173,18 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				StringBuilder X = new StringBuilder();
-				// Unlike the other fields, this is not null-checked, so a request without
-				// Identificatie throws when rendered whole.
-				X.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// Like the other fields, a null Identificatie is written as an empty element.
+				if (_Identificatie != null)
+				{
+					X.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				}
+				else
+				{
+					X.Append("<Identificatie />\r\n");
+				}
 				if (_ZenderIP != null)
 				{
-					X.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					X.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -187,7 +193,7 @@ namespace OBRIFEN
 	
 				if (_OntvangerEntiteit != null)
 				{
-					X.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					X.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
