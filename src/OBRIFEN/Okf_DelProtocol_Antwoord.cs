@@ -148,7 +148,7 @@ namespace OBRIFEN
 	
 				if (_StatusTekst != null)
 				{
-					X.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					X.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -157,7 +157,7 @@ namespace OBRIFEN
 	
 				if (_UitgebreideStatus != null)
 				{
-					X.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					X.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
