@@ -162,12 +162,18 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				StringBuilder X = new StringBuilder();
-				// Rendering the whole body needs Identificatie; if it is null, this line throws
-				// NullReferenceException.
-				X.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// A missing Identificatie renders as an empty element in the whole body.
+				if (_Identificatie != null)
+				{
+					X.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				}
+				else
+				{
+					X.Append("<Identificatie />\r\n");
+				}
 				if (_ZenderIP != null)
 				{
-					X.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					X.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -176,7 +182,7 @@ namespace OBRIFEN
 	
 				if (_OntvangerEntiteit != null)
 				{
-					X.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					X.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
