@@ -162,7 +162,7 @@ namespace OBRIFEN
 		
 		/// <summary>
 		/// Builds the inner XML in a fixed order: Identificatie, ZenderIP, OntvangerEntiteit.
-		/// Values are appended as they are, with no escaping.
+		/// Text values are appended XML-escaped.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -173,13 +173,10 @@ namespace OBRIFEN
 				
 				sb = new StringBuilder();
 				
-				// No null check here. With no Identificatie set, this line throws a
-				// NullReferenceException, while the "/Identificatie" path below returns an empty
-				// element instead.
-				sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				sb.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -188,7 +185,7 @@ namespace OBRIFEN
 				
 				if (_OntvangerEntiteit != null)
 				{
-					sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -529,7 +526,7 @@ namespace OBRIFEN
 			
 			if (_Groepen != null)
 			{
-				cloned._Groepen = _Groepen.Clone();
+				cloned.Groepen = _Groepen.Clone();
 			}
 
 
@@ -621,7 +618,7 @@ namespace OBRIFEN
 				
 				if (_StatusTekst != null)
 				{
-					sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -630,7 +627,7 @@ namespace OBRIFEN
 				
 				if (_UitgebreideStatus != null)
 				{
-					sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
@@ -765,10 +762,12 @@ namespace OBRIFEN
 			}
 			else if (Operators.CompareString(Path, "/Groepen", false) == 0)
 			{
-				// The existing list is replaced, not merged. The new list has no FieldName,
-				// ParentClassIdentifier or Parent set, so the items' ParentObject comes from that
-				// unset Parent.
+				// The existing list is replaced, not merged. The new list is labelled and given
+				// this object as Parent, so the items' ParentObject points back here.
 				_Groepen = new ListOkf_BepalingGroep();
+				_Groepen.FieldName = "Groepen";
+				_Groepen.ParentClassIdentifier = enumOBRIFEN_Object.Okf_GetInvoerBepalingGroepen_Antwoord;
+				_Groepen.Parent =(BaseOBRIFENObject) this;
 				
 				IEnumerator lftEnum = ((IEnumerable) Value).GetEnumerator();
 				while (lftEnum.MoveNext())
@@ -1002,11 +1001,10 @@ namespace OBRIFEN
 				
 				sb = new StringBuilder();
 				
-				// Throws a NullReferenceException when Identificatie is unset.
-				sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				sb.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -1015,7 +1013,7 @@ namespace OBRIFEN
 				
 				if (_OntvangerEntiteit != null)
 				{
-					sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
