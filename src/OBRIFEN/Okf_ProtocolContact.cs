@@ -86,7 +86,8 @@ namespace OBRIFEN
 		}
 		public override string ToString()
 		{
-			// Throws when the protocol status or its inner protocol is null.
+			// Returns an empty string when the protocol status or its inner protocol is null.
+			if (Protocol == null || Protocol.Protocol == null) return "";
 			return Protocol.Protocol.Naam;
 		}
 		public override string StringValue(string Path)
@@ -131,13 +132,13 @@ namespace OBRIFEN
 		    if (Path == "")
 			{
 				StringBuilder SB = new StringBuilder();
-				// _Protocol is read without a null check here, unlike the single-path branches
-				// below.
-				SB.Append(@"<Protocol>" + _Protocol.XMLInnerText("") + "</Protocol>");
+				// A missing _Protocol gives an empty element, as in the single-path branches below.
+				if (_Protocol != null) SB.Append(@"<Protocol>" + _Protocol.XMLInnerText("") + "</Protocol>");
+				else SB.Append(@"<Protocol />
+");
 				SB.Append(@"<ContactId>" + _ContactId.ToString() + "</ContactId>");
-				// bool.ToString() writes "True" or "False", while the "/Afgerond" path returns
-				// lower case "true" or "false".
-				SB.Append(@"<Afgerond>" + _Afgerond.ToString() + "</Afgerond>");
+				// XmlConvert writes lower case "true" or "false", as the "/Afgerond" path returns.
+				SB.Append(@"<Afgerond>" + System.Xml.XmlConvert.ToString(_Afgerond) + "</Afgerond>");
 				return SB.ToString();
 			}
 		    if (Path == "/Protocol")

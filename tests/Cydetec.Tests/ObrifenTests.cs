@@ -375,5 +375,29 @@ namespace Cydetec.Tests
             slots.SetParentIds();
             Assert.Equal(42, slots.Perioden.ParentId);
         }
+
+        [Fact]
+        public void WholeBodyXmlWritesAMissingChildAsItsOwnPathDoes()
+        {
+            var mail = new Cydetec_Server_StuurMail_Verzoek();
+            mail.Onderwerp = "Uitslag & advies";
+            foreach (BaseOBRIFENObject verzoek in new BaseOBRIFENObject[] { new Cydetec_Store_GetObjecten_Verzoek(), new Cydetec_Switchboard_GroepsBeheer_HuidigeLeden_Verzoek(), new Cydetec_Portal_GetMedLabs_Verzoek(), mail })
+            {
+                verzoek.SetValue("/Identificatie", null);
+                string body = verzoek.StringValue("");
+                Assert.StartsWith(verzoek.XMLInnerText("/Identificatie"), body);
+                new XmlDocument().LoadXml("<Bericht>" + body + "</Bericht>");
+            }
+            var doc = new XmlDocument();
+            doc.LoadXml("<Bericht>" + mail.XMLInnerText("") + "</Bericht>");
+            Assert.Equal("Uitslag & advies", doc.DocumentElement["Onderwerp"].InnerText);
+
+            var los = new OBRIFEN_Communicatie_Multi_LosAntwoord();
+            Assert.EndsWith(los.XMLInnerText("/Antwoord"), los.XMLInnerText(""));
+            var etiket = new Cydetec_Hardware_Print_LabEtiket();
+            etiket.SetValue("/Administratief", null);
+            Assert.StartsWith(etiket.XMLInnerText("/Administratief"), etiket.XMLInnerText(""));
+            Assert.Equal("", new Okf_ProtocolContact().ToString());
+        }
     }
 }
