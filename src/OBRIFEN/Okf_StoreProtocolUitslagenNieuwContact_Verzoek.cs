@@ -155,9 +155,11 @@ namespace OBRIFEN
             NewItem._OntvangerEntiteit = _OntvangerEntiteit;
             if (_Uitslagen != null)
             {
-                // The cloned list is assigned straight to the field, so its Parent and items still
-                // refer to the source rather than to NewItem.
-                NewItem._Uitslagen = _Uitslagen.Clone();
+                // The cloned list is assigned through the setter, so its Parent and items refer
+                // to NewItem.
+                NewItem.Uitslagen = _Uitslagen.Clone();
+                NewItem._Uitslagen.FieldName = "Uitslagen";
+                NewItem._Uitslagen.ParentClassIdentifier = enumOBRIFEN_Object.Okf_StoreProtocolUitslagenNieuwContact_Verzoek;
             }
             NewItem._PatientId = _PatientId;
             NewItem._Afgerond = _Afgerond;
@@ -202,8 +204,7 @@ namespace OBRIFEN
             }
             else if (Path == "/Afgerond")
             {
-                // Written as lowercase "true"/"false". The full XML uses Convert.ToString, which
-                // gives "True"/"False".
+                // Written as lowercase "true"/"false", as in the full XML.
                 if (_Afgerond)
                     return "true";
                 else
@@ -240,20 +241,19 @@ namespace OBRIFEN
             if (Path == "")
             {
                 var builder = new System.Text.StringBuilder();
-                // _Identificatie is not null-checked here. Neither the results nor PatientId
-                // appear in the body.
-                builder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // Neither the results nor PatientId appear in the body.
+                builder.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
-                    builder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    builder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 else
                     builder.Append("<ZenderIP />");
                 if (_OntvangerEntiteit != null)
-                    builder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    builder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 else
                     builder.Append("<OntvangerEntiteit />");
-                builder.Append("<Afgerond>" + Convert.ToString(_Afgerond) + "</Afgerond>");
+                builder.Append("<Afgerond>" + System.Xml.XmlConvert.ToString(_Afgerond) + "</Afgerond>");
                 if (_Bestandsnaam != null)
-                    builder.Append("<Bestandsnaam>" + _Bestandsnaam + "</Bestandsnaam>");
+                    builder.Append("<Bestandsnaam>" + System.Security.SecurityElement.Escape(_Bestandsnaam) + "</Bestandsnaam>");
                 else
                     builder.Append("<Bestandsnaam />");
                 return builder.ToString();
@@ -417,14 +417,16 @@ namespace OBRIFEN
             }
             else if (Path == "/Uitslagen")
             {
-                // Builds a new list with none of the FieldName, ParentClassIdentifier or Parent
-                // wiring, and items are not re-parented. Each element must be a His_Uitslag,
-                // otherwise the cast throws.
+                // Builds a new wired list, and items are re-parented through the setter. Each
+                // element must be a His_Uitslag, otherwise the cast throws.
                 _Uitslagen = new ListHis_Uitslag();
+                _Uitslagen.FieldName = "Uitslagen";
+                _Uitslagen.ParentClassIdentifier = enumOBRIFEN_Object.Okf_StoreProtocolUitslagenNieuwContact_Verzoek;
                 foreach (BaseOBRIFENObject ChildItem in (System.Collections.IEnumerable)Value)
                 {
                     _Uitslagen.Add((His_Uitslag)ChildItem);
                 }
+                Uitslagen = _Uitslagen;
             }
             else if (Path == "/Afgerond")
             {
