@@ -400,7 +400,7 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// Fields are written as raw text with no escaping, in the fixed order Bepaling, Formule,
+		/// Text fields are XML-escaped; fields come in the fixed order Bepaling, Formule,
 		/// Uitleg.
 		/// </summary>
 		public override string XMLInnerText(string Path)
@@ -418,7 +418,7 @@ namespace OBRIFEN
 				}
 				if ((_Formule != null))
 				{
-					SB.Append(("<" + ("Formule") + ">" + (_Formule) + ("</Formule>")));
+					SB.Append(("<" + ("Formule") + ">" + (System.Security.SecurityElement.Escape(_Formule)) + ("</Formule>")));
 				}
 				else
 				{
@@ -426,7 +426,7 @@ namespace OBRIFEN
 				}
 				if ((_Uitleg != null))
 				{
-					SB.Append(("<" + ("Uitleg") + ">" + (_Uitleg) + ("</Uitleg>")));
+					SB.Append(("<" + ("Uitleg") + ">" + (System.Security.SecurityElement.Escape(_Uitleg)) + ("</Uitleg>")));
 				}
 				else
 				{
@@ -712,7 +712,7 @@ namespace OBRIFEN
 		{
 			His_Protocol_PatientKenmerken NewClassInstance = new His_Protocol_PatientKenmerken(this.Id);
 			NewClassInstance._Patientkenmerken = new System.Collections.Generic.List<enumHis_PatientKenmerk>();
-			NewClassInstance._Patientkenmerken.AddRange(this._Patientkenmerken);
+			if (this._Patientkenmerken != null) NewClassInstance._Patientkenmerken.AddRange(this._Patientkenmerken);
 			return NewClassInstance;
 		}
 		
@@ -822,8 +822,8 @@ namespace OBRIFEN
 				throw new Exception(("Expression mag niet op operator " + operatorText + " eindigen"));
 			}
 			// Spaces are stripped before negation and reduction so that patterns such as "T&F" can
-			// match across the original spacing. Negation is applied to single T/F values at this
-			// point only, before the loop runs.
+			// match across the original spacing. Negation is applied to single T/F values here,
+			// and again inside the loop once a negated group has reduced.
 			ProperExpressie = ProperExpressie.Replace(" ", "");
 			ProperExpressie = ProperExpressie.Replace("!T", "F");
 			ProperExpressie = ProperExpressie.Replace("!F", "T");
@@ -835,7 +835,17 @@ namespace OBRIFEN
 			while ((Changes == true))
 			{
 				Changes = false;
-				if ((ProperExpressie.Contains("F&T")))
+				if ((ProperExpressie.Contains("!T")))
+				{
+					ProperExpressie = ProperExpressie.Replace("!T", "F");
+					Changes = true;
+				}
+				else if ((ProperExpressie.Contains("!F")))
+				{
+					ProperExpressie = ProperExpressie.Replace("!F", "T");
+					Changes = true;
+				}
+				else if ((ProperExpressie.Contains("F&T")))
 				{
 					ProperExpressie = ProperExpressie.Replace("F&T", "F");
 					Changes = true;
@@ -910,7 +920,7 @@ namespace OBRIFEN
 						{
 							Tekst += ",";
 						}
-						Tekst += Enum.GetName(typeof(His_PatientKenmerk), X);
+						Tekst += Enum.GetName(typeof(enumHis_PatientKenmerk), X);
 					}
 					return Tekst;
 				}

@@ -399,5 +399,18 @@ namespace Cydetec.Tests
             Assert.StartsWith(etiket.XMLInnerText("/Administratief"), etiket.XMLInnerText(""));
             Assert.Equal("", new Okf_ProtocolContact().ToString());
         }
+
+        [Fact]
+        public void ProtocolCharacteristicsDecideNegatedGroupsAndReadAsNames()
+        {
+            var kenmerken = new His_Protocol_PatientKenmerken(new List<enumHis_PatientKenmerk>());
+            Assert.False(kenmerken.Beslis("X1 AND Y2"));
+            Assert.True(kenmerken.Beslis("!(X1 AND Y2)"));
+            Assert.False(kenmerken.Beslis("!(X1 OR !(Y2))"));
+
+            kenmerken.SetPatientkenmerken(enumHis_PatientKenmerk.FENDEBEX_PatientKenmerk_Leeftijd_tot_5_jaar, true);
+            kenmerken.SetPatientkenmerken(enumHis_PatientKenmerk.FENDEBEX_PatientKenmerk_Leeftijd_van_5_jaar_tot_6_jaar, true);
+            Assert.Equal("FENDEBEX_PatientKenmerk_Leeftijd_tot_5_jaar,FENDEBEX_PatientKenmerk_Leeftijd_van_5_jaar_tot_6_jaar", kenmerken.StringValue("/Patientkenmerken"));
+        }
     }
 }
