@@ -126,13 +126,12 @@ namespace OBRIFEN {
 		public override string XMLInnerText(string Path) {
 			if (Path == "") {
 				System.Text.StringBuilder retval = new System.Text.StringBuilder();
-				retval.Append("<DatumTijd>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_DatumTijd) + "</DatumTijd>");
-				// Convert.ToString on a bool gives "True" or "False", while the single-field paths
-				// return lowercase "true" or "false".
-				retval.Append("<IsAttentie>" + System.Convert.ToString(_IsAttentie) + "</IsAttentie>");
-				retval.Append("<IsVoorgeschiedenis>" + System.Convert.ToString(_IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
+				// The date and flags use the XML forms, as the single-field paths do.
+				retval.Append("<DatumTijd>" + System.Xml.XmlConvert.ToString(_DatumTijd, System.Xml.XmlDateTimeSerializationMode.Local) + "</DatumTijd>");
+				retval.Append("<IsAttentie>" + System.Xml.XmlConvert.ToString(_IsAttentie) + "</IsAttentie>");
+				retval.Append("<IsVoorgeschiedenis>" + System.Xml.XmlConvert.ToString(_IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
 				if (_Tekst != null) {
-					retval.Append("<Tekst>" + _Tekst + "</Tekst>");
+					retval.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
 				} else {
 					retval.Append("<Tekst />");
 				}
@@ -148,11 +147,11 @@ namespace OBRIFEN {
 					retval.Append("<FENDEBEXRuiter />");
 				}
 				if (_EigenRuiterCode != null) {
-					retval.Append("<EigenRuiterCode>" + _EigenRuiterCode + "</EigenRuiterCode>");
+					retval.Append("<EigenRuiterCode>" + System.Security.SecurityElement.Escape(_EigenRuiterCode) + "</EigenRuiterCode>");
 				} else {
 					retval.Append("<EigenRuiterCode />");
 				}
-				retval.Append("<IsEigenRuiter>" + System.Convert.ToString(_IsEigenRuiter) + "</IsEigenRuiter>");
+				retval.Append("<IsEigenRuiter>" + System.Xml.XmlConvert.ToString(_IsEigenRuiter) + "</IsEigenRuiter>");
 				return retval.ToString();
 			} else if (Path == "/DatumTijd") {
 				return System.Xml.XmlConvert.ToString(_DatumTijd, System.Xml.XmlDateTimeSerializationMode.Local);
