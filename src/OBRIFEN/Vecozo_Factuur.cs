@@ -107,14 +107,14 @@ namespace OBRIFEN
 	
 		public Vecozo_Factuur Clone() 
 		{
-        	// The clone keeps the same Id; the cloned line list has no Parent.
+        	// The clone keeps the same Id; the Regels setter ties the cloned line list to it.
         	Vecozo_Factuur ClonedVecozo_Factuur = new Vecozo_Factuur(Id); 
 			
             ClonedVecozo_Factuur._Datum = this._Datum;
             ClonedVecozo_Factuur._Factuurnummer = this._Factuurnummer;
             if (this._Regels != null)
             {
-                ClonedVecozo_Factuur._Regels = this._Regels.Clone();
+                ClonedVecozo_Factuur.Regels = this._Regels.Clone();
             }
 			return ClonedVecozo_Factuur; 
 		}
@@ -131,7 +131,7 @@ namespace OBRIFEN
 			if (Path == "/Datum")
 			{
 				// The date is written as local XML time, e.g. 2024-01-31T00:00:00+01:00 at UTC+1,
-				// unlike the full body, which uses the VisualBasic conversion.
+				// as in the full body.
 				return System.Xml.XmlConvert.ToString(_Datum, System.Xml.XmlDateTimeSerializationMode.Local);
 			}
 			if (Path == "/Factuurnummer")
@@ -170,9 +170,8 @@ namespace OBRIFEN
 			if (Path == "") 
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				// Conversions.ToString follows the current culture's date format, so this text is
-				// not in XML date format.
-				sb.Append("<Datum>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_Datum) + "</Datum>");
+				// The date is written as local XML time, independent of the current culture.
+				sb.Append("<Datum>" + System.Xml.XmlConvert.ToString(_Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
 				if (_Factuurnummer != null)
 				{
 					sb.Append("<Factuurnummer>" + _Factuurnummer + "</Factuurnummer>");
@@ -261,9 +260,12 @@ namespace OBRIFEN
 			}
 			else if (Path == "/Regels")
 			{
-				// A fresh list with no field name, parent class or Parent; each item must be a
+				// A fresh list with field name, parent class and Parent; each item must be a
 				// Vecozo_FactuurRegel.
 				_Regels = new ListVecozo_FactuurRegel();
+				_Regels.FieldName = "Regels";
+				_Regels.ParentClassIdentifier = enumOBRIFEN_Object.Vecozo_Factuur;
+				_Regels.Parent = this;
 				foreach (BaseOBRIFENObject item in (System.Collections.IEnumerable)Value)
 				{
 					_Regels.Add((Vecozo_FactuurRegel)item);
