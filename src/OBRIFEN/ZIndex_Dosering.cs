@@ -214,15 +214,14 @@ namespace OBRIFEN {
 				Result.Append((("<Aantal1000>" 
 	     + (Conversions.ToString(this._Aantal1000) + "</Aantal1000>"))));
 				if ((this._Code != null)) {
-					// The written Code element starts with an underscore before the value, unlike
-					// the value returned for the "/Code" path.
-					Result.Append((("<Code>_" + (this.Code + "</Code>"))));
+					// The written Code element holds the same value as returned for the "/Code" path.
+					Result.Append((("<Code>" + (this.Code + "</Code>"))));
 				} else {
 					Result.Append("<Code/>");
 				}
 				if ((this._DoseringOmschrijving != null)) {
 					Result.Append((("<DoseringOmschrijving>" 
-	     + (this._DoseringOmschrijving + "</DoseringOmschrijving>"))));
+	     + (System.Security.SecurityElement.Escape(this._DoseringOmschrijving) + "</DoseringOmschrijving>"))));
 				} else {
 					Result.Append("<DoseringOmschrijving/>");
 				}
@@ -234,13 +233,12 @@ namespace OBRIFEN {
 				}
 				Result.Append((("<AantalHerhalingen>" 
 	     + (Conversions.ToString(this._AantalHerhalingen) + "</AantalHerhalingen>"))));
-				// Dates go through Conversions.ToString here, whereas the "/StartDatum" and
-				// "/VerwachteEinddatum" paths use XmlConvert in local mode, so the two outputs can
-				// differ in format.
+				// Dates go through XmlConvert in local mode here, as for the "/StartDatum" and
+				// "/VerwachteEinddatum" paths, so the two outputs share one format.
 				Result.Append((("<StartDatum>" 
-	     + (Conversions.ToString(this._StartDatum) + "</StartDatum>"))));
+	     + (XmlConvert.ToString(this._StartDatum, XmlDateTimeSerializationMode.Local) + "</StartDatum>"))));
 				Result.Append((("<VerwachteEinddatum>" 
-	     + (Conversions.ToString(this._VerwachteEinddatum) + "</VerwachteEinddatum>"))));
+	     + (XmlConvert.ToString(this._VerwachteEinddatum, XmlDateTimeSerializationMode.Local) + "</VerwachteEinddatum>"))));
 				if ((this._BasiseenheidProduct != null)) {
 					Result.Append((("<BasiseenheidProduct>" 
 	     + (this._BasiseenheidProduct.EnumNaam + "</BasiseenheidProduct>"))));
@@ -478,7 +476,7 @@ namespace OBRIFEN {
 		}
 		/// <summary>
 		/// Only Code is updated from the built split form; a split form already cached in
-		/// _Gesplitst is left as it was.
+		/// _Gesplitst is cleared so it is rebuilt from the new Code.
 		/// </summary>
 		public void SetDosering(string frequentie, int tijdseenheidCode, string perKeer, int eenheidGebruiksadviesCode, IEnumerable<int> aanvullendeInformatieCodes) {
 			ZIndex_DoseringGesplitst gesplitst = new ZIndex_DoseringGesplitst();
@@ -497,6 +495,7 @@ namespace OBRIFEN {
 			}
 			// Code is the only result kept; the temporary split form is discarded after this line.
 			this.Code = gesplitst.DoseringCode();
+			this._Gesplitst = null;
 		}
 	}
 	public class ListZIndex_Dosering : OBRIFENList<ZIndex_Dosering> {

@@ -412,5 +412,33 @@ namespace Cydetec.Tests
             kenmerken.SetPatientkenmerken(enumHis_PatientKenmerk.FENDEBEX_PatientKenmerk_Leeftijd_van_5_jaar_tot_6_jaar, true);
             Assert.Equal("FENDEBEX_PatientKenmerk_Leeftijd_tot_5_jaar,FENDEBEX_PatientKenmerk_Leeftijd_van_5_jaar_tot_6_jaar", kenmerken.StringValue("/Patientkenmerken"));
         }
+
+        [Fact]
+        public void WholeXmlHoldsTheStoredValuesListsGiveTheirNamesAndTheSplitDosageFollowsItsCode()
+        {
+            Func<BaseOBRIFENObject, string, string> uitXml = (obj, veld) =>
+            {
+                var doc = new XmlDocument();
+                doc.LoadXml("<X>" + obj.XMLInnerText("") + "</X>");
+                return doc.DocumentElement[veld].InnerText;
+            };
+            var verzekering = new His_Verzekering("0123", "P1", "Zorg", new DateTime(2020, 1, 2), new DateTime(2021, 1, 2));
+            Assert.Equal("0123", uitXml(verzekering, "UZOVI"));
+
+            var dosering = new ZIndex_Dosering();
+            dosering.StartDatum = new DateTime(2020, 1, 2);
+            dosering.SetDosering("2", "", "1", "", new int[0]);
+            Assert.Equal("21", uitXml(dosering, "Code"));
+            Assert.Equal(dosering.XMLInnerText("/StartDatum"), uitXml(dosering, "StartDatum"));
+            Assert.Equal("21", dosering.Gesplitst.DoseringCode());
+            dosering.SetDosering("3", "", "2", "", new int[0]);
+            Assert.Equal("32", dosering.Gesplitst.DoseringCode());
+
+            var web = new Cydetec_Plugin_WebParameters();
+            web.SetVerplichteBrowser(enumCydetec_VerplichteBrowser.Cydetec_VerplichteBrowser_Chrome, true);
+            Assert.Equal("Cydetec_VerplichteBrowser_Chrome", web.StringValue("/VerplichteBrowser"));
+            web.SetValue("/VerplichteBrowser", null);
+            Assert.Equal("", web.Clone().StringValue("/VerplichteBrowser"));
+        }
     }
 }
