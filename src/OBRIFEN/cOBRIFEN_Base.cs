@@ -173,15 +173,15 @@ namespace OBRIFEN
             Kopie._Commando = _Commando;
             if (_Parameters != null)
             {
-                Kopie._Parameters = _Parameters.Clone();
+                Kopie.Parameters = _Parameters.Clone();
             }
             if (_GewensteInstellingenPraktijk != null)
             {
-                Kopie._GewensteInstellingenPraktijk = _GewensteInstellingenPraktijk.Clone();
+                Kopie.GewensteInstellingenPraktijk = _GewensteInstellingenPraktijk.Clone();
             }
             if (_GewensteInstellingenMedewerker != null)
             {
-                Kopie._GewensteInstellingenMedewerker = _GewensteInstellingenMedewerker.Clone();
+                Kopie.GewensteInstellingenMedewerker = _GewensteInstellingenMedewerker.Clone();
             }
             Kopie._InstellingenCommando = _InstellingenCommando;
             Kopie._InstellingenUitlegURL = _InstellingenUitlegURL;
@@ -195,7 +195,10 @@ namespace OBRIFEN
             // The browser list gets a new list with the same entries, so adding to or removing
             // from the copy's list does not change the original's list.
             Kopie._VerplichteBrowser = new System.Collections.Generic.List<enumCydetec_VerplichteBrowser>();
-            Kopie._VerplichteBrowser.AddRange(_VerplichteBrowser);
+            if (_VerplichteBrowser != null)
+            {
+                Kopie._VerplichteBrowser.AddRange(_VerplichteBrowser);
+            }
             Kopie._Methode = _Methode;
             Kopie._RedirectMelding = _RedirectMelding;
             return Kopie;
@@ -419,7 +422,7 @@ namespace OBRIFEN
                         {
                             Administratie += ",";
                         }
-                        Administratie += System.Enum.GetName(typeof(Cydetec_VerplichteBrowser), item);
+                        Administratie += System.Enum.GetName(typeof(enumCydetec_VerplichteBrowser), item);
                     }
                     return Administratie;
                 }
@@ -469,7 +472,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// With an empty path, returns all fields as tagged text in a fixed order. Field values are
-        /// appended as they are, with no escaping. With a field path, returns the same text
+        /// appended as they are, text XML-escaped. With a field path, returns the same text
         /// StringValue gives for that field. Paths not matched here throw rather than falling back
         /// to extra values.
         /// </summary>
@@ -480,7 +483,7 @@ namespace OBRIFEN
                 System.Text.StringBuilder Data = new System.Text.StringBuilder();
                 if (_BronEntiteit != null)
                 {
-                    Data.Append("<BronEntiteit>" + _BronEntiteit + "</BronEntiteit>");
+                    Data.Append("<BronEntiteit>" + System.Security.SecurityElement.Escape(_BronEntiteit) + "</BronEntiteit>");
                 }
                 else
                 {
@@ -494,10 +497,9 @@ namespace OBRIFEN
                 {
                     Data.Append("<ObjectType/>");
                 }
-                // Conversions.ToString formats the date in the current culture, so this text can
-                // differ between machines. The /VersieDatum path branch below uses XmlConvert
-                // instead.
-                Data.Append("<VersieDatum>" + Conversions.ToString(_VersieDatum) + "</VersieDatum>");
+                // The date is written in the XmlConvert form, as the /VersieDatum path branch
+                // below does.
+                Data.Append("<VersieDatum>" + System.Xml.XmlConvert.ToString(_VersieDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</VersieDatum>");
                 if (_Identifier != null)
                 {
                     Data.Append("<Identifier>" + _Identifier + "</Identifier>");
@@ -508,7 +510,7 @@ namespace OBRIFEN
                 }
                 if (_Omschrijving != null)
                 {
-                    Data.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                    Data.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                 }
                 else
                 {
@@ -516,7 +518,7 @@ namespace OBRIFEN
                 }
                 if (_Categorie != null)
                 {
-                    Data.Append("<Categorie>" + _Categorie + "</Categorie>");
+                    Data.Append("<Categorie>" + System.Security.SecurityElement.Escape(_Categorie) + "</Categorie>");
                 }
                 else
                 {
@@ -540,7 +542,7 @@ namespace OBRIFEN
                 }
                 if (_Commando != null)
                 {
-                    Data.Append("<Commando>" + _Commando + "</Commando>");
+                    Data.Append("<Commando>" + System.Security.SecurityElement.Escape(_Commando) + "</Commando>");
                 }
                 else
                 {
@@ -548,7 +550,7 @@ namespace OBRIFEN
                 }
                 if (_InstellingenCommando != null)
                 {
-                    Data.Append("<InstellingenCommando>" + _InstellingenCommando + "</InstellingenCommando>");
+                    Data.Append("<InstellingenCommando>" + System.Security.SecurityElement.Escape(_InstellingenCommando) + "</InstellingenCommando>");
                 }
                 else
                 {
@@ -556,7 +558,7 @@ namespace OBRIFEN
                 }
                 if (_InstellingenUitlegURL != null)
                 {
-                    Data.Append("<InstellingenUitlegURL>" + _InstellingenUitlegURL + "</InstellingenUitlegURL>");
+                    Data.Append("<InstellingenUitlegURL>" + System.Security.SecurityElement.Escape(_InstellingenUitlegURL) + "</InstellingenUitlegURL>");
                 }
                 else
                 {
@@ -572,7 +574,7 @@ namespace OBRIFEN
                 }
                 if (_Auteur != null)
                 {
-                    Data.Append("<Auteur>" + _Auteur + "</Auteur>");
+                    Data.Append("<Auteur>" + System.Security.SecurityElement.Escape(_Auteur) + "</Auteur>");
                 }
                 else
                 {
@@ -588,7 +590,7 @@ namespace OBRIFEN
                 }
                 if (_VensterNaam != null)
                 {
-                    Data.Append("<VensterNaam>" + _VensterNaam + "</VensterNaam>");
+                    Data.Append("<VensterNaam>" + System.Security.SecurityElement.Escape(_VensterNaam) + "</VensterNaam>");
                 }
                 else
                 {
@@ -596,7 +598,7 @@ namespace OBRIFEN
                 }
                 if (_PanelNaam != null)
                 {
-                    Data.Append("<PanelNaam>" + _PanelNaam + "</PanelNaam>");
+                    Data.Append("<PanelNaam>" + System.Security.SecurityElement.Escape(_PanelNaam) + "</PanelNaam>");
                 }
                 else
                 {
@@ -604,7 +606,7 @@ namespace OBRIFEN
                 }
                 if (_URL != null)
                 {
-                    Data.Append("<URL>" + _URL + "</URL>");
+                    Data.Append("<URL>" + System.Security.SecurityElement.Escape(_URL) + "</URL>");
                 }
                 else
                 {
@@ -631,7 +633,7 @@ namespace OBRIFEN
                 }
                 if (_RedirectMelding != null)
                 {
-                    Data.Append("<RedirectMelding>" + _RedirectMelding + "</RedirectMelding>");
+                    Data.Append("<RedirectMelding>" + System.Security.SecurityElement.Escape(_RedirectMelding) + "</RedirectMelding>");
                 }
                 else
                 {
@@ -1191,6 +1193,9 @@ namespace OBRIFEN
                 // Cydetec_Plugin_Parameter, or the cast throws part way through, leaving only the
                 // elements added so far.
                 _Parameters = new ListCydetec_Plugin_Parameter();
+                _Parameters.FieldName = "Parameters";
+                _Parameters.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Plugin;
+                _Parameters.Parent = this;
                 foreach (BaseOBRIFENObject Item in (System.Collections.IEnumerable)Value)
                 {
                     _Parameters.Add((Cydetec_Plugin_Parameter)Item);
@@ -1201,6 +1206,9 @@ namespace OBRIFEN
                 // The old list is replaced in the same way, and every element must be a
                 // Cydetec_Plugin_GewensteInstelling.
                 _GewensteInstellingenPraktijk = new ListCydetec_Plugin_GewensteInstelling();
+                _GewensteInstellingenPraktijk.FieldName = "GewensteInstellingenPraktijk";
+                _GewensteInstellingenPraktijk.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Plugin;
+                _GewensteInstellingenPraktijk.Parent = this;
                 foreach (BaseOBRIFENObject Item in (System.Collections.IEnumerable)Value)
                 {
                     _GewensteInstellingenPraktijk.Add((Cydetec_Plugin_GewensteInstelling)Item);
@@ -1210,6 +1218,9 @@ namespace OBRIFEN
             {
                 // The same rule as for the practice settings, for the employee list.
                 _GewensteInstellingenMedewerker = new ListCydetec_Plugin_GewensteInstelling();
+                _GewensteInstellingenMedewerker.FieldName = "GewensteInstellingenMedewerker";
+                _GewensteInstellingenMedewerker.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Plugin;
+                _GewensteInstellingenMedewerker.Parent = this;
                 foreach (BaseOBRIFENObject Item in (System.Collections.IEnumerable)Value)
                 {
                     _GewensteInstellingenMedewerker.Add((Cydetec_Plugin_GewensteInstelling)Item);
