@@ -200,19 +200,19 @@ namespace OBRIFEN {
         public override string XMLInnerText(string Path) {
             if (Path == "") {
                 System.Text.StringBuilder Result = new System.Text.StringBuilder();
-                Result.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+                Result.Append(XMLInnerText("/Identificatie"));
                 if (this._ZenderIP != null) {
-                    Result.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+                    Result.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
                 } else {
                     Result.Append("<ZenderIP/>");
                 }
                 if (this._OntvangerEntiteit != null) {
-                    Result.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+                    Result.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
                 } else {
                     Result.Append("<OntvangerEntiteit/>");
                 }
                 Result.Append("<PatientId>" + this._PatientId.ToString() + "</PatientId>");
-                Result.Append("<Journaal>" + this._Journaal.XMLInnerText("") + "</Journaal>");
+                Result.Append(XMLInnerText("/Journaal"));
                 return Result.ToString();
             } else if (Path == "/Identificatie") {
                 if (_Identificatie != null) {
@@ -483,7 +483,7 @@ namespace OBRIFEN {
             if (Path == "") {
                 System.Text.StringBuilder Result = new System.Text.StringBuilder();
                 if (this._Zoeknaam != null) {
-                    Result.Append("<Zoeknaam>" + this._Zoeknaam + "</Zoeknaam>");
+                    Result.Append("<Zoeknaam>" + System.Security.SecurityElement.Escape(this._Zoeknaam) + "</Zoeknaam>");
                 } else {
                     Result.Append("<Zoeknaam/>");
                 }
@@ -492,7 +492,7 @@ namespace OBRIFEN {
                 } else {
                     Result.Append("<ICPC/>");
                 }
-                Result.Append("<Voorschrift>" + this._Voorschrift.XMLInnerText("") + "</Voorschrift>");
+                Result.Append(XMLInnerText("/Voorschrift"));
                 return Result.ToString();
             } else if (Path == "/Zoeknaam") {
                 if (_Zoeknaam != null) {
@@ -664,7 +664,7 @@ namespace OBRIFEN {
             if (_Voorkeuren != null) {
                 // The list clone copies FieldName and the parent type, and the items are
                 // deep-cloned.
-                Result._Voorkeuren = _Voorkeuren.Clone();
+                Result.Voorkeuren = _Voorkeuren.Clone();
             }
             return Result;
         }
@@ -715,6 +715,9 @@ namespace OBRIFEN {
                 // Replaces the list with a new one and adds each element through Add. Every
                 // element must be a His_VoorkeursVoorschrift or the cast throws.
                 _Voorkeuren = new ListHis_VoorkeursVoorschrift();
+                _Voorkeuren.FieldName = "Voorkeuren";
+                _Voorkeuren.ParentClassIdentifier = enumOBRIFEN_Object.His_VoorkeursVoorschriften;
+                _Voorkeuren.Parent = this;
                 foreach (BaseOBRIFENObject MyObject in (System.Collections.IEnumerable)Value) {
                     _Voorkeuren.Add((His_VoorkeursVoorschrift)MyObject);
                 }
