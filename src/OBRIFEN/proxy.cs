@@ -159,7 +159,7 @@ namespace OBRIFEN {
                 if ((this._StatusTekst != null)) {
                     XMLResult = (XMLResult 
                                 + (("<StatusTekst>" 
-                                    + (this._StatusTekst + "</StatusTekst>"))));
+                                    + (System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>"))));
                 }
                 else {
                     XMLResult = (XMLResult + "<StatusTekst/>");
@@ -167,7 +167,7 @@ namespace OBRIFEN {
                 if ((this._UitgebreideStatus != null)) {
                     XMLResult = (XMLResult 
                                 + (("<UitgebreideStatus>" 
-                                    + (this._UitgebreideStatus + "</UitgebreideStatus>"))));
+                                    + (System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>"))));
                 }
                 else {
                     XMLResult = (XMLResult + "<UitgebreideStatus/>");
@@ -418,10 +418,10 @@ namespace OBRIFEN {
             }
             Result._ZenderIP = this._ZenderIP;
             Result._OntvangerEntiteit = this._OntvangerEntiteit;
-            // The cloned list takes over FieldName and ParentClassIdentifier, and its items are
-            // linked through its Add.
+            // The cloned list takes over FieldName and ParentClassIdentifier, and the Uitslagen
+            // setter links it and its items to the copy.
             if ((this._Uitslagen != null)) {
-                Result._Uitslagen = this._Uitslagen.Clone();
+                Result.Uitslagen = this._Uitslagen.Clone();
             }
             Result._ContactId = this._ContactId;
             Result._Afgerond = this._Afgerond;
@@ -467,8 +467,7 @@ namespace OBRIFEN {
                 return System.Convert.ToString(this._ContactId);
             }
             if ((Path == "/Afgerond")) {
-                // Lowercase "true" or "false", which differs from the XMLInnerText("") form with
-                // Convert.ToString, which gives "True" or "False".
+                // Lowercase "true" or "false", as the XMLInnerText("") form gives.
                 if (this._Afgerond) {
                     return "true";
                 }
@@ -493,15 +492,12 @@ namespace OBRIFEN {
         public override string XMLInnerText(string Path) {
             if ((Path == "")) {
                 string XMLResult = "";
-                // The Identificatie element is always written and its content is read from
-                // _Identificatie.
-                XMLResult = (XMLResult 
-                            + (("<Identificatie>" 
-                                + (this._Identificatie.XMLInnerText("") + "</Identificatie>"))));
+                // The Identificatie element is always written, empty for a null _Identificatie.
+                XMLResult = (XMLResult + this.XMLInnerText("/Identificatie"));
                 if ((this._ZenderIP != null)) {
                     XMLResult = (XMLResult 
                                 + (("<ZenderIP>" 
-                                    + (this._ZenderIP + "</ZenderIP>"))));
+                                    + (System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>"))));
                 }
                 else {
                     XMLResult = (XMLResult + "<ZenderIP/>");
@@ -509,7 +505,7 @@ namespace OBRIFEN {
                 if ((this._OntvangerEntiteit != null)) {
                     XMLResult = (XMLResult 
                                 + (("<OntvangerEntiteit>" 
-                                    + (this._OntvangerEntiteit + "</OntvangerEntiteit>"))));
+                                    + (System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>"))));
                 }
                 else {
                     XMLResult = (XMLResult + "<OntvangerEntiteit/>");
@@ -521,7 +517,7 @@ namespace OBRIFEN {
                                 + (System.Convert.ToString(this._ContactId) + "</ContactId>"))));
                 XMLResult = (XMLResult 
                             + (("<Afgerond>" 
-                                + (System.Convert.ToString(this._Afgerond) + "</Afgerond>"))));
+                                + (System.Xml.XmlConvert.ToString(this._Afgerond) + "</Afgerond>"))));
                 return XMLResult;
             }
             if ((Path == "/Identificatie")) {
@@ -645,6 +641,9 @@ namespace OBRIFEN {
                                 // added to the old list; each item must be a
                                 // His_Formulier_Antwoord or the cast throws.
                                 this._Uitslagen = new ListHis_Formulier_Antwoord();
+                                this._Uitslagen.FieldName = "Uitslagen";
+                                this._Uitslagen.ParentClassIdentifier = enumOBRIFEN_Object.His_Formulier_StoreFormulierUitslagenBestaandContact_Verzoek;
+                                this._Uitslagen.Parent = this;
                                 foreach (BaseOBRIFENObject OZBO in ((System.Collections.IEnumerable)(Value))) {
                                     this._Uitslagen.Add(((His_Formulier_Antwoord)(OZBO)));
                                 }
