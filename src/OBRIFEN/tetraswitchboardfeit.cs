@@ -106,19 +106,18 @@ namespace OBRIFEN {
             if (Path == "") {
                 System.Text.StringBuilder a = new System.Text.StringBuilder();
                 if (_FeitDefinitie != null) {
-                    a.Append("<FeitDefinitie>" + _FeitDefinitie + "</FeitDefinitie>");
+                    a.Append("<FeitDefinitie>" + System.Security.SecurityElement.Escape(_FeitDefinitie) + "</FeitDefinitie>");
                 } else {
                     a.Append("<FeitDefinitie/>");
                 }
                 if (_VastGesteldDoor != null) {
-                    a.Append("<VastGesteldDoor>" + _VastGesteldDoor + "</VastGesteldDoor>");
+                    a.Append("<VastGesteldDoor>" + System.Security.SecurityElement.Escape(_VastGesteldDoor) + "</VastGesteldDoor>");
                 } else {
                     a.Append("<VastGesteldDoor/>");
                 }
-                // In the whole-object text the date goes through the VisualBasic conversion, not
-                // XmlConvert. Its format therefore follows that runtime's conversion, not the
-                // "/Datum" path form.
-                a.Append("<Datum>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_Datum) + "</Datum>");
+                // In the whole-object text the date goes through XmlConvert, in the "/Datum" path
+                // form.
+                a.Append("<Datum>" + System.Xml.XmlConvert.ToString(_Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
                 return a.ToString();
             }
             if (Path == "/FeitDefinitie") {
@@ -329,12 +328,12 @@ namespace OBRIFEN {
             if (Path == "") {
                 System.Text.StringBuilder a = new System.Text.StringBuilder();
                 if (_Omschrijving != null) {
-                    a.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                    a.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                 } else {
                     a.Append("<Omschrijving/>");
                 }
                 if (_UitgebreideOmschrijving != null) {
-                    a.Append("<UitgebreideOmschrijving>" + _UitgebreideOmschrijving + "</UitgebreideOmschrijving>");
+                    a.Append("<UitgebreideOmschrijving>" + System.Security.SecurityElement.Escape(_UitgebreideOmschrijving) + "</UitgebreideOmschrijving>");
                 } else {
                     a.Append("<UitgebreideOmschrijving/>");
                 }
@@ -528,12 +527,12 @@ namespace OBRIFEN {
                     a.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null) {
-                    a.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    a.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 } else {
                     a.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null) {
-                    a.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    a.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 } else {
                     a.Append("<UitgebreideStatus/>");
                 }
@@ -756,20 +755,24 @@ namespace OBRIFEN {
             throw new System.Exception("Not found: " + Name);
         }
         /// <summary>
-        /// The Identificatie element is always written first and is rendered without a null check.
+        /// The Identificatie element is always written first, as an empty element when none is set.
         /// The two strings follow in fixed order.
         /// </summary>
         public override string XMLInnerText(string Path) {
             if (Path == "") {
                 System.Text.StringBuilder a = new System.Text.StringBuilder();
-                a.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                if (_Identificatie != null) {
+                    a.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                } else {
+                    a.Append("<Identificatie />\r\n");
+                }
                 if (_ZenderIP != null) {
-                    a.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    a.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 } else {
                     a.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null) {
-                    a.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    a.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 } else {
                     a.Append("<OntvangerEntiteit/>");
                 }
