@@ -167,13 +167,13 @@ namespace OBRIFEN
 				// below.
 				sb.Append ("<Identificatie>" + _Identificatie.XMLInnerText () + "</Identificatie>");
 
-				if (_ZenderIP != null) {sb.Append ("<ZenderIP>" +_ZenderIP + "</ZenderIP>");}
+				if (_ZenderIP != null) {sb.Append ("<ZenderIP>" +System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");}
 				else
 				{
 					sb.Append ("<ZenderIP/>");
 				}
 
-				if (_OntvangerEntiteit != null) {sb.Append ("<OntvangerEntiteit>" +_OntvangerEntiteit + "</OntvangerEntiteit>");}
+				if (_OntvangerEntiteit != null) {sb.Append ("<OntvangerEntiteit>" +System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");}
 				else
 				{
 					sb.Append ("<OntvangerEntiteit/>");
@@ -526,6 +526,7 @@ namespace OBRIFEN
 
 		public bool Equals (Cydetec_VerplichteBrowser other)
 		{
+			if (ReferenceEquals(other, null)) return false;
 			return this.Enumerator () == other.Enumerator ();
 		}
 
@@ -645,6 +646,7 @@ namespace OBRIFEN
 
 		public bool Equals (Cydetec_Waar other)
 		{
+			if (ReferenceEquals(other, null)) return false;
 			return this.Enumerator () == other.Enumerator ();
 		}
 
@@ -886,13 +888,13 @@ namespace OBRIFEN
 					sb.Append ("<CommunicatieStatus/>");
 				}
 
-				if (_StatusTekst != null) {sb.Append ("<StatusTekst>" +_StatusTekst + "</StatusTekst>");}
+				if (_StatusTekst != null) {sb.Append ("<StatusTekst>" +System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");}
 				else
 				{
 					sb.Append ("<StatusTekst/>");
 				}
 
-				if (_UitgebreideStatus != null) {sb.Append ("<UitgebreideStatus>" +_UitgebreideStatus + "</UitgebreideStatus>");}
+				if (_UitgebreideStatus != null) {sb.Append ("<UitgebreideStatus>" +System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");}
 				else
 				{
 					sb.Append ("<UitgebreideStatus/>");
