@@ -418,7 +418,7 @@ namespace OBRIFEN
 		}
 		public bool Equals(Cydetec_Bepaling other)
 		{
-			// Throws when other is null, because Enumerator is called on it directly.
+			if (ReferenceEquals(other, null)) return false;
 			return this.Enumerator() == other.Enumerator();
 		}
 		public override int GetHashCode()
