@@ -153,10 +153,11 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// A null other throws a NullReferenceException.
+        /// A null other returns false.
         /// </summary>
         public bool Equals(Cydetec_EConsult_Actie other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return ((this.Enumerator() == other.Enumerator()));
         }
 
