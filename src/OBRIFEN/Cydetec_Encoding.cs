@@ -129,7 +129,7 @@ namespace OBRIFEN
         /// <returns></returns>
         public bool Equals(Cydetec_Encoding other)
         {
-            // Throws when other is null.
+            if (ReferenceEquals(other, null)) return false;
             if (Enumerator() == other.Enumerator())
             {
                 return true; // ok, het is gelijk
