@@ -141,6 +141,7 @@ public class Cydetec_OnbeoordeeldeUitslagenTonen : BaseOBRIFENAntwoordKeuze, IEq
 
     public bool Equals(Cydetec_OnbeoordeeldeUitslagenTonen other)
     {
+        if (ReferenceEquals(other, null)) return false;
         return Enumerator() == other.Enumerator();
     }
 
