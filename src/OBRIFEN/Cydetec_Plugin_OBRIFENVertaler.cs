@@ -291,7 +291,8 @@ namespace OBRIFEN
         /// <returns>true (wel gelijk) false (niet gelijk)</returns>
         public bool Equals(Cydetec_Plugin_OBRIFENVertaler other)
         {
-            // Two instances are equal when they hold the same enum value. A null argument throws.
+            if (ReferenceEquals(other, null)) return false;
+            // Two instances are equal when they hold the same enum value.
             return Enumerator() == other.Enumerator();
         }
 
