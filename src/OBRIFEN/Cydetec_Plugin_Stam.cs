@@ -197,7 +197,7 @@ namespace OBRIFEN
 		public bool Equals(Cydetec_Plugin_Stam other)
 		{
 
-			// A null argument throws here.
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 
 		}
