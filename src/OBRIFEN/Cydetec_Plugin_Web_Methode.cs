@@ -148,7 +148,7 @@ namespace OBRIFEN
 		public bool Equals(Cydetec_Plugin_Web_Methode other)
 		{
 
-			// A null other throws.
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 
 		}
