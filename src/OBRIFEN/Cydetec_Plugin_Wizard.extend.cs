@@ -101,7 +101,7 @@ namespace OBRIFEN
 
         public bool Equals(Cydetec_Plugin_Wizard other)
         {
-            // Throws NullReferenceException when other is null.
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
