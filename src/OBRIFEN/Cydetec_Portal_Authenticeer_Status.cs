@@ -160,11 +160,12 @@ namespace OBRIFEN
 		}
 		
 		/// <summary>
-		/// Throws a NullReferenceException when other is null; the object overload filters null
+		/// Returns false when other is null; the object overload filters null
 		/// first because null is not this type.
 		/// </summary>
 		public bool Equals(Cydetec_Portal_Authenticeer_Status other) 
 		{
+			if (ReferenceEquals(other, null)) return false;
 			return (this.Enumerator() == other.Enumerator());
 		}
 		
