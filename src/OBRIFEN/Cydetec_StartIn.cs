@@ -127,10 +127,11 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Passing null throws, because other.Enumerator() is called without a check.
+        /// Passing null returns false.
         /// </summary>
         public bool Equals(Cydetec_StartIn other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
 
