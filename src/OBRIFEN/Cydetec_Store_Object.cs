@@ -190,7 +190,7 @@ namespace OBRIFEN
         var sb = new StringBuilder();
         if (this._BronEntiteit != null)
         {
-          sb.Append("<BronEntiteit>" + this._BronEntiteit + "</BronEntiteit>");
+          sb.Append("<BronEntiteit>" + System.Security.SecurityElement.Escape(this._BronEntiteit) + "</BronEntiteit>");
         }
         else
         {
@@ -204,9 +204,9 @@ namespace OBRIFEN
         {
           sb.Append("<ObjectType/>");
         }
-        // The full-object text formats VersieDatum with Conversions.ToString, which differs from
-        // the "/VersieDatum" path form.
-        sb.Append("<VersieDatum>" + Conversions.ToString(this._VersieDatum) + "</VersieDatum>");
+        // The full-object text formats VersieDatum with XmlConvert, as the "/VersieDatum"
+        // path does.
+        sb.Append("<VersieDatum>" + System.Xml.XmlConvert.ToString(this._VersieDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</VersieDatum>");
         return sb.ToString();
       }
       if (Path == "/BronEntiteit")
@@ -479,7 +479,7 @@ namespace OBRIFEN
     /// </summary>
     public bool Equals(Cydetec_Store_ObjectType other)
     {
-      // other must not be null, because Enumerator() is called on it.
+      if (ReferenceEquals(other, null)) return false;
       return this.Enumerator().Equals(other.Enumerator());
     }
 
@@ -617,7 +617,7 @@ namespace OBRIFEN
         }
         if (this._StatusTekst != null)
         {
-          sb.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+          sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
         }
         else
         {
@@ -625,7 +625,7 @@ namespace OBRIFEN
         }
         if (this._UitgebreideStatus != null)
         {
-          sb.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+          sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
         }
         else
         {
