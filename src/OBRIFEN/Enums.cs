@@ -48,9 +48,9 @@ namespace OBRIFEN
 
         public bool Equals(FENDEBEX_ICPC other)
         {
+            if (ReferenceEquals(other, null)) return false;
             // Equality depends only on the enum value, matching GetHashCode, so instances can
-            // serve as dictionary keys. A null argument throws NullReferenceException instead of
-            // returning false.
+            // serve as dictionary keys.
             return Enumerator() == other.Enumerator();
         }
 
@@ -211,7 +211,8 @@ namespace OBRIFEN
 
         public bool Equals(FENDEBEX_InschrijvingType other)
         {
-            // Same rule as for FENDEBEX_ICPC: compares the enum only, and a null argument throws.
+            if (ReferenceEquals(other, null)) return false;
+            // Same rule as for FENDEBEX_ICPC: compares the enum only.
             return Enumerator() == other.Enumerator();
         }
 
