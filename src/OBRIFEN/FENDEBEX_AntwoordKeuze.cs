@@ -3894,11 +3894,11 @@ namespace OBRIFEN
 
         /// <summary>
         /// Options are equal when their enum values are equal, whichever instance or property they
-        /// came from. A null argument throws NullReferenceException here, while the object overload
-        /// returns false for null.
+        /// came from.
         /// </summary>
         public bool Equals(FENDEBEX_AntwoordKeuze other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return ((this.Enumerator() == other.Enumerator()));
         }
 
