@@ -139,6 +139,7 @@ namespace OBRIFEN
 		/// </summary>
 		public bool Equals(FENDEBEX_Bepaling other)
 		{
+			if (ReferenceEquals(other, null)) return false;
 			// Two choices are equal when their Enumerator() values match, whichever instance or
 			// property they came from. For example, reading FENDEBEX_Bepaling_Norclozapine twice gives
 			// two objects that are not the same reference, yet this returns true.
