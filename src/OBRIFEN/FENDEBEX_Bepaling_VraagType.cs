@@ -157,8 +157,9 @@ namespace OBRIFEN
 
         #region "IEquatabele functies"
         public bool Equals(FENDEBEX_Bepaling_VraagType other) {
+            if (ReferenceEquals(other, null)) return false;
             // Compares by enum value only, so two separately created instances of the same option
-            // are equal; other must not be null.
+            // are equal.
             return Enumerator() == other.Enumerator();
         }
 
