@@ -184,10 +184,11 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Expects a non-null argument, since it calls other.Enumerator() directly.
+        /// A null argument returns false.
         /// </summary>
         public bool Equals(FENDEBEX_ContactType other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
