@@ -265,10 +265,11 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// The argument must be non-null, because its Enumerator() is called without a check.
+        /// A null argument returns false.
         /// </summary>
         public bool Equals(FENDEBEX_Functie other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
