@@ -148,10 +148,11 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Expects a non-null argument. Equality is by enum value only.
+        /// Equality is by enum value only.
         /// </summary>
         public bool Equals(FENDEBEX_Geslacht other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
