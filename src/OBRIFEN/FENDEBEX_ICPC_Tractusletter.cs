@@ -221,10 +221,11 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// The argument must not be null.
+        /// A null argument returns false.
         /// </summary>
         public bool Equals(FENDEBEX_ICPC_Tractusletter other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
