@@ -1451,11 +1451,11 @@ public class FENDEBEX_Land : BaseOBRIFENAntwoordKeuze, IEquatable<FENDEBEX_Land>
     /// <summary>
     /// Two instances are equal when they hold the same enum value, regardless of identity; every
     /// static property returns a new instance, so == compares references and is false even for the
-    /// same country, and Equals must be used instead. A null argument is dereferenced here and
-    /// throws NullReferenceException.
+    /// same country, and Equals must be used instead.
     /// </summary>
     public bool Equals(FENDEBEX_Land other)
     {
+        if (ReferenceEquals(other, null)) return false;
         return Enumerator() == other.Enumerator();
     }
 
