@@ -184,10 +184,11 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// A null argument throws NullReferenceException rather than returning false.
+        /// A null argument returns false.
         /// </summary>
         public bool Equals(FENDEBEX_MutatieType other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
 
