@@ -218,10 +218,11 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Throws NullReferenceException when other is null.
+        /// Returns false when other is null.
         /// </summary>
         public bool Equals(FENDEBEX_Naamgebruik other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
 
