@@ -142,6 +142,7 @@ namespace OBRIFEN
 		}
 		public bool Equals(FENDEBEX_RedenInschrijving other)
 		{
+	      if (ReferenceEquals(other, null)) return false;
 	      return (Enumerator() == other.Enumerator());
 		}
 		/// <summary>
