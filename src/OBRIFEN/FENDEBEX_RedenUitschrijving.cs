@@ -143,6 +143,7 @@ namespace OBRIFEN
 		}
 		public bool Equals(FENDEBEX_RedenUitschrijving other)
 		{
+	      if (ReferenceEquals(other, null)) return false;
 	      return (Enumerator() == other.Enumerator());
 		}
 		/// <summary>
