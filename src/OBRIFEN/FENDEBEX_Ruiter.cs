@@ -266,6 +266,7 @@ namespace OBRIFEN
 		}
 		public bool Equals(FENDEBEX_Ruiter other)
 		{
+	      if (ReferenceEquals(other, null)) return false;
 	      return (Enumerator() == other.Enumerator());
 		}
 		/// <summary>
