@@ -1094,8 +1094,9 @@ namespace OBRIFEN
 
         public bool Equals(FENDEBEX_Verrichting other)
         {
+            if (ReferenceEquals(other, null)) return false;
             // Equality depends only on the enum value, so two separate instances of the same
-            // option are equal. The argument is dereferenced, so other must not be null.
+            // option are equal.
             return this.Enumerator() == other.Enumerator();
         }
 
