@@ -196,6 +196,7 @@ namespace OBRIFEN
         /// </summary>
         public bool Equals(FENDEBEX_TypeHuisvesting other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
         /// <summary>
@@ -394,6 +395,7 @@ namespace OBRIFEN
         /// </summary>
         public bool Equals(FENDEBEX_TypeWoonverband other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
         /// <summary>
