@@ -191,7 +191,7 @@ namespace OBRIFEN
 
 		public bool Equals(HIS_Deelcontactregel_SOEP other)
 		{
-			// Throws if other is null.
+			if (ReferenceEquals(other, null)) return false;
 			return checked(this.Enumerator() == other.Enumerator());
 		}
 
