@@ -127,10 +127,11 @@ namespace OBRIFEN
 			}
 
 			/// <summary>
-			/// A null other throws.
+			/// A null other returns false.
 			/// </summary>
 			public bool Equals(His_AndOfOr other)
 			{
+				if (ReferenceEquals(other, null)) return false;
 				return Enumerator() == other.Enumerator();
 			}
 			public override int GetHashCode()
