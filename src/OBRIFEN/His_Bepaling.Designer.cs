@@ -442,6 +442,7 @@ namespace OBRIFEN
         }
         public bool Equals(His_Bepaling other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
         #region Advanced Equals and GetHashCode
