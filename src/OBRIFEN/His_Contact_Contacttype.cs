@@ -322,10 +322,11 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// A null other throws NullReferenceException.
+		/// A null other returns false.
 		/// </summary>
 		public bool Equals(His_Contact_Contacttype other)
 		{
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 		}
 
