@@ -179,10 +179,11 @@ namespace OBRIFEN
         }
     
         /// <summary>
-        /// A null other throws.
+        /// A null other returns false.
         /// </summary>
         public bool Equals(His_Formulieren_VraagType other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
         
