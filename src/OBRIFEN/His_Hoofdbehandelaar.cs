@@ -129,10 +129,11 @@ namespace OBRIFEN
             return Omschrijving();
         }
         /// <summary>
-        /// Throws if other is null.
+        /// Returns false if other is null.
         /// </summary>
         public bool Equals(His_Hoofdbehandelaar other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
         public override int GetHashCode()
