@@ -371,11 +371,11 @@ namespace OBRIFEN
             return Omschrijving();
         }
         /// <summary>
-        /// Compares only the wrapped enum value. Passing null throws NullReferenceException because
-        /// other is dereferenced without a check.
+        /// Compares only the wrapped enum value.
         /// </summary>
         public bool Equals(His_PatientKenmerk other)
         {
+            if (ReferenceEquals(other, null)) return false;
             if (this.Enumerator().Equals(other.Enumerator()))
             {
                 return true;
