@@ -140,10 +140,11 @@ namespace OBRIFEN
 
 
 		/// <summary>
-		/// A null other throws instead of returning false.
+		/// A null other returns false.
 		/// </summary>
 		public bool Equals(His_Query_LeeftijdEenheid other)
 		{
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 		}
 
