@@ -123,7 +123,7 @@ namespace OBRIFEN
 
         public bool Equals(His_ReceptAfhandeling other)
         {
-            // Passing a null other throws.
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
 
