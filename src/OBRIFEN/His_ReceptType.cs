@@ -148,7 +148,7 @@ namespace OBRIFEN
 
         public bool Equals(His_ReceptType other)
         {
-            // Passing a null other throws.
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
 
