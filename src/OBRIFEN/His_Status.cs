@@ -151,7 +151,7 @@ namespace OBRIFEN
 
         public bool Equals(His_Status other)
         {
-            // Throws on a null argument; the object overload guards against that case.
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
