@@ -126,7 +126,7 @@ namespace OBRIFEN
 
         public bool Equals(His_ToonType other)
         {
-            // Throws if other is null.
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
