@@ -133,7 +133,7 @@ namespace OBRIFEN
 
         public bool Equals(His_Uitslag_Afwijkend other)
         {
-            // Throws on null; Equals(object) handles null by returning false.
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
