@@ -109,9 +109,10 @@ namespace OBRIFEN {
         }
         
         /// <summary>
-        /// Throws on a null argument; Equals(object) returns false for null before reaching this.
+        /// Returns false for a null argument, as Equals(object) does before reaching this.
         /// </summary>
         public bool Equals(His_VoorschriftType other) {
+            if (ReferenceEquals(other, null)) return false;
             return (Enumerator() == other.Enumerator());
         }
         
