@@ -141,9 +141,10 @@ namespace OBRIFEN {
         }
 
         /// <summary>
-        /// Throws NullReferenceException when other is null.
+        /// Returns false when other is null.
         /// </summary>
         public bool Equals(Cydetec_Agenda_Afspraak_Status other) {
+            if (ReferenceEquals(other, null)) return false;
             return (this.Enumerator() == other.Enumerator());
         }
 
