@@ -153,7 +153,7 @@ namespace OBRIFEN
 		}
 		public bool Equals(OBRIFEN_Tijdseenheid other)
 		{
-			// Throws when other is null.
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 		}
 		public override int GetHashCode()
