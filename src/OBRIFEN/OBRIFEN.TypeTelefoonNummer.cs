@@ -132,7 +132,7 @@ namespace OBRIFEN
 		}
 		public bool Equals(OBRIFEN_TypeTelefoonNummer other)
 		{
-			// Throws when other is null.
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 		}
 		public override int GetHashCode()
