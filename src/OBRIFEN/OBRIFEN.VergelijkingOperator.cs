@@ -150,7 +150,7 @@ namespace OBRIFEN
 		}
 		public bool Equals(OBRIFEN_VergelijkingOperator other)
 		{
-			// Throws when other is null.
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 		}
 		public override int GetHashCode()
