@@ -170,6 +170,7 @@ using System.Web.UI.WebControls;
         /// </summary>
         public bool Equals(OBRIFEN_Communicatie_Status other)
         {
+            if (ReferenceEquals(other, null)) return false;
             // Two instances are equal when their enum values match. This matches GetHashCode, so
             // they can be used as dictionary keys.
             return Enumerator().Equals(other.Enumerator());
