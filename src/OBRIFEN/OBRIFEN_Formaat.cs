@@ -380,10 +380,11 @@ public class  OBRIFEN_Formaat : BaseOBRIFENAntwoordKeuze,IEquatable<OBRIFEN_Form
 
 
 	/// <summary>
-	/// Throws NullReferenceException when other is null.
+	/// Returns false when other is null.
 	/// </summary>
 	public bool Equals(OBRIFEN_Formaat other)
 	{
+		if (ReferenceEquals(other, null)) return false;
 		bool return_Equals=default(bool) ;
 
 		return_Equals =  Enumerator().Equals(other.Enumerator()) ;
