@@ -178,10 +178,11 @@ public class  OBRIFEN_Formulierdefinitie_Veldtype : BaseOBRIFENAntwoordKeuze,IEq
 
 
 	/// <summary>
-	/// A null argument throws NullReferenceException.
+	/// A null argument returns false.
 	/// </summary>
 	public bool Equals(OBRIFEN_Formulierdefinitie_Veldtype other)
 	{
+		if (ReferenceEquals(other, null)) return false;
 		bool return_Equals=default(bool) ;
 
 		return_Equals =  Enumerator().Equals(other.Enumerator()) ;
