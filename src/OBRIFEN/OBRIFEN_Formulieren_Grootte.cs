@@ -187,10 +187,11 @@ public class  OBRIFEN_Formulieren_Grootte : BaseOBRIFENAntwoordKeuze,IEquatable<
 
 
 	/// <summary>
-	/// Throws NullReferenceException on a null argument.
+	/// Returns false on a null argument.
 	/// </summary>
 	public bool Equals(OBRIFEN_Formulieren_Grootte other)
 	{
+		if (ReferenceEquals(other, null)) return false;
 		bool return_Equals=default(bool) ;
 
 		return_Equals =  Enumerator().Equals(other.Enumerator()) ;
