@@ -171,10 +171,11 @@ public class  OBRIFEN_JaNee : BaseOBRIFENAntwoordKeuze,IEquatable<OBRIFEN_JaNee>
 
 
 	/// <summary>
-	/// A null argument throws NullReferenceException.
+	/// A null argument returns false.
 	/// </summary>
 	public bool Equals(OBRIFEN_JaNee other)
 	{
+		if (ReferenceEquals(other, null)) return false;
 		bool return_Equals=default(bool) ;
 
 		return_Equals =  Enumerator().Equals(other.Enumerator()) ;
