@@ -187,10 +187,11 @@ public class  OBRIFEN_JaNeeNvt : BaseOBRIFENAntwoordKeuze,IEquatable<OBRIFEN_JaN
 
 
 	/// <summary>
-	/// Throws NullReferenceException when other is null.
+	/// Returns false when other is null.
 	/// </summary>
 	public bool Equals(OBRIFEN_JaNeeNvt other)
 	{
+		if (ReferenceEquals(other, null)) return false;
 		bool return_Equals=default(bool) ;
 
 		return_Equals =  Enumerator().Equals(other.Enumerator()) ;
