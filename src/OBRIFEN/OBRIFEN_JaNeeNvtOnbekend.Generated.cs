@@ -128,7 +128,7 @@ namespace OBRIFEN
 		
 		public bool Equals(OBRIFEN_JaNeeNvtOnbekend other)
 		{
-			// Throws NullReferenceException when other is null.
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 		}
 		
