@@ -123,7 +123,7 @@ namespace OBRIFEN
 		
 		public bool Equals(OBRIFEN_JaNeeOnbekend other)
 		{
-			// Throws NullReferenceException when other is null.
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 		}
 		
