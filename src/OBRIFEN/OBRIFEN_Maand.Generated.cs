@@ -185,7 +185,7 @@ namespace OBRIFEN
 		
 		public bool Equals(OBRIFEN_Maand other)
 		{
-			// Throws NullReferenceException when other is null.
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 		}
 		
