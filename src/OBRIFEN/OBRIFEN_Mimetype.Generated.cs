@@ -110,7 +110,7 @@ namespace OBRIFEN
 		
 		public bool Equals(OBRIFEN_Mimetype other)
 		{
-			// Throws NullReferenceException when other is null.
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 		}
 		
