@@ -6810,8 +6810,7 @@ namespace OBRIFEN
 		/// </summary>
 		public bool Equals(OBRIFEN_Object other)
 		{
-			// The argument must not be null, because its Enumerator is read without a check;
-			// Equals(object) passes only non-null values of this type here.
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 		}
 
