@@ -165,10 +165,11 @@ namespace OBRIFEN
 			return this.Omschrijving();
 		}
 		/// <summary>
-		/// Throws NullReferenceException if other is null.
+		/// Returns false if other is null.
 		/// </summary>
 		public bool Equals(OBRIFEN_Organisatie other)
 		{
+			if (ReferenceEquals(other, null)) return false;
 			return (this.Enumerator() == other.Enumerator());
 		}
 		public override int GetHashCode()
