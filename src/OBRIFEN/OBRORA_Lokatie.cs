@@ -238,10 +238,11 @@ namespace OBRIFEN
         #region IEquatable Members
 
         /// <summary>
-        /// Throws NullReferenceException when other is null.
+        /// Returns false when other is null.
         /// </summary>
         public bool Equals(OBRORA_Lokatie other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
         public override int GetHashCode()
@@ -250,7 +251,7 @@ namespace OBRIFEN
         }
         public override bool Equals(object obj)
         {
-            // Also returns false for null, so only the typed overload throws on null.
+            // Also returns false for null.
             if (!(obj is OBRORA_Lokatie))
             {
                 return false;
