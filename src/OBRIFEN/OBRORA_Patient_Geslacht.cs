@@ -160,10 +160,10 @@ namespace OBRIFEN
         #region IEquatable Members
 
         /// <summary>
-        /// Throws NullReferenceException when other is null; Equals(object) returns false for null
-        /// instead.
+        /// Returns false when other is null, as Equals(object) does.
         /// </summary>
         public bool Equals(OBRORA_Patient_Geslacht other) {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
         public override int GetHashCode()
