@@ -133,8 +133,7 @@ namespace OBRIFEN
 
         public bool Equals(OBRORA_Urgentie other)
         {
-            // Passing null here throws NullReferenceException; Equals(object) returns false for
-            // null before reaching this.
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
 
