@@ -315,11 +315,11 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Throws NullReferenceException when other is null, because other.Enumerator() is called
-        /// unguarded.
+        /// Returns false when other is null.
         /// </summary>
         public bool Equals(OBRORA_VerwijzingNaar other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
