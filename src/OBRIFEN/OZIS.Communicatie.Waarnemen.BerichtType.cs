@@ -223,6 +223,7 @@ namespace OBRIFEN
         /// </summary>
         public bool Equals(OZIS_Communicatie_Waarnemen_BerichtType other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
         /// <summary>
