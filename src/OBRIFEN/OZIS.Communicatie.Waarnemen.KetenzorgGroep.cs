@@ -146,6 +146,7 @@ namespace OBRIFEN
         #region IEquatable
         public bool Equals(OZIS_Communicatie_Waarnemen_KetenzorgGroep other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
         /// <summary>
