@@ -129,7 +129,7 @@ namespace OBRIFEN
 
         public bool Equals(OZIS_BerichtFunctie other)
         {
-            // A null other throws NullReferenceException.
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
