@@ -134,10 +134,11 @@ return L;
 			return Omschrijving();
 		}
 		/// <summary>
-		/// Throws if other is null, because Enumerator() is called on it.
+		/// Returns false if other is null.
 		/// </summary>
 		public bool Equals(OZIS_DossierSelectie other)
 		{
+			if (ReferenceEquals(other, null)) return false;
 			return this.Enumerator() == other.Enumerator();
 		}
 		public override int GetHashCode()
