@@ -128,6 +128,7 @@ namespace OBRIFEN
 
         public bool Equals(OZIS_GewensteStatus other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
