@@ -126,6 +126,7 @@ namespace OBRIFEN
 
         public bool Equals(OZIS_Status other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
