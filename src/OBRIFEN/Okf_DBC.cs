@@ -114,7 +114,7 @@ namespace OBRIFEN
 
         public bool Equals(Okf_DBC other)
         {
-            // Throws when other is null.
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
