@@ -116,11 +116,11 @@ namespace OBRIFEN
 
         /// <summary>
         /// Equality and the hash code depend only on the enum value, so two separate instances with
-        /// the same value are interchangeable as dictionary keys. Passing null here throws
-        /// NullReferenceException.
+        /// the same value are interchangeable as dictionary keys.
         /// </summary>
         public bool Equals(HIS_Query_SorteerVolgorde other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
 
@@ -336,8 +336,8 @@ namespace OBRIFEN
 
             if ((Path ?? "") == "/IsGepubliceerd")
             {
-                // Lower-case "true"/"false" as literals, unlike XMLInnerText, which uses
-                // Conversions.ToString and gives "True"/"False".
+                // Lower-case "true"/"false" as literals, as XMLInnerText gives through
+                // XmlConvert.
                 if (_IsGepubliceerd)
                     return "true";
                 return "false";
@@ -359,24 +359,24 @@ namespace OBRIFEN
 
         public override string XMLInnerText(string Path)
         {
-            // Values are added without XML escaping, so text containing < or & ends up in the
-            // fragment unescaped. Filters are not written into the fragment.
+            // Text values are added XML-escaped, so text containing < or & stays text in the
+            // fragment. Filters are not written into the fragment.
             if ((Path ?? "") == "")
             {
                 var sbTekst = new System.Text.StringBuilder();
                 if (_Tabel is object)
-                    sbTekst.Append("<Tabel>" + _Tabel + "</Tabel>");
+                    sbTekst.Append("<Tabel>" + System.Security.SecurityElement.Escape(_Tabel) + "</Tabel>");
                 else
                     sbTekst.Append("<Tabel/>");
                 if (_Naam is object)
-                    sbTekst.Append("<Naam>" + _Naam + "</Naam>");
+                    sbTekst.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 else
                     sbTekst.Append("<Naam/>");
                 if (_Omschrijving is object)
-                    sbTekst.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                    sbTekst.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                 else
                     sbTekst.Append("<Omschrijving/>");
-                sbTekst.Append("<IsGepubliceerd>" + Conversions.ToString(_IsGepubliceerd) + "</IsGepubliceerd>");
+                sbTekst.Append("<IsGepubliceerd>" + System.Xml.XmlConvert.ToString(_IsGepubliceerd) + "</IsGepubliceerd>");
                 return sbTekst.ToString();
             }
             else if ((Path ?? "") == "/Tabel")
@@ -666,7 +666,7 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Only the description is written into the fragment, without escaping; parts are left out.
+        /// Only the description is written into the fragment, XML-escaped; parts are left out.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -674,7 +674,7 @@ namespace OBRIFEN
             {
                 var sbTekst = new System.Text.StringBuilder();
                 if (_Omschrijving is object)
-                    sbTekst.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                    sbTekst.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                 else
                     sbTekst.Append("<Omschrijving/>");
                 return sbTekst.ToString();
