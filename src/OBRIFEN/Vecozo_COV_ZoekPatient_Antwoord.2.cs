@@ -154,6 +154,7 @@ namespace OBRIFEN
 
 		public bool Equals(Vecozo_COV_ZoekPatient_Status other)
 		{
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator().Equals(other.Enumerator());
 		}
 
@@ -352,18 +353,18 @@ namespace OBRIFEN
 				StringBuilder zSB = new StringBuilder();
 				// The order in which elements are appended sets the element order in the XML:
 				// Identificatie, ZenderIP, OntvangerEntiteit, Administratief.
-				zSB.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				zSB.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null) {
-					zSB.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					zSB.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				} else { 
 					zSB.Append("<ZenderIP />"); 
 				}
 				if (_OntvangerEntiteit != null) {
-					zSB.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					zSB.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				} else { 
 					zSB.Append("<OntvangerEntiteit />"); 
 				}
-				zSB.Append("<Administratief>" + _Administratief.XMLInnerText("") + "</Administratief>");
+				zSB.Append(XMLInnerText("/Administratief"));
 				
 				return zSB.ToString();
 			}
@@ -745,12 +746,12 @@ namespace OBRIFEN
 					zSB.Append("<CommunicatieStatus />"); 
 				}
 				if (_StatusTekst != null) {
-					zSB.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					zSB.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				} else { 
 					zSB.Append("<StatusTekst />"); 
 				}
 				if (_UitgebreideStatus != null) {
-					zSB.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					zSB.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				} else { 
 					zSB.Append("<UitgebreideStatus />"); 
 				}
