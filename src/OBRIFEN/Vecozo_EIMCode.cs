@@ -139,10 +139,11 @@ namespace OBRIFEN
 		#endregion
 		
 		/// <summary>
-		/// A null argument throws.
+		/// A null argument returns false.
 		/// </summary>
 		public bool Equals(Vecozo_EIMCode other)
 		{
+			if (ReferenceEquals(other, null)) return false;
 			return Enumerator() == other.Enumerator();
 		}
 		public override int GetHashCode()
