@@ -304,8 +304,9 @@ namespace OBRIFEN
 
         public bool Equals(ZIndex_BasiseenheidProduct other)
         {
+            if (ReferenceEquals(other, null)) return false;
             // Equality compares only the stored enum value, so two separate instances of the same
-            // unit are equal. A null other throws here rather than returning false.
+            // unit are equal.
             return Enumerator() == other.Enumerator();
         }
 
