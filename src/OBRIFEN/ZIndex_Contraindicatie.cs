@@ -1726,6 +1726,7 @@ namespace OBRIFEN
 		}
 		public bool Equals(ZIndex_Contraindicatie other)
 		{
+			if (ReferenceEquals(other, null)) return false;
 			// Two instances are equal when they hold the same enum value, whatever object they
 			// are. Every static option property returns a new instance, so compare with Equals
 			// rather than by reference.
