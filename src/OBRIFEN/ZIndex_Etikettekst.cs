@@ -5022,11 +5022,11 @@ namespace OBRIFEN
             return Omschrijving(); 
         }
         /// <summary>
-        /// Compares only the enum value. A null argument throws NullReferenceException instead of
-        /// returning false.
+        /// Compares only the enum value.
         /// </summary>
         public bool Equals(ZIndex_Etikettekst other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
         /// <summary>
