@@ -801,6 +801,7 @@ namespace OBRIFEN
         /// </summary>
         public bool Equals(ZIndex_OngewensteGroep other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator() == other.Enumerator();
         }
 
