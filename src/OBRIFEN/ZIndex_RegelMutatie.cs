@@ -178,6 +178,7 @@ namespace OBRIFEN
         /// </summary>
         public bool Equals(ZIndex_RegelMutatie other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return this.Enumerator().Equals(other.Enumerator());
         }
 
