@@ -378,10 +378,9 @@ public class ZIndex_Voorschrift : BaseOBRIFENObject
         if (Operators.CompareString(Path, "", false) == 0)
         {
             var sb = new System.Text.StringBuilder();
-            // Reads _Product and _Dosering without null checks, so a null child throws here while
-            // the single-path branches output an empty element.
-            sb.Append("<Product>" + _Product.XMLInnerText("") + "</Product>");
-            sb.Append("<Dosering>" + _Dosering.XMLInnerText("") + "</Dosering>");
+            // The path branches write an empty element for a null child.
+            sb.Append(XMLInnerText("/Product"));
+            sb.Append(XMLInnerText("/Dosering"));
             if (_RedenVoorschrijven != null)
             {
                 sb.Append("<RedenVoorschrijven>" + _RedenVoorschrijven.EnumNaam + "</RedenVoorschrijven>");
@@ -392,15 +391,14 @@ public class ZIndex_Voorschrift : BaseOBRIFENObject
             }
             if (_Opmerking != null)
             {
-                sb.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
+                sb.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
             }
             else
             {
                 sb.Append("<Opmerking/>");
             }
-            // Conversions.ToString writes a boolean as "True" or "False", while the
-            // "/BlijvendBewaken" path returns lowercase "true" or "false".
-            sb.Append("<BlijvendBewaken>" + Conversions.ToString(_BlijvendBewaken) + "</BlijvendBewaken>");
+            // Lowercase "true" or "false", as the "/BlijvendBewaken" path returns.
+            sb.Append("<BlijvendBewaken>" + System.Xml.XmlConvert.ToString(_BlijvendBewaken) + "</BlijvendBewaken>");
             if (_SpecialistMedicatie != null)
             {
                 sb.Append("<SpecialistMedicatie>" + _SpecialistMedicatie.EnumNaam + "</SpecialistMedicatie>");
@@ -890,10 +888,11 @@ public class ZIndex_Voorschrijfniveau : BaseOBRIFENAntwoordKeuze, IEquatable<ZIn
     }
 
     /// <summary>
-    /// Equal when the enum values match. Passing null throws.
+    /// Equal when the enum values match.
     /// </summary>
     public bool Equals(ZIndex_Voorschrijfniveau other)
     {
+        if (ReferenceEquals(other, null)) return false;
         return Enumerator() == other.Enumerator();
     }
 
