@@ -156,14 +156,12 @@ namespace OBRIFEN {
                 // The fields are written in a fixed order: Identificatie, ZenderIP,
                 // OntvangerEntiteit, Query. Readers that rely on that order need it kept.
                 System.Text.StringBuilder Telo = new System.Text.StringBuilder();
-                // Identificatie is used here without a null check, so the empty path requires the
-                // identification to be set.
-                Telo.Append(("<Identificatie>" 
-                                + (_Identificatie.XMLInnerText("") + "</Identificatie>")));
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                Telo.Append(XMLInnerText("/Identificatie"));
                 if ((_ZenderIP != null))
                 {
                     Telo.Append(("<ZenderIP>" 
-                                    + (_ZenderIP + "</ZenderIP>")));
+                                    + (System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>")));
                 }
                 else
                 {
@@ -172,7 +170,7 @@ namespace OBRIFEN {
                 if ((_OntvangerEntiteit != null))
                 {
                     Telo.Append(("<OntvangerEntiteit>" 
-                                    + (_OntvangerEntiteit + "</OntvangerEntiteit>")));
+                                    + (System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>")));
                 }
                 else
                 {
@@ -181,7 +179,7 @@ namespace OBRIFEN {
                 if ((_Query != null))
                 {
                     Telo.Append(("<Query>" 
-                                    + (_Query + "</Query>")));
+                                    + (System.Security.SecurityElement.Escape(_Query) + "</Query>")));
                 }
                 else
                 {
@@ -502,6 +500,7 @@ namespace OBRIFEN {
         #region equals
         public bool Equals(Cydetec_LabelType other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
         /// <summary>
@@ -825,6 +824,7 @@ namespace OBRIFEN {
         #region equals
         public bool Equals(Cydetec_Lettertype_Font other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
         /// <summary>
@@ -962,6 +962,7 @@ namespace OBRIFEN {
         #region equals
         public bool Equals(Cydetec_Lettertype_Stijl other)
         {
+            if (ReferenceEquals(other, null)) return false;
             return Enumerator() == other.Enumerator();
         }
         /// <summary>
