@@ -126,17 +126,16 @@ namespace OBRIFEN
 		{
 			if (string.IsNullOrEmpty(Path))
 			{
-				// Field values are appended unescaped, so characters such as < or & in a name end
-				// up in the XML as they are.
+				// Field values are XML-escaped, so characters such as < or & in a name stay text.
 				StringBuilder XML = new StringBuilder();
 				if (_Naam != null) {
-					XML.Append("<Naam>" + _Naam + "</Naam>");
+					XML.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
 				} else {
 					// A null field writes an empty element, for example "<Naam/>".
 					XML.Append("<Naam/>");
 				}
 				if (_Locatie != null) {
-					XML.Append("<Locatie>" + _Locatie + "</Locatie>");
+					XML.Append("<Locatie>" + System.Security.SecurityElement.Escape(_Locatie) + "</Locatie>");
 				} else {
 					XML.Append("<Locatie/>");
 				}
