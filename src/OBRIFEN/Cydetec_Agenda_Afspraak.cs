@@ -253,27 +253,26 @@ namespace OBRIFEN
 		{
 			if ( Operators.CompareString(Path, "", false) == 0 ) {
 				StringBuilder Result = new StringBuilder();
-				// Conversions.ToString gives culture-dependent date text, which differs from the
-				// XmlConvert form returned for "/Start" and "/Eind".
-				Result.Append("<Start>" + Conversions.ToString(_Start) + "</Start>");
-				Result.Append("<Eind>" + Conversions.ToString(_Eind) + "</Eind>");
+				// Start and Eind use XmlConvert here, as under "/Start" and "/Eind".
+				Result.Append("<Start>" + System.Xml.XmlConvert.ToString( _Start, System.Xml.XmlDateTimeSerializationMode.Local ) + "</Start>");
+				Result.Append("<Eind>" + System.Xml.XmlConvert.ToString( _Eind, System.Xml.XmlDateTimeSerializationMode.Local ) + "</Eind>");
 				if ( _Opmerkingen != null ) {
-					Result.Append("<Opmerkingen>" + _Opmerkingen + "</Opmerkingen>");
+					Result.Append("<Opmerkingen>" + System.Security.SecurityElement.Escape(_Opmerkingen) + "</Opmerkingen>");
 				} else {
 					Result.Append("<Opmerkingen/>");
 				}
 				if ( _Omschrijving != null ) {
-					Result.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+					Result.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
 				} else {
 					Result.Append("<Omschrijving/>");
 				}
 				if ( _Lokatie != null ) {
-					Result.Append("<Lokatie>" + _Lokatie + "</Lokatie>");
+					Result.Append("<Lokatie>" + System.Security.SecurityElement.Escape(_Lokatie) + "</Lokatie>");
 				} else {
 					Result.Append("<Lokatie/>");
 				}
 				if ( _AfspraakType != null ) {
-					Result.Append("<AfspraakType>" + _AfspraakType + "</AfspraakType>");
+					Result.Append("<AfspraakType>" + System.Security.SecurityElement.Escape(_AfspraakType) + "</AfspraakType>");
 				} else {
 					Result.Append("<AfspraakType/>");
 				}
