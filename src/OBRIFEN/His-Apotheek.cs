@@ -272,7 +272,7 @@ namespace OBRIFEN
 
                 if ((_Naam != null))
                 {
-                    b.Append("<Naam>" + _Naam + "</Naam>");
+                    b.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else {
                     b.Append("<Naam/>");
@@ -281,24 +281,21 @@ namespace OBRIFEN
 
                 if ((_AGB != null))
                 {
-                    // AGB text gets an underscore prefix, so it differs from the value GetValue
-                    // and StringValue return.
-                    b.Append("<AGB>_" + AGB + "</AGB>");
+                    b.Append("<AGB>" + AGB + "</AGB>");
                 }
                 else {
                     b.Append("<AGB/>");
                 }
 
                 {
-                    // Unlike the other fields there is no null check, so a null address throws
-                    // here.
-                    b.Append("<Adres>" + _Adres.XMLInnerText("") + "</Adres>");
+                    // The "/Adres" branch writes an empty element when Adres is null.
+                    b.Append(XMLInnerText("/Adres"));
                 }
 
 
                 if ((_MailAdres != null))
                 {
-                    b.Append("<MailAdres>" + _MailAdres + "</MailAdres>");
+                    b.Append("<MailAdres>" + System.Security.SecurityElement.Escape(_MailAdres) + "</MailAdres>");
                 }
                 else {
                     b.Append("<MailAdres/>");
@@ -307,7 +304,7 @@ namespace OBRIFEN
 
                 if ((_Leverancier != null))
                 {
-                    b.Append("<Leverancier>" + _Leverancier + "</Leverancier>");
+                    b.Append("<Leverancier>" + System.Security.SecurityElement.Escape(_Leverancier) + "</Leverancier>");
                 }
                 else {
                     b.Append("<Leverancier/>");
