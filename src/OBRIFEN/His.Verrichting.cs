@@ -180,19 +180,19 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// The empty-path form writes elements with no outer wrapper and no escaping of the text
-		/// values.
+		/// The empty-path form writes elements with no outer wrapper; text values are XML-escaped,
+		/// and the date and flags use the XML forms of their own paths.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (string.IsNullOrEmpty(Path))
 			{
 				StringBuilder str = new StringBuilder();
-				str.Append("<DatumTijd>" + Conversions.ToString(_DatumTijd) + "</DatumTijd>");
-				str.Append("<IsAttentie>" + Convert.ToString(_IsAttentie) + "</IsAttentie>");
-				str.Append("<IsVoorgeschiedenis>" + Convert.ToString(_IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
+				str.Append("<DatumTijd>" + System.Xml.XmlConvert.ToString(_DatumTijd, System.Xml.XmlDateTimeSerializationMode.Local) + "</DatumTijd>");
+				str.Append("<IsAttentie>" + System.Xml.XmlConvert.ToString(_IsAttentie) + "</IsAttentie>");
+				str.Append("<IsVoorgeschiedenis>" + System.Xml.XmlConvert.ToString(_IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
 				if (_Tekst != null)
-					str.Append("<Tekst>" + _Tekst + "</Tekst>");
+					str.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
 				else
 					str.Append("<Tekst/>");
 				if (_SOEP != null)
@@ -200,15 +200,13 @@ namespace OBRIFEN
 				else
 					str.Append("<SOEP/>");
 				str.Append("<RegelNummer>" + Convert.ToString(_RegelNummer) + "</RegelNummer>");
-				// The element text is the code with a leading underscore, so "A12" is written as
-				// "_A12"; the "/Eimcode" path returns it without one.
 				if (_Eimcode != null)
-					str.Append("<Eimcode>_" + Eimcode + "</Eimcode>");
+					str.Append("<Eimcode>" + Eimcode + "</Eimcode>");
 				else
 					str.Append("<Eimcode/>");
 				str.Append("<BedragCenten>" + Convert.ToString(_BedragCenten) + "</BedragCenten>");
 				if (_FactuurNummer != null)
-					str.Append("<FactuurNummer>" + _FactuurNummer + "</FactuurNummer>");
+					str.Append("<FactuurNummer>" + System.Security.SecurityElement.Escape(_FactuurNummer) + "</FactuurNummer>");
 				else
 					str.Append("<FactuurNummer/>");
 				if (_FENDEBEXVerrichting != null)
