@@ -146,8 +146,7 @@ namespace OBRIFEN
                 var sb = new StringBuilder();
                 if (_CommunicatieStatus is not null)
                 {
-                    // Values are concatenated without escaping, so markup characters in a value go
-                    // into the fragment as they are.
+                    // The texts are XML-escaped; the other values go in as they are.
                     sb.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 }
                 else
@@ -158,7 +157,7 @@ namespace OBRIFEN
 
                 if (_StatusTekst is not null)
                 {
-                    sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -167,7 +166,7 @@ namespace OBRIFEN
 
                 if (_UitgebreideStatus is not null)
                 {
-                    sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
@@ -627,12 +626,11 @@ namespace OBRIFEN
             if ((Path ?? "") == "")
             {
                 var sb = new StringBuilder();
-                // Identificatie and Administratief are always written as elements, with no null
-                // branch like the string fields have.
-                sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The path branches write an empty element for a null child.
+                sb.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP is not null)
                 {
-                    sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -642,14 +640,14 @@ namespace OBRIFEN
 
                 if (_OntvangerEntiteit is not null)
                 {
-                    sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
                     sb.Append("<OntvangerEntiteit/>");
                 }
 
-                sb.Append("<Administratief>" + _Administratief.XMLInnerText("") + "</Administratief>");
+                sb.Append(XMLInnerText("/Administratief"));
 
                 return sb.ToString();
             }
@@ -983,7 +981,7 @@ namespace OBRIFEN
                 // A null Feit writes an empty element.
                 if (_Feit is not null)
                 {
-                    sb.Append("<Feit>" + _Feit + "</Feit>");
+                    sb.Append("<Feit>" + System.Security.SecurityElement.Escape(_Feit) + "</Feit>");
                 }
                 else
                 {
@@ -1288,7 +1286,7 @@ namespace OBRIFEN
                 var sb = new StringBuilder();
                 if (_Tekst is not null)
                 {
-                    sb.Append("<Tekst>" + _Tekst + "</Tekst>");
+                    sb.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
                 }
                 else
                 {
