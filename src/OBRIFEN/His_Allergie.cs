@@ -124,7 +124,7 @@ namespace OBRIFEN
 
 				if (_Tekst != null)
 				{
-					a.Append("<Tekst>" + _Tekst + "</Tekst>");
+					a.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
 				}
 				else
 				{
