@@ -365,8 +365,8 @@ namespace OBRIFEN
 
 		/// <summary>
 		/// With an empty path, builds the element list in a fixed order for the document exchange.
-		/// Date and booleans use Conversions.ToString here, which is culture-dependent, unlike the
-		/// XmlConvert branch below.
+		/// Date and booleans use XmlConvert, as the branches below do, and text values are
+		/// XML-escaped.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -374,12 +374,12 @@ namespace OBRIFEN
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
 				StringBuilder stringBuilder = new StringBuilder();
-				stringBuilder.Append("<DatumTijd>" + Conversions.ToString(this._DatumTijd) + "</DatumTijd>");
-				stringBuilder.Append("<IsAttentie>" + Conversions.ToString(this._IsAttentie) + "</IsAttentie>");
-				stringBuilder.Append("<IsVoorgeschiedenis>" + Conversions.ToString(this._IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
+				stringBuilder.Append("<DatumTijd>" + XmlConvert.ToString(this._DatumTijd, XmlDateTimeSerializationMode.Local) + "</DatumTijd>");
+				stringBuilder.Append("<IsAttentie>" + XmlConvert.ToString(this._IsAttentie) + "</IsAttentie>");
+				stringBuilder.Append("<IsVoorgeschiedenis>" + XmlConvert.ToString(this._IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
 				if (this._Tekst != null)
 				{
-					stringBuilder.Append("<Tekst>" + this._Tekst + "</Tekst>");
+					stringBuilder.Append("<Tekst>" + System.Security.SecurityElement.Escape(this._Tekst) + "</Tekst>");
 				}
 				else
 				{
@@ -396,7 +396,7 @@ namespace OBRIFEN
 				stringBuilder.Append("<RegelNummer>" + Conversions.ToString(this._RegelNummer) + "</RegelNummer>");
 				if (this._Samenvatting != null)
 				{
-					stringBuilder.Append("<Samenvatting>" + this._Samenvatting + "</Samenvatting>");
+					stringBuilder.Append("<Samenvatting>" + System.Security.SecurityElement.Escape(this._Samenvatting) + "</Samenvatting>");
 				}
 				else
 				{
@@ -404,7 +404,7 @@ namespace OBRIFEN
 				}
 				if (this._Memo != null)
 				{
-					stringBuilder.Append("<Memo>" + this._Memo + "</Memo>");
+					stringBuilder.Append("<Memo>" + System.Security.SecurityElement.Escape(this._Memo) + "</Memo>");
 				}
 				else
 				{
@@ -412,7 +412,7 @@ namespace OBRIFEN
 				}
 				if (this._Inhoud != null)
 				{
-					stringBuilder.Append("<Inhoud>" + this._Inhoud + "</Inhoud>");
+					stringBuilder.Append("<Inhoud>" + System.Security.SecurityElement.Escape(this._Inhoud) + "</Inhoud>");
 				}
 				else
 				{
@@ -426,12 +426,11 @@ namespace OBRIFEN
 				{
 					stringBuilder.Append("<Specialisme/>");
 				}
-				// Has no null check, unlike the branches below; every constructor assigns a
-				// document.
-				stringBuilder.Append("<Document>" + this._Document.XMLInnerText("") + "</Document>");
+				// The "/Document" branch writes an empty element when Document is null.
+				stringBuilder.Append(this.XMLInnerText("/Document"));
 				if (this._Ontvanger != null)
 				{
-					stringBuilder.Append("<Ontvanger>" + this._Ontvanger + "</Ontvanger>");
+					stringBuilder.Append("<Ontvanger>" + System.Security.SecurityElement.Escape(this._Ontvanger) + "</Ontvanger>");
 				}
 				else
 				{
