@@ -201,7 +201,7 @@ public class His_Formulier : Cydetec_Store_Object
             if (Path == "/VersieDatum")
             {
                 // XmlConvert with Local mode writes an ISO-style timestamp with a local offset,
-                // which differs from the whole-body rendering further down.
+                // as the whole-body rendering further down does.
                 return XmlConvert.ToString(_VersieDatum, XmlDateTimeSerializationMode.Local);
             }
             if (Path == "/Naam")
@@ -243,8 +243,8 @@ public class His_Formulier : Cydetec_Store_Object
         }
 
         /// <summary>
-        /// Values are inserted as they are, without XML escaping, so text holding '&lt;' or '&amp;'
-        /// comes out as raw markup.
+        /// Text values are inserted XML-escaped, so text holding '&lt;' or '&amp;'
+        /// stays text.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -258,7 +258,7 @@ public class His_Formulier : Cydetec_Store_Object
                 }
                 else
                 {
-                    sb.Append("<BronEntiteit>" +  _BronEntiteit + "</BronEntiteit>");
+                    sb.Append("<BronEntiteit>" +  System.Security.SecurityElement.Escape(_BronEntiteit) + "</BronEntiteit>");
                 }
                 if (_ObjectType == null)
                 {
@@ -270,21 +270,19 @@ public class His_Formulier : Cydetec_Store_Object
                     sb.Append(_ObjectType.EnumNaam);
                     sb.Append("</ObjectType>");
                 }
-                // Conversions.ToString uses the Visual Basic date format here, unlike the
-                // XmlConvert format used for the single-path "/VersieDatum".
-                sb.Append("<VersieDatum>" +  Conversions.ToString(_VersieDatum) + "</VersieDatum>");
+                // The same XmlConvert format as the single-path "/VersieDatum".
+                sb.Append("<VersieDatum>" +  XmlConvert.ToString(_VersieDatum, XmlDateTimeSerializationMode.Local) + "</VersieDatum>");
                 if (_Naam == null)
                 {
                     sb.Append("<Naam/>");
                 }
                 else
                 {
-                    sb.Append("<Naam>" +  _Naam + "</Naam>");
+                    sb.Append("<Naam>" +  System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
-                // Visual Basic conversion writes booleans as "True" or "False", while the
-                // single-path branches return lowercase.
-                sb.Append("<GeenStandaardTekst>" +  Conversions.ToString(_GeenStandaardTekst) + "</GeenStandaardTekst>");
-                sb.Append("<GroepeerTopniveau>" +  Conversions.ToString(_GroepeerTopniveau) + "</GroepeerTopniveau>");
+                // Booleans in lowercase, as the single-path branches return them.
+                sb.Append("<GeenStandaardTekst>" +  XmlConvert.ToString(_GeenStandaardTekst) + "</GeenStandaardTekst>");
+                sb.Append("<GroepeerTopniveau>" +  XmlConvert.ToString(_GroepeerTopniveau) + "</GroepeerTopniveau>");
                 // Groepen is left out of this body.
                 return sb.ToString();
             }
