@@ -187,11 +187,11 @@ namespace OBRIFEN
 		{
 			if (Path == "") {
 				System.Text.StringBuilder O=new System.Text.StringBuilder();
-				O.Append("<DatumTijd>" + _DatumTijd + "</DatumTijd>");
-				O.Append("<IsAttentie>" + _IsAttentie + "</IsAttentie>");
-				O.Append("<IsVoorgeschiedenis>" + _IsVoorgeschiedenis + "</IsVoorgeschiedenis>");
+				O.Append("<DatumTijd>" + System.Xml.XmlConvert.ToString(_DatumTijd,System.Xml.XmlDateTimeSerializationMode.Local) + "</DatumTijd>");
+				O.Append("<IsAttentie>" + System.Xml.XmlConvert.ToString(_IsAttentie) + "</IsAttentie>");
+				O.Append("<IsVoorgeschiedenis>" + System.Xml.XmlConvert.ToString(_IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
 				if (_Tekst != null) {
-					O.Append("<Tekst>" + _Tekst + "</Tekst>");
+					O.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
 				}
 				else {
 					O.Append("<Tekst/>");
@@ -203,7 +203,7 @@ namespace OBRIFEN
 					O.Append("<SOEP/>");
 				}
 				O.Append("<RegelNummer>" + _RegelNummer + "</RegelNummer>");
-				O.Append("<Uitslag>" + _Uitslag.XMLInnerText("") + "</Uitslag>");
+				O.Append(XMLInnerText("/Uitslag"));
 				
 				return O.ToString();
 			}
@@ -592,11 +592,11 @@ namespace OBRIFEN
 		{
 			if (Path == "") {
 				System.Text.StringBuilder O=new System.Text.StringBuilder();
-				O.Append("<DatumTijd>" + _DatumTijd + "</DatumTijd>");
-				O.Append("<IsAttentie>" + _IsAttentie + "</IsAttentie>");
-				O.Append("<IsVoorgeschiedenis>" + _IsVoorgeschiedenis + "</IsVoorgeschiedenis>");
+				O.Append("<DatumTijd>" + System.Xml.XmlConvert.ToString(_DatumTijd,System.Xml.XmlDateTimeSerializationMode.Local) + "</DatumTijd>");
+				O.Append("<IsAttentie>" + System.Xml.XmlConvert.ToString(_IsAttentie) + "</IsAttentie>");
+				O.Append("<IsVoorgeschiedenis>" + System.Xml.XmlConvert.ToString(_IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
 				if (_Tekst != null) {
-					O.Append("<Tekst>" + _Tekst + "</Tekst>");
+					O.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
 				}
 				else {
 					O.Append("<Tekst/>");
@@ -615,13 +615,13 @@ namespace OBRIFEN
 					O.Append("<MutatieType/>");
 				}
 				if (_NieuweLocatie != null) {
-					O.Append("<NieuweLocatie>" + _NieuweLocatie + "</NieuweLocatie>");
+					O.Append("<NieuweLocatie>" + System.Security.SecurityElement.Escape(_NieuweLocatie) + "</NieuweLocatie>");
 				}
 				else {
 					O.Append("<NieuweLocatie/>");
 				}
 				if (_Opmerking != null) {
-					O.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
+					O.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
 				}
 				else {
 					O.Append("<Opmerking/>");
