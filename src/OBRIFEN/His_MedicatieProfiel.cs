@@ -174,7 +174,7 @@ namespace OBRIFEN
 				StringBuilder XMLText = new StringBuilder();
 			// Voorschrift
 				
-				XMLText.Append("<Voorschrift>" + _Voorschrift.XMLInnerText("") + "</Voorschrift>");
+				XMLText.Append(XMLInnerText("/Voorschrift"));
 				// A null RegelType is still written, as an empty element, so the field is present
 				// either way.
 				if (_RegelType != null)
@@ -683,8 +683,7 @@ namespace OBRIFEN
 					return "";
 				}
 			} else if (Path == "/UitslagCompleet") {
-				// Gives lowercase "true" or "false", which may differ from the text XMLInnerText
-				// writes through Conversions.ToString.
+				// Gives lowercase "true" or "false", as XMLInnerText writes it.
 				if (_UitslagCompleet)
 				{
 					return "true";
@@ -728,12 +727,12 @@ namespace OBRIFEN
 				StringBuilder XMLText = new StringBuilder();
 			// PatientAdministratief
 				
-				XMLText.Append("<PatientAdministratief>" + _PatientAdministratief.XMLInnerText("") + "</PatientAdministratief>");
+				XMLText.Append(XMLInnerText("/PatientAdministratief"));
 			// UitslagCompleet
-				XMLText.Append("<UitslagCompleet>" + Conversions.ToString(_UitslagCompleet) + "</UitslagCompleet>");
+				XMLText.Append("<UitslagCompleet>" + System.Xml.XmlConvert.ToString(_UitslagCompleet) + "</UitslagCompleet>");
 				if (_Commentaar != null)
 				{
-					XMLText.Append("<Commentaar>" + _Commentaar + "</Commentaar>");
+					XMLText.Append("<Commentaar>" + System.Security.SecurityElement.Escape(_Commentaar) + "</Commentaar>");
 				}
 				else
 				{
