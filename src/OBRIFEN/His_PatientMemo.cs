@@ -90,8 +90,8 @@ namespace OBRIFEN
 				}
             }
 			if (Path == "/Datum") {
-				// Path values write the date in XML form with the local offset, while the full
-				// fragment below uses Conversions.ToString, so the two outputs differ in format.
+				// Path values write the date in XML form with the local offset, as the full
+				// fragment below does.
 				return XmlConvert.ToString(_Datum, XmlDateTimeSerializationMode.Local);
             }
 			return Conversions.ToString(base.ExtraWaardeByPath(Path));
@@ -110,13 +110,13 @@ namespace OBRIFEN
 			if (Path == "") {
 				System.Text.StringBuilder Builder = new System.Text.StringBuilder();
 				if (_Tekst != null) {
-					// The text is inserted without escaping, so a memo containing "<" or "&" gives
-					// a fragment that is not well-formed XML.
-					Builder.Append("<Tekst>" + _Tekst + "</Tekst>");
+					// The text is escaped, so a memo containing "<" or "&" keeps the fragment
+					// well-formed XML.
+					Builder.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
 				} else {
 					Builder.Append("<Tekst/>");
                 }
-				Builder.Append("<Datum>" + Conversions.ToString(_Datum) + "</Datum>");
+				Builder.Append("<Datum>" + XmlConvert.ToString(_Datum, XmlDateTimeSerializationMode.Local) + "</Datum>");
 				return Builder.ToString();
 			} else if (Path == "/Tekst") {
 				if (_Tekst != null) {
