@@ -236,7 +236,7 @@ namespace OBRIFEN
 			if (Path == "") {
 				System.Text.StringBuilder Builder = new System.Text.StringBuilder();
 				if (_Naam != null) {
-					Builder.Append("<Naam>" + _Naam + "</Naam>");
+					Builder.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
 				} else {
 					Builder.Append("<Naam/>");
                 }
@@ -245,16 +245,16 @@ namespace OBRIFEN
 				} else {
 					Builder.Append("<AGB/>");
                 }
-				// Unlike Fax, the address is read without a null check, so a null _Adres throws
-				// here. The phone numbers are never written out.
-				Builder.Append("<Adres>" + _Adres.XMLInnerText("") + "</Adres>");
+				// The "/Adres" branch writes an empty element when Adres is null.
+				// The phone numbers are never written out.
+				Builder.Append(XMLInnerText("/Adres"));
 				if (_Fax != null) {
 					Builder.Append("<Fax>" + _Fax.XMLInnerText("") + "</Fax>");
 				} else {
 					Builder.Append("<Fax />");
 				}
 				if (_Email != null) {
-					Builder.Append("<Email>" + _Email + "</Email>");
+					Builder.Append("<Email>" + System.Security.SecurityElement.Escape(_Email) + "</Email>");
 				} else {
 					Builder.Append("<Email/>");
                 }
