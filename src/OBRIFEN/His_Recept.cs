@@ -418,14 +418,11 @@ namespace OBRIFEN {
         public override string XMLInnerText(string Path) {
             if ((Operators.CompareString(Path, "", false) == 0)) {
                 StringBuilder _toReturn = new StringBuilder();
-                // Here the date goes through Conversions.ToString, so its format follows the
-                // current culture and differs from the "/Datum" path.
+                // The date uses XmlConvert, as the "/Datum" path does.
                 _toReturn.Append(("<Datum>" 
-                                + (Conversions.ToString(this._Datum) + "</Datum>")));
-                // Patient, pharmacy and prescriber are used without a null check, which holds
-                // because every constructor creates them.
-                _toReturn.Append(("<PatientAdministratief>" 
-                                + (this._PatientAdministratief.XMLInnerText("") + "</PatientAdministratief>")));
+                                + (XmlConvert.ToString(this._Datum, XmlDateTimeSerializationMode.Local) + "</Datum>")));
+                // The path branches write an empty element for a null child.
+                _toReturn.Append(this.XMLInnerText("/PatientAdministratief"));
                 if ((this._Recepttype != null)) {
                     _toReturn.Append(("<Recepttype>" 
                                     + (this._Recepttype.EnumNaam + "</Recepttype>")));
@@ -433,19 +430,17 @@ namespace OBRIFEN {
                 else {
                     _toReturn.Append("<Recepttype/>");
                 }
-                _toReturn.Append(("<Apotheek>" 
-                                + (this._Apotheek.XMLInnerText("") + "</Apotheek>")));
+                _toReturn.Append(this.XMLInnerText("/Apotheek"));
                 if ((this._Uitdeelpost != null)) {
                     _toReturn.Append(("<Uitdeelpost>" 
-                                    + (this._Uitdeelpost + "</Uitdeelpost>")));
+                                    + (System.Security.SecurityElement.Escape(this._Uitdeelpost) + "</Uitdeelpost>")));
                 }
                 else {
                     _toReturn.Append("<Uitdeelpost/>");
                 }
                 _toReturn.Append(("<AutorisatieNodig>" 
-                                + (Conversions.ToString(this._AutorisatieNodig) + "</AutorisatieNodig>")));
-                _toReturn.Append(("<Voorschrijver>" 
-                                + (this._Voorschrijver.XMLInnerText("") + "</Voorschrijver>")));
+                                + (XmlConvert.ToString(this._AutorisatieNodig) + "</AutorisatieNodig>")));
+                _toReturn.Append(this.XMLInnerText("/Voorschrijver"));
                 if ((this._Afhandeling != null)) {
                     _toReturn.Append(("<Afhandeling>" 
                                     + (this._Afhandeling.EnumNaam + "</Afhandeling>")));
@@ -455,7 +450,7 @@ namespace OBRIFEN {
                 }
                 if ((this._Commentaar != null)) {
                     _toReturn.Append(("<Commentaar>" 
-                                    + (this._Commentaar + "</Commentaar>")));
+                                    + (System.Security.SecurityElement.Escape(this._Commentaar) + "</Commentaar>")));
                 }
                 else {
                     _toReturn.Append("<Commentaar/>");
