@@ -265,7 +265,7 @@ namespace OBRIFEN
             if (string.IsNullOrEmpty(Path))
             {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                sb.Append("<DatumBepaling>" + Conversions.ToString(this._DatumBepaling) + "</DatumBepaling>");
+                sb.Append("<DatumBepaling>" + XmlConvert.ToString(this._DatumBepaling, XmlDateTimeSerializationMode.Local) + "</DatumBepaling>");
                 if (_Bepaling != null)
                 {
                     sb.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
@@ -276,7 +276,7 @@ namespace OBRIFEN
                 }
                 if (_MetingOmschrijving != null)
                 {
-                    sb.Append("<MetingOmschrijving>" + _MetingOmschrijving + "</MetingOmschrijving>");
+                    sb.Append("<MetingOmschrijving>" + System.Security.SecurityElement.Escape(_MetingOmschrijving) + "</MetingOmschrijving>");
                 }
                 else
                 {
@@ -284,7 +284,7 @@ namespace OBRIFEN
                 }
                 if (_MetingMemo != null)
                 {
-                    sb.Append("<MetingMemo>" + _MetingMemo + "</MetingMemo>");
+                    sb.Append("<MetingMemo>" + System.Security.SecurityElement.Escape(_MetingMemo) + "</MetingMemo>");
                 }
                 else
                 {
@@ -300,7 +300,7 @@ namespace OBRIFEN
                 }
                 if (_Opmerking != null)
                 {
-                    sb.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
+                    sb.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
                 }
                 else
                 {
