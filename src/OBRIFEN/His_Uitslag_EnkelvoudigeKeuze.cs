@@ -214,16 +214,15 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// Field text is not escaped; a null field writes an empty element.
+		/// Field text is XML-escaped; a null field writes an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if ((Path ?? "") == "")
 			{
 				StringBuilder ret = new StringBuilder();
-				// Uses the VB runtime date text, not the ISO form returned by the "/DatumBepaling"
-				// path.
-				ret.Append("<DatumBepaling>" + Conversions.ToString(_DatumBepaling) + "</DatumBepaling>");
+				// Uses the ISO form returned by the "/DatumBepaling" path.
+				ret.Append("<DatumBepaling>" + XmlConvert.ToString(_DatumBepaling, XmlDateTimeSerializationMode.Local) + "</DatumBepaling>");
 				if (_Bepaling != null)
 				{
 					ret.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
@@ -234,7 +233,7 @@ namespace OBRIFEN
 				}
 				if (_MetingOmschrijving != null)
 				{
-					ret.Append("<MetingOmschrijving>" + _MetingOmschrijving + "</MetingOmschrijving>");
+					ret.Append("<MetingOmschrijving>" + System.Security.SecurityElement.Escape(_MetingOmschrijving) + "</MetingOmschrijving>");
 				}
 				else
 				{
@@ -242,7 +241,7 @@ namespace OBRIFEN
 				}
 				if (_MetingMemo != null)
 				{
-					ret.Append("<MetingMemo>" + _MetingMemo + "</MetingMemo>");
+					ret.Append("<MetingMemo>" + System.Security.SecurityElement.Escape(_MetingMemo) + "</MetingMemo>");
 				}
 				else
 				{
@@ -258,7 +257,7 @@ namespace OBRIFEN
 				}
 				if (_Opmerking != null)
 				{
-					ret.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
+					ret.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
 				}
 				else
 				{
