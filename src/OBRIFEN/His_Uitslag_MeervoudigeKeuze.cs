@@ -90,7 +90,7 @@ namespace OBRIFEN {
             Clone._Afwijkend = this._Afwijkend;
             Clone._Opmerking = this._Opmerking;
             Clone._Waarde = new System.Collections.Generic.List<enumHis_AntwoordKeuze>();
-            Clone._Waarde.AddRange(this._Waarde);
+            if (this._Waarde != null) Clone._Waarde.AddRange(this._Waarde);
             return Clone;
         }
 
@@ -147,8 +147,8 @@ namespace OBRIFEN {
                 return this.XMLInnerText("");
             }
             if (Path == "/DatumBepaling") {
-                // Written in XML date format with the local time offset, unlike XMLInnerText's
-                // full dump, which uses VB date conversion.
+                // Written in XML date format with the local time offset, as in XMLInnerText's
+                // full dump.
                 return System.Xml.XmlConvert.ToString(this._DatumBepaling, System.Xml.XmlDateTimeSerializationMode.Local);
             }
             if (Path == "/Bepaling") {
@@ -219,25 +219,25 @@ namespace OBRIFEN {
 
         /// <summary>
         /// An empty path builds the child elements of all fields; a null field writes an empty
-        /// element. Text is added without XML escaping. Unknown paths, including "/Waarde",
+        /// element. Text is added XML-escaped. Unknown paths, including "/Waarde",
         /// throw here.
         /// </summary>
         public override string XMLInnerText(string Path) {
             if (string.IsNullOrEmpty(Path)) {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                sb.Append("<DatumBepaling>" + Conversions.ToString(this._DatumBepaling) + "</DatumBepaling>");
+                sb.Append("<DatumBepaling>" + System.Xml.XmlConvert.ToString(this._DatumBepaling, System.Xml.XmlDateTimeSerializationMode.Local) + "</DatumBepaling>");
                 if (_Bepaling != null) {
                     sb.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
                 } else {
                     sb.Append("<Bepaling/>");
                 }
                 if (_MetingOmschrijving != null) {
-                    sb.Append("<MetingOmschrijving>" + _MetingOmschrijving + "</MetingOmschrijving>");
+                    sb.Append("<MetingOmschrijving>" + System.Security.SecurityElement.Escape(_MetingOmschrijving) + "</MetingOmschrijving>");
                 } else {
                     sb.Append("<MetingOmschrijving/>");
                 }
                 if (_MetingMemo != null) {
-                    sb.Append("<MetingMemo>" + _MetingMemo + "</MetingMemo>");
+                    sb.Append("<MetingMemo>" + System.Security.SecurityElement.Escape(_MetingMemo) + "</MetingMemo>");
                 } else {
                     sb.Append("<MetingMemo/>");
                 }
@@ -247,7 +247,7 @@ namespace OBRIFEN {
                     sb.Append("<Afwijkend/>");
                 }
                 if (_Opmerking != null) {
-                    sb.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
+                    sb.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
                 } else {
                     sb.Append("<Opmerking/>");
                 }
