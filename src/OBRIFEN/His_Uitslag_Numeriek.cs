@@ -210,8 +210,7 @@ namespace OBRIFEN
 			}
 			if (Path == "/DatumBepaling")
 			{
-				// Dates use the XML round-trip format in local time, unlike the full fragment,
-				// which uses Conversions.ToString.
+				// Dates use the XML round-trip format in local time, as the full fragment does.
 				return XmlConvert.ToString(this._DatumBepaling, XmlDateTimeSerializationMode.Local);
 			}
 			if (Path == "/Bepaling")
@@ -297,15 +296,15 @@ namespace OBRIFEN
 		}
 		
 		/// <summary>
-		/// Text values are appended without XML escaping, so content containing markup characters
-		/// changes the fragment's structure.
+		/// Text values are appended XML-escaped, so content containing markup characters keeps
+		/// the fragment's structure.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (string.IsNullOrEmpty(Path))
 			{
 				StringBuilder sb = new StringBuilder();
-				sb.Append("<DatumBepaling>" + Conversions.ToString(this._DatumBepaling) + "</DatumBepaling>");
+				sb.Append("<DatumBepaling>" + XmlConvert.ToString(this._DatumBepaling, XmlDateTimeSerializationMode.Local) + "</DatumBepaling>");
 				if (_Bepaling != null)
 				{
 					sb.Append("<Bepaling>" + this._Bepaling.EnumNaam + "</Bepaling>");
@@ -317,7 +316,7 @@ namespace OBRIFEN
 				}
 				if (_MetingOmschrijving != null)
 				{
-					sb.Append("<MetingOmschrijving>" + this._MetingOmschrijving + "</MetingOmschrijving>");
+					sb.Append("<MetingOmschrijving>" + System.Security.SecurityElement.Escape(this._MetingOmschrijving) + "</MetingOmschrijving>");
 				}
 				else
 				{
@@ -325,7 +324,7 @@ namespace OBRIFEN
 				}
 				if (_MetingMemo != null)
 				{
-					sb.Append("<MetingMemo>" + this._MetingMemo + "</MetingMemo>");
+					sb.Append("<MetingMemo>" + System.Security.SecurityElement.Escape(this._MetingMemo) + "</MetingMemo>");
 				}
 				else
 				{
@@ -341,7 +340,7 @@ namespace OBRIFEN
 				}
 				if (_Opmerking != null)
 				{
-					sb.Append("<Opmerking>" + this._Opmerking + "</Opmerking>");
+					sb.Append("<Opmerking>" + System.Security.SecurityElement.Escape(this._Opmerking) + "</Opmerking>");
 				}
 				else
 				{
