@@ -209,17 +209,16 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// Writes child elements without escaping field text, so a remark containing "&lt;" or
-		/// "&amp;" gives invalid XML.
+		/// Writes child elements with the field text escaped, so a remark containing "&lt;" or
+		/// "&amp;" stays valid XML.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if ((Path ?? "") == "")
 			{
 				StringBuilder ret = new StringBuilder();
-				// The whole-object form uses the VB runtime date text, not the ISO form returned
-				// by the "/DatumBepaling" path.
-				ret.Append("<DatumBepaling>" + Conversions.ToString(_DatumBepaling) + "</DatumBepaling>");
+				// The whole-object form uses the ISO form returned by the "/DatumBepaling" path.
+				ret.Append("<DatumBepaling>" + XmlConvert.ToString(_DatumBepaling, XmlDateTimeSerializationMode.Local) + "</DatumBepaling>");
 				if (_Bepaling != null)
 				{
 					ret.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
@@ -231,7 +230,7 @@ namespace OBRIFEN
 				}
 				if (_MetingOmschrijving != null)
 				{
-					ret.Append("<MetingOmschrijving>" + _MetingOmschrijving + "</MetingOmschrijving>");
+					ret.Append("<MetingOmschrijving>" + System.Security.SecurityElement.Escape(_MetingOmschrijving) + "</MetingOmschrijving>");
 				}
 				else
 				{
@@ -239,7 +238,7 @@ namespace OBRIFEN
 				}
 				if (_MetingMemo != null)
 				{
-					ret.Append("<MetingMemo>" + _MetingMemo + "</MetingMemo>");
+					ret.Append("<MetingMemo>" + System.Security.SecurityElement.Escape(_MetingMemo) + "</MetingMemo>");
 				}
 				else
 				{
@@ -255,13 +254,13 @@ namespace OBRIFEN
 				}
 				if (_Opmerking != null)
 				{
-					ret.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
+					ret.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
 				}
 				else
 				{
 					ret.Append("<Opmerking/>");
 				}
-				ret.Append("<Waarde>" + Conversions.ToString(_Waarde) + "</Waarde>");
+				ret.Append("<Waarde>" + XmlConvert.ToString(_Waarde, XmlDateTimeSerializationMode.Local) + "</Waarde>");
 				return ret.ToString();
 			}
 			else if ((Path ?? "") == "/DatumBepaling")
