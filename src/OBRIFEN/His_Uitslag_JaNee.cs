@@ -155,25 +155,25 @@ namespace OBRIFEN {
         }
 
         /// <summary>
-        /// An empty path gives every field as an element without escaping; a null field writes an
-        /// empty element.
+        /// An empty path gives every field as an element, with the text escaped; a null field writes
+        /// an empty element.
         /// </summary>
         public override string XMLInnerText(string Path) {
             if (string.IsNullOrEmpty(Path)) {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                sb.Append("<DatumBepaling>" + Conversions.ToString(this._DatumBepaling) + "</DatumBepaling>");
+                sb.Append("<DatumBepaling>" + System.Xml.XmlConvert.ToString(this._DatumBepaling, System.Xml.XmlDateTimeSerializationMode.Local) + "</DatumBepaling>");
                 if (_Bepaling != null) {
                     sb.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
                 } else {
                     sb.Append("<Bepaling/>");
                 }
                 if (_MetingOmschrijving != null) {
-                    sb.Append("<MetingOmschrijving>" + _MetingOmschrijving + "</MetingOmschrijving>");
+                    sb.Append("<MetingOmschrijving>" + System.Security.SecurityElement.Escape(_MetingOmschrijving) + "</MetingOmschrijving>");
                 } else {
                     sb.Append("<MetingOmschrijving/>");
                 }
                 if (_MetingMemo != null) {
-                    sb.Append("<MetingMemo>" + _MetingMemo + "</MetingMemo>");
+                    sb.Append("<MetingMemo>" + System.Security.SecurityElement.Escape(_MetingMemo) + "</MetingMemo>");
                 } else {
                     sb.Append("<MetingMemo/>");
                 }
@@ -183,13 +183,12 @@ namespace OBRIFEN {
                     sb.Append("<Afwijkend/>");
                 }
                 if (_Opmerking != null) {
-                    sb.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
+                    sb.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
                 } else {
                     sb.Append("<Opmerking/>");
                 }
-                // Uses VB conversion of a boolean, so this element can differ from the lowercase
-                // "true"/"false" that the "/Waarde" path returns.
-                sb.Append("<Waarde>" + Conversions.ToString(this._Waarde) + "</Waarde>");
+                // The lowercase "true"/"false" that the "/Waarde" path returns.
+                sb.Append("<Waarde>" + System.Xml.XmlConvert.ToString(this._Waarde) + "</Waarde>");
                 return sb.ToString();
             }
             if (Path == "/DatumBepaling") {
