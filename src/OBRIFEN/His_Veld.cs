@@ -289,7 +289,7 @@ namespace OBRIFEN
         #region XMLInnerText en XMLValue
 
 		/// <summary>
-		/// With an empty path the fields are written in a fixed order, without escaping the values.
+		/// With an empty path the fields are written in a fixed order; the text fields are XML-escaped.
 		/// An unknown path throws.
 		/// </summary>
 		public override string XMLInnerText(string Path)
@@ -300,7 +300,7 @@ namespace OBRIFEN
 
 				if(this._Naam != null)
 				{
-					sb.Append("<Naam>" + this._Naam + "</Naam>");
+					sb.Append("<Naam>" + System.Security.SecurityElement.Escape(this._Naam) + "</Naam>");
 				}
 				else
 				{
@@ -309,7 +309,7 @@ namespace OBRIFEN
 
 				if(this._Beschrijving != null)
 				{
-					sb.Append("<Beschrijving>" + this._Beschrijving + "</Beschrijving>");
+					sb.Append("<Beschrijving>" + System.Security.SecurityElement.Escape(this._Beschrijving) + "</Beschrijving>");
 				}
 				else
 				{
@@ -318,7 +318,7 @@ namespace OBRIFEN
 
 				if(this._Veld != null)
 				{
-					sb.Append("<Veld>" + this._Veld + "</Veld>");
+					sb.Append("<Veld>" + System.Security.SecurityElement.Escape(this._Veld) + "</Veld>");
 				}
 				else
 				{
@@ -327,7 +327,7 @@ namespace OBRIFEN
 
 				if(this._VeldParameter1 != null)
 				{
-					sb.Append("<VeldParameter1>" + this._VeldParameter1 + "</VeldParameter1>");
+					sb.Append("<VeldParameter1>" + System.Security.SecurityElement.Escape(this._VeldParameter1) + "</VeldParameter1>");
 				}
 				else
 				{
@@ -336,7 +336,7 @@ namespace OBRIFEN
 
 				if(this._VeldParameter2 != null)
 				{
-					sb.Append("<VeldParameter2>" + this._VeldParameter2 + "</VeldParameter2>");
+					sb.Append("<VeldParameter2>" + System.Security.SecurityElement.Escape(this._VeldParameter2) + "</VeldParameter2>");
 				}
 				else
 				{
@@ -345,7 +345,7 @@ namespace OBRIFEN
 
 				if(this._Formaat != null)
 				{
-					sb.Append("<Formaat>" + this._Formaat + "</Formaat>");
+					sb.Append("<Formaat>" + System.Security.SecurityElement.Escape(this._Formaat) + "</Formaat>");
 				}
 				else
 				{
