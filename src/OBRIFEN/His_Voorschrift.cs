@@ -237,18 +237,17 @@ namespace OBRIFEN {
         }
         
         /// <summary>
-        /// Unlike StringValue, the empty path here writes booleans as "True"/"False" and the date
-        /// with the current culture's DateTime.ToString, not the XmlConvert form used for
-        /// "/DatumTijd".
+        /// As in StringValue, the empty path here writes booleans as "true"/"false" and the date in
+        /// the XmlConvert form used for "/DatumTijd"; text is XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path) {
             if ((Path == "")) {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                sb.Append("<DatumTijd>" + _DatumTijd.ToString() + "</DatumTijd>");
-                sb.Append("<IsAttentie>" + _IsAttentie.ToString() + "</IsAttentie>");
-                sb.Append("<IsVoorgeschiedenis>" + _IsVoorgeschiedenis.ToString() + "</IsVoorgeschiedenis>");
+                sb.Append("<DatumTijd>" + System.Xml.XmlConvert.ToString(_DatumTijd, System.Xml.XmlDateTimeSerializationMode.Local) + "</DatumTijd>");
+                sb.Append("<IsAttentie>" + System.Xml.XmlConvert.ToString(_IsAttentie) + "</IsAttentie>");
+                sb.Append("<IsVoorgeschiedenis>" + System.Xml.XmlConvert.ToString(_IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
                 if ((_Tekst != null)) {
-                    sb.Append("<Tekst>" + _Tekst + "</Tekst>");
+                    sb.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
                 }
                 else {
                     // A null field emits an empty element.
@@ -261,9 +260,8 @@ namespace OBRIFEN {
                     sb.Append("<SOEP/>");
                 }
                 sb.Append("<RegelNummer>" + _RegelNummer.ToString() + "</RegelNummer>");
-                // Not null-guarded, unlike the "/Voorschrift" path branch below; a null
-                // _Voorschrift throws here.
-                sb.Append("<Voorschrift>" + _Voorschrift.XMLInnerText("") + "</Voorschrift>");
+                // The "/Voorschrift" branch writes an empty element when Voorschrift is null.
+                sb.Append(XMLInnerText("/Voorschrift"));
                 if ((_Status != null)) {
                     sb.Append("<Status>" + _Status.EnumNaam + "</Status>");
                 }
@@ -271,7 +269,7 @@ namespace OBRIFEN {
                     sb.Append("<Status/>");
                 }
                 if ((_Verzendstatus != null)) {
-                    sb.Append("<Verzendstatus>" + _Verzendstatus + "</Verzendstatus>");
+                    sb.Append("<Verzendstatus>" + System.Security.SecurityElement.Escape(_Verzendstatus) + "</Verzendstatus>");
                 }
                 else {
                     sb.Append("<Verzendstatus/>");
