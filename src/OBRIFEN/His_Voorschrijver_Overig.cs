@@ -104,9 +104,8 @@ namespace OBRIFEN
             if (Path == "") {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 if (_Omschrijving != null) {
-                    // The description is inserted without XML escaping, so characters such as < or
-                    // & end up in the fragment as is.
-                    sb.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                    // The description is XML-escaped, so characters such as < or & stay text.
+                    sb.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                 }
                 else 
                 sb.Append("<Omschrijving/>");
