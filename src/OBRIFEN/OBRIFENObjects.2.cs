@@ -196,50 +196,49 @@ namespace OBRIFEN {
 
         /// <summary>
         /// With an empty path, the fields are written in a fixed order: S, O, E, P, EpisodeICPC,
-        /// EpisodeTitel. Field text is appended as it is, without escaping, so markup inside a
-        /// value ends up in the output.
+        /// EpisodeTitel. The texts are XML-escaped, so markup characters inside a value stay text.
         /// </summary>
         public override string XMLInnerText(string Path) {
             if ((Path == "")) {
                 StringBuilder sb = new StringBuilder();
                 if ((_S != null)) {
                     sb.Append(("<S>" 
-                                    + (_S + "</S>")));
+                                    + (System.Security.SecurityElement.Escape(_S) + "</S>")));
                 }
                 else {
                     sb.Append("<S/>");
                 }
                 if ((_O != null)) {
                     sb.Append(("<O>" 
-                                    + (_O + "</O>")));
+                                    + (System.Security.SecurityElement.Escape(_O) + "</O>")));
                 }
                 else {
                     sb.Append("<O/>");
                 }
                 if ((_E != null)) {
                     sb.Append(("<E>" 
-                                    + (_E + "</E>")));
+                                    + (System.Security.SecurityElement.Escape(_E) + "</E>")));
                 }
                 else {
                     sb.Append("<E/>");
                 }
                 if ((_P != null)) {
                     sb.Append(("<P>" 
-                                    + (_P + "</P>")));
+                                    + (System.Security.SecurityElement.Escape(_P) + "</P>")));
                 }
                 else {
                     sb.Append("<P/>");
                 }
                 if ((_EpisodeICPC != null)) {
                     sb.Append(("<EpisodeICPC>" 
-                                    + (_EpisodeICPC + "</EpisodeICPC>")));
+                                    + (System.Security.SecurityElement.Escape(_EpisodeICPC) + "</EpisodeICPC>")));
                 }
                 else {
                     sb.Append("<EpisodeICPC/>");
                 }
                 if ((_EpisodeTitel != null)) {
                     sb.Append(("<EpisodeTitel>" 
-                                    + (_EpisodeTitel + "</EpisodeTitel>")));
+                                    + (System.Security.SecurityElement.Escape(_EpisodeTitel) + "</EpisodeTitel>")));
                 }
                 else {
                     sb.Append("<EpisodeTitel/>");
@@ -550,21 +549,21 @@ namespace OBRIFEN {
         }
 
         /// <summary>
-        /// The fields are written in the order Naam, then Instelling. Values are not escaped.
+        /// The fields are written in the order Naam, then Instelling. Values are XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path) {
             if ((Path == "")) {
                 StringBuilder sb = new StringBuilder();
                 if ((_Naam != null)) {
                     sb.Append(("<Naam>" 
-                                    + (_Naam + "</Naam>")));
+                                    + (System.Security.SecurityElement.Escape(_Naam) + "</Naam>")));
                 }
                 else {
                     sb.Append("<Naam/>");
                 }
                 if ((_Instelling != null)) {
                     sb.Append(("<Instelling>" 
-                                    + (_Instelling + "</Instelling>")));
+                                    + (System.Security.SecurityElement.Escape(_Instelling) + "</Instelling>")));
                 }
                 else {
                     sb.Append("<Instelling/>");
