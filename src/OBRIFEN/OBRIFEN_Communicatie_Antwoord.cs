@@ -945,8 +945,8 @@ namespace OBRIFEN
 				StringBuilder p1 = new StringBuilder();
 				if (_CommunicatieStatus != null)
 				{
-					// Text is appended exactly as stored; nothing here escapes markup characters
-					// such as < or &.
+					// The status texts below are XML-escaped, so markup characters such as < or &
+					// stay text.
 					p1.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				}
 				else
@@ -957,7 +957,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					p1.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					p1.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -965,7 +965,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					p1.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					p1.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
