@@ -75,7 +75,7 @@ namespace OBRIFEN
 			
 	/// <summary>
 	/// With an empty path, fields are written in order: CommunicatieStatus, StatusTekst,
-	/// UitgebreideStatus. No escaping is applied.
+	/// UitgebreideStatus. The texts are XML-escaped.
 	/// </summary>
 	public override String XMLInnerText(String Path)
 		{
@@ -83,8 +83,8 @@ namespace OBRIFEN
 		{
 		var b=new StringBuilder();
 		if (_CommunicatieStatus!=null) { b.Append("<CommunicatieStatus>"+ _CommunicatieStatus.EnumNaam +"</CommunicatieStatus>"); } else { b.Append("<CommunicatieStatus/>") ; }
-		if (_StatusTekst!=null) { b.Append("<StatusTekst>"+ _StatusTekst +"</StatusTekst>"); } else { b.Append("<StatusTekst/>") ; }
-		if (_UitgebreideStatus!=null) { b.Append("<UitgebreideStatus>"+ _UitgebreideStatus +"</UitgebreideStatus>"); } else { b.Append("<UitgebreideStatus/>") ; }
+		if (_StatusTekst!=null) { b.Append("<StatusTekst>"+ System.Security.SecurityElement.Escape(_StatusTekst) +"</StatusTekst>"); } else { b.Append("<StatusTekst/>") ; }
+		if (_UitgebreideStatus!=null) { b.Append("<UitgebreideStatus>"+ System.Security.SecurityElement.Escape(_UitgebreideStatus) +"</UitgebreideStatus>"); } else { b.Append("<UitgebreideStatus/>") ; }
 		return b.ToString(); 
 		}
 		if (Path =="/CommunicatieStatus" ) { if (_CommunicatieStatus!=null) {return _CommunicatieStatus.EnumNaam;} else { return ""; }}
