@@ -236,9 +236,8 @@ namespace OBRIFEN
 			{
 				if ((Path == "/DatumTijd"))
 				{
-					// XmlConvert with Local mode gives ISO 8601 text with the local offset. The
-					// whole-object form in XMLInnerText uses the VB conversion instead, which
-					// follows the current culture, so the two forms of one value can differ.
+					// XmlConvert with Local mode gives ISO 8601 text with the local offset, as the
+					// whole-object form in XMLInnerText does.
 					return System.Xml.XmlConvert.ToString(this._DatumTijd, System.Xml.XmlDateTimeSerializationMode.Local);
 				}
 				else
@@ -247,8 +246,8 @@ namespace OBRIFEN
 					{
 						if (this._IsAttentie)
 						{
-							// Booleans requested by path come out lowercase ("true"/"false"). The
-							// whole-object XML uses Convert.ToString, which gives "True"/"False".
+							// Booleans requested by path come out lowercase ("true"/"false"), as in
+							// the whole-object XML.
 							return "true";
 						}
 						else
@@ -326,18 +325,17 @@ namespace OBRIFEN
 			if (string.IsNullOrEmpty(Path))
 			{
 				System.Text.StringBuilder _result = new System.Text.StringBuilder();
-				// This is culture-dependent date text, unlike the XmlConvert form returned for
-				// "/DatumTijd".
+				// The XmlConvert form returned for "/DatumTijd".
 				_result.Append(("<DatumTijd>" 
-								+ (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this._DatumTijd) + "</DatumTijd>")));
+								+ (System.Xml.XmlConvert.ToString(this._DatumTijd, System.Xml.XmlDateTimeSerializationMode.Local) + "</DatumTijd>")));
 				_result.Append(("<IsAttentie>" 
-								+ (System.Convert.ToString(this._IsAttentie) + "</IsAttentie>")));
+								+ (System.Xml.XmlConvert.ToString(this._IsAttentie) + "</IsAttentie>")));
 				_result.Append(("<IsVoorgeschiedenis>" 
-								+ (System.Convert.ToString(this._IsVoorgeschiedenis) + "</IsVoorgeschiedenis>")));
+								+ (System.Xml.XmlConvert.ToString(this._IsVoorgeschiedenis) + "</IsVoorgeschiedenis>")));
 				if ((this._Tekst != null))
 				{
 					_result.Append(("<Tekst>" 
-									+ (this._Tekst + "</Tekst>")));
+									+ (System.Security.SecurityElement.Escape(this._Tekst) + "</Tekst>")));
 				}
 				else
 				{
@@ -811,15 +809,15 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder _result = new System.Text.StringBuilder();
 				_result.Append(("<DatumTijd>" 
-								+ (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this._DatumTijd) + "</DatumTijd>")));
+								+ (System.Xml.XmlConvert.ToString(this._DatumTijd, System.Xml.XmlDateTimeSerializationMode.Local) + "</DatumTijd>")));
 				_result.Append(("<IsAttentie>" 
-								+ (System.Convert.ToString(this._IsAttentie) + "</IsAttentie>")));
+								+ (System.Xml.XmlConvert.ToString(this._IsAttentie) + "</IsAttentie>")));
 				_result.Append(("<IsVoorgeschiedenis>" 
-								+ (System.Convert.ToString(this._IsVoorgeschiedenis) + "</IsVoorgeschiedenis>")));
+								+ (System.Xml.XmlConvert.ToString(this._IsVoorgeschiedenis) + "</IsVoorgeschiedenis>")));
 				if ((this._Tekst != null))
 				{
 					_result.Append(("<Tekst>" 
-									+ (this._Tekst + "</Tekst>")));
+									+ (System.Security.SecurityElement.Escape(this._Tekst) + "</Tekst>")));
 				}
 				else
 				{
@@ -1263,7 +1261,7 @@ namespace OBRIFEN
 					_result.Append("<Tractusletter/>");
 				}
 				_result.Append(("<AlleenNaam>" 
-								+ (System.Convert.ToString(this._AlleenNaam) + "</AlleenNaam>")));
+								+ (System.Xml.XmlConvert.ToString(this._AlleenNaam) + "</AlleenNaam>")));
 				return _result.ToString();
 			}
 			else
