@@ -246,7 +246,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// An empty path renders every field as sibling elements with no wrapping element.
-        /// Componenten is not included here. Text is added unescaped, and a null field produces
+        /// Componenten is not included here. Text is added XML-escaped, and a null field produces
         /// an empty element.
         /// </summary>
         public override string XMLInnerText(string Path)
@@ -274,7 +274,7 @@ namespace OBRIFEN
                     }
                     if (_EtiketTekst != null)
                     {
-                        Xml.Append("<EtiketTekst>" + _EtiketTekst + "</EtiketTekst>");
+                        Xml.Append("<EtiketTekst>" + System.Security.SecurityElement.Escape(_EtiketTekst) + "</EtiketTekst>");
                     }
                     else
                     {
@@ -282,17 +282,16 @@ namespace OBRIFEN
                     }
                     if (_Omschrijving != null)
                     {
-                        Xml.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                        Xml.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                     }
                     else
                     {
                         Xml.Append("<Omschrijving/>");
                     }
-                    // Booleans are written through the VB conversion, so their casing can differ
-                    // from the lowercase "true"/"false" returned for the single-field paths below.
-                    Xml.Append("<IsOpiaat>" + Conversions.ToString(_IsOpiaat) + "</IsOpiaat>");
-                    Xml.Append("<IsActief>" + Conversions.ToString(_IsActief) + "</IsActief>");
-                    Xml.Append("<IsGeconverteerd>" + Conversions.ToString(_IsGeconverteerd) + "</IsGeconverteerd>");
+                    // Booleans in the lowercase "true"/"false" returned for the single-field paths below.
+                    Xml.Append("<IsOpiaat>" + System.Xml.XmlConvert.ToString(_IsOpiaat) + "</IsOpiaat>");
+                    Xml.Append("<IsActief>" + System.Xml.XmlConvert.ToString(_IsActief) + "</IsActief>");
+                    Xml.Append("<IsGeconverteerd>" + System.Xml.XmlConvert.ToString(_IsGeconverteerd) + "</IsGeconverteerd>");
                     return Xml.ToString();
                 case "/Nummer":
                     return _Nummer.ToString();
