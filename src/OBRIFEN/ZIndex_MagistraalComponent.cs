@@ -219,8 +219,8 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// An empty path renders every field without a wrapping element or escaping. A null field
-        /// produces an empty element.
+        /// An empty path renders every field without a wrapping element; Tekst is XML-escaped. A
+        /// null field produces an empty element.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -230,7 +230,7 @@ namespace OBRIFEN
                     var Xml = new StringBuilder();
                     if (_Tekst != null)
                     {
-                        Xml.Append("<Tekst>" + _Tekst + "</Tekst>");
+                        Xml.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
                     }
                     else
                     {
@@ -238,10 +238,8 @@ namespace OBRIFEN
                     }
                     if (_ArtikelNummer != null)
                     {
-                        // The code fields are written with a leading underscore in front of the
-                        // value, and read through the properties instead of the fields.
-                        // StringValue and GetValue return them without the underscore.
-                        Xml.Append("<ArtikelNummer>_" + ArtikelNummer + "</ArtikelNummer>");
+                        // The code fields are read through the properties instead of the fields.
+                        Xml.Append("<ArtikelNummer>" + ArtikelNummer + "</ArtikelNummer>");
                     }
                     else
                     {
@@ -249,7 +247,7 @@ namespace OBRIFEN
                     }
                     if (_GPK != null)
                     {
-                        Xml.Append("<GPK>_" + GPK + "</GPK>");
+                        Xml.Append("<GPK>" + GPK + "</GPK>");
                     }
                     else
                     {
@@ -257,7 +255,7 @@ namespace OBRIFEN
                     }
                     if (_HPK != null)
                     {
-                        Xml.Append("<HPK>_" + HPK + "</HPK>");
+                        Xml.Append("<HPK>" + HPK + "</HPK>");
                     }
                     else
                     {
@@ -265,7 +263,7 @@ namespace OBRIFEN
                     }
                     if (_PRK != null)
                     {
-                        Xml.Append("<PRK>_" + PRK + "</PRK>");
+                        Xml.Append("<PRK>" + PRK + "</PRK>");
                     }
                     else
                     {
@@ -273,7 +271,7 @@ namespace OBRIFEN
                     }
                     if (_PRKAlsHPK != null)
                     {
-                        Xml.Append("<PRKAlsHPK>_" + PRKAlsHPK + "</PRKAlsHPK>");
+                        Xml.Append("<PRKAlsHPK>" + PRKAlsHPK + "</PRKAlsHPK>");
                     }
                     else
                     {
@@ -281,7 +279,7 @@ namespace OBRIFEN
                     }
                     if (_PRKAlsGPK != null)
                     {
-                        Xml.Append("<PRKAlsGPK>_" + PRKAlsGPK + "</PRKAlsGPK>");
+                        Xml.Append("<PRKAlsGPK>" + PRKAlsGPK + "</PRKAlsGPK>");
                     }
                     else
                     {
