@@ -381,9 +381,8 @@ namespace OBRIFEN {
                     return ""; //Normaal niet gebonden'>
                 }
             }else if (Operators.CompareString(Path, "/VersieDatum", false) == 0) {
-                // This path gives the XML date format in local time, while the full-content output
-                // of XMLInnerText writes VersieDatum with Conversions.ToString, so the two can
-                // differ for the same value.
+                // This path gives the XML date format in local time, as the full-content output
+                // of XMLInnerText does.
                 return XmlConvert.ToString(_VersieDatum, XmlDateTimeSerializationMode.Local);
             }else if (Operators.CompareString(Path, "/Identifier", false) == 0) {
                 if (!ReferenceEquals(_Identifier, null)) {
@@ -477,12 +476,12 @@ namespace OBRIFEN {
         // Geef Path = "" om de hele inhoud van dit object te krijgen.
         public override string XMLInnerText(string Path) {
             // With an empty path the fields are joined as sibling elements with no enclosing
-            // element, in a fixed order. List fields are not written. Values are appended as they
-            // are, without escaping.
+            // element, in a fixed order. List fields are not written. Free-text values are
+            // appended XML-escaped; identifiers go in as they are.
             if (Strings.Len(Path) == 0 || Operators.CompareString(Path, "", false) == 0) {
                 StringBuilder Result = new StringBuilder();
                 if (!ReferenceEquals(_BronEntiteit, null)) {
-                    Result.Append("<BronEntiteit>" + _BronEntiteit + "</BronEntiteit>");
+                    Result.Append("<BronEntiteit>" + System.Security.SecurityElement.Escape(_BronEntiteit) + "</BronEntiteit>");
                 }
                 else {
                     Result.Append("<BronEntiteit/>");
@@ -493,9 +492,8 @@ namespace OBRIFEN {
                 else {
                     Result.Append("<ObjectType/>");
                 }
-                // Conversions.ToString formats the date by the current culture rather than the XML
-                // date format used for the "/VersieDatum" path below.
-                Result.Append("<VersieDatum>" + Conversions.ToString(_VersieDatum) + "</VersieDatum>");
+                // The XML date format used for the "/VersieDatum" path below.
+                Result.Append("<VersieDatum>" + XmlConvert.ToString(_VersieDatum, XmlDateTimeSerializationMode.Local) + "</VersieDatum>");
                 if (!ReferenceEquals(_Identifier, null)) {
                     Result.Append("<Identifier>" + _Identifier + "</Identifier>");
                 }
@@ -503,13 +501,13 @@ namespace OBRIFEN {
                     Result.Append("<Identifier/>");
                 }
                 if (!ReferenceEquals(_Omschrijving, null)) {
-                    Result.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                    Result.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                 }
                 else {
                     Result.Append("<Omschrijving/>");
                 }
                 if (!ReferenceEquals(_Categorie, null)) {
-                    Result.Append("<Categorie>" + _Categorie + "</Categorie>");
+                    Result.Append("<Categorie>" + System.Security.SecurityElement.Escape(_Categorie) + "</Categorie>");
                 }
                 else {
                     Result.Append("<Categorie/>");
@@ -527,19 +525,19 @@ namespace OBRIFEN {
                     Result.Append("<Waar/>");
                 }
                 if (!ReferenceEquals(_Commando, null)) {
-                    Result.Append("<Commando>" + _Commando + "</Commando>");
+                    Result.Append("<Commando>" + System.Security.SecurityElement.Escape(_Commando) + "</Commando>");
                 }
                 else {
                     Result.Append("<Commando/>");
                 }
                 if (!ReferenceEquals(_InstellingenCommando, null)) {
-                    Result.Append("<InstellingenCommando>" + _InstellingenCommando + "</InstellingenCommando>");
+                    Result.Append("<InstellingenCommando>" + System.Security.SecurityElement.Escape(_InstellingenCommando) + "</InstellingenCommando>");
                 }
                 else {
                     Result.Append("<InstellingenCommando/>");
                 }
                 if (!ReferenceEquals(_InstellingenUitlegURL, null)) {
-                    Result.Append("<InstellingenUitlegURL>" + _InstellingenUitlegURL + "</InstellingenUitlegURL>");
+                    Result.Append("<InstellingenUitlegURL>" + System.Security.SecurityElement.Escape(_InstellingenUitlegURL) + "</InstellingenUitlegURL>");
                 }
                 else {
                     Result.Append("<InstellingenUitlegURL/>");
@@ -551,7 +549,7 @@ namespace OBRIFEN {
                     Result.Append("<Wizard/>");
                 }
                 if (!ReferenceEquals(_Auteur, null)) {
-                    Result.Append("<Auteur>" + _Auteur + "</Auteur>");
+                    Result.Append("<Auteur>" + System.Security.SecurityElement.Escape(_Auteur) + "</Auteur>");
                 }
                 else {
                     Result.Append("<Auteur/>");
