@@ -320,9 +320,8 @@ namespace OBRIFEN
                 {
                     XMLString.Append("<Contacttype/>");
                 }
-                // Unlike the "/Datum" path, the full fragment uses VB date conversion rather than
-                // XmlConvert, so the two formats can differ.
-                XMLString.Append("<Datum>" + Conversions.ToString(this._Datum) + "</Datum>");
+                // As the "/Datum" path, the full fragment uses XmlConvert.
+                XMLString.Append("<Datum>" + System.Xml.XmlConvert.ToString(this._Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
                 if (this._ZorgverlenerCode != null)
                 {
                     XMLString.Append("<ZorgverlenerCode>" + this._ZorgverlenerCode + "</ZorgverlenerCode>");
@@ -343,7 +342,7 @@ namespace OBRIFEN
                 }
                 if (this._ProtocolNaam != null)
                 {
-                    XMLString.Append("<ProtocolNaam>" + this._ProtocolNaam + "</ProtocolNaam>");
+                    XMLString.Append("<ProtocolNaam>" + System.Security.SecurityElement.Escape(this._ProtocolNaam) + "</ProtocolNaam>");
                 }
                 else
                 {
