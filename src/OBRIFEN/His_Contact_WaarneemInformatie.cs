@@ -188,8 +188,7 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// Order is fixed: UZI, name, URA, practice name, flag. Values are appended without XML
-		/// escaping.
+		/// Order is fixed: UZI, name, URA, practice name, flag. The names are appended XML-escaped.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -198,10 +197,7 @@ namespace OBRIFEN
 				StringBuilder sb = new StringBuilder();
 				if (_WaarnemerUZI != null)
 				{
-					// The UZI and URA values get a leading underscore inside the element, for
-					// example "123" is written as "_123". Only these two fields are prefixed, and
-					// the path readers return them without it.
-					sb.Append("<WaarnemerUZI>_" + WaarnemerUZI + "</WaarnemerUZI>");
+					sb.Append("<WaarnemerUZI>" + WaarnemerUZI + "</WaarnemerUZI>");
 				}
 				else
 				{
@@ -210,7 +206,7 @@ namespace OBRIFEN
 				}
 				if (_WaarnemerNaam != null)
 				{
-					sb.Append("<WaarnemerNaam>" + _WaarnemerNaam + "</WaarnemerNaam>");
+					sb.Append("<WaarnemerNaam>" + System.Security.SecurityElement.Escape(_WaarnemerNaam) + "</WaarnemerNaam>");
 				}
 				else
 				{
@@ -218,7 +214,7 @@ namespace OBRIFEN
 				}
 				if (_WaarneemPraktijkURA != null)
 				{
-					sb.Append("<WaarneemPraktijkURA>_" + WaarneemPraktijkURA + "</WaarneemPraktijkURA>");
+					sb.Append("<WaarneemPraktijkURA>" + WaarneemPraktijkURA + "</WaarneemPraktijkURA>");
 				}
 				else
 				{
@@ -226,15 +222,14 @@ namespace OBRIFEN
 				}
 				if (_WaarneemPraktijkNaam != null)
 				{
-					sb.Append("<WaarneemPraktijkNaam>" + _WaarneemPraktijkNaam + "</WaarneemPraktijkNaam>");
+					sb.Append("<WaarneemPraktijkNaam>" + System.Security.SecurityElement.Escape(_WaarneemPraktijkNaam) + "</WaarneemPraktijkNaam>");
 				}
 				else
 				{
 					sb.Append("<WaarneemPraktijkNaam/>");
 				}
-				// Conversions.ToString renders the flag as "True" or "False", capitalized, unlike
-				// the lowercase path readers.
-				sb.Append("<BeheerVerantwoordelijk>" + Conversions.ToString(_BeheerVerantwoordelijk) + "</BeheerVerantwoordelijk>");
+				// The flag is lowercase, as the path readers give it.
+				sb.Append("<BeheerVerantwoordelijk>" + System.Xml.XmlConvert.ToString(_BeheerVerantwoordelijk) + "</BeheerVerantwoordelijk>");
 				return sb.ToString();
 			}
 			else if (Path == "/WaarnemerUZI")
