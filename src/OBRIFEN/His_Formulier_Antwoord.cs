@@ -213,7 +213,7 @@ namespace OBRIFEN
                 if ((_Antwoord != null))
                 {
                     sb.Append(("<Antwoord>" 
-                                    + (_Antwoord + "</Antwoord>")));
+                                    + (System.Security.SecurityElement.Escape(_Antwoord) + "</Antwoord>")));
                 }
                 else
                 {
@@ -222,16 +222,15 @@ namespace OBRIFEN
                 if ((_VraagGuid != null))
                 {
                     sb.Append(("<VraagGuid>" 
-                                    + (_VraagGuid + "</VraagGuid>")));
+                                    + (System.Security.SecurityElement.Escape(_VraagGuid) + "</VraagGuid>")));
                 }
                 else
                 {
                     sb.Append("<VraagGuid/>");
                 }
-                // The VB conversion formats the date differently from the XmlConvert form used by
-                // the "/Datum" path.
+                // The same XmlConvert form as the "/Datum" path.
                 sb.Append(("<Datum>" 
-                                + (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_Datum) + "</Datum>")));
+                                + (System.Xml.XmlConvert.ToString(_Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>")));
                 return sb.ToString();
             }
             if ((Path == "/Antwoord"))
