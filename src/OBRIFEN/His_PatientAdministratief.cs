@@ -1228,7 +1228,7 @@ namespace OBRIFEN
 			if (Operators.ConditionalCompareObjectEqual(Path, "", false)) {
 				System.Text.StringBuilder Result = new System.Text.StringBuilder();
 				if (_HisPatientnummer != null) {
-					Result.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
+					Result.Append("<HisPatientnummer>" + HisPatientnummer + "</HisPatientnummer>");
 				}
 				else {
 					Result.Append("<HisPatientnummer/>");
@@ -1242,7 +1242,7 @@ namespace OBRIFEN
 				}
 				
 				if (_BSN != null) {
-					Result.Append("<BSN>_" + BSN + "</BSN>");
+					Result.Append("<BSN>" + BSN + "</BSN>");
 				}
 				else {
 					Result.Append("<BSN/>");
@@ -1255,17 +1255,17 @@ namespace OBRIFEN
 					Result.Append("<Geslacht/>");
 				}
 				
-				Result.Append("<Geboortedatum>" + Conversions.ToString(_Geboortedatum) + "</Geboortedatum>");
+				Result.Append("<Geboortedatum>" + XmlConvert.ToString(_Geboortedatum, XmlDateTimeSerializationMode.Local) + "</Geboortedatum>");
 				Result.Append("<Praktijk>" + _Praktijk.XMLInnerText("") + "</Praktijk>");
 				if (_AGBArts != null) {
-					Result.Append("<AGBArts>_" + AGBArts + "</AGBArts>");
+					Result.Append("<AGBArts>" + AGBArts + "</AGBArts>");
 				}
 				else {
 					Result.Append("<AGBArts/>");
 				}
 				
 				if (_Email != null) {
-					Result.Append("<Email>_" + Email + "</Email>");
+					Result.Append("<Email>" + Email + "</Email>");
 				}
 				else {
 					Result.Append("<Email/>");
@@ -1276,7 +1276,7 @@ namespace OBRIFEN
 				Result.Append("<Correspondentieadres>" + _Correspondentieadres.XMLInnerText("") + "</Correspondentieadres>");
 				Result.Append("<Verzekering>" + _Verzekering.XMLInnerText("") + "</Verzekering>");
 				if (_Geboorteplaats != null) {
-					Result.Append("<Geboorteplaats>" + _Geboorteplaats + "</Geboorteplaats>");
+					Result.Append("<Geboorteplaats>" + System.Security.SecurityElement.Escape(_Geboorteplaats) + "</Geboorteplaats>");
 				}
 				else {
 					Result.Append("<Geboorteplaats/>");
@@ -1297,33 +1297,33 @@ namespace OBRIFEN
 				}
 				
 				if (_Beroep != null) {
-					Result.Append("<Beroep>" + _Beroep + "</Beroep>");
+					Result.Append("<Beroep>" + System.Security.SecurityElement.Escape(_Beroep) + "</Beroep>");
 				}
 				else {
 					Result.Append("<Beroep/>");
 				}
 				
 				if (_Opleiding != null) {
-					Result.Append("<Opleiding>" + _Opleiding + "</Opleiding>");
+					Result.Append("<Opleiding>" + System.Security.SecurityElement.Escape(_Opleiding) + "</Opleiding>");
 				}
 				else {
 					Result.Append("<Opleiding/>");
 				}
 				
-				Result.Append("<Inschrijfdatum>" + Conversions.ToString(_Inschrijfdatum) + "</Inschrijfdatum>");
-				Result.Append("<Uitschrijfdatum>" + Conversions.ToString(_Uitschrijfdatum) + "</Uitschrijfdatum>");
+				Result.Append("<Inschrijfdatum>" + XmlConvert.ToString(_Inschrijfdatum, XmlDateTimeSerializationMode.Local) + "</Inschrijfdatum>");
+				Result.Append("<Uitschrijfdatum>" + XmlConvert.ToString(_Uitschrijfdatum, XmlDateTimeSerializationMode.Local) + "</Uitschrijfdatum>");
 				if (_ApotheekAGB != null) {
-					Result.Append("<ApotheekAGB>_" + ApotheekAGB + "</ApotheekAGB>");
+					Result.Append("<ApotheekAGB>" + ApotheekAGB + "</ApotheekAGB>");
 				}
 				else {
 					Result.Append("<ApotheekAGB/>");
 				}
 				
-				Result.Append("<StandaardBezorgen>" + Conversions.ToString(_StandaardBezorgen) + "</StandaardBezorgen>");
+				Result.Append("<StandaardBezorgen>" + XmlConvert.ToString(_StandaardBezorgen) + "</StandaardBezorgen>");
 				Result.Append("<Woonverbandnummer>" + Conversions.ToString(_Woonverbandnummer) + "</Woonverbandnummer>");
-				Result.Append("<IsOverleden>" + Conversions.ToString(_IsOverleden) + "</IsOverleden>");
-				Result.Append("<Overlijdensdatum>" + Conversions.ToString(_Overlijdensdatum) + "</Overlijdensdatum>");
-				Result.Append("<IsIngeschreven>" + Conversions.ToString(_IsIngeschreven) + "</IsIngeschreven>");
+				Result.Append("<IsOverleden>" + XmlConvert.ToString(_IsOverleden) + "</IsOverleden>");
+				Result.Append("<Overlijdensdatum>" + XmlConvert.ToString(_Overlijdensdatum, XmlDateTimeSerializationMode.Local) + "</Overlijdensdatum>");
+				Result.Append("<IsIngeschreven>" + XmlConvert.ToString(_IsIngeschreven) + "</IsIngeschreven>");
 				if (_SoortPatient != null) {
 					Result.Append("<SoortPatient>" + _SoortPatient.EnumNaam + "</SoortPatient>");
 				}

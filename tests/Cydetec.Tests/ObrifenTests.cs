@@ -398,6 +398,7 @@ namespace Cydetec.Tests
             etiket.SetValue("/Administratief", null);
             Assert.StartsWith(etiket.XMLInnerText("/Administratief"), etiket.XMLInnerText(""));
             Assert.Equal("", new Okf_ProtocolContact().ToString());
+            new XmlDocument().LoadXml("<His_Patient>" + new His_Patient().XMLInnerText("") + "</His_Patient>");
         }
 
         [Fact]
