@@ -332,15 +332,13 @@ namespace OBRIFEN
 			StringBuilder str = new StringBuilder();
 			if (_AGBArts != null) {
 
-			// AGBArts and UZI are written to XML with a leading "_", while StringValue and
-			// GetValue return them without it.
-			str.Append("<AGBArts>" + "_" + AGBArts + "</AGBArts>");
+			str.Append("<AGBArts>" + AGBArts + "</AGBArts>");
 			} else {
 
 			str.Append("<AGBArts/>");
 			}
-			// _Naam is read without a null check here, unlike in the path branches below.
-			str.Append("<Naam>" + _Naam.XMLInnerText("") + "</Naam>");
+			// The "/Naam" branch writes an empty element when Naam is null.
+			str.Append(XMLInnerText("/Naam"));
 			if (_Functie != null) {
 
 			str.Append("<Functie>" + _Functie.EnumNaam + "</Functie>");
@@ -350,7 +348,7 @@ namespace OBRIFEN
 			}
 			if (_UZI != null) {
 
-			str.Append("<UZI>" + "_" + UZI + "</UZI>");
+			str.Append("<UZI>" + UZI + "</UZI>");
 			} else {
 
 			str.Append("<UZI/>");
@@ -364,7 +362,7 @@ namespace OBRIFEN
 			}
 			if (_Email != null) {
 
-			str.Append("<Email>" + _Email + "</Email>");
+			str.Append("<Email>" + System.Security.SecurityElement.Escape(_Email) + "</Email>");
 			} else {
 
 			str.Append("<Email/>");
