@@ -137,10 +137,10 @@ namespace OBRIFEN {
         public override string XMLInnerText(string Path) {
             if ((Path == "")) {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                // Not null-guarded, unlike the path branch; a null _Zorgverlener throws here.
-                sb.Append("<Zorgverlener>" + _Zorgverlener.XMLInnerText("") + "</Zorgverlener>");
+                // The "/Zorgverlener" branch writes an empty element when Zorgverlener is null.
+                sb.Append(XMLInnerText("/Zorgverlener"));
                 if ((_GemandateerdeAssistent != null)) {
-                    sb.Append("<GemandateerdeAssistent>" + _GemandateerdeAssistent + "</GemandateerdeAssistent>");
+                    sb.Append("<GemandateerdeAssistent>" + System.Security.SecurityElement.Escape(_GemandateerdeAssistent) + "</GemandateerdeAssistent>");
                 }
                 else {
                     // A null assistant emits an empty element.
