@@ -308,7 +308,7 @@ namespace OBRIFEN
 			if (string.IsNullOrEmpty(Path)) { // Enkel eigen XML Node
 				var Builder = new System.Text.StringBuilder();
 				if (_Straatnaam != null) {
-					Builder.Append("<Straatnaam>" + _Straatnaam + "</Straatnaam>");
+					Builder.Append("<Straatnaam>" + System.Security.SecurityElement.Escape(_Straatnaam) + "</Straatnaam>");
 				} else {
 						Builder.Append("<Straatnaam/>");
 				}
@@ -318,22 +318,22 @@ namespace OBRIFEN
 						Builder.Append("<Huisnummer/>");
 				}
 				if (_Huisnummertoevoeging != null) {
-					Builder.Append("<Huisnummertoevoeging>" + _Huisnummertoevoeging + "</Huisnummertoevoeging>");
+					Builder.Append("<Huisnummertoevoeging>" + System.Security.SecurityElement.Escape(_Huisnummertoevoeging) + "</Huisnummertoevoeging>");
 				} else {
 						Builder.Append("<Huisnummertoevoeging/>");
 				}
 				if (_Adreslokatie != null) {
-					Builder.Append("<Adreslokatie>" + _Adreslokatie + "</Adreslokatie>");
+					Builder.Append("<Adreslokatie>" + System.Security.SecurityElement.Escape(_Adreslokatie) + "</Adreslokatie>");
 				} else {
 						Builder.Append("<Adreslokatie/>");
 				}
 				if (_Postcode != null) {
-					Builder.Append("<Postcode>_" + Postcode + "</Postcode>");
+					Builder.Append("<Postcode>" + Postcode + "</Postcode>");
 				} else {
 						Builder.Append("<Postcode/>");
 				}
 				if (_Plaatsnaam != null) {
-					Builder.Append("<Plaatsnaam>" + _Plaatsnaam + "</Plaatsnaam>");
+					Builder.Append("<Plaatsnaam>" + System.Security.SecurityElement.Escape(_Plaatsnaam) + "</Plaatsnaam>");
 				} else {
 						Builder.Append("<Plaatsnaam/>");
 				}
@@ -343,7 +343,7 @@ namespace OBRIFEN
 						Builder.Append("<Landcode/>");
 				}
 				if (_Land != null) {
-					Builder.Append("<Land>" + _Land + "</Land>");
+					Builder.Append("<Land>" + System.Security.SecurityElement.Escape(_Land) + "</Land>");
 				} else {
 						Builder.Append("<Land/>");
 				}
