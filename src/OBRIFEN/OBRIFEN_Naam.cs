@@ -307,7 +307,7 @@ namespace OBRIFEN
                 StringBuilder sb = new StringBuilder();
                 if (this._Voornaam != null)
                 {
-                    sb.Append("<Voornaam>" + this._Voornaam + "</Voornaam>");
+                    sb.Append("<Voornaam>" + System.Security.SecurityElement.Escape(this._Voornaam) + "</Voornaam>");
                 }
                 else
                 {
@@ -315,7 +315,7 @@ namespace OBRIFEN
                 }
                 if (this._Voorletters != null)
                 {
-                    sb.Append("<Voorletters>" + this._Voorletters + "</Voorletters>");
+                    sb.Append("<Voorletters>" + System.Security.SecurityElement.Escape(this._Voorletters) + "</Voorletters>");
                 }
                 else
                 {
@@ -323,7 +323,7 @@ namespace OBRIFEN
                 }
                 if (this._Eigennaam != null)
                 {
-                    sb.Append("<Eigennaam>" + this._Eigennaam + "</Eigennaam>");
+                    sb.Append("<Eigennaam>" + System.Security.SecurityElement.Escape(this._Eigennaam) + "</Eigennaam>");
                 }
                 else
                 {
@@ -331,7 +331,7 @@ namespace OBRIFEN
                 }
                 if (this._TussenvoegselEigennaam != null)
                 {
-                    sb.Append("<TussenvoegselEigennaam>" + this._TussenvoegselEigennaam + "</TussenvoegselEigennaam>");
+                    sb.Append("<TussenvoegselEigennaam>" + System.Security.SecurityElement.Escape(this._TussenvoegselEigennaam) + "</TussenvoegselEigennaam>");
                 }
                 else
                 {
@@ -339,7 +339,7 @@ namespace OBRIFEN
                 }
                 if (this._Partnernaam != null)
                 {
-                    sb.Append("<Partnernaam>" + this._Partnernaam + "</Partnernaam>");
+                    sb.Append("<Partnernaam>" + System.Security.SecurityElement.Escape(this._Partnernaam) + "</Partnernaam>");
                 }
                 else
                 {
@@ -347,7 +347,7 @@ namespace OBRIFEN
                 }
                 if (this._TussenvoegselPartnernaam != null)
                 {
-                    sb.Append("<TussenvoegselPartnernaam>" + this._TussenvoegselPartnernaam + "</TussenvoegselPartnernaam>");
+                    sb.Append("<TussenvoegselPartnernaam>" + System.Security.SecurityElement.Escape(this._TussenvoegselPartnernaam) + "</TussenvoegselPartnernaam>");
                 }
                 else
                 {
@@ -355,7 +355,7 @@ namespace OBRIFEN
                 }
                 if (this._VolledigeNaam != null)
                 {
-                    sb.Append("<VolledigeNaam>" + this._VolledigeNaam + "</VolledigeNaam>");
+                    sb.Append("<VolledigeNaam>" + System.Security.SecurityElement.Escape(this._VolledigeNaam) + "</VolledigeNaam>");
                 }
                 else
                 {
