@@ -115,14 +115,14 @@ namespace OBRIFEN
 			if (string.IsNullOrEmpty(Path)) {
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
 				if (_MetaNaam != null) {
-					// Values are appended without XML escaping, so a name or value holding markup
-					// characters changes the produced XML.
-					sb.Append("<MetaNaam>" + _MetaNaam + "</MetaNaam>");
+					// Values are XML-escaped, so a name or value holding markup characters stays
+					// text.
+					sb.Append("<MetaNaam>" + System.Security.SecurityElement.Escape(_MetaNaam) + "</MetaNaam>");
 				} else {
 					sb.Append("<MetaNaam/>");
 				}
 				if (_MetaWaarde != null) {
-					sb.Append("<MetaWaarde>" + _MetaWaarde + "</MetaWaarde>");
+					sb.Append("<MetaWaarde>" + System.Security.SecurityElement.Escape(_MetaWaarde) + "</MetaWaarde>");
 				} else {
 					sb.Append("<MetaWaarde/>");
 				}
