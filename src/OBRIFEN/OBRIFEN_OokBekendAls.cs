@@ -127,8 +127,8 @@ namespace OBRIFEN
 		}
 		
 		/// <summary>
-		/// Values are written without XML escaping, so a name containing "&lt;" or "&amp;" produces
-		/// invalid XML. A null field gives an empty element.
+		/// The name is XML-escaped, so a name containing "&lt;" or "&amp;" stays valid XML. A null
+		/// field gives an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -138,7 +138,7 @@ namespace OBRIFEN
 				if ((this._OrganisatieNaam != null))
 				{
 					sb.Append(("<OrganisatieNaam>" 
-								+ (this._OrganisatieNaam + "</OrganisatieNaam>")));
+								+ (System.Security.SecurityElement.Escape(this._OrganisatieNaam) + "</OrganisatieNaam>")));
 				}
 				else
 				{
