@@ -188,9 +188,9 @@ namespace OBRIFEN
 			{
 				StringBuilder _str = new StringBuilder();
 				if (_MimeType != null) _str.Append("<MimeType>" + _MimeType.EnumNaam + "</MimeType>"); else _str.Append("<MimeType/>");
-				if (_LokaalPad != null) _str.Append("<LokaalPad>" + _LokaalPad + "</LokaalPad>"); else _str.Append("<LokaalPad/>");
+				if (_LokaalPad != null) _str.Append("<LokaalPad>" + System.Security.SecurityElement.Escape(_LokaalPad) + "</LokaalPad>"); else _str.Append("<LokaalPad/>");
 				if (_Identifier != null) _str.Append("<Identifier>" + _Identifier + "</Identifier>"); else _str.Append("<Identifier/>");
-				if (_BestandsNaam != null) _str.Append("<BestandsNaam>" + _BestandsNaam + "</BestandsNaam>"); else _str.Append("<BestandsNaam/>");
+				if (_BestandsNaam != null) _str.Append("<BestandsNaam>" + System.Security.SecurityElement.Escape(_BestandsNaam) + "</BestandsNaam>"); else _str.Append("<BestandsNaam/>");
 				return _str.ToString();
 			}
 			else if (Path == "/MimeType")
