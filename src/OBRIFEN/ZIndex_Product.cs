@@ -535,8 +535,8 @@ namespace OBRIFEN
 
         /// <summary>
         /// Builds the XML body when the path is empty, with fields in a fixed order and Magistraal
-        /// always last. Single-field paths return the raw value, without the underscore prefix the
-        /// full body uses. Unknown paths throw.
+        /// always last. Single-field paths return the raw value, as the full body writes it.
+        /// Unknown paths throw.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -545,7 +545,7 @@ namespace OBRIFEN
                 StringBuilder sb = new StringBuilder();
                 if (this._MedicatieOmschrijving != null)
                 {
-                    sb.Append("<MedicatieOmschrijving>" + this._MedicatieOmschrijving + "</MedicatieOmschrijving>");
+                    sb.Append("<MedicatieOmschrijving>" + System.Security.SecurityElement.Escape(this._MedicatieOmschrijving) + "</MedicatieOmschrijving>");
                 }
                 else
                 {
@@ -561,11 +561,7 @@ namespace OBRIFEN
                 }
                 if (this._ATC != null)
                 {
-                    // Code-like fields (ATC, ArtikelNummer, GPK, HPK, PRK, PRKAlsHPK) are written
-                    // with a leading underscore in the XML. The path lookups in this class return
-                    // them without it, so a reader of this XML sees a different text than
-                    // StringValue does.
-                    sb.Append("<ATC>_" + this.ATC + "</ATC>");
+                    sb.Append("<ATC>" + this.ATC + "</ATC>");
                 }
                 else
                 {
@@ -573,7 +569,7 @@ namespace OBRIFEN
                 }
                 if (this._ATCOmschrijving != null)
                 {
-                    sb.Append("<ATCOmschrijving>" + this._ATCOmschrijving + "</ATCOmschrijving>");
+                    sb.Append("<ATCOmschrijving>" + System.Security.SecurityElement.Escape(this._ATCOmschrijving) + "</ATCOmschrijving>");
                 }
                 else
                 {
@@ -581,7 +577,7 @@ namespace OBRIFEN
                 }
                 if (this._ArtikelNummer != null)
                 {
-                    sb.Append("<ArtikelNummer>_" + this.ArtikelNummer + "</ArtikelNummer>");
+                    sb.Append("<ArtikelNummer>" + this.ArtikelNummer + "</ArtikelNummer>");
                 }
                 else
                 {
@@ -589,7 +585,7 @@ namespace OBRIFEN
                 }
                 if (this._GPK != null)
                 {
-                    sb.Append("<GPK>_" + this.GPK + "</GPK>");
+                    sb.Append("<GPK>" + this.GPK + "</GPK>");
                 }
                 else
                 {
@@ -597,7 +593,7 @@ namespace OBRIFEN
                 }
                 if (this._GPKOmschrijving != null)
                 {
-                    sb.Append("<GPKOmschrijving>" + this._GPKOmschrijving + "</GPKOmschrijving>");
+                    sb.Append("<GPKOmschrijving>" + System.Security.SecurityElement.Escape(this._GPKOmschrijving) + "</GPKOmschrijving>");
                 }
                 else
                 {
@@ -605,7 +601,7 @@ namespace OBRIFEN
                 }
                 if (this._HPK != null)
                 {
-                    sb.Append("<HPK>_" + this.HPK + "</HPK>");
+                    sb.Append("<HPK>" + this.HPK + "</HPK>");
                 }
                 else
                 {
@@ -613,7 +609,7 @@ namespace OBRIFEN
                 }
                 if (this._HPKOmschrijving != null)
                 {
-                    sb.Append("<HPKOmschrijving>" + this._HPKOmschrijving + "</HPKOmschrijving>");
+                    sb.Append("<HPKOmschrijving>" + System.Security.SecurityElement.Escape(this._HPKOmschrijving) + "</HPKOmschrijving>");
                 }
                 else
                 {
@@ -621,7 +617,7 @@ namespace OBRIFEN
                 }
                 if (this._PRK != null)
                 {
-                    sb.Append("<PRK>_" + this.PRK + "</PRK>");
+                    sb.Append("<PRK>" + this.PRK + "</PRK>");
                 }
                 else
                 {
@@ -629,7 +625,7 @@ namespace OBRIFEN
                 }
                 if (this._PRKOmschrijving != null)
                 {
-                    sb.Append("<PRKOmschrijving>" + this._PRKOmschrijving + "</PRKOmschrijving>");
+                    sb.Append("<PRKOmschrijving>" + System.Security.SecurityElement.Escape(this._PRKOmschrijving) + "</PRKOmschrijving>");
                 }
                 else
                 {
@@ -637,7 +633,7 @@ namespace OBRIFEN
                 }
                 if (this._PRKAlsHPK != null)
                 {
-                    sb.Append("<PRKAlsHPK>_" + this.PRKAlsHPK + "</PRKAlsHPK>");
+                    sb.Append("<PRKAlsHPK>" + this.PRKAlsHPK + "</PRKAlsHPK>");
                 }
                 else
                 {
@@ -645,7 +641,7 @@ namespace OBRIFEN
                 }
                 if (this._PRKAlsHPKOmschrijving != null)
                 {
-                    sb.Append("<PRKAlsHPKOmschrijving>" + this._PRKAlsHPKOmschrijving + "</PRKAlsHPKOmschrijving>");
+                    sb.Append("<PRKAlsHPKOmschrijving>" + System.Security.SecurityElement.Escape(this._PRKAlsHPKOmschrijving) + "</PRKAlsHPKOmschrijving>");
                 }
                 else
                 {
