@@ -441,6 +441,7 @@ namespace Cydetec.FIN.Data
                 if (SubscriptionsRefreshTime > 0 && SubscriptionsChkSumMaxId != lastSubscriptionsChkSumMaxId && (tickCount % SubscriptionsRefreshTime == 0 || this.RefreshAll))
                     TFObjectsMgr.InternalDelayedRefreshSetSubscriptions();
 
+                this.RefreshAll = false;
                 // The counter is incremented after the checks, so the first tick is tested with
                 // tickCount at 1.
                 tickCount += 1;
