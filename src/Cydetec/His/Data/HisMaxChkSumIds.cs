@@ -1469,6 +1469,7 @@ namespace Cydetec.His.Data
             {
                 modHisObjectManager.HisObjectsMgr.InternalDelayedRefreshSetWoonverbandWiki();
             }
+            RefreshAll = false;
             // Checked arithmetic, though the reset below keeps the value far from int overflow.
             tickCount = checked(tickCount + 1);
             // The wrap breaks the period pattern unless the period divides 10000. Example: with
