@@ -146,7 +146,7 @@ namespace Cydetec.His.Data
                 this.lastICPCZiekteChkSumMaxId = 0;
                 this.ICPCZiekteChkSumMaxId = 0;
                 this.ICPCZiekteRefreshTime = -1;
-                // Starts with RefreshAll on, so the first ticks are not held back by the interval
+                // Starts with RefreshAll on, so the first tick is not held back by the interval
                 // modulo.
                 this.RefreshAll = true;
             }
@@ -196,6 +196,7 @@ namespace Cydetec.His.Data
                 {
                     modTMObjectManager.TMObjectsMgr.InternalDelayedRefreshSetICPCZiekte();
                 }
+                this.RefreshAll = false;
                 this.tickCount += 1;
                 // tickCount wraps from 10000 back to 1, so it stays positive and never overflows.
                 // The wrap can shift the schedule. With RefreshTime 3, tick 9999 fires, and the
