@@ -74,8 +74,8 @@ namespace Cydetec.His.Data
                 lastMailAccountChkSumMaxId = 0;
                 MailAccountChkSumMaxId = 0;
                 MailAccountRefreshTime = -1;
-                // With RefreshAll true, a changed id triggers a rebuild on every tick, regardless
-                // of RefreshTime.
+                // With RefreshAll true, the first tick rebuilds every changed id, regardless of
+                // RefreshTime.
                 RefreshAll = true;
             }
 
@@ -136,6 +136,7 @@ namespace Cydetec.His.Data
                     TOMObjectsMgr.InternalDelayedRefreshSetMailAccount();
                 }
 
+                RefreshAll = false;
                 tickCount += 1;
                 // tickCount wraps from 10000 back to 1. RefreshTimes that divide 10000 keep an
                 // even rhythm across the wrap.
