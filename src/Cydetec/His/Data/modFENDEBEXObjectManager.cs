@@ -614,6 +614,7 @@ namespace Cydetec.His.Data
                     //Wordt
                     modFENDEBEXObjectManager.FENDEBEXObjectsMgr.InternalDelayedRefreshSetWordt();
                 }
+                this.RefreshAll = false;
                 // The counter advances once per tick, after all tables have been checked. Every
                 // modulo test in one tick therefore sees the same tick number.
                 this.tickCount = this.tickCount + 1;
