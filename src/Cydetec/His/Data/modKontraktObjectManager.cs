@@ -324,6 +324,7 @@ namespace Cydetec.His.Data
                     KontraktObjectsMgr.InternalDelayedRefreshSetFormulierVeld();
                 if (ApoRefreshTime > 0 & ApoChkSumMaxId != lastApoChkSumMaxId && (tickCount % ApoRefreshTime == 0 | RefreshAll))
                     KontraktObjectsMgr.InternalDelayedRefreshSetApo();
+                RefreshAll = false;
                 // checked raises OverflowException on overflow. The reset below keeps the value
                 // far from that limit.
                 tickCount = checked(tickCount + 1);
