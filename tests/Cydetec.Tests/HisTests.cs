@@ -1123,5 +1123,15 @@ namespace Cydetec.Tests
         }
 
         #endregion
+
+        #region Households (Woonverband)
+
+        [Fact]
+        public void AHouseholdWithoutAnAddressDisplaysAsEmptyText()
+        {
+            Assert.Equal("", new Woonverband().DisplayText());
+        }
+
+        #endregion
     }
 }

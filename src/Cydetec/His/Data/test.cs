@@ -816,9 +816,14 @@ namespace Cydetec.His.Data
         
         public override string DisplayText()
         {
-            // This calls Adres() twice and does not check for the -1 "no address" case that
-            // DescribeObject guards against.
-            return (Adres().StraatNaam + (" " + System.Convert.ToString(Adres().Huisnummer)));
+            // This calls Adres() once and returns an empty string for the -1 "no address" case,
+            // as DescribeObject also guards against it.
+            Cydetec.His.Data.Adres oAdres = Adres();
+            if ((oAdres == null))
+            {
+                return "";
+            }
+            return (oAdres.StraatNaam + (" " + System.Convert.ToString(oAdres.Huisnummer)));
         }
     }
     
