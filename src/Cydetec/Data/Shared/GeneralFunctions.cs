@@ -7,8 +7,8 @@ namespace Cydetec.Data.Shared
         public static bool DoNotUseRights = false;
         public static bool IsInteger(string S)
         {
-        // True for any text VB treats as numeric, including decimals, so not only whole numbers.
-        return Versioned.IsNumeric(S);
+        decimal d;
+        return decimal.TryParse(S, out d) && d == decimal.Truncate(d);
         }
 
         public static bool AllDigits(string s)
