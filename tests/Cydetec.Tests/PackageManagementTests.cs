@@ -923,5 +923,32 @@ namespace Cydetec.Tests
             Assert.Matches("^" + info.StartupParametersFilePattern + "$", info.GetStartupParametersFileName(praktijk));
             Assert.Matches("^" + info.LaunchFilePattern + "$", info.GetLaunchFileName(praktijk));
         }
+
+        [Fact]
+        public void ClientsThatCannotReachTheirServerHearNothingOfLaterConnections()
+        {
+            int closed = FreePort(), connected = 0;
+            var listClient = new PackageListClient(new PackageListClient.StartupParameters { Servers = new List<ClientStartupParameters> { Loopback(closed) } });
+            listClient.Connected += delegate { connected++; };
+            Assert.Throws<PackageListDownloadException>(() => listClient.GetPackageList());
+            var deploySetClient = new DeploySetClient(new DeploySetClient.StartupParameters { Server = Loopback(closed) });
+            deploySetClient.Connected += delegate { connected++; };
+            Assert.Throws<HttpConnectionException>(() => deploySetClient.GetDeploySet(new DeploySetRequest()));
+            var settingsClient = new StartupParametersListClient();
+            typeof(StartupParametersListClient).GetProperty("Server").SetValue(settingsClient, Loopback(closed));
+            settingsClient.Connected += delegate { connected++; };
+            Assert.Throws<HttpConnectionException>(() => settingsClient.GetStartupParametersList());
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                using (HttpClient.Create(Loopback(((IPEndPoint)listener.LocalEndpoint).Port))) { }
+            }
+            finally
+            {
+                listener.Stop();
+            }
+            Assert.Equal(0, connected);
+        }
     }
 }

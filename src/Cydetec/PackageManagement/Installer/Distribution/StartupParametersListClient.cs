@@ -213,12 +213,20 @@ namespace Cydetec.PackageManagement.Installer.Distribution
             HttpClient.DetectingProxySettings += HttpClient_DetectingProxySettings;
             HttpClient.ProxySettingsDetected += HttpClient_ProxySettingsDetected;
             HttpClient.Connected += HttpClient_Connected;
-            using (HttpClient client = HttpClient.Create(Server))
+            HttpClient client;
+            try
+            {
+                client = HttpClient.Create(Server);
+            }
+            finally
             {
                 HttpClient.ProxySettingsForced -= HttpClient_ProxySettingsForced;
                 HttpClient.DetectingProxySettings -= HttpClient_DetectingProxySettings;
                 HttpClient.ProxySettingsDetected -= HttpClient_ProxySettingsDetected;
                 HttpClient.Connected -= HttpClient_Connected;
+            }
+            using (client)
+            {
                 client.Disconnected += (sender, args) => {
                                            if (Disconnected != null)
                                            {
