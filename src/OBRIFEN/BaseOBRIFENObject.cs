@@ -278,7 +278,7 @@ namespace OBRIFEN
 
                 if (_StatusTekst is object)
                 {
-                    OBRIFEN_XML.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+                    OBRIFEN_XML.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -287,7 +287,7 @@ namespace OBRIFEN
 
                 if (_UitgebreideStatus is object)
                 {
-                    OBRIFEN_XML.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+                    OBRIFEN_XML.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
@@ -599,7 +599,7 @@ namespace OBRIFEN
 		
         /// <summary>
         /// An empty path renders Identificatie, ZenderIP, OntvangerEntiteit and ObjectId in that
-        /// order, and the Identificatie part requires it to be set. An unknown path throws.
+        /// order, with an empty element for a null Identificatie. An unknown path throws.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -607,10 +607,10 @@ namespace OBRIFEN
             {
                 // Maakt de inhoud van een XML tag terug als een string
                 StringBuilder OBRIFEN_XML = new StringBuilder();
-                OBRIFEN_XML.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                OBRIFEN_XML.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP is object)
                 {
-                    OBRIFEN_XML.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+                    OBRIFEN_XML.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -619,7 +619,7 @@ namespace OBRIFEN
 
                 if (_OntvangerEntiteit is object)
                 {
-                    OBRIFEN_XML.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+                    OBRIFEN_XML.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
