@@ -174,7 +174,7 @@ namespace OBRIFEN
 			tmp._ZenderIP = this._ZenderIP;
 			tmp._OntvangerEntiteit = this._OntvangerEntiteit;
 			tmp._DBC = new System.Collections.Generic.List<enumOkf_DBC>();
-			tmp._DBC.AddRange(this._DBC);
+			if (this._DBC != null) tmp._DBC.AddRange(this._DBC);
 			if (this._PatientAdministratief != null)
 			{
 				tmp._PatientAdministratief = this._PatientAdministratief.Clone();
@@ -254,7 +254,7 @@ namespace OBRIFEN
 						{
 							tmp = tmp + ",";
 						}
-						tmp = tmp + System.Enum.GetName(typeof(Okf_DBC), x);
+						tmp = tmp + System.Enum.GetName(typeof(enumOkf_DBC), x);
 					}
 					return tmp;
 				}
@@ -312,10 +312,10 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				System.Text.StringBuilder tmp = new System.Text.StringBuilder();
-				tmp.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				tmp.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					tmp.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					tmp.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -323,7 +323,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					tmp.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					tmp.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -331,7 +331,7 @@ namespace OBRIFEN
 				}
 				tmp.Append("<DBC>");
 				tmp.Append("</DBC>");
-				tmp.Append("<PatientAdministratief>" + _PatientAdministratief.XMLInnerText("") + "</PatientAdministratief>");
+				tmp.Append(XMLInnerText("/PatientAdministratief"));
 				return tmp.ToString();
 			}
 			if (Path == "/Identificatie")
