@@ -334,24 +334,22 @@ public override void SetParentIds()
         if (Path == "")
         {
             System.Text.StringBuilder returnValue = new System.Text.StringBuilder();
-            // The text is appended as it is, without XML escaping. A null field writes an empty
+            // The text is appended XML-escaped. A null field writes an empty
             // element.
             if (_HisPatientnummer != null)
             {
-                // ATC, HPK, PRK and the patient number get a "_" in front of the value, for
-                // example "<ATC>_X</ATC>". The other string fields do not.
-                returnValue.Append("<HisPatientnummer>" + ("_" + HisPatientnummer + "</HisPatientnummer>"));
+                returnValue.Append("<HisPatientnummer>" + (HisPatientnummer + "</HisPatientnummer>"));
             }
             else
             {
                 returnValue.Append("<HisPatientnummer/>");
             }
-            // Conversions.ToString formats the date by the current culture. The same date read by
-            // path uses XmlConvert instead, so the two texts for one date differ.
-            returnValue.Append("<Datum>" + Conversions.ToString(_Datum) + "</Datum>");
+            // XmlConvert formats the date as the same date read by path, so the two texts
+            // for one date agree.
+            returnValue.Append("<Datum>" + System.Xml.XmlConvert.ToString(_Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
             if (_ATC != null)
             {
-                returnValue.Append("<ATC>" + ("_" + ATC + "</ATC>"));
+                returnValue.Append("<ATC>" + (ATC + "</ATC>"));
             }
             else
             {
@@ -359,7 +357,7 @@ public override void SetParentIds()
             }
             if (_HPK != null)
             {
-                returnValue.Append("<HPK>" + ("_" + HPK + "</HPK>"));
+                returnValue.Append("<HPK>" + (HPK + "</HPK>"));
             }
             else
             {
@@ -367,7 +365,7 @@ public override void SetParentIds()
             }
             if (_PRK != null)
             {
-                returnValue.Append("<PRK>" + ("_" + PRK + "</PRK>"));
+                returnValue.Append("<PRK>" + (PRK + "</PRK>"));
             }
             else
             {
@@ -384,7 +382,7 @@ public override void SetParentIds()
             returnValue.Append("<NummerBinnenRecept>" + (_NummerBinnenRecept) + "</NummerBinnenRecept>");
             if (_Omschrijving != null)
             {
-                returnValue.Append("<Omschrijving>" + (_Omschrijving + "</Omschrijving>"));
+                returnValue.Append("<Omschrijving>" + (System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>"));
             }
             else
             {
@@ -392,19 +390,18 @@ public override void SetParentIds()
             }
             if (_Dosering != null)
             {
-                returnValue.Append("<Dosering>" + (_Dosering + "</Dosering>"));
+                returnValue.Append("<Dosering>" + (System.Security.SecurityElement.Escape(_Dosering) + "</Dosering>"));
             }
             else
             {
                 returnValue.Append("<Dosering/>");
             }
-            returnValue.Append("<EindDatum>" + Conversions.ToString(_EindDatum) + "</EindDatum>");
-            // Joining a bool into a string gives "True" or "False", while the path lookups return
-            // lowercase "true" or "false".
-            returnValue.Append("<IsChronisch>" + (_IsChronisch) + "</IsChronisch>");
+            returnValue.Append("<EindDatum>" + System.Xml.XmlConvert.ToString(_EindDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</EindDatum>");
+            // XmlConvert gives lowercase "true" or "false", as the path lookups return.
+            returnValue.Append("<IsChronisch>" + (System.Xml.XmlConvert.ToString(_IsChronisch)) + "</IsChronisch>");
             if (_OorspronkelijkeVoorschrijver != null)
             {
-                returnValue.Append("<OorspronkelijkeVoorschrijver>" + (_OorspronkelijkeVoorschrijver + "</OorspronkelijkeVoorschrijver>"));
+                returnValue.Append("<OorspronkelijkeVoorschrijver>" + (System.Security.SecurityElement.Escape(_OorspronkelijkeVoorschrijver) + "</OorspronkelijkeVoorschrijver>"));
             }
             else
             {
@@ -1067,7 +1064,7 @@ _SubQuerys.ParentId = _Id;
 
     /// <summary>
     /// The whole-record form writes Omschrijving, ToonType, Query and View, but not SubQuerys.
-    /// Query and View are read here without a null check.
+    /// A null Query or View is written as an empty element.
     /// </summary>
     public override string XMLInnerText(string Path)
     {
@@ -1076,7 +1073,7 @@ _SubQuerys.ParentId = _Id;
             System.Text.StringBuilder returnValue = new System.Text.StringBuilder();
             if (_Omschrijving != null)
             {
-                returnValue.Append("<Omschrijving>" + (_Omschrijving + "</Omschrijving>"));
+                returnValue.Append("<Omschrijving>" + (System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>"));
             }
             else
             {
@@ -1090,8 +1087,8 @@ _SubQuerys.ParentId = _Id;
             {
                 returnValue.Append("<ToonType/>");
             }
-            returnValue.Append("<Query>" + (_Query.XMLInnerText("") + "</Query>"));
-            returnValue.Append("<View>" + (_View.XMLInnerText("") + "</View>"));
+            returnValue.Append(XMLInnerText("/Query"));
+            returnValue.Append(XMLInnerText("/View"));
             return returnValue.ToString();
         }
         else if (Path == "/Omschrijving")
