@@ -1109,12 +1109,10 @@ namespace OBRIFEN {
             if (string.IsNullOrEmpty(Path)) {
                 System.Text.StringBuilder tgt;
                 tgt = new System.Text.StringBuilder();
-                // This dereferences _Identificatie without a null check. The constructors always
-                // create one, but SetValue("/Identificatie", null) can set it to null.
-                tgt.Append(("<Identificatie>" 
-                                + (this._Identificatie.XMLInnerText("") + "</Identificatie>")));
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                tgt.Append(this.XMLInnerText("/Identificatie"));
                 if ((this._ZenderIP != null)) {
-                    tgt.Append((("<ZenderIP>" + this._ZenderIP) 
+                    tgt.Append((("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP)) 
                                     + "</ZenderIP>"));
                 }
                 else {
@@ -1122,7 +1120,7 @@ namespace OBRIFEN {
                     tgt.Append("<ZenderIP/>");
                 }
                 if ((this._OntvangerEntiteit != null)) {
-                    tgt.Append((("<OntvangerEntiteit>" + this._OntvangerEntiteit) 
+                    tgt.Append((("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit)) 
                                     + "</OntvangerEntiteit>"));
                 }
                 else {
