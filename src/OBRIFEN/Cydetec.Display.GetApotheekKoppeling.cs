@@ -202,18 +202,17 @@ namespace OBRIFEN
 					A.Append(("<CommunicatieStatus/>"));
 				}
 				if ((_StatusTekst != null)) {
-					A.Append(("<StatusTekst>" + _StatusTekst + "</StatusTekst>"));
+					A.Append(("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>"));
 				} else {
 					A.Append(("<StatusTekst/>"));
 				}
 				if ((_UitgebreideStatus != null)) {
-					A.Append(("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>"));
+					A.Append(("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>"));
 				} else {
 					A.Append(("<UitgebreideStatus/>"));
 				}
-				// Not null-checked here, unlike the per-path branch below; the constructors always
-				// set a pharmacy.
-				A.Append(("<Apotheek>" + _Apotheek.XMLInnerText("") + "</Apotheek>"));
+				// The "/Apotheek" branch writes an empty element when Apotheek is null.
+				A.Append(XMLInnerText("/Apotheek"));
 				return A.ToString();
 			} else if ((Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)) {
 				if ((_CommunicatieStatus != null)) {
@@ -499,15 +498,15 @@ namespace OBRIFEN
 		{
 			if ((Operators.CompareString(Path, "", false) == 0)) {
 				StringBuilder A = new StringBuilder();
-				// Throws when Identificatie is null, whereas the per-path branch handles null.
-				A.Append(("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>"));
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				A.Append(XMLInnerText("/Identificatie"));
 				if ((_ZenderIP != null)) {
-					A.Append(("<ZenderIP>" + _ZenderIP + "</ZenderIP>"));
+					A.Append(("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>"));
 				} else {
 					A.Append(("<ZenderIP/>"));
 				}
 				if ((_OntvangerEntiteit != null)) {
-					A.Append(("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>"));
+					A.Append(("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>"));
 				} else {
 					A.Append(("<OntvangerEntiteit/>"));
 				}
@@ -517,7 +516,7 @@ namespace OBRIFEN
 					A.Append(("<ObjectId/>"));
 				}
 				if ((_Praktijk != null)) {
-					A.Append(("<Praktijk>" + _Praktijk + "</Praktijk>"));
+					A.Append(("<Praktijk>" + System.Security.SecurityElement.Escape(_Praktijk) + "</Praktijk>"));
 				} else {
 					A.Append(("<Praktijk/>"));
 				}
