@@ -173,9 +173,9 @@ namespace OBRIFEN
         }
         if ((this._StatusTekst != null))
         {
-          // Text values are appended without escaping, so a value holding "<" or "&" ends up as
-          // raw markup in the output.
-          sb.Append(("<StatusTekst>" + _StatusTekst + "</StatusTekst>"));
+          // Text values are appended XML-escaped, so a value holding "<" or "&" stays text in
+          // the output.
+          sb.Append(("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>"));
         }
         else
         {
@@ -183,7 +183,7 @@ namespace OBRIFEN
         }
         if ((this._UitgebreideStatus != null))
         {
-          sb.Append(("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>"));
+          sb.Append(("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>"));
         }
         else
         {
@@ -554,7 +554,7 @@ namespace OBRIFEN
           break;
         case "/Start":
           // XmlConvert in Local mode writes the value as local time with its offset. This is the
-          // same format as the XMLInnerText path lookup, but not the same as the full rendering.
+          // same format as the XMLInnerText path lookup and the full rendering.
           return System.Xml.XmlConvert.ToString(this._Start, System.Xml.XmlDateTimeSerializationMode.Local);
         case "/Eind":
           return System.Xml.XmlConvert.ToString(this._Eind, System.Xml.XmlDateTimeSerializationMode.Local);
@@ -583,12 +583,11 @@ namespace OBRIFEN
       if (Operators.CompareString(Path, "", false) == 0)
       {
         StringBuilder sb = new StringBuilder();
-        // Unlike the other fields, _Identificatie is not null-checked here, so an empty path with
-        // no Identificatie throws. The path "/Identificatie" instead returns an empty element.
-        sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+        // The "/Identificatie" branch writes an empty element when Identificatie is null.
+        sb.Append(XMLInnerText("/Identificatie"));
         if ((this._ZenderIP != null))
         {
-          sb.Append(("<ZenderIP>" + _ZenderIP + "</ZenderIP>"));
+          sb.Append(("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>"));
         }
         else
         {
@@ -596,17 +595,16 @@ namespace OBRIFEN
         }
         if ((this._OntvangerEntiteit != null))
         {
-          sb.Append(("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>"));
+          sb.Append(("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>"));
         }
         else
         {
           sb.Append("<OntvangerEntiteit/>");
         }
-        // Conversions.ToString uses the current culture's date format, so the full rendering
-        // differs from the "/Start" path. That path uses XmlConvert in local mode, so the two
-        // outputs for the same value do not match.
-        sb.Append(("<Start>" + Conversions.ToString(this._Start) + "</Start>"));
-        sb.Append(("<Eind>" + Conversions.ToString(this._Eind) + "</Eind>"));
+        // The full rendering uses XmlConvert in local mode, as the "/Start" path does, so the
+        // two outputs for the same value match.
+        sb.Append(("<Start>" + System.Xml.XmlConvert.ToString(this._Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>"));
+        sb.Append(("<Eind>" + System.Xml.XmlConvert.ToString(this._Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>"));
         return sb.ToString();
       }
       else
