@@ -220,12 +220,11 @@ namespace OBRIFEN
 					{
 						System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
-						// Unlike the other fields there is no null check here, so a missing
-						// identification throws when the whole body is written.
-						sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+						// The "/Identificatie" branch writes an empty element when Identificatie is null.
+						sb.Append(XMLInnerText("/Identificatie"));
 						if ((this._ZenderIP != null))
 						{
-							sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+							sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 						}
 						else
 						{
@@ -234,7 +233,7 @@ namespace OBRIFEN
 
 						if ((this._OntvangerEntiteit != null))
 						{
-							sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+							sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 						}
 						else
 						{
@@ -243,16 +242,16 @@ namespace OBRIFEN
 
 						if ((this._KoppelingNaam != null))
 						{
-							sb.Append("<KoppelingNaam>" + _KoppelingNaam + "</KoppelingNaam>");
+							sb.Append("<KoppelingNaam>" + System.Security.SecurityElement.Escape(_KoppelingNaam) + "</KoppelingNaam>");
 						}
 						else
 						{
 							sb.Append("<KoppelingNaam/>");
 						}
 
-						// The bool is written through its ToString, giving "True" or "False",
-						// unlike the lowercase text returned for "/KoppelingAan".
-						sb.Append("<KoppelingAan>" + _KoppelingAan + "</KoppelingAan>");
+						// The bool is written through XmlConvert, giving the lowercase text
+						// returned for "/KoppelingAan".
+						sb.Append("<KoppelingAan>" + System.Xml.XmlConvert.ToString(_KoppelingAan) + "</KoppelingAan>");
 						return sb.ToString();
 					}
 				case "/Identificatie":
