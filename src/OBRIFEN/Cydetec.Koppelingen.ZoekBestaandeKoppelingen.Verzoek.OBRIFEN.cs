@@ -171,12 +171,11 @@ namespace OBRIFEN
             {
                 StringBuilder sb = new StringBuilder();
 
-                // Not null-checked like the other fields, so a request without identification
-                // throws NullReferenceException here.
-                sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                sb.Append(XMLInnerText("/Identificatie"));
                 if (this._ZenderIP != null)
                 {
-                    sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -184,7 +183,7 @@ namespace OBRIFEN
                 }
                 if (this._OntvangerEntiteit != null)
                 {
-                    sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -192,7 +191,7 @@ namespace OBRIFEN
                 }
                 if (this._Query != null)
                 {
-                    sb.Append("<Query>" + _Query + "</Query>");
+                    sb.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
                 }
                 else
                 {
