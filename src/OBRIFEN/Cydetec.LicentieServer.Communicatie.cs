@@ -328,13 +328,12 @@ namespace OBRIFEN
             {
                 StringBuilder _XMLOut = new StringBuilder();
 
-                // This reads the identification without a null check, so Identificatie must be set
-                // before the full XML is requested.
-                _XMLOut.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                _XMLOut.Append(this.XMLInnerText("/Identificatie"));
 
                 if (this._ZenderIP != null)
                 {
-                    _XMLOut.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+                    _XMLOut.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -343,16 +342,15 @@ namespace OBRIFEN
 
                 if (this._OntvangerEntiteit != null)
                 {
-                    _XMLOut.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+                    _XMLOut.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
                     _XMLOut.Append("<OntvangerEntiteit/>");
                 }
 
-                // The same applies to Instellingen. All constructors create one, but
-                // SetValue("/Instellingen", null) can clear it.
-                _XMLOut.Append("<Instellingen>" + this._Instellingen.XMLInnerText("") + "</Instellingen>");
+                // The "/Instellingen" branch writes an empty element when Instellingen is null.
+                _XMLOut.Append(this.XMLInnerText("/Instellingen"));
 
                 return _XMLOut.ToString();
             }
@@ -822,7 +820,7 @@ namespace OBRIFEN
             // The style list is copied into a new list, so adding or removing styles on the clone
             // does not change the original.
             _Clone._Stijl = new List<enumCydetec_Lettertype_Stijl>();
-            _Clone._Stijl.AddRange(this._Stijl);
+            if (this._Stijl != null) _Clone._Stijl.AddRange(this._Stijl);
             return _Clone;
         }
 
@@ -871,7 +869,7 @@ namespace OBRIFEN
                         {
                             _Result = _Result + ",";
                         }
-                        _Result = _Result + Enum.GetName(typeof(Cydetec_Lettertype_Stijl), Item);
+                        _Result = _Result + Enum.GetName(typeof(enumCydetec_Lettertype_Stijl), Item);
                     }
 
                     return _Result;
