@@ -281,9 +281,8 @@ namespace OBRIFEN
 				{
 					a.Append("<GebruikerWachtwoord/>");
 				}
-				// The Verwijzer element is written without a null check, unlike in the single-path
-				// branches.
-				a.Append("<Verwijzer>" + _Verwijzer.XMLInnerText("") + "</Verwijzer>");
+				// The "/Verwijzer" branch writes an empty element when Verwijzer is null.
+				a.Append(XMLInnerText("/Verwijzer"));
 				if (_PraktijkAGB != null)
 				{
 					a.Append("<PraktijkAGB>" + SecurityElement.Escape(_PraktijkAGB) + "</PraktijkAGB>");
@@ -940,9 +939,8 @@ namespace OBRIFEN
 			if (string.IsNullOrEmpty(Path))
 			{
 				StringBuilder a = new StringBuilder();
-				// Identificatie is written without a null check, unlike in the single-path
-				// branches.
-				a.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				a.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
 					a.Append("<ZenderIP>" + SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
