@@ -157,14 +157,12 @@ namespace OBRIFEN
                 if (string.IsNullOrEmpty(Path))
                 {
                     StringBuilder sb_XMLInnerText = new StringBuilder();
-                    // Unlike the path lookups below, this line calls _Identificatie with no null
-                    // check, so building the full body needs an Identificatie to be set first.
-                    sb_XMLInnerText.Append(("<Identificatie>" 
-                                    + (this._Identificatie.XMLInnerText("") + "</Identificatie>")));
+                    // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                    sb_XMLInnerText.Append(this.XMLInnerText("/Identificatie"));
                     if ((this._ZenderIP != null))
                     {
                         sb_XMLInnerText.Append(("<ZenderIP>" 
-                                        + (this._ZenderIP + "</ZenderIP>")));
+                                        + (System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>")));
                     }
                     else
                     {
@@ -173,7 +171,7 @@ namespace OBRIFEN
                     if ((this._OntvangerEntiteit != null))
                     {
                         sb_XMLInnerText.Append(("<OntvangerEntiteit>" 
-                                        + (this._OntvangerEntiteit + "</OntvangerEntiteit>")));
+                                        + (System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>")));
                     }
                     else
                     {
@@ -565,7 +563,7 @@ namespace OBRIFEN
                     if ((this._CommunicatieStatus != null))
                     {
                         // The status is written by its EnumNaam, and the text values are added
-                        // without XML escaping, so the field order here is the order of the body.
+                        // XML-escaped; the field order here is the order of the body.
                         sb_XMLInnerText.Append(("<CommunicatieStatus>" 
                                         + (this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>")));
                     }
@@ -576,7 +574,7 @@ namespace OBRIFEN
                     if ((this._StatusTekst != null))
                     {
                         sb_XMLInnerText.Append(("<StatusTekst>" 
-                                        + (this._StatusTekst + "</StatusTekst>")));
+                                        + (System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>")));
                     }
                     else
                     {
@@ -585,7 +583,7 @@ namespace OBRIFEN
                     if ((this._UitgebreideStatus != null))
                     {
                         sb_XMLInnerText.Append(("<UitgebreideStatus>" 
-                                        + (this._UitgebreideStatus + "</UitgebreideStatus>")));
+                                        + (System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>")));
                     }
                     else
                     {
@@ -1007,15 +1005,12 @@ namespace OBRIFEN
                 if (string.IsNullOrEmpty(Path))
                 {
                     StringBuilder sb_XMLInnerText = new StringBuilder();
-                    // The whole-body form reads _Identificatie without a null check, so a request
-                    // built through the parameterless constructor needs an Identificatie before it
-                    // is serialized.
-                    sb_XMLInnerText.Append(("<Identificatie>" 
-                                    + (this._Identificatie.XMLInnerText("") + "</Identificatie>")));
+                    // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                    sb_XMLInnerText.Append(this.XMLInnerText("/Identificatie"));
                     if ((this._ZenderIP != null))
                     {
                         sb_XMLInnerText.Append(("<ZenderIP>" 
-                                        + (this._ZenderIP + "</ZenderIP>")));
+                                        + (System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>")));
                     }
                     else
                     {
@@ -1024,7 +1019,7 @@ namespace OBRIFEN
                     if ((this._OntvangerEntiteit != null))
                     {
                         sb_XMLInnerText.Append(("<OntvangerEntiteit>" 
-                                        + (this._OntvangerEntiteit + "</OntvangerEntiteit>")));
+                                        + (System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>")));
                     }
                     else
                     {
@@ -1035,7 +1030,7 @@ namespace OBRIFEN
                         // The token is inserted as raw text, and the element order is
                         // Identificatie, ZenderIP, OntvangerEntiteit, ActivationToken.
                         sb_XMLInnerText.Append(("<ActivationToken>" 
-                                        + (this._ActivationToken + "</ActivationToken>")));
+                                        + (System.Security.SecurityElement.Escape(this._ActivationToken) + "</ActivationToken>")));
                     }
                     else
                     {
