@@ -165,10 +165,10 @@ namespace OBRIFEN
                 // Elements are written in the order Identificatie, ZenderIP, OntvangerEntiteit,
                 // Query. Readers of this text may depend on that order.
                 var _StringBuilder = new System.Text.StringBuilder();
-                _StringBuilder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                _StringBuilder.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    _StringBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    _StringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -176,7 +176,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    _StringBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    _StringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -184,7 +184,7 @@ namespace OBRIFEN
                 }
                 if (_Query != null)
                 {
-                    _StringBuilder.Append("<Query>" + _Query + "</Query>");
+                    _StringBuilder.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
                 }
                 else
                 {
