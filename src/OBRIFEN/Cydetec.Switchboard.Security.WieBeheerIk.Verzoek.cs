@@ -150,10 +150,10 @@ namespace OBRIFEN
                 // Elements are written in the order Identificatie, ZenderIP, OntvangerEntiteit,
                 // Query.
                 var _StringBuilder = new System.Text.StringBuilder();
-                _StringBuilder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                _StringBuilder.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    _StringBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    _StringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -161,7 +161,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    _StringBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    _StringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -169,7 +169,7 @@ namespace OBRIFEN
                 }
                 if (_Query != null)
                 {
-                    _StringBuilder.Append("<Query>" + _Query + "</Query>");
+                    _StringBuilder.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
                 }
                 else
                 {
