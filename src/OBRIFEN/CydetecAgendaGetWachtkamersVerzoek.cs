@@ -153,18 +153,18 @@ namespace OBRIFEN
 
 
         /// <summary>
-        /// Builds the element fragment without a wrapping root element. With an empty path it reads
-        /// the identification without a null check, so it throws when the identification is unset.
+        /// Builds the element fragment without a wrapping root element. With an empty path a null
+        /// identification is written as an empty element.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
             if (Path == "")
             {
                 StringBuilder Retval = new StringBuilder();
-                Retval.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                Retval.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    Retval.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    Retval.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else 
                 {
@@ -172,7 +172,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerEntiteit != null) 
                 {
-                    Retval.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    Retval.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else 
                 {
