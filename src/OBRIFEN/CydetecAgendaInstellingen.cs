@@ -169,8 +169,7 @@ namespace OBRIFEN
 
 
         /// <summary>
-        /// With an empty path, the triage is read without a null check, so building the full
-        /// fragment throws when triage is unset.
+        /// With an empty path, a null triage is written as an empty element.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -179,7 +178,7 @@ namespace OBRIFEN
                 StringBuilder Retval = new StringBuilder();
                 if (_Naam != null)
                 {
-                    Retval.Append("<Naam>" + _Naam + "</Naam>");
+                    Retval.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else 
                 {
@@ -187,13 +186,13 @@ namespace OBRIFEN
                 }
                 if (_Hostnames != null)
                 {
-                    Retval.Append("<Hostnames>" + _Hostnames + "</Hostnames>");
+                    Retval.Append("<Hostnames>" + System.Security.SecurityElement.Escape(_Hostnames) + "</Hostnames>");
                 }
                 else 
                 {
                     Retval.Append("<Hostnames/>");
                 }
-                Retval.Append("<Triage>" + _Triage.XMLInnerText("") + "</Triage>");
+                Retval.Append(XMLInnerText("/Triage"));
                 return Retval.ToString();
             }
             else if (Path == "/Naam")
