@@ -200,12 +200,11 @@ namespace OBRIFEN
 			if (string.IsNullOrEmpty(Path))
 			{
 				StringBuilder SB = new StringBuilder();
-				// Identificatie and StoreObject are used without a null check at this point, so
-				// the full render expects both to be set.
-				SB.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The path branches write an empty element for a null child.
+				SB.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					SB.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					SB.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -213,13 +212,13 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					SB.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					SB.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
 					SB.Append("<OntvangerEntiteit/>");
 				}
-				SB.Append("<StoreObject>" + _StoreObject.XMLInnerText("") + "</StoreObject>");
+				SB.Append(XMLInnerText("/StoreObject"));
 				return SB.ToString();
 			}
 			if (Path == "/Identificatie")
@@ -527,7 +526,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					SB.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					SB.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -535,7 +534,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					SB.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					SB.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
@@ -820,17 +819,17 @@ namespace OBRIFEN
 
 		/// <summary>
 		/// Fixed order: Identificatie, ZenderIP, OntvangerEntiteit, ObjectId, ObjectType.
-		/// Identificatie is used without a null check.
+		/// A null Identificatie is written as an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (string.IsNullOrEmpty(Path))
 			{
 				StringBuilder SB = new StringBuilder();
-				SB.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				SB.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					SB.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					SB.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -838,7 +837,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					SB.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					SB.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
