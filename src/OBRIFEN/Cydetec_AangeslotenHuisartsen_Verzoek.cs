@@ -156,12 +156,11 @@ namespace OBRIFEN
             if (Path == "")
             {
                 StringBuilder XMLInnerText = new StringBuilder();
-                // Unlike the other fields, Identificatie is used without a null check, so an unset
-                // Identificatie throws here.
-                XMLInnerText.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                XMLInnerText.Append(this.XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    XMLInnerText.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    XMLInnerText.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -169,7 +168,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    XMLInnerText.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    XMLInnerText.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -177,7 +176,7 @@ namespace OBRIFEN
                 }
                 if (_Query != null)
                 {
-                    XMLInnerText.Append("<Query>" + _Query + "</Query>");
+                    XMLInnerText.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
                 }
                 else
                 {
