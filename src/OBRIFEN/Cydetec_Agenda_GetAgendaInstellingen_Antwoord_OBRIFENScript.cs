@@ -194,7 +194,7 @@ namespace OBRIFEN
 				}
 				if(_StatusTekst != null)
 				{
-					stb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					stb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -202,13 +202,13 @@ namespace OBRIFEN
 				}
 				if(_UitgebreideStatus != null)
 				{
-					stb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					stb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
 					stb.Append("<UitgebreideStatus/>");
 				}
-				stb.Append("<Instellingen>" + _Instellingen.XMLInnerText("") + "</Instellingen>");
+				stb.Append(XMLInnerText("/Instellingen"));
 				return stb.ToString();
 			}
 			else if(Path == "/CommunicatieStatus")
