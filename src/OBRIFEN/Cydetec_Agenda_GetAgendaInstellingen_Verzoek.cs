@@ -107,18 +107,17 @@ namespace OBRIFEN {
 		public override string XMLInnerText(string Path) {
 			if (string.IsNullOrEmpty(Path)) {
 				StringBuilder result = new StringBuilder();
-				// Identificatie is dereferenced without a null check, so rendering the full body
-				// throws when it is unset.
-				result.Append("<" + "Identificatie>" + _Identificatie.XMLInnerText("") + "</" + "Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				result.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null) {
-					result.Append("<" + "ZenderIP>" + _ZenderIP + "</" + "ZenderIP>");
+					result.Append("<" + "ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</" + "ZenderIP>");
 				} else {
 					// A null field writes an empty element, unlike the self-closing form used
 					// for a missing Identificatie.
 					result.Append("<" + "ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null) {
-					result.Append("<" + "OntvangerEntiteit>" + _OntvangerEntiteit + "</" + "OntvangerEntiteit>");
+					result.Append("<" + "OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</" + "OntvangerEntiteit>");
 				} else {
 					result.Append("<" + "OntvangerEntiteit/>");
 				}
