@@ -202,7 +202,7 @@ namespace OBRIFEN
 				}
 				if(_StatusTekst != null)
 				{
-					stb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					stb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -210,13 +210,13 @@ namespace OBRIFEN
 				}
 				if(_UitgebreideStatus != null)
 				{
-					stb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					stb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
 					stb.Append("<UitgebreideStatus/>");
 				}
-				stb.Append("<Agenda>" + _Agenda.XMLInnerText("") + "</Agenda>");
+				stb.Append(XMLInnerText("/Agenda"));
 				return stb.ToString();
 			}
 			else if(Path == "/CommunicatieStatus")
