@@ -151,17 +151,17 @@ namespace OBRIFEN
 		}
 		/// <summary>
 		/// An empty path renders Identificatie, ZenderIP, OntvangerEntiteit and ObjectId in that
-		/// order. The identification is rendered without a null check, so this needs it to be set.
+		/// order, with an empty element for a null identification.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if(string.IsNullOrEmpty(Path))
 			{
 				StringBuilder stb = new StringBuilder();
-				stb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				stb.Append(XMLInnerText("/Identificatie"));
 				if(_ZenderIP != null)
 				{
-					stb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					stb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -169,7 +169,7 @@ namespace OBRIFEN
 				}
 				if(_OntvangerEntiteit != null)
 				{
-					stb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					stb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
