@@ -152,7 +152,7 @@ namespace OBRIFEN
 				}
 				if (this._StatusTekst != null)
 				{
-					stringBuilder.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+					stringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -160,7 +160,7 @@ namespace OBRIFEN
 				}
 				if (this._UitgebreideStatus != null)
 				{
-					stringBuilder.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+					stringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
@@ -541,10 +541,10 @@ namespace OBRIFEN
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
 				StringBuilder stringBuilder = new StringBuilder();
-				stringBuilder.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				stringBuilder.Append(this.XMLInnerText("/Identificatie"));
 				if (this._ZenderIP != null)
 				{
-					stringBuilder.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+					stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -552,14 +552,14 @@ namespace OBRIFEN
 				}
 				if (this._OntvangerEntiteit != null)
 				{
-					stringBuilder.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+					stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
 					stringBuilder.Append("<OntvangerEntiteit/>");
 				}
-				stringBuilder.Append("<Start>" + Conversions.ToString(this._Start) + "</Start>");
-				stringBuilder.Append("<Eind>" + Conversions.ToString(this._Eind) + "</Eind>");
+				stringBuilder.Append("<Start>" + System.Xml.XmlConvert.ToString(this._Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
+				stringBuilder.Append("<Eind>" + System.Xml.XmlConvert.ToString(this._Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
 				return stringBuilder.ToString();
 			}
 			if (Operators.CompareString(Path, "/Identificatie", false) == 0)
