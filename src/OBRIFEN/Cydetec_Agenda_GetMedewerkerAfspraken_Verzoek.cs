@@ -166,8 +166,8 @@ namespace OBRIFEN
 			}
 			else if (Operators.CompareString(Path, "/Start", false) == 0)
 			{
-				// Dates are written in XML schema format with the local offset, unlike the full
-				// XML rendering below, which uses Conversions.ToString.
+				// Dates are written in XML schema format with the local offset, as in the full
+				// XML rendering below.
 				return XmlConvert.ToString(this._Start, XmlDateTimeSerializationMode.Local);
 			}
 			else if (Operators.CompareString(Path, "/Eind", false) == 0)
@@ -201,12 +201,11 @@ namespace OBRIFEN
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
 				StringBuilder Content = new StringBuilder();
-				// This line calls _Identificatie directly, so the empty-path rendering requires
-				// Identificatie to be set.
-				Content.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				Content.Append(XMLInnerText("/Identificatie"));
 				if (!(this._ZenderIP == null))
 				{
-					Content.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					Content.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -214,7 +213,7 @@ namespace OBRIFEN
 				}
 				if (!(this._OntvangerEntiteit == null))
 				{
-					Content.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					Content.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -222,14 +221,14 @@ namespace OBRIFEN
 				}
 				if (!(this._Gebruikersnaam == null))
 				{
-					Content.Append("<Gebruikersnaam>" + _Gebruikersnaam + "</Gebruikersnaam>");
+					Content.Append("<Gebruikersnaam>" + System.Security.SecurityElement.Escape(_Gebruikersnaam) + "</Gebruikersnaam>");
 				}
 				else
 				{
 					Content.Append("<Gebruikersnaam/>");
 				}
-				Content.Append("<Start>" + Conversions.ToString(_Start) + "</Start>");
-				Content.Append("<Eind>" + Conversions.ToString(_Eind) + "</Eind>");
+				Content.Append("<Start>" + System.Xml.XmlConvert.ToString(_Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
+				Content.Append("<Eind>" + System.Xml.XmlConvert.ToString(_Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
 				return Content.ToString();
 			}
 			else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
