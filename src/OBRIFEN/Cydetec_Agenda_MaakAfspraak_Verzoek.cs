@@ -268,30 +268,28 @@ namespace OBRIFEN
 		{
 			if ( Operators.CompareString(Path, "", false) == 0 ) {
 				StringBuilder Result = new StringBuilder();
-				// _Identificatie is read here without a null check, unlike the single-path
-				// branches below.
-				Result.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				Result.Append(XMLInnerText("/Identificatie"));
 				if ( _ZenderIP != null ) {
-					Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					Result.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				} else {
 					Result.Append("<ZenderIP/>");
 				}
 				if ( _OntvangerEntiteit != null ) {
-					Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					Result.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				} else {
 					Result.Append("<OntvangerEntiteit/>");
 				}
 				if ( _Opmerkingen != null ) {
-					Result.Append("<Opmerkingen>" + _Opmerkingen + "</Opmerkingen>");
+					Result.Append("<Opmerkingen>" + System.Security.SecurityElement.Escape(_Opmerkingen) + "</Opmerkingen>");
 				} else {
 					Result.Append("<Opmerkingen/>");
 				}
-				// Conversions.ToString gives the VB culture-dependent date text, which differs
-				// from the XmlConvert form used for the "/Start" path.
-				Result.Append("<Start>" + Conversions.ToString(_Start) + "</Start>");
-				Result.Append("<Eind>" + Conversions.ToString(_Eind) + "</Eind>");
+				// The dates use the XmlConvert form used for the "/Start" path.
+				Result.Append("<Start>" + System.Xml.XmlConvert.ToString(_Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
+				Result.Append("<Eind>" + System.Xml.XmlConvert.ToString(_Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
 				if ( _PatientOmschrijving != null ) {
-					Result.Append("<PatientOmschrijving>" + _PatientOmschrijving + "</PatientOmschrijving>");
+					Result.Append("<PatientOmschrijving>" + System.Security.SecurityElement.Escape(_PatientOmschrijving) + "</PatientOmschrijving>");
 				} else {
 					Result.Append("<PatientOmschrijving/>");
 				}
