@@ -145,18 +145,17 @@ namespace OBRIFEN
 	    }
 	    
 	    /// <summary>
-	    /// Unlike the other fields, Identificatie is written without a null check, so an unset
-	    /// identification throws here.
+	    /// Like the other fields, a null Identificatie is written as an empty element.
 	    /// </summary>
 	    public override string XMLInnerText(string Path)
 	    {
 	        if (string.Compare(Path, "", false) == 0)
 	        {
 	            StringBuilder XMLInnerText = new StringBuilder();
-	            XMLInnerText.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+	            XMLInnerText.Append(this.XMLInnerText("/Identificatie"));
 	            if ((_ZenderIP != null))
 	            {
-	                XMLInnerText.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+	                XMLInnerText.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 	            }
 	            else
 	            {
@@ -164,7 +163,7 @@ namespace OBRIFEN
 	            }
 	            if ((_OntvangerEntiteit != null))
 	            {
-	                XMLInnerText.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+	                XMLInnerText.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 	            }
 	            else
 	            {
