@@ -192,16 +192,15 @@ namespace OBRIFEN
                 else
                     sb.Append("<CommunicatieStatus/>");
                 if (_StatusTekst != null)
-                    sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 else
                     sb.Append("<StatusTekst/>");
                 if (_UitgebreideStatus != null)
-                    sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 else
                     sb.Append("<UitgebreideStatus/>");
-                // The screen is written without a null check. This relies on the constructors
-                // always creating one.
-                sb.Append("<Scherm>" + _Scherm.XMLInnerText("") + "</Scherm>");
+                // The "/Scherm" branch writes an empty element when Scherm is null.
+                sb.Append(XMLInnerText("/Scherm"));
                 return sb.ToString();
             }
             else if (Path == "/CommunicatieStatus")
@@ -556,27 +555,27 @@ namespace OBRIFEN
 
 
         /// <summary>
-        /// The full fragment contains no agenda list, and it writes Identificatie without a null
-        /// check. An unknown path throws.
+        /// The full fragment contains no agenda list, and it writes a null Identificatie as an
+        /// empty element. An unknown path throws.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
             if (Path == "")
             {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                sb.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
-                    sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 else
                     sb.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit != null)
-                    sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 else
                     sb.Append("<OntvangerEntiteit/>");
-                // These two values go through the VB conversion, not XmlConvert, so their text can
-                // differ from what the "/Start" and "/Eind" paths return.
-                sb.Append("<Start>" + Conversions.ToString(_Start) + "</Start>");
-                sb.Append("<Eind>" + Conversions.ToString(_Eind) + "</Eind>");
+                // These two values go through XmlConvert, so their text is what the "/Start" and
+                // "/Eind" paths return.
+                sb.Append("<Start>" + System.Xml.XmlConvert.ToString(_Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
+                sb.Append("<Eind>" + System.Xml.XmlConvert.ToString(_Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
                 return sb.ToString();
             }
             else if (Path == "/Identificatie")
