@@ -279,11 +279,10 @@ namespace OBRIFEN
 				// OntvangerEntiteit, ContactId, EConsultAntwoord. Readers of this XML may depend
 				// on that order.
 				System.Text.StringBuilder temp_StringBuilder = new System.Text.StringBuilder();
-				temp_StringBuilder.Append("<Identificatie>" 
-							+ (_Identificatie.XMLInnerText("") + "</Identificatie>"));
+				temp_StringBuilder.Append(XMLInnerText("/Identificatie"));
 				if(_ZenderIP != null)
 				{
-					temp_StringBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					temp_StringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -292,7 +291,7 @@ namespace OBRIFEN
 				if(_OntvangerEntiteit != null)
 				{
 					temp_StringBuilder.Append("<OntvangerEntiteit>" 
-								+ (_OntvangerEntiteit + "</OntvangerEntiteit>"));
+								+ (System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>"));
 				}
 				else
 				{
@@ -300,8 +299,7 @@ namespace OBRIFEN
 				}
 				temp_StringBuilder.Append("<ContactId>" 
 							+ (Conversions.ToString(_ContactId) + "</ContactId>"));
-				temp_StringBuilder.Append("<EConsultAntwoord>" 
-							+ (_EConsultAntwoord.XMLInnerText("") + "</EConsultAntwoord>"));
+				temp_StringBuilder.Append(XMLInnerText("/EConsultAntwoord"));
 				return temp_StringBuilder.ToString();
 			}
 			else if((Operators.CompareString(Path, "/Identificatie", false) == 0))
