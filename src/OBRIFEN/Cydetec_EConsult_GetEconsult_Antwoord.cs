@@ -271,7 +271,7 @@ namespace OBRIFEN
 
                 if ((this._StatusTekst != null))
                 {
-                    result.Append(("<StatusTekst>" + (this._StatusTekst + "</StatusTekst>")));
+                    result.Append(("<StatusTekst>" + (System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>")));
                 }
                 else
                 {
@@ -280,17 +280,16 @@ namespace OBRIFEN
 
                 if ((this._UitgebreideStatus != null))
                 {
-                    result.Append(("<UitgebreideStatus>" + (this._UitgebreideStatus + "</UitgebreideStatus>")));
+                    result.Append(("<UitgebreideStatus>" + (System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>")));
                 }
                 else
                 {
                     result.Append("<UitgebreideStatus/>");
                 }
 
-                // The children are not checked for null here. SetValue can assign null to them,
-                // and then this line throws.
-                result.Append(("<Vraag>" + (this._Vraag.XMLInnerText("") + "</Vraag>")));
-                result.Append(("<EConsultAntwoord>" + (this._EConsultAntwoord.XMLInnerText("") + "</EConsultAntwoord>")));
+                // The path branches write an empty element for a null child.
+                result.Append(this.XMLInnerText("/Vraag"));
+                result.Append(this.XMLInnerText("/EConsultAntwoord"));
                 return result.ToString();
             }
             else if (((Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)))
