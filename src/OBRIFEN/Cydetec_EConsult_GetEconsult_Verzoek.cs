@@ -152,12 +152,11 @@ namespace OBRIFEN
             {
                 StringBuilder res;
                 res = new StringBuilder();
-                // Identificatie is not checked for null, so the full body cannot be built without
-                // it.
-                res.Append(("<Identificatie>" + (this._Identificatie.XMLInnerText("") + "</Identificatie>")));
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                res.Append(this.XMLInnerText("/Identificatie"));
                 if ((this._ZenderIP != null))
                 {
-                    res.Append(("<ZenderIP>" + (this._ZenderIP + "</ZenderIP>")));
+                    res.Append(("<ZenderIP>" + (System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>")));
                 }
                 else
                 {
@@ -167,7 +166,7 @@ namespace OBRIFEN
 
                 if ((this._OntvangerEntiteit != null))
                 {
-                    res.Append(("<OntvangerEntiteit>" + (this._OntvangerEntiteit + "</OntvangerEntiteit>")));
+                    res.Append(("<OntvangerEntiteit>" + (System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>")));
                 }
                 else
                 {
