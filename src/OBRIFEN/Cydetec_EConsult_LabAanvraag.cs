@@ -178,9 +178,8 @@ public class Cydetec_EConsult_LabAanvraag : Cydetec_EConsult_AntwoordDeel
 						{
 							RetStr.Append("<ICPC/>");
 						}
-						// The lab request is not null-checked here; the constructors always create
-						// one, but SetValue can set it to null.
-						RetStr.Append("<LabAanvraag>" + _LabAanvraag.XMLInnerText("") + "</LabAanvraag>");
+						// The "/LabAanvraag" branch writes an empty element when LabAanvraag is null.
+						RetStr.Append(XMLInnerText("/LabAanvraag"));
 						s_XMLInnerText = RetStr.ToString();
 						break;
 				}
