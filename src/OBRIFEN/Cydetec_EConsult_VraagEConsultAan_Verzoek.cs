@@ -13,8 +13,7 @@ namespace OBRIFEN
     public class Cydetec_EConsult_VraagEConsultAan_Verzoek : OBRIFEN_PatientCommunicatie_Verzoek
     {
         /// <summary>
-        /// Owned child question. Every constructor fills it and points its ParentObject back here,
-        /// so the XML rendering can dereference it without a null check.
+        /// Owned child question. Every constructor fills it and points its ParentObject back here.
         /// </summary>
         protected Cydetec_EConsult_Vraag _Vraag;
 
@@ -235,14 +234,13 @@ namespace OBRIFEN
             if (Path == "")
             {
                 var xmlBuilder = new System.Text.StringBuilder();
-                // Full rendering assumes Identificatie and Vraag are set. A null Identificatie
-                // throws a NullReferenceException here, unlike the per-path branches below.
-                xmlBuilder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The path branches write an empty element for a null child.
+                xmlBuilder.Append(XMLInnerText("/Identificatie"));
                 if ((_ZenderIP != null))
                 {
-                    // Values are appended without XML escaping, so a value containing '<' or '&'
-                    // changes the markup.
-                    xmlBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    // Text values are appended XML-escaped, so a value containing '<' or '&'
+                    // does not change the markup.
+                    xmlBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -250,7 +248,7 @@ namespace OBRIFEN
                 }
                 if ((_OntvangerEntiteit != null))
                 {
-                    xmlBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    xmlBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -258,7 +256,7 @@ namespace OBRIFEN
                 }
                 // PatientId is always written, including the default 0.
                 xmlBuilder.Append("<PatientId>" + (_PatientId) + "</PatientId>");
-                xmlBuilder.Append("<Vraag>" + _Vraag.XMLInnerText("") + "</Vraag>");
+                xmlBuilder.Append(XMLInnerText("/Vraag"));
                 return xmlBuilder.ToString();
             }
             else if (Path == "/Identificatie")
