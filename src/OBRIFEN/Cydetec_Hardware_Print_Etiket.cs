@@ -170,8 +170,8 @@ namespace OBRIFEN
             if (Path == "")
             {
                 var xmlBuilder = new System.Text.StringBuilder();
-                // Assumes Administratief is set. A null here throws, unlike the per-path branches.
-                xmlBuilder.Append("<Administratief>" + _Administratief.XMLInnerText("") + "</Administratief>");
+                // The "/Administratief" branch writes an empty element when Administratief is null.
+                xmlBuilder.Append(XMLInnerText("/Administratief"));
                 return xmlBuilder.ToString();
             }
             else if (Path == "/Administratief")
