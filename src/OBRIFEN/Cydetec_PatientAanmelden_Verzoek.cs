@@ -228,12 +228,11 @@ public class Cydetec_PatientAanmelden_Verzoek : OBRIFEN_Communicatie_Verzoek
         {
             System.Text.StringBuilder OutputStringBuilder = new System.Text.StringBuilder();
 
-            // Unlike the single-field paths, the full rendering does not check Identificatie for
-            // null, so it needs an Identificatie to be set.
-            OutputStringBuilder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+            // The path branches write an empty element for a null child.
+            OutputStringBuilder.Append(XMLInnerText("/Identificatie"));
             if (_ZenderIP != null)
             {
-                OutputStringBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                OutputStringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
             }
             else
             {
@@ -241,13 +240,13 @@ public class Cydetec_PatientAanmelden_Verzoek : OBRIFEN_Communicatie_Verzoek
             }
             if (_OntvangerEntiteit != null)
             {
-                OutputStringBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                OutputStringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
             }
             else
             {
                 OutputStringBuilder.Append("<OntvangerEntiteit/>");
             }
-            OutputStringBuilder.Append("<PatientAdministratief>" + _PatientAdministratief.XMLInnerText("") + "</PatientAdministratief>");
+            OutputStringBuilder.Append(XMLInnerText("/PatientAdministratief"));
 
             return OutputStringBuilder.ToString();
         }
