@@ -213,18 +213,18 @@ namespace OBRIFEN
         
         /// <summary>
         /// The body is written in a fixed order: Identificatie, ZenderIP, OntvangerEntiteit,
-        /// PraktijkNaam, Patient. Identificatie and Patient are not null-checked here.
+        /// PraktijkNaam, Patient. A null Identificatie or Patient is written as an empty element.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
             if (Operators.CompareString(Path, "", false) == 0)
             {
                 StringBuilder sb = new StringBuilder();
-                sb.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+                sb.Append(this.XMLInnerText("/Identificatie"));
 
                 if (this._ZenderIP != null)
                 {
-                    sb.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+                    sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 
                 }
                 else
@@ -233,7 +233,7 @@ namespace OBRIFEN
                 }
                                 if (this._OntvangerEntiteit != null)
                 {
-                    sb.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 
                 }
                 else
@@ -242,14 +242,14 @@ namespace OBRIFEN
                 }
                                 if (this._PraktijkNaam != null)
                 {
-                    sb.Append("<PraktijkNaam>" + this._PraktijkNaam + "</PraktijkNaam>");
+                    sb.Append("<PraktijkNaam>" + System.Security.SecurityElement.Escape(this._PraktijkNaam) + "</PraktijkNaam>");
 
                 }
                 else
                 {
                     sb.Append("<PraktijkNaam/>");
                 }
-                                sb.Append("<Patient>" + this._Patient.XMLInnerText("") + "</Patient>");
+                                sb.Append(this.XMLInnerText("/Patient"));
 
                 return sb.ToString();
             }
