@@ -255,15 +255,13 @@ namespace OBRIFEN {
         public override string XMLInnerText(string Path) {
             if ((Operators.CompareString(Path, "", false) == 0)) {
                 StringBuilder XML = new StringBuilder();
-                // There is no null check here, so an empty Path throws when Identificatie is null,
-                // unlike the "/Identificatie" branch below.
-                XML.Append(("<Identificatie>" 
-                                + (this._Identificatie.XMLInnerText("") + "</Identificatie>")));
-                // Text values are appended without escaping, so a value holding '<' or '&' ends up
-                // in the XML as it is.
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                XML.Append(this.XMLInnerText("/Identificatie"));
+                // Text values are appended XML-escaped, so a value holding '<' or '&' stays text
+                // in the XML.
                 if ((this._ZenderIP != null)) {
                     XML.Append(("<ZenderIP>" 
-                                    + (this._ZenderIP + "</ZenderIP>")));
+                                    + (System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>")));
                 }
                 else {
                     // For a null value an empty element is written.
@@ -271,14 +269,14 @@ namespace OBRIFEN {
                 }
                 if ((this._OntvangerEntiteit != null)) {
                     XML.Append(("<OntvangerEntiteit>" 
-                                    + (this._OntvangerEntiteit + "</OntvangerEntiteit>")));
+                                    + (System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>")));
                 }
                 else {
                     XML.Append("<OntvangerEntiteit/>");
                 }
                 if ((this._PraktijkNaam != null)) {
                     XML.Append(("<PraktijkNaam>" 
-                                    + (this._PraktijkNaam + "</PraktijkNaam>")));
+                                    + (System.Security.SecurityElement.Escape(this._PraktijkNaam) + "</PraktijkNaam>")));
                 }
                 else {
                     XML.Append("<PraktijkNaam/>");
@@ -288,7 +286,7 @@ namespace OBRIFEN {
                                 + (Conversions.ToString(this._PatientId) + "</PatientId>")));
                 if ((this._PatientOmschrijving != null)) {
                     XML.Append(("<PatientOmschrijving>" 
-                                    + (this._PatientOmschrijving + "</PatientOmschrijving>")));
+                                    + (System.Security.SecurityElement.Escape(this._PatientOmschrijving) + "</PatientOmschrijving>")));
                 }
                 else {
                     XML.Append("<PatientOmschrijving/>");
