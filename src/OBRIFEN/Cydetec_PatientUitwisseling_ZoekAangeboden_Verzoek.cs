@@ -203,12 +203,11 @@ namespace OBRIFEN {
             if (Path == "")
             {
                 StringBuilder sb = new StringBuilder();
-                        // Unlike the other fields, Identificatie is not checked for null here, so
-                        // this throws when Identificatie is unset.
-                        sb.Append("<Identificatie>"+this._Identificatie.XMLInnerText("")+"</Identificatie>");
+                        // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                        sb.Append(this.XMLInnerText("/Identificatie"));
                         if (!(_ZenderIP == null))
                         {
-                            sb.Append("<ZenderIP>"+_ZenderIP+"</ZenderIP>");
+                            sb.Append("<ZenderIP>"+System.Security.SecurityElement.Escape(_ZenderIP)+"</ZenderIP>");
                         }
                         else
                         {
@@ -217,7 +216,7 @@ namespace OBRIFEN {
                         }
                         if (!(_OntvangerEntiteit == null))
                         {
-                            sb.Append("<OntvangerEntiteit>"+_OntvangerEntiteit+"</OntvangerEntiteit>");
+                            sb.Append("<OntvangerEntiteit>"+System.Security.SecurityElement.Escape(_OntvangerEntiteit)+"</OntvangerEntiteit>");
                         }
                         else
                         {
@@ -225,7 +224,7 @@ namespace OBRIFEN {
                         }
                         if (!(_Query == null))
                         {
-                            sb.Append("<Query>"+_Query+"</Query>");
+                            sb.Append("<Query>"+System.Security.SecurityElement.Escape(_Query)+"</Query>");
                         }
                         else
                         {
@@ -233,7 +232,7 @@ namespace OBRIFEN {
                         }
                         if (!(_PraktijkNaam == null))
                         {
-                            sb.Append("<PraktijkNaam>"+_PraktijkNaam+"</PraktijkNaam>");
+                            sb.Append("<PraktijkNaam>"+System.Security.SecurityElement.Escape(_PraktijkNaam)+"</PraktijkNaam>");
                         }
                         else
                         {
