@@ -163,12 +163,11 @@ namespace OBRIFEN {
             if (Path == "")
             {
                 StringBuilder sb = new StringBuilder();
-                        // Identificatie is not null-checked here, so the whole body cannot be
-                        // built while it is unset.
-                        sb.Append("<Identificatie>"+this._Identificatie.XMLInnerText("")+"</Identificatie>");
+                        // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                        sb.Append(this.XMLInnerText("/Identificatie"));
                         if (!(_ZenderIP == null))
                         {
-                            sb.Append("<ZenderIP>"+_ZenderIP+"</ZenderIP>");
+                            sb.Append("<ZenderIP>"+System.Security.SecurityElement.Escape(_ZenderIP)+"</ZenderIP>");
                         }
                         else
                         {
@@ -177,7 +176,7 @@ namespace OBRIFEN {
                         }
                         if (!(_OntvangerEntiteit == null))
                         {
-                            sb.Append("<OntvangerEntiteit>"+_OntvangerEntiteit+"</OntvangerEntiteit>");
+                            sb.Append("<OntvangerEntiteit>"+System.Security.SecurityElement.Escape(_OntvangerEntiteit)+"</OntvangerEntiteit>");
                         }
                         else
                         {
@@ -185,7 +184,7 @@ namespace OBRIFEN {
                         }
                         if (!(_Query == null))
                         {
-                            sb.Append("<Query>"+_Query+"</Query>");
+                            sb.Append("<Query>"+System.Security.SecurityElement.Escape(_Query)+"</Query>");
                         }
                         else
                         {
