@@ -472,7 +472,7 @@ namespace OBRIFEN
                 StringBuilder Ret = new StringBuilder();
                 if (_HisPath != null)
                 {
-                    Ret.Append("<HisPath>" + _HisPath + "</HisPath>");
+                    Ret.Append("<HisPath>" + System.Security.SecurityElement.Escape(_HisPath) + "</HisPath>");
                 }
                 else
                 {
@@ -482,7 +482,7 @@ namespace OBRIFEN
                 Ret.Append("<MedewerkerId>" + Conversions.ToString(_MedewerkerId) + "</MedewerkerId>");
                 if (_SMTPHost != null)
                 {
-                    Ret.Append("<SMTPHost>" + _SMTPHost + "</SMTPHost>");
+                    Ret.Append("<SMTPHost>" + System.Security.SecurityElement.Escape(_SMTPHost) + "</SMTPHost>");
                 }
                 else
                 {
@@ -491,7 +491,7 @@ namespace OBRIFEN
                 Ret.Append("<SMTPPort>" + Conversions.ToString(_SMTPPort) + "</SMTPPort>");
                 if (_RetourPatientPadOutput != null)
                 {
-                    Ret.Append("<RetourPatientPadOutput>" + _RetourPatientPadOutput + "</RetourPatientPadOutput>");
+                    Ret.Append("<RetourPatientPadOutput>" + System.Security.SecurityElement.Escape(_RetourPatientPadOutput) + "</RetourPatientPadOutput>");
                 }
                 else
                 {
@@ -499,19 +499,18 @@ namespace OBRIFEN
                 }
                 if (_APIHost != null)
                 {
-                    Ret.Append("<APIHost>" + _APIHost + "</APIHost>");
+                    Ret.Append("<APIHost>" + System.Security.SecurityElement.Escape(_APIHost) + "</APIHost>");
                 }
                 else
                 {
                     Ret.Append("<APIHost />"); // empty tag
                 }
                 Ret.Append("<APIPort>" + Conversions.ToString(_APIPort) + "</APIPort>");
-                // The key is appended without a null check, so the full fragment requires APIKey
-                // to be set. The constructors shown always create one.
-                Ret.Append("<APIKey>" + _APIKey.XMLInnerText("") + "</APIKey>");
+                // The "/APIKey" branch writes an empty element when APIKey is null.
+                Ret.Append(XMLInnerText("/APIKey"));
                 if (_HomePath != null)
                 {
-                    Ret.Append("<HomePath>" + _HomePath + "</HomePath>");
+                    Ret.Append("<HomePath>" + System.Security.SecurityElement.Escape(_HomePath) + "</HomePath>");
                 }
                 else
                 {
@@ -519,7 +518,7 @@ namespace OBRIFEN
                 }
                 if (_SettingsPath != null)
                 {
-                    Ret.Append("<SettingsPath>" + _SettingsPath + "</SettingsPath>");
+                    Ret.Append("<SettingsPath>" + System.Security.SecurityElement.Escape(_SettingsPath) + "</SettingsPath>");
                 }
                 else
                 {
@@ -533,9 +532,8 @@ namespace OBRIFEN
                 {
                     Ret.Append("<DatabaseSettings />"); // empty tag
                 }
-                // The full fragment formats Datum with Conversions.ToString, while the "/Datum"
-                // path uses XmlConvert, so the two texts can differ for the same value.
-                Ret.Append("<Datum>" + Conversions.ToString(_Datum) + "</Datum>");
+                // The full fragment formats Datum with XmlConvert, as the "/Datum" path does.
+                Ret.Append("<Datum>" + System.Xml.XmlConvert.ToString(_Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
                 return Ret.ToString();
             }
             else if (Operators.CompareString(Path, "/HisPath", false) == 0)
