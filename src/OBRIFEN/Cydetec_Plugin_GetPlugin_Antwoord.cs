@@ -172,7 +172,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					__builder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					__builder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -180,15 +180,14 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					__builder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					__builder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
 					__builder.Append("<UitgebreideStatus/>");
 				}
-				// Unlike the other fields, the plugin is not null-checked here and a null plugin
-				// throws.
-				__builder.Append("<Plugin>" + _Plugin.XMLInnerText("") + "</Plugin>");
+				// The "/Plugin" branch writes an empty element when Plugin is null.
+				__builder.Append(XMLInnerText("/Plugin"));
 				return __builder.ToString();
 			}
 			else if (Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)
