@@ -128,12 +128,11 @@ namespace OBRIFEN
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
 				StringBuilder __builder = new StringBuilder();
-				// Identificatie is not null-checked when rendering the whole request and throws
-				// when unset, as after the parameterless constructor.
-				__builder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				__builder.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					__builder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					__builder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -141,7 +140,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					__builder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					__builder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
