@@ -207,18 +207,17 @@ namespace OBRIFEN
 				
 				case "":
 					StringBuilder StringValue = new StringBuilder();
-					// Unlike the path cases below, this has no null check, so a null
-					// _Identificatie or _Plugin throws here.
-					StringValue.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+					// The path branches write an empty element for a null child.
+					StringValue.Append(XMLInnerText("/Identificatie"));
 					if (_ZenderIP != null)
-						StringValue.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+						StringValue.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 					else
 						StringValue.Append("<ZenderIP/>");
 					if (_OntvangerEntiteit != null)
-						StringValue.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+						StringValue.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 					else
 						StringValue.Append("<OntvangerEntiteit/>");
-					StringValue.Append("<Plugin>" + _Plugin.XMLInnerText("") + "</Plugin>");
+					StringValue.Append(XMLInnerText("/Plugin"));
 					return StringValue.ToString();
 
 				
