@@ -198,19 +198,18 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// With an empty path this always dereferences the identification, so it throws when that
-		/// is null. Unlike StringValue, an unknown path throws instead of falling back to extra
-		/// values.
+		/// With an empty path a null identification is written as an empty element. Unlike
+		/// StringValue, an unknown path throws instead of falling back to extra values.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (string.IsNullOrEmpty(Path))
 			{
 				StringBuilder SB = new StringBuilder();
-				SB.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				SB.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					SB.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					SB.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -218,7 +217,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					SB.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					SB.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -226,7 +225,7 @@ namespace OBRIFEN
 				}
 				if (_Query != null)
 				{
-					SB.Append("<Query>" + _Query + "</Query>");
+					SB.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
 				}
 				else
 				{
@@ -234,7 +233,7 @@ namespace OBRIFEN
 				}
 				if (_PraktijkNaam != null)
 				{
-					SB.Append("<PraktijkNaam>" + _PraktijkNaam + "</PraktijkNaam>");
+					SB.Append("<PraktijkNaam>" + System.Security.SecurityElement.Escape(_PraktijkNaam) + "</PraktijkNaam>");
 				}
 				else
 				{
