@@ -179,8 +179,7 @@ namespace OBRIFEN
 			if (string.IsNullOrEmpty(Path))
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				sb.Append(("<PatientIdentificatie>" 
-								+ (this._PatientIdentificatie.XMLInnerText("") + "</PatientIdentificatie>")));
+				sb.Append(this.XMLInnerText("/PatientIdentificatie"));
 				return sb.ToString();
 			}
 			else
@@ -644,7 +643,7 @@ namespace OBRIFEN
 				if ((this._NummerBinnenOrganisatie != null))
 				{
 					sb.Append(("<NummerBinnenOrganisatie>" 
-								+ (this._NummerBinnenOrganisatie + "</NummerBinnenOrganisatie>")));
+								+ (System.Security.SecurityElement.Escape(this._NummerBinnenOrganisatie) + "</NummerBinnenOrganisatie>")));
 				}
 				else
 				{
@@ -1198,7 +1197,7 @@ namespace OBRIFEN
 				if ((this._StatusTekst != null))
 				{
 					sb.Append(("<StatusTekst>" 
-								+ (this._StatusTekst + "</StatusTekst>")));
+								+ (System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>")));
 				}
 				else
 				{
@@ -1207,7 +1206,7 @@ namespace OBRIFEN
 				if ((this._UitgebreideStatus != null))
 				{
 					sb.Append(("<UitgebreideStatus>" 
-								+ (this._UitgebreideStatus + "</UitgebreideStatus>")));
+								+ (System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>")));
 				}
 				else
 				{
