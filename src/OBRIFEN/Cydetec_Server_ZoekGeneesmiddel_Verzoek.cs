@@ -177,8 +177,8 @@ namespace OBRIFEN
 
         /// <summary>
         /// Builds the XML body in the fixed order Identificatie, ZenderIP, OntvangerEntiteit,
-        /// Query, ZoekSpecialite. Values are appended without escaping, so text containing &lt; or
-        /// &amp; ends up in the output as raw markup.
+        /// Query, ZoekSpecialite. Text values are appended XML-escaped, so text containing &lt; or
+        /// &amp; stays text in the output.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -186,24 +186,23 @@ namespace OBRIFEN
             if (Path == "")
             {
                 System.Text.StringBuilder x = new System.Text.StringBuilder();
-                // Unlike the path branches, this line does not test Identificatie for null and
-                // throws if it is unset.
-                x.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                x.Append(this.XMLInnerText("/Identificatie"));
                 if (this._ZenderIP != null)
-                    x.Append("<ZenderIP>" + (string)this._ZenderIP + "</ZenderIP>");
+                    x.Append("<ZenderIP>" + System.Security.SecurityElement.Escape((string)this._ZenderIP) + "</ZenderIP>");
                 else
                     x.Append("<ZenderIP/>");
                 if (this._OntvangerEntiteit != null)
-                    x.Append("<OntvangerEntiteit>" + (string)this._OntvangerEntiteit + "</OntvangerEntiteit>");
+                    x.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape((string)this._OntvangerEntiteit) + "</OntvangerEntiteit>");
                 else
                     x.Append("<OntvangerEntiteit/>");
                 if (this._Query != null)
-                    x.Append("<Query>" + (string)this._Query + "</Query>");
+                    x.Append("<Query>" + System.Security.SecurityElement.Escape((string)this._Query) + "</Query>");
                 else
                     x.Append("<Query/>");
-                // The VB conversion writes the flag as "True" or "False", while the
-                // "/ZoekSpecialite" path returns lowercase "true" or "false".
-                x.Append("<ZoekSpecialite>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this._ZoekSpecialite) + "</ZoekSpecialite>");
+                // XmlConvert writes the flag as lowercase "true" or "false", as the
+                // "/ZoekSpecialite" path returns.
+                x.Append("<ZoekSpecialite>" + System.Xml.XmlConvert.ToString(this._ZoekSpecialite) + "</ZoekSpecialite>");
 
                 return x.ToString();
             }
