@@ -172,12 +172,11 @@ namespace OBRIFEN
 			if ((Operators.CompareString(Path, "", false) == 0))
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				// Identificatie is read without a null check, so this needs an Identificatie to be
-				// set.
-				sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				sb.Append(XMLInnerText("/Identificatie"));
 				if ((_ZenderIP != null))
 				{
-					sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -185,7 +184,7 @@ namespace OBRIFEN
 				}
 				if ((_OntvangerEntiteit != null))
 				{
-					sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
