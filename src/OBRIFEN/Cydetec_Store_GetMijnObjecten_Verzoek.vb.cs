@@ -181,10 +181,10 @@ namespace OBRIFEN
 
             if ( Operators.CompareString(Path, "", false) == 0 )
             {
-                oStringBuilder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                oStringBuilder.Append(XMLInnerText("/Identificatie"));
                 if ( _ZenderIP != null)
                 {
-                    oStringBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    oStringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -192,7 +192,7 @@ namespace OBRIFEN
                 }
                 if ( _OntvangerEntiteit != null)
                 {
-                    oStringBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    oStringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -200,7 +200,7 @@ namespace OBRIFEN
                 }
                 if ( _Query != null)
                 {
-                    oStringBuilder.Append("<Query>" + _Query + "</Query>");
+                    oStringBuilder.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
                 }
                 else
                 {
