@@ -196,7 +196,7 @@ namespace OBRIFEN
                 }
                 if ( _StatusTekst != null)
                 {
-                    oStringBuilder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    oStringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -204,13 +204,13 @@ namespace OBRIFEN
                 }
                 if ( _UitgebreideStatus != null)
                 {
-                    oStringBuilder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    oStringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
                     oStringBuilder.Append("<UitgebreideStatus/>");
                 }
-                oStringBuilder.Append("<StoreObject>" + _StoreObject.XMLInnerText("") + "</StoreObject>");
+                oStringBuilder.Append(XMLInnerText("/StoreObject"));
                 return oStringBuilder.ToString();
             }
 
