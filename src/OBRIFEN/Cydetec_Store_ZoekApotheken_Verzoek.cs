@@ -153,11 +153,11 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				StringBuilder SBect=new StringBuilder();
-				// This line is written without a null check, so it needs Identificatie to be set.
-				SBect.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				SBect.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-						SBect.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+						SBect.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -165,7 +165,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-						SBect.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+						SBect.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -173,7 +173,7 @@ namespace OBRIFEN
 				}
 				if (_Query != null)
 				{
-						SBect.Append("<Query>" + _Query + "</Query>");
+						SBect.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
 				}
 				else
 				{
