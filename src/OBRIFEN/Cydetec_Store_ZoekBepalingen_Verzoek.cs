@@ -151,18 +151,18 @@ namespace OBRIFEN
 			throw new Exception("Not found: " + Name);
 		}
 		/// <summary>
-		/// Unknown paths throw here, and rendering with an empty path needs Identificatie to be
-		/// set.
+		/// Unknown paths throw here; with an empty path a null Identificatie is written as an
+		/// empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (Path == "")
 			{
 				StringBuilder SBect=new StringBuilder();
-				SBect.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				SBect.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-						SBect.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+						SBect.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -170,7 +170,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-						SBect.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+						SBect.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -178,7 +178,7 @@ namespace OBRIFEN
 				}
 				if (_Query != null)
 				{
-						SBect.Append("<Query>" + _Query + "</Query>");
+						SBect.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
 				}
 				else
 				{
