@@ -143,15 +143,14 @@ namespace OBRIFEN
             if (string.IsNullOrEmpty(Path))
             {
                 System.Text.StringBuilder S = new System.Text.StringBuilder();
-                // No null check here, so rendering the whole fragment throws
-                // NullReferenceException when the identification is missing.
-                S.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                S.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
-                    S.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    S.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 else
                     S.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit != null)
-                    S.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    S.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 else
                     S.Append("<OntvangerEntiteit/>");
                 if (_Token != null)
