@@ -112,12 +112,12 @@ namespace OBRIFEN {
 					oStringBuilder.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null) {
-					oStringBuilder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					oStringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				} else {
 					oStringBuilder.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null) {
-					oStringBuilder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					oStringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				} else {
 					oStringBuilder.Append("<UitgebreideStatus/>");
 				}
@@ -366,19 +366,19 @@ namespace OBRIFEN {
 		{
 			if (Path == "") {
 				System.Text.StringBuilder oStringBuilder = new System.Text.StringBuilder();
-				oStringBuilder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				oStringBuilder.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null) {
-					oStringBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					oStringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				} else {
 					oStringBuilder.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null) {
-					oStringBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					oStringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				} else {
 					oStringBuilder.Append("<OntvangerEntiteit/>");
 				}
 				if (_Username != null) {
-					oStringBuilder.Append("<Username>" + _Username + "</Username>");
+					oStringBuilder.Append("<Username>" + System.Security.SecurityElement.Escape(_Username) + "</Username>");
 				} else {
 					oStringBuilder.Append("<Username/>");
 				}
@@ -629,12 +629,12 @@ namespace OBRIFEN {
 					oStringBuilder.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null) {
-					oStringBuilder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					oStringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				} else {
 					oStringBuilder.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null) {
-					oStringBuilder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					oStringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				} else {
 					oStringBuilder.Append("<UitgebreideStatus/>");
 				}
