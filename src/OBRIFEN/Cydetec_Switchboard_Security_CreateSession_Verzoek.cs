@@ -170,18 +170,17 @@ public class Cydetec_Switchboard_Security_CreateSession_Verzoek : OBRIFEN_Commun
 	}
 
 	/// <summary>
-	/// The whole-body branch reads _Identificatie without a null check, so Identificatie must be
-	/// set before calling this with an empty path.
+	/// The whole-body branch writes a null Identificatie as an empty element.
 	/// </summary>
 	public override string XMLInnerText(string Path)
 	{
 		if (string.IsNullOrEmpty(Path))
 		{
 			System.Text.StringBuilder result = new System.Text.StringBuilder();
-			result.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+			result.Append(this.XMLInnerText("/Identificatie"));
 			if (this._ZenderIP != null)
 			{
-				result.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+				result.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 			}
 			else
 			{
@@ -189,7 +188,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Verzoek : OBRIFEN_Commun
 			}
 			if (this._OntvangerEntiteit != null)
 			{
-				result.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+				result.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 			}
 			else
 			{
@@ -197,7 +196,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Verzoek : OBRIFEN_Commun
 			}
 			if (this._Username != null)
 			{
-				result.Append("<Username>" + this._Username + "</Username>");
+				result.Append("<Username>" + System.Security.SecurityElement.Escape(this._Username) + "</Username>");
 			}
 			else
 			{
@@ -205,7 +204,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Verzoek : OBRIFEN_Commun
 			}
 			if (this._Password != null)
 			{
-				result.Append("<Password>" + this._Password + "</Password>");
+				result.Append("<Password>" + System.Security.SecurityElement.Escape(this._Password) + "</Password>");
 			}
 			else
 			{
