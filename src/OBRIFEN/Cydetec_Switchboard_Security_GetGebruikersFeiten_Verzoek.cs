@@ -158,12 +158,11 @@ namespace OBRIFEN
             if (Operators.CompareString(Path, "", false) == 0)
             {
                 StringBuilder _XMLResult = new StringBuilder();
-                // There is no null check here: a null identification throws NullReferenceException
-                // when the whole body is built.
-                _XMLResult.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                _XMLResult.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    _XMLResult.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    _XMLResult.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -171,7 +170,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    _XMLResult.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    _XMLResult.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -179,7 +178,7 @@ namespace OBRIFEN
                 }
                 if (_Query != null)
                 {
-                    _XMLResult.Append("<Query>" + _Query + "</Query>");
+                    _XMLResult.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
                 }
                 else
                 {
@@ -187,7 +186,7 @@ namespace OBRIFEN
                 }
                 if (_Entiteit != null)
                 {
-                    _XMLResult.Append("<Entiteit>" + _Entiteit + "</Entiteit>");
+                    _XMLResult.Append("<Entiteit>" + System.Security.SecurityElement.Escape(_Entiteit) + "</Entiteit>");
                 }
                 else
                 {
