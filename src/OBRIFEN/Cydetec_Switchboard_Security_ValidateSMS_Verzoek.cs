@@ -166,12 +166,11 @@ namespace OBRIFEN
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
 				StringBuilder stringBuilder = new StringBuilder();
-				// This line has no null check, so a null Identificatie throws here even though the
-				// other branches handle it.
-				stringBuilder.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				stringBuilder.Append(this.XMLInnerText("/Identificatie"));
 				if (this._ZenderIP != null)
 				{
-					stringBuilder.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+					stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -179,7 +178,7 @@ namespace OBRIFEN
 				}
 				if (this._OntvangerEntiteit != null)
 				{
-					stringBuilder.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+					stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -187,7 +186,7 @@ namespace OBRIFEN
 				}
 				if (this._SMS != null)
 				{
-					stringBuilder.Append("<SMS>" + this._SMS + "</SMS>");
+					stringBuilder.Append("<SMS>" + System.Security.SecurityElement.Escape(this._SMS) + "</SMS>");
 				}
 				else
 				{
