@@ -194,12 +194,11 @@ namespace OBRIFEN
             if (string.IsNullOrEmpty(Path))
             {
                 StringBuilder x = new StringBuilder();
-                // This line calls _Identificatie without a null check, unlike the path branches
-                // below.
-                x.Append("<" + "Identificatie" + ">" + _Identificatie.XMLInnerText("") + "</" + "Identificatie" + ">");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                x.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    x.Append("<" + "ZenderIP" + ">" + _ZenderIP + "</" + "ZenderIP" + ">");
+                    x.Append("<" + "ZenderIP" + ">" + System.Security.SecurityElement.Escape(_ZenderIP) + "</" + "ZenderIP" + ">");
                 }
                 else
                 {
@@ -207,7 +206,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    x.Append("<" + "OntvangerEntiteit" + ">" + _OntvangerEntiteit + "</" + "OntvangerEntiteit" + ">");
+                    x.Append("<" + "OntvangerEntiteit" + ">" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</" + "OntvangerEntiteit" + ">");
                 }
                 else
                 {
@@ -215,7 +214,7 @@ namespace OBRIFEN
                 }
                 if (_Query != null)
                 {
-                    x.Append("<" + "Query" + ">" + _Query + "</" + "Query" + ">");
+                    x.Append("<" + "Query" + ">" + System.Security.SecurityElement.Escape(_Query) + "</" + "Query" + ">");
                 }
                 else
                 {
