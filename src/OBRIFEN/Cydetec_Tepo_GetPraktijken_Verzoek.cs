@@ -185,11 +185,11 @@ namespace OBRIFEN
             {
                 StringBuilder x = new StringBuilder();
                 // Field order is Identificatie, ZenderIP, OntvangerEntiteit, Peildatum.
-                // _Identificatie is used here without a null check.
-                x.Append("<" + "Identificatie" + ">" + _Identificatie.XMLInnerText("") + "</" + "Identificatie" + ">");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                x.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    x.Append("<" + "ZenderIP" + ">" + _ZenderIP + "</" + "ZenderIP" + ">");
+                    x.Append("<" + "ZenderIP" + ">" + System.Security.SecurityElement.Escape(_ZenderIP) + "</" + "ZenderIP" + ">");
                 }
                 else
                 {
@@ -197,16 +197,15 @@ namespace OBRIFEN
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    x.Append("<" + "OntvangerEntiteit" + ">" + _OntvangerEntiteit + "</" + "OntvangerEntiteit" + ">");
+                    x.Append("<" + "OntvangerEntiteit" + ">" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</" + "OntvangerEntiteit" + ">");
                 }
                 else
                 {
                     x.Append("<" + "OntvangerEntiteit" + "/>");
                 }
-                // The full rendering formats the date with the culture-dependent
-                // Conversions.ToString, not with the XmlConvert form that the "/Peildatum" path
-                // returns.
-                x.Append("<" + "Peildatum" + ">" + Conversions.ToString(_Peildatum) + "</" + "Peildatum" + ">");
+                // The full rendering formats the date in the XmlConvert form that the
+                // "/Peildatum" path returns.
+                x.Append("<" + "Peildatum" + ">" + XmlConvert.ToString(_Peildatum, XmlDateTimeSerializationMode.Local) + "</" + "Peildatum" + ">");
                 return x.ToString();
             }
             else if (Path == "/Identificatie")
