@@ -218,22 +218,21 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Field values are added as they are, with no XML escaping, so a "&lt;" or "&amp;" in the
-        /// title or body ends up in the output unchanged.
+        /// Text values are added XML-escaped, so a "&lt;" or "&amp;" in the
+        /// title or body stays text in the output.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
             var ReturnXML = new StringBuilder();
             var _with3 = Path;
-            // The identification is written with no null check, so calling this without an
-            // identification throws.
+            // The "/Identificatie" branch writes an empty element when Identificatie is null.
             if (string.IsNullOrEmpty(_with3))
             {
                 //inner-xml
-                ReturnXML.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+                ReturnXML.Append(this.XMLInnerText("/Identificatie"));
                 if (this._ZenderIP != null)
                 {
-                    ReturnXML.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+                    ReturnXML.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -243,7 +242,7 @@ namespace OBRIFEN
                 //inner-xml
                 if (this._OntvangerEntiteit != null)
                 {
-                    ReturnXML.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+                    ReturnXML.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -252,7 +251,7 @@ namespace OBRIFEN
                 //inner-xml
                 if (this._Titel != null)
                 {
-                    ReturnXML.Append("<Titel>" + this._Titel + "</Titel>");
+                    ReturnXML.Append("<Titel>" + System.Security.SecurityElement.Escape(this._Titel) + "</Titel>");
                 }
                 else
                 {
@@ -261,7 +260,7 @@ namespace OBRIFEN
                 //inner-xml
                 if (this._Body != null)
                 {
-                    ReturnXML.Append("<Body>" + this._Body + "</Body>");
+                    ReturnXML.Append("<Body>" + System.Security.SecurityElement.Escape(this._Body) + "</Body>");
                 }
                 else
                 {
