@@ -152,10 +152,10 @@ public class Cydetec_WieBenIk_Verzoek : OBRIFEN_Communicatie_Verzoek
         if (string.IsNullOrEmpty(Path))
         {
             StringBuilder XmlInnerText = new StringBuilder();            
-            XmlInnerText.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+            XmlInnerText.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    XmlInnerText.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    XmlInnerText.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -163,7 +163,7 @@ public class Cydetec_WieBenIk_Verzoek : OBRIFEN_Communicatie_Verzoek
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    XmlInnerText.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    XmlInnerText.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
