@@ -121,18 +121,17 @@ namespace OBRIFEN
 			if (Path == "") 
 			{
 				StringBuilder output = new StringBuilder();
-				// Unlike the other fields, this has no null check, so a missing Identificatie
-				// throws when building the full fragment.
-				output.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				output.Append(XMLInnerText("/Identificatie"));
 				if(_ZenderIP != null) 
 				{
-					output.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					output.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				} else {
 					output.Append("<ZenderIP/>");
 				}
 				if(_OntvangerEntiteit != null) 
 				{
-					output.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					output.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				} else {
 					output.Append("<OntvangerEntiteit/>");
 				}
