@@ -183,21 +183,20 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					 sb.Append( "<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					 sb.Append( "<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				} else 
 				{
 					 sb.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
-					 sb.Append( "<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					 sb.Append( "<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				} else 
 				{
 					 sb.Append("<UitgebreideStatus/>");
 				}
-				// This step has no null check, unlike the single-path branch, so a null form
-				// throws here.
-				sb.Append("<Formularium>" + _Formularium.XMLInnerText("") + "</Formularium>");
+				// The "/Formularium" branch writes an empty element when Formularium is null.
+				sb.Append(XMLInnerText("/Formularium"));
 				return sb.ToString();
 			}
 			else if (Path ==  "/CommunicatieStatus")
