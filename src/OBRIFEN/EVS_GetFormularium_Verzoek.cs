@@ -156,12 +156,11 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				StringBuilder sb = new StringBuilder();
-				 // This step has no null check, so an unset Identificatie throws here, even though
-				 // no constructor but the full one sets it.
-				 sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				 // The "/Identificatie" branch writes an empty element when Identificatie is null.
+				 sb.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					 sb.Append( "<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					 sb.Append( "<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				} else 
 				{
 					 // A null field writes an empty element.
@@ -169,7 +168,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					 sb.Append( "<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					 sb.Append( "<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				} else 
 				{
 					 sb.Append("<OntvangerEntiteit/>");
@@ -183,7 +182,7 @@ namespace OBRIFEN
 				}
 				if (_FormulariumNaam != null)
 				{
-					 sb.Append( "<FormulariumNaam>" + _FormulariumNaam + "</FormulariumNaam>");
+					 sb.Append( "<FormulariumNaam>" + System.Security.SecurityElement.Escape(_FormulariumNaam) + "</FormulariumNaam>");
 				} else 
 				{
 					 sb.Append("<FormulariumNaam/>");
