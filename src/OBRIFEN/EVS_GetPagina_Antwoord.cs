@@ -176,20 +176,20 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					 sb.Append( "<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					 sb.Append( "<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				} else 
 				{
 					 sb.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null)
 				{
-					 sb.Append( "<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					 sb.Append( "<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				} else 
 				{
 					 sb.Append("<UitgebreideStatus/>");
 				}
-				// This step has no null check, so a page cleared through SetValue throws here.
-				sb.Append("<Pagina>" + _Pagina.XMLInnerText("") + "</Pagina>");
+				// The "/Pagina" branch writes an empty element when Pagina is null.
+				sb.Append(XMLInnerText("/Pagina"));
 				return sb.ToString();
 			}
 			else if (Path ==  "/CommunicatieStatus")
