@@ -206,21 +206,20 @@ namespace OBRIFEN
 
 
 				StringBuilder sb = new StringBuilder();
-				// Identificatie is used without a null check here, unlike on the single-field
-				// paths.
-				sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				sb.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
-					sb.Append(@"<ZenderIP>" + _ZenderIP + @"</ZenderIP>");
+					sb.Append(@"<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + @"</ZenderIP>");
 				else
 					sb.Append(@"<ZenderIP/>");
 
 				if (_OntvangerEntiteit != null)
-					sb.Append(@"<OntvangerEntiteit>" + _OntvangerEntiteit + @"</OntvangerEntiteit>");
+					sb.Append(@"<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + @"</OntvangerEntiteit>");
 				else
 					sb.Append(@"<OntvangerEntiteit/>");
 
 				if (_FormulariumNaam != null)
-					sb.Append(@"<FormulariumNaam>" + _FormulariumNaam + @"</FormulariumNaam>");
+					sb.Append(@"<FormulariumNaam>" + System.Security.SecurityElement.Escape(_FormulariumNaam) + @"</FormulariumNaam>");
 				else
 					sb.Append(@"<FormulariumNaam/>");
 
