@@ -175,29 +175,29 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
 
         /// <summary>
         /// Writes the parts in a fixed order: Identificatie, ZenderIP, OntvangerEntiteit, Pagina.
-        /// Identificatie and Pagina are read here without a null check.
+        /// A null Identificatie or Pagina is written as an empty element.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
             if (Path == ""){
                 System.Text.StringBuilder SB = new System.Text.StringBuilder();
-                    SB.Append("<Identificatie>"+_Identificatie.XMLInnerText("")+"</Identificatie>");
+                    SB.Append(XMLInnerText("/Identificatie"));
 
                 if (_ZenderIP != null){
-                    SB.Append("<ZenderIP>"+_ZenderIP+"</ZenderIP>");
+                    SB.Append("<ZenderIP>"+System.Security.SecurityElement.Escape(_ZenderIP)+"</ZenderIP>");
                 }
                 else
                 {
                     SB.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null){
-                    SB.Append("<OntvangerEntiteit>"+_OntvangerEntiteit+"</OntvangerEntiteit>");
+                    SB.Append("<OntvangerEntiteit>"+System.Security.SecurityElement.Escape(_OntvangerEntiteit)+"</OntvangerEntiteit>");
                 }
                 else
                 {
                     SB.Append("<OntvangerEntiteit/>");
                 }
-                    SB.Append("<Pagina>"+_Pagina.XMLInnerText("")+"</Pagina>");
+                    SB.Append(XMLInnerText("/Pagina"));
 
                 return SB.ToString();
             }
