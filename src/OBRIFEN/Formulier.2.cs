@@ -139,12 +139,11 @@ namespace OBRIFEN
             if (Path == "")
             {
                 StringBuilder Res = new StringBuilder();
-                // Unlike the other fields, Identificatie has no null branch here, so rendering the
-                // whole request requires it to be set.
-                Res.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                Res.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    Res.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    Res.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -152,7 +151,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    Res.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    Res.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -591,7 +590,7 @@ namespace OBRIFEN
                 }
                 if (_StatusTekst != null)
                 {
-                    Res.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    Res.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -599,16 +598,15 @@ namespace OBRIFEN
                 }
                 if (_UitgebreideStatus != null)
                 {
-                    Res.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    Res.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
                     Res.Append("<UitgebreideStatus/>");
                 }
-                // Rendering the whole reply requires FormulierStatus and Formulier to be present.
-                // The constructors always create them, but SetValue can replace them with null.
-                Res.Append("<FormulierStatus>" + _FormulierStatus.XMLInnerText("") + "</FormulierStatus>");
-                Res.Append("<Formulier>" + _Formulier.XMLInnerText("") + "</Formulier>");
+                // The path branches write an empty element for a null child.
+                Res.Append(XMLInnerText("/FormulierStatus"));
+                Res.Append(XMLInnerText("/Formulier"));
                 return Res.ToString();
             }
             if (Path == "/CommunicatieStatus")
@@ -983,11 +981,11 @@ namespace OBRIFEN
             if (Path == "")
             {
                 StringBuilder Res = new StringBuilder();
-                // Rendering the whole request requires Identificatie to be set.
-                Res.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                Res.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    Res.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    Res.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -995,7 +993,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    Res.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    Res.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
