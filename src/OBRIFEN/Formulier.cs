@@ -108,19 +108,17 @@ namespace OBRIFEN {
         if(String.IsNullOrEmpty(Path))
         { 
           StringBuilder stb = new StringBuilder();
-          // With an empty path, _Identificatie is read without a null check, so a request built
-          // without an Identificatie throws here. StringValue("/Identificatie") returns an empty
-          // element for the same state.
-          stb.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+          // The "/Identificatie" branch writes an empty element when Identificatie is null.
+          stb.Append(this.XMLInnerText("/Identificatie"));
           if(_ZenderIP != null){
-          stb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+          stb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
         }else{
           // A null text field is written as an empty element, so readers of this text must
           // accept that form.
           stb.Append("<ZenderIP/>");
           }
           if(_OntvangerEntiteit != null){
-          stb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+          stb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
         }else{
           stb.Append("<OntvangerEntiteit/>");
           }
@@ -376,11 +374,11 @@ public class His_Formulier_FormulierContact
         if(String.IsNullOrEmpty(Path))
         { 
           StringBuilder stb = new StringBuilder();
-          stb.Append("<Formulier>" + this._Formulier.XMLInnerText("") + "</Formulier>");
+          stb.Append(this.XMLInnerText("/Formulier"));
           stb.Append("<ContactId>" + ((Int32)_ContactId).ToString() + "</ContactId>");
-          // Boolean.ToString gives "True"/"False" in the full dump, while single-field paths give
-          // lowercase "true"/"false"; consumers must accept both spellings.
-          stb.Append("<Afgerond>" + ((Boolean)_Afgerond).ToString() + "</Afgerond>");
+          // XmlConvert gives lowercase "true"/"false" in the full dump, as single-field paths
+          // give.
+          stb.Append("<Afgerond>" + System.Xml.XmlConvert.ToString(_Afgerond) + "</Afgerond>");
           return stb.ToString();
         }
         if(Path == "/Formulier"){
@@ -578,20 +576,20 @@ public class His_Formulier_FormulierStatus
         { 
           StringBuilder stb = new StringBuilder();
           if(_Naam != null){
-          stb.Append("<Naam>" + _Naam + "</Naam>");
+          stb.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
         }else{
           // A null Naam or Status is written as an empty element, the same convention used by
           // the request class.
           stb.Append("<Naam/>");
           }
           if(_Status != null){
-          stb.Append("<Status>" + _Status + "</Status>");
+          stb.Append("<Status>" + System.Security.SecurityElement.Escape(_Status) + "</Status>");
         }else{
           stb.Append("<Status/>");
           }
-          stb.Append("<Bruikbaar>" + ((Boolean)_Bruikbaar).ToString() + "</Bruikbaar>");
-          stb.Append("<IsEigen>" + ((Boolean)_IsEigen).ToString() + "</IsEigen>");
-          stb.Append("<IsIngebruik>" + ((Boolean)_IsIngebruik).ToString() + "</IsIngebruik>");
+          stb.Append("<Bruikbaar>" + System.Xml.XmlConvert.ToString(_Bruikbaar) + "</Bruikbaar>");
+          stb.Append("<IsEigen>" + System.Xml.XmlConvert.ToString(_IsEigen) + "</IsEigen>");
+          stb.Append("<IsIngebruik>" + System.Xml.XmlConvert.ToString(_IsIngebruik) + "</IsIngebruik>");
           return stb.ToString();
         }
         if(Path == "/Naam"){
