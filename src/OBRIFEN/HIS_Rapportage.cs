@@ -156,7 +156,7 @@ namespace OBRIFEN
 
                 // An empty path renders the whole entry, which is just the wrapped record inside
                 // an Administratief element.
-                xmlBuilder.Append("<Administratief>" + _Administratief.XMLInnerText("") + "</Administratief>");
+                xmlBuilder.Append(XMLInnerText("/Administratief"));
 
                 return xmlBuilder.ToString();
 
