@@ -148,8 +148,8 @@ namespace OBRIFEN
 		        return "";
 		    }
 		    else if((Path == "/OokMeisjesnaam")) {
-		        // Flags read by path come back lowercase "true"/"false", while XMLInnerText writes
-		        // them with Convert.ToString as "True"/"False".
+		        // Flags read by path come back lowercase "true"/"false", as XMLInnerText writes
+		        // them with XmlConvert.
 		        if(_OokMeisjesnaam) {
 		            return "true";
 		        }
@@ -187,29 +187,29 @@ namespace OBRIFEN
 		{
 		    if(string.IsNullOrEmpty(Path)) {
 		        StringBuilder Result = new StringBuilder();
-		        // Identificatie is used without a null check here, so the full body needs it set.
-		        Result.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+		        // The "/Identificatie" branch writes an empty element when Identificatie is null.
+		        Result.Append(XMLInnerText("/Identificatie"));
 		        if((_ZenderIP != null)) {
-		            Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+		            Result.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 		        }
 		        else {
 		            Result.Append("<ZenderIP/>");
 		        }
 		        if((_OntvangerEntiteit != null)) {
-		            Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+		            Result.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 		        }
 		        else {
 		            Result.Append("<OntvangerEntiteit/>");
 		        }
 		        if((_Query != null)) {
-		            Result.Append("<Query>" + _Query + "</Query>");
+		            Result.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
 		        }
 		        else {
 		            Result.Append("<Query/>");
 		        }
-		        Result.Append("<OokMeisjesnaam>" + Convert.ToString(_OokMeisjesnaam) + "</OokMeisjesnaam>");
-		        Result.Append("<OokStraat>" + Convert.ToString(_OokStraat) + "</OokStraat>");
-		        Result.Append("<OokInactief>" + Convert.ToString(_OokInactief) + "</OokInactief>");
+		        Result.Append("<OokMeisjesnaam>" + System.Xml.XmlConvert.ToString(_OokMeisjesnaam) + "</OokMeisjesnaam>");
+		        Result.Append("<OokStraat>" + System.Xml.XmlConvert.ToString(_OokStraat) + "</OokStraat>");
+		        Result.Append("<OokInactief>" + System.Xml.XmlConvert.ToString(_OokInactief) + "</OokInactief>");
 		        return Result.ToString();
 		    }
 		    else if((Path == "/Identificatie")) {
