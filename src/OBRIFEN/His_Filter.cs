@@ -49,8 +49,8 @@ namespace OBRIFEN {
         }
 
         /// <summary>
-        /// Every new filter starts with an empty condition, never null. ToString and
-        /// XMLInnerText("") read the condition without a null check and rely on this.
+        /// Every new filter starts with an empty condition, never null. ToString reads the
+        /// condition without a null check and relies on this.
         /// </summary>
         public His_Filter() {
             _Voorwaarde = new His_Voorwaarde();
@@ -185,18 +185,17 @@ namespace OBRIFEN {
             if ((Operators.CompareString(Path, "", false) == 0)) {
                 StringBuilder sb = new StringBuilder();
                 if ((_Veld != null)) {
-                    sb.Append(("<Veld>" + (_Veld + "</Veld>")));
+                    sb.Append(("<Veld>" + (System.Security.SecurityElement.Escape(_Veld) + "</Veld>")));
                 } else {
                     sb.Append("<Veld/>");
                 }
                 if ((_VeldParameter != null)) {
-                    sb.Append(("<VeldParameter>" + (_VeldParameter + "</VeldParameter>")));
+                    sb.Append(("<VeldParameter>" + (System.Security.SecurityElement.Escape(_VeldParameter) + "</VeldParameter>")));
                 } else {
                     sb.Append("<VeldParameter/>");
                 }
-                // There is no null check here. It relies on the constructors always creating a
-                // condition.
-                sb.Append(("<Voorwaarde>" + (_Voorwaarde.XMLInnerText("") + "</Voorwaarde>")));
+                // The "/Voorwaarde" branch writes an empty element when Voorwaarde is null.
+                sb.Append(XMLInnerText("/Voorwaarde"));
                 return sb.ToString();
             } else if ((Operators.CompareString(Path, "/Veld", false) == 0)) {
                 if ((_Veld != null)) {
