@@ -154,13 +154,13 @@ namespace OBRIFEN
             if (string.IsNullOrEmpty(Path))
             {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                // Throws if Identificatie is null. PatientId is not written into the inner XML.
-                sb.Append(("<Identificatie>" 
-                                + (_Identificatie.XMLInnerText("") + "</Identificatie>")));
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                // PatientId is not written into the inner XML.
+                sb.Append(XMLInnerText("/Identificatie"));
                 if ((_ZenderIP != null))
                 {
                     sb.Append(("<ZenderIP>" 
-                                    + (_ZenderIP + "</ZenderIP>")));
+                                    + (System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>")));
                 }
                 else
                 {
@@ -170,7 +170,7 @@ namespace OBRIFEN
                 if ((_OntvangerEntiteit != null))
                 {
                     sb.Append(("<OntvangerEntiteit>" 
-                                    + (_OntvangerEntiteit + "</OntvangerEntiteit>")));
+                                    + (System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>")));
                 }
                 else
                 {
