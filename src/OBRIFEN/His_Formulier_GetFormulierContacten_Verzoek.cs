@@ -121,18 +121,18 @@ namespace OBRIFEN
 			throw new Exception("Not found: " + Name);
 		}
 		/// <summary>
-		/// With an empty path, Identificatie must not be null. Values are written without escaping,
-		/// so text containing "&lt;" or "&amp;" produces invalid XML.
+		/// With an empty path, a null Identificatie gives an empty element. Text values are written
+		/// XML-escaped, so text containing "&lt;" or "&amp;" keeps the XML valid.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if((Path==""))
 			{
 				StringBuilder Result = new StringBuilder();
-				Result.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				Result.Append(XMLInnerText("/Identificatie"));
 				if(_ZenderIP!=null)
 				{
-					Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					Result.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -140,7 +140,7 @@ namespace OBRIFEN
 				}
 				if(_OntvangerEntiteit!=null)
 				{
-					Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					Result.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
