@@ -193,7 +193,7 @@ namespace OBRIFEN
 
 		/// <summary>
 		/// Element order: Identificatie, ZenderIP, OntvangerEntiteit. PatientId is not written.
-		/// Identificatie is dereferenced without a null check.
+		/// A null Identificatie is written as an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -202,11 +202,11 @@ namespace OBRIFEN
 				case "":
 					StringBuilder InnerText = new StringBuilder();
 
-					InnerText.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+					InnerText.Append(this.XMLInnerText("/Identificatie"));
 
 					if (this._ZenderIP != null)
 					{
-						InnerText.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+						InnerText.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 					}
 					else
 					{
@@ -215,7 +215,7 @@ namespace OBRIFEN
 
 					if (this._OntvangerEntiteit != null)
 					{
-						InnerText.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+						InnerText.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 					}
 					else
 					{
