@@ -250,14 +250,12 @@ namespace OBRIFEN
             if (string.IsNullOrEmpty(Path))
             {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                // Assumes Identificatie is set; a null identification throws here, unlike the
-                // "/Identificatie" path.
-                sb.Append(("<Identificatie>" 
-                                + (_Identificatie.XMLInnerText("") + "</Identificatie>")));
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                sb.Append(XMLInnerText("/Identificatie"));
                 if ((_ZenderIP != null))
                 {
                     sb.Append(("<ZenderIP>" 
-                                    + (_ZenderIP + "</ZenderIP>")));
+                                    + (System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>")));
                 }
                 else
                 {
@@ -267,20 +265,20 @@ namespace OBRIFEN
                 if ((_OntvangerEntiteit != null))
                 {
                     sb.Append(("<OntvangerEntiteit>" 
-                                    + (_OntvangerEntiteit + "</OntvangerEntiteit>")));
+                                    + (System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>")));
                 }
                 else
                 {
                     sb.Append("<OntvangerEntiteit/>");
                 }
-                // The VB conversion writes the Boolean as "True" or "False", while the "/Afgerond"
-                // path returns lowercase "true" or "false".
+                // XmlConvert writes the Boolean as lowercase "true" or "false", as the "/Afgerond"
+                // path returns.
                 sb.Append(("<Afgerond>" 
-                                + (Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_Afgerond) + "</Afgerond>")));
+                                + (System.Xml.XmlConvert.ToString(_Afgerond) + "</Afgerond>")));
                 if ((_FormulierNaam != null))
                 {
                     sb.Append(("<FormulierNaam>" 
-                                    + (_FormulierNaam + "</FormulierNaam>")));
+                                    + (System.Security.SecurityElement.Escape(_FormulierNaam) + "</FormulierNaam>")));
                 }
                 else
                 {
