@@ -258,10 +258,10 @@ namespace OBRIFEN
             if ((Path == ""))
             {
                 StringBuilder result = new StringBuilder();
-                result.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                result.Append(XMLInnerText("/Identificatie"));
                 if ((_ZenderIP != null))
                 {
-                    result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    result.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -269,13 +269,13 @@ namespace OBRIFEN
                 }
                 if ((_OntvangerEntiteit != null))
                 {
-                    result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    result.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
                     result.Append("<OntvangerEntiteit/>");
                 }
-                result.Append("<PatientAdministratief>" + _PatientAdministratief.XMLInnerText("") + "</PatientAdministratief>");
+                result.Append(XMLInnerText("/PatientAdministratief"));
                 return result.ToString();
             }
             else if ((Path == "/Identificatie"))
