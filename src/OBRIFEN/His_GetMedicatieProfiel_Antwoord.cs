@@ -155,7 +155,7 @@ public class His_GetMedicatieProfiel_Antwoord : OBRIFEN_PatientCommunicatie_Antw
                 }
                 else
                 {
-                    sb.Append("<StatusTekst>" +  _StatusTekst + "</StatusTekst>");
+                    sb.Append("<StatusTekst>" +  System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 if (_UitgebreideStatus == null)
                 {
@@ -163,11 +163,10 @@ public class His_GetMedicatieProfiel_Antwoord : OBRIFEN_PatientCommunicatie_Antw
                 }
                 else
                 {
-                    sb.Append("<UitgebreideStatus>" +  _UitgebreideStatus + "</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus>" +  System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
-                // Unlike the single-path branch, there is no null check, so a null profile throws
-                // here.
-                sb.Append("<Profiel>" + _Profiel.XMLInnerText("") + "</Profiel>");
+                // The "/Profiel" branch writes an empty element when Profiel is null.
+                sb.Append(XMLInnerText("/Profiel"));
                 return sb.ToString();
             }
             if (Path == "/CommunicatieStatus")
