@@ -218,7 +218,7 @@ namespace OBRIFEN
 				}
 				if (this._StatusTekst != null)
 				{
-					stringBuilder.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+					stringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -226,13 +226,13 @@ namespace OBRIFEN
 				}
 				if (this._UitgebreideStatus != null)
 				{
-					stringBuilder.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+					stringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
 					stringBuilder.Append("<UitgebreideStatus/>");
 				}
-				stringBuilder.Append("<PatientAdministratief>" + this._PatientAdministratief.XMLInnerText("") + "</PatientAdministratief>");
+				stringBuilder.Append(this.XMLInnerText("/PatientAdministratief"));
 				result = stringBuilder.ToString();
 			}
 			else
