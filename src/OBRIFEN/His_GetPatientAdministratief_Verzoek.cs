@@ -139,12 +139,11 @@ namespace OBRIFEN
 			if (Path=="")
 			{
 				StringBuilder _values=new StringBuilder();
-				// Unlike the "/Identificatie" branch, this line has no null check on
-				// _Identificatie.
-				_values.Append("<Identificatie>"+_Identificatie.XMLInnerText("")+"</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				_values.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP!=null)
 				{
-					_values.Append("<ZenderIP>"+_ZenderIP+"</ZenderIP>");
+					_values.Append("<ZenderIP>"+System.Security.SecurityElement.Escape(_ZenderIP)+"</ZenderIP>");
 				}
 				else
 				{
@@ -153,7 +152,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit!=null)
 				{
-					_values.Append("<OntvangerEntiteit>"+_OntvangerEntiteit+"</OntvangerEntiteit>");
+					_values.Append("<OntvangerEntiteit>"+System.Security.SecurityElement.Escape(_OntvangerEntiteit)+"</OntvangerEntiteit>");
 				}
 				else
 				{
