@@ -217,7 +217,7 @@ namespace OBRIFEN
 				}
 				if (this._StatusTekst != null)
 				{
-					stringBuilder.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+					stringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -225,13 +225,13 @@ namespace OBRIFEN
 				}
 				if (this._UitgebreideStatus != null)
 				{
-					stringBuilder.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+					stringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
 					stringBuilder.Append("<UitgebreideStatus/>");
 				}
-				stringBuilder.Append("<Lijst>" + this._Lijst.XMLInnerText("") + "</Lijst>");
+				stringBuilder.Append(this.XMLInnerText("/Lijst"));
 				result = stringBuilder.ToString();
 			}
 			else
