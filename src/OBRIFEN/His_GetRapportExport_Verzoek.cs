@@ -143,18 +143,17 @@ namespace OBRIFEN
             if (string.IsNullOrEmpty(Path))
             {//alle velden
                 StringBuilder XMLBouwer = new StringBuilder();
-                // _Identificatie and _Omschrijving are used without a null check, so a null value
-                // throws here.
-                XMLBouwer.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The path branches write an empty element for a null child.
+                XMLBouwer.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
-                    XMLBouwer.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    XMLBouwer.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 else
                     XMLBouwer.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit != null)
-                    XMLBouwer.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    XMLBouwer.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 else
                     XMLBouwer.Append("<OntvangerEntiteit/>");
-                XMLBouwer.Append("<Omschrijving>" + _Omschrijving.XMLInnerText("") + "</Omschrijving>");
+                XMLBouwer.Append(XMLInnerText("/Omschrijving"));
                 return XMLBouwer.ToString();
             }
             else if (Path == "/Identificatie")
