@@ -180,7 +180,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst!=null)
 				{
-					_values.Append("<StatusTekst>"+_StatusTekst+"</StatusTekst>");
+					_values.Append("<StatusTekst>"+System.Security.SecurityElement.Escape(_StatusTekst)+"</StatusTekst>");
 				}
 				else
 				{
@@ -188,14 +188,14 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus!=null)
 				{
-					_values.Append("<UitgebreideStatus>"+_UitgebreideStatus+"</UitgebreideStatus>");
+					_values.Append("<UitgebreideStatus>"+System.Security.SecurityElement.Escape(_UitgebreideStatus)+"</UitgebreideStatus>");
 				}
 				else
 				{
 					_values.Append("<UitgebreideStatus/>");
 				}
-				// Unlike the "/Rapport" branch, this line has no null check on _Rapport.
-				_values.Append("<Rapport>"+_Rapport.XMLInnerText("")+"</Rapport>");
+				// The "/Rapport" branch writes an empty element when Rapport is null.
+				_values.Append(XMLInnerText("/Rapport"));
 				return _values.ToString();
 			}
 			else if (Path=="/CommunicatieStatus")
