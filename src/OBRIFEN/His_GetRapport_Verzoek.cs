@@ -183,12 +183,11 @@ namespace OBRIFEN
 			if (Path=="")
 			{
 				StringBuilder _values=new StringBuilder();
-				// Neither _Identificatie nor _Omschrijving is checked for null before rendering in
-				// this branch.
-				_values.Append("<Identificatie>"+_Identificatie.XMLInnerText("")+"</Identificatie>");
+				// The path branches write an empty element for a null child.
+				_values.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP!=null)
 				{
-					_values.Append("<ZenderIP>"+_ZenderIP+"</ZenderIP>");
+					_values.Append("<ZenderIP>"+System.Security.SecurityElement.Escape(_ZenderIP)+"</ZenderIP>");
 				}
 				else
 				{
@@ -197,13 +196,13 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit!=null)
 				{
-					_values.Append("<OntvangerEntiteit>"+_OntvangerEntiteit+"</OntvangerEntiteit>");
+					_values.Append("<OntvangerEntiteit>"+System.Security.SecurityElement.Escape(_OntvangerEntiteit)+"</OntvangerEntiteit>");
 				}
 				else
 				{
 					_values.Append("<OntvangerEntiteit/>");
 				}
-				_values.Append("<Omschrijving>"+_Omschrijving.XMLInnerText("")+"</Omschrijving>");
+				_values.Append(XMLInnerText("/Omschrijving"));
 				return _values.ToString();
 			}
 			else if (Path=="/Identificatie")
