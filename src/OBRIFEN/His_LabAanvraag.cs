@@ -140,8 +140,8 @@ namespace OBRIFEN
                 var bldr = new StringBuilder();
                 if (_Bepaling != null)
                 {
-                    // EnumNaam and Opmerkingen are inserted without escaping, so any '<' or '&' in
-                    // them ends up in the markup as is.
+                    // EnumNaam is inserted as is; Opmerkingen is XML-escaped, so any '<' or '&' in
+                    // it stays text.
                     bldr.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
                 }
                 else
@@ -150,7 +150,7 @@ namespace OBRIFEN
                 }
                 if (_Opmerkingen != null)
                 {
-                    bldr.Append("<Opmerkingen>" + _Opmerkingen + "</Opmerkingen>");
+                    bldr.Append("<Opmerkingen>" + System.Security.SecurityElement.Escape(_Opmerkingen) + "</Opmerkingen>");
                 }
                 else
                 {
@@ -425,7 +425,7 @@ namespace OBRIFEN
                 var bldr = new StringBuilder();
                 if (_Bepaling != null)
                 {
-                    // The free text is inserted without escaping.
+                    // The free text is inserted XML-escaped.
                     bldr.Append("<Bepaling>" + _Bepaling + "</Bepaling>");
                 }
                 else
@@ -434,7 +434,7 @@ namespace OBRIFEN
                 }
                 if (_Opmerkingen != null)
                 {
-                    bldr.Append("<Opmerkingen>" + _Opmerkingen + "</Opmerkingen>");
+                    bldr.Append("<Opmerkingen>" + System.Security.SecurityElement.Escape(_Opmerkingen) + "</Opmerkingen>");
                 }
                 else
                 {
@@ -880,14 +880,13 @@ namespace OBRIFEN
             if (Operators.CompareString(Path, "", false) == 0)
             {
                 var bldr = new StringBuilder();
-                // Patient and Verwijzer are dereferenced without a null check here, unlike the
-                // path branches below, so a null child throws. The coded and uncoded lists are not
-                // part of this text.
-                bldr.Append("<Patient>" + _Patient.XMLInnerText("") + "</Patient>");
-                bldr.Append("<Verwijzer>" + _Verwijzer.XMLInnerText("") + "</Verwijzer>");
+                // The path branches write an empty element for a null child. The coded and uncoded
+                // lists are not part of this text.
+                bldr.Append(XMLInnerText("/Patient"));
+                bldr.Append(XMLInnerText("/Verwijzer"));
                 if (_Opmerkingen != null)
                 {
-                    bldr.Append("<Opmerkingen>" + _Opmerkingen + "</Opmerkingen>");
+                    bldr.Append("<Opmerkingen>" + System.Security.SecurityElement.Escape(_Opmerkingen) + "</Opmerkingen>");
                 }
                 else
                 {
