@@ -1256,7 +1256,7 @@ namespace OBRIFEN
 				}
 				
 				Result.Append("<Geboortedatum>" + XmlConvert.ToString(_Geboortedatum, XmlDateTimeSerializationMode.Local) + "</Geboortedatum>");
-				Result.Append("<Praktijk>" + _Praktijk.XMLInnerText("") + "</Praktijk>");
+				Result.Append(XMLInnerText("/Praktijk"));
 				if (_AGBArts != null) {
 					Result.Append("<AGBArts>" + AGBArts + "</AGBArts>");
 				}
@@ -1271,10 +1271,10 @@ namespace OBRIFEN
 					Result.Append("<Email/>");
 				}
 				
-				Result.Append("<Naam>" + _Naam.XMLInnerText("") + "</Naam>");
-				Result.Append("<Woonadres>" + _Woonadres.XMLInnerText("") + "</Woonadres>");
-				Result.Append("<Correspondentieadres>" + _Correspondentieadres.XMLInnerText("") + "</Correspondentieadres>");
-				Result.Append("<Verzekering>" + _Verzekering.XMLInnerText("") + "</Verzekering>");
+				Result.Append(XMLInnerText("/Naam"));
+				Result.Append(XMLInnerText("/Woonadres"));
+				Result.Append(XMLInnerText("/Correspondentieadres"));
+				Result.Append(XMLInnerText("/Verzekering"));
 				if (_Geboorteplaats != null) {
 					Result.Append("<Geboorteplaats>" + System.Security.SecurityElement.Escape(_Geboorteplaats) + "</Geboorteplaats>");
 				}
@@ -1331,8 +1331,8 @@ namespace OBRIFEN
 					Result.Append("<SoortPatient/>");
 				}
 				
-				Result.Append("<Apotheek>" + _Apotheek.XMLInnerText("") + "</Apotheek>");
-				Result.Append("<Foto>" + _Foto.XMLInnerText("") + "</Foto>");
+				Result.Append(XMLInnerText("/Apotheek"));
+				Result.Append(XMLInnerText("/Foto"));
 				if (_LabNummer != null) {
 					Result.Append("<LabNummer>" + _LabNummer + "</LabNummer>");
 				}
