@@ -336,21 +336,21 @@ namespace OBRIFEN
         XMLInside.Append("<Nummer>" + Conversions.ToString(_Nummer) + "</Nummer>");
         // A null field writes an empty element.
         if (_Naam != null)
-          XMLInside.Append("<Naam>" + _Naam + "</Naam>");
+          XMLInside.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
         else
           XMLInside.Append("<Naam/>");
-        XMLInside.Append("<Eenmalig>" + Conversions.ToString(_Eenmalig) + "</Eenmalig>");
+        XMLInside.Append("<Eenmalig>" + System.Xml.XmlConvert.ToString(_Eenmalig) + "</Eenmalig>");
         XMLInside.Append("<Versie>" + Conversions.ToString(_Versie) + "</Versie>");
         if (_Bron != null)
-          XMLInside.Append("<Bron>" + _Bron + "</Bron>");
+          XMLInside.Append("<Bron>" + System.Security.SecurityElement.Escape(_Bron) + "</Bron>");
         else
           XMLInside.Append("<Bron/>");
         if (_Toelichting != null)
-          XMLInside.Append("<Toelichting>" + _Toelichting + "</Toelichting>");
+          XMLInside.Append("<Toelichting>" + System.Security.SecurityElement.Escape(_Toelichting) + "</Toelichting>");
         else
           XMLInside.Append("<Toelichting/>");
-        // Patientkenmerken is not checked for null here, unlike the path branches below.
-        XMLInside.Append("<Patientkenmerken>" + _Patientkenmerken.XMLInnerText("") + "</Patientkenmerken>");
+        // The "/Patientkenmerken" branch writes an empty element when Patientkenmerken is null.
+        XMLInside.Append(XMLInnerText("/Patientkenmerken"));
         return XMLInside.ToString(); // Return XML found underneath this tag
       }
 
