@@ -127,12 +127,12 @@ namespace OBRIFEN
 			if (Operators.CompareString(Path, "", false) == 0) {
 				StringBuilder sb = new StringBuilder();
 				if (_HisPatientnummer != null) {
-					sb.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
+					sb.Append("<HisPatientnummer>" + HisPatientnummer + "</HisPatientnummer>");
 				} else {
 					sb.Append("<HisPatientnummer/>");
 				}
-				// Assumes a result is present; a null result throws here.
-				sb.Append("<Uitslag>" + _Uitslag.XMLInnerText("") + "</Uitslag>");
+				// The "/Uitslag" branch writes an empty element when Uitslag is null.
+				sb.Append(XMLInnerText("/Uitslag"));
 				return sb.ToString();
 			}
 			if (Operators.CompareString(Path, "/HisPatientnummer", false) == 0) {
