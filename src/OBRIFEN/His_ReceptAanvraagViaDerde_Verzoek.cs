@@ -260,19 +260,18 @@ namespace OBRIFEN
 
         /// <summary>
         /// Renders the element contents in a fixed order: Identificatie, ZenderIP,
-        /// OntvangerEntiteit, Recept, ApotheekOmschrijving. The text is appended without escaping.
+        /// OntvangerEntiteit, Recept, ApotheekOmschrijving. The text is appended XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
             if (string.IsNullOrEmpty(Path))
             {
 		        StringBuilder builder = new StringBuilder();
-                // This line has no null check, so a null _Identificatie or _Recept throws while
-                // the full body is being rendered.
-                builder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The path branches write an empty element for a null child.
+                builder.Append(XMLInnerText("/Identificatie"));
                 if ((_ZenderIP != null))
                 {
-                    builder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    builder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -280,16 +279,16 @@ namespace OBRIFEN
                 } 
                 if ((_OntvangerEntiteit != null))
                 {
-                    builder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    builder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
                     builder.Append("<OntvangerEntiteit/>");
                 } 
-                builder.Append("<Recept>" + _Recept.XMLInnerText("") + "</Recept>");
+                builder.Append(XMLInnerText("/Recept"));
                 if ((_ApotheekOmschrijving != null))
                 {
-                    builder.Append("<ApotheekOmschrijving>" + _ApotheekOmschrijving + "</ApotheekOmschrijving>");
+                    builder.Append("<ApotheekOmschrijving>" + System.Security.SecurityElement.Escape(_ApotheekOmschrijving) + "</ApotheekOmschrijving>");
                 }
                 else
                 {
