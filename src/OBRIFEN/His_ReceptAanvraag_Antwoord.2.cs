@@ -216,14 +216,14 @@ switch(Name) {
            
                        //<generatedXMLInnerText>
 if (Path == "") {
-	// The full body requires Identificatie and Recept to be set, because both are dereferenced
-	// without a null check. Text values are appended as they are.
+	// The path branches write an empty element for a null Identificatie or Recept. Text
+	// values are appended as they are.
 	StringBuilder sb = new StringBuilder();
-	sb.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
-	if (this._ZenderIP != null) {sb.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");} else {sb.Append("<ZenderIP />");}
-	if (this._OntvangerEntiteit != null) {sb.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");} else {sb.Append("<OntvangerEntiteit />");}
+	sb.Append(this.XMLInnerText("/Identificatie"));
+	if (this._ZenderIP != null) {sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");} else {sb.Append("<ZenderIP />");}
+	if (this._OntvangerEntiteit != null) {sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");} else {sb.Append("<OntvangerEntiteit />");}
 	sb.Append("<PatientId>" + Convert.ToString(this._PatientId) + "</PatientId>");
-	sb.Append("<Recept>" + this._Recept.XMLInnerText("") + "</Recept>");
+	sb.Append(this.XMLInnerText("/Recept"));
 	return sb.ToString();
 } else if (Path == "/Identificatie") {
 	if (this._Identificatie != null) {return "<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>";}
@@ -462,8 +462,8 @@ if (Path == "") {
 	StringBuilder sb = new StringBuilder();
 	// The status is written by its EnumNaam. A missing status becomes an empty element.
 	if (this._CommunicatieStatus != null) {sb.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");} else {sb.Append("<CommunicatieStatus />");}
-	if (this._StatusTekst != null) {sb.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");} else {sb.Append("<StatusTekst />");}
-	if (this._UitgebreideStatus != null) {sb.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");} else {sb.Append("<UitgebreideStatus />");}
+	if (this._StatusTekst != null) {sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");} else {sb.Append("<StatusTekst />");}
+	if (this._UitgebreideStatus != null) {sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");} else {sb.Append("<UitgebreideStatus />");}
 	sb.Append("<NieuwReceptNummer>" + Convert.ToString(this._NieuwReceptNummer) + "</NieuwReceptNummer>");
 	return sb.ToString();
 } else if (Path == "/CommunicatieStatus") {
