@@ -242,9 +242,8 @@ namespace OBRIFEN
             if (Operators.CompareString(Path, "", false) == 0)
             {
                 var Tekst = new StringBuilder();
-                // This line has no null check, unlike the path branches, and throws if the patient
-                // was set to null through SetValue.
-                Tekst.Append("<Patient>" + _Patient.XMLInnerText("") + "</Patient>");
+                // The "/Patient" branch writes an empty element when Patient is null.
+                Tekst.Append(XMLInnerText("/Patient"));
                 if (_Specialisme is object)
                 {
                     Tekst.Append("<Specialisme>" + _Specialisme.EnumNaam + "</Specialisme>");
@@ -257,7 +256,7 @@ namespace OBRIFEN
 
                 if (_Specialisme_tekst is object)
                 {
-                    Tekst.Append("<Specialisme_tekst>" + _Specialisme_tekst + "</Specialisme_tekst>");
+                    Tekst.Append("<Specialisme_tekst>" + System.Security.SecurityElement.Escape(_Specialisme_tekst) + "</Specialisme_tekst>");
                 }
                 else
                 {
@@ -266,7 +265,7 @@ namespace OBRIFEN
 
                 if (_Brief is object)
                 {
-                    Tekst.Append("<Brief>" + _Brief + "</Brief>");
+                    Tekst.Append("<Brief>" + System.Security.SecurityElement.Escape(_Brief) + "</Brief>");
                 }
                 else
                 {
