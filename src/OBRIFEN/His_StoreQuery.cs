@@ -215,16 +215,15 @@ namespace OBRIFEN
 
                 if (_BronNaam is object)
                 {
-                    Tekst.Append("<BronNaam>" + _BronNaam + "</BronNaam>");
+                    Tekst.Append("<BronNaam>" + System.Security.SecurityElement.Escape(_BronNaam) + "</BronNaam>");
                 }
                 else
                 {
                     Tekst.Append("<BronNaam/>");
                 }
 
-                // This line has no null check on the query, which can be null after
-                // SetValue("/Query", null).
-                Tekst.Append("<Query>" + _Query.XMLInnerText("") + "</Query>");
+                // The "/Query" branch writes an empty element when Query is null.
+                Tekst.Append(XMLInnerText("/Query"));
                 return Tekst.ToString();
             }
             else if (Operators.CompareString(Path, "/BronCode", false) == 0)
