@@ -521,9 +521,8 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// An empty path builds the inner XML for all fields in a fixed order. Field values are
-        /// appended without escaping, so the text must not contain markup characters if the output
-        /// is to parse.
+        /// An empty path builds the inner XML for all fields in a fixed order. Text values are
+        /// appended XML-escaped, so markup characters in the text stay text.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -532,7 +531,7 @@ namespace OBRIFEN
                 StringBuilder stringBuilder = new StringBuilder();
                 if (_Naam != null)
                 {
-                    stringBuilder.Append("<Naam>" + _Naam + "</Naam>");
+                    stringBuilder.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else
                 {
@@ -548,7 +547,7 @@ namespace OBRIFEN
                 }
                 if (_VerwijzerEmail != null)
                 {
-                    stringBuilder.Append("<VerwijzerEmail>" + _VerwijzerEmail + "</VerwijzerEmail>");
+                    stringBuilder.Append("<VerwijzerEmail>" + System.Security.SecurityElement.Escape(_VerwijzerEmail) + "</VerwijzerEmail>");
                 }
                 else
                 {
@@ -564,7 +563,7 @@ namespace OBRIFEN
                 }
                 if (_PatientNaam != null)
                 {
-                    stringBuilder.Append("<PatientNaam>" + _PatientNaam + "</PatientNaam>");
+                    stringBuilder.Append("<PatientNaam>" + System.Security.SecurityElement.Escape(_PatientNaam) + "</PatientNaam>");
                 }
                 else
                 {
@@ -579,13 +578,12 @@ namespace OBRIFEN
                     stringBuilder.Append("<PatientGeslacht/>");
                 }
                 // The birth date is always written, because a DateTime cannot be null. An unset
-                // date is DateTime.MinValue. This element uses Conversions.ToString, while the
-                // "/PatientGeboorteDatum" path uses XmlConvert with local time, so the two outputs
-                // are formatted differently.
-                stringBuilder.Append("<PatientGeboorteDatum>" + Conversions.ToString(_PatientGeboorteDatum) + "</PatientGeboorteDatum>");
+                // date is DateTime.MinValue. This element uses XmlConvert with local time, as the
+                // "/PatientGeboorteDatum" path does.
+                stringBuilder.Append("<PatientGeboorteDatum>" + System.Xml.XmlConvert.ToString(_PatientGeboorteDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</PatientGeboorteDatum>");
                 if (_PatientStraat != null)
                 {
-                    stringBuilder.Append("<PatientStraat>" + _PatientStraat + "</PatientStraat>");
+                    stringBuilder.Append("<PatientStraat>" + System.Security.SecurityElement.Escape(_PatientStraat) + "</PatientStraat>");
                 }
                 else
                 {
@@ -601,7 +599,7 @@ namespace OBRIFEN
                 }
                 if (_PatientPostcode != null)
                 {
-                    stringBuilder.Append("<PatientPostcode>" + _PatientPostcode + "</PatientPostcode>");
+                    stringBuilder.Append("<PatientPostcode>" + System.Security.SecurityElement.Escape(_PatientPostcode) + "</PatientPostcode>");
                 }
                 else
                 {
@@ -609,7 +607,7 @@ namespace OBRIFEN
                 }
                 if (_PatientWoonplaats != null)
                 {
-                    stringBuilder.Append("<PatientWoonplaats>" + _PatientWoonplaats + "</PatientWoonplaats>");
+                    stringBuilder.Append("<PatientWoonplaats>" + System.Security.SecurityElement.Escape(_PatientWoonplaats) + "</PatientWoonplaats>");
                 }
                 else
                 {
@@ -625,17 +623,15 @@ namespace OBRIFEN
                 }
                 if (_PatientEmail != null)
                 {
-                    stringBuilder.Append("<PatientEmail>" + _PatientEmail + "</PatientEmail>");
+                    stringBuilder.Append("<PatientEmail>" + System.Security.SecurityElement.Escape(_PatientEmail) + "</PatientEmail>");
                 }
                 else
                 {
                     stringBuilder.Append("<PatientEmail/>");
                 }
-                // Both child records are dereferenced without a null check. Every constructor
-                // creates them, so they are only null if SetValue was given null for
-                // "/HisVerwijzer" or "/HisPatient".
-                stringBuilder.Append("<HisVerwijzer>" + _HisVerwijzer.XMLInnerText("") + "</HisVerwijzer>");
-                stringBuilder.Append("<HisPatient>" + _HisPatient.XMLInnerText("") + "</HisPatient>");
+                // The path branches write an empty element for a null child.
+                stringBuilder.Append(XMLInnerText("/HisVerwijzer"));
+                stringBuilder.Append(XMLInnerText("/HisPatient"));
                 return stringBuilder.ToString();
             }
             if (Operators.CompareString(Path, "/Naam", false) == 0)
