@@ -136,11 +136,11 @@ public class His_VraagLabwaarden_Antwoord : His_VraagPatientInformatie_Antwoord
 			StringBuilder sb = new StringBuilder();
 			if (_CommunicatieStatus != null) { sb.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>"); }
 			else { sb.Append("<CommunicatieStatus/>"); }
-			if (_StatusTekst != null) { sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>"); }
+			if (_StatusTekst != null) { sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>"); }
 			else { sb.Append("<StatusTekst/>"); }
-			if (_UitgebreideStatus != null) { sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>"); }
+			if (_UitgebreideStatus != null) { sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>"); }
 			else { sb.Append("<UitgebreideStatus/>"); }
-sb.Append("<BeperktJournaal>" + _BeperktJournaal.XMLInnerText("") + "</BeperktJournaal>");
+sb.Append(XMLInnerText("/BeperktJournaal"));
 			return sb.ToString();
 		}		
 		else if (Path == "/CommunicatieStatus")
@@ -704,10 +704,10 @@ public class His_VraagLabwaarden_Verzoek : His_VraagPatientInformatie_Verzoek
 		if (Path == "")
 		{ 
 			StringBuilder sb = new StringBuilder();
-sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
-			if (_ZenderIP != null) { sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>"); }
+sb.Append(XMLInnerText("/Identificatie"));
+			if (_ZenderIP != null) { sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>"); }
 			else { sb.Append("<ZenderIP/>"); }
-			if (_OntvangerEntiteit != null) { sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>"); }
+			if (_OntvangerEntiteit != null) { sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>"); }
 			else { sb.Append("<OntvangerEntiteit/>"); }
 			// Bepalingen is not part of this XML text. It is reached only through GetValue and
 			// SetValue with "/Bepalingen".
