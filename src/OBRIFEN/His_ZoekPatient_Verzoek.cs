@@ -142,20 +142,19 @@ namespace OBRIFEN
 		{
 			if (Path == "") {
 				System.Text.StringBuilder Result = new System.Text.StringBuilder();
-				// Both objects are read without a null check, so the full rendering needs both of
-				// them to be set.
-				Result.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The path branches write an empty element for a null child.
+				Result.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null) {
-					Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					Result.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				} else {
 					Result.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null) {
-					Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					Result.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				} else {
 					Result.Append("<OntvangerEntiteit/>");
 				}
-				Result.Append("<Administratief>" + _Administratief.XMLInnerText("") + "</Administratief>");
+				Result.Append(XMLInnerText("/Administratief"));
 				return Result.ToString();
 			} else if (Path == "/Identificatie") {
 				if (_Identificatie != null) {
