@@ -169,14 +169,12 @@ namespace OBRIFEN
             if ((Path == ""))
             {
                 StringBuilder sb = new StringBuilder();
-                // Identificatie is dereferenced with no null check, so it must be set before the
-                // whole object is rendered.
-                sb.Append(("<Identificatie>" 
-                                + (_Identificatie.XMLInnerText("") + "</Identificatie>")));
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                sb.Append(XMLInnerText("/Identificatie"));
                 if ((_ZenderIP != null))
                 {
                     sb.Append(("<ZenderIP>" 
-                                    + (_ZenderIP + "</ZenderIP>")));
+                                    + (System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>")));
                 }
                 else
                 {
@@ -186,7 +184,7 @@ namespace OBRIFEN
                 if ((_OntvangerEntiteit != null))
                 {
                     sb.Append(("<OntvangerEntiteit>" 
-                                    + (_OntvangerEntiteit + "</OntvangerEntiteit>")));
+                                    + (System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>")));
                 }
                 else
                 {
@@ -196,7 +194,7 @@ namespace OBRIFEN
                 if ((_Query != null))
                 {
                     sb.Append(("<Query>" 
-                                    + (_Query + "</Query>")));
+                                    + (System.Security.SecurityElement.Escape(_Query) + "</Query>")));
                 }
                 else
                 {
