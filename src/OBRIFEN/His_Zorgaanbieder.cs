@@ -226,7 +226,7 @@ namespace OBRIFEN
                 StringBuilder sb = new StringBuilder();
                 if ((_AGBArts != null))
                 {
-                    sb.Append(("<AGBArts>_" 
+                    sb.Append(("<AGBArts>" 
                                     + (AGBArts + "</AGBArts>")));
                 }
                 else
@@ -234,10 +234,8 @@ namespace OBRIFEN
                     sb.Append("<AGBArts/>");
                 }
                 
-                // Naam is dereferenced with no null check, so it must be set before the whole
-                // record is rendered.
-                sb.Append(("<Naam>" 
-                                + (_Naam.XMLInnerText("") + "</Naam>")));
+                // The "/Naam" branch writes an empty element when Naam is null.
+                sb.Append(XMLInnerText("/Naam"));
                 if ((_Functie != null))
                 {
                     sb.Append(("<Functie>" 
@@ -250,7 +248,7 @@ namespace OBRIFEN
                 
                 if ((_UZI != null))
                 {
-                    sb.Append(("<UZI>_" 
+                    sb.Append(("<UZI>" 
                                     + (UZI + "</UZI>")));
                 }
                 else
@@ -271,7 +269,7 @@ namespace OBRIFEN
                 if ((_Email != null))
                 {
                     sb.Append(("<Email>" 
-                                    + (_Email + "</Email>")));
+                                    + (System.Security.SecurityElement.Escape(_Email) + "</Email>")));
                 }
                 else
                 {
