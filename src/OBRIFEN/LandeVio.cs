@@ -255,32 +255,31 @@ namespace OBRIFEN
                 else
                     rStringBuilder.Append("<CommunicatieStatus/>");
                 if (_StatusTekst != null)
-                    rStringBuilder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    rStringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 else
                     rStringBuilder.Append("<StatusTekst/>");
                 if (_UitgebreideStatus != null)
-                    rStringBuilder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    rStringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 else
                     rStringBuilder.Append("<UitgebreideStatus/>");
                 if (_AGBPraktijk != null)
-                    rStringBuilder.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
+                    rStringBuilder.Append("<AGBPraktijk>" + AGBPraktijk + "</AGBPraktijk>");
                 else
                     rStringBuilder.Append("<AGBPraktijk/>");
                 if (_AGBZorgverlener != null)
-                    rStringBuilder.Append("<AGBZorgverlener>_" + AGBZorgverlener + "</AGBZorgverlener>");
+                    rStringBuilder.Append("<AGBZorgverlener>" + AGBZorgverlener + "</AGBZorgverlener>");
                 else
                     rStringBuilder.Append("<AGBZorgverlener/>");
                 if (_Patientnummer != null)
-                    rStringBuilder.Append("<Patientnummer>_" + Patientnummer + "</Patientnummer>");
+                    rStringBuilder.Append("<Patientnummer>" + Patientnummer + "</Patientnummer>");
                 else
                     rStringBuilder.Append("<Patientnummer/>");
                 if (_OZISStatus != null)
                     rStringBuilder.Append("<OZISStatus>" + _OZISStatus.EnumNaam + "</OZISStatus>");
                 else
                     rStringBuilder.Append("<OZISStatus/>");
-                // _Patient is not checked for null here, unlike the "/Patient" branch, so a null
-                // patient throws.
-                rStringBuilder.Append("<Patient>" + _Patient.XMLInnerText("") + "</Patient>");
+                // The "/Patient" branch writes an empty element when Patient is null.
+                rStringBuilder.Append(XMLInnerText("/Patient"));
                 return rStringBuilder.ToString();
             }
             else if (Path == "/CommunicatieStatus")
@@ -792,33 +791,30 @@ namespace OBRIFEN
             if (Path == "")
             {
                 StringBuilder rStringBuilder = new StringBuilder();
-                // _Identificatie is not checked for null here, so a request without an
-                // identification throws when written out whole.
-                rStringBuilder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                rStringBuilder.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
-                    rStringBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    rStringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 else
                     rStringBuilder.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit != null)
-                    rStringBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    rStringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 else
                     rStringBuilder.Append("<OntvangerEntiteit/>");
                 if (_Patientnummer != null)
-                    rStringBuilder.Append("<Patientnummer>_" + Patientnummer + "</Patientnummer>");
+                    rStringBuilder.Append("<Patientnummer>" + Patientnummer + "</Patientnummer>");
                 else
                     rStringBuilder.Append("<Patientnummer/>");
-                // The BSN and AGB codes get the same leading underscore as the answer's identifier
-                // fields; ZenderIP and ProcesID do not.
                 if (_BSN != null)
-                    rStringBuilder.Append("<BSN>_" + BSN + "</BSN>");
+                    rStringBuilder.Append("<BSN>" + BSN + "</BSN>");
                 else
                     rStringBuilder.Append("<BSN/>");
                 if (_AGBPraktijk != null)
-                    rStringBuilder.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
+                    rStringBuilder.Append("<AGBPraktijk>" + AGBPraktijk + "</AGBPraktijk>");
                 else
                     rStringBuilder.Append("<AGBPraktijk/>");
                 if (_AGBZorgverlener != null)
-                    rStringBuilder.Append("<AGBZorgverlener>_" + AGBZorgverlener + "</AGBZorgverlener>");
+                    rStringBuilder.Append("<AGBZorgverlener>" + AGBZorgverlener + "</AGBZorgverlener>");
                 else
                     rStringBuilder.Append("<AGBZorgverlener/>");
                 if (_GewensteSelectie != null)
