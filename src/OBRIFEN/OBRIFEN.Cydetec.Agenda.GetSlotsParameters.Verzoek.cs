@@ -249,8 +249,8 @@ public class Cydetec_Agenda_GetSlotsParameters_Verzoek : OBRIFEN_Communicatie_Ve
         }
         if (Path == "/Start")
         {
-            // Serialized as local time with offset, while the full XML text uses the
-            // culture-dependent Conversions format for the same field.
+            // Serialized as local time with offset, as the full XML text does for the
+            // same field.
             return XmlConvert.ToString(_Start, XmlDateTimeSerializationMode.Local);
         }
         if (Path == "/Eind")
@@ -276,12 +276,12 @@ public class Cydetec_Agenda_GetSlotsParameters_Verzoek : OBRIFEN_Communicatie_Ve
         if (Path =="")
         {
             System.Text.StringBuilder Output = new System.Text.StringBuilder();
-            // Unlike the single-field branch, this assumes Identificatie is set and throws when it
-            // is null. Values are not XML-escaped, and the lists are not written.
-            Output.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+            // The "/Identificatie" branch writes an empty element when Identificatie is null.
+            // Text values are XML-escaped, and the lists are not written.
+            Output.Append(XMLInnerText("/Identificatie"));
             if (_ZenderIP != null)
             {
-                Output.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                Output.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
             }
             else
             {
@@ -290,14 +290,14 @@ public class Cydetec_Agenda_GetSlotsParameters_Verzoek : OBRIFEN_Communicatie_Ve
             }
             if (_OntvangerEntiteit != null)
             {
-                Output.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                Output.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
             }
             else
             {
                 Output.Append("<OntvangerEntiteit/>");
             }
-            Output.Append("<Start>" + Conversions.ToString(_Start) + "</Start>");
-            Output.Append("<Eind>" + Conversions.ToString(_Eind) + "</Eind>");
+            Output.Append("<Start>" + System.Xml.XmlConvert.ToString(_Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
+            Output.Append("<Eind>" + System.Xml.XmlConvert.ToString(_Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
             return Output.ToString();
         }
         if (Path =="/Identificatie")
