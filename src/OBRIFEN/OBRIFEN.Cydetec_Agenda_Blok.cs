@@ -116,9 +116,8 @@ namespace OBRIFEN {
                 return XMLInnerText("");
             }
             else if ((Path == "/Start")) {
-                // Dates on a path use the xsd:dateTime format with a local offset, while the full
-                // text at the empty path uses Conversions.ToString, which follows the current
-                // culture.
+                // Dates on a path use the xsd:dateTime format with a local offset, as the full
+                // text at the empty path does.
                 return XmlConvert.ToString(this._Start, XmlDateTimeSerializationMode.Local); ;
             }
             else if ((Path == "/Eind")) {
@@ -161,10 +160,10 @@ namespace OBRIFEN {
         public override string XMLInnerText(string Path) {
             if (string.IsNullOrEmpty(Path)) {
                 StringBuilder sb = new StringBuilder();
-                sb.Append("<Start>" + Conversions.ToString(this._Start) + "</Start>");
-                sb.Append("<Eind>" + Conversions.ToString(this._Eind) + "</Eind>");
-                // No null check, unlike the "/BlokType" branch: a null _BlokType throws here.
-                sb.Append("<BlokType>" + this._BlokType.XMLInnerText("") + "</BlokType>");
+                sb.Append("<Start>" + System.Xml.XmlConvert.ToString(this._Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
+                sb.Append("<Eind>" + System.Xml.XmlConvert.ToString(this._Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
+                // The "/BlokType" branch writes an empty element when BlokType is null.
+                sb.Append(this.XMLInnerText("/BlokType"));
 
                 return sb.ToString();
             }
