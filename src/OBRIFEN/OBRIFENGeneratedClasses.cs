@@ -212,14 +212,13 @@ namespace OBRIFEN
    if (Path == "")
    {
     System.Text.StringBuilder sb3 = new System.Text.StringBuilder();
-    // The Identificatie element is written without a null check, so a null _Identificatie throws
-    // here, unlike the "/Identificatie" path below, which writes an empty element.
-    sb3.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+    // The "/Identificatie" branch writes an empty element when Identificatie is null.
+    sb3.Append(this.XMLInnerText("/Identificatie"));
     if (!(this._ZenderIP == null))
     {
-     // Field values are concatenated as they are, with no escaping, so any markup characters in a
-     // value end up in the text as they stand.
-     sb3.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+     // Text values are concatenated XML-escaped, so any markup characters in a
+     // value stay text.
+     sb3.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
     }
     else
     {
@@ -228,7 +227,7 @@ namespace OBRIFEN
     }
     if (!(this._OntvangerEntiteit == null))
     {
-     sb3.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+     sb3.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
     }
     else
     {
@@ -236,7 +235,7 @@ namespace OBRIFEN
     }
     if (!(this._Username == null))
     {
-     sb3.Append("<Username>" + this._Username + "</Username>");
+     sb3.Append("<Username>" + System.Security.SecurityElement.Escape(this._Username) + "</Username>");
     }
     else
     {
@@ -631,7 +630,7 @@ namespace OBRIFEN
     }
     if (!(this._StatusTekst == null))
     {
-     sb9.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+     sb9.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
     }
     else
     {
@@ -639,7 +638,7 @@ namespace OBRIFEN
     }
     if (!(this._UitgebreideStatus == null))
     {
-     sb9.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+     sb9.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
     }
     else
     {
@@ -941,12 +940,11 @@ namespace OBRIFEN
    if (Path == "")
    {
     System.Text.StringBuilder sb8 = new System.Text.StringBuilder();
-    // The Identificatie element is written without a null check, so a null _Identificatie throws
-    // here, unlike the "/Identificatie" path below, which writes an empty element.
-    sb8.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+    // The "/Identificatie" branch writes an empty element when Identificatie is null.
+    sb8.Append(this.XMLInnerText("/Identificatie"));
     if (!(this._ZenderIP == null))
     {
-     sb8.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+     sb8.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
     }
     else
     {
@@ -954,7 +952,7 @@ namespace OBRIFEN
     }
     if (!(this._OntvangerEntiteit == null))
     {
-     sb8.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+     sb8.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
     }
     else
     {
