@@ -475,13 +475,11 @@ namespace OBRIFEN {
     public override String XMLInnerText(String Path) {
       if (String.IsNullOrEmpty(Path)) {
         StringBuilder ret = new StringBuilder();
-        // Conversions.ToString formats the date in the VB style, which is not the ISO form
-        // XmlConvert produces for the "/DatumTijd" path, so the two outputs of the same value can
-        // differ. The same holds for the booleans, which come out as "True"/"False" here but
-        // "true"/"false" on the single-field paths.
-        ret.Append("<DatumTijd>" + Conversions.ToString(_DatumTijd) + "</DatumTijd>");
-        ret.Append("<IsAttentie>" + Conversions.ToString(_IsAttentie) + "</IsAttentie>");
-        ret.Append("<IsVoorgeschiedenis>" + Conversions.ToString(_IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
+        // The date gets the ISO form XmlConvert produces for the "/DatumTijd" path, and the
+        // booleans come out as "true"/"false", as on the single-field paths.
+        ret.Append("<DatumTijd>" + System.Xml.XmlConvert.ToString(_DatumTijd, System.Xml.XmlDateTimeSerializationMode.Local) + "</DatumTijd>");
+        ret.Append("<IsAttentie>" + System.Xml.XmlConvert.ToString(_IsAttentie) + "</IsAttentie>");
+        ret.Append("<IsVoorgeschiedenis>" + System.Xml.XmlConvert.ToString(_IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
         if (_Tekst != null) {
           ret.Append("<Tekst>" + SecurityElement.Escape(_Tekst) + "</Tekst>");
         } else {
@@ -513,9 +511,8 @@ namespace OBRIFEN {
         } else {
           ret.Append("<Specialisme/>");
         }
-        // Unlike the other fields, this has no null check, so it throws if the document was
-        // cleared through SetValue("/Document", null).
-        ret.Append("<Document>" + _Document.XMLInnerText("") + "</Document>");
+        // The "/Document" branch writes an empty element when Document is null.
+        ret.Append(XMLInnerText("/Document"));
         if (_BronBericht != null) {
           ret.Append("<BronBericht>" + SecurityElement.Escape(_BronBericht) + "</BronBericht>");
         } else {
