@@ -222,9 +222,8 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				// Identificatie and Administratief are written without null checks, so the
-				// whole-object render requires both to be set.
-				sb.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The path branches write an empty element for a null child.
+				sb.Append(this.XMLInnerText("/Identificatie"));
 				if (this._ZenderIP != null)
 				{
 					sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP.ToString()) + "</ZenderIP>");
@@ -241,7 +240,7 @@ namespace OBRIFEN
 				{
 					sb.Append("<OntvangerEntiteit/>");
 				}
-				sb.Append("<Administratief>" + this._Administratief.XMLInnerText("") + "</Administratief>");
+				sb.Append(this.XMLInnerText("/Administratief"));
 				return sb.ToString();
 			}
 			else if (Path == "/Identificatie")
