@@ -208,9 +208,8 @@ namespace OBRIFEN
             }
             else if (Operators.CompareString(Path, "/Afgerond", false) == 0)
             {
-                // This returns lowercase "true"/"false". XMLInnerText("") writes the same field
-                // through Conversions.ToString, which gives "True"/"False". Keep this in mind when
-                // comparing the two outputs.
+                // This returns lowercase "true"/"false", as XMLInnerText("") writes the same field
+                // through XmlConvert.
                 if (_Afgerond == true)
                 {
                     return "true";
@@ -247,14 +246,13 @@ namespace OBRIFEN
             if (Operators.CompareString(Path, "", false) == 0)
             {
                 System.Text.StringBuilder outputBuilder = new StringBuilder();
-                // _Identificatie is dereferenced here without a null check. With a null
-                // Identificatie, the empty path throws NullReferenceException.
-                outputBuilder.Append(("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>"));
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                outputBuilder.Append(this.XMLInnerText("/Identificatie"));
 
                 if (this._ZenderIP != null)
     
                 {
-                    outputBuilder.Append(("<ZenderIP>" + this._ZenderIP + "</ZenderIP>"));
+                    outputBuilder.Append(("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>"));
                 }
                 else
                 {
@@ -263,7 +261,7 @@ namespace OBRIFEN
                 if (this._OntvangerEntiteit != null)
     
                 {
-                    outputBuilder.Append(("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>"));
+                    outputBuilder.Append(("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>"));
                 }
                 else
                 {
@@ -272,9 +270,8 @@ namespace OBRIFEN
                 // The fields are written in a fixed order: Identificatie, ZenderIP,
                 // OntvangerEntiteit, ContactId, Afgerond. Uitslagen is not written by this method.
                 outputBuilder.Append(("<ContactId>" + Conversions.ToString(this._ContactId) + "</ContactId>"));
-                // Conversions.ToString on a Boolean gives "True" or "False", with a capital
-                // letter.
-                outputBuilder.Append(("<Afgerond>" + Conversions.ToString(this._Afgerond) + "</Afgerond>"));
+                // XmlConvert on a Boolean gives lowercase "true" or "false".
+                outputBuilder.Append(("<Afgerond>" + System.Xml.XmlConvert.ToString(this._Afgerond) + "</Afgerond>"));
                 return outputBuilder.ToString();
             }
             else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
@@ -693,7 +690,7 @@ namespace OBRIFEN
                 if (this._StatusTekst != null)
 
                 {
-                    outputBuilder.Append(("<StatusTekst>" + this._StatusTekst + "</StatusTekst>"));
+                    outputBuilder.Append(("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>"));
                 }
                 else
                 {
@@ -702,7 +699,7 @@ namespace OBRIFEN
                 if (this._UitgebreideStatus != null)
 
                 {
-                    outputBuilder.Append(("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>"));
+                    outputBuilder.Append(("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>"));
                 }
                 else
                 {
