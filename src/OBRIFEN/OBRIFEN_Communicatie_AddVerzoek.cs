@@ -148,12 +148,11 @@ namespace OBRIFEN
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
 				StringBuilder res = new StringBuilder();
-				// No null check here: an unset identification throws NullReferenceException when
-				// the empty path is rendered.
-				res.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				res.Append(this.XMLInnerText("/Identificatie"));
 				if (this._ZenderIP != null)
 				{
-					res.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+					res.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -161,7 +160,7 @@ namespace OBRIFEN
 				}
 				if (this._OntvangerEntiteit != null)
 				{
-					res.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+					res.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
