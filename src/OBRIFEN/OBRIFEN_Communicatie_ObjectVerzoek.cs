@@ -157,18 +157,17 @@ namespace OBRIFEN
 			
 	/// <summary>
 	/// With an empty path, fields are written in a fixed order: Identificatie, ZenderIP,
-	/// OntvangerEntiteit, ObjectId. Values are appended without XML escaping.
+	/// OntvangerEntiteit, ObjectId. Text values are appended XML-escaped.
 	/// </summary>
 	public override String XMLInnerText(String Path)
 		{
 		if (Path =="" )
 		{
 		var b=new StringBuilder();
-		// This line dereferences _Identificatie without a null check, so it needs a non-null
-		// Identificatie.
-		b.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
-		if (_ZenderIP!=null) { b.Append("<ZenderIP>"+ _ZenderIP +"</ZenderIP>"); } else { b.Append("<ZenderIP/>") ; }
-		if (_OntvangerEntiteit!=null) { b.Append("<OntvangerEntiteit>"+ _OntvangerEntiteit +"</OntvangerEntiteit>"); } else { b.Append("<OntvangerEntiteit/>") ; }
+		// The "/Identificatie" branch writes an empty element when Identificatie is null.
+		b.Append(XMLInnerText("/Identificatie"));
+		if (_ZenderIP!=null) { b.Append("<ZenderIP>"+ System.Security.SecurityElement.Escape(_ZenderIP) +"</ZenderIP>"); } else { b.Append("<ZenderIP/>") ; }
+		if (_OntvangerEntiteit!=null) { b.Append("<OntvangerEntiteit>"+ System.Security.SecurityElement.Escape(_OntvangerEntiteit) +"</OntvangerEntiteit>"); } else { b.Append("<OntvangerEntiteit/>") ; }
 		if (_ObjectId!=null) { b.Append("<ObjectId>"+ _ObjectId +"</ObjectId>"); } else { b.Append("<ObjectId/>") ; }
 		return b.ToString(); 
 		}
