@@ -76,16 +76,16 @@ namespace OBRIFEN
 			
 	/// <summary>
 	/// With an empty path, output is in order: Identificatie, ZenderIP, OntvangerEntiteit.
-	/// Identificatie is read without a null check.
+	/// A null Identificatie is written as an empty element.
 	/// </summary>
 	public override String XMLInnerText(String Path)
 		{
 		if (Path =="" )
 		{
 		var b=new StringBuilder();
-		b.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
-		if (_ZenderIP!=null) { b.Append("<ZenderIP>"+ _ZenderIP +"</ZenderIP>"); } else { b.Append("<ZenderIP/>") ; }
-		if (_OntvangerEntiteit!=null) { b.Append("<OntvangerEntiteit>"+ _OntvangerEntiteit +"</OntvangerEntiteit>"); } else { b.Append("<OntvangerEntiteit/>") ; }
+		b.Append(XMLInnerText("/Identificatie"));
+		if (_ZenderIP!=null) { b.Append("<ZenderIP>"+ System.Security.SecurityElement.Escape(_ZenderIP) +"</ZenderIP>"); } else { b.Append("<ZenderIP/>") ; }
+		if (_OntvangerEntiteit!=null) { b.Append("<OntvangerEntiteit>"+ System.Security.SecurityElement.Escape(_OntvangerEntiteit) +"</OntvangerEntiteit>"); } else { b.Append("<OntvangerEntiteit/>") ; }
 		return b.ToString(); 
 		}
 			else if (Path =="/Identificatie" ) { if (_Identificatie!=null) {return "<Identificatie>"  + _Identificatie.XMLInnerText("")  + "</Identificatie>" ; } else { return "<Identificatie />\r\n" ; }}
