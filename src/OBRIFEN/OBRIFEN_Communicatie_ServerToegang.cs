@@ -190,18 +190,18 @@ using System.Web.UI.WebControls;
 			if (Operators.CompareString(Path, "", false) == 0) {
                 StringBuilder buffer = new StringBuilder();
 				if (!(_ServerType == null)) {
-					buffer.Append("<ServerType>" + _ServerType + "</ServerType>");
+					buffer.Append("<ServerType>" + System.Security.SecurityElement.Escape(_ServerType) + "</ServerType>");
 				} else {
                     buffer.Append("<ServerType/>");
                 }
 				if (!(_URL == null)) {
-					buffer.Append("<URL>" + _URL + "</URL>");
+					buffer.Append("<URL>" + System.Security.SecurityElement.Escape(_URL) + "</URL>");
 				} else {
                     buffer.Append("<URL/>");
                 }
 				// The elements are written in a fixed order: ServerType, URL, Identificatie.
 				// Readers of this text depend on that order.
-				buffer.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				buffer.Append(XMLInnerText("/Identificatie"));
 				return buffer.ToString();
 			} else if (Operators.CompareString(Path, "/ServerType", false) == 0) {
 				if (!(_ServerType == null)) {
