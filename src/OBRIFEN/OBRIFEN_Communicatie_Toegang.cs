@@ -221,20 +221,20 @@ using System.Web.UI.WebControls;
 			if (Operators.CompareString(Path, "", false) == 0) {
                 StringBuilder buffer = new StringBuilder();
 				// The elements are written in a fixed order: Identificatie, BeschikbareFunctie,
-				// Beperkingen, ZenderIP. Identificatie is used without a null check here.
-				buffer.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// Beperkingen, ZenderIP. A null Identificatie is written as an empty element.
+				buffer.Append(XMLInnerText("/Identificatie"));
 				if (!(_BeschikbareFunctie == null)) {
 					buffer.Append("<BeschikbareFunctie>" + _BeschikbareFunctie.EnumNaam + "</BeschikbareFunctie>");
 				} else {
                     buffer.Append("<BeschikbareFunctie/>");
                 }
 				if (!(_Beperkingen == null)) {
-					buffer.Append("<Beperkingen>" + _Beperkingen + "</Beperkingen>");
+					buffer.Append("<Beperkingen>" + System.Security.SecurityElement.Escape(_Beperkingen) + "</Beperkingen>");
 				} else {
                     buffer.Append("<Beperkingen/>");
                 }
 				if (!(_ZenderIP == null)) {
-					buffer.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					buffer.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				} else {
                     buffer.Append("<ZenderIP/>");
                 }
