@@ -303,26 +303,26 @@ public class OZIS_Communicatie_Waarnemen_Verzoek : OBRIFEN_Communicatie_Verzoek 
 		}
 		
 		/// <summary>
-		/// With an empty path, builds the full element body in fixed field order. Identificatie,
-		/// Zender, Ontvanger and Patient are dereferenced directly, so a null one throws here.
+		/// With an empty path, builds the full element body in fixed field order. A null
+		/// Identificatie, Zender, Ontvanger or Patient is written as an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path){
 			switch (Path) {
 				case "" : 
 					StringBuilder sb = new StringBuilder();
-					sb.Append("<Identificatie>"+ _Identificatie.XMLInnerText("") + "</Identificatie>");
+					sb.Append(XMLInnerText("/Identificatie"));
 					if (_ZenderIP != null) {
-						 sb.Append("<ZenderIP>"+ _ZenderIP + "</ZenderIP>");
+						 sb.Append("<ZenderIP>"+ System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 					} else {
 						sb.Append("<ZenderIP/>");
 					}
 					if (_OntvangerEntiteit != null) {
-						 sb.Append("<OntvangerEntiteit>"+ _OntvangerEntiteit + "</OntvangerEntiteit>");
+						 sb.Append("<OntvangerEntiteit>"+ System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 					} else {
 						sb.Append("<OntvangerEntiteit/>");
 					}
-					sb.Append("<Zender>"+ _Zender.XMLInnerText("") + "</Zender>");
-					sb.Append("<Ontvanger>"+ _Ontvanger.XMLInnerText("") + "</Ontvanger>");
+					sb.Append(XMLInnerText("/Zender"));
+					sb.Append(XMLInnerText("/Ontvanger"));
 					if (_KlantNummer != null) {
 						 sb.Append("<KlantNummer>"+ _KlantNummer + "</KlantNummer>");
 					} else {
@@ -338,9 +338,9 @@ public class OZIS_Communicatie_Waarnemen_Verzoek : OBRIFEN_Communicatie_Verzoek 
 					} else {
 						sb.Append("<KetenzorgGroep/>");
 					}
-					sb.Append("<Patient>"+ _Patient.XMLInnerText("") + "</Patient>");
+					sb.Append(XMLInnerText("/Patient"));
 					if (_Transactie != null) {
-						 sb.Append("<Transactie>"+ _Transactie + "</Transactie>");
+						 sb.Append("<Transactie>"+ System.Security.SecurityElement.Escape(_Transactie) + "</Transactie>");
 					} else {
 						sb.Append("<Transactie/>");
 					}
