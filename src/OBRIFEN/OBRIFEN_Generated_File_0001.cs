@@ -202,21 +202,21 @@ namespace OBRIFEN {
         public override string XMLInnerText(string Path) {
             if ((string.Compare(Path, "") == 0)) {
                 StringBuilder txt = new StringBuilder();
-                txt.Append(("<Identificatie>" + (_Identificatie.XMLInnerText("") + "</Identificatie>")));
+                txt.Append(XMLInnerText("/Identificatie"));
                 if ((_ZenderIP != null)) {
-                    txt.Append(("<ZenderIP>" + (_ZenderIP + "</ZenderIP>")));
+                    txt.Append(("<ZenderIP>" + (System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>")));
                 }
                 else {
                     txt.Append("<ZenderIP/>");
                 }
                 if ((_OntvangerEntiteit != null)) {
-                    txt.Append(("<OntvangerEntiteit>" + (_OntvangerEntiteit + "</OntvangerEntiteit>")));
+                    txt.Append(("<OntvangerEntiteit>" + (System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>")));
                 }
                 else {
                     txt.Append("<OntvangerEntiteit/>");
                 }
                 if ((_Query != null)) {
-                    txt.Append(("<Query>" + (_Query + "</Query>")));
+                    txt.Append(("<Query>" + (System.Security.SecurityElement.Escape(_Query) + "</Query>")));
                 }
                 else {
                     txt.Append("<Query/>");
@@ -547,13 +547,13 @@ namespace OBRIFEN {
                     txt.Append("<CommunicatieStatus/>");
                 }
                 if ((_StatusTekst != null)) {
-                    txt.Append(("<StatusTekst>" + (_StatusTekst + "</StatusTekst>")));
+                    txt.Append(("<StatusTekst>" + (System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>")));
                 }
                 else {
                     txt.Append("<StatusTekst/>");
                 }
                 if ((_UitgebreideStatus != null)) {
-                    txt.Append(("<UitgebreideStatus>" + (_UitgebreideStatus + "</UitgebreideStatus>")));
+                    txt.Append(("<UitgebreideStatus>" + (System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>")));
                 }
                 else {
                     txt.Append("<UitgebreideStatus/>");
