@@ -200,12 +200,11 @@ namespace OBRIFEN
 			{
                 StringBuilder S = new StringBuilder();
 
-                // _Identificatie is not checked for null here, unlike the path branches below, so
-                // the full rendering needs an identification set.
-                S.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                S.Append(XMLInnerText("/Identificatie"));
 				if ( _ZenderIP != null)
 				{
-				    S.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+				    S.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -213,7 +212,7 @@ namespace OBRIFEN
 				}
 				if ( _OntvangerEntiteit != null)
 				{
-				    S.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+				    S.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -588,10 +587,10 @@ namespace OBRIFEN
 			{
                 StringBuilder S = new StringBuilder();
 
-                S.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                S.Append(XMLInnerText("/Identificatie"));
 				if ( _ZenderIP != null)
 				{
-				    S.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+				    S.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -599,7 +598,7 @@ namespace OBRIFEN
 				}
 				if ( _OntvangerEntiteit != null)
 				{
-				    S.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+				    S.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -1065,10 +1064,10 @@ namespace OBRIFEN
 			{
                 StringBuilder S = new StringBuilder();
 
-                S.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                S.Append(XMLInnerText("/Identificatie"));
 				if ( _ZenderIP != null)
 				{
-				    S.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+				    S.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -1076,13 +1075,13 @@ namespace OBRIFEN
 				}
 				if ( _OntvangerEntiteit != null)
 				{
-				    S.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+				    S.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
 				    S.Append("<OntvangerEntiteit/>");
 				}
-                S.Append("<PatientAdministratief>" + _PatientAdministratief.XMLInnerText("") + "</PatientAdministratief>");
+                S.Append(XMLInnerText("/PatientAdministratief"));
 
 				return S.ToString();
 			}
