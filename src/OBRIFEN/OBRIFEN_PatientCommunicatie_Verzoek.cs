@@ -172,14 +172,12 @@ namespace OBRIFEN
 			if (string.IsNullOrEmpty(Path))
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				// Unlike the other fields, this one is not checked for null, so a null
-				// Identificatie throws here.
-				sb.Append(("<Identificatie>" 
-								+ (this._Identificatie.XMLInnerText("") + "</Identificatie>")));
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				sb.Append(this.XMLInnerText("/Identificatie"));
 				if ((this._ZenderIP != null))
 				{
 					sb.Append(("<ZenderIP>" 
-								+ (this._ZenderIP + "</ZenderIP>")));
+								+ (System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>")));
 				}
 				else
 				{
@@ -188,7 +186,7 @@ namespace OBRIFEN
 				if ((this._OntvangerEntiteit != null))
 				{
 					sb.Append(("<OntvangerEntiteit>" 
-								+ (this._OntvangerEntiteit + "</OntvangerEntiteit>")));
+								+ (System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>")));
 				}
 				else
 				{
