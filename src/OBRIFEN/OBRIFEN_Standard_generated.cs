@@ -239,12 +239,11 @@ namespace OBRIFEN
             if ((string.IsNullOrEmpty(Path)))
             {
                 StringBuilder _sb = new StringBuilder();
-                // Requires a non-null Identificatie. This line has no null check, unlike the
-                // single-field branch below.
-                _sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                _sb.Append(XMLInnerText("/Identificatie"));
                 if ((this._ZenderIP != null))
                 {
-                    _sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    _sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -252,7 +251,7 @@ namespace OBRIFEN
                 }
                 if ((this._OntvangerEntiteit != null))
                 {
-                    _sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    _sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -601,11 +600,11 @@ namespace OBRIFEN
             if ((string.IsNullOrEmpty(Path)))
             {
                 StringBuilder _sb = new StringBuilder();
-                // Requires a non-null Identificatie, because there is no null check here.
-                _sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                _sb.Append(XMLInnerText("/Identificatie"));
                 if ((this._ZenderIP != null))
                 {
-                    _sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    _sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -613,7 +612,7 @@ namespace OBRIFEN
                 }
                 if ((this._OntvangerEntiteit != null))
                 {
-                    _sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    _sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -929,11 +928,11 @@ namespace OBRIFEN
             if ((string.IsNullOrEmpty(Path)))
             {
                 StringBuilder _sb = new StringBuilder();
-                // Requires a non-null Identificatie.
-                _sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                _sb.Append(XMLInnerText("/Identificatie"));
                 if ((this._ZenderIP != null))
                 {
-                    _sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    _sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -941,7 +940,7 @@ namespace OBRIFEN
                 }
                 if ((this._OntvangerEntiteit != null))
                 {
-                    _sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    _sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
