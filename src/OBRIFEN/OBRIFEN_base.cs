@@ -158,7 +158,7 @@ namespace OBRIFEN
             result._StatusTekst = this._StatusTekst;
             result._UitgebreideStatus = this._UitgebreideStatus;
             result._BeschikbareFuncties = new List<enumOBRIFEN_Bericht>();
-            result._BeschikbareFuncties.AddRange(this._BeschikbareFuncties);
+            if (this._BeschikbareFuncties != null) result._BeschikbareFuncties.AddRange(this._BeschikbareFuncties);
             result._Naam = this._Naam;
             return result;
         }
@@ -198,7 +198,7 @@ namespace OBRIFEN
                     {
                         if (sResult != "")
                             sResult += ",";
-                        sResult += Enum.GetName(typeof(OBRIFEN.OBRIFEN_Bericht), item);
+                        sResult += Enum.GetName(typeof(OBRIFEN.enumOBRIFEN_Bericht), item);
                     }
                     return sResult;
                 }
@@ -244,7 +244,7 @@ namespace OBRIFEN
                 }
                 if (_StatusTekst != null)
                 {
-                    sb.Append(@"<StatusTekst>" + _StatusTekst + @"</StatusTekst>");
+                    sb.Append(@"<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + @"</StatusTekst>");
                 }
                 else
                 {
@@ -252,7 +252,7 @@ namespace OBRIFEN
                 }
                 if (_UitgebreideStatus != null)
                 {
-                    sb.Append(@"<UitgebreideStatus>" + _UitgebreideStatus + @"</UitgebreideStatus>");
+                    sb.Append(@"<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + @"</UitgebreideStatus>");
                 }
                 else
                 {
@@ -262,7 +262,7 @@ namespace OBRIFEN
                 sb.Append(@"</BeschikbareFuncties>");
                 if (_Naam != null)
                 {
-                    sb.Append(@"<Naam>" + _Naam + @"</Naam>");
+                    sb.Append(@"<Naam>" + System.Security.SecurityElement.Escape(_Naam) + @"</Naam>");
                 }
                 else
                 {
@@ -563,10 +563,10 @@ namespace OBRIFEN
             if (Path == "")
             {
                 StringBuilder sb = new StringBuilder();
-                sb.Append(@"<Identificatie>" + _Identificatie.XMLInnerText("") + @"</Identificatie>");
+                sb.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    sb.Append(@"<ZenderIP>" + _ZenderIP + @"</ZenderIP>");
+                    sb.Append(@"<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + @"</ZenderIP>");
                 }
                 else
                 {
@@ -574,7 +574,7 @@ namespace OBRIFEN
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    sb.Append(@"<OntvangerEntiteit>" + _OntvangerEntiteit + @"</OntvangerEntiteit>");
+                    sb.Append(@"<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + @"</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -851,7 +851,7 @@ namespace OBRIFEN
                 }
                 if (_StatusTekst != null)
                 {
-                    sb.Append(@"<StatusTekst>" + _StatusTekst + @"</StatusTekst>");
+                    sb.Append(@"<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + @"</StatusTekst>");
                 }
                 else
                 {
@@ -859,7 +859,7 @@ namespace OBRIFEN
                 }
                 if (_UitgebreideStatus != null)
                 {
-                    sb.Append(@"<UitgebreideStatus>" + _UitgebreideStatus + @"</UitgebreideStatus>");
+                    sb.Append(@"<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + @"</UitgebreideStatus>");
                 }
                 else
                 {
