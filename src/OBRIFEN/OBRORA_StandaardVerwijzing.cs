@@ -432,9 +432,8 @@ namespace OBRIFEN
 			}
 			else if (Path == "/DatumAanmaak")
 			{
-				// Dates read by path use XmlConvert in local mode. The full body built by
-				// XMLInnerText("") formats dates with Conversions.ToString instead, so the two
-				// outputs differ.
+				// Dates read by path use XmlConvert in local mode, as the full body built by
+				// XMLInnerText("") does.
 				return XmlConvert.ToString(this._DatumAanmaak, XmlDateTimeSerializationMode.Local);
 			}
 			else if (Path == "/RedenVerwijzen")
@@ -703,24 +702,23 @@ namespace OBRIFEN
 				{
 					SB.Append("<VerwijzingID/>");
 				}
-				// Conversions.ToString formats the date with the current culture.
-				SB.Append("<DatumAanmaak>" + Conversions.ToString(_DatumAanmaak) + "</DatumAanmaak>");
+				// XmlConvert formats the date as the path does.
+				SB.Append("<DatumAanmaak>" + System.Xml.XmlConvert.ToString(_DatumAanmaak, System.Xml.XmlDateTimeSerializationMode.Local) + "</DatumAanmaak>");
 				if (this._RedenVerwijzen != null)
 				{
-					SB.Append("<RedenVerwijzen>" + this._RedenVerwijzen + "</RedenVerwijzen>");
+					SB.Append("<RedenVerwijzen>" + System.Security.SecurityElement.Escape(this._RedenVerwijzen) + "</RedenVerwijzen>");
 				}
 				else
 				{
 					SB.Append("<RedenVerwijzen/>");
 				}
-				// Verwijzer, Patient and LabAanvraag are called without a null check here, unlike
-				// the single-path branches below.
-				SB.Append("<Verwijzer>" + this._Verwijzer.XMLInnerText("") + "</Verwijzer>");
-				SB.Append("<Patient>" + this._Patient.XMLInnerText("") + "</Patient>");
-				SB.Append("<Versie>" + Conversions.ToString(_Versie) + "</Versie>");
+				// The path branches write an empty element for a null child.
+				SB.Append(this.XMLInnerText("/Verwijzer"));
+				SB.Append(this.XMLInnerText("/Patient"));
+				SB.Append("<Versie>" + System.Xml.XmlConvert.ToString(_Versie, System.Xml.XmlDateTimeSerializationMode.Local) + "</Versie>");
 				if (this._PraktijkAdres != null)
 				{
-					SB.Append("<PraktijkAdres>" + this._PraktijkAdres + "</PraktijkAdres>");
+					SB.Append("<PraktijkAdres>" + System.Security.SecurityElement.Escape(this._PraktijkAdres) + "</PraktijkAdres>");
 				}
 				else
 				{
@@ -728,7 +726,7 @@ namespace OBRIFEN
 				}
 				if (this._MedewerkerNaam != null)
 				{
-					SB.Append("<MedewerkerNaam>" + this._MedewerkerNaam + "</MedewerkerNaam>");
+					SB.Append("<MedewerkerNaam>" + System.Security.SecurityElement.Escape(this._MedewerkerNaam) + "</MedewerkerNaam>");
 				}
 				else
 				{
@@ -736,7 +734,7 @@ namespace OBRIFEN
 				}
 				if (this._MedewerkerEmail != null)
 				{
-					SB.Append("<MedewerkerEmail>" + this._MedewerkerEmail + "</MedewerkerEmail>");
+					SB.Append("<MedewerkerEmail>" + System.Security.SecurityElement.Escape(this._MedewerkerEmail) + "</MedewerkerEmail>");
 				}
 				else
 				{
@@ -760,7 +758,7 @@ namespace OBRIFEN
 				}
 				if (this._LokatieToelichting != null)
 				{
-					SB.Append("<LokatieToelichting>" + this._LokatieToelichting + "</LokatieToelichting>");
+					SB.Append("<LokatieToelichting>" + System.Security.SecurityElement.Escape(this._LokatieToelichting) + "</LokatieToelichting>");
 				}
 				else
 				{
@@ -776,7 +774,7 @@ namespace OBRIFEN
 				}
 				if (this._UrgentieToelichting != null)
 				{
-					SB.Append("<UrgentieToelichting>" + this._UrgentieToelichting + "</UrgentieToelichting>");
+					SB.Append("<UrgentieToelichting>" + System.Security.SecurityElement.Escape(this._UrgentieToelichting) + "</UrgentieToelichting>");
 				}
 				else
 				{
@@ -784,7 +782,7 @@ namespace OBRIFEN
 				}
 				if (this._Inleiding != null)
 				{
-					SB.Append("<Inleiding>" + this._Inleiding + "</Inleiding>");
+					SB.Append("<Inleiding>" + System.Security.SecurityElement.Escape(this._Inleiding) + "</Inleiding>");
 				}
 				else
 				{
@@ -792,7 +790,7 @@ namespace OBRIFEN
 				}
 				if (this._AanvullendeAnamnese != null)
 				{
-					SB.Append("<AanvullendeAnamnese>" + this._AanvullendeAnamnese + "</AanvullendeAnamnese>");
+					SB.Append("<AanvullendeAnamnese>" + System.Security.SecurityElement.Escape(this._AanvullendeAnamnese) + "</AanvullendeAnamnese>");
 				}
 				else
 				{
@@ -800,7 +798,7 @@ namespace OBRIFEN
 				}
 				if (this._AanvullendeOnderzoeksgegevens != null)
 				{
-					SB.Append("<AanvullendeOnderzoeksgegevens>" + this._AanvullendeOnderzoeksgegevens + "</AanvullendeOnderzoeksgegevens>");
+					SB.Append("<AanvullendeOnderzoeksgegevens>" + System.Security.SecurityElement.Escape(this._AanvullendeOnderzoeksgegevens) + "</AanvullendeOnderzoeksgegevens>");
 				}
 				else
 				{
@@ -808,7 +806,7 @@ namespace OBRIFEN
 				}
 				if (this._DiagnostischeOverwegingen != null)
 				{
-					SB.Append("<DiagnostischeOverwegingen>" + this._DiagnostischeOverwegingen + "</DiagnostischeOverwegingen>");
+					SB.Append("<DiagnostischeOverwegingen>" + System.Security.SecurityElement.Escape(this._DiagnostischeOverwegingen) + "</DiagnostischeOverwegingen>");
 				}
 				else
 				{
@@ -824,7 +822,7 @@ namespace OBRIFEN
 				}
 				if (this._Hulpvraag != null)
 				{
-					SB.Append("<Hulpvraag>" + this._Hulpvraag + "</Hulpvraag>");
+					SB.Append("<Hulpvraag>" + System.Security.SecurityElement.Escape(this._Hulpvraag) + "</Hulpvraag>");
 				}
 				else
 				{
@@ -832,7 +830,7 @@ namespace OBRIFEN
 				}
 				if (this._ActieveMedicatie != null)
 				{
-					SB.Append("<ActieveMedicatie>" + this._ActieveMedicatie + "</ActieveMedicatie>");
+					SB.Append("<ActieveMedicatie>" + System.Security.SecurityElement.Escape(this._ActieveMedicatie) + "</ActieveMedicatie>");
 				}
 				else
 				{
@@ -840,7 +838,7 @@ namespace OBRIFEN
 				}
 				if (this._Episoden != null)
 				{
-					SB.Append("<Episoden>" + this._Episoden + "</Episoden>");
+					SB.Append("<Episoden>" + System.Security.SecurityElement.Escape(this._Episoden) + "</Episoden>");
 				}
 				else
 				{
@@ -848,7 +846,7 @@ namespace OBRIFEN
 				}
 				if (this._Contraindicaties != null)
 				{
-					SB.Append("<Contraindicaties>" + this._Contraindicaties + "</Contraindicaties>");
+					SB.Append("<Contraindicaties>" + System.Security.SecurityElement.Escape(this._Contraindicaties) + "</Contraindicaties>");
 				}
 				else
 				{
@@ -856,7 +854,7 @@ namespace OBRIFEN
 				}
 				if (this._Attentieregels != null)
 				{
-					SB.Append("<Attentieregels>" + this._Attentieregels + "</Attentieregels>");
+					SB.Append("<Attentieregels>" + System.Security.SecurityElement.Escape(this._Attentieregels) + "</Attentieregels>");
 				}
 				else
 				{
@@ -864,13 +862,13 @@ namespace OBRIFEN
 				}
 				if (this._Journaal != null)
 				{
-					SB.Append("<Journaal>" + this._Journaal + "</Journaal>");
+					SB.Append("<Journaal>" + System.Security.SecurityElement.Escape(this._Journaal) + "</Journaal>");
 				}
 				else
 				{
 					SB.Append("<Journaal/>");
 				}
-				SB.Append("<LabAanvraag>" + this._LabAanvraag.XMLInnerText("") + "</LabAanvraag>");
+				SB.Append(this.XMLInnerText("/LabAanvraag"));
 				return SB.ToString();
 			}
 			else if (Path == "/VerwijzingID")
