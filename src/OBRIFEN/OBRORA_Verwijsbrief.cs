@@ -294,17 +294,16 @@ namespace OBRIFEN
                     sb.Append("<VerwijzingID>" + _VerwijzingID + "</VerwijzingID>");
                 else
                     sb.Append("<VerwijzingID/>");
-                // In the full-text form the date uses VB conversion text, not the XmlConvert form
-                // used for the "/DatumAanmaak" path.
-                sb.Append("<DatumAanmaak>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_DatumAanmaak) + "</DatumAanmaak>");
+                // In the full-text form the date uses the XmlConvert form used for the
+                // "/DatumAanmaak" path.
+                sb.Append("<DatumAanmaak>" + System.Xml.XmlConvert.ToString(_DatumAanmaak, System.Xml.XmlDateTimeSerializationMode.Local) + "</DatumAanmaak>");
                 if (_RedenVerwijzen != null)
-                    sb.Append("<RedenVerwijzen>" + _RedenVerwijzen + "</RedenVerwijzen>");
+                    sb.Append("<RedenVerwijzen>" + System.Security.SecurityElement.Escape(_RedenVerwijzen) + "</RedenVerwijzen>");
                 else
                     sb.Append("<RedenVerwijzen/>");
-                // Referrer and patient are used without a null check here, unlike the single-path
-                // branches below.
-                sb.Append("<Verwijzer>" + _Verwijzer.XMLInnerText("") + "</Verwijzer>");
-                sb.Append("<Patient>" + _Patient.XMLInnerText("") + "</Patient>");
+                // The path branches write an empty element for a null child.
+                sb.Append(XMLInnerText("/Verwijzer"));
+                sb.Append(XMLInnerText("/Patient"));
                 return sb.ToString();
             }
             else if (Path == "/VerwijzingID")
