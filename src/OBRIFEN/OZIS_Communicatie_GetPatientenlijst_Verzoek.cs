@@ -135,32 +135,27 @@ namespace OBRIFEN {
         public override string XMLInnerText(string Path) {
             switch (Path ?? "") {
                 case "":
-                    // Unlike StringValue, this branch does not check _Identificatie for null, so a
-                    // request without Identificatie throws here.
+                    // The "/Identificatie" branch writes an empty element when Identificatie is null.
                     StringBuilder Result = new StringBuilder();
                     //If no Identificatie, this item is not valid.
-                    Result.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                    Result.Append(XMLInnerText("/Identificatie"));
                     if ((_ZenderIP != null)) {
-                        Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                        Result.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                     } else {
                         Result.Append("<ZenderIP/>");
                     }
                     if ((_OntvangerEntiteit != null)) {
-                        Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                        Result.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                     } else {
                         Result.Append("<OntvangerEntiteit/>");
                     }
                     if ((_AGBPraktijk != null)) {
-                        // The value is written with a leading underscore, so
-                        // "<AGBPraktijk>_x</AGBPraktijk>", while StringValue and GetValue return
-                        // "x" without it.
-                        Result.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
+                        Result.Append("<AGBPraktijk>" + AGBPraktijk + "</AGBPraktijk>");
                     } else {
                         Result.Append("<AGBPraktijk/>");
                     }
                     if ((_AGBZorgverlener != null)) {
-                        // The same underscore prefix is written here as for AGBPraktijk.
-                        Result.Append("<AGBZorgverlener>_" + AGBZorgverlener + "</AGBZorgverlener>");
+                        Result.Append("<AGBZorgverlener>" + AGBZorgverlener + "</AGBZorgverlener>");
                     } else {
                         Result.Append("<AGBZorgverlener/>");
                     }
