@@ -249,13 +249,12 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder tmpSB = new System.Text.StringBuilder();
 
-				// Identificatie and Patient are dereferenced without a null check, so both must be
-				// set before the full XML is built.
-				tmpSB.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The path branches write an empty element for a null child.
+				tmpSB.Append(this.XMLInnerText("/Identificatie"));
 
 				if ((this._ZenderIP != null))
 				{
-					tmpSB.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+					tmpSB.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -264,14 +263,14 @@ namespace OBRIFEN
 
 				if ((this._OntvangerEntiteit != null))
 				{
-					tmpSB.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+					tmpSB.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
 					tmpSB.Append("<OntvangerEntiteit/>");
 				}
 
-				tmpSB.Append("<Patient>" + this._Patient.XMLInnerText("") + "</Patient>");
+				tmpSB.Append(this.XMLInnerText("/Patient"));
 
 				return tmpSB.ToString();
 			}
