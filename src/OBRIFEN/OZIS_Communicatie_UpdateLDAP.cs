@@ -362,9 +362,8 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder tmpSB = new System.Text.StringBuilder();
 
-				// Administratief, Ring and Praktijk are dereferenced without null checks, so all
-				// three must be set before the full XML is built.
-				tmpSB.Append("<Administratief>" + this._Administratief.XMLInnerText("") + "</Administratief>");
+				// The path branches write an empty element for a null child.
+				tmpSB.Append(this.XMLInnerText("/Administratief"));
 
 				if ((this._GewensteStatus != null))
 				{
@@ -375,9 +374,9 @@ namespace OBRIFEN
 					tmpSB.Append("<GewensteStatus/>");
 				}
 
-				tmpSB.Append("<Ring>" + this._Ring.XMLInnerText("") + "</Ring>");
+				tmpSB.Append(this.XMLInnerText("/Ring"));
 
-				tmpSB.Append("<Praktijk>" + this._Praktijk.XMLInnerText("") + "</Praktijk>");
+				tmpSB.Append(this.XMLInnerText("/Praktijk"));
 
 				return tmpSB.ToString();
 			}
