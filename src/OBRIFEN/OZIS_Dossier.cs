@@ -511,9 +511,8 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				var XML = new StringBuilder();
-				// No null check on the patient in this branch; the constructors always set one,
-				// but SetValue("/Patient", null) can clear it.
-				XML.Append("<Patient>" + _Patient.XMLInnerText("") + "</Patient>");
+				// The "/Patient" branch writes an empty element when Patient is null.
+				XML.Append(XMLInnerText("/Patient"));
 				if (_BerichtFunctie != null)
 				{
 					XML.Append("<BerichtFunctie>" + _BerichtFunctie.EnumNaam + "" + "</BerichtFunctie>");
@@ -525,7 +524,7 @@ namespace OBRIFEN
 				}
 				if (_Zender != null)
 				{
-					XML.Append("<Zender>" + _Zender + "" + "</Zender>");
+					XML.Append("<Zender>" + System.Security.SecurityElement.Escape(_Zender) + "" + "</Zender>");
 				}
 				else
 				{
@@ -533,7 +532,7 @@ namespace OBRIFEN
 				}
 				if (_Ontvanger != null)
 				{
-					XML.Append("<Ontvanger>" + _Ontvanger + "" + "</Ontvanger>");
+					XML.Append("<Ontvanger>" + System.Security.SecurityElement.Escape(_Ontvanger) + "" + "</Ontvanger>");
 				}
 				else
 				{
@@ -557,7 +556,7 @@ namespace OBRIFEN
 				}
 				if (_ZenderNaam != null)
 				{
-					XML.Append("<ZenderNaam>" + _ZenderNaam + "" + "</ZenderNaam>");
+					XML.Append("<ZenderNaam>" + System.Security.SecurityElement.Escape(_ZenderNaam) + "" + "</ZenderNaam>");
 				}
 				else
 				{
@@ -565,7 +564,7 @@ namespace OBRIFEN
 				}
 				if (_ZenderStraat != null)
 				{
-					XML.Append("<ZenderStraat>" + _ZenderStraat + "" + "</ZenderStraat>");
+					XML.Append("<ZenderStraat>" + System.Security.SecurityElement.Escape(_ZenderStraat) + "" + "</ZenderStraat>");
 				}
 				else
 				{
@@ -581,7 +580,7 @@ namespace OBRIFEN
 				}
 				if (_ZenderPlaats != null)
 				{
-					XML.Append("<ZenderPlaats>" + _ZenderPlaats + "" + "</ZenderPlaats>");
+					XML.Append("<ZenderPlaats>" + System.Security.SecurityElement.Escape(_ZenderPlaats) + "" + "</ZenderPlaats>");
 				}
 				else
 				{
@@ -597,7 +596,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerNaam != null)
 				{
-					XML.Append("<OntvangerNaam>" + _OntvangerNaam + "" + "</OntvangerNaam>");
+					XML.Append("<OntvangerNaam>" + System.Security.SecurityElement.Escape(_OntvangerNaam) + "" + "</OntvangerNaam>");
 				}
 				else
 				{
@@ -605,7 +604,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerStraat != null)
 				{
-					XML.Append("<OntvangerStraat>" + _OntvangerStraat + "" + "</OntvangerStraat>");
+					XML.Append("<OntvangerStraat>" + System.Security.SecurityElement.Escape(_OntvangerStraat) + "" + "</OntvangerStraat>");
 				}
 				else
 				{
@@ -621,7 +620,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerPlaats != null)
 				{
-					XML.Append("<OntvangerPlaats>" + _OntvangerPlaats + "" + "</OntvangerPlaats>");
+					XML.Append("<OntvangerPlaats>" + System.Security.SecurityElement.Escape(_OntvangerPlaats) + "" + "</OntvangerPlaats>");
 				}
 				else
 				{
