@@ -237,27 +237,24 @@ namespace OBRIFEN
 			if (string.IsNullOrEmpty(Path))
 			{
 				System.Text.StringBuilder tReturn = new System.Text.StringBuilder();
-				// Identificatie is dereferenced without a null check here, even though the path
-				// branches below do check it. An instance whose Identificatie was never set throws
-				// when serialized as a whole.
-				tReturn.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				tReturn.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					tReturn.Append("<ZenderIP>" + _ZenderIP+ "</ZenderIP>");
+					tReturn.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP)+ "</ZenderIP>");
 				} else
 				{
 					tReturn.Append("<ZenderIP />");
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					tReturn.Append("<OntvangerEntiteit>" + _OntvangerEntiteit+ "</OntvangerEntiteit>");
+					tReturn.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit)+ "</OntvangerEntiteit>");
 				} else
 				{
 					tReturn.Append("<OntvangerEntiteit />");
 				}
-				// The constructors always create Administratief, but SetValue("/Administratief",
-				// null) can leave it null, and this line then throws.
-				tReturn.Append("<Administratief>" + _Administratief.XMLInnerText("") + "</Administratief>");
+				// The "/Administratief" branch writes an empty element when Administratief is null.
+				tReturn.Append(XMLInnerText("/Administratief"));
 				return tReturn.ToString();
 			}
 	
