@@ -166,17 +166,15 @@ namespace OBRIFEN
         public override string XMLInnerText(string Path) {
             if (string.IsNullOrEmpty(Path)) {
                 System.Text.StringBuilder Result = new System.Text.StringBuilder();
-                // Identificatie is written without a null check, unlike the other fields. The
-                // empty path therefore requires a non-null Identificatie, while the
-                // "/Identificatie" branch below falls back to an empty element.
-                Result.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                Result.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null) {
-                    Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>"); 
+                    Result.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>"); 
                 } else {
                     Result.Append("<ZenderIP/>");
                 }
                 if (_OntvangerEntiteit != null) {
-                    Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>"); 
+                    Result.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>"); 
                 } else {
                     Result.Append("<OntvangerEntiteit/>");
                 }
@@ -595,12 +593,12 @@ namespace OBRIFEN
                     Result.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null) {
-                    Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>"); 
+                    Result.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>"); 
                 } else {
                     Result.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null) {
-                    Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>"); 
+                    Result.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>"); 
                 } else {
                     Result.Append("<UitgebreideStatus/>");
                 }
