@@ -131,15 +131,14 @@ namespace OBRIFEN
             if (Strings.Len(Path) == 0)
             {
                 var sb = new StringBuilder();
-                // Unlike the other branches, this has no null check, so an empty identification
-                // throws here.
-                sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                sb.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP is not null)
-                    sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 else
                     sb.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit is not null)
-                    sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 else
                     sb.Append("<OntvangerEntiteit/>");
                 if (_ObjectId is not null)
