@@ -162,16 +162,15 @@ namespace OBRIFEN
             if (Path == "")
             {
                 var builder = new System.Text.StringBuilder();
-                // Unlike the other branches this does not check _Identificatie for null, so
-                // rendering the full body throws when it is unset. PatientId is not written into
-                // the body.
-                builder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                // PatientId is not written into the body.
+                builder.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
-                    builder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    builder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 else
                     builder.Append("<ZenderIP />");
                 if (_OntvangerEntiteit != null)
-                    builder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    builder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 else
                     builder.Append("<OntvangerEntiteit />");
                 return builder.ToString();
