@@ -101,17 +101,16 @@ namespace OBRIFEN
 		{
 			if (Operators.CompareString(Path, "", false) == 0) {
 				StringBuilder Result = new StringBuilder();
-				// Identification is written without a null check, so it must be set before the
-				// fragment is built.
-				Result.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				Result.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null) {
-					Result.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					Result.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else {
 					Result.Append("<ZenderIP/>");
 				}
 				if (_OntvangerEntiteit != null) {
-					Result.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					Result.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else {
 					Result.Append("<OntvangerEntiteit/>");
