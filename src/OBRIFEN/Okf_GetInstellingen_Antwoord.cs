@@ -140,20 +140,19 @@ namespace OBRIFEN
 					Result.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null) {
-					Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					Result.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else {
 					Result.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null) {
-					Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					Result.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else {
 					Result.Append("<UitgebreideStatus/>");
 				}
-				// Settings are written without a null check, so building the fragment needs them
-				// to be set.
-				Result.Append("<Instellingen>" + _Instellingen.XMLInnerText("") + "</Instellingen>");
+				// The "/Instellingen" branch writes an empty element when Instellingen is null.
+				Result.Append(XMLInnerText("/Instellingen"));
 				return Result.ToString();
 			}
 			else if (Operators.CompareString(Path, "/CommunicatieStatus", false) == 0) {
