@@ -132,12 +132,11 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				System.Text.StringBuilder Resultaat = new System.Text.StringBuilder();
-				// Unlike the path-specific branch, this line has no null check on _Identificatie.
-				// A request built without Identificatie throws here.
-				Resultaat.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				Resultaat.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					Resultaat.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					Resultaat.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -145,7 +144,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					Resultaat.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					Resultaat.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
