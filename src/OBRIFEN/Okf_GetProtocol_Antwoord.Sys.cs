@@ -186,7 +186,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					Resultaat.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					Resultaat.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -194,15 +194,14 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					Resultaat.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					Resultaat.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
 					Resultaat.Append("<UitgebreideStatus/>");
 				}
-				// _Protocol is not null-checked here, unlike the "/Protocol" branch below. A null
-				// protocol, for example one set through SetValue, throws.
-				Resultaat.Append("<Protocol>" + _Protocol.XMLInnerText("") + "</Protocol>");
+				// The "/Protocol" branch writes an empty element when Protocol is null.
+				Resultaat.Append(XMLInnerText("/Protocol"));
 				return Resultaat.ToString();
 			}
 			if (Path == "/CommunicatieStatus") 
