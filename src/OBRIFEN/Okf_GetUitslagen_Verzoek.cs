@@ -154,15 +154,15 @@ namespace OBRIFEN
             if (Path == "")
             {
                 var builder = new System.Text.StringBuilder();
-                // There is no null guard on _Identificatie here, so it must be set before the full
-                // XML is built. PatientId is never emitted.
-                builder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                // PatientId is never emitted.
+                builder.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
-                    builder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    builder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 else
                     builder.Append("<ZenderIP />");
                 if (_OntvangerEntiteit != null)
-                    builder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    builder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 else
                     builder.Append("<OntvangerEntiteit />");
                 return builder.ToString();
