@@ -201,19 +201,18 @@ namespace OBRIFEN
 			{
 				StringBuilder SB = new StringBuilder();
 				// A null field writes an empty element such as "<Naam/>".
-				if (_Naam != null) SB.Append(@"<Naam>" + _Naam + "</Naam>");
+				if (_Naam != null) SB.Append(@"<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
 				else SB.Append(@"<Naam/>");
-				if (_Status != null) SB.Append(@"<Status>" + _Status + "</Status>");
+				if (_Status != null) SB.Append(@"<Status>" + System.Security.SecurityElement.Escape(_Status) + "</Status>");
 				else SB.Append(@"<Status/>");
-				// bool.ToString() gives "True" or "False", while the single-field paths return
-				// lower case.
-				SB.Append(@"<Bruikbaar>" + _Bruikbaar.ToString() + "</Bruikbaar>");
-				// _Protocol is read without a null check, so a null protocol throws here.
-				SB.Append(@"<Protocol>" + _Protocol.XMLInnerText("") + "</Protocol>");
-				SB.Append(@"<IsEigen>" + _IsEigen.ToString() + "</IsEigen>");
-				if (_Bestandsnaam != null) SB.Append(@"<Bestandsnaam>" + _Bestandsnaam + "</Bestandsnaam>");
+				// XmlConvert gives "true" or "false", as the single-field paths return.
+				SB.Append(@"<Bruikbaar>" + System.Xml.XmlConvert.ToString(_Bruikbaar) + "</Bruikbaar>");
+				// The "/Protocol" branch writes an empty element when Protocol is null.
+				SB.Append(XMLInnerText("/Protocol"));
+				SB.Append(@"<IsEigen>" + System.Xml.XmlConvert.ToString(_IsEigen) + "</IsEigen>");
+				if (_Bestandsnaam != null) SB.Append(@"<Bestandsnaam>" + System.Security.SecurityElement.Escape(_Bestandsnaam) + "</Bestandsnaam>");
 				else SB.Append(@"<Bestandsnaam/>");
-				SB.Append(@"<IsIngebruik>" + _IsIngebruik.ToString() + "</IsIngebruik>");
+				SB.Append(@"<IsIngebruik>" + System.Xml.XmlConvert.ToString(_IsIngebruik) + "</IsIngebruik>");
 				return SB.ToString();
 			}
 		    if (Path == "/Naam")
