@@ -212,12 +212,11 @@ public class Okf_StoreProtocol_Verzoek : OBRIFEN_Communicatie_Transactie_Verzoek
         if (string.IsNullOrEmpty(Path))
         {
             System.Text.StringBuilder RetVal = new System.Text.StringBuilder();
-            // Identificatie and Protocol are written without null checks, so a full render needs
-            // both to be set.
-            RetVal.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+            // The path branches write an empty element for a null child.
+            RetVal.Append(XMLInnerText("/Identificatie"));
             if (_ZenderIP != null)
             {
-                RetVal.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                RetVal.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
             }
             else
             {
@@ -226,13 +225,13 @@ public class Okf_StoreProtocol_Verzoek : OBRIFEN_Communicatie_Transactie_Verzoek
             }
             if (_OntvangerEntiteit != null)
             {
-                RetVal.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                RetVal.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
             }
             else
             {
                 RetVal.Append("<OntvangerEntiteit/>");
             }
-            RetVal.Append("<Protocol>" + _Protocol.XMLInnerText("") + "</Protocol>");
+            RetVal.Append(XMLInnerText("/Protocol"));
             return RetVal.ToString();
         }
         else if (Path == "/Identificatie")
