@@ -255,18 +255,18 @@ namespace OBRIFEN
 
 
 		/// <summary>
-		/// The empty path builds the whole body. Identificatie and Journaal are read without a null
-		/// check here, so both must be set. Unlike StringValue, an unknown path throws.
+		/// The empty path builds the whole body, with an empty element for a null Identificatie or
+		/// Journaal. Unlike StringValue, an unknown path throws.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (StringType.StrCmp(Path, "", false) == 0)
 			{
 				StringBuilder sb = new StringBuilder();
-				sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				sb.Append(XMLInnerText("/Identificatie"));
 				if ((_ZenderIP != null))
 				{
-					sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -276,14 +276,14 @@ namespace OBRIFEN
 
 				if ((_OntvangerEntiteit != null))
 				{
-					sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
 					sb.Append("<OntvangerEntiteit/>");
 				}
 
-				sb.Append("<Journaal>" + _Journaal.XMLInnerText("") + "</Journaal>");
+				sb.Append(XMLInnerText("/Journaal"));
 				return sb.ToString();
 			}
 			else if (StringType.StrCmp(Path, "/Identificatie", false) == 0)
