@@ -150,15 +150,14 @@ namespace OBRIFEN
             if (Path == "")
             {
                 StringBuilder sBuilder = new StringBuilder();
-                // Identificatie is dereferenced without a check here, so the full rendering needs
-                // it to be set.
-                sBuilder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                sBuilder.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
-                    sBuilder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                    sBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
                 else
                     sBuilder.Append("<ZenderIP/>");
                 if (_OntvangerEntiteit != null)
-                    sBuilder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                    sBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
                 else
                     sBuilder.Append("<OntvangerEntiteit/>");
                 // An int always has a value, so PatientId is always written, and 0 appears as
@@ -508,8 +507,7 @@ namespace OBRIFEN
             else
                                         if (Path == "/BlijvendBewaken")
             {
-                // Here the text is lowercase "true" or "false". The full XML rendering uses
-                // bool.ToString, which gives "True" or "False".
+                // Here the text is lowercase "true" or "false", as in the full XML rendering.
                 if (_BlijvendBewaken)
                 {
                     return "true";
@@ -613,11 +611,9 @@ namespace OBRIFEN
             if (Path == "")
             {
                 StringBuilder sBuilder = new StringBuilder();
-                // Product and Dosering are dereferenced without a check, so they must be set
-                // before the full message is rendered. Voorwaarde is always present because every
-                // constructor creates one.
-                sBuilder.Append("<Product>" + _Product.XMLInnerText("") + "</Product>");
-                sBuilder.Append("<Dosering>" + _Dosering.XMLInnerText("") + "</Dosering>");
+                // The path branches write an empty element for a null child.
+                sBuilder.Append(XMLInnerText("/Product"));
+                sBuilder.Append(XMLInnerText("/Dosering"));
                 if (_RedenVoorschrijven != null)
                 {
                     sBuilder.Append("<RedenVoorschrijven>" + _RedenVoorschrijven.EnumNaam + "</RedenVoorschrijven>");
@@ -629,14 +625,14 @@ namespace OBRIFEN
 
                 if (_Opmerking != null)
                 {
-                    sBuilder.Append("<Opmerking>" + _Opmerking + "</Opmerking>");
+                    sBuilder.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
                 }
                 else
                 {
                     sBuilder.Append("<Opmerking/>");
                 }
-                // Concatenating a bool gives "True" or "False", with a capital letter.
-                sBuilder.Append("<BlijvendBewaken>" + _BlijvendBewaken + "</BlijvendBewaken>");
+                // XmlConvert gives lowercase "true" or "false".
+                sBuilder.Append("<BlijvendBewaken>" + System.Xml.XmlConvert.ToString(_BlijvendBewaken) + "</BlijvendBewaken>");
                 if (_SpecialistMedicatie != null)
                 {
                     sBuilder.Append("<SpecialistMedicatie>" + _SpecialistMedicatie.EnumNaam + "</SpecialistMedicatie>");
@@ -664,7 +660,7 @@ namespace OBRIFEN
                     sBuilder.Append("<RegelNummer/>");
                 }
 
-                sBuilder.Append("<Voorwaarde>" + _Voorwaarde.XMLInnerText("") + "</Voorwaarde>");
+                sBuilder.Append(XMLInnerText("/Voorwaarde"));
                 return sBuilder.ToString();
             }
             else
