@@ -437,13 +437,13 @@ namespace OBRIFEN
                     Result.Append("<LabelType/>");
                 if (_Naam != null)
                 {
-                    Result.Append("<Naam>" + _Naam + "</Naam>");
+                    Result.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else
                     Result.Append("<Naam/>");
                 if (_Invullen != null)
                 {
-                    Result.Append("<Invullen>" + _Invullen + "</Invullen>");
+                    Result.Append("<Invullen>" + System.Security.SecurityElement.Escape(_Invullen) + "</Invullen>");
                 }
                 else
                     Result.Append("<Invullen/>");
@@ -457,19 +457,17 @@ namespace OBRIFEN
                 }
                 else
                     Result.Append("<Barcode/>");
-                // Unlike the other reference fields, LetterType has no null check here. The
-                // constructors always create one, but SetValue("/LetterType", null) would make
-                // this throw.
-                Result.Append("<LetterType>" + _LetterType.XMLInnerText("") + "</LetterType>");
+                // The "/LetterType" branch writes an empty element when LetterType is null.
+                Result.Append(XMLInnerText("/LetterType"));
                 if (_VasteTekst != null)
                 {
-                    Result.Append("<VasteTekst>" + _VasteTekst + "</VasteTekst>");
+                    Result.Append("<VasteTekst>" + System.Security.SecurityElement.Escape(_VasteTekst) + "</VasteTekst>");
                 }
                 else
                     Result.Append("<VasteTekst/>");
-                // Conversions.ToString writes a Boolean as "True" or "False". The "/Zichtbaar"
-                // branches return lowercase "true" or "false" instead.
-                Result.Append("<Zichtbaar>" + Conversions.ToString((_Zichtbaar)) + "</Zichtbaar>");
+                // XmlConvert writes a Boolean as lowercase "true" or "false", as the
+                // "/Zichtbaar" branches return.
+                Result.Append("<Zichtbaar>" + System.Xml.XmlConvert.ToString(_Zichtbaar) + "</Zichtbaar>");
                 return Result.ToString();
             }
             else if (Operators.CompareString(Path, "/LabelType", false) == 0)
@@ -1016,13 +1014,13 @@ namespace OBRIFEN
                 StringBuilder Result = new StringBuilder();
                 if (_Naam != null)
                 {
-                    Result.Append("<Naam>" + _Naam + "</Naam>");
+                    Result.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else
                     Result.Append("<Naam/>");
                 // The background and labels are left out of this XML, and Equals1 relies on this
                 // same output.
-                Result.Append("<VraagOmLabnummer>" + Conversions.ToString((_VraagOmLabnummer)) + "</VraagOmLabnummer>");
+                Result.Append("<VraagOmLabnummer>" + System.Xml.XmlConvert.ToString(_VraagOmLabnummer) + "</VraagOmLabnummer>");
                 return Result.ToString();
             }
             else if (Operators.CompareString(Path, "/Naam", false) == 0)
