@@ -111,21 +111,20 @@ namespace OBRIFEN {
 		public override string XMLInnerText(string Path) {
 			if (Path == "") {
 				System.Text.StringBuilder retval = new System.Text.StringBuilder();
-				// The identification is written without a null check, unlike the other fields, so
-				// an empty path needs a non-null identification.
-				retval.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				// The "/Identificatie" branch writes an empty element when Identificatie is null.
+				retval.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null) {
-					retval.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					retval.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				} else {
 					retval.Append("<ZenderIP />");
 				}
 				if (_OntvangerEntiteit != null) {
-					retval.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					retval.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				} else {
 					retval.Append("<OntvangerEntiteit />");
 				}
 				if (_ApotheekOmschrijving != null) {
-					retval.Append("<ApotheekOmschrijving>" + _ApotheekOmschrijving + "</ApotheekOmschrijving>");
+					retval.Append("<ApotheekOmschrijving>" + System.Security.SecurityElement.Escape(_ApotheekOmschrijving) + "</ApotheekOmschrijving>");
 				} else {
 					retval.Append("<ApotheekOmschrijving />");
 				}
