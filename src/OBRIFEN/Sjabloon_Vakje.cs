@@ -363,7 +363,7 @@ namespace OBRIFEN
 			if (Path == "") 
 			{
 				StringBuilder results = new StringBuilder();
-				if (_Parameter != null) results.Append("<Parameter>" + _Parameter + "</Parameter>");
+				if (_Parameter != null) results.Append("<Parameter>" + System.Security.SecurityElement.Escape(_Parameter) + "</Parameter>");
 				else results.Append("<Parameter/>");
 				results.Append("<PositieX>" + _PositieX.ToString() + "</PositieX>");
 				results.Append("<PositieY>" + _PositieY.ToString() + "</PositieY>");
@@ -372,12 +372,11 @@ namespace OBRIFEN
 				if (_Barcode != null) results.Append("<Barcode>" + _Barcode.EnumNaam + "</Barcode>");
 				else results.Append("<Barcode/>");
 
-				// There is no null check here, so _LetterType must be non-null when the whole text
-				// is built. SetValue can set it to null.
-				results.Append("<LetterType>" + _LetterType.XMLInnerText("") + "</LetterType>");
-				// bool.ToString writes "True" or "False" here, while the "/Zichtbaar" path below
-				// returns lowercase text.
-				results.Append("<Zichtbaar>" + _Zichtbaar.ToString() + "</Zichtbaar>");
+				// The "/LetterType" branch writes an empty element when LetterType is null.
+				results.Append(XMLInnerText("/LetterType"));
+				// XmlConvert writes lowercase text here, as the "/Zichtbaar" path below
+				// returns.
+				results.Append("<Zichtbaar>" + System.Xml.XmlConvert.ToString(_Zichtbaar) + "</Zichtbaar>");
 				return results.ToString();
 			}
 			else if (Path == "/Parameter") 
