@@ -204,7 +204,7 @@ namespace OBRIFEN
 		#endregion
 		#region XMLInnerText
 		/// <summary>
-		/// The full body writes Identificatie without a null check and leaves out the
+		/// The full body writes a null Identificatie as an empty element and leaves out the
 		/// Administratief list.
 		/// </summary>
 		public override string XMLInnerText(string Path)
@@ -212,10 +212,10 @@ namespace OBRIFEN
 			if (Path == "") 
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				sb.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -223,7 +223,7 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
