@@ -200,7 +200,7 @@ public class Vecozo_COV_ZoekPatient_Antwoord : OBRIFEN_Communicatie_Antwoord
             }
             if (_StatusTekst != null)
             {
-                XmlInnerText.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                XmlInnerText.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
             }
             else
             {
@@ -208,15 +208,14 @@ public class Vecozo_COV_ZoekPatient_Antwoord : OBRIFEN_Communicatie_Antwoord
             }     
             if (_UitgebreideStatus != null)
             {
-                XmlInnerText.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                XmlInnerText.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
             }
             else
             {
                 XmlInnerText.Append("<UitgebreideStatus/>");
             }            
-            // The patient status is written without a null check, unlike the single-path read
-            // further down.
-            XmlInnerText.Append("<PatientStatus>" + _PatientStatus.XMLInnerText("") + "</PatientStatus>");                        
+            // The "/PatientStatus" branch writes an empty element when PatientStatus is null.
+            XmlInnerText.Append(XMLInnerText("/PatientStatus"));
              return XmlInnerText.ToString();
         }
         
