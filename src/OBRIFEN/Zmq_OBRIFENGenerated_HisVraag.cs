@@ -159,7 +159,7 @@ namespace OBRIFEN
 				
 				if (this._StatusTekst !=  null)
 				{
-                Tekst.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                Tekst.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
                 else
                 {
@@ -168,7 +168,7 @@ namespace OBRIFEN
 				
 				if (this._UitgebreideStatus !=  null)
 				{
-                Tekst.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                Tekst.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
                 else
                 {
@@ -502,12 +502,12 @@ namespace OBRIFEN
 			{ 
                 System.Text.StringBuilder Tekst = new System.Text.StringBuilder();
                 
-                // The Identificatie is not null-checked here, unlike in the path branches below.
-                Tekst.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                Tekst.Append(XMLInnerText("/Identificatie"));
 
 				if (this._ZenderIP !=  null)
 				{
-                Tekst.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+                Tekst.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
                 else
                 {
@@ -516,7 +516,7 @@ namespace OBRIFEN
 				
 				if (this._OntvangerEntiteit !=  null)
 				{
-                Tekst.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+                Tekst.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
                 else
                 {
@@ -886,7 +886,7 @@ namespace OBRIFEN
 				
 				if (this._StatusTekst !=  null)
 				{
-                Tekst.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                Tekst.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
                 else
                 {
@@ -895,15 +895,14 @@ namespace OBRIFEN
 				
 				if (this._UitgebreideStatus !=  null)
 				{
-                Tekst.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                Tekst.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
                 else
                 {
                     Tekst.Append("<UitgebreideStatus/>");
                 }
-                // The journal is written unconditionally. The constructors always create one, but
-                // SetValue can replace it with null.
-                Tekst.Append("<BeperktJournaal>" + _BeperktJournaal.XMLInnerText("") + "</BeperktJournaal>");
+                // The "/BeperktJournaal" branch writes an empty element when BeperktJournaal is null.
+                Tekst.Append(XMLInnerText("/BeperktJournaal"));
                 return Tekst.ToString();
 			}
 
