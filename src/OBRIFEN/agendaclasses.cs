@@ -190,18 +190,17 @@ namespace OBRIFEN
 
 
 		/// <summary>
-		/// The empty path needs Identificatie to be set, since it is read without a null check.
-		/// Unknown paths throw.
+		/// The empty path writes a null Identificatie as an empty element. Unknown paths throw.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (StringType.StrCmp(Path, "", false) == 0)
 			{
 				StringBuilder sb = new StringBuilder();
-				sb.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				sb.Append(XMLInnerText("/Identificatie"));
 				if ((_ZenderIP != null))
 				{
-					sb.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					sb.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -211,7 +210,7 @@ namespace OBRIFEN
 
 				if ((_OntvangerEntiteit != null))
 				{
-					sb.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					sb.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
@@ -537,17 +536,16 @@ namespace OBRIFEN
 
 
 		/// <summary>
-		/// The full body formats dates and the bool through Conversions.ToString, which follows the
-		/// current culture, e.g. "True" rather than "true". Single-field paths use the XML forms
-		/// instead.
+		/// The full body formats dates and the bool in the XML forms, e.g. "true", as the
+		/// single-field paths do.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (StringType.StrCmp(Path, "", false) == 0)
 			{
 				StringBuilder sb = new StringBuilder();
-				sb.Append("<Start>" + Conversions.ToString(_Start) + "</Start>");
-				sb.Append("<Eind>" + Conversions.ToString(_Eind) + "</Eind>");
+				sb.Append("<Start>" + System.Xml.XmlConvert.ToString(_Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
+				sb.Append("<Eind>" + System.Xml.XmlConvert.ToString(_Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
 				if ((_LangeIdentifier != null))
 				{
 					sb.Append("<LangeIdentifier>" + _LangeIdentifier + "</LangeIdentifier>");
@@ -557,7 +555,7 @@ namespace OBRIFEN
 					sb.Append("<LangeIdentifier/>");
 				}
 
-				sb.Append("<IsVrij>" + Conversions.ToString(_IsVrij) + "</IsVrij>");
+				sb.Append("<IsVrij>" + System.Xml.XmlConvert.ToString(_IsVrij) + "</IsVrij>");
 				return sb.ToString();
 			}
 			else if (StringType.StrCmp(Path, "/Start", false) == 0)
