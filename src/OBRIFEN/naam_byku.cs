@@ -192,12 +192,11 @@ namespace OBRIFEN
             if (Operators.CompareString(Path, "", false) == 0)
             {
                 StringBuilder stringBuilder = new StringBuilder();
-                // The identification is read without a null check, so rendering the whole body
-                // requires Identificatie to be set.
-                stringBuilder.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                stringBuilder.Append(this.XMLInnerText("/Identificatie"));
                 if (this._ZenderIP != null)
                 {
-                    stringBuilder.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+                    stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -206,7 +205,7 @@ namespace OBRIFEN
                 
                 if (this._OntvangerEntiteit != null)
                 {
-                    stringBuilder.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+                    stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -218,7 +217,7 @@ namespace OBRIFEN
                 
                 if (this._Email != null)
                 {
-                    stringBuilder.Append("<Email>" + this._Email + "</Email>");
+                    stringBuilder.Append("<Email>" + System.Security.SecurityElement.Escape(this._Email) + "</Email>");
                 }
                 else
                 {
@@ -594,7 +593,7 @@ namespace OBRIFEN
                 
                 if (this._StatusTekst != null)
                 {
-                    stringBuilder.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+                    stringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -603,7 +602,7 @@ namespace OBRIFEN
                 
                 if (this._UitgebreideStatus != null)
                 {
-                    stringBuilder.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+                    stringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
@@ -909,12 +908,11 @@ namespace OBRIFEN
             if (Operators.CompareString(Path, "", false) == 0)
             {
                 StringBuilder stringBuilder = new StringBuilder();
-                // The identification is read without a null check, so rendering the whole body
-                // requires Identificatie to be set.
-                stringBuilder.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+                // The "/Identificatie" branch writes an empty element when Identificatie is null.
+                stringBuilder.Append(this.XMLInnerText("/Identificatie"));
                 if (this._ZenderIP != null)
                 {
-                    stringBuilder.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+                    stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -923,7 +921,7 @@ namespace OBRIFEN
                 
                 if (this._OntvangerEntiteit != null)
                 {
-                    stringBuilder.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+                    stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -932,7 +930,7 @@ namespace OBRIFEN
                 
                 if (this._SMS != null)
                 {
-                    stringBuilder.Append("<SMS>" + this._SMS + "</SMS>");
+                    stringBuilder.Append("<SMS>" + System.Security.SecurityElement.Escape(this._SMS) + "</SMS>");
                 }
                 else
                 {
