@@ -177,8 +177,8 @@ namespace OBRIFEN
 
         /// <summary>
         /// Fields are written in a fixed order: CommunicatieStatus, StatusTekst, then
-        /// UitgebreideStatus. Values are inserted as they are, with no XML escaping, so characters
-        /// such as '&lt;' or '&amp;' in the texts reach the output unchanged.
+        /// UitgebreideStatus. Text values are inserted XML-escaped, so characters
+        /// such as '&lt;' or '&amp;' in the texts stay text in the output.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -195,7 +195,7 @@ namespace OBRIFEN
                 }
                 if (this._StatusTekst != null)
                 {
-                    builder.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+                    builder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -203,7 +203,7 @@ namespace OBRIFEN
                 }
                 if (this._UitgebreideStatus != null)
                 {
-                    builder.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+                    builder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
@@ -504,17 +504,17 @@ namespace OBRIFEN
 
         /// <summary>
         /// Fields are written in the order Identificatie, ZenderIP, OntvangerEntiteit, Query.
-        /// Values are inserted with no XML escaping.
+        /// Text values are inserted XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
             if (Operators.CompareString(Path, "", false) == 0)
             {
                 System.Text.StringBuilder builder = new System.Text.StringBuilder();
-                builder.Append("<Identificatie>" + this._Identificatie.XMLInnerText("") + "</Identificatie>");
+                builder.Append(this.XMLInnerText("/Identificatie"));
                 if (this._ZenderIP != null)
                 {
-                    builder.Append("<ZenderIP>" + this._ZenderIP + "</ZenderIP>");
+                    builder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
@@ -522,7 +522,7 @@ namespace OBRIFEN
                 }
                 if (this._OntvangerEntiteit != null)
                 {
-                    builder.Append("<OntvangerEntiteit>" + this._OntvangerEntiteit + "</OntvangerEntiteit>");
+                    builder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
@@ -530,7 +530,7 @@ namespace OBRIFEN
                 }
                 if (this._Query != null)
                 {
-                    builder.Append("<Query>" + this._Query + "</Query>");
+                    builder.Append("<Query>" + System.Security.SecurityElement.Escape(this._Query) + "</Query>");
                 }
                 else
                 {
@@ -812,7 +812,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// Fields are written in the order CommunicatieStatus, StatusTekst, UitgebreideStatus.
-        /// Values are inserted with no XML escaping.
+        /// Text values are inserted XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -829,7 +829,7 @@ namespace OBRIFEN
                 }
                 if (this._StatusTekst != null)
                 {
-                    builder.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+                    builder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -837,7 +837,7 @@ namespace OBRIFEN
                 }
                 if (this._UitgebreideStatus != null)
                 {
-                    builder.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+                    builder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
