@@ -167,8 +167,8 @@ namespace OBRIFEN
 
         /// <summary>
         /// An empty path returns the child elements without a wrapping root element. Values are
-        /// concatenated as they are, with no XML escaping, so text containing '&lt;' or '&amp;'
-        /// produces malformed XML. A null field yields an empty element. Items are not rendered.
+        /// concatenated XML-escaped, so text containing '&lt;' or '&amp;' keeps the XML
+        /// well-formed. A null field yields an empty element. Items are not rendered.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -188,7 +188,7 @@ namespace OBRIFEN
 
                         if (_StatusTekst is object)
                         {
-                            loResult.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                            loResult.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                         }
                         else
                         {
@@ -197,7 +197,7 @@ namespace OBRIFEN
 
                         if (_UitgebreideStatus is object)
                         {
-                            loResult.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                            loResult.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                         }
                         else
                         {
@@ -696,7 +696,7 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Concatenates the fields as child elements with no escaping. A null string field writes
+        /// Concatenates the fields as XML-escaped child elements. A null string field writes
         /// an empty element. Items are not included, and unknown paths throw instead of falling
         /// back to extra values.
         /// </summary>
@@ -709,7 +709,7 @@ namespace OBRIFEN
                         var loResult = new System.Text.StringBuilder();
                         if (_Titel is object)
                         {
-                            loResult.Append("<Titel>" + _Titel + "</Titel>");
+                            loResult.Append("<Titel>" + System.Security.SecurityElement.Escape(_Titel) + "</Titel>");
                         }
                         else
                         {
@@ -718,7 +718,7 @@ namespace OBRIFEN
 
                         if (_SubTitel is object)
                         {
-                            loResult.Append("<SubTitel>" + _SubTitel + "</SubTitel>");
+                            loResult.Append("<SubTitel>" + System.Security.SecurityElement.Escape(_SubTitel) + "</SubTitel>");
                         }
                         else
                         {
@@ -736,7 +736,7 @@ namespace OBRIFEN
 
                         if (_EnableAls is object)
                         {
-                            loResult.Append("<EnableAls>" + _EnableAls + "</EnableAls>");
+                            loResult.Append("<EnableAls>" + System.Security.SecurityElement.Escape(_EnableAls) + "</EnableAls>");
                         }
                         else
                         {
@@ -745,16 +745,16 @@ namespace OBRIFEN
 
                         if (_OpmaakHint is object)
                         {
-                            loResult.Append("<OpmaakHint>" + _OpmaakHint + "</OpmaakHint>");
+                            loResult.Append("<OpmaakHint>" + System.Security.SecurityElement.Escape(_OpmaakHint) + "</OpmaakHint>");
                         }
                         else
                         {
                             loResult.Append("<OpmaakHint/>");
                         }
 
-                        // Conversions.ToString of a Boolean gives "True" or "False", while the
-                        // "/IsScoreLijst" path below returns lowercase "true" or "false".
-                        loResult.Append("<IsScoreLijst>" + Conversions.ToString(_IsScoreLijst) + "</IsScoreLijst>");
+                        // XmlConvert gives lowercase "true" or "false", as the "/IsScoreLijst" path
+                        // below returns.
+                        loResult.Append("<IsScoreLijst>" + System.Xml.XmlConvert.ToString(_IsScoreLijst) + "</IsScoreLijst>");
                         return loResult.ToString();
                     }
                 case "/Titel":
