@@ -407,11 +407,11 @@ namespace OBRIFEN {
 		/// </summary>
 		public override string XMLInnerText(string Path) {
 			if (Path == "") {
-				// Field values are appended as they are, without escaping, so a value containing
-				// '<' or '&' goes into the text unchanged.
+				// Text values are appended XML-escaped, so a value containing '<' or '&' stays
+				// text.
 				StringBuilder Buffer = new StringBuilder();
 				if (this._BronEntiteit != null) {
-					Buffer.Append("<BronEntiteit>" + this._BronEntiteit + "</BronEntiteit>");
+					Buffer.Append("<BronEntiteit>" + System.Security.SecurityElement.Escape(this._BronEntiteit) + "</BronEntiteit>");
 				}
 				else {
 					Buffer.Append("<BronEntiteit/>");
@@ -422,9 +422,9 @@ namespace OBRIFEN {
 				else {
 					Buffer.Append("<ObjectType/>");
 				}
-				// The whole-object text formats the date with VB conversion rules. This differs
-				// from the xsd form used for the single "/VersieDatum" path.
-				Buffer.Append("<VersieDatum>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this._VersieDatum) + "</VersieDatum>");
+				// The whole-object text formats the date in the xsd form used for the single
+				// "/VersieDatum" path.
+				Buffer.Append("<VersieDatum>" + System.Xml.XmlConvert.ToString(this._VersieDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</VersieDatum>");
 				if (this._Identifier != null) {
 					Buffer.Append("<Identifier>" + this._Identifier + "</Identifier>");
 				}
@@ -432,13 +432,13 @@ namespace OBRIFEN {
 					Buffer.Append("<Identifier/>");
 				}
 				if (this._Omschrijving != null) {
-					Buffer.Append("<Omschrijving>" + this._Omschrijving + "</Omschrijving>");
+					Buffer.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(this._Omschrijving) + "</Omschrijving>");
 				}
 				else {
 					Buffer.Append("<Omschrijving/>");
 				}
 				if (this._Categorie != null) {
-					Buffer.Append("<Categorie>" + this._Categorie + "</Categorie>");
+					Buffer.Append("<Categorie>" + System.Security.SecurityElement.Escape(this._Categorie) + "</Categorie>");
 				}
 				else {
 					Buffer.Append("<Categorie/>");
@@ -456,7 +456,7 @@ namespace OBRIFEN {
 					Buffer.Append("<Waar/>");
 				}
 				if (this._Commando != null) {
-					Buffer.Append("<Commando>" + this._Commando + "</Commando>");
+					Buffer.Append("<Commando>" + System.Security.SecurityElement.Escape(this._Commando) + "</Commando>");
 				}
 				else {
 					Buffer.Append("<Commando/>");
@@ -464,13 +464,13 @@ namespace OBRIFEN {
 
 
 				if (this._InstellingenCommando != null) {
-					Buffer.Append("<InstellingenCommando>" + this._InstellingenCommando + "</InstellingenCommando>");
+					Buffer.Append("<InstellingenCommando>" + System.Security.SecurityElement.Escape(this._InstellingenCommando) + "</InstellingenCommando>");
 				}
 				else {
 					Buffer.Append("<InstellingenCommando/>");
 				}
 				if (this._InstellingenUitlegURL != null) {
-					Buffer.Append("<InstellingenUitlegURL>" + this._InstellingenUitlegURL + "</InstellingenUitlegURL>");
+					Buffer.Append("<InstellingenUitlegURL>" + System.Security.SecurityElement.Escape(this._InstellingenUitlegURL) + "</InstellingenUitlegURL>");
 				}
 				else {
 					Buffer.Append("<InstellingenUitlegURL/>");
@@ -482,13 +482,13 @@ namespace OBRIFEN {
 					Buffer.Append("<Wizard/>");
 				}
 				if (this._Auteur != null) {
-					Buffer.Append("<Auteur>" + this._Auteur + "</Auteur>");
+					Buffer.Append("<Auteur>" + System.Security.SecurityElement.Escape(this._Auteur) + "</Auteur>");
 				}
 				else {
 					Buffer.Append("<Auteur/>");
 				}
 				if (this._Pad != null) {
-					Buffer.Append("<Pad>" + this._Pad + "</Pad>");
+					Buffer.Append("<Pad>" + System.Security.SecurityElement.Escape(this._Pad) + "</Pad>");
 				}
 				else {
 					Buffer.Append("<Pad/>");
@@ -502,19 +502,19 @@ namespace OBRIFEN {
 					Buffer.Append("<VertaalOutput/>");
 				}
 				if (this._FixedOutputFile != null) {
-					Buffer.Append("<FixedOutputFile>" + this._FixedOutputFile + "</FixedOutputFile>");
+					Buffer.Append("<FixedOutputFile>" + System.Security.SecurityElement.Escape(this._FixedOutputFile) + "</FixedOutputFile>");
 				}
 				else {
 					Buffer.Append("<FixedOutputFile/>");
 				}
 				if (this._CommandLine != null) {
-					Buffer.Append("<CommandLine>" + this._CommandLine + "</CommandLine>");
+					Buffer.Append("<CommandLine>" + System.Security.SecurityElement.Escape(this._CommandLine) + "</CommandLine>");
 				}
 				else {
 					Buffer.Append("<CommandLine/>");
 				}
 				if (this._SetupURL != null) {
-					Buffer.Append("<SetupURL>" + this._SetupURL + "</SetupURL>");
+					Buffer.Append("<SetupURL>" + System.Security.SecurityElement.Escape(this._SetupURL) + "</SetupURL>");
 				}
 				else {
 					Buffer.Append("<SetupURL/>");
