@@ -143,7 +143,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					tmp.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					tmp.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -151,7 +151,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					tmp.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					tmp.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
