@@ -191,18 +191,18 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// Empty path gives the fields without an outer element; dates here use
-		/// Conversions.ToString, while the path branches use the XML date format.
+		/// Empty path gives the fields without an outer element; dates here use the XML date
+		/// format, as the path branches do.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (string.IsNullOrEmpty(Path))
 			{
 				StringBuilder str = new StringBuilder();
-				str.Append("<Start>" + Conversions.ToString(_Start) + "</Start>");
-				str.Append("<Eind>" + Conversions.ToString(_Eind) + "</Eind>");
+				str.Append("<Start>" + System.Xml.XmlConvert.ToString(_Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
+				str.Append("<Eind>" + System.Xml.XmlConvert.ToString(_Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
 				if (_AgendaNaam != null)
-					str.Append("<AgendaNaam>" + _AgendaNaam + "</AgendaNaam>");
+					str.Append("<AgendaNaam>" + System.Security.SecurityElement.Escape(_AgendaNaam) + "</AgendaNaam>");
 				else
 					str.Append("<AgendaNaam/>");
 				return str.ToString();
