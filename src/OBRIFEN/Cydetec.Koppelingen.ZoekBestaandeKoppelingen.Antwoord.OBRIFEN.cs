@@ -172,9 +172,9 @@ namespace OBRIFEN
                 }
                 if (this._StatusTekst != null)
                 {
-                    // Text is inserted as is, so a value holding "<" or "&" ends up in the XML
-                    // unescaped.
-                    sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    // Text is inserted XML-escaped, so a value holding "<" or "&" stays text in
+                    // the XML.
+                    sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -182,7 +182,7 @@ namespace OBRIFEN
                 }
                 if (this._UitgebreideStatus != null)
                 {
-                    sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
