@@ -130,8 +130,8 @@ namespace OBRIFEN
 
 
         /// <summary>
-        /// Writes only the three status elements, each null one as an empty element; the values
-        /// are not escaped.
+        /// Writes only the three status elements, each null one as an empty element; the texts
+        /// are XML-escaped.
         /// </summary>
         public override String XMLInnerText(String Path)
         {
@@ -149,7 +149,7 @@ namespace OBRIFEN
                 }
                 if (this._StatusTekst != null)
                 {
-                    sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -157,7 +157,7 @@ namespace OBRIFEN
                 }
                 if (this._UitgebreideStatus != null)
                 {
-                    sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
