@@ -162,9 +162,9 @@ namespace OBRIFEN
             Clone._URL = this._URL;
             Clone._StartIn = this._StartIn;
             // The browser list gets a fresh instance so that edits to the copy do not reach the
-            // original. AddRange requires _VerplichteBrowser to be non-null at this point.
+            // original. A null list gives an empty one.
             Clone._VerplichteBrowser = new List<enumCydetec_VerplichteBrowser>();
-            Clone._VerplichteBrowser.AddRange(_VerplichteBrowser);
+            if (_VerplichteBrowser != null) Clone._VerplichteBrowser.AddRange(_VerplichteBrowser);
             Clone._Methode = this._Methode;
             Clone._RedirectMelding = this._RedirectMelding;
             Clone._Template = this._Template;
@@ -397,7 +397,7 @@ namespace OBRIFEN
                             s = s + ",";
                         }
 
-                        s = s + System.Enum.GetName(typeof(Cydetec_VerplichteBrowser), i);
+                        s = s + System.Enum.GetName(typeof(enumCydetec_VerplichteBrowser), i);
                     }
 
                     return (s);
@@ -507,9 +507,9 @@ namespace OBRIFEN
 
                 if (_BronEntiteit != null)
                 {
-                    // Values are inserted as they are, without XML escaping, so a value containing
-                    // < or & ends up in the text unchanged.
-                    sb.Append("<BronEntiteit>" + _BronEntiteit + "</BronEntiteit>");
+                    // Text values are inserted XML-escaped, so a value containing < or & stays
+                    // text.
+                    sb.Append("<BronEntiteit>" + System.Security.SecurityElement.Escape(_BronEntiteit) + "</BronEntiteit>");
                 }
                 else
                 {
@@ -525,9 +525,8 @@ namespace OBRIFEN
                     sb.Append("<ObjectType/>");
                 }
 
-                // This goes through DateTime.ToString, so its format follows the current culture,
-                // unlike the XmlConvert text on "/VersieDatum".
-                sb.Append("<VersieDatum>" + this._VersieDatum + "</VersieDatum>");
+                // This goes through XmlConvert, as the text on "/VersieDatum".
+                sb.Append("<VersieDatum>" + System.Xml.XmlConvert.ToString(this._VersieDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</VersieDatum>");
 
                 if (_Identifier != null)
                 {
@@ -540,7 +539,7 @@ namespace OBRIFEN
 
                 if (_Omschrijving != null)
                 {
-                    sb.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                    sb.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                 }
                 else
                 {
@@ -549,7 +548,7 @@ namespace OBRIFEN
 
                 if (_Categorie != null)
                 {
-                    sb.Append("<Categorie>" + _Categorie + "</Categorie>");
+                    sb.Append("<Categorie>" + System.Security.SecurityElement.Escape(_Categorie) + "</Categorie>");
                 }
                 else
                 {
@@ -576,7 +575,7 @@ namespace OBRIFEN
 
                 if (_Commando != null)
                 {
-                    sb.Append("<Commando>" + _Commando + "</Commando>");
+                    sb.Append("<Commando>" + System.Security.SecurityElement.Escape(_Commando) + "</Commando>");
                 }
                 else
                 {
@@ -585,7 +584,7 @@ namespace OBRIFEN
 
                 if (_InstellingenCommando != null)
                 {
-                    sb.Append("<InstellingenCommando>" + _InstellingenCommando + "</InstellingenCommando>");
+                    sb.Append("<InstellingenCommando>" + System.Security.SecurityElement.Escape(_InstellingenCommando) + "</InstellingenCommando>");
                 }
                 else
                 {
@@ -594,7 +593,7 @@ namespace OBRIFEN
 
                 if (_InstellingenUitlegURL != null)
                 {
-                    sb.Append("<InstellingenUitlegURL>" + _InstellingenUitlegURL + "</InstellingenUitlegURL>");
+                    sb.Append("<InstellingenUitlegURL>" + System.Security.SecurityElement.Escape(_InstellingenUitlegURL) + "</InstellingenUitlegURL>");
                 }
                 else
                 {
@@ -612,7 +611,7 @@ namespace OBRIFEN
 
                 if (_Auteur != null)
                 {
-                    sb.Append("<Auteur>" + _Auteur + "</Auteur>");
+                    sb.Append("<Auteur>" + System.Security.SecurityElement.Escape(_Auteur) + "</Auteur>");
                 }
                 else
                 {
@@ -630,7 +629,7 @@ namespace OBRIFEN
 
                 if (_VensterNaam != null)
                 {
-                    sb.Append("<VensterNaam>" + _VensterNaam + "</VensterNaam>");
+                    sb.Append("<VensterNaam>" + System.Security.SecurityElement.Escape(_VensterNaam) + "</VensterNaam>");
                 }
                 else
                 {
@@ -639,7 +638,7 @@ namespace OBRIFEN
 
                 if (_PanelNaam != null)
                 {
-                    sb.Append("<PanelNaam>" + _PanelNaam + "</PanelNaam>");
+                    sb.Append("<PanelNaam>" + System.Security.SecurityElement.Escape(_PanelNaam) + "</PanelNaam>");
                 }
                 else
                 {
@@ -648,7 +647,7 @@ namespace OBRIFEN
 
                 if (_URL != null)
                 {
-                    sb.Append("<URL>" + _URL + "</URL>");
+                    sb.Append("<URL>" + System.Security.SecurityElement.Escape(_URL) + "</URL>");
                 }
                 else
                 {
@@ -678,7 +677,7 @@ namespace OBRIFEN
 
                 if (_RedirectMelding != null)
                 {
-                    sb.Append("<RedirectMelding>" + _RedirectMelding + "</RedirectMelding>");
+                    sb.Append("<RedirectMelding>" + System.Security.SecurityElement.Escape(_RedirectMelding) + "</RedirectMelding>");
                 }
                 else
                 {
@@ -687,7 +686,7 @@ namespace OBRIFEN
 
                 if (_Template != null)
                 {
-                    sb.Append("<Template>" + _Template + "</Template>");
+                    sb.Append("<Template>" + System.Security.SecurityElement.Escape(_Template) + "</Template>");
                 }
                 else
                 {
@@ -696,16 +695,15 @@ namespace OBRIFEN
 
                 if (_XMLNaam != null)
                 {
-                    sb.Append("<XMLNaam>" + _XMLNaam + "</XMLNaam>");
+                    sb.Append("<XMLNaam>" + System.Security.SecurityElement.Escape(_XMLNaam) + "</XMLNaam>");
                 }
                 else
                 {
                     sb.Append("<XMLNaam/>");
                 }
 
-                // Inserting a bool gives "True" or "False" here, while the "/Signeren" path
-                // returns lowercase text.
-                sb.Append("<Signeren>" + _Signeren + "</Signeren>");
+                // XmlConvert gives lowercase text here, as the "/Signeren" path returns.
+                sb.Append("<Signeren>" + System.Xml.XmlConvert.ToString(_Signeren) + "</Signeren>");
 
                 if (_Encoding != null)
                 {
