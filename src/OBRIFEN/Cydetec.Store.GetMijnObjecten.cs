@@ -113,12 +113,12 @@ namespace OBRIFEN
 					A.Append(("<CommunicatieStatus/>"));
 				}
 				if ((_StatusTekst != null)) {
-					A.Append(("<StatusTekst>" + _StatusTekst + "</StatusTekst>"));
+					A.Append(("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>"));
 				} else {
 					A.Append(("<StatusTekst/>"));
 				}
 				if ((_UitgebreideStatus != null)) {
-					A.Append(("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>"));
+					A.Append(("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>"));
 				} else {
 					A.Append(("<UitgebreideStatus/>"));
 				}
