@@ -141,7 +141,7 @@ namespace OBRIFEN
                 }
                 if (_StatusTekst != null)
                 {
-                    _StringBuilder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    _StringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -149,7 +149,7 @@ namespace OBRIFEN
                 }
                 if (_UitgebreideStatus != null)
                 {
-                    _StringBuilder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    _StringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
