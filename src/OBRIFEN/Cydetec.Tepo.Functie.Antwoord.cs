@@ -112,18 +112,18 @@ namespace OBRIFEN
 			if (string.IsNullOrEmpty(Path))
 				{
 				System.Text.StringBuilder XMLReturn = new System.Text.StringBuilder();
-				// Values are appended without XML escaping, so text containing '<' or '&' ends up
-				// in the output as is.
+				// Text values are appended XML-escaped, so text containing '<' or '&' stays
+				// text in the output.
 				if (_CommunicatieStatus != null)
 					XMLReturn.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				else
 					XMLReturn.Append("<CommunicatieStatus/>");
 				if (_StatusTekst != null)
-					XMLReturn.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					XMLReturn.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				else
 					XMLReturn.Append("<StatusTekst/>");
 				if (_UitgebreideStatus != null)
-					XMLReturn.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					XMLReturn.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				else
 					XMLReturn.Append("<UitgebreideStatus/>");
 				return XMLReturn.ToString();
