@@ -242,19 +242,19 @@ namespace OBRIFEN
 				else
 					XMLReturn.Append("<Identificatie />\r\n");
 				if (_ZenderIP != null)
-					XMLReturn.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					XMLReturn.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				else
 					XMLReturn.Append("<ZenderIP/>");
 				if (_OntvangerEntiteit != null)
-					XMLReturn.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					XMLReturn.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				else
 					XMLReturn.Append("<OntvangerEntiteit/>");
 				if (_Naam != null)
-					XMLReturn.Append("<Naam>" + _Naam + "</Naam>");
+					XMLReturn.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
 				else
 					XMLReturn.Append("<Naam/>");
 				if (_Parameters != null)
-					XMLReturn.Append("<Parameters>" + _Parameters + "</Parameters>");
+					XMLReturn.Append("<Parameters>" + System.Security.SecurityElement.Escape(_Parameters) + "</Parameters>");
 				else
 					XMLReturn.Append("<Parameters/>");
 				return XMLReturn.ToString();
