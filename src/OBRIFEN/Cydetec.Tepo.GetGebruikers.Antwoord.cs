@@ -113,11 +113,11 @@ namespace OBRIFEN
 				else
 					XMLReturn.Append("<CommunicatieStatus/>");
 				if (_StatusTekst != null)
-					XMLReturn.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					XMLReturn.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				else
 					XMLReturn.Append("<StatusTekst/>");
 				if (_UitgebreideStatus != null)
-					XMLReturn.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					XMLReturn.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				else
 					XMLReturn.Append("<UitgebreideStatus/>");
 				// Only the three status fields are emitted; the list of descriptions is not
