@@ -244,7 +244,7 @@ foreach (Cydetec_Beslisregels_Diagram o in _Diagrammen) { o.ParentObject = this;
 				if (this.ObjectType != null) return _ObjectType.EnumNaam; else return "";
 			} else if (Path == "/VersieDatum")
 			{
-				// Written in XML date form with the local offset, so it differs from the
+				// Written in XML date form with the local offset, the same as the
 				// VersieDatum text made in XMLInnerText.
 				return System.Xml.XmlConvert.ToString(_VersieDatum, XmlDateTimeSerializationMode.Local);
 			} else if (Path == "/Identifier")
@@ -301,27 +301,27 @@ foreach (Cydetec_Beslisregels_Diagram o in _Diagrammen) { o.ParentObject = this;
 		/// <summary>
 		/// With an empty path it returns the element text of the scalar fields in a fixed order.
 		/// The lists (Parameters, both settings lists and Diagrammen) are not included. Field
-		/// values are put in as they are, without XML escaping.
+		/// text values are put in XML-escaped.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (Path == "")
 			{
 				StringBuilder result = new StringBuilder();
-				if (this.BronEntiteit != null) result.Append("<BronEntiteit>" + _BronEntiteit + "</BronEntiteit>"); else result.Append("<BronEntiteit/>"); ;
+				if (this.BronEntiteit != null) result.Append("<BronEntiteit>" + System.Security.SecurityElement.Escape(_BronEntiteit) + "</BronEntiteit>"); else result.Append("<BronEntiteit/>"); ;
 				if (this.ObjectType != null) result.Append("<ObjectType>" + _ObjectType.EnumNaam + "</ObjectType>"); else result.Append("<ObjectType/>"); ;
-				// Uses the Visual Basic conversion, which depends on the current culture.
-				result.Append("<VersieDatum>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_VersieDatum) + "</VersieDatum>");
+				// Uses XmlConvert in local mode, as the "/VersieDatum" path does.
+				result.Append("<VersieDatum>" + System.Xml.XmlConvert.ToString(_VersieDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</VersieDatum>");
 				if (this.Identifier != null) result.Append("<Identifier>" + _Identifier + "</Identifier>"); else result.Append("<Identifier/>"); ;
-				if (this.Omschrijving != null) result.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>"); else result.Append("<Omschrijving/>"); ;
-				if (this.Categorie != null) result.Append("<Categorie>" + _Categorie + "</Categorie>"); else result.Append("<Categorie/>"); ;
+				if (this.Omschrijving != null) result.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>"); else result.Append("<Omschrijving/>"); ;
+				if (this.Categorie != null) result.Append("<Categorie>" + System.Security.SecurityElement.Escape(_Categorie) + "</Categorie>"); else result.Append("<Categorie/>"); ;
 				if (this.InstellingenIdentifier != null) result.Append("<InstellingenIdentifier>" + _InstellingenIdentifier + "</InstellingenIdentifier>"); else result.Append("<InstellingenIdentifier/>"); ;
 				if (this.Waar != null) result.Append("<Waar>" + _Waar.EnumNaam + "</Waar>"); else result.Append("<Waar/>"); ;
-				if (this.Commando != null) result.Append("<Commando>" + _Commando + "</Commando>"); else result.Append("<Commando/>"); ;
-				if (this.InstellingenCommando != null) result.Append("<InstellingenCommando>" + _InstellingenCommando + "</InstellingenCommando>"); else result.Append("<InstellingenCommando/>"); ;
-				if (this.InstellingenUitlegURL != null) result.Append("<InstellingenUitlegURL>" + _InstellingenUitlegURL + "</InstellingenUitlegURL>"); else result.Append("<InstellingenUitlegURL/>"); ;
+				if (this.Commando != null) result.Append("<Commando>" + System.Security.SecurityElement.Escape(_Commando) + "</Commando>"); else result.Append("<Commando/>"); ;
+				if (this.InstellingenCommando != null) result.Append("<InstellingenCommando>" + System.Security.SecurityElement.Escape(_InstellingenCommando) + "</InstellingenCommando>"); else result.Append("<InstellingenCommando/>"); ;
+				if (this.InstellingenUitlegURL != null) result.Append("<InstellingenUitlegURL>" + System.Security.SecurityElement.Escape(_InstellingenUitlegURL) + "</InstellingenUitlegURL>"); else result.Append("<InstellingenUitlegURL/>"); ;
 				if (this.Wizard != null) result.Append("<Wizard>" + _Wizard.EnumNaam + "</Wizard>"); else result.Append("<Wizard/>"); ;
-				if (this.Auteur != null) result.Append("<Auteur>" + _Auteur + "</Auteur>"); else result.Append("<Auteur/>"); ;
+				if (this.Auteur != null) result.Append("<Auteur>" + System.Security.SecurityElement.Escape(_Auteur) + "</Auteur>"); else result.Append("<Auteur/>"); ;
 				return result.ToString();
 			}
 			else if (Path == "/BronEntiteit")
