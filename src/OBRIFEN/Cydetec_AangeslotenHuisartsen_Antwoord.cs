@@ -141,8 +141,8 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Field values are appended without XML escaping, so text containing "&lt;" or "&amp;"
-        /// goes into the fragment as is.
+        /// Text values are appended XML-escaped, so text containing "&lt;" or "&amp;"
+        /// stays text in the fragment.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -161,7 +161,7 @@ namespace OBRIFEN
                 }
                 if (_StatusTekst != null)
                 {
-                    XMLInnerText.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    XMLInnerText.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -169,7 +169,7 @@ namespace OBRIFEN
                 }
                 if (_UitgebreideStatus != null)
                 {
-                    XMLInnerText.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    XMLInnerText.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
