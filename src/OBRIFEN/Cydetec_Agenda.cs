@@ -163,9 +163,9 @@ namespace OBRIFEN
                 var builder = new StringBuilder();
                 if (_BronEntiteit != null)
                 {
-                    // Values are appended without escaping, so text containing < or & ends up in
-                    // the output exactly as it is.
-                    builder.Append("<BronEntiteit>" + _BronEntiteit + "</BronEntiteit>");
+                    // Text values are appended XML-escaped, so text containing < or & stays text
+                    // in the output.
+                    builder.Append("<BronEntiteit>" + System.Security.SecurityElement.Escape(_BronEntiteit) + "</BronEntiteit>");
                 }
                 else
                 {
@@ -179,12 +179,12 @@ namespace OBRIFEN
                 {
                     builder.Append("<ObjectType/>");
                 }
-                // In the full body the date goes through Conversions.ToString, which depends on
-                // culture, so this text can differ from what the /VersieDatum path returns.
-                builder.Append("<VersieDatum>" + Conversions.ToString(_VersieDatum) + "</VersieDatum>");
+                // In the full body the date goes through XmlConvert, so this text is what the
+                // /VersieDatum path returns.
+                builder.Append("<VersieDatum>" + System.Xml.XmlConvert.ToString(_VersieDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</VersieDatum>");
                 if (_Naam != null)
                 {
-                    builder.Append("<Naam>" + _Naam + "</Naam>");
+                    builder.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else
                 {
@@ -192,7 +192,7 @@ namespace OBRIFEN
                 }
                 if (_Bron != null)
                 {
-                    builder.Append("<Bron>" + _Bron + "</Bron>");
+                    builder.Append("<Bron>" + System.Security.SecurityElement.Escape(_Bron) + "</Bron>");
                 }
                 else
                 {
@@ -466,11 +466,11 @@ namespace OBRIFEN
             if (string.IsNullOrEmpty(Path))
             {
                 var builder = new StringBuilder();
-                // In the full body dates and the boolean go through Conversions.ToString. A true
-                // Klaar comes out as "True", while the /Klaar path returns "true".
-                builder.Append("<Van>" + Conversions.ToString(_Van) + "</Van>");
-                builder.Append("<Tot>" + Conversions.ToString(_Tot) + "</Tot>");
-                builder.Append("<Klaar>" + Conversions.ToString(_Klaar) + "</Klaar>");
+                // In the full body dates and the boolean go through XmlConvert. A true Klaar
+                // comes out as "true", as the /Klaar path returns.
+                builder.Append("<Van>" + System.Xml.XmlConvert.ToString(_Van, System.Xml.XmlDateTimeSerializationMode.Local) + "</Van>");
+                builder.Append("<Tot>" + System.Xml.XmlConvert.ToString(_Tot, System.Xml.XmlDateTimeSerializationMode.Local) + "</Tot>");
+                builder.Append("<Klaar>" + System.Xml.XmlConvert.ToString(_Klaar) + "</Klaar>");
                 return builder.ToString();
             }
             if (Path == "/Van")
@@ -697,7 +697,7 @@ namespace OBRIFEN
                 var builder = new StringBuilder();
                 if (_Agenda != null)
                 {
-                    builder.Append("<Agenda>" + _Agenda + "</Agenda>");
+                    builder.Append("<Agenda>" + System.Security.SecurityElement.Escape(_Agenda) + "</Agenda>");
                 }
                 else
                 {
