@@ -166,7 +166,7 @@ namespace OBRIFEN
 				}
 				if (!(this._StatusTekst == null))
 				{
-					Content.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					Content.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -174,7 +174,7 @@ namespace OBRIFEN
 				}
 				if (!(this._UitgebreideStatus == null))
 				{
-					Content.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					Content.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
