@@ -191,8 +191,8 @@ namespace OBRIFEN
 
 		/// <summary>
 		/// Builds the child elements in a fixed order: CommunicatieStatus, StatusTekst,
-		/// UitgebreideStatus, Transactiestatus, AgendaStatus. Values are appended as they are,
-		/// without escaping.
+		/// UitgebreideStatus, Transactiestatus, AgendaStatus. Text values are appended
+		/// XML-escaped.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -212,7 +212,7 @@ namespace OBRIFEN
 
 					if (this._StatusTekst != null)
 					{
-						InnerText.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+						InnerText.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 					}
 					else
 					{
@@ -221,7 +221,7 @@ namespace OBRIFEN
 
 					if (this._UitgebreideStatus != null)
 					{
-						InnerText.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+						InnerText.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 					}
 					else
 					{
