@@ -352,11 +352,10 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder XMLString;
 				XMLString = new System.Text.StringBuilder();
-				// This whole-message form uses VB Conversions.ToString, which is
-				// culture-dependent, unlike the ISO form returned for "/Start" and "/Eind". The
-				// lists are not written out.
-				XMLString.Append("<Start>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_Start) + "</Start>");
-				XMLString.Append("<Eind>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_Eind) + "</Eind>");
+				// This whole-message form uses the ISO form returned for "/Start" and "/Eind".
+				// The lists are not written out.
+				XMLString.Append("<Start>" + System.Xml.XmlConvert.ToString(_Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
+				XMLString.Append("<Eind>" + System.Xml.XmlConvert.ToString(_Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
 				return XMLString.ToString();
 
 			}
