@@ -148,7 +148,7 @@ namespace OBRIFEN
 				System.Text.StringBuilder XMLString;
 				XMLString = new System.Text.StringBuilder();
 				// When a field is null, an empty element is written. Text values are inserted
-				// without escaping.
+				// XML-escaped.
 				if (_CommunicatieStatus != (OBRIFEN.OBRIFEN_Communicatie_Status)null)
 				{
 					XMLString.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
@@ -159,7 +159,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != (string)null)
 				{
-					XMLString.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					XMLString.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -167,7 +167,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != (string)null)
 				{
-					XMLString.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					XMLString.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
