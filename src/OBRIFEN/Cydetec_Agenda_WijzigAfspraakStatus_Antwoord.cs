@@ -140,7 +140,7 @@ namespace OBRIFEN
 	    
 	    /// <summary>
 	    /// With an empty path this builds the body in a fixed field order. A null field writes an
-	    /// empty element. Text fields are inserted as they are, with no escaping.
+	    /// empty element. Text fields are inserted XML-escaped.
 	    /// </summary>
 	    public override string XMLInnerText(string Path)
 	    {
@@ -157,7 +157,7 @@ namespace OBRIFEN
 	            }
 	            if ((_StatusTekst != null))
 	            {
-	                XMLInnerText.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+	                XMLInnerText.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 	            }
 	            else
 	            {
@@ -165,7 +165,7 @@ namespace OBRIFEN
 	            }
 	            if ((_UitgebreideStatus != null))
 	            {
-	                XMLInnerText.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+	                XMLInnerText.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 	            }
 	            else
 	            {
