@@ -117,7 +117,7 @@ namespace OBRIFEN
 	    
 	    /// <summary>
 	    /// Fields are written in a fixed order. A null field emits an empty element, and text is
-	    /// not escaped.
+	    /// XML-escaped.
 	    /// </summary>
 	    public override string XMLInnerText(string Path)
 	    {
@@ -134,7 +134,7 @@ namespace OBRIFEN
 	            }
 	            if ((_StatusTekst != null))
 	            {
-	                XMLInnerText.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+	                XMLInnerText.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 	            }
 	            else
 	            {
@@ -142,7 +142,7 @@ namespace OBRIFEN
 	            }
 	            if ((_UitgebreideStatus != null))
 	            {
-	                XMLInnerText.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+	                XMLInnerText.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 	            }
 	            else
 	            {
