@@ -125,9 +125,9 @@ namespace OBRIFEN
                 StringBuilder sb = new StringBuilder();
                 if (this._Omschrijving != null)
                 {
-                    // Omschrijving is concatenated without XML escaping, so characters such as <
-                    // or & reach the output as they stand.
-                    sb.Append("<Omschrijving>" + this._Omschrijving + "</Omschrijving>");
+                    // Omschrijving is concatenated XML-escaped, so characters such as < or &
+                    // stay text in the output.
+                    sb.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(this._Omschrijving) + "</Omschrijving>");
                 }
                 else
                 {
