@@ -148,7 +148,7 @@ namespace OBRIFEN
 
         public override string XMLInnerText(string Path)
         {
-            // Fields are written in the fixed order ICPC, URL, Omschrijving, without XML escaping.
+            // Fields are written in the fixed order ICPC, URL, Omschrijving; URL and Omschrijving are XML-escaped.
             if (StringType.StrCmp(Path, "", false) == 0)
             {
                 StringBuilder sb = new StringBuilder();
@@ -163,7 +163,7 @@ namespace OBRIFEN
 
                 if (this._URL != null)
                 {
-                    sb.Append("<URL>" + this._URL + "</URL>");
+                    sb.Append("<URL>" + System.Security.SecurityElement.Escape(this._URL) + "</URL>");
                 }
                 else
                 {
@@ -172,7 +172,7 @@ namespace OBRIFEN
 
                 if (this._Omschrijving != null)
                 {
-                    sb.Append("<Omschrijving>" + this._Omschrijving + "</Omschrijving>");
+                    sb.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(this._Omschrijving) + "</Omschrijving>");
                 }
                 else
                 {
