@@ -135,7 +135,7 @@ namespace OBRIFEN
             };
 
             ret._Acties = new List<enumCydetec_EConsult_Actie>();
-            ret._Acties.AddRange(_Acties);
+            if (_Acties != null) ret._Acties.AddRange(_Acties);
 
             if (_LabAanvraag != null)
             {
@@ -237,7 +237,7 @@ namespace OBRIFEN
                 StringBuilder sb = new StringBuilder();
                 if (this._Beantwoording != null)
                 {
-                    sb.Append("<Beantwoording>" + this._Beantwoording + "</Beantwoording>");
+                    sb.Append("<Beantwoording>" + System.Security.SecurityElement.Escape(this._Beantwoording) + "</Beantwoording>");
                 }
                 else
                 {
