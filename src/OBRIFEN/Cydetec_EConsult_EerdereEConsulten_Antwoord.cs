@@ -205,7 +205,7 @@ namespace OBRIFEN
 				}
 				if(_StatusTekst != null)
 				{
-					temp_StringBuilder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					temp_StringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -214,7 +214,7 @@ namespace OBRIFEN
 				if(_UitgebreideStatus != null)
 				{
 					temp_StringBuilder.Append("<UitgebreideStatus>" 
-								+ (_UitgebreideStatus + "</UitgebreideStatus>"));
+								+ (System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>"));
 				}
 				else
 				{
