@@ -155,7 +155,7 @@ public class Cydetec_EConsult_GetOpenstaandeEConsulten_Antwoord : OBRIFEN_Commun
 						}
 						if (_StatusTekst != null)
 						{
-							RetStr.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+							RetStr.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 						}
 						else
 						{
@@ -163,7 +163,7 @@ public class Cydetec_EConsult_GetOpenstaandeEConsulten_Antwoord : OBRIFEN_Commun
 						}
 						if (_UitgebreideStatus != null)
 						{
-							RetStr.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+							RetStr.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 						}
 						else
 						{
