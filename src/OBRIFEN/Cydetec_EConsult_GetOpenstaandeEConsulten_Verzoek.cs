@@ -169,12 +169,10 @@ public class Cydetec_EConsult_GetOpenstaandeEConsulten_Verzoek : OBRIFEN_Communi
 				{
 					// Wil je alle inner Text of een attribuut waarden?
 						StringBuilder RetStr = new StringBuilder();
-						// Unlike the other fields, Identificatie is not null-checked here, so a
-						// null Identificatie throws a NullReferenceException.
-						RetStr.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+						RetStr.Append(XMLInnerText("/Identificatie"));
 						if (_ZenderIP != null)
 						{
-							RetStr.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+							RetStr.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 						}
 						else
 						{
@@ -182,7 +180,7 @@ public class Cydetec_EConsult_GetOpenstaandeEConsulten_Verzoek : OBRIFEN_Communi
 						}
 						if (_OntvangerEntiteit != null)
 						{
-							RetStr.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+							RetStr.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 						}
 						else
 						{
@@ -190,7 +188,7 @@ public class Cydetec_EConsult_GetOpenstaandeEConsulten_Verzoek : OBRIFEN_Communi
 						}
 						if (_Query != null)
 						{
-							RetStr.Append("<Query>" + _Query + "</Query>");
+							RetStr.Append("<Query>" + System.Security.SecurityElement.Escape(_Query) + "</Query>");
 						}
 						else
 						{
