@@ -124,8 +124,8 @@ public class Cydetec_PatientAanmelden_Antwoord : OBRIFEN_Communicatie_Antwoord
     {
         if (Path == "")
         {
-            // Field values are appended as they are, without XML escaping. Text containing '<' or
-            // '&' ends up in the output unchanged.
+            // Text values are appended XML-escaped, so text containing '<' or '&' stays text
+            // in the output.
             System.Text.StringBuilder OutputStringBuilder = new System.Text.StringBuilder();
             if (_CommunicatieStatus != null)
             {
@@ -137,7 +137,7 @@ public class Cydetec_PatientAanmelden_Antwoord : OBRIFEN_Communicatie_Antwoord
             }
             if (_StatusTekst != null)
             {
-                OutputStringBuilder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                OutputStringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
             }
             else
             {
@@ -145,7 +145,7 @@ public class Cydetec_PatientAanmelden_Antwoord : OBRIFEN_Communicatie_Antwoord
             }
             if (_UitgebreideStatus != null)
             {
-                OutputStringBuilder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                OutputStringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
             }
             else
             {
