@@ -146,9 +146,9 @@ namespace OBRIFEN
                 }
                                 if (this._StatusTekst != null)
                 {
-                    // Text is appended as is, without XML escaping, so a value containing < or &
-                    // ends up raw in the fragment.
-                    sb.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+                    // Text is appended XML-escaped, so a value containing < or & stays text in
+                    // the fragment.
+                    sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 
                 }
                 else
@@ -157,7 +157,7 @@ namespace OBRIFEN
                 }
                                 if (this._UitgebreideStatus != null)
                 {
-                    sb.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 
                 }
                 else
