@@ -113,8 +113,8 @@ namespace OBRIFEN
         }
         
         /// <summary>
-        /// Child elements are written without an outer tag and without XML escaping of the text
-        /// values.
+        /// Child elements are written without an outer tag, with the text values
+        /// XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -132,7 +132,7 @@ namespace OBRIFEN
                 }
                                 if (this._StatusTekst != null)
                 {
-                    sb.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+                    sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 
                 }
                 else
@@ -141,7 +141,7 @@ namespace OBRIFEN
                 }
                                 if (this._UitgebreideStatus != null)
                 {
-                    sb.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 
                 }
                 else
