@@ -129,14 +129,14 @@ namespace OBRIFEN {
                 }
                 if ((this._StatusTekst != null)) {
                     XML.Append(("<StatusTekst>" 
-                                    + (this._StatusTekst + "</StatusTekst>")));
+                                    + (System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>")));
                 }
                 else {
                     XML.Append("<StatusTekst/>");
                 }
                 if ((this._UitgebreideStatus != null)) {
                     XML.Append(("<UitgebreideStatus>" 
-                                    + (this._UitgebreideStatus + "</UitgebreideStatus>")));
+                                    + (System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>")));
                 }
                 else {
                     XML.Append("<UitgebreideStatus/>");
