@@ -148,7 +148,7 @@ namespace OBRIFEN {
                         }
                         if (!(_StatusTekst == null))
                         {
-                            sb.Append("<StatusTekst>"+_StatusTekst+"</StatusTekst>");
+                            sb.Append("<StatusTekst>"+System.Security.SecurityElement.Escape(_StatusTekst)+"</StatusTekst>");
                         }
                         else
                         {
@@ -156,7 +156,7 @@ namespace OBRIFEN {
                         }
                         if (!(_UitgebreideStatus == null))
                         {
-                            sb.Append("<UitgebreideStatus>"+_UitgebreideStatus+"</UitgebreideStatus>");
+                            sb.Append("<UitgebreideStatus>"+System.Security.SecurityElement.Escape(_UitgebreideStatus)+"</UitgebreideStatus>");
                         }
                         else
                         {
