@@ -143,7 +143,7 @@ namespace OBRIFEN
 				StringBuilder __builder = new StringBuilder();
 				if (_Naam != null)
 				{
-					__builder.Append("<Naam>" + _Naam + "</Naam>");
+					__builder.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
 				}
 				else
 				{
@@ -151,7 +151,7 @@ namespace OBRIFEN
 				}
 				if (_Uitleg != null)
 				{
-					__builder.Append("<Uitleg>" + _Uitleg + "</Uitleg>");
+					__builder.Append("<Uitleg>" + System.Security.SecurityElement.Escape(_Uitleg) + "</Uitleg>");
 				}
 				else
 				{
@@ -168,7 +168,7 @@ namespace OBRIFEN
 				}
 				if (_Standaard != null)
 				{
-					__builder.Append("<Standaard>" + _Standaard + "</Standaard>");
+					__builder.Append("<Standaard>" + System.Security.SecurityElement.Escape(_Standaard) + "</Standaard>");
 				}
 				else
 				{
