@@ -207,7 +207,7 @@ namespace OBRIFEN
                 StringBuilder xml = new StringBuilder();
                 if ((_Ruiters != null))
                 {
-                    xml.Append("<Ruiters>" + _Ruiters + "</Ruiters>");
+                    xml.Append("<Ruiters>" + System.Security.SecurityElement.Escape(_Ruiters) + "</Ruiters>");
                 }
                 else
                 {
