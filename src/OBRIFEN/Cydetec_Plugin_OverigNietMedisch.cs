@@ -146,7 +146,7 @@ namespace OBRIFEN
                 StringBuilder xml = new StringBuilder();
                 if ((_DBCs != null))
                 {
-                    xml.Append("<DBCs>" + _DBCs + "</DBCs>");
+                    xml.Append("<DBCs>" + System.Security.SecurityElement.Escape(_DBCs) + "</DBCs>");
                 }
                 else
                 {
