@@ -130,7 +130,7 @@ namespace OBRIFEN
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 if (_Naam != null)
                 {
-                    sb.Append("<Naam>" + _Naam + "</Naam>");
+                    sb.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else
                 {
