@@ -164,7 +164,7 @@ namespace OBRIFEN
                 StringBuilder xml = new StringBuilder();
                 if ((_Naam != null))
                 {
-                    xml.Append("<Naam>" + _Naam + "</Naam>");
+                    xml.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else
                 {
@@ -173,7 +173,7 @@ namespace OBRIFEN
                 }
                 if ((_NaamInstelling != null))
                 {
-                    xml.Append("<NaamInstelling>" + _NaamInstelling + "</NaamInstelling>");
+                    xml.Append("<NaamInstelling>" + System.Security.SecurityElement.Escape(_NaamInstelling) + "</NaamInstelling>");
                 }
                 else
                 {
