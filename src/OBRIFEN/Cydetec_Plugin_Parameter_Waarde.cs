@@ -182,8 +182,8 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Builds the element text without escaping, so a value holding '&lt;' or '&amp;' gives
-        /// invalid XML.
+        /// Builds the element text XML-escaped, so a value holding '&lt;' or '&amp;' keeps the
+        /// XML valid.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -192,7 +192,7 @@ namespace OBRIFEN
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 if (_Naam != null)
                 {
-                    sb.Append("<Naam>" + _Naam + "</Naam>");
+                    sb.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else
                 {
@@ -209,7 +209,7 @@ namespace OBRIFEN
                 }
                 if (_Pad != null)
                 {
-                    sb.Append("<Pad>" + _Pad + "</Pad>");
+                    sb.Append("<Pad>" + System.Security.SecurityElement.Escape(_Pad) + "</Pad>");
                 }
                 else
                 {
@@ -217,7 +217,7 @@ namespace OBRIFEN
                 }
                 if (_Eenheid != null)
                 {
-                    sb.Append("<Eenheid>" + _Eenheid + "</Eenheid>");
+                    sb.Append("<Eenheid>" + System.Security.SecurityElement.Escape(_Eenheid) + "</Eenheid>");
                 }
                 else
                 {
