@@ -135,7 +135,7 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Values are joined in without XML escaping.
+        /// Text values are joined in XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -144,7 +144,7 @@ namespace OBRIFEN
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 if (_Naam != null)
                 {
-                    sb.Append("<Naam>" + _Naam + "</Naam>");
+                    sb.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else
                 {
@@ -161,7 +161,7 @@ namespace OBRIFEN
                 }
                 if (_Pad != null)
                 {
-                    sb.Append("<Pad>" + _Pad + "</Pad>");
+                    sb.Append("<Pad>" + System.Security.SecurityElement.Escape(_Pad) + "</Pad>");
                 }
                 else
                 {
