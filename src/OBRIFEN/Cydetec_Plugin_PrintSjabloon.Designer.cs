@@ -276,7 +276,7 @@ namespace OBRIFEN
                     StringBuilder XMLString = new StringBuilder("");
                     if ((_BronEntiteit != null))
                     {
-                        XMLString.Append(("<BronEntiteit>" + (_BronEntiteit + "</BronEntiteit>")));
+                        XMLString.Append(("<BronEntiteit>" + (System.Security.SecurityElement.Escape(_BronEntiteit) + "</BronEntiteit>")));
                     }
                     else
                     {
@@ -290,7 +290,7 @@ namespace OBRIFEN
                     {
                         XMLString.Append("<ObjectType/>");
                     }
-                    XMLString.Append(("<VersieDatum>" + (Conversions.ToString(_VersieDatum) + "</VersieDatum>")));
+                    XMLString.Append(("<VersieDatum>" + (System.Xml.XmlConvert.ToString(_VersieDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</VersieDatum>")));
                     if ((_Identifier != null))
                     {
                         XMLString.Append(("<Identifier>" + (_Identifier + "</Identifier>")));
@@ -301,7 +301,7 @@ namespace OBRIFEN
                     }
                     if ((_Omschrijving != null))
                     {
-                        XMLString.Append(("<Omschrijving>" + (_Omschrijving + "</Omschrijving>")));
+                        XMLString.Append(("<Omschrijving>" + (System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>")));
                     }
                     else
                     {
@@ -309,7 +309,7 @@ namespace OBRIFEN
                     }
                     if ((_Categorie != null))
                     {
-                        XMLString.Append(("<Categorie>" + (_Categorie + "</Categorie>")));
+                        XMLString.Append(("<Categorie>" + (System.Security.SecurityElement.Escape(_Categorie) + "</Categorie>")));
                     }
                     else
                     {
@@ -333,7 +333,7 @@ namespace OBRIFEN
                     }
                     if ((_Commando != null))
                     {
-                        XMLString.Append(("<Commando>" + (_Commando + "</Commando>")));
+                        XMLString.Append(("<Commando>" + (System.Security.SecurityElement.Escape(_Commando) + "</Commando>")));
                     }
                     else
                     {
@@ -341,7 +341,7 @@ namespace OBRIFEN
                     }
                     if ((_InstellingenCommando != null))
                     {
-                        XMLString.Append(("<InstellingenCommando>" + (_InstellingenCommando + "</InstellingenCommando>")));
+                        XMLString.Append(("<InstellingenCommando>" + (System.Security.SecurityElement.Escape(_InstellingenCommando) + "</InstellingenCommando>")));
                     }
                     else
                     {
@@ -349,7 +349,7 @@ namespace OBRIFEN
                     }
                     if ((_InstellingenUitlegURL != null))
                     {
-                        XMLString.Append(("<InstellingenUitlegURL>" + (_InstellingenUitlegURL + "</InstellingenUitlegURL>")));
+                        XMLString.Append(("<InstellingenUitlegURL>" + (System.Security.SecurityElement.Escape(_InstellingenUitlegURL) + "</InstellingenUitlegURL>")));
                     }
                     else
                     {
@@ -365,7 +365,7 @@ namespace OBRIFEN
                     }
                     if ((_Auteur != null))
                     {
-                        XMLString.Append(("<Auteur>" + (_Auteur + "</Auteur>")));
+                        XMLString.Append(("<Auteur>" + (System.Security.SecurityElement.Escape(_Auteur) + "</Auteur>")));
                     }
                     else
                     {
