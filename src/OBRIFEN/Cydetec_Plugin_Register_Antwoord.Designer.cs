@@ -123,7 +123,7 @@ namespace OBRIFEN
                     }
                     if ((_StatusTekst != null))
                     {
-                        XMLString.Append(("<StatusTekst>" + (_StatusTekst + "</StatusTekst>")));
+                        XMLString.Append(("<StatusTekst>" + (System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>")));
                     }
                     else
                     {
@@ -131,7 +131,7 @@ namespace OBRIFEN
                     }
                     if ((_UitgebreideStatus != null))
                     {
-                        XMLString.Append(("<UitgebreideStatus>" + (_UitgebreideStatus + "</UitgebreideStatus>")));
+                        XMLString.Append(("<UitgebreideStatus>" + (System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>")));
                     }
                     else
                     {
