@@ -151,14 +151,14 @@ namespace OBRIFEN
 				
 				case "":
 					StringBuilder StringValue = new StringBuilder();
-					// Values are appended without XML escaping, so a "<" in the file name or
-					// template ends up in the output unchanged.
+					// Values are appended XML-escaped, so a "<" in the file name or
+					// template stays text in the output.
 					if (_Bestandsnaam != null)
-						StringValue.Append("<Bestandsnaam>" + _Bestandsnaam + "</Bestandsnaam>");
+						StringValue.Append("<Bestandsnaam>" + System.Security.SecurityElement.Escape(_Bestandsnaam) + "</Bestandsnaam>");
 					else
 						StringValue.Append("<Bestandsnaam/>");
 					if (_Template != null)
-						StringValue.Append("<Template>" + _Template + "</Template>");
+						StringValue.Append("<Template>" + System.Security.SecurityElement.Escape(_Template) + "</Template>");
 					else
 						StringValue.Append("<Template/>");
 					return StringValue.ToString();
