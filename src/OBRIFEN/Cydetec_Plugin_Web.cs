@@ -202,7 +202,9 @@ namespace OBRIFEN {
 						// A fresh list holding the same entries, so adding or removing browsers on
 						// the copy leaves the original's list untouched.
 						kopie._VerplichteBrowser = new System.Collections.Generic.List<enumCydetec_VerplichteBrowser>( );
-						kopie._VerplichteBrowser.AddRange ( _VerplichteBrowser );
+						if ( !( _VerplichteBrowser == null ) ) {
+							kopie._VerplichteBrowser.AddRange ( _VerplichteBrowser );
+						}
 						kopie._Methode = this._Methode;
 						kopie._RedirectMelding = this._RedirectMelding;
 						return kopie;
@@ -241,7 +243,7 @@ namespace OBRIFEN {
 					}
 				}
 				case "/VersieDatum" : {
-					// Uses XML date format with the local offset, which differs from the
+					// Uses XML date format with the local offset, as does the
 					// VersieDatum text inside the full fragment from XMLInnerText("").
 					return System.Xml.XmlConvert.ToString ( _VersieDatum , System.Xml.XmlDateTimeSerializationMode.Local );
 				}
@@ -401,7 +403,7 @@ namespace OBRIFEN {
 				case "" : {
 					System.Text.StringBuilder output = new System.Text.StringBuilder( );
 					if ( _BronEntiteit != null ) {
-						output.Append ( "<BronEntiteit>" + _BronEntiteit + "</BronEntiteit>" );
+						output.Append ( "<BronEntiteit>" + System.Security.SecurityElement.Escape(_BronEntiteit) + "</BronEntiteit>" );
 					} else {
 						output.Append ( "<BronEntiteit/>" );
 					}
@@ -410,21 +412,20 @@ namespace OBRIFEN {
 					} else {
 						output.Append ( "<ObjectType/>" );
 					}
-					// Uses VB conversion of the date, so the format follows the current culture
-					// rather than the XML date format used for the "/VersieDatum" path.
-					output.Append ( "<VersieDatum>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString ( _VersieDatum ) + "</VersieDatum>" );
+					// Uses the XML date format with the local offset, as the "/VersieDatum" path does.
+					output.Append ( "<VersieDatum>" + System.Xml.XmlConvert.ToString ( _VersieDatum , System.Xml.XmlDateTimeSerializationMode.Local ) + "</VersieDatum>" );
 					if ( _Identifier != null ) {
 						output.Append ( "<Identifier>" + _Identifier + "</Identifier>" );
 					} else {
 						output.Append ( "<Identifier/>" );
 					}
 					if ( _Omschrijving != null ) {
-						output.Append ( "<Omschrijving>" + _Omschrijving + "</Omschrijving>" );
+						output.Append ( "<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>" );
 					} else {
 						output.Append ( "<Omschrijving/>" );
 					}
 					if ( _Categorie != null ) {
-						output.Append ( "<Categorie>" + _Categorie + "</Categorie>" );
+						output.Append ( "<Categorie>" + System.Security.SecurityElement.Escape(_Categorie) + "</Categorie>" );
 					} else {
 						output.Append ( "<Categorie/>" );
 					}
@@ -439,17 +440,17 @@ namespace OBRIFEN {
 						output.Append ( "<Waar/>" );
 					}
 					if ( _Commando != null ) {
-						output.Append ( "<Commando>" + _Commando + "</Commando>" );
+						output.Append ( "<Commando>" + System.Security.SecurityElement.Escape(_Commando) + "</Commando>" );
 					} else {
 						output.Append ( "<Commando/>" );
 					}
 					if ( _InstellingenCommando != null ) {
-						output.Append ( "<InstellingenCommando>" + _InstellingenCommando + "</InstellingenCommando>" );
+						output.Append ( "<InstellingenCommando>" + System.Security.SecurityElement.Escape(_InstellingenCommando) + "</InstellingenCommando>" );
 					} else {
 						output.Append ( "<InstellingenCommando/>" );
 					}
 					if ( _InstellingenUitlegURL != null ) {
-						output.Append ( "<InstellingenUitlegURL>" + _InstellingenUitlegURL + "</InstellingenUitlegURL>" );
+						output.Append ( "<InstellingenUitlegURL>" + System.Security.SecurityElement.Escape(_InstellingenUitlegURL) + "</InstellingenUitlegURL>" );
 					} else {
 						output.Append ( "<InstellingenUitlegURL/>" );
 					}
@@ -459,7 +460,7 @@ namespace OBRIFEN {
 						output.Append ( "<Wizard/>" );
 					}
 					if ( _Auteur != null ) {
-						output.Append ( "<Auteur>" + _Auteur + "</Auteur>" );
+						output.Append ( "<Auteur>" + System.Security.SecurityElement.Escape(_Auteur) + "</Auteur>" );
 					} else {
 						output.Append ( "<Auteur/>" );
 					}
@@ -469,17 +470,17 @@ namespace OBRIFEN {
 						output.Append ( "<Method/>" );
 					}
 					if ( _VensterNaam != null ) {
-						output.Append ( "<VensterNaam>" + _VensterNaam + "</VensterNaam>" );
+						output.Append ( "<VensterNaam>" + System.Security.SecurityElement.Escape(_VensterNaam) + "</VensterNaam>" );
 					} else {
 						output.Append ( "<VensterNaam/>" );
 					}
 					if ( _PanelNaam != null ) {
-						output.Append ( "<PanelNaam>" + _PanelNaam + "</PanelNaam>" );
+						output.Append ( "<PanelNaam>" + System.Security.SecurityElement.Escape(_PanelNaam) + "</PanelNaam>" );
 					} else {
 						output.Append ( "<PanelNaam/>" );
 					}
 					if ( _URL != null ) {
-						output.Append ( "<URL>" + _URL + "</URL>" );
+						output.Append ( "<URL>" + System.Security.SecurityElement.Escape(_URL) + "</URL>" );
 					} else {
 						output.Append ( "<URL/>" );
 					}
@@ -496,7 +497,7 @@ namespace OBRIFEN {
 						output.Append ( "<Methode/>" );
 					}
 					if ( _RedirectMelding != null ) {
-						output.Append ( "<RedirectMelding>" + _RedirectMelding + "</RedirectMelding>" );
+						output.Append ( "<RedirectMelding>" + System.Security.SecurityElement.Escape(_RedirectMelding) + "</RedirectMelding>" );
 					} else {
 						output.Append ( "<RedirectMelding/>" );
 					}
