@@ -125,7 +125,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					SBPreXML.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					SBPreXML.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -133,7 +133,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					SBPreXML.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					SBPreXML.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
