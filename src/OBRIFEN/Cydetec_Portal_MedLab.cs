@@ -185,19 +185,19 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// Datum and the flag use culture-formatted text here ("True"/"False"), while the path
-		/// lookups give XML forms ("true"/"false"). The results list is not rendered.
+		/// Datum and the flag use the XML forms here ("true"/"false"), as the path lookups do.
+		/// The results list is not rendered.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (string.IsNullOrEmpty(Path))
 			{
 				StringBuilder SB = new StringBuilder();
-				SB.Append("<Datum>" + Conversions.ToString(_Datum) + "</Datum>");
-				SB.Append("<IsBeoordeeldDoorArts>" + _IsBeoordeeldDoorArts.ToString() + "</IsBeoordeeldDoorArts>");
+				SB.Append("<Datum>" + System.Xml.XmlConvert.ToString(_Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
+				SB.Append("<IsBeoordeeldDoorArts>" + System.Xml.XmlConvert.ToString(_IsBeoordeeldDoorArts) + "</IsBeoordeeldDoorArts>");
 				if (_OpmerkingenArts != null)
 				{
-					SB.Append("<OpmerkingenArts>" + _OpmerkingenArts + "</OpmerkingenArts>");
+					SB.Append("<OpmerkingenArts>" + System.Security.SecurityElement.Escape(_OpmerkingenArts) + "</OpmerkingenArts>");
 				}
 				else
 				{
