@@ -129,7 +129,7 @@ namespace OBRIFEN
 				StringBuilder SB = new StringBuilder();
 				if (_Naam != null)
 				{
-					SB.Append("<Naam>" + _Naam + "</Naam>");
+					SB.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
 				}
 				else
 				{
