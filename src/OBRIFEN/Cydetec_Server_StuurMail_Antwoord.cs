@@ -144,9 +144,9 @@ namespace OBRIFEN
 				// UitgebreideStatus. The status is written by its EnumNaam.
 				if (_CommunicatieStatus != null) results.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				else results.Append("<CommunicatieStatus/>");
-				if (_StatusTekst != null) results.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+				if (_StatusTekst != null) results.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				else results.Append("<StatusTekst/>");
-				if (_UitgebreideStatus != null) results.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+				if (_UitgebreideStatus != null) results.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				else results.Append("<UitgebreideStatus/>");
 				return results.ToString();
 			}
