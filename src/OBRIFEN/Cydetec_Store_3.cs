@@ -143,7 +143,7 @@ namespace OBRIFEN
                 }
                 if ((_StatusTekst != null))
                 {
-                    sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -151,7 +151,7 @@ namespace OBRIFEN
                 }
                 if ((_UitgebreideStatus != null))
                 {
-                    sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
