@@ -125,7 +125,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// Builds the XML body in the order CommunicatieStatus, StatusTekst, UitgebreideStatus,
-        /// ObjectId, without escaping the values.
+        /// ObjectId, with the texts XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -138,11 +138,11 @@ namespace OBRIFEN
                 else
                     x.Append("<CommunicatieStatus/>");
                 if (this._StatusTekst != null)
-                    x.Append("<StatusTekst>" + (string)this._StatusTekst + "</StatusTekst>");
+                    x.Append("<StatusTekst>" + System.Security.SecurityElement.Escape((string)this._StatusTekst) + "</StatusTekst>");
                 else
                     x.Append("<StatusTekst/>");
                 if (this._UitgebreideStatus != null)
-                    x.Append("<UitgebreideStatus>" + (string)this._UitgebreideStatus + "</UitgebreideStatus>");
+                    x.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape((string)this._UitgebreideStatus) + "</UitgebreideStatus>");
                 else
                     x.Append("<UitgebreideStatus/>");
                 if (this._ObjectId != null)
