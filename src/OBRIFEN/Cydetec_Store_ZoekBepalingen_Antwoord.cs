@@ -174,7 +174,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-						SBect.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+						SBect.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -182,7 +182,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-						SBect.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+						SBect.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
