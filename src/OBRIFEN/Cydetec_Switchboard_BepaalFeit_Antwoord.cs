@@ -159,8 +159,8 @@ namespace OBRIFEN
 		public override string XMLInnerText(string Path)
 		{
 			// Elements come out in a fixed order: CommunicatieStatus, StatusTekst,
-			// UitgebreideStatus, Transactiestatus. Text values are appended as they are, with no
-			// XML escaping.
+			// UitgebreideStatus, Transactiestatus. Text values are appended
+			// XML-escaped.
 			if (Path == "")
 			{
 				System.Text.StringBuilder XMLString = new System.Text.StringBuilder();
@@ -174,7 +174,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					XMLString.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					XMLString.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -182,7 +182,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					XMLString.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					XMLString.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
