@@ -177,14 +177,14 @@ namespace OBRIFEN
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
-			// Elements come out as Omschrijving, VraagType, XMLNaam, in that order, with no XML
-			// escaping of the values.
+			// Elements come out as Omschrijving, VraagType, XMLNaam, in that order, with the
+			// text values XML-escaped.
 			if (Path == "")
 			{
 				System.Text.StringBuilder XMLString = new System.Text.StringBuilder();
 				if (_Omschrijving != null)
 				{
-					XMLString.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+					XMLString.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
 				}
 				else
 				{
@@ -200,7 +200,7 @@ namespace OBRIFEN
 				}
 				if (_XMLNaam != null)
 				{
-					XMLString.Append("<XMLNaam>" + _XMLNaam + "</XMLNaam>");
+					XMLString.Append("<XMLNaam>" + System.Security.SecurityElement.Escape(_XMLNaam) + "</XMLNaam>");
 				}
 				else
 				{
