@@ -108,12 +108,12 @@ namespace OBRIFEN
                     strResult.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null) {
-                    strResult.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    strResult.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 } else {
                     strResult.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null) {
-                    strResult.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    strResult.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 } else {
                     strResult.Append("<UitgebreideStatus/>");
                 }
