@@ -117,18 +117,18 @@ namespace OBRIFEN
             if (string.IsNullOrEmpty(Path))
             {
                 System.Text.StringBuilder S = new System.Text.StringBuilder();
-                // Text is inserted without escaping, so a value holding markup characters ends up
-                // inside the fragment as it is.
+                // Text is inserted XML-escaped, so a value holding markup characters stays
+                // text inside the fragment.
                 if (_CommunicatieStatus != null)
                     S.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 else
                     S.Append("<CommunicatieStatus/>");
                 if (_StatusTekst != null)
-                    S.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    S.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 else
                     S.Append("<StatusTekst/>");
                 if (_UitgebreideStatus != null)
-                    S.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    S.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 else
                     S.Append("<UitgebreideStatus/>");
                 return S.ToString();
