@@ -96,7 +96,7 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// Field order is fixed and values are not escaped.
+		/// Field order is fixed and text values are XML-escaped.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -108,11 +108,11 @@ namespace OBRIFEN
 				else
 					S.Append("<CommunicatieStatus/>");
 				if (_StatusTekst != null)
-					S.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					S.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				else
 					S.Append("<StatusTekst/>");
 				if (_UitgebreideStatus != null)
-					S.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					S.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				else
 					S.Append("<UitgebreideStatus/>");
 				return S.ToString();
