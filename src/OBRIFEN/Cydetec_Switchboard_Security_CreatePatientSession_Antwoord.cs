@@ -133,23 +133,23 @@ public class Cydetec_Switchboard_Security_CreatePatientSession_Antwoord : OBRIFE
             builder.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
          }
          else {
-            // A null field yields an empty element. Values are not escaped.
+            // A null field yields an empty element. Text values are XML-escaped.
             builder.Append("<CommunicatieStatus/>");
          }
          if (_StatusTekst != null) {
-            builder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+            builder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
          }
          else {
             builder.Append("<StatusTekst/>");
          }
          if (_UitgebreideStatus != null) {
-            builder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+            builder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
          }
          else {
             builder.Append("<UitgebreideStatus/>");
          }
          if (_Praktijk != null) {
-            builder.Append("<Praktijk>" + _Praktijk + "</Praktijk>");
+            builder.Append("<Praktijk>" + System.Security.SecurityElement.Escape(_Praktijk) + "</Praktijk>");
          }
          else {
             builder.Append("<Praktijk/>");
