@@ -120,32 +120,31 @@ public class Cydetec_Switchboard_Security_CreatePatientSession_Verzoek : OBRIFEN
       switch (Path ?? "") {
       case "": {
          StringBuilder builder = new StringBuilder();
-         // Throws when Identificatie is null; there is no null guard in the full fragment.
-         builder.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+         builder.Append(XMLInnerText("/Identificatie"));
          if (_ZenderIP != null) {
-            builder.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+            builder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
          }
          else {
             builder.Append("<ZenderIP/>");
          }
          if (_OntvangerEntiteit != null) {
-            builder.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+            builder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
          }
          else {
             builder.Append("<OntvangerEntiteit/>");
          }
          if (_Username != null) {
-            builder.Append("<Username>" + _Username + "</Username>");
+            builder.Append("<Username>" + System.Security.SecurityElement.Escape(_Username) + "</Username>");
          }
          else {
             builder.Append("<Username/>");
          }
          if (_Password != null) {
-            builder.Append("<Password>" + _Password + "</Password>");
+            builder.Append("<Password>" + System.Security.SecurityElement.Escape(_Password) + "</Password>");
          }
          else {
-            // A null field writes an empty element. Values, including the password, are not
-            // escaped.
+            // A null field writes an empty element. Text values, including the password, are
+            // XML-escaped.
             builder.Append("<Password/>");
          }
          return builder.ToString();
