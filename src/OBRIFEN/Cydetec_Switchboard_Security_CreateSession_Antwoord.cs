@@ -150,7 +150,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Antwoord : OBRIFEN_Commu
 			}
 			if (this._StatusTekst != null)
 			{
-				result.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+				result.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 			}
 			else
 			{
@@ -158,7 +158,7 @@ public class Cydetec_Switchboard_Security_CreateSession_Antwoord : OBRIFEN_Commu
 			}
 			if (this._UitgebreideStatus != null)
 			{
-				result.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+				result.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 			}
 			else
 			{
