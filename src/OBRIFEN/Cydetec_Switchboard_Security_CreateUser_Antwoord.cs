@@ -149,7 +149,7 @@ public class Cydetec_Switchboard_Security_CreateUser_Antwoord : OBRIFEN_Communic
 			}
 			if (this._StatusTekst != null)
 			{
-				result.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+				result.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 			}
 			else
 			{
@@ -157,7 +157,7 @@ public class Cydetec_Switchboard_Security_CreateUser_Antwoord : OBRIFEN_Communic
 			}
 			if (this._UitgebreideStatus != null)
 			{
-				result.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+				result.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 			}
 			else
 			{
