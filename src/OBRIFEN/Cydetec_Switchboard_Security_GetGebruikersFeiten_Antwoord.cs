@@ -127,8 +127,8 @@ namespace OBRIFEN
             if (Operators.CompareString(Path, "", false) == 0)
             {
                 StringBuilder _XMLResult = new StringBuilder();
-                // Field values are appended as they are, without XML escaping, so a text
-                // containing "<" or "&" comes out unchanged in the fragment.
+                // Text values are appended XML-escaped, so a text containing "<" or "&"
+                // stays text in the fragment.
                 if (_CommunicatieStatus != null)
                 {
                     _XMLResult.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
@@ -140,7 +140,7 @@ namespace OBRIFEN
                 }
                 if (_StatusTekst != null)
                 {
-                    _XMLResult.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    _XMLResult.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -150,7 +150,7 @@ namespace OBRIFEN
                 // through GetValue and SetValue.
                 if (_UitgebreideStatus != null)
                 {
-                    _XMLResult.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    _XMLResult.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
