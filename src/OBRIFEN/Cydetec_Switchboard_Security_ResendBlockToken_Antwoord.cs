@@ -118,7 +118,7 @@ namespace OBRIFEN
             if (Operators.CompareString(Path, "", false) == 0)
             {
                 StringBuilder _XMLResult = new StringBuilder();
-                // Values are not XML-escaped before they are appended.
+                // Text values are XML-escaped before they are appended.
                 if (_CommunicatieStatus != null)
                 {
                     _XMLResult.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
@@ -130,7 +130,7 @@ namespace OBRIFEN
                 }
                 if (_StatusTekst != null)
                 {
-                    _XMLResult.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    _XMLResult.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -138,7 +138,7 @@ namespace OBRIFEN
                 }
                 if (_UitgebreideStatus != null)
                 {
-                    _XMLResult.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    _XMLResult.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
