@@ -136,7 +136,7 @@ namespace OBRIFEN
 				}
 				if (this._StatusTekst != null)
 				{
-					sb.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+					sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -144,7 +144,7 @@ namespace OBRIFEN
 				}
 				if (this._UitgebreideStatus != null)
 				{
-					sb.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+					sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
