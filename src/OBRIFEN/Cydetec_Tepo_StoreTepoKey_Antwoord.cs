@@ -123,7 +123,7 @@ namespace OBRIFEN
                 //inner-xml
                 if (this._StatusTekst != null)
                 {
-                    ReturnXML.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+                    ReturnXML.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -132,7 +132,7 @@ namespace OBRIFEN
                 //inner-xml
                 if (this._UitgebreideStatus != null)
                 {
-                    ReturnXML.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+                    ReturnXML.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
