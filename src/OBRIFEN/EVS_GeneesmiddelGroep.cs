@@ -201,7 +201,7 @@ namespace OBRIFEN
 
 		/// <summary>
 		/// With an empty path, builds one fragment of the text fields in fixed order; the condition
-		/// list is not written. Values are appended as they are, without XML escaping.
+		/// list is not written. Values are appended XML-escaped.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -210,37 +210,37 @@ namespace OBRIFEN
 				StringBuilder output = new StringBuilder();
 				if(_Titel != null) 
 				{
-					output.Append("<Titel>" + _Titel + "</Titel>");
+					output.Append("<Titel>" + System.Security.SecurityElement.Escape(_Titel) + "</Titel>");
 				} else {
 					output.Append("<Titel/>");
 				}
 				if(_Werking != null) 
 				{
-					output.Append("<Werking>" + _Werking + "</Werking>");
+					output.Append("<Werking>" + System.Security.SecurityElement.Escape(_Werking) + "</Werking>");
 				} else {
 					output.Append("<Werking/>");
 				}
 				if(_Bijwerkingen != null) 
 				{
-					output.Append("<Bijwerkingen>" + _Bijwerkingen + "</Bijwerkingen>");
+					output.Append("<Bijwerkingen>" + System.Security.SecurityElement.Escape(_Bijwerkingen) + "</Bijwerkingen>");
 				} else {
 					output.Append("<Bijwerkingen/>");
 				}
 				if(_Interacties != null) 
 				{
-					output.Append("<Interacties>" + _Interacties + "</Interacties>");
+					output.Append("<Interacties>" + System.Security.SecurityElement.Escape(_Interacties) + "</Interacties>");
 				} else {
 					output.Append("<Interacties/>");
 				}
 				if(_ContraIndicaties != null) 
 				{
-					output.Append("<ContraIndicaties>" + _ContraIndicaties + "</ContraIndicaties>");
+					output.Append("<ContraIndicaties>" + System.Security.SecurityElement.Escape(_ContraIndicaties) + "</ContraIndicaties>");
 				} else {
 					output.Append("<ContraIndicaties/>");
 				}
 				if(_Aandachtspunten != null) 
 				{
-					output.Append("<Aandachtspunten>" + _Aandachtspunten + "</Aandachtspunten>");
+					output.Append("<Aandachtspunten>" + System.Security.SecurityElement.Escape(_Aandachtspunten) + "</Aandachtspunten>");
 				} else {
 					output.Append("<Aandachtspunten/>");
 				}
