@@ -151,7 +151,7 @@ namespace OBRIFEN
 
 		/// <summary>
 		/// The empty-path fragment holds only the three status fields; formularies are left out,
-		/// and values are not escaped.
+		/// and the texts are XML-escaped.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -166,13 +166,13 @@ namespace OBRIFEN
 				}
 				if(_StatusTekst != null) 
 				{
-					output.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					output.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				} else {
 					output.Append("<StatusTekst/>");
 				}
 				if(_UitgebreideStatus != null) 
 				{
-					output.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					output.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				} else {
 					output.Append("<UitgebreideStatus/>");
 				}
