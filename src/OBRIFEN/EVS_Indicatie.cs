@@ -321,12 +321,12 @@ namespace OBRIFEN
 				retVal._Geneesmiddelen = _Geneesmiddelen.Clone();
 
 			retVal._PatientKenmerken = new List<enumFENDEBEX_PatientKenmerk>();
-			retVal._PatientKenmerken.AddRange(_PatientKenmerken);
+			if (_PatientKenmerken != null) retVal._PatientKenmerken.AddRange(_PatientKenmerken);
 			if (_TherapieSchemas != null)
 				retVal._TherapieSchemas = _TherapieSchemas.Clone();
 
 			retVal._ICPCs = new List<enumFENDEBEX_ICPC>();
-			retVal._ICPCs.AddRange(_ICPCs);
+			if (_ICPCs != null) retVal._ICPCs.AddRange(_ICPCs);
 
 			return retVal;
 		}
@@ -440,22 +440,22 @@ namespace OBRIFEN
 
 				StringBuilder sb = new StringBuilder();
 				if (_Titel != null)
-					sb.Append(@"<Titel>" + _Titel + @"</Titel>");
+					sb.Append(@"<Titel>" + System.Security.SecurityElement.Escape(_Titel) + @"</Titel>");
 				else
 					sb.Append(@"<Titel/>");
 
 				if (_Hoofdstuk != null)
-					sb.Append(@"<Hoofdstuk>" + _Hoofdstuk + @"</Hoofdstuk>");
+					sb.Append(@"<Hoofdstuk>" + System.Security.SecurityElement.Escape(_Hoofdstuk) + @"</Hoofdstuk>");
 				else
 					sb.Append(@"<Hoofdstuk/>");
 
 				if (_AlgemeneTekst != null)
-					sb.Append(@"<AlgemeneTekst>" + _AlgemeneTekst + @"</AlgemeneTekst>");
+					sb.Append(@"<AlgemeneTekst>" + System.Security.SecurityElement.Escape(_AlgemeneTekst) + @"</AlgemeneTekst>");
 				else
 					sb.Append(@"<AlgemeneTekst/>");
 
 				if (_FarmTekst != null)
-					sb.Append(@"<FarmTekst>" + _FarmTekst + @"</FarmTekst>");
+					sb.Append(@"<FarmTekst>" + System.Security.SecurityElement.Escape(_FarmTekst) + @"</FarmTekst>");
 				else
 					sb.Append(@"<FarmTekst/>");
 
