@@ -186,7 +186,7 @@ namespace OBRIFEN
 
 	        /// <summary>
 	        /// Produces child elements only, with no wrapper element for the object itself; the
-	        /// text is inserted unescaped.
+	        /// text is inserted XML-escaped.
 	        /// </summary>
 	        public  override string XMLInnerText(string Path)
 	        {
@@ -195,7 +195,7 @@ namespace OBRIFEN
 	                StringBuilder loStr = new StringBuilder();
 	                if (_Titel != null)
 	                {
-	                    loStr.Append("<Titel>" + _Titel + "</Titel>");
+	                    loStr.Append("<Titel>" + System.Security.SecurityElement.Escape(_Titel) + "</Titel>");
 	                }
 	                else
 	                {
