@@ -187,8 +187,8 @@ namespace OBRIFEN
 		} 
 
         /// <summary>
-        /// Returns element fragments without a wrapping element; values are written raw, without
-        /// escaping.
+        /// Returns element fragments without a wrapping element; text values are written
+        /// XML-escaped.
         /// </summary>
         public  override string XMLInnerText(string Path)
         {
@@ -197,7 +197,7 @@ namespace OBRIFEN
                 StringBuilder loStr = new StringBuilder();
                 if (_FormulariumNaam != null)
                 {
-                    loStr.Append("<FormulariumNaam>" + _FormulariumNaam + "</FormulariumNaam>");
+                    loStr.Append("<FormulariumNaam>" + System.Security.SecurityElement.Escape(_FormulariumNaam) + "</FormulariumNaam>");
                 }
                 else
                 {
@@ -214,7 +214,7 @@ namespace OBRIFEN
                 }
                 if (_BronTekst != null)
                 {
-                    loStr.Append("<BronTekst>" + _BronTekst + "</BronTekst>");
+                    loStr.Append("<BronTekst>" + System.Security.SecurityElement.Escape(_BronTekst) + "</BronTekst>");
                 }
                 else
                 {
