@@ -173,7 +173,7 @@ namespace OBRIFEN
 		} 
 
         /// <summary>
-        /// Writes the four fields in a fixed order as raw text without escaping; only the empty
+        /// Writes the four fields in a fixed order, text XML-escaped; only the empty
         /// path and the four field paths are accepted.
         /// </summary>
         public  override string XMLInnerText(string Path)
@@ -183,7 +183,7 @@ namespace OBRIFEN
                 StringBuilder loStr = new StringBuilder();
                 if (_Beschrijving != null)
                 {
-                    loStr.Append("<Beschrijving>" + _Beschrijving + "</Beschrijving>");
+                    loStr.Append("<Beschrijving>" + System.Security.SecurityElement.Escape(_Beschrijving) + "</Beschrijving>");
                 }
                 else
                 {
@@ -192,7 +192,7 @@ namespace OBRIFEN
                 }
                 if (_Dosis != null)
                 {
-                    loStr.Append("<Dosis>" + _Dosis + "</Dosis>");
+                    loStr.Append("<Dosis>" + System.Security.SecurityElement.Escape(_Dosis) + "</Dosis>");
                 }
                 else
                 {
@@ -200,7 +200,7 @@ namespace OBRIFEN
                 }
                 if (_Frequentie != null)
                 {
-                    loStr.Append("<Frequentie>" + _Frequentie + "</Frequentie>");
+                    loStr.Append("<Frequentie>" + System.Security.SecurityElement.Escape(_Frequentie) + "</Frequentie>");
                 }
                 else
                 {
@@ -208,7 +208,7 @@ namespace OBRIFEN
                 }
                 if (_Kenmerk != null)
                 {
-                    loStr.Append("<Kenmerk>" + _Kenmerk + "</Kenmerk>");
+                    loStr.Append("<Kenmerk>" + System.Security.SecurityElement.Escape(_Kenmerk) + "</Kenmerk>");
                 }
                 else
                 {
