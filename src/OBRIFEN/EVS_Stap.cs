@@ -192,7 +192,7 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
             if (Path == ""){
                 System.Text.StringBuilder SB = new System.Text.StringBuilder();
                 if (_Titel != null){
-                    SB.Append("<Titel>"+_Titel+"</Titel>");
+                    SB.Append("<Titel>"+System.Security.SecurityElement.Escape(_Titel)+"</Titel>");
                 }
                 else
                 {
@@ -200,7 +200,7 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
                 }
                 if (_Beschrijving != null)
                 {
-                    SB.Append("<Beschrijving>" + _Beschrijving + "</Beschrijving>");
+                    SB.Append("<Beschrijving>" + System.Security.SecurityElement.Escape(_Beschrijving) + "</Beschrijving>");
                 }
                 else
                 {
