@@ -130,7 +130,7 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
 
         /// <summary>
         /// Writes the four fields in a fixed order: CommunicatieStatus, StatusTekst,
-        /// UitgebreideStatus, Transactiestatus. Text is appended as it is, without escaping.
+        /// UitgebreideStatus, Transactiestatus. Text is appended XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -145,14 +145,14 @@ return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeBy
                     SB.Append("<CommunicatieStatus/>");
                 }
                 if (_StatusTekst != null){
-                    SB.Append("<StatusTekst>"+_StatusTekst+"</StatusTekst>");
+                    SB.Append("<StatusTekst>"+System.Security.SecurityElement.Escape(_StatusTekst)+"</StatusTekst>");
                 }
                 else
                 {
                     SB.Append("<StatusTekst/>");
                 }
                 if (_UitgebreideStatus != null){
-                    SB.Append("<UitgebreideStatus>"+_UitgebreideStatus+"</UitgebreideStatus>");
+                    SB.Append("<UitgebreideStatus>"+System.Security.SecurityElement.Escape(_UitgebreideStatus)+"</UitgebreideStatus>");
                 }
                 else
                 {
