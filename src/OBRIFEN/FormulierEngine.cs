@@ -122,8 +122,7 @@ namespace OBRIFEN
 			}
 			else if (Path == "/GrootWeergeven")
 			{
-				// Gives lowercase "true"/"false". This differs from XMLInnerText(""), where
-				// Conversions.ToString gives "True"/"False".
+				// Gives lowercase "true"/"false", as XMLInnerText("") does.
 				if (this._GrootWeergeven == true) return "true"; else return "false";
 			}
 			return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.ExtraWaardeByPath(Path));
@@ -137,7 +136,7 @@ namespace OBRIFEN
 			throw new System.Exception("Not found: " + Name);
 		}
 		/// <summary>
-		/// Field values are concatenated as they are, without escaping. Unlike StringValue and
+		/// Text values are concatenated XML-escaped. Unlike StringValue and
 		/// GetValue, an unknown path here throws instead of trying ExtraWaardeByPath.
 		/// </summary>
 		public override string XMLInnerText(string Path)
@@ -145,25 +144,25 @@ namespace OBRIFEN
 			if (Path == "")
 			{
 				System.Text.StringBuilder returnVal = new System.Text.StringBuilder();
-				if ((this._Titel != null)) returnVal.Append("<Titel>" + this._Titel + "</Titel>");
+				if ((this._Titel != null)) returnVal.Append("<Titel>" + System.Security.SecurityElement.Escape(this._Titel) + "</Titel>");
 				else returnVal.Append("<Titel/>");
-				if ((this._SubTitel != null)) returnVal.Append("<SubTitel>" + this._SubTitel + "</SubTitel>");
+				if ((this._SubTitel != null)) returnVal.Append("<SubTitel>" + System.Security.SecurityElement.Escape(this._SubTitel) + "</SubTitel>");
 				else returnVal.Append("<SubTitel/>");
 				if ((this._GUID != null)) returnVal.Append("<GUID>" + this._GUID + "</GUID>");
 				else returnVal.Append("<GUID/>");
-				if ((this._EnableAls != null)) returnVal.Append("<EnableAls>" + this._EnableAls + "</EnableAls>");
+				if ((this._EnableAls != null)) returnVal.Append("<EnableAls>" + System.Security.SecurityElement.Escape(this._EnableAls) + "</EnableAls>");
 				else returnVal.Append("<EnableAls/>");
-				if ((this._OpmaakHint != null)) returnVal.Append("<OpmaakHint>" + this._OpmaakHint + "</OpmaakHint>");
+				if ((this._OpmaakHint != null)) returnVal.Append("<OpmaakHint>" + System.Security.SecurityElement.Escape(this._OpmaakHint) + "</OpmaakHint>");
 				else returnVal.Append("<OpmaakHint/>");
-				if ((this._Formule != null)) returnVal.Append("<Formule>" + this._Formule + "</Formule>");
+				if ((this._Formule != null)) returnVal.Append("<Formule>" + System.Security.SecurityElement.Escape(this._Formule) + "</Formule>");
 				else returnVal.Append("<Formule/>");
-				if ((this._FormuleLabel != null)) returnVal.Append("<FormuleLabel>" + this._FormuleLabel + "</FormuleLabel>");
+				if ((this._FormuleLabel != null)) returnVal.Append("<FormuleLabel>" + System.Security.SecurityElement.Escape(this._FormuleLabel) + "</FormuleLabel>");
 				else returnVal.Append("<FormuleLabel/>");
-				if ((this._StartFormule != null)) returnVal.Append("<StartFormule>" + this._StartFormule + "</StartFormule>");
+				if ((this._StartFormule != null)) returnVal.Append("<StartFormule>" + System.Security.SecurityElement.Escape(this._StartFormule) + "</StartFormule>");
 				else returnVal.Append("<StartFormule/>");
 				// Always written, because a bool cannot be null. A true flag becomes
 				// "<GrootWeergeven>True</GrootWeergeven>".
-				returnVal.Append("<GrootWeergeven>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this._GrootWeergeven) + "</GrootWeergeven>");
+				returnVal.Append("<GrootWeergeven>" + System.Xml.XmlConvert.ToString(this._GrootWeergeven) + "</GrootWeergeven>");
 				return returnVal.ToString();
 			}
 			else if (Path == "/Titel")
@@ -513,28 +512,28 @@ namespace OBRIFEN
 		}
 		/// <summary>
 		/// An empty path gives all eight field elements in a fixed order. Titel comes first and
-		/// StartFormule last. Values are not escaped, and unknown paths throw.
+		/// StartFormule last. Text values are XML-escaped, and unknown paths throw.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if (Path == "")
 			{
 				System.Text.StringBuilder returnVal = new System.Text.StringBuilder();
-				if ((this._Titel != null)) returnVal.Append("<Titel>" + this._Titel + "</Titel>");
+				if ((this._Titel != null)) returnVal.Append("<Titel>" + System.Security.SecurityElement.Escape(this._Titel) + "</Titel>");
 				else returnVal.Append("<Titel/>");
-				if ((this._SubTitel != null)) returnVal.Append("<SubTitel>" + this._SubTitel + "</SubTitel>");
+				if ((this._SubTitel != null)) returnVal.Append("<SubTitel>" + System.Security.SecurityElement.Escape(this._SubTitel) + "</SubTitel>");
 				else returnVal.Append("<SubTitel/>");
 				if ((this._GUID != null)) returnVal.Append("<GUID>" + this._GUID + "</GUID>");
 				else returnVal.Append("<GUID/>");
-				if ((this._EnableAls != null)) returnVal.Append("<EnableAls>" + this._EnableAls + "</EnableAls>");
+				if ((this._EnableAls != null)) returnVal.Append("<EnableAls>" + System.Security.SecurityElement.Escape(this._EnableAls) + "</EnableAls>");
 				else returnVal.Append("<EnableAls/>");
-				if ((this._OpmaakHint != null)) returnVal.Append("<OpmaakHint>" + this._OpmaakHint + "</OpmaakHint>");
+				if ((this._OpmaakHint != null)) returnVal.Append("<OpmaakHint>" + System.Security.SecurityElement.Escape(this._OpmaakHint) + "</OpmaakHint>");
 				else returnVal.Append("<OpmaakHint/>");
-				if ((this._Formule != null)) returnVal.Append("<Formule>" + this._Formule + "</Formule>");
+				if ((this._Formule != null)) returnVal.Append("<Formule>" + System.Security.SecurityElement.Escape(this._Formule) + "</Formule>");
 				else returnVal.Append("<Formule/>");
-				if ((this._FormuleLabel != null)) returnVal.Append("<FormuleLabel>" + this._FormuleLabel + "</FormuleLabel>");
+				if ((this._FormuleLabel != null)) returnVal.Append("<FormuleLabel>" + System.Security.SecurityElement.Escape(this._FormuleLabel) + "</FormuleLabel>");
 				else returnVal.Append("<FormuleLabel/>");
-				if ((this._StartFormule != null)) returnVal.Append("<StartFormule>" + this._StartFormule + "</StartFormule>");
+				if ((this._StartFormule != null)) returnVal.Append("<StartFormule>" + System.Security.SecurityElement.Escape(this._StartFormule) + "</StartFormule>");
 				else returnVal.Append("<StartFormule/>");
 				return returnVal.ToString();
 			}
