@@ -229,15 +229,15 @@ namespace OBRIFEN
 			if (Path == "") 
 			{
 				StringBuilder results = new StringBuilder();
-				// The first two elements put an underscore before the value and read it through
-				// the property. The other two read the field directly.
-				if (_VoorschrijfProduct != null) results.Append("<VoorschrijfProduct>_" + VoorschrijfProduct + "</VoorschrijfProduct>");
+				// The first two elements read the value through the property. The other two read
+				// the field directly.
+				if (_VoorschrijfProduct != null) results.Append("<VoorschrijfProduct>" + VoorschrijfProduct + "</VoorschrijfProduct>");
 				else results.Append("<VoorschrijfProduct/>");
-				if (_Handelsproduct != null) results.Append("<Handelsproduct>_" + Handelsproduct + "</Handelsproduct>");
+				if (_Handelsproduct != null) results.Append("<Handelsproduct>" + Handelsproduct + "</Handelsproduct>");
 				else results.Append("<Handelsproduct/>");
-				if (_GeneriekOmschrijving != null) results.Append("<GeneriekOmschrijving>" + _GeneriekOmschrijving + "</GeneriekOmschrijving>");
+				if (_GeneriekOmschrijving != null) results.Append("<GeneriekOmschrijving>" + System.Security.SecurityElement.Escape(_GeneriekOmschrijving) + "</GeneriekOmschrijving>");
 				else results.Append("<GeneriekOmschrijving/>");
-				if (_SpecialiteOmschrijving != null) results.Append("<SpecialiteOmschrijving>" + _SpecialiteOmschrijving + "</SpecialiteOmschrijving>");
+				if (_SpecialiteOmschrijving != null) results.Append("<SpecialiteOmschrijving>" + System.Security.SecurityElement.Escape(_SpecialiteOmschrijving) + "</SpecialiteOmschrijving>");
 				else results.Append("<SpecialiteOmschrijving/>");
 				return results.ToString();
 			}
