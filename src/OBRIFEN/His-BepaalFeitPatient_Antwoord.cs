@@ -141,7 +141,7 @@ namespace OBRIFEN
 
                 if ((_StatusTekst != null))
                 {
-                    b.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    b.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else {
                     b.Append("<StatusTekst/>");
@@ -150,7 +150,7 @@ namespace OBRIFEN
 
                 if ((_UitgebreideStatus != null))
                 {
-                    b.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    b.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else {
                     b.Append("<UitgebreideStatus/>");
