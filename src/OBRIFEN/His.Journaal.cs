@@ -588,7 +588,7 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder result = new System.Text.StringBuilder();
 				if (_AlgemeneTekst != null) {
-					result.Append("<AlgemeneTekst>" + _AlgemeneTekst + "</AlgemeneTekst>");
+					result.Append("<AlgemeneTekst>" + System.Security.SecurityElement.Escape(_AlgemeneTekst) + "</AlgemeneTekst>");
 				} else {
 					result.Append("<AlgemeneTekst />"); // lege tag
 				}
