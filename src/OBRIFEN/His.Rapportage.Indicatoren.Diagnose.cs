@@ -129,8 +129,8 @@ namespace OBRIFEN
                         }
             if (Path == "/Datum")
             {
-                            // XmlConvert in local mode gives an ISO 8601 date with offset, which
-                            // differs from the culture-based text in the full inner XML.
+                            // XmlConvert in local mode gives an ISO 8601 date with offset, as in
+                            // the full inner XML.
                             return XmlConvert.ToString(this._Datum, XmlDateTimeSerializationMode.Local);
                         }
             if (Path == "/ICPC")
@@ -165,17 +165,15 @@ namespace OBRIFEN
                 StringBuilder XmlInnerText = new StringBuilder();
                 if (this._HisPatientnummer != null)
                 {
-                    // The patient number is written with a leading underscore inside the element.
-                    XmlInnerText.Append("<HisPatientnummer>_" + this.HisPatientnummer + "</HisPatientnummer>");
+                    XmlInnerText.Append("<HisPatientnummer>" + this.HisPatientnummer + "</HisPatientnummer>");
                 }
                 else
                 {
                     XmlInnerText.Append("<HisPatientnummer/>");
                 }
                 
-                // Conversions.ToString follows the current culture, so this date text is not in
-                // XML date format.
-                XmlInnerText.Append("<Datum>" + Conversions.ToString(this._Datum) + "</Datum>");
+                // XmlConvert gives this date text in XML date format.
+                XmlInnerText.Append("<Datum>" + System.Xml.XmlConvert.ToString(this._Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
                 if (this._ICPC != null)
                 {
                     XmlInnerText.Append("<ICPC>" + this._ICPC.EnumNaam + "</ICPC>");
