@@ -107,8 +107,8 @@ public class His_Rapportage_Indicatoren_PatientMetAandoening: BaseOBRIFENObject 
 			return "";
 		}
 		else if (Path == "/HeleJaarIngeschreven") {
-			// Lowercase "true"/"false" here, while XMLInnerText with an empty path writes the
-			// boolean through Conversions.ToString, so the two forms may differ.
+			// Lowercase "true"/"false" here, as XMLInnerText with an empty path writes the
+			// boolean through XmlConvert.
 			if (_HeleJaarIngeschreven) {
 				return "true";
 			}
@@ -125,9 +125,7 @@ public class His_Rapportage_Indicatoren_PatientMetAandoening: BaseOBRIFENObject 
 		if (string.IsNullOrEmpty(Path)) {
 			StringBuilder XMLText = new StringBuilder();
 			if (_HisPatientnummer != null) {
-				// The patient number gets a leading underscore in the XML, e.g. "42" becomes
-				// <HisPatientnummer>_42</HisPatientnummer>.
-				XMLText.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
+				XMLText.Append("<HisPatientnummer>" + HisPatientnummer + "</HisPatientnummer>");
 			}
 			else {
 				// A null field yields an empty element.
@@ -145,7 +143,7 @@ public class His_Rapportage_Indicatoren_PatientMetAandoening: BaseOBRIFENObject 
 			else {
 				XMLText.Append("<Hoofdbehandelaar/>");
 			}
-			XMLText.Append("<HeleJaarIngeschreven>" + Conversions.ToString(_HeleJaarIngeschreven) + "</HeleJaarIngeschreven>");
+			XMLText.Append("<HeleJaarIngeschreven>" + System.Xml.XmlConvert.ToString(_HeleJaarIngeschreven) + "</HeleJaarIngeschreven>");
 			return XMLText.ToString();
 		}
 		else if (Path == "/HisPatientnummer") {
