@@ -119,19 +119,19 @@ namespace OBRIFEN {
         }
 
         /// <summary>
-        /// This writes the members in a fixed order, ending with Tekst. Values are appended as they
-        /// are, without escaping.
+        /// This writes the members in a fixed order, ending with Tekst. Text values are appended
+        /// XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path) {
             if ((Operators.CompareString(Path, "", false) == 0)) {
                 StringBuilder sb = new StringBuilder();
                 if ((_Titel != null)) {
-                    sb.Append(("<Titel>" + (_Titel + "</Titel>")));
+                    sb.Append(("<Titel>" + (System.Security.SecurityElement.Escape(_Titel) + "</Titel>")));
                 } else {
                     sb.Append("<Titel/>");
                 }
                 if ((_SubTitel != null)) {
-                    sb.Append(("<SubTitel>" + (_SubTitel + "</SubTitel>")));
+                    sb.Append(("<SubTitel>" + (System.Security.SecurityElement.Escape(_SubTitel) + "</SubTitel>")));
                 } else {
                     sb.Append("<SubTitel/>");
                 }
@@ -141,17 +141,17 @@ namespace OBRIFEN {
                     sb.Append("<GUID/>");
                 }
                 if ((_EnableAls != null)) {
-                    sb.Append(("<EnableAls>" + (_EnableAls + "</EnableAls>")));
+                    sb.Append(("<EnableAls>" + (System.Security.SecurityElement.Escape(_EnableAls) + "</EnableAls>")));
                 } else {
                     sb.Append("<EnableAls/>");
                 }
                 if ((_OpmaakHint != null)) {
-                    sb.Append(("<OpmaakHint>" + (_OpmaakHint + "</OpmaakHint>")));
+                    sb.Append(("<OpmaakHint>" + (System.Security.SecurityElement.Escape(_OpmaakHint) + "</OpmaakHint>")));
                 } else {
                     sb.Append("<OpmaakHint/>");
                 }
                 if ((_Tekst != null)) {
-                    sb.Append(("<Tekst>" + (_Tekst + "</Tekst>")));
+                    sb.Append(("<Tekst>" + (System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>")));
                 } else {
                     sb.Append("<Tekst/>");
                 }
