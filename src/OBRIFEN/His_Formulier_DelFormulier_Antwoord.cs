@@ -93,12 +93,12 @@ namespace OBRIFEN {
                     sb.Append("<CommunicatieStatus/>");
                 }
                 if ((_StatusTekst != null)) {
-                    sb.Append(("<StatusTekst>" + (_StatusTekst + "</StatusTekst>")));
+                    sb.Append(("<StatusTekst>" + (System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>")));
                 } else {
                     sb.Append("<StatusTekst/>");
                 }
                 if ((_UitgebreideStatus != null)) {
-                    sb.Append(("<UitgebreideStatus>" + (_UitgebreideStatus + "</UitgebreideStatus>")));
+                    sb.Append(("<UitgebreideStatus>" + (System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>")));
                 } else {
                     sb.Append("<UitgebreideStatus/>");
                 }
