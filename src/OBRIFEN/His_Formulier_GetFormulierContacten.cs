@@ -200,9 +200,9 @@ public class His_Formulier_GetFormulierContacten_Antwoord : OBRIFEN_Communicatie
                 }
                 if (!(_StatusTekst == null))
                 {
-                    // The text is appended as it stands, without escaping, so "<" or "&" in the
-                    // status text ends up in the output unchanged.
-                    sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    // The text is appended XML-escaped, so "<" or "&" in the
+                    // status text stays text in the output.
+                    sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -210,7 +210,7 @@ public class His_Formulier_GetFormulierContacten_Antwoord : OBRIFEN_Communicatie
                 }
                 if (!(_UitgebreideStatus == null))
                 {
-                    sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
