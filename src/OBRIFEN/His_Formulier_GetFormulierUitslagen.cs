@@ -230,8 +230,8 @@ public class His_Formulier_GetFormulierUitslagen_Antwoord : OBRIFEN_Communicatie
                 }
                 if (!(_StatusTekst == null))
                 {
-                    // The text is appended as it stands, with no XML escaping.
-                    sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    // The text is appended XML-escaped.
+                    sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -239,7 +239,7 @@ public class His_Formulier_GetFormulierUitslagen_Antwoord : OBRIFEN_Communicatie
                 }
                 if (!(_UitgebreideStatus == null))
                 {
-                    sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
