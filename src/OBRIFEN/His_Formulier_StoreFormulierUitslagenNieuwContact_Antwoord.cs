@@ -183,9 +183,9 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					// Text is appended as is, with no escaping; a value holding "<" or "&" ends up
-					// in the XML unchanged.
-					Bld.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					// Text is appended XML-escaped; a value holding "<" or "&" stays text
+					// in the XML.
+					Bld.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -193,7 +193,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					Bld.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					Bld.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
