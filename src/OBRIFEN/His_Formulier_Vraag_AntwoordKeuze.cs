@@ -120,7 +120,7 @@ namespace OBRIFEN
                 StringBuilder result = new StringBuilder();
                 if ((_Titel != null))
                 {
-                    result.Append("<Titel>" + _Titel + "</Titel>");
+                    result.Append("<Titel>" + System.Security.SecurityElement.Escape(_Titel) + "</Titel>");
                 }
                 else
                 {
