@@ -255,7 +255,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// With no path, builds child elements in a fixed order; any reader that expects this order
-        /// depends on it. Values are appended without XML escaping. A null field writes an empty
+        /// depends on it. Text values are appended XML-escaped. A null field writes an empty
         /// element.
         /// </summary>
         public override string XMLInnerText(string Path = "")
@@ -266,7 +266,7 @@ namespace OBRIFEN
                 
                 if (_Titel != null)
                 {
-                    sb.Append("<Titel>" + _Titel + "</Titel>");
+                    sb.Append("<Titel>" + System.Security.SecurityElement.Escape(_Titel) + "</Titel>");
                 }
                 else
                 {
@@ -276,7 +276,7 @@ namespace OBRIFEN
                 
                 if (_SubTitel != null)
                 {
-                    sb.Append("<SubTitel>" + _SubTitel + "</SubTitel>");
+                    sb.Append("<SubTitel>" + System.Security.SecurityElement.Escape(_SubTitel) + "</SubTitel>");
                 }
                 else
                 {
@@ -294,7 +294,7 @@ namespace OBRIFEN
                 
                 if (_EnableAls != null)
                 {
-                    sb.Append("<EnableAls>" + _EnableAls + "</EnableAls>");
+                    sb.Append("<EnableAls>" + System.Security.SecurityElement.Escape(_EnableAls) + "</EnableAls>");
                 }
                 else
                 {
@@ -303,7 +303,7 @@ namespace OBRIFEN
                 
                 if (_OpmaakHint != null)
                 {
-                    sb.Append("<OpmaakHint>" + _OpmaakHint + "</OpmaakHint>");
+                    sb.Append("<OpmaakHint>" + System.Security.SecurityElement.Escape(_OpmaakHint) + "</OpmaakHint>");
                 }
                 else
                 {
@@ -312,7 +312,7 @@ namespace OBRIFEN
                 
                 if (_Formule != null)
                 {
-                    sb.Append("<Formule>" + _Formule + "</Formule>");
+                    sb.Append("<Formule>" + System.Security.SecurityElement.Escape(_Formule) + "</Formule>");
                 }
                 else
                 {
@@ -321,7 +321,7 @@ namespace OBRIFEN
                 
                 if (_FormuleLabel != null)
                 {
-                    sb.Append("<FormuleLabel>" + _FormuleLabel + "</FormuleLabel>");
+                    sb.Append("<FormuleLabel>" + System.Security.SecurityElement.Escape(_FormuleLabel) + "</FormuleLabel>");
                 }
                 else
                 {
@@ -330,7 +330,7 @@ namespace OBRIFEN
                 
                 if (_StartFormule != null)
                 {
-                    sb.Append("<StartFormule>" + _StartFormule + "</StartFormule>");
+                    sb.Append("<StartFormule>" + System.Security.SecurityElement.Escape(_StartFormule) + "</StartFormule>");
                 }
                 else
                 {
