@@ -184,13 +184,13 @@ namespace OBRIFEN
             {
                 case "":
                     {
-                        // Values are concatenated as they are, without escaping, so a value that
-                        // contains < or & changes the markup produced. A null field writes an
+                        // Text values are concatenated XML-escaped, so a value that contains
+                        // < or & does not change the markup produced. A null field writes an
                         // empty element, for example "<Titel/>".
                         var sb = new System.Text.StringBuilder();
                         if (_Titel != null)
                         {
-                            sb.Append("<Titel>" + _Titel + "</Titel>");
+                            sb.Append("<Titel>" + System.Security.SecurityElement.Escape(_Titel) + "</Titel>");
                         }
                         else
                         {
@@ -199,7 +199,7 @@ namespace OBRIFEN
 
                         if (_SubTitel != null)
                         {
-                            sb.Append("<SubTitel>" + _SubTitel + "</SubTitel>");
+                            sb.Append("<SubTitel>" + System.Security.SecurityElement.Escape(_SubTitel) + "</SubTitel>");
                         }
                         else
                         {
@@ -217,7 +217,7 @@ namespace OBRIFEN
 
                         if (_EnableAls != null)
                         {
-                            sb.Append("<EnableAls>" + _EnableAls + "</EnableAls>");
+                            sb.Append("<EnableAls>" + System.Security.SecurityElement.Escape(_EnableAls) + "</EnableAls>");
                         }
                         else
                         {
@@ -226,7 +226,7 @@ namespace OBRIFEN
 
                         if (_OpmaakHint != null)
                         {
-                            sb.Append("<OpmaakHint>" + _OpmaakHint + "</OpmaakHint>");
+                            sb.Append("<OpmaakHint>" + System.Security.SecurityElement.Escape(_OpmaakHint) + "</OpmaakHint>");
                         }
                         else
                         {
@@ -235,7 +235,7 @@ namespace OBRIFEN
 
                         if (_Formule != null)
                         {
-                            sb.Append("<Formule>" + _Formule + "</Formule>");
+                            sb.Append("<Formule>" + System.Security.SecurityElement.Escape(_Formule) + "</Formule>");
                         }
                         else
                         {
@@ -244,7 +244,7 @@ namespace OBRIFEN
 
                         if (_FormuleLabel != null)
                         {
-                            sb.Append("<FormuleLabel>" + _FormuleLabel + "</FormuleLabel>");
+                            sb.Append("<FormuleLabel>" + System.Security.SecurityElement.Escape(_FormuleLabel) + "</FormuleLabel>");
                         }
                         else
                         {
@@ -253,7 +253,7 @@ namespace OBRIFEN
 
                         if (_StartFormule != null)
                         {
-                            sb.Append("<StartFormule>" + _StartFormule + "</StartFormule>");
+                            sb.Append("<StartFormule>" + System.Security.SecurityElement.Escape(_StartFormule) + "</StartFormule>");
                         }
                         else
                         {
