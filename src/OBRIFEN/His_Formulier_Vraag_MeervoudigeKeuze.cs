@@ -215,7 +215,7 @@ namespace OBRIFEN
                         var sb = new System.Text.StringBuilder();
                         if (_Titel != null)
                         {
-                            sb.Append("<Titel>" + _Titel + "</Titel>");
+                            sb.Append("<Titel>" + System.Security.SecurityElement.Escape(_Titel) + "</Titel>");
                         }
                         else
                         {
@@ -224,7 +224,7 @@ namespace OBRIFEN
 
                         if (_SubTitel != null)
                         {
-                            sb.Append("<SubTitel>" + _SubTitel + "</SubTitel>");
+                            sb.Append("<SubTitel>" + System.Security.SecurityElement.Escape(_SubTitel) + "</SubTitel>");
                         }
                         else
                         {
@@ -242,7 +242,7 @@ namespace OBRIFEN
 
                         if (_EnableAls != null)
                         {
-                            sb.Append("<EnableAls>" + _EnableAls + "</EnableAls>");
+                            sb.Append("<EnableAls>" + System.Security.SecurityElement.Escape(_EnableAls) + "</EnableAls>");
                         }
                         else
                         {
@@ -251,7 +251,7 @@ namespace OBRIFEN
 
                         if (_OpmaakHint != null)
                         {
-                            sb.Append("<OpmaakHint>" + _OpmaakHint + "</OpmaakHint>");
+                            sb.Append("<OpmaakHint>" + System.Security.SecurityElement.Escape(_OpmaakHint) + "</OpmaakHint>");
                         }
                         else
                         {
@@ -260,7 +260,7 @@ namespace OBRIFEN
 
                         if (_Formule != null)
                         {
-                            sb.Append("<Formule>" + _Formule + "</Formule>");
+                            sb.Append("<Formule>" + System.Security.SecurityElement.Escape(_Formule) + "</Formule>");
                         }
                         else
                         {
@@ -269,7 +269,7 @@ namespace OBRIFEN
 
                         if (_FormuleLabel != null)
                         {
-                            sb.Append("<FormuleLabel>" + _FormuleLabel + "</FormuleLabel>");
+                            sb.Append("<FormuleLabel>" + System.Security.SecurityElement.Escape(_FormuleLabel) + "</FormuleLabel>");
                         }
                         else
                         {
@@ -278,7 +278,7 @@ namespace OBRIFEN
 
                         if (_StartFormule != null)
                         {
-                            sb.Append("<StartFormule>" + _StartFormule + "</StartFormule>");
+                            sb.Append("<StartFormule>" + System.Security.SecurityElement.Escape(_StartFormule) + "</StartFormule>");
                         }
                         else
                         {
