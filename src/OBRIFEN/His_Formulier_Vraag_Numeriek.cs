@@ -242,7 +242,7 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Child elements are written in a fixed order, without escaping and without a root
+        /// Child elements are written in a fixed order, text XML-escaped and without a root
         /// element. A null field writes an empty element.
         /// </summary>
         public override string XMLInnerText(string Path = "")
@@ -253,7 +253,7 @@ namespace OBRIFEN
                 
                 if (_Titel != null)
                 {
-                    sb.Append("<Titel>" + _Titel + "</Titel>");
+                    sb.Append("<Titel>" + System.Security.SecurityElement.Escape(_Titel) + "</Titel>");
                 }
                 else
                 {
@@ -262,7 +262,7 @@ namespace OBRIFEN
                 
                 if (_SubTitel != null)
                 {
-                    sb.Append("<SubTitel>" + _SubTitel + "</SubTitel>");
+                    sb.Append("<SubTitel>" + System.Security.SecurityElement.Escape(_SubTitel) + "</SubTitel>");
                 }
                 else
                 {
@@ -280,7 +280,7 @@ namespace OBRIFEN
                 
                 if (_EnableAls != null)
                 {
-                    sb.Append("<EnableAls>" + _EnableAls + "</EnableAls>");
+                    sb.Append("<EnableAls>" + System.Security.SecurityElement.Escape(_EnableAls) + "</EnableAls>");
                 }
                 else
                 {
@@ -289,7 +289,7 @@ namespace OBRIFEN
                 
                 if (_OpmaakHint != null)
                 {
-                    sb.Append("<OpmaakHint>" + _OpmaakHint + "</OpmaakHint>");
+                    sb.Append("<OpmaakHint>" + System.Security.SecurityElement.Escape(_OpmaakHint) + "</OpmaakHint>");
                 }
                 else
                 {
@@ -298,7 +298,7 @@ namespace OBRIFEN
                 
                 if (_Formule != null)
                 {
-                    sb.Append("<Formule>" + _Formule + "</Formule>");
+                    sb.Append("<Formule>" + System.Security.SecurityElement.Escape(_Formule) + "</Formule>");
                 }
                 else
                 {
@@ -307,7 +307,7 @@ namespace OBRIFEN
                 
                 if (_FormuleLabel != null)
                 {
-                    sb.Append("<FormuleLabel>" + _FormuleLabel + "</FormuleLabel>");
+                    sb.Append("<FormuleLabel>" + System.Security.SecurityElement.Escape(_FormuleLabel) + "</FormuleLabel>");
                 }
                 else
                 {
@@ -316,7 +316,7 @@ namespace OBRIFEN
                 
                 if (_StartFormule != null)
                 {
-                    sb.Append("<StartFormule>" + _StartFormule + "</StartFormule>");
+                    sb.Append("<StartFormule>" + System.Security.SecurityElement.Escape(_StartFormule) + "</StartFormule>");
                 }
                 else
                 {
@@ -325,7 +325,7 @@ namespace OBRIFEN
                 
                 if (_Eenheid != null)
                 {
-                    sb.Append("<Eenheid>" + _Eenheid + "</Eenheid>");
+                    sb.Append("<Eenheid>" + System.Security.SecurityElement.Escape(_Eenheid) + "</Eenheid>");
                 }
                 else
                 {
