@@ -190,18 +190,18 @@ namespace OBRIFEN
                 else
                     XMLBouwer.Append("<CommunicatieStatus/>");
                 if (_StatusTekst != null)
-                    XMLBouwer.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    XMLBouwer.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 else
                     XMLBouwer.Append("<StatusTekst/>");
                 if (_UitgebreideStatus != null)
-                    XMLBouwer.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    XMLBouwer.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 else
                     XMLBouwer.Append("<UitgebreideStatus/>");
                 if (_VoorgesteldeZIPNaam != null)
-                    XMLBouwer.Append("<VoorgesteldeZIPNaam>" + _VoorgesteldeZIPNaam + "</VoorgesteldeZIPNaam>");
+                    XMLBouwer.Append("<VoorgesteldeZIPNaam>" + System.Security.SecurityElement.Escape(_VoorgesteldeZIPNaam) + "</VoorgesteldeZIPNaam>");
                 else
                     XMLBouwer.Append("<VoorgesteldeZIPNaam/>");
-                // Field values are appended as they are, with no escaping of XML characters.
+                // Text values are appended with XML characters escaped.
                 return XMLBouwer.ToString();
             }
             else if (Path == "/CommunicatieStatus")
