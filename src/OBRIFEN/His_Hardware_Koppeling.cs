@@ -144,24 +144,24 @@ namespace OBRIFEN
 
         public override string XMLInnerText(string Path)
         {
-            // Each field is appended as an element with no escaping of XML characters.
+            // Each field is appended as an element, text with XML characters escaped.
             if (string.IsNullOrEmpty(Path))
             {//alle velden
                 StringBuilder XMLBouwer = new StringBuilder();
                 if (_Naam != null)
-                    XMLBouwer.Append("<Naam>" + _Naam + "</Naam>");
+                    XMLBouwer.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 else
                     XMLBouwer.Append("<Naam/>");
                 if (_Leverancier != null)
-                    XMLBouwer.Append("<Leverancier>" + _Leverancier + "</Leverancier>");
+                    XMLBouwer.Append("<Leverancier>" + System.Security.SecurityElement.Escape(_Leverancier) + "</Leverancier>");
                 else
                     XMLBouwer.Append("<Leverancier/>");
                 if (_Commando != null)
-                    XMLBouwer.Append("<Commando>" + _Commando + "</Commando>");
+                    XMLBouwer.Append("<Commando>" + System.Security.SecurityElement.Escape(_Commando) + "</Commando>");
                 else
                     XMLBouwer.Append("<Commando/>");
                 if (_Programma != null)
-                    XMLBouwer.Append("<Programma>" + _Programma + "</Programma>");
+                    XMLBouwer.Append("<Programma>" + System.Security.SecurityElement.Escape(_Programma) + "</Programma>");
                 else
                     XMLBouwer.Append("<Programma/>");
                 return XMLBouwer.ToString();
