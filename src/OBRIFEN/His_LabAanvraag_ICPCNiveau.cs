@@ -106,7 +106,7 @@ namespace OBRIFEN
             His_LabAanvraag_ICPCNiveau x = new His_LabAanvraag_ICPCNiveau(this.Id);
             x._Naam = this._Naam;
             x._Bepalingen = new List<enumHis_Bepaling>();
-            x._Bepalingen.AddRange(this._Bepalingen);
+            if (this._Bepalingen != null) x._Bepalingen.AddRange(this._Bepalingen);
             return x;
         }
 
@@ -145,7 +145,7 @@ namespace OBRIFEN
                     {
                         if (index != ""){
                             index = index + ",";}
-                        index = index + System.Enum.GetName(typeof(His_Bepaling), o); 
+                        index = index + System.Enum.GetName(typeof(enumHis_Bepaling), o); 
                     }
                     return index;
                 }
@@ -176,7 +176,7 @@ namespace OBRIFEN
             {
                 StringBuilder sb = new StringBuilder();
                    if(_Naam!=null)
-                        sb.Append("<Naam>" + _Naam + "</Naam>");
+                        sb.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                    else
                         sb.Append("<Naam/>");
                    sb.Append("<Bepalingen>" );
