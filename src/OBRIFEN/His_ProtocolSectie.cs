@@ -434,27 +434,27 @@ namespace OBRIFEN
 				output.Append("<Niveau>" + Conversions.ToString(_Niveau) + "</Niveau>");
 				output.Append("<ProtocolNummer>" + Conversions.ToString(_ProtocolNummer) + "</ProtocolNummer>");
 				if (_Naam != null) {
-					output.Append("<Naam>" + _Naam + "</Naam>");
+					output.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
 				} else {
 					output.Append("<Naam/>");
 				}
 				if (_Toelichting != null) {
-					output.Append("<Toelichting>" + _Toelichting + "</Toelichting>");
+					output.Append("<Toelichting>" + System.Security.SecurityElement.Escape(_Toelichting) + "</Toelichting>");
 				} else {
 					output.Append("<Toelichting/>");
 				}
 				output.Append("<Volgnummer>" + Conversions.ToString(_Volgnummer) + "</Volgnummer>");
 				if (_TonenAls != null) {
-					output.Append("<TonenAls>" + _TonenAls + "</TonenAls>");
+					output.Append("<TonenAls>" + System.Security.SecurityElement.Escape(_TonenAls) + "</TonenAls>");
 				} else {
 					output.Append("<TonenAls/>");
 				}
 				if (_OptioneelAls != null) {
-					output.Append("<OptioneelAls>" + _OptioneelAls + "</OptioneelAls>");
+					output.Append("<OptioneelAls>" + System.Security.SecurityElement.Escape(_OptioneelAls) + "</OptioneelAls>");
 				} else {
 					output.Append("<OptioneelAls/>");
 				}
-				output.Append("<IsEersteKeuzeSectie>" + Conversions.ToString(_IsEersteKeuzeSectie) + "</IsEersteKeuzeSectie>");
+				output.Append("<IsEersteKeuzeSectie>" + System.Xml.XmlConvert.ToString(_IsEersteKeuzeSectie) + "</IsEersteKeuzeSectie>");
 				return output.ToString();
 			} else if (Path == "/ParentSectie") {
 				if (ParentSectie != null) {
