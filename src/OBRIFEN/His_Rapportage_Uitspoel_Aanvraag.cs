@@ -165,9 +165,8 @@ namespace OBRIFEN
             }
             else if (Path == "/AanmaakDatum")
             {
-                // Dates use the XML schema form with local offset here, while the full XML text
-                // uses Conversions.ToString, which follows the current culture; the same date can
-                // read differently in the two.
+                // Dates use the XML schema form with local offset here, as the full XML text
+                // does.
                 return XmlConvert.ToString(_AanmaakDatum, XmlDateTimeSerializationMode.Local);
             }
             else if (Path == "/StartPeriode")
@@ -217,15 +216,13 @@ namespace OBRIFEN
         /// </summary>
         public override string XMLInnerText(string Path)
         {
-            // Builds the inner XML by string concatenation; values are written without escaping.
+            // Builds the inner XML by string concatenation; text values are written XML-escaped.
             if (Path == "")
             {
                 StringBuilder sb = new StringBuilder();
                 if (_AGBPraktijk != null)
                 {
-                    // The AGB value is written with a leading underscore, so it differs from what
-                    // the "/AGBPraktijk" path returns.
-                    sb.Append("<AGBPraktijk>_" + AGBPraktijk + "</AGBPraktijk>");
+                    sb.Append("<AGBPraktijk>" + AGBPraktijk + "</AGBPraktijk>");
                 }
                 else
                 {
@@ -234,19 +231,19 @@ namespace OBRIFEN
                 }
                 if (_Omschrijving != null)
                 {
-                    sb.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                    sb.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                 }
                 else
                 {
                     sb.Append("<Omschrijving/>");
                 }
                 // RapportParameters is left out of the XML text.
-                sb.Append("<AanmaakDatum>" + Conversions.ToString(_AanmaakDatum) + "</AanmaakDatum>");
-                sb.Append("<StartPeriode>" + Conversions.ToString(_StartPeriode) + "</StartPeriode>");
-                sb.Append("<EindPeriode>" + Conversions.ToString(_EindPeriode) + "</EindPeriode>");
+                sb.Append("<AanmaakDatum>" + System.Xml.XmlConvert.ToString(_AanmaakDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</AanmaakDatum>");
+                sb.Append("<StartPeriode>" + System.Xml.XmlConvert.ToString(_StartPeriode, System.Xml.XmlDateTimeSerializationMode.Local) + "</StartPeriode>");
+                sb.Append("<EindPeriode>" + System.Xml.XmlConvert.ToString(_EindPeriode, System.Xml.XmlDateTimeSerializationMode.Local) + "</EindPeriode>");
                 if (_Selectie != null)
                 {
-                    sb.Append("<Selectie>" + _Selectie + "</Selectie>");
+                    sb.Append("<Selectie>" + System.Security.SecurityElement.Escape(_Selectie) + "</Selectie>");
                 }
                 else
                 {
