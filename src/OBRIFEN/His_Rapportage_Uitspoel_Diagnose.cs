@@ -201,7 +201,7 @@ namespace OBRIFEN
             }
             else if (Path == "/Datum")
             {
-                // Schema date form here, against culture-dependent text in the full XML.
+                // Schema date form here, as in the full XML.
                 return XmlConvert.ToString(_Datum, XmlDateTimeSerializationMode.Local);
             }
             else if (Path == "/ICPC")
@@ -292,24 +292,21 @@ namespace OBRIFEN
         /// </summary>
         public override string XMLInnerText(string Path)
         {
-            // Built by concatenation without escaping.
+            // Built by concatenation, text XML-escaped.
             if (Path == "")
             {
                 StringBuilder sb = new StringBuilder();
                 if (_HisPatientnummer != null)
                 {
-                    // The patient number gets a leading underscore, unlike the "/HisPatientnummer"
-                    // path.
-                    sb.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
+                    sb.Append("<HisPatientnummer>" + HisPatientnummer + "</HisPatientnummer>");
                 }
                 else
                 {
                     // A null value gives an empty element.
                     sb.Append("<HisPatientnummer/>");
                 }
-                // Conversions.ToString follows the current culture, so this text differs from the
-                // path form.
-                sb.Append("<Datum>" + Conversions.ToString(_Datum) + "</Datum>");
+                // XmlConvert gives the path form.
+                sb.Append("<Datum>" + System.Xml.XmlConvert.ToString(_Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
                 if (_ICPC != null)
                 {
                     sb.Append("<ICPC>" + _ICPC.EnumNaam + "</ICPC>");
@@ -320,18 +317,17 @@ namespace OBRIFEN
                 }
                 if (_Omschrijving != null)
                 {
-                    sb.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                    sb.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                 }
                 else
                 {
                     sb.Append("<Omschrijving/>");
                 }
-                sb.Append("<EindDatum>" + Conversions.ToString(_EindDatum) + "</EindDatum>");
-                // Conversions.ToString gives "True"/"False", while the path form gives
-                // "true"/"false".
-                sb.Append("<IsGesloten>" + Conversions.ToString(_IsGesloten) + "</IsGesloten>");
-                sb.Append("<IsEpisode>" + Conversions.ToString(_IsEpisode) + "</IsEpisode>");
-                sb.Append("<IsAttentie>" + Conversions.ToString(_IsAttentie) + "</IsAttentie>");
+                sb.Append("<EindDatum>" + System.Xml.XmlConvert.ToString(_EindDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</EindDatum>");
+                // XmlConvert gives "true"/"false", as the path form does.
+                sb.Append("<IsGesloten>" + System.Xml.XmlConvert.ToString(_IsGesloten) + "</IsGesloten>");
+                sb.Append("<IsEpisode>" + System.Xml.XmlConvert.ToString(_IsEpisode) + "</IsEpisode>");
+                sb.Append("<IsAttentie>" + System.Xml.XmlConvert.ToString(_IsAttentie) + "</IsAttentie>");
                 return sb.ToString();
             }
             else if (Path == "/HisPatientnummer")
