@@ -110,8 +110,8 @@ namespace OBRIFEN
 				}
 			}
 			if (Operators.CompareString(Path, "/Datum", false) == 0) {
-				// Dates are written in XML date-time form with the local offset, unlike the
-				// whole-record XML, which uses Conversions.ToString.
+				// Dates are written in XML date-time form with the local offset, as in the
+				// whole-record XML.
 				return XmlConvert.ToString(_Datum, XmlDateTimeSerializationMode.Local);
 			}
 			if (Operators.CompareString(Path, "/RuiterCode", false) == 0) {
@@ -145,11 +145,11 @@ namespace OBRIFEN
 				// Null fields still emit a tag so that each field always contributes to the
 				// output.
 				if (_HisPatientnummer != null) {
-					sb.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
+					sb.Append("<HisPatientnummer>" + HisPatientnummer + "</HisPatientnummer>");
 				} else {
 					sb.Append("<HisPatientnummer/>");
 				}
-				sb.Append("<Datum>" + Conversions.ToString(_Datum) + "</Datum>");
+				sb.Append("<Datum>" + System.Xml.XmlConvert.ToString(_Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
 				if (_RuiterCode != null) {
 					sb.Append("<RuiterCode>" + RuiterCode + "</RuiterCode>");
 				} else {
