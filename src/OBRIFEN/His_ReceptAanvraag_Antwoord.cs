@@ -130,14 +130,14 @@ namespace OBRIFEN {
                 }
                 if ((this._StatusTekst != null)) {
                     _toReturn.Append(("<StatusTekst>" 
-                                    + (this._StatusTekst + "</StatusTekst>")));
+                                    + (System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>")));
                 }
                 else {
                     _toReturn.Append("<StatusTekst/>");
                 }
                 if ((this._UitgebreideStatus != null)) {
                     _toReturn.Append(("<UitgebreideStatus>" 
-                                    + (this._UitgebreideStatus + "</UitgebreideStatus>")));
+                                    + (System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>")));
                 }
                 else {
                     _toReturn.Append("<UitgebreideStatus/>");
