@@ -129,8 +129,8 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Renders CommunicatieStatus, StatusTekst and UitgebreideStatus in that order, without
-        /// escaping the text.
+        /// Renders CommunicatieStatus, StatusTekst and UitgebreideStatus in that order, with the
+        /// text XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -147,7 +147,7 @@ namespace OBRIFEN
                 } 
                 if ((_StatusTekst != null))
                 {
-                    builder.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    builder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -155,7 +155,7 @@ namespace OBRIFEN
                 } 
                 if ((_UitgebreideStatus != null))
                 {
-                    builder.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    builder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
