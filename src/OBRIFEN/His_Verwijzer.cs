@@ -255,7 +255,7 @@ namespace OBRIFEN
                     System.Text.StringBuilder _result = new System.Text.StringBuilder();
                     if (_AGBArts != null)
                     {
-                        _result.Append("<AGBArts>_" + AGBArts + "</AGBArts>");
+                        _result.Append("<AGBArts>" + AGBArts + "</AGBArts>");
                     }
                     else
                     {
@@ -282,7 +282,7 @@ namespace OBRIFEN
                     }
                     if (_UZI != null)
                     {
-                        _result.Append("<UZI>_" + UZI + "</UZI>");
+                        _result.Append("<UZI>" + UZI + "</UZI>");
                     }
                     else
                     {
@@ -298,7 +298,7 @@ namespace OBRIFEN
                     }
                     if (_Email != null)
                     {
-                        _result.Append("<Email>" + _Email + "</Email>");
+                        _result.Append("<Email>" + System.Security.SecurityElement.Escape(_Email) + "</Email>");
                     }
                     else
                     {
