@@ -193,7 +193,7 @@ namespace OBRIFEN
                     System.Text.StringBuilder _result = new System.Text.StringBuilder();
                     if (_Naam != null)
                     {
-                        _result.Append("<Naam>" + _Naam + "</Naam>");
+                        _result.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                     }
                     else
                     {
@@ -201,7 +201,7 @@ namespace OBRIFEN
                     }
                     if (_Tabel != null)
                     {
-                        _result.Append("<Tabel>" + _Tabel + "</Tabel>");
+                        _result.Append("<Tabel>" + System.Security.SecurityElement.Escape(_Tabel) + "</Tabel>");
                     }
                     else
                     {
@@ -209,7 +209,7 @@ namespace OBRIFEN
                     }
                     if (_Omschrijving != null)
                     {
-                        _result.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+                        _result.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
                     }
                     else
                     {
