@@ -139,7 +139,7 @@ namespace OBRIFEN
                     }
                     if (_StatusTekst != null)
                     {
-                        _result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                        _result.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                     }
                     else
                     {
@@ -147,7 +147,7 @@ namespace OBRIFEN
                     }
                     if (_UitgebreideStatus != null)
                     {
-                        _result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                        _result.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                     }
                     else
                     {
