@@ -156,10 +156,9 @@ namespace OBRIFEN
         {
              if (Path == "") {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                sb.Append("<Niet>"+ Convert.ToString(_Niet) +"</Niet>");
-                // The full fragment uses the current-culture VB conversion, a different format
-                // from the XmlConvert form that /Waarde returns.
-                sb.Append("<Waarde>"+ Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_Waarde) +"</Waarde>");
+                sb.Append("<Niet>"+ System.Xml.XmlConvert.ToString(_Niet) +"</Niet>");
+                // The full fragment uses the XmlConvert form that /Waarde returns.
+                sb.Append("<Waarde>"+ System.Xml.XmlConvert.ToString(_Waarde, System.Xml.XmlDateTimeSerializationMode.Local) +"</Waarde>");
                 if (_Vergelijking != null) {
                     sb.Append("<Vergelijking>" + _Vergelijking.EnumNaam + "</Vergelijking>");
                 }
