@@ -113,8 +113,8 @@ namespace OBRIFEN
 			}
 			if ((Path ?? "") == "/WaardeMin")
 			{
-				// Round-trippable XML date with local time zone offset, unlike the VB text used in
-				// the full fragment.
+				// Round-trippable XML date with local time zone offset, as used in the full
+				// fragment.
 				return XmlConvert.ToString(_WaardeMin, XmlDateTimeSerializationMode.Local);
 			}
 			if ((Path ?? "") == "/WaardeMax")
@@ -128,17 +128,17 @@ namespace OBRIFEN
 			throw new Exception("Not found: " + Name);
 		}
 		/// <summary>
-		/// The full fragment writes values with VB conversion, so it differs in format from the
-		/// per-path results.
+		/// The full fragment writes values with XmlConvert, in the format of the per-path
+		/// results.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if ((Path ?? "") == "")
 			{
 				System.Text.StringBuilder o = new System.Text.StringBuilder();
-				o.Append("<Niet>" + VB.Conversions.ToString(_Niet) + "</Niet>");
-				o.Append("<WaardeMin>" + VB.Conversions.ToString(_WaardeMin) + "</WaardeMin>");
-				o.Append("<WaardeMax>" + VB.Conversions.ToString(_WaardeMax) + "</WaardeMax>");
+				o.Append("<Niet>" + System.Xml.XmlConvert.ToString(_Niet) + "</Niet>");
+				o.Append("<WaardeMin>" + System.Xml.XmlConvert.ToString(_WaardeMin, System.Xml.XmlDateTimeSerializationMode.Local) + "</WaardeMin>");
+				o.Append("<WaardeMax>" + System.Xml.XmlConvert.ToString(_WaardeMax, System.Xml.XmlDateTimeSerializationMode.Local) + "</WaardeMax>");
 				return o.ToString();
 			}
 			if ((Path ?? "") == "/Niet")
