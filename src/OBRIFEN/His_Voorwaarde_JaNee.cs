@@ -104,16 +104,15 @@ namespace OBRIFEN
 			throw new Exception("Not found: " + Name);
 		}
 		/// <summary>
-		/// The full fragment uses VB boolean text, while per-path results are lowercase
-		/// "true"/"false".
+		/// The full fragment and the per-path results use lowercase "true"/"false".
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if ((Path ?? "") == "")
 			{
 				System.Text.StringBuilder o = new System.Text.StringBuilder();
-				o.Append("<Niet>" + VB.Conversions.ToString(_Niet) + "</Niet>");
-				o.Append("<Waarde>" + VB.Conversions.ToString(_Waarde) + "</Waarde>");
+				o.Append("<Niet>" + System.Xml.XmlConvert.ToString(_Niet) + "</Niet>");
+				o.Append("<Waarde>" + System.Xml.XmlConvert.ToString(_Waarde) + "</Waarde>");
 				return o.ToString();
 			}
 			if ((Path ?? "") == "/Niet")
