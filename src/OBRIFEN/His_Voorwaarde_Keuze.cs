@@ -73,7 +73,7 @@ namespace OBRIFEN
 			throw new Exception("Not found: " + Name);
 		}
 		/// <summary>
-		/// Tekst is written into the fragment as-is, without XML escaping.
+		/// Tekst is written into the fragment XML-escaped.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -81,7 +81,7 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder o = new System.Text.StringBuilder();
 				if (_Tekst != null)
-					o.Append("<Tekst>" + _Tekst + "</Tekst>");
+					o.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
 				else
 					o.Append("<Tekst/>");
 				return o.ToString();
