@@ -246,9 +246,9 @@ public class His_Voorwaarde_Leeftijd : His_Voorwaarde
             case "":
                 var NewXml = new System.Text.StringBuilder();
         
-                // Convert.ToString on a bool writes "True" or "False", while the "/Niet" path
-                // returns lowercase "true" or "false".
-                NewXml.Append("<Niet>" + Convert.ToString(_Niet) + "</Niet>");
+                // XmlConvert writes lowercase "true" or "false", as the "/Niet" path
+                // returns.
+                NewXml.Append("<Niet>" + System.Xml.XmlConvert.ToString(_Niet) + "</Niet>");
             // Enum values are written by their EnumNaam, which is also the form SetValue's callers
             // and StringValue use.
             if (_Vergelijking != null)
