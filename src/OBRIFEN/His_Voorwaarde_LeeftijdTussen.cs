@@ -210,8 +210,8 @@ public class His_Voorwaarde_LeeftijdTussen : His_Voorwaarde
             case "":
                 var NewXml = new System.Text.StringBuilder();
         
-                // The XML holds "True" or "False", while "/Niet" returns lowercase text.
-                NewXml.Append("<Niet>" + Convert.ToString(_Niet) + "</Niet>");
+                // The XML holds lowercase text, as "/Niet" returns.
+                NewXml.Append("<Niet>" + System.Xml.XmlConvert.ToString(_Niet) + "</Niet>");
             
             // Bounds are written with the current culture's integer format, which has no group
             // separator.
