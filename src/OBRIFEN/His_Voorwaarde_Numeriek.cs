@@ -219,7 +219,7 @@ public class His_Voorwaarde_Numeriek : His_Voorwaarde
             case "":
                 var NewXml = new System.Text.StringBuilder();
         
-                NewXml.Append("<Niet>" + Convert.ToString(_Niet) + "</Niet>");
+                NewXml.Append("<Niet>" + System.Xml.XmlConvert.ToString(_Niet) + "</Niet>");
             if (_Vergelijking != null)
             {
                 NewXml.Append("<Vergelijking>" + _Vergelijking.EnumNaam + "</Vergelijking>");
