@@ -88,7 +88,7 @@ namespace OBRIFEN
 			if (Path == "") {
 				System.Text.StringBuilder Result = new System.Text.StringBuilder();
 				if (_Tekst != null) {
-					Result.Append("<Tekst>" + _Tekst + "</Tekst>");
+					Result.Append("<Tekst>" + System.Security.SecurityElement.Escape(_Tekst) + "</Tekst>");
 				} else {
 					Result.Append("<Tekst/>");
 				}
