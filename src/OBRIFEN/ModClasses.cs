@@ -180,7 +180,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					tmpStr.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					tmpStr.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -188,7 +188,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					tmpStr.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					tmpStr.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
@@ -554,18 +554,17 @@ namespace OBRIFEN
 			throw new Exception("Not found: " + Name);
 		}
 		/// <summary>
-		/// The full body reads _Identificatie without a null check, so it needs an identification
-		/// to be set.
+		/// The full body writes an empty element for a null identification, as its own path does.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
 			if ((Path ?? "") == "")
 			{
 				StringBuilder tmpStr = new StringBuilder();
-				tmpStr.Append("<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>");
+				tmpStr.Append(XMLInnerText("/Identificatie"));
 				if (_ZenderIP != null)
 				{
-					tmpStr.Append("<ZenderIP>" + _ZenderIP + "</ZenderIP>");
+					tmpStr.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
@@ -573,16 +572,16 @@ namespace OBRIFEN
 				}
 				if (_OntvangerEntiteit != null)
 				{
-					tmpStr.Append("<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>");
+					tmpStr.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
 					tmpStr.Append("<OntvangerEntiteit/>");
 				}
-				// The whole-body form converts dates the Visual Basic way, which follows the
-				// current culture. The /Start and /Eind paths use XML format instead.
-				tmpStr.Append("<Start>" + Conversions.ToString(_Start) + "</Start>");
-				tmpStr.Append("<Eind>" + Conversions.ToString(_Eind) + "</Eind>");
+				// The whole-body form writes dates in XML format, as the /Start and /Eind
+				// paths do.
+				tmpStr.Append("<Start>" + System.Xml.XmlConvert.ToString(_Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
+				tmpStr.Append("<Eind>" + System.Xml.XmlConvert.ToString(_Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
 				return tmpStr.ToString();
 			}
 			else if ((Path ?? "") == "/Identificatie")
@@ -880,7 +879,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					tmpStr.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					tmpStr.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -888,7 +887,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					tmpStr.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					tmpStr.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
