@@ -151,12 +151,12 @@ namespace OBRIFEN
           sbXml.Append("<CommunicatieStatus/>");
       
         if (!(_StatusTekst == null))
-          sbXml.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+          sbXml.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
         else
           sbXml.Append("<StatusTekst/>");
       
         if (!(_UitgebreideStatus == null))
-          sbXml.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+          sbXml.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
         else
           sbXml.Append("<UitgebreideStatus/>");
       
@@ -517,12 +517,12 @@ namespace OBRIFEN
           sbXml.Append("<CommunicatieStatus/>");
       
         if (!(_StatusTekst == null))
-          sbXml.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+          sbXml.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
         else
           sbXml.Append("<StatusTekst/>");
       
         if (!(_UitgebreideStatus == null))
-          sbXml.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+          sbXml.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
         else
           sbXml.Append("<UitgebreideStatus/>");
       
