@@ -157,11 +157,11 @@ namespace OBRIFEN {
 			if (string.IsNullOrEmpty(Path))
 			{
 				StringBuilder sb = new StringBuilder();
-				// A null field writes an empty element, for example "<StatusTekst/>". Values
-				// are appended as they are, with no XML escaping.
+				// A null field writes an empty element, for example "<StatusTekst/>". Text values
+				// are appended XML-escaped.
 				if (_CommunicatieStatus != null) sb.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam +"</CommunicatieStatus>"); else sb.Append("<CommunicatieStatus/>");
-				if (_StatusTekst != null) sb.Append("<StatusTekst>" + _StatusTekst +"</StatusTekst>"); else sb.Append("<StatusTekst/>");
-				if (_UitgebreideStatus != null) sb.Append("<UitgebreideStatus>" + _UitgebreideStatus +"</UitgebreideStatus>"); else sb.Append("<UitgebreideStatus/>");
+				if (_StatusTekst != null) sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) +"</StatusTekst>"); else sb.Append("<StatusTekst/>");
+				if (_UitgebreideStatus != null) sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) +"</UitgebreideStatus>"); else sb.Append("<UitgebreideStatus/>");
 				if (_Transactiestatus != null) sb.Append("<Transactiestatus>" + _Transactiestatus.EnumNaam +"</Transactiestatus>"); else sb.Append("<Transactiestatus/>");
 				return sb.ToString();
 			}
