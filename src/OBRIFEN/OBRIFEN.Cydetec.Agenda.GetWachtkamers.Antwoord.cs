@@ -168,7 +168,7 @@ public class Cydetec_Agenda_GetWachtkamers_Antwoord : OBRIFEN_Communicatie_Antwo
 
     /// <summary>
     /// The full text leaves out the waiting rooms; a null field writes an empty element, and
-    /// values are not XML-escaped.
+    /// text values are XML-escaped.
     /// </summary>
     public override string XMLInnerText(string Path)
     {
@@ -185,7 +185,7 @@ public class Cydetec_Agenda_GetWachtkamers_Antwoord : OBRIFEN_Communicatie_Antwo
             }
             if (_StatusTekst != null)
             {
-                Output.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                Output.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
             }
             else
             {
@@ -193,7 +193,7 @@ public class Cydetec_Agenda_GetWachtkamers_Antwoord : OBRIFEN_Communicatie_Antwo
             }
             if (_UitgebreideStatus != null)
             {
-                Output.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                Output.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
             }
             else
             {
