@@ -220,7 +220,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// Only Titel and FarmTekst are written. The lists are never rendered, and values are added
-        /// without escaping. A null field writes an empty element, for example "&lt;Titel/&gt;".
+        /// XML-escaped. A null field writes an empty element, for example "&lt;Titel/&gt;".
         /// </summary>
         public override string XMLInnerText (string Path)
         {
@@ -229,7 +229,7 @@ namespace OBRIFEN
                 StringBuilder Result = new StringBuilder();
                 if (_Titel != null)
                 {
-                    Result.Append("<Titel>" + _Titel + "</Titel>");
+                    Result.Append("<Titel>" + System.Security.SecurityElement.Escape(_Titel) + "</Titel>");
                 }
                 else
                 {
@@ -237,7 +237,7 @@ namespace OBRIFEN
                 }
                 if (_FarmTekst != null)
                 {
-                    Result.Append("<FarmTekst>" + _FarmTekst + "</FarmTekst>");
+                    Result.Append("<FarmTekst>" + System.Security.SecurityElement.Escape(_FarmTekst) + "</FarmTekst>");
                 }
                 else
                 {
