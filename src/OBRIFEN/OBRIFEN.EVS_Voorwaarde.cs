@@ -123,8 +123,7 @@ namespace OBRIFEN
             }
             if (Path == "/Invloed")
             {
-                // Written lowercase here, while XMLInnerText uses bool.ToString(), which gives
-                // "True" or "False".
+                // Written lowercase here, as XMLInnerText does through XmlConvert.
                 if (_Invloed)
                 {
                     return "true";
@@ -166,7 +165,7 @@ namespace OBRIFEN
                 {
                     Result.Append("<PatientKenmerk/>");
                 }
-                Result.Append("<Invloed>" + _Invloed.ToString() + "</Invloed>");
+                Result.Append("<Invloed>" + System.Xml.XmlConvert.ToString(_Invloed) + "</Invloed>");
                 Result.Append("<RelatieNummer>" + _RelatieNummer.ToString() + "</RelatieNummer>");
                 return Result.ToString();
             }
