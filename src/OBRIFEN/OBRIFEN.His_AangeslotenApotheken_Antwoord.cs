@@ -113,7 +113,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// The description list is not rendered. A null field writes an empty element, and text is
-        /// not escaped.
+        /// XML-escaped.
         /// </summary>
         public override string XMLInnerText (string Path)
         {
@@ -130,7 +130,7 @@ namespace OBRIFEN
                 }
                 if (_StatusTekst != null)
                 {
-                    Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    Result.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -138,7 +138,7 @@ namespace OBRIFEN
                 }
                 if (_UitgebreideStatus != null)
                 {
-                    Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    Result.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
