@@ -225,9 +225,9 @@ namespace OBRIFEN {
             C._IndicatorSet = _IndicatorSet;
             C._IndicatorSetMnemonic = _IndicatorSetMnemonic;
             // Bepalingen gets a new list, so changing the copy does not change the original.
-            // AddRange throws if _Bepalingen is null, so a non-null Bepalingen is a precondition.
+            // A null Bepalingen gives an empty list.
             C._Bepalingen = new System.Collections.Generic.List<enumHis_Bepaling>();
-            C._Bepalingen.AddRange(_Bepalingen);
+            if (_Bepalingen != null) C._Bepalingen.AddRange(_Bepalingen);
             // BepalingVoorHoofdbehandelaar is shared by reference, not copied.
             C._BepalingVoorHoofdbehandelaar = _BepalingVoorHoofdbehandelaar;
             // The child lists are deep-copied through their own Clone. The cloned list comes from
@@ -315,7 +315,7 @@ namespace OBRIFEN {
                                             // The values are joined with commas and no spaces. Two
                                             // items give "X,Y", and an empty or null list gives
                                             // "". Each name is looked up with Enum.GetName on
-                                            // His_Bepaling.
+                                            // enumHis_Bepaling.
                                             if ((Path == "/Bepalingen")) {
                                                 string L;
                                                 if ((_Bepalingen != null)) {
@@ -324,7 +324,7 @@ namespace OBRIFEN {
                                                         if ((L != "")) {
                                                             L = (L + ",");
                                                         }
-                                                        L = (L + System.Enum.GetName(typeof(OBRIFEN.His_Bepaling), _H));
+                                                        L = (L + System.Enum.GetName(typeof(OBRIFEN.enumHis_Bepaling), _H));
                                                     }
                                                     return L;
                                                 }
@@ -373,8 +373,8 @@ namespace OBRIFEN {
         /// </summary>
         public override string XMLInnerText(string Path) {
             if ((Path == "")) {
-                // Field values are appended without XML escaping, so a value containing '<' or '&'
-                // ends up in the text as it is.
+                // Text values are appended XML-escaped, so a value containing '<' or '&'
+                // stays text.
                 System.Text.StringBuilder SB = new System.Text.StringBuilder();
                 if ((_AGBPraktijk != null)) {
                     SB.Append(("<AGBPraktijk>" + (_AGBPraktijk + "</AGBPraktijk>")));
@@ -383,25 +383,24 @@ namespace OBRIFEN {
                     SB.Append("<AGBPraktijk/>");
                 }
                 if ((_Omschrijving != null)) {
-                    SB.Append(("<Omschrijving>" + (_Omschrijving + "</Omschrijving>")));
+                    SB.Append(("<Omschrijving>" + (System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>")));
                 }
                 else {
                     SB.Append("<Omschrijving/>");
                 }
-                // In the full text, dates are written with Conversions.ToString, which depends on
-                // the current culture. The single-path branches below use the XmlConvert format,
-                // so the two outputs can differ for the same date.
-                SB.Append(("<AanmaakDatum>" + (Conversions.ToString(_AanmaakDatum) + "</AanmaakDatum>")));
-                SB.Append(("<StartPeriode>" + (Conversions.ToString(_StartPeriode) + "</StartPeriode>")));
-                SB.Append(("<EindPeriode>" + (Conversions.ToString(_EindPeriode) + "</EindPeriode>")));
+                // In the full text, dates are written in the XmlConvert format that the
+                // single-path branches below use.
+                SB.Append(("<AanmaakDatum>" + (System.Xml.XmlConvert.ToString(_AanmaakDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</AanmaakDatum>")));
+                SB.Append(("<StartPeriode>" + (System.Xml.XmlConvert.ToString(_StartPeriode, System.Xml.XmlDateTimeSerializationMode.Local) + "</StartPeriode>")));
+                SB.Append(("<EindPeriode>" + (System.Xml.XmlConvert.ToString(_EindPeriode, System.Xml.XmlDateTimeSerializationMode.Local) + "</EindPeriode>")));
                 if ((_IndicatorSet != null)) {
-                    SB.Append(("<IndicatorSet>" + (_IndicatorSet + "</IndicatorSet>")));
+                    SB.Append(("<IndicatorSet>" + (System.Security.SecurityElement.Escape(_IndicatorSet) + "</IndicatorSet>")));
                 }
                 else {
                     SB.Append("<IndicatorSet/>");
                 }
                 if ((_IndicatorSetMnemonic != null)) {
-                    SB.Append(("<IndicatorSetMnemonic>" + (_IndicatorSetMnemonic + "</IndicatorSetMnemonic>")));
+                    SB.Append(("<IndicatorSetMnemonic>" + (System.Security.SecurityElement.Escape(_IndicatorSetMnemonic) + "</IndicatorSetMnemonic>")));
                 }
                 else {
                     SB.Append("<IndicatorSetMnemonic/>");
