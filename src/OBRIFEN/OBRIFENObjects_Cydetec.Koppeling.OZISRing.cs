@@ -260,8 +260,8 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Writes only the scalar fields in a fixed order; practices are not included. Values are
-        /// written without escaping, so a value holding &lt; or &amp; yields invalid XML.
+        /// Writes only the scalar fields in a fixed order; practices are not included. Text values are
+        /// written XML-escaped, so a value holding &lt; or &amp; keeps the XML valid.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -271,7 +271,7 @@ namespace OBRIFEN
 
                 if (_Naam != null)
                 {
-                    sb.Append("<Naam>" + _Naam.ToString() + "</Naam>");
+                    sb.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam.ToString()) + "</Naam>");
                 }
                 else
                 {
@@ -281,7 +281,7 @@ namespace OBRIFEN
 
                 if (_LDAPHostname != null)
                 {
-                    sb.Append("<LDAPHostname>" + _LDAPHostname.ToString() + "</LDAPHostname>");
+                    sb.Append("<LDAPHostname>" + System.Security.SecurityElement.Escape(_LDAPHostname.ToString()) + "</LDAPHostname>");
                 }
                 else
                 {
@@ -299,7 +299,7 @@ namespace OBRIFEN
 
                 if (_LDAPDN != null)
                 {
-                    sb.Append("<LDAPDN>" + _LDAPDN.ToString() + "</LDAPDN>");
+                    sb.Append("<LDAPDN>" + System.Security.SecurityElement.Escape(_LDAPDN.ToString()) + "</LDAPDN>");
                 }
                 else
                 {
@@ -308,7 +308,7 @@ namespace OBRIFEN
 
                 if (_LDAPPassword != null)
                 {
-                    sb.Append("<LDAPPassword>" + _LDAPPassword.ToString() + "</LDAPPassword>");
+                    sb.Append("<LDAPPassword>" + System.Security.SecurityElement.Escape(_LDAPPassword.ToString()) + "</LDAPPassword>");
                 }
                 else
                 {
