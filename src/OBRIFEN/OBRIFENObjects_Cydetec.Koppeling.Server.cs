@@ -153,7 +153,7 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// Fields are written in a fixed order without escaping. A null field writes an empty
+        /// Fields are written in a fixed order, text XML-escaped. A null field writes an empty
         /// element.
         /// </summary>
         public override string XMLInnerText(string Path)
@@ -164,7 +164,7 @@ namespace OBRIFEN
 
                 if (_Naam != null)
                 {
-                    sb.Append("<Naam>" + _Naam.ToString() + "</Naam>");
+                    sb.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam.ToString()) + "</Naam>");
                 }
                 else
                 {
@@ -182,7 +182,7 @@ namespace OBRIFEN
 
                 if (_ApiURL != null)
                 {
-                    sb.Append("<ApiURL>" + _ApiURL.ToString() + "</ApiURL>");
+                    sb.Append("<ApiURL>" + System.Security.SecurityElement.Escape(_ApiURL.ToString()) + "</ApiURL>");
                 }
                 else
                 {
