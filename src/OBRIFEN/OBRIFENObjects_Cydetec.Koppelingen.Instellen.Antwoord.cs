@@ -121,7 +121,7 @@ namespace OBRIFEN
         }
 
         /// <summary>
-        /// A fixed field order, no escaping, and an empty element when a field is null.
+        /// A fixed field order, XML-escaped texts, and an empty element when a field is null.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -140,7 +140,7 @@ namespace OBRIFEN
 
                 if (_StatusTekst != null)
                 {
-                    sb.Append("<StatusTekst>" + _StatusTekst.ToString() + "</StatusTekst>");
+                    sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst.ToString()) + "</StatusTekst>");
                 }
                 else
                 {
@@ -149,7 +149,7 @@ namespace OBRIFEN
 
                 if (_UitgebreideStatus != null)
                 {
-                    sb.Append("<UitgebreideStatus>" + _UitgebreideStatus.ToString() + "</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus.ToString()) + "</UitgebreideStatus>");
                 }
                 else
                 {
