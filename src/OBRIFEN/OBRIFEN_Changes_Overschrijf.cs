@@ -176,7 +176,7 @@ namespace OBRIFEN
 				StringBuilder res = new StringBuilder();
 				if (this._ParentClass != null)
 				{
-					res.Append("<ParentClass>" + this._ParentClass + "</ParentClass>");
+					res.Append("<ParentClass>" + System.Security.SecurityElement.Escape(this._ParentClass) + "</ParentClass>");
 				}
 				else
 				{
@@ -185,7 +185,7 @@ namespace OBRIFEN
 				}
 				if (this._Veldnaam != null)
 				{
-					res.Append("<Veldnaam>" + this._Veldnaam + "</Veldnaam>");
+					res.Append("<Veldnaam>" + System.Security.SecurityElement.Escape(this._Veldnaam) + "</Veldnaam>");
 				}
 				else
 				{
@@ -194,7 +194,7 @@ namespace OBRIFEN
 				res.Append("<ParentId>" + Conversions.ToString(this._ParentId) + "</ParentId>");
 				if (this._NieuweWaarde != null)
 				{
-					res.Append("<NieuweWaarde>" + this._NieuweWaarde + "</NieuweWaarde>");
+					res.Append("<NieuweWaarde>" + System.Security.SecurityElement.Escape(this._NieuweWaarde) + "</NieuweWaarde>");
 				}
 				else
 				{
