@@ -164,7 +164,7 @@ namespace OBRIFEN
 				}
 				if (this._StatusTekst != null)
 				{
-					res.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+					res.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -172,7 +172,7 @@ namespace OBRIFEN
 				}
 				if (this._UitgebreideStatus != null)
 				{
-					res.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+					res.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
