@@ -205,7 +205,7 @@ namespace OBRIFEN
                 }
                 if (_StatusTekst is object)
                 {
-                    VInnerText.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    VInnerText.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -213,7 +213,7 @@ namespace OBRIFEN
                 }
                 if (_UitgebreideStatus is object)
                 {
-                    VInnerText.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    VInnerText.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
