@@ -211,7 +211,7 @@ namespace OBRIFEN
             {
                 case "":
                     {
-                        // Values are appended as they are, with no escaping, and the fields always
+                        // Text values are appended XML-escaped, and the fields always
                         // come in the same order: CommunicatieStatus, StatusTekst,
                         // UitgebreideStatus. The object descriptions list is not written here.
                         var sb = new StringBuilder();
@@ -226,7 +226,7 @@ namespace OBRIFEN
 
                         if (_StatusTekst != null)
                         {
-                            sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                            sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                         }
                         else
                         {
@@ -235,7 +235,7 @@ namespace OBRIFEN
 
                         if (_UitgebreideStatus != null)
                         {
-                            sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                            sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                         }
                         else
                         {
