@@ -172,7 +172,7 @@ namespace OBRIFEN
                 }
                 if (_StatusTekst != null)
                 {
-                    VeldenWaarden.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    VeldenWaarden.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
@@ -180,7 +180,7 @@ namespace OBRIFEN
                 }
                 if (_UitgebreideStatus != null)
                 {
-                    VeldenWaarden.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    VeldenWaarden.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
