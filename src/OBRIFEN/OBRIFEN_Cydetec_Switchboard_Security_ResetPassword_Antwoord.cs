@@ -119,7 +119,7 @@ namespace OBRIFEN
 
 		/// <summary>
 		/// Empty path gives the full inner XML in a fixed order. Each null field becomes a
-		/// self-closing element, and values are not escaped.
+		/// self-closing element, and text values are XML-escaped.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -131,11 +131,11 @@ namespace OBRIFEN
 				else
 					Tekst.Append("<CommunicatieStatus />");
 				if (this._StatusTekst != null)
-					Tekst.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+					Tekst.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 				else
 					Tekst.Append("<StatusTekst />");
 				if (this._UitgebreideStatus != null)
-					Tekst.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+					Tekst.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 				else
 					Tekst.Append("<UitgebreideStatus />");
 				if (this._SessionId != null)
