@@ -156,7 +156,7 @@ namespace OBRIFEN
 				var Result = new StringBuilder();
 				if (_BronEntiteit != null)
 				{
-					Result.Append("<BronEntiteit>" + _BronEntiteit + "</BronEntiteit>");
+					Result.Append("<BronEntiteit>" + System.Security.SecurityElement.Escape(_BronEntiteit) + "</BronEntiteit>");
 				}
 				else
 				{
@@ -170,9 +170,9 @@ namespace OBRIFEN
 				{
 					Result.Append("<ObjectType/>");
 				}
-				// In the full text the date goes through Conversions.ToString, so its format
-				// follows the current culture, not the XML form used for the /VersieDatum path.
-				Result.Append("<VersieDatum>" + Conversions.ToString(_VersieDatum) + "</VersieDatum>");
+				// In the full text the date goes through XmlConvert, in the XML form used for the
+				// /VersieDatum path.
+				Result.Append("<VersieDatum>" + System.Xml.XmlConvert.ToString(_VersieDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</VersieDatum>");
 				return Result.ToString();
 			}
 			else if (Path == "/BronEntiteit")
