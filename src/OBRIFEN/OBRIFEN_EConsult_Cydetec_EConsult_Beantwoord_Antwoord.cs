@@ -126,9 +126,9 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					// The text is added without escaping, so markup characters in the status text
-					// pass into the output as they are.
-					Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					// The text is added XML-escaped, so markup characters in the status text
+					// stay text in the output.
+					Result.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -136,7 +136,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					Result.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
