@@ -125,7 +125,7 @@ namespace OBRIFEN
         if (Operators.CompareString(Path, "", false) == 0)
 		{
 			// Elements are written in a fixed order: CommunicatieStatus, StatusTekst,
-			// UitgebreideStatus, Transactiestatus. Text is appended as-is, without XML escaping.
+			// UitgebreideStatus, Transactiestatus. Text is appended XML-escaped.
 			StringBuilder sb = new StringBuilder();
 			if (this._CommunicatieStatus != null)
 			{
@@ -137,7 +137,7 @@ namespace OBRIFEN
             }
             if (this._StatusTekst != null)
 			{
-				sb.Append("<StatusTekst>" + this._StatusTekst + "</StatusTekst>");
+				sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 			}
 			else
 			{
@@ -145,7 +145,7 @@ namespace OBRIFEN
             }
             if (this._UitgebreideStatus != null)
 			{
-				sb.Append("<UitgebreideStatus>" + this._UitgebreideStatus + "</UitgebreideStatus>");
+				sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 			}
 			else
 			{
