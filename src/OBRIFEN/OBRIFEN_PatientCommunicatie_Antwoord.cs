@@ -128,7 +128,7 @@ namespace OBRIFEN
 		}
 		
 		/// <summary>
-		/// Status values go out by name (EnumNaam). Text is not escaped, and a null field gives
+		/// Status values go out by name (EnumNaam). Text is XML-escaped, and a null field gives
 		/// an empty element.
 		/// </summary>
 		public override string XMLInnerText(string Path)
@@ -148,7 +148,7 @@ namespace OBRIFEN
 				if ((this._StatusTekst != null))
 				{
 					sb.Append(("<StatusTekst>" 
-								+ (this._StatusTekst + "</StatusTekst>")));
+								+ (System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>")));
 				}
 				else
 				{
@@ -157,7 +157,7 @@ namespace OBRIFEN
 				if ((this._UitgebreideStatus != null))
 				{
 					sb.Append(("<UitgebreideStatus>" 
-								+ (this._UitgebreideStatus + "</UitgebreideStatus>")));
+								+ (System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>")));
 				}
 				else
 				{
