@@ -226,8 +226,8 @@ namespace OBRIFEN
 		}
 
 		/// <summary>
-		/// Field values are appended as they are, without XML escaping, so a value holding "&lt;"
-		/// or "&amp;" yields XML that will not parse as intended.
+		/// Text values are appended XML-escaped, so a value holding "&lt;"
+		/// or "&amp;" stays text.
 		/// </summary>
 		public override string XMLInnerText(string Path)
 		{
@@ -237,7 +237,7 @@ namespace OBRIFEN
 
 				// A null field is written as an empty element.
 				if (this._Naam != null)
-				str.Append("<Naam>" + this._Naam + "</Naam>");
+				str.Append("<Naam>" + System.Security.SecurityElement.Escape(this._Naam) + "</Naam>");
 				else
 				str.Append("<Naam/>");
 
@@ -247,7 +247,7 @@ namespace OBRIFEN
 				str.Append("<Telefoonnummer/>");
 
 				if (this._Email != null)
-				str.Append("<Email>" + this._Email + "</Email>");
+				str.Append("<Email>" + System.Security.SecurityElement.Escape(this._Email) + "</Email>");
 				else
 				str.Append("<Email/>");
 
