@@ -150,8 +150,8 @@ namespace OBRIFEN
 		StringBuilder ReturnValue = new StringBuilder();
 		if (this._ParentClass != null)
 		{
-		// Values are concatenated as they are, with no XML escaping.
-		ReturnValue.Append("<ParentClass>"+ this._ParentClass + "</ParentClass>");
+		// Text values are concatenated XML-escaped.
+		ReturnValue.Append("<ParentClass>"+ System.Security.SecurityElement.Escape(this._ParentClass) + "</ParentClass>");
 		}
 		else
 		{
@@ -159,7 +159,7 @@ namespace OBRIFEN
 		}
 		if (this._Veldnaam != null)
 		{
-		ReturnValue.Append("<Veldnaam>"+ this._Veldnaam + "</Veldnaam>");
+		ReturnValue.Append("<Veldnaam>"+ System.Security.SecurityElement.Escape(this._Veldnaam) + "</Veldnaam>");
 		}
 		else
 		{
