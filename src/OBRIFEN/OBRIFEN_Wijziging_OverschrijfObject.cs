@@ -172,12 +172,12 @@ namespace OBRIFEN
 				// A null string field is written as an empty element. XML is embedded raw, so
 				// the payload markup becomes child elements instead of escaped text.
 				if (this._ParentClass != null)
-				str.Append("<ParentClass>" + this._ParentClass + "</ParentClass>");
+				str.Append("<ParentClass>" + System.Security.SecurityElement.Escape(this._ParentClass) + "</ParentClass>");
 				else
 				str.Append("<ParentClass/>");
 
 				if (this._Veldnaam != null)
-				str.Append("<Veldnaam>" + this._Veldnaam + "</Veldnaam>");
+				str.Append("<Veldnaam>" + System.Security.SecurityElement.Escape(this._Veldnaam) + "</Veldnaam>");
 				else
 				str.Append("<Veldnaam/>");
 
