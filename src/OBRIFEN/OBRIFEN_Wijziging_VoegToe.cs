@@ -169,12 +169,12 @@ namespace OBRIFEN
 				StringBuilder str = new StringBuilder();
 
 				if (this._ParentClass != null)
-				str.Append("<ParentClass>" + this._ParentClass + "</ParentClass>");
+				str.Append("<ParentClass>" + System.Security.SecurityElement.Escape(this._ParentClass) + "</ParentClass>");
 				else
 				str.Append("<ParentClass/>");
 
 				if (this._Veldnaam != null)
-				str.Append("<Veldnaam>" + this._Veldnaam + "</Veldnaam>");
+				str.Append("<Veldnaam>" + System.Security.SecurityElement.Escape(this._Veldnaam) + "</Veldnaam>");
 				else
 				str.Append("<Veldnaam/>");
 
