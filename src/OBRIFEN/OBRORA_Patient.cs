@@ -284,8 +284,8 @@ namespace OBRIFEN
             else if ((Path ?? "") == ("/PatientGeboorteDatum" ?? ""))
             {
                 // Written in XML date-time form with the local time zone offset, so the text
-                // depends on the machine's time zone. This is not the same format that the full
-                // XML output below uses for this field.
+                // depends on the machine's time zone. The full XML output below uses the same
+                // format for this field.
                 return System.Xml.XmlConvert.ToString(_PatientGeboorteDatum, System.Xml.XmlDateTimeSerializationMode.Local);
             }
             else if ((Path ?? "") == ("/PatientStraat" ?? ""))
@@ -444,10 +444,9 @@ namespace OBRIFEN
                         {
                             w.Append("<PatientGeslacht/>");
                         }
-                        // The date is formatted through the Visual Basic conversion, whose output
-                        // follows the current culture. It is not the XmlConvert form used by the
-                        // path-based readers.
-                        w.Append("<PatientGeboorteDatum>" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_PatientGeboorteDatum) + "</PatientGeboorteDatum>");
+                        // The date is formatted in the XmlConvert form used by the path-based
+                        // readers.
+                        w.Append("<PatientGeboorteDatum>" + System.Xml.XmlConvert.ToString(_PatientGeboorteDatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</PatientGeboorteDatum>");
                         if (_PatientStraat != null)
                         {
                             w.Append("<PatientStraat>" + System.Security.SecurityElement.Escape(_PatientStraat) + "</PatientStraat>");
