@@ -244,11 +244,11 @@ namespace OBRIFEN
         {
             if (Path == "")
             {
-                // Field values are appended without XML escaping, so text containing "<" or "&"
-                // passes through unchanged.
+                // Text values are appended XML-escaped, so text containing "<" or "&"
+                // stays text.
                 var sb = new System.Text.StringBuilder();
                 if (_Naam != null)
-                    sb.Append("<Naam>" + _Naam + "</Naam>");
+                    sb.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 else
                     sb.Append("<Naam/>");
                 if (_Telefoonnummer != null)
@@ -256,11 +256,11 @@ namespace OBRIFEN
                 else
                     sb.Append("<Telefoonnummer/>");
                 if (_Email != null)
-                    sb.Append("<Email>" + _Email + "</Email>");
+                    sb.Append("<Email>" + System.Security.SecurityElement.Escape(_Email) + "</Email>");
                 else
                     sb.Append("<Email/>");
                 if (_Praktijknaam != null)
-                    sb.Append("<Praktijknaam>" + _Praktijknaam + "</Praktijknaam>");
+                    sb.Append("<Praktijknaam>" + System.Security.SecurityElement.Escape(_Praktijknaam) + "</Praktijknaam>");
                 else
                     sb.Append("<Praktijknaam/>");
                 if (_PraktijkAGB != null)
