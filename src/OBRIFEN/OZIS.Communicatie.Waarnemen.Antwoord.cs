@@ -159,12 +159,12 @@ namespace OBRIFEN
 					tmp.Append("<CommunicatieStatus/>"); 
 				}
 				if (_StatusTekst != null) {
-					tmp.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					tmp.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				} else {
 					tmp.Append("<StatusTekst/>"); 
 				}
 				if (_UitgebreideStatus != null) {
-					tmp.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					tmp.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				} else {
 					tmp.Append("<UitgebreideStatus/>"); 
 				}
@@ -174,12 +174,12 @@ namespace OBRIFEN
 					tmp.Append("<BerichtType/>"); 
 				}
 				if (_Inhoud != null) {
-					tmp.Append("<Inhoud>" + _Inhoud + "</Inhoud>");
+					tmp.Append("<Inhoud>" + System.Security.SecurityElement.Escape(_Inhoud) + "</Inhoud>");
 				} else {
 					tmp.Append("<Inhoud/>"); 
 				}
 				if (_Transactie != null) {
-					tmp.Append("<Transactie>" + _Transactie + "</Transactie>");
+					tmp.Append("<Transactie>" + System.Security.SecurityElement.Escape(_Transactie) + "</Transactie>");
 				} else {
 					tmp.Append("<Transactie/>"); 
 				}
