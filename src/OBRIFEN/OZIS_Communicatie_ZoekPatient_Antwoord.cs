@@ -129,12 +129,12 @@ public class OZIS_Communicatie_ZoekPatient_Antwoord : OBRIFEN_Communicatie_Antwo
 						sb.Append("<CommunicatieStatus/>");
 					}
 					if (_StatusTekst != null) {
-						 sb.Append("<StatusTekst>"+ _StatusTekst + "</StatusTekst>");
+						 sb.Append("<StatusTekst>"+ System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 					} else {
 						sb.Append("<StatusTekst/>");
 					}
 					if (_UitgebreideStatus != null) {
-						 sb.Append("<UitgebreideStatus>"+ _UitgebreideStatus + "</UitgebreideStatus>");
+						 sb.Append("<UitgebreideStatus>"+ System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 					} else {
 						sb.Append("<UitgebreideStatus/>");
 					}
