@@ -87,7 +87,7 @@ namespace OBRIFEN
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
 				// When the text is null an empty element is written.
-				if (_KorteOmschrijving != null)  sb.Append("<KorteOmschrijving>" + _KorteOmschrijving + "</KorteOmschrijving>");
+				if (_KorteOmschrijving != null)  sb.Append("<KorteOmschrijving>" + System.Security.SecurityElement.Escape(_KorteOmschrijving) + "</KorteOmschrijving>");
 				else sb.Append("<KorteOmschrijving/>");
 				return sb.ToString();
 			}
