@@ -136,7 +136,7 @@ namespace OBRIFEN
             // The clone gets its own list, so adding or removing values on the clone leaves the
             // original unchanged. The enum values themselves need no deep copy.
             cl._Bepalingen = new System.Collections.Generic.List<enumHis_Bepaling>();
-            cl._Bepalingen.AddRange(_Bepalingen);
+            if (_Bepalingen != null) cl._Bepalingen.AddRange(_Bepalingen);
             return cl;
         }
 
@@ -200,7 +200,7 @@ namespace OBRIFEN
             {
                 System.Text.StringBuilder _StringBuilder = new System.Text.StringBuilder();
                 if (_Naam != null)
-                    _StringBuilder.Append("<Naam>" + _Naam + "</Naam>");
+                    _StringBuilder.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 else
                     _StringBuilder.Append("<Naam/>");
                 _StringBuilder.Append("<Bepalingen>");
