@@ -109,19 +109,19 @@ namespace OBRIFEN
         {
             if (Strings.Len(Path) == 0)
             {
-                // Values are added without XML escaping, so text holding markup characters comes
-                // out as markup.
+                // Text values are added XML-escaped, so text holding markup characters stays
+                // text.
                 var sb = new StringBuilder();
                 if (_CommunicatieStatus is not null)
                     sb.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 else
                     sb.Append("<CommunicatieStatus/>");
                 if (_StatusTekst is not null)
-                    sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                    sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 else
                     sb.Append("<StatusTekst/>");
                 if (_UitgebreideStatus is not null)
-                    sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                    sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 else
                     sb.Append("<UitgebreideStatus/>");
                 return sb.ToString();
