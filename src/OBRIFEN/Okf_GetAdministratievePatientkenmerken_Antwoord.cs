@@ -100,7 +100,7 @@ namespace OBRIFEN
 			Result._StatusTekst = _StatusTekst;
 			Result._UitgebreideStatus = _UitgebreideStatus;
 			Result._Patientkenmerken = new List<enumHis_PatientKenmerk>();
-			Result._Patientkenmerken.AddRange(_Patientkenmerken);
+			if (_Patientkenmerken != null) Result._Patientkenmerken.AddRange(_Patientkenmerken);
 			return Result;
 		}
 		/// <summary>
@@ -160,7 +160,7 @@ namespace OBRIFEN
 						}
 						// Joins the enum names with commas and no spaces, for example two items
 						// give "A,B".
-						s = s + Enum.GetName(typeof(His_PatientKenmerk), item);
+						s = s + Enum.GetName(typeof(enumHis_PatientKenmerk), item);
 					}
 					return s;
 				}
@@ -200,7 +200,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					Sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					Sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -208,7 +208,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					Sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					Sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
