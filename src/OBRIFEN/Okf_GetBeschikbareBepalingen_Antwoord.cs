@@ -98,7 +98,7 @@ namespace OBRIFEN
 			Result._StatusTekst = _StatusTekst;
 			Result._UitgebreideStatus = _UitgebreideStatus;
 			Result._MetingTypen = new List<enumHis_Bepaling>();
-			Result._MetingTypen.AddRange(_MetingTypen);
+			if (_MetingTypen != null) Result._MetingTypen.AddRange(_MetingTypen);
 			return Result;
 		}
 		/// <summary>
@@ -158,7 +158,7 @@ namespace OBRIFEN
 						}
 						// Joins the enum names with commas and no spaces, for example two items
 						// give "A,B".
-						s = s + Enum.GetName(typeof(His_Bepaling), item);
+						s = s + Enum.GetName(typeof(enumHis_Bepaling), item);
 					}
 					return s;
 				}
@@ -198,7 +198,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					Sb.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					Sb.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -206,7 +206,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					Sb.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					Sb.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
