@@ -153,13 +153,13 @@ namespace OBRIFEN
 					Result.Append("<CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null) {
-					Result.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					Result.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else {
 					Result.Append("<StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null) {
-					Result.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					Result.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else {
 					Result.Append("<UitgebreideStatus/>");
