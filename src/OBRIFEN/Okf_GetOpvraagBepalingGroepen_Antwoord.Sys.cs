@@ -172,7 +172,7 @@ namespace OBRIFEN
         public override string XMLInnerText(string Path)
 		{
 			// Groepen is not part of this fragment; only the three status fields are written.
-			// Values are appended as they are, without XML escaping.
+			// Text values are appended XML-escaped.
 			if (Path == "")
 			{
 				System.Text.StringBuilder Resultaat = new System.Text.StringBuilder();
@@ -186,7 +186,7 @@ namespace OBRIFEN
 				}
 				if (_StatusTekst != null)
 				{
-					Resultaat.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+					Resultaat.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
@@ -194,7 +194,7 @@ namespace OBRIFEN
 				}
 				if (_UitgebreideStatus != null)
 				{
-					Resultaat.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+					Resultaat.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
