@@ -87,9 +87,9 @@ namespace OBRIFEN
 				// A null field writes an empty element, for example "<StatusTekst/>".
 				if (_CommunicatieStatus != null) SB.Append(@"<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				else SB.Append(@"<CommunicatieStatus/>");
-				if (_StatusTekst != null) SB.Append(@"<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+				if (_StatusTekst != null) SB.Append(@"<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
 				else SB.Append(@"<StatusTekst/>");
-				if (_UitgebreideStatus != null) SB.Append(@"<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+				if (_UitgebreideStatus != null) SB.Append(@"<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
 				else SB.Append(@"<UitgebreideStatus/>");
 				if (_Transactiestatus != null) SB.Append(@"<Transactiestatus>" + _Transactiestatus.EnumNaam + "</Transactiestatus>");
 				else SB.Append(@"<Transactiestatus/>");
