@@ -155,13 +155,13 @@ namespace OBRIFEN {
 				// empty element.
 				s.Append( "<Identificatie>" + _Identificatie.XMLInnerText( "" ) + "</Identificatie>" );
 				if ( _ZenderIP != null ) {
-					s.Append( "<ZenderIP>" + _ZenderIP + "</ZenderIP>" );
+					s.Append( "<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>" );
 				} else {
 					// A null string writes an empty element.
 					s.Append( "<ZenderIP/>" );
 				}
 				if ( _OntvangerEntiteit != null ) {
-					s.Append( "<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>" );
+					s.Append( "<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>" );
 				} else {
 					s.Append( "<OntvangerEntiteit/>" );
 				}
