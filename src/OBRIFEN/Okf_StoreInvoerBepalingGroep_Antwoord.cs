@@ -105,12 +105,12 @@ namespace OBRIFEN {
 					s.Append( "<CommunicatieStatus/>" );
 				}
 				if ( _StatusTekst != null ) {
-					s.Append( "<StatusTekst>" + _StatusTekst + "</StatusTekst>" );
+					s.Append( "<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>" );
 				} else {
 					s.Append( "<StatusTekst/>" );
 				}
 				if ( _UitgebreideStatus != null ) {
-					s.Append( "<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>" );
+					s.Append( "<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>" );
 				} else {
 					s.Append( "<UitgebreideStatus/>" );
 				}
