@@ -144,12 +144,12 @@ namespace OBRIFEN {
 				// Throws if Identificatie or Groep is null; null strings write an empty element.
 				s.Append( "<Identificatie>" + _Identificatie.XMLInnerText( "" ) + "</Identificatie>" );
 				if ( _ZenderIP != null ) {
-					s.Append( "<ZenderIP>" + _ZenderIP + "</ZenderIP>" );
+					s.Append( "<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>" );
 				} else {
 					s.Append( "<ZenderIP/>" );
 				}
 				if ( _OntvangerEntiteit != null ) {
-					s.Append( "<OntvangerEntiteit>" + _OntvangerEntiteit + "</OntvangerEntiteit>" );
+					s.Append( "<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>" );
 				} else {
 					s.Append( "<OntvangerEntiteit/>" );
 				}
