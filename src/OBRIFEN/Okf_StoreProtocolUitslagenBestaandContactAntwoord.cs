@@ -140,7 +140,7 @@ public class Okf_StoreProtocolUitslagenBestaandContact_Antwoord : OBRIFEN_Commun
             }
             if (_StatusTekst != null)
             {
-                RetVal.Append("<StatusTekst>" + _StatusTekst + "</StatusTekst>");
+                RetVal.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
             }
             else
             {
@@ -148,7 +148,7 @@ public class Okf_StoreProtocolUitslagenBestaandContact_Antwoord : OBRIFEN_Commun
             }
             if (_UitgebreideStatus != null)
             {
-                RetVal.Append("<UitgebreideStatus>" + _UitgebreideStatus + "</UitgebreideStatus>");
+                RetVal.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
             }
             else
             {
