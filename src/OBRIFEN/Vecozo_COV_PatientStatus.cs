@@ -298,7 +298,7 @@ public class Vecozo_COV_PatientStatus : BaseOBRIFENObject
             
             if (_VerzekeringsPakketNaam != null)
             {
-                XmlInnerText.Append("<VerzekeringsPakketNaam>" + _VerzekeringsPakketNaam + "</VerzekeringsPakketNaam>");
+                XmlInnerText.Append("<VerzekeringsPakketNaam>" + System.Security.SecurityElement.Escape(_VerzekeringsPakketNaam) + "</VerzekeringsPakketNaam>");
             }
             else
             {
@@ -316,7 +316,7 @@ public class Vecozo_COV_PatientStatus : BaseOBRIFENObject
             
             if (_UZOVI != null)
             {
-                XmlInnerText.Append("<UZOVI>_" + _UZOVI + "</UZOVI>");
+                XmlInnerText.Append("<UZOVI>" + _UZOVI + "</UZOVI>");
             }
             else
             {
@@ -332,11 +332,10 @@ public class Vecozo_COV_PatientStatus : BaseOBRIFENObject
                 XmlInnerText.Append("<Polisnummer/>");
             }     
             
-            // In the full fragment, the dates use Conversions.ToString, which follows the current
-            // culture's date format rather than the XML format used for single-path reads.
-            XmlInnerText.Append("<Ingangsdatum>" + Conversions.ToString(_Ingangsdatum) + "</Ingangsdatum>");                                     
+            // In the full fragment, the dates use the XML format used for single-path reads.
+            XmlInnerText.Append("<Ingangsdatum>" + System.Xml.XmlConvert.ToString(_Ingangsdatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Ingangsdatum>");                                     
             
-            XmlInnerText.Append("<Einddatum>" + Conversions.ToString(_Einddatum) + "</Einddatum>");                                     
+            XmlInnerText.Append("<Einddatum>" + System.Xml.XmlConvert.ToString(_Einddatum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Einddatum>");                                     
                              
              return XmlInnerText.ToString();
         }
