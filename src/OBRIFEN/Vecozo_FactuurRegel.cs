@@ -150,7 +150,7 @@ namespace OBRIFEN
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
 				if (_Omschrijving != null)
 				{
-					sb.Append("<Omschrijving>" + _Omschrijving + "</Omschrijving>");
+					sb.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(_Omschrijving) + "</Omschrijving>");
 				}
 				else
 				{
