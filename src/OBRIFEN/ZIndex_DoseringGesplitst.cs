@@ -187,7 +187,7 @@ namespace OBRIFEN
             // The list is copied so changes to the clone's extra codes do not affect this object;
             // the unit objects are shared.
             newVersion._AanvullendeInformatie = new List<enumZIndex_Etikettekst>();
-            newVersion._AanvullendeInformatie.AddRange(this._AanvullendeInformatie);
+            if (this._AanvullendeInformatie != null) newVersion._AanvullendeInformatie.AddRange(this._AanvullendeInformatie);
             newVersion._EtiketTekst = this._EtiketTekst;
             return newVersion;
         }
@@ -276,9 +276,9 @@ namespace OBRIFEN
                             ReturnValue = ReturnValue + ",";
                         }
 
-                        // Names are looked up on the ZIndex_Etikettekst type although the list
-                        // holds enumZIndex_Etikettekst values.
-                        ReturnValue = ReturnValue + System.Enum.GetName(typeof(ZIndex_Etikettekst), e);
+                        // Names are looked up on enumZIndex_Etikettekst, the type of the list's
+                        // values.
+                        ReturnValue = ReturnValue + System.Enum.GetName(typeof(enumZIndex_Etikettekst), e);
                     }
 
                     return ReturnValue;
@@ -318,7 +318,7 @@ namespace OBRIFEN
                 var Result = new StringBuilder();
                 if (_VrijeTekst != null)
                 {
-                    Result.Append("<VrijeTekst>" + _VrijeTekst + "</VrijeTekst>");
+                    Result.Append("<VrijeTekst>" + System.Security.SecurityElement.Escape(_VrijeTekst) + "</VrijeTekst>");
                 }
                 else
                 {
@@ -327,7 +327,7 @@ namespace OBRIFEN
 
                 if (_Frequentie != null)
                 {
-                    Result.Append("<Frequentie>" + _Frequentie + "</Frequentie>");
+                    Result.Append("<Frequentie>" + System.Security.SecurityElement.Escape(_Frequentie) + "</Frequentie>");
                 }
                 else
                 {
@@ -345,7 +345,7 @@ namespace OBRIFEN
 
                 if (_PerKeer != null)
                 {
-                    Result.Append("<PerKeer>" + _PerKeer + "</PerKeer>");
+                    Result.Append("<PerKeer>" + System.Security.SecurityElement.Escape(_PerKeer) + "</PerKeer>");
                 }
                 else
                 {
@@ -361,14 +361,14 @@ namespace OBRIFEN
                     Result.Append("<EenheidGebruiksadvies/>");
                 }
 
-                // The bool is written with .NET formatting, "True" or "False", unlike the
-                // lower-case "true"/"false" returned for the /IsVrijeTekst path.
-                Result.Append("<IsVrijeTekst>" + _IsVrijeTekst + "</IsVrijeTekst>");
+                // The bool is written as the lower-case "true"/"false" returned for the
+                // /IsVrijeTekst path.
+                Result.Append("<IsVrijeTekst>" + System.Xml.XmlConvert.ToString(_IsVrijeTekst) + "</IsVrijeTekst>");
                 Result.Append("<AanvullendeInformatie>");
                 Result.Append("</AanvullendeInformatie>");
                 if (_EtiketTekst != null)
                 {
-                    Result.Append("<EtiketTekst>" + _EtiketTekst + "</EtiketTekst>");
+                    Result.Append("<EtiketTekst>" + System.Security.SecurityElement.Escape(_EtiketTekst) + "</EtiketTekst>");
                 }
                 else
                 {
