@@ -227,7 +227,7 @@ namespace OBRIFEN
 
         /// <summary>
         /// Unlike StringValue and GetValue, a path that is not listed here throws rather than going
-        /// to ExtraWaardeByPath. Values are appended as they are, with no escaping.
+        /// to ExtraWaardeByPath. Text values are appended XML-escaped.
         /// </summary>
         public override string XMLInnerText(string Path)
         {
@@ -236,7 +236,7 @@ namespace OBRIFEN
                 StringBuilder retval = new StringBuilder();
                 if ((this._Titel != null))
                 {
-                    retval.Append(("<Titel>" + (this._Titel + "</Titel>")));
+                    retval.Append(("<Titel>" + (System.Security.SecurityElement.Escape(this._Titel) + "</Titel>")));
                 }
                 else
                 {
@@ -245,7 +245,7 @@ namespace OBRIFEN
 
                 if ((this._SubTitel != null))
                 {
-                    retval.Append(("<SubTitel>" + (this._SubTitel + "</SubTitel>")));
+                    retval.Append(("<SubTitel>" + (System.Security.SecurityElement.Escape(this._SubTitel) + "</SubTitel>")));
                 }
                 else
                 {
@@ -263,7 +263,7 @@ namespace OBRIFEN
 
                 if ((this._EnableAls != null))
                 {
-                    retval.Append(("<EnableAls>" + (this._EnableAls + "</EnableAls>")));
+                    retval.Append(("<EnableAls>" + (System.Security.SecurityElement.Escape(this._EnableAls) + "</EnableAls>")));
                 }
                 else
                 {
@@ -272,7 +272,7 @@ namespace OBRIFEN
 
                 if ((this._OpmaakHint != null))
                 {
-                    retval.Append(("<OpmaakHint>" + (this._OpmaakHint + "</OpmaakHint>")));
+                    retval.Append(("<OpmaakHint>" + (System.Security.SecurityElement.Escape(this._OpmaakHint) + "</OpmaakHint>")));
                 }
                 else
                 {
@@ -281,7 +281,7 @@ namespace OBRIFEN
 
                 if ((this._Formule != null))
                 {
-                    retval.Append(("<Formule>" + (this._Formule + "</Formule>")));
+                    retval.Append(("<Formule>" + (System.Security.SecurityElement.Escape(this._Formule) + "</Formule>")));
                 }
                 else
                 {
@@ -290,7 +290,7 @@ namespace OBRIFEN
 
                 if ((this._FormuleLabel != null))
                 {
-                    retval.Append(("<FormuleLabel>" + (this._FormuleLabel + "</FormuleLabel>")));
+                    retval.Append(("<FormuleLabel>" + (System.Security.SecurityElement.Escape(this._FormuleLabel) + "</FormuleLabel>")));
                 }
                 else
                 {
@@ -299,16 +299,16 @@ namespace OBRIFEN
 
                 if ((this._StartFormule != null))
                 {
-                    retval.Append(("<StartFormule>" + (this._StartFormule + "</StartFormule>")));
+                    retval.Append(("<StartFormule>" + (System.Security.SecurityElement.Escape(this._StartFormule) + "</StartFormule>")));
                 }
                 else
                 {
                     retval.Append(("<StartFormule/>"));
                 }
 
-                // Conversions.ToString writes a Boolean as "True" or "False", so this text differs
-                // in case from the "true"/"false" that StringValue returns for the same path.
-                retval.Append(("<AlleenDatum>" + (Conversions.ToString(this._AlleenDatum) + "</AlleenDatum>")));
+                // XmlConvert writes a Boolean as the "true"/"false" that StringValue returns for
+                // the same path.
+                retval.Append(("<AlleenDatum>" + (System.Xml.XmlConvert.ToString(this._AlleenDatum) + "</AlleenDatum>")));
                 return retval.ToString();
             }
             else if (Path == "/Titel")
