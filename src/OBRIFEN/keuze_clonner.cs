@@ -250,7 +250,7 @@ namespace OBRIFEN
                 StringBuilder retval = new StringBuilder();
                 if ((this._Titel != null))
                 {
-                    retval.Append(("<Titel>" + (this._Titel + "</Titel>")));
+                    retval.Append(("<Titel>" + (System.Security.SecurityElement.Escape(this._Titel) + "</Titel>")));
                 }
                 else
                 {
@@ -259,7 +259,7 @@ namespace OBRIFEN
 
                 if ((this._SubTitel != null))
                 {
-                    retval.Append(("<SubTitel>" + (this._SubTitel + "</SubTitel>")));
+                    retval.Append(("<SubTitel>" + (System.Security.SecurityElement.Escape(this._SubTitel) + "</SubTitel>")));
                 }
                 else
                 {
@@ -277,7 +277,7 @@ namespace OBRIFEN
 
                 if ((this._EnableAls != null))
                 {
-                    retval.Append(("<EnableAls>" + (this._EnableAls + "</EnableAls>")));
+                    retval.Append(("<EnableAls>" + (System.Security.SecurityElement.Escape(this._EnableAls) + "</EnableAls>")));
                 }
                 else
                 {
@@ -286,7 +286,7 @@ namespace OBRIFEN
 
                 if ((this._OpmaakHint != null))
                 {
-                    retval.Append(("<OpmaakHint>" + (this._OpmaakHint + "</OpmaakHint>")));
+                    retval.Append(("<OpmaakHint>" + (System.Security.SecurityElement.Escape(this._OpmaakHint) + "</OpmaakHint>")));
                 }
                 else
                 {
@@ -295,7 +295,7 @@ namespace OBRIFEN
 
                 if ((this._Formule != null))
                 {
-                    retval.Append(("<Formule>" + (this._Formule + "</Formule>")));
+                    retval.Append(("<Formule>" + (System.Security.SecurityElement.Escape(this._Formule) + "</Formule>")));
                 }
                 else
                 {
@@ -304,7 +304,7 @@ namespace OBRIFEN
 
                 if ((this._FormuleLabel != null))
                 {
-                    retval.Append(("<FormuleLabel>" + (this._FormuleLabel + "</FormuleLabel>")));
+                    retval.Append(("<FormuleLabel>" + (System.Security.SecurityElement.Escape(this._FormuleLabel) + "</FormuleLabel>")));
                 }
                 else
                 {
@@ -313,7 +313,7 @@ namespace OBRIFEN
 
                 if ((this._StartFormule != null))
                 {
-                    retval.Append(("<StartFormule>" + (this._StartFormule + "</StartFormule>")));
+                    retval.Append(("<StartFormule>" + (System.Security.SecurityElement.Escape(this._StartFormule) + "</StartFormule>")));
                 }
                 else
                 {
