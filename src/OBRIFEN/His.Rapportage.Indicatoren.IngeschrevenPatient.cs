@@ -127,17 +127,14 @@ public class His_Rapportage_Indicatoren_IngeschrevenPatient: BaseOBRIFENObject {
 		if (string.IsNullOrEmpty(Path)) {
 			StringBuilder XMLText = new StringBuilder();
 			if (_AGBArts != null) {
-				// String fields are written with a leading underscore inside the element, e.g.
-				// AGBArts "123" becomes <AGBArts>_123</AGBArts>; readers of this XML must strip
-				// it.
-				XMLText.Append("<AGBArts>_" + AGBArts + "</AGBArts>");
+				XMLText.Append("<AGBArts>" + AGBArts + "</AGBArts>");
 			}
 			else {
 				// A null field yields an empty element.
 				XMLText.Append("<AGBArts/>");
 			}
 			if (_HisPatientnummer != null) {
-				XMLText.Append("<HisPatientnummer>_" + HisPatientnummer + "</HisPatientnummer>");
+				XMLText.Append("<HisPatientnummer>" + HisPatientnummer + "</HisPatientnummer>");
 			}
 			else {
 				XMLText.Append("<HisPatientnummer/>");
