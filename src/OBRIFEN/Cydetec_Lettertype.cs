@@ -127,7 +127,7 @@ public class Cydetec_Lettertype : BaseOBRIFENObject
         Kopie._Font = this._Font;
         // A new list is built so that SetStijl on the copy does not change the original's styles.
         Kopie._Stijl = new List<enumCydetec_Lettertype_Stijl>();
-        Kopie._Stijl.AddRange(_Stijl);
+        if (_Stijl != null) Kopie._Stijl.AddRange(_Stijl);
 
         return Kopie;
     }
