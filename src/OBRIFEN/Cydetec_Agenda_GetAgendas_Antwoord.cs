@@ -93,12 +93,12 @@ namespace OBRIFEN {
 					result.Append("<" + "CommunicatieStatus/>");
 				}
 				if (_StatusTekst != null) {
-					result.Append("<" + "StatusTekst>" + _StatusTekst + "</" + "StatusTekst>");
+					result.Append("<" + "StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</" + "StatusTekst>");
 				} else {
 					result.Append("<" + "StatusTekst/>");
 				}
 				if (_UitgebreideStatus != null) {
-					result.Append("<" + "UitgebreideStatus>" + _UitgebreideStatus + "</" + "UitgebreideStatus>");
+					result.Append("<" + "UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</" + "UitgebreideStatus>");
 				} else {
 					result.Append("<" + "UitgebreideStatus/>");
 				}
