@@ -257,7 +257,7 @@ namespace OBRIFEN
                 }
                 if (_StatusTekst != null)
                 {
-                    x.Append("<" + "StatusTekst" + ">" + _StatusTekst + "</" + "StatusTekst" + ">");
+                    x.Append("<" + "StatusTekst" + ">" + System.Security.SecurityElement.Escape(_StatusTekst) + "</" + "StatusTekst" + ">");
                 }
                 else
                 {
@@ -265,7 +265,7 @@ namespace OBRIFEN
                 }
                 if (_UitgebreideStatus != null)
                 {
-                    x.Append("<" + "UitgebreideStatus" + ">" + _UitgebreideStatus + "</" + "UitgebreideStatus" + ">");
+                    x.Append("<" + "UitgebreideStatus" + ">" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</" + "UitgebreideStatus" + ">");
                 }
                 else
                 {
@@ -273,16 +273,15 @@ namespace OBRIFEN
                 }
                 if (_Beschrijving != null)
                 {
-                    x.Append("<" + "Beschrijving" + ">" + _Beschrijving + "</" + "Beschrijving" + ">");
+                    x.Append("<" + "Beschrijving" + ">" + System.Security.SecurityElement.Escape(_Beschrijving) + "</" + "Beschrijving" + ">");
                 }
                 else
                 {
                     x.Append("<" + "Beschrijving" + "/>");
                 }
-                // The full rendering formats the date with Conversions.ToString, which depends on
-                // the current culture. The "/GebruikteDatum" path uses XmlConvert instead, so the
-                // two outputs differ in format.
-                x.Append("<" + "GebruikteDatum" + ">" + Conversions.ToString(_GebruikteDatum) + "</" + "GebruikteDatum" + ">");
+                // The full rendering formats the date with XmlConvert, as the "/GebruikteDatum"
+                // path does.
+                x.Append("<" + "GebruikteDatum" + ">" + XmlConvert.ToString(_GebruikteDatum, XmlDateTimeSerializationMode.Local) + "</" + "GebruikteDatum" + ">");
                 return x.ToString();
             }
             else if (Path == "/CommunicatieStatus")
