@@ -294,5 +294,152 @@ namespace Cydetec.Tests
             Assert.Equal(5250, numeriek.Waarde1000);
             Assert.Equal(His_Bepaling.FENDEBEX_Bepaling_Cholesterol_totaal, numeriek.Bepaling);
         }
+
+        [Fact]
+        public void FormResultsRequestCarriesItsPatientIdThroughXmlAndPaths()
+        {
+            var verzoek = new His_Formulier_GetFormulierUitslagen_Verzoek(new OBRIFEN_Communicatie_Identificatie_Anoniem(), "127.0.0.1", "Switchboard", 3, "F1", 42, false);
+            var doc = new XmlDocument();
+            doc.LoadXml("<Verzoek>" + verzoek.XMLInnerText() + "</Verzoek>");
+            var terug = new His_Formulier_GetFormulierUitslagen_Verzoek();
+            foreach (XmlElement veld in doc.DocumentElement.ChildNodes)
+            {
+                if (veld.Name != "Identificatie")
+                    terug.SetValue("/" + veld.Name, veld.InnerText);
+            }
+            Assert.Equal(42, terug.PatientId);
+            Assert.Equal(42, terug.GetValue("/PatientId"));
+            Assert.Equal("42", terug.StringValue("/PatientId"));
+        }
+
+        [Fact]
+        public void MonthConditionWritesItsMonthsIntoTheXml()
+        {
+            var voorwaarde = new His_Voorwaarde_DatumMaand(false, new List<enumOBRIFEN_Maand> { enumOBRIFEN_Maand.OBRIFEN_Maand_Maart, enumOBRIFEN_Maand.OBRIFEN_Maand_April });
+            var doc = new XmlDocument();
+            doc.LoadXml("<Voorwaarde>" + voorwaarde.StringValue("") + "</Voorwaarde>");
+            Assert.Equal("OBRIFEN_Maand_Maart,OBRIFEN_Maand_April", doc.DocumentElement["Maanden"].InnerText);
+        }
+
+        private static T LeesTerug<T>(T Bericht) where T : BaseOBRIFENObject
+        {
+            string xml = "<" + typeof(T).Name + ">" + Bericht.XMLInnerText() + "</" + typeof(T).Name + ">";
+            return (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(xml));
+        }
+
+        [Fact]
+        public void TextAndDatesSurviveTheXmlOfTheWholeObject()
+        {
+            var start = new DateTime(2021, 3, 5, 9, 30, 0);
+            var blokkade = LeesTerug(new Cydetec_Agenda_Blokkade(1, start, start.AddHours(2), "Overleg huisarts & POH"));
+            Assert.Equal("Overleg huisarts & POH", blokkade.Omschrijving);
+            Assert.Equal(start, blokkade.Start);
+
+            var regel = LeesTerug(new His_VrijeTekst(start, true, false, "RR 140/90, pols < 100", HIS_Deelcontactregel_SOEP.OBRIFEN_NietGevuld, 1));
+            Assert.Equal("RR 140/90, pols < 100", regel.Tekst);
+            Assert.True(regel.IsAttentie);
+
+            var uitslag = new His_Uitslag_Tekst();
+            uitslag.DatumBepaling = start;
+            uitslag.Waarde = "Kweek: E. coli > 10^5/ml";
+            uitslag.Opmerking = "Controle na kuur & herhalen";
+            var terug = LeesTerug(uitslag);
+            Assert.Equal(uitslag.Waarde, terug.Waarde);
+            Assert.Equal(uitslag.Opmerking, terug.Opmerking);
+            Assert.Equal(start, terug.DatumBepaling);
+        }
+
+        [Fact]
+        public void ListsAndPartsSetByPathOrClonedBelongToTheirNewOwner()
+        {
+            var rapport = new His_Rapportage_Rapport();
+            var parameter = new His_Rapportage_RapportParameter("Jaar", "2020");
+            rapport.SetValue("/RapportParameters", new[] { parameter });
+            Assert.Same(rapport, parameter.ParentObject);
+
+            var lijst = new OZIS_AKL();
+            lijst.Lijst.Add(new His_PatientAdministratief());
+            OZIS_AKL lijstKopie = lijst.Clone();
+            Assert.Same(lijstKopie, lijstKopie.Lijst[0].ParentObject);
+
+            var element = new His_ProtocolElement();
+            element.PKCConclusies.Add(new His_BepalingPKCConclusie());
+            His_ProtocolElement elementKopie = element.Clone();
+            Assert.Same(elementKopie, elementKopie.PKCConclusies[0].ParentObject);
+
+            His_Patient patientKopie = new His_Patient().Clone();
+            Assert.Same(patientKopie, patientKopie.Administratief.ParentObject);
+
+            var slots = new Cydetec_Agenda_GetSlotsParameters_Antwoord();
+            slots.Id = 42;
+            slots.SetParentIds();
+            Assert.Equal(42, slots.Perioden.ParentId);
+        }
+
+        [Fact]
+        public void WholeBodyXmlWritesAMissingChildAsItsOwnPathDoes()
+        {
+            var mail = new Cydetec_Server_StuurMail_Verzoek();
+            mail.Onderwerp = "Uitslag & advies";
+            foreach (BaseOBRIFENObject verzoek in new BaseOBRIFENObject[] { new Cydetec_Store_GetObjecten_Verzoek(), new Cydetec_Switchboard_GroepsBeheer_HuidigeLeden_Verzoek(), new Cydetec_Portal_GetMedLabs_Verzoek(), mail })
+            {
+                verzoek.SetValue("/Identificatie", null);
+                string body = verzoek.StringValue("");
+                Assert.StartsWith(verzoek.XMLInnerText("/Identificatie"), body);
+                new XmlDocument().LoadXml("<Bericht>" + body + "</Bericht>");
+            }
+            var doc = new XmlDocument();
+            doc.LoadXml("<Bericht>" + mail.XMLInnerText("") + "</Bericht>");
+            Assert.Equal("Uitslag & advies", doc.DocumentElement["Onderwerp"].InnerText);
+
+            var los = new OBRIFEN_Communicatie_Multi_LosAntwoord();
+            Assert.EndsWith(los.XMLInnerText("/Antwoord"), los.XMLInnerText(""));
+            var etiket = new Cydetec_Hardware_Print_LabEtiket();
+            etiket.SetValue("/Administratief", null);
+            Assert.StartsWith(etiket.XMLInnerText("/Administratief"), etiket.XMLInnerText(""));
+            Assert.Equal("", new Okf_ProtocolContact().ToString());
+            new XmlDocument().LoadXml("<His_Patient>" + new His_Patient().XMLInnerText("") + "</His_Patient>");
+        }
+
+        [Fact]
+        public void ProtocolCharacteristicsDecideNegatedGroupsAndReadAsNames()
+        {
+            var kenmerken = new His_Protocol_PatientKenmerken(new List<enumHis_PatientKenmerk>());
+            Assert.False(kenmerken.Beslis("X1 AND Y2"));
+            Assert.True(kenmerken.Beslis("!(X1 AND Y2)"));
+            Assert.False(kenmerken.Beslis("!(X1 OR !(Y2))"));
+
+            kenmerken.SetPatientkenmerken(enumHis_PatientKenmerk.FENDEBEX_PatientKenmerk_Leeftijd_tot_5_jaar, true);
+            kenmerken.SetPatientkenmerken(enumHis_PatientKenmerk.FENDEBEX_PatientKenmerk_Leeftijd_van_5_jaar_tot_6_jaar, true);
+            Assert.Equal("FENDEBEX_PatientKenmerk_Leeftijd_tot_5_jaar,FENDEBEX_PatientKenmerk_Leeftijd_van_5_jaar_tot_6_jaar", kenmerken.StringValue("/Patientkenmerken"));
+        }
+
+        [Fact]
+        public void WholeXmlHoldsTheStoredValuesListsGiveTheirNamesAndTheSplitDosageFollowsItsCode()
+        {
+            Func<BaseOBRIFENObject, string, string> uitXml = (obj, veld) =>
+            {
+                var doc = new XmlDocument();
+                doc.LoadXml("<X>" + obj.XMLInnerText("") + "</X>");
+                return doc.DocumentElement[veld].InnerText;
+            };
+            var verzekering = new His_Verzekering("0123", "P1", "Zorg", new DateTime(2020, 1, 2), new DateTime(2021, 1, 2));
+            Assert.Equal("0123", uitXml(verzekering, "UZOVI"));
+
+            var dosering = new ZIndex_Dosering();
+            dosering.StartDatum = new DateTime(2020, 1, 2);
+            dosering.SetDosering("2", "", "1", "", new int[0]);
+            Assert.Equal("21", uitXml(dosering, "Code"));
+            Assert.Equal(dosering.XMLInnerText("/StartDatum"), uitXml(dosering, "StartDatum"));
+            Assert.Equal("21", dosering.Gesplitst.DoseringCode());
+            dosering.SetDosering("3", "", "2", "", new int[0]);
+            Assert.Equal("32", dosering.Gesplitst.DoseringCode());
+
+            var web = new Cydetec_Plugin_WebParameters();
+            web.SetVerplichteBrowser(enumCydetec_VerplichteBrowser.Cydetec_VerplichteBrowser_Chrome, true);
+            Assert.Equal("Cydetec_VerplichteBrowser_Chrome", web.StringValue("/VerplichteBrowser"));
+            web.SetValue("/VerplichteBrowser", null);
+            Assert.Equal("", web.Clone().StringValue("/VerplichteBrowser"));
+        }
     }
 }

@@ -1070,5 +1070,118 @@ namespace Cydetec.Tests
             Assert.False(modCydetecZoom.ProcessHotkeys(p, Keys.Oemplus));
             Assert.Equal(new[] { "prev", "next", "in", "out" }, p.Calls);
         }
+
+        [Fact]
+        public void ConnectedListViewLetsGoOfAReplacedConnectorAndIgnoresClicksThatSelectNothing()
+        {
+            var lv = new ConnectedListView { Width = 300, Height = 150 };
+            using (Show(lv))
+            {
+                var old = new Connector();
+                lv.ListViewConnector = old;
+                lv.ListViewConnector = null;
+                old.Rows.Add(new[] { "Jansen", "Utrecht" });
+                old.ListChanged();
+                Assert.Equal(0, lv.VirtualListSize);
+
+                var con = new Connector();
+                con.Rows.Add(new[] { "de Vries", "Zwolle" });
+                lv.ListViewConnector = con;
+                con.ListChanged();
+                Click(lv);
+                Raise(lv, "OnDoubleClick", EventArgs.Empty);
+                Assert.Empty(con.Selected);
+            }
+        }
+
+        [Fact]
+        public void CalendarDisposesTheDaysItReplaces()
+        {
+            var f = new frmCydetecCalendar();
+            f.Show();
+            Application.DoEvents();
+            try
+            {
+                var cal = f.CydetecCalender1;
+                var days = Find<Panel>(cal, "pnlDays").Controls.OfType<CydetecCalendarDay>().ToList();
+                Find<Button>(cal, "btMonthNext").PerformClick();
+                Assert.All(days, d => Assert.True(d.IsDisposed));
+            }
+            finally { f.Dispose(); }
+        }
+
+        [Fact]
+        public void DoubleReadsTheDecimalCommaUnderADutchCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nl-NL");
+            try
+            {
+                var d = new CydetecDouble();
+                using (Show(d))
+                {
+                    d.ViewMode = Mode.Edit;
+                    Type(d, "3,5");
+                    Assert.Equal(3.5, d.Value);
+                }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        [Fact]
+        public void IntegerAndIpControlsSurvivePastedTextTheyCannotRead()
+        {
+            var i = new CydetecInteger();
+            var ip = new CydetecIP();
+            using (Show(i, ip))
+            {
+                i.ViewMode = ip.ViewMode = Mode.Edit;
+                i.Value = 7;
+                Type(i, "12345678901");
+                Assert.Equal(7, i.Value);
+                Type(i, "12a");
+                Assert.False(i.IsValid);
+                Assert.Equal(7, i.Value);
+
+                ip.Value = "127.0.0.1";
+                var tb2 = Find<TextBox>(ip, "tb2");
+                tb2.Text = "ab";
+                Application.DoEvents();
+                Assert.False(ip.IsValid);
+                Raise(tb2, "OnKeyPress", new KeyPressEventArgs('1'));
+                Assert.Equal("", ip.Value);
+            }
+        }
+
+        [Fact]
+        public void SkinReadsAShortTimesFontInTheOldFormat()
+        {
+            var skin = new TestSkin();
+            skin.LoadFromString("*Titel\nKop=Times 12 Bold\n");
+            Assert.Equal(new[] { "TITEL.KOP=12 Bold" }, skin.Filled);
+        }
+
+        [Fact]
+        public void TabControlShowsTheHighlightedPageAfterATabIsRemoved()
+        {
+            var tabs = new CydetecTabControl { Width = 400, Height = 200 };
+            using (Show(tabs))
+            {
+                tabs.AddTab("Eén");
+                tabs.AddTab("Twee");
+                tabs.AddTab("Drie");
+                tabs.AddTab("Vier");
+                var drie = tabs.GetTab(2);
+                tabs.SelectedPage = 1;
+                tabs.RemoveTab(tabs.GetTab(1));
+                Assert.Same(drie, tabs.GetTab(tabs.SelectedPage));
+                Assert.True(drie.Visible);
+
+                tabs.RemoveTab(tabs.GetTab(0));
+                Assert.Same(drie, tabs.GetTab(tabs.SelectedPage));
+                Assert.True(drie.Visible);
+                Assert.False(tabs.GetTab(1).Visible);
+            }
+        }
     }
 }
