@@ -73,8 +73,7 @@ namespace Cydetec.UI
 
         public static bool IsInteger(string S)
         {
-            decimal d;
-            return decimal.TryParse(S, out d) && d == decimal.Truncate(d);
+            return Cydetec.Data.Shared.GeneralFunctions.IsInteger(S);
         }
 
         /// <summary>
