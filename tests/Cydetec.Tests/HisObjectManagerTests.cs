@@ -6,9 +6,9 @@ using Xunit;
 
 namespace Cydetec.Tests
 {
-    // The object managers as they stand after merging their pieces: refresh and selection events,
-    // the field registry the constructor fills, and the mended conversions of His.Data.
-    public class HisMergeTests
+    // The His object managers: refresh and selection events, the field registry the constructor
+    // fills, and the conversions of His.Data.
+    public class HisObjectManagerTests
     {
         // The program's one manager: a second one would register "His" again and stop on a message box.
         static HisCydetecObjectManager His
