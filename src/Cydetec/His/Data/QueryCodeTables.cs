@@ -6,7 +6,7 @@ namespace Cydetec.His.Data
    using Cydetec.Data.Server;
 
    // Lookup builders for the His code tables that genHis queries (genHis.25/.26/.27/.30.cs), in the
-   // pattern of Data.cs: filtered by Id or Name, returning only Name, which is the column each
+   // pattern of QueryLookupTables.cs: filtered by Id or Name, returning only Name, which is the column each
    // entity's QuickLoadSelFromResultSet reads after the Id. They differ only in their table.
 
    public class QueryCodeTable : QueryBuilder
