@@ -6,8 +6,8 @@ using static Cydetec.Data.Server.modSvcBase;
 namespace Cydetec.His.Data
 {
   // Service calls of the His entities that had none: their Store/Delete/query overrides (Apotheek.cs,
-  // Instelling.cs, Melding.cs, TelefoonNummer.cs, Diagnose.cs, the modHis_* code tables) call them,
-  // in the form of their neighbours (genHis.15.cs, genHis.25/.26.cs).
+  // Instelling.cs, Melding.cs, TelefoonNummer.cs, Diagnose.cs, ContactType.cs and the seven code
+  // tables like it) call them, in the form of their neighbours (genHis.15.cs, genHis.25/.26.cs).
   public partial class genHis
   {
 #region Code tables and deletes: the same calls for every table
