@@ -5,7 +5,9 @@ namespace Cydetec.His.Data
 
    using Cydetec.Data.Server;
 
-   // Lookup builders for the His code tables that genHis queries (genHis.25/.26/.27/.30.cs), in the
+   // Lookup builders for the His code tables that genHis queries
+   // (genHis.MedewerkerPatientWikiToScheduleType.cs, genHis.FreqRelativeIntervalToWoonplaats.cs,
+   // genHis.SoortAttentieToTableType.cs, genHis.CodeTablesAndApotheekToTelefoonNummer.cs), in the
    // pattern of Data.cs: filtered by Id or Name, returning only Name, which is the column each
    // entity's QuickLoadSelFromResultSet reads after the Id. They differ only in their table.
 

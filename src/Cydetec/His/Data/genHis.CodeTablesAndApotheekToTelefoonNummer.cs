@@ -7,7 +7,8 @@ namespace Cydetec.His.Data
 {
   // Service calls of the His entities that had none: their Store/Delete/query overrides (Apotheek.cs,
   // Instelling.cs, Melding.cs, TelefoonNummer.cs, Diagnose.cs, the modHis_* code tables) call them,
-  // in the form of their neighbours (genHis.15.cs, genHis.25/.26.cs).
+  // in the form of their neighbours (genHis.ZiekenhuisToDocumentPage.cs,
+  // genHis.MedewerkerPatientWikiToScheduleType.cs, genHis.FreqRelativeIntervalToWoonplaats.cs).
   public partial class genHis
   {
 #region Code tables and deletes: the same calls for every table
