@@ -1,6 +1,6 @@
 namespace Cydetec.His.Data
 {
-	// Cache holders of the FENDEBEX manager (FENDEBEXCydetecObjectManager*.cs), in the form of Managers.cs:
+	// Cache holders of the FENDEBEX manager (FENDEBEXCydetecObjectManager*.cs), in the form of HisManagerSets.cs:
 	// Type() returns the class name without its leading "Mgr".
 
 	public class MgrSetAanduidingNaamgebruik : Cydetec.Data.Client.ManagerSet
