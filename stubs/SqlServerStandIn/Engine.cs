@@ -1,6 +1,6 @@
 // Stands in for the query engine of Microsoft SQL Server: runs the T-SQL the code sends on SQLite
 // (Mono.Data.Sqlite), one database file per catalog, rewriting only the forms the code sends, and
-// carries out the stored procedures the code calls (Procedures.cs).
+// carries out the stored procedures the code calls (Engine.Procedures.cs).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
