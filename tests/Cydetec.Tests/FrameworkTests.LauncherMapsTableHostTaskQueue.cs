@@ -17,8 +17,9 @@ using Xunit;
 namespace Cydetec.Tests
 {
     /// <summary>
-    /// Issue 22: the version selector's force download, the tiles of an area, and sorting with a
-    /// hidden column. Reuses the helpers of FrameworkTests (FtpSink, WhenShown, Click, Run).
+    /// The version selector's force download, the tiles of an area, sorting with a hidden column,
+    /// and a task queue going on past a failing task. Reuses the helpers of FrameworkTests (FtpSink,
+    /// WhenShown, Click, Run).
     /// </summary>
     public partial class FrameworkTests
     {
