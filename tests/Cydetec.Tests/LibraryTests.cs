@@ -10,7 +10,7 @@ using Xunit;
 namespace Cydetec.Tests
 {
     /// <summary>The libraries as a program of its own calls them: settings, dialogs, HTML parser, HTTP and SMS.</summary>
-    public class LibraryMendTests
+    public class LibraryTests
     {
         [Fact]
         public void CurrentSettingsComeFromTheEnvironmentAndAreSaved()
