@@ -7,7 +7,7 @@ using Xunit;
 namespace Cydetec.Tests
 {
     // The object managers as they stand after merging their pieces: refresh and selection events,
-    // the field registry the constructor fills, and the mended conversions of His.Data.
+    // the field registry the constructor fills, and the conversions of His.Data.
     public class HisMergeTests
     {
         // The program's one manager: a second one would register "His" again and stop on a message box.
