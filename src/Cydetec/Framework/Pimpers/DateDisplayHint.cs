@@ -1,5 +1,3 @@
-using Yuka = System.Globalization;
-
 namespace Cydetec.Framework.Pimpers
 {
     /// <summary>
