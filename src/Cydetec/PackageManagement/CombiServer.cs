@@ -65,12 +65,12 @@ namespace Cydetec.PackageManagement
         {
             // Dispatch is by the MessageType field; any other value, including a missing one,
             // falls through to a BadRequest reply.
-            if (request["MessageType"] == "PackageListHttpRequest")
+            if (request["MessageType"] == PackageListHttpRequest.MessageType)
             {
                 return PackageListServer.GetContent(request, out httpResponse);
             }
 
-            if (request["MessageType"] == "DeploySetHttpRequest")
+            if (request["MessageType"] == DeploySetHttpRequest.MessageType)
             {
                 return DeploySetServer.GetContent(request, out httpResponse);
             }

@@ -171,7 +171,7 @@ namespace Cydetec.PackageManagement
 			// GStandaardDB is built straight from dirPath. Every other package is first copied
 			// into a temp folder under deploySets.
 			bool isClient = true;
-			if(packageName == "GStandaardDB")
+			if(packageName == DeploySetCreator.GStandaardPackageName)
 			{
 				isClient = false;
 			}
@@ -207,11 +207,11 @@ namespace Cydetec.PackageManagement
 					dirZielPath = tempdirPathDirInfo.FullName;
 				}
 
-				if (packageName == "TpmClient")
+				if (packageName == Client.PackageName)
 				{
 					DeploySetCreator.CreateTpmClientPackage(dirZielPath, version, usability, this.DeploySetServer.DeploySetsFilePath, new DirectoryInfo(dsFileInfo.Directory.FullName + "\\deploySets"), this.PackageListServer.PackageListFilePath);
 				}
-				else if(packageName == "GStandaardDB")
+				else if(packageName == DeploySetCreator.GStandaardPackageName)
 				{
 					DeploySetCreator.CreateGStandaardDBPackage(dirZielPath, version, usability, this.DeploySetServer.DeploySetsFilePath, new DirectoryInfo(dsFileInfo.Directory.FullName + "\\deploySets"), this.PackageListServer.PackageListFilePath);
 				}

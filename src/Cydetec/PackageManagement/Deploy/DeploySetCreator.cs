@@ -719,7 +719,7 @@ SET ANSI_NULLS OFF;
         /// </summary>
         public static void CreateTpmClientPackage(string dirPath, int version, Usability usability, string deploySetsFilePath, DirectoryInfo deploySetsDir, string packageListFilePath)
         {
-            var packageName = "TpmClient";
+            var packageName = Client.PackageName;
 
             #region Load packagelist info
 
@@ -763,7 +763,7 @@ SET ANSI_NULLS OFF;
         /// </summary>
         public static void CreateTpmClientPackage(string dirPath, int version, Usability usability, int from, string deploySetsFilePath, DirectoryInfo deploySetsDir, string packageListFilePath, Framework.Http.ClientStartupParameters deploySetServerConnection)
         {
-            var packageName = "TpmClient";
+            var packageName = Client.PackageName;
 
             #region Load deployset and packagelist info
 

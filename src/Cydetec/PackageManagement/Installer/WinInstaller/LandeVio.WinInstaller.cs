@@ -104,7 +104,7 @@ namespace Cydetec.PackageManagement.Installer.WinInstaller
                 // Without a file argument the settings come from the network; with one they are
                 // read from that file.
                 if (StartupParametersListFile == null) {
-                    SafeLog("Bezig met ophalen van globale StartupParameters van server op poort " + 9011);
+                    SafeLog("Bezig met ophalen van globale StartupParameters van server op poort " + StartupParametersListClient.DefaultPort);
                     
                     try
                     {
@@ -121,7 +121,7 @@ namespace Cydetec.PackageManagement.Installer.WinInstaller
                         this.Client = new StartupParametersListClient();
                         this.Client.TestingConnection += new TestingConnectionEventHandler(Client_TestingConnection);
                         // Gebruik de hardcoded poort
-                        this.Client.SearchServer(9011);
+                        this.Client.SearchServer(StartupParametersListClient.DefaultPort);
                         this.SafeInvoke(delegate
                         {
                             pnlScanning.Visible = false;
