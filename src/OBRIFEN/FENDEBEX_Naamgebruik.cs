@@ -34,50 +34,50 @@ namespace OBRIFEN
         /// </summary>
         public static List<FENDEBEX_Naamgebruik> AllOptions()
         {
-            var color = new List<FENDEBEX_Naamgebruik>();
-            IEnumerator enum2 = null;
+            var options = new List<FENDEBEX_Naamgebruik>();
+            IEnumerator enumerator = null;
             try
             {
-                enum2 = Enum.GetValues(typeof(enumFENDEBEX_Naamgebruik)).GetEnumerator();
-                while (enum2.MoveNext())
+                enumerator = Enum.GetValues(typeof(enumFENDEBEX_Naamgebruik)).GetEnumerator();
+                while (enumerator.MoveNext())
                 {
                     // Values come back boxed from Enum.GetValues and are turned back into the
                     // typed enum through an integer.
-                    enumFENDEBEX_Naamgebruik key = (enumFENDEBEX_Naamgebruik)Conversions.ToInteger(enum2.Current);
-                    color.Add(new FENDEBEX_Naamgebruik(key));
+                    enumFENDEBEX_Naamgebruik member = (enumFENDEBEX_Naamgebruik)Conversions.ToInteger(enumerator.Current);
+                    options.Add(new FENDEBEX_Naamgebruik(member));
                 }
             }
             finally
             {
-                if (enum2 is IDisposable)
+                if (enumerator is IDisposable)
                 {
-                    (enum2 as IDisposable).Dispose();
+                    (enumerator as IDisposable).Dispose();
                 }
             }
-            return color;
+            return options;
         }
 
         public static List<enumFENDEBEX_Naamgebruik> AllEnums()
         {
-            var color = new List<enumFENDEBEX_Naamgebruik>();
-            IEnumerator enum2 = null;
+            var members = new List<enumFENDEBEX_Naamgebruik>();
+            IEnumerator enumerator = null;
             try
             {
-                enum2 = Enum.GetValues(typeof(enumFENDEBEX_Naamgebruik)).GetEnumerator();
-                while (enum2.MoveNext())
+                enumerator = Enum.GetValues(typeof(enumFENDEBEX_Naamgebruik)).GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    enumFENDEBEX_Naamgebruik key = (enumFENDEBEX_Naamgebruik)Conversions.ToInteger(enum2.Current);
-                    color.Add(key);
+                    enumFENDEBEX_Naamgebruik member = (enumFENDEBEX_Naamgebruik)Conversions.ToInteger(enumerator.Current);
+                    members.Add(member);
                 }
             }
             finally
             {
-                if (enum2 is IDisposable)
+                if (enumerator is IDisposable)
                 {
-                    (enum2 as IDisposable).Dispose();
+                    (enumerator as IDisposable).Dispose();
                 }
             }
-            return color;
+            return members;
         }
 
 
