@@ -35,52 +35,52 @@ namespace OBRIFEN
         /// </summary>
         public static List<FENDEBEX_MutatieType> AllOptions()
         {
-            var color = new List<FENDEBEX_MutatieType>();
-            IEnumerator enum2 = null;
+            var options = new List<FENDEBEX_MutatieType>();
+            IEnumerator enumerator = null;
             try
             {
-                enum2 = Enum.GetValues(typeof(enumFENDEBEX_MutatieType)).GetEnumerator();
-                while (enum2.MoveNext())
+                enumerator = Enum.GetValues(typeof(enumFENDEBEX_MutatieType)).GetEnumerator();
+                while (enumerator.MoveNext())
                 {
                     // Enum.GetValues yields boxed enum values; converting through an integer turns
                     // each back into the typed enum.
-                    enumFENDEBEX_MutatieType key = (enumFENDEBEX_MutatieType)Conversions.ToInteger(enum2.Current);
-                    color.Add(new FENDEBEX_MutatieType(key));
+                    enumFENDEBEX_MutatieType member = (enumFENDEBEX_MutatieType)Conversions.ToInteger(enumerator.Current);
+                    options.Add(new FENDEBEX_MutatieType(member));
                 }
             }
             finally
             {
                 // The non-generic enumerator is disposed only if it implements IDisposable, since
                 // IEnumerator itself does not require it.
-                if (enum2 is IDisposable)
+                if (enumerator is IDisposable)
                 {
-                    (enum2 as IDisposable).Dispose();
+                    (enumerator as IDisposable).Dispose();
                 }
             }
-            return color;
+            return options;
         }
 
         public static List<enumFENDEBEX_MutatieType> AllEnums()
         {
-            var color = new List<enumFENDEBEX_MutatieType>();
-            IEnumerator enum2 = null;
+            var members = new List<enumFENDEBEX_MutatieType>();
+            IEnumerator enumerator = null;
             try
             {
-                enum2 = Enum.GetValues(typeof(enumFENDEBEX_MutatieType)).GetEnumerator();
-                while (enum2.MoveNext())
+                enumerator = Enum.GetValues(typeof(enumFENDEBEX_MutatieType)).GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    enumFENDEBEX_MutatieType key = (enumFENDEBEX_MutatieType)Conversions.ToInteger(enum2.Current);
-                    color.Add(key);
+                    enumFENDEBEX_MutatieType member = (enumFENDEBEX_MutatieType)Conversions.ToInteger(enumerator.Current);
+                    members.Add(member);
                 }
             }
             finally
             {
-                if (enum2 is IDisposable)
+                if (enumerator is IDisposable)
                 {
-                    (enum2 as IDisposable).Dispose();
+                    (enumerator as IDisposable).Dispose();
                 }
             }
-            return color;
+            return members;
         }
 
 
