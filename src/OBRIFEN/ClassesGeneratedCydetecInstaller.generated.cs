@@ -162,21 +162,21 @@ public override void SetParentIds()
     /// </summary>
     public His_Rapportage_Uitspoel_Voorschrift Clone()
     {
-        His_Rapportage_Uitspoel_Voorschrift object2 = new His_Rapportage_Uitspoel_Voorschrift(Id);
-        object2._HisPatientnummer = _HisPatientnummer;
-        object2._Datum = _Datum;
-        object2._ATC = _ATC;
-        object2._HPK = _HPK;
-        object2._PRK = _PRK;
-        object2._ReceptNummer = _ReceptNummer;
-        object2._NummerBinnenRecept = _NummerBinnenRecept;
-        object2._Omschrijving = _Omschrijving;
-        object2._Dosering = _Dosering;
-        object2._EindDatum = _EindDatum;
-        object2._IsChronisch = _IsChronisch;
-        object2._OorspronkelijkeVoorschrijver = _OorspronkelijkeVoorschrijver;
-        object2._Aantal = _Aantal;
-        return object2;
+        His_Rapportage_Uitspoel_Voorschrift Kopie = new His_Rapportage_Uitspoel_Voorschrift(Id);
+        Kopie._HisPatientnummer = _HisPatientnummer;
+        Kopie._Datum = _Datum;
+        Kopie._ATC = _ATC;
+        Kopie._HPK = _HPK;
+        Kopie._PRK = _PRK;
+        Kopie._ReceptNummer = _ReceptNummer;
+        Kopie._NummerBinnenRecept = _NummerBinnenRecept;
+        Kopie._Omschrijving = _Omschrijving;
+        Kopie._Dosering = _Dosering;
+        Kopie._EindDatum = _EindDatum;
+        Kopie._IsChronisch = _IsChronisch;
+        Kopie._OorspronkelijkeVoorschrijver = _OorspronkelijkeVoorschrijver;
+        Kopie._Aantal = _Aantal;
+        return Kopie;
     }
 
     /// <summary>
@@ -773,14 +773,12 @@ base.Remove(Item);
 /// </summary>
 public ListHis_Rapportage_Uitspoel_Voorschrift Clone()
 {
-ListHis_Rapportage_Uitspoel_Voorschrift list = this;
 ListHis_Rapportage_Uitspoel_Voorschrift returnValue = new ListHis_Rapportage_Uitspoel_Voorschrift();
 returnValue.FieldName = FieldName;
 returnValue.ParentClassIdentifier = ParentClassIdentifier;
-foreach (His_Rapportage_Uitspoel_Voorschrift item in list)
+foreach (His_Rapportage_Uitspoel_Voorschrift item in this)
 {
-	His_Rapportage_Uitspoel_Voorschrift hulp = item.Clone();
-	returnValue.Add(hulp);
+	returnValue.Add(item.Clone());
 }
 return returnValue;
 }
@@ -943,22 +941,22 @@ _SubQuerys.ParentId = _Id;
     /// </summary>
     public His_RapportOnderdeel Clone()
     {
-        His_RapportOnderdeel object2 = new His_RapportOnderdeel(Id);
-        object2._Omschrijving = _Omschrijving;
-        object2._ToonType = _ToonType;
+        His_RapportOnderdeel Kopie = new His_RapportOnderdeel(Id);
+        Kopie._Omschrijving = _Omschrijving;
+        Kopie._ToonType = _ToonType;
         if (_Query != null)
         {
-            object2._Query = _Query.Clone();
+            Kopie._Query = _Query.Clone();
         }
         if (_View != null)
         {
-            object2._View = _View.Clone();
+            Kopie._View = _View.Clone();
         }
         if (_SubQuerys != null)
         {
-            object2._SubQuerys = _SubQuerys.Clone();
+            Kopie._SubQuerys = _SubQuerys.Clone();
         }
-        return object2;
+        return Kopie;
     }
 
     /// <summary>
