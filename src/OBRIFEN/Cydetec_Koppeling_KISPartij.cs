@@ -680,11 +680,11 @@ namespace OBRIFEN
                 this._Artsen.FieldName = "Artsen";
                 this._Artsen.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Koppeling_KISPartij;
                 this._Artsen.Parent = this;
-                var enumerator0 = ((IEnumerable)Value).GetEnumerator();
-                while (enumerator0.MoveNext())
+                var enumerator = ((IEnumerable)Value).GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    BaseOBRIFENObject TmpObject = (BaseOBRIFENObject)enumerator0.Current;
-                    this._Artsen.Add((Cydetec_Koppeling_KISArts)TmpObject);
+                    BaseOBRIFENObject arts = (BaseOBRIFENObject)enumerator.Current;
+                    this._Artsen.Add((Cydetec_Koppeling_KISArts)arts);
                 }
                 return;
             }
@@ -697,11 +697,11 @@ namespace OBRIFEN
                 this._Praktijken.FieldName = "Praktijken";
                 this._Praktijken.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Koppeling_KISPartij;
                 this._Praktijken.Parent = this;
-                var enumerator0 = ((IEnumerable)Value).GetEnumerator();
-                while (enumerator0.MoveNext())
+                var enumerator = ((IEnumerable)Value).GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    BaseOBRIFENObject TmpObject = (BaseOBRIFENObject)enumerator0.Current;
-                    this._Praktijken.Add((Cydetec_Koppeling_OZISPraktijk)TmpObject);
+                    BaseOBRIFENObject praktijk = (BaseOBRIFENObject)enumerator.Current;
+                    this._Praktijken.Add((Cydetec_Koppeling_OZISPraktijk)praktijk);
                 }
                 return;
             }
@@ -754,14 +754,12 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Koppeling_KISPartij Clone()
         {
-            var ConvertedList = this;
             var NewList = new ListCydetec_Koppeling_KISPartij();
             NewList.FieldName = this.FieldName;
             NewList.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Cydetec_Koppeling_KISPartij TmpObject in ConvertedList)
+            foreach (Cydetec_Koppeling_KISPartij partij in this)
             {
-                var ClonedObject = TmpObject.Clone();
-                NewList.Add(ClonedObject);
+                NewList.Add(partij.Clone());
             }
             return NewList;
         }
