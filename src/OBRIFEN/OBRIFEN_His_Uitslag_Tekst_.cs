@@ -183,34 +183,34 @@ namespace OBRIFEN
     {
       if (string.IsNullOrEmpty(Path))
       {
-        System.Text.StringBuilder u = new System.Text.StringBuilder();
-        u.Append("<DatumBepaling>" + XmlConvert.ToString(_DatumBepaling, XmlDateTimeSerializationMode.Local) + "</DatumBepaling>");
+        System.Text.StringBuilder xml = new System.Text.StringBuilder();
+        xml.Append("<DatumBepaling>" + XmlConvert.ToString(_DatumBepaling, XmlDateTimeSerializationMode.Local) + "</DatumBepaling>");
         if (_Bepaling != null)
-          u.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
+          xml.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
         else
-          u.Append("<Bepaling />");
+          xml.Append("<Bepaling />");
         if (_MetingOmschrijving != null)
-          u.Append("<MetingOmschrijving>" + System.Security.SecurityElement.Escape(_MetingOmschrijving) + "</MetingOmschrijving>");
+          xml.Append("<MetingOmschrijving>" + System.Security.SecurityElement.Escape(_MetingOmschrijving) + "</MetingOmschrijving>");
         else
-          u.Append("<MetingOmschrijving />");
+          xml.Append("<MetingOmschrijving />");
         if (_MetingMemo != null)
-          u.Append("<MetingMemo>" + System.Security.SecurityElement.Escape(_MetingMemo) + "</MetingMemo>");
+          xml.Append("<MetingMemo>" + System.Security.SecurityElement.Escape(_MetingMemo) + "</MetingMemo>");
         else
-          u.Append("<MetingMemo />");
+          xml.Append("<MetingMemo />");
         if (_Afwijkend != null)
-          u.Append("<Afwijkend>" + _Afwijkend.EnumNaam + "</Afwijkend>");
+          xml.Append("<Afwijkend>" + _Afwijkend.EnumNaam + "</Afwijkend>");
         else
-          u.Append("<Afwijkend />");
+          xml.Append("<Afwijkend />");
         if (_Opmerking != null)
-          u.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
+          xml.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
         else
-          u.Append("<Opmerking />");
+          xml.Append("<Opmerking />");
         if (_Waarde != null)
-          u.Append("<Waarde>" + System.Security.SecurityElement.Escape(_Waarde) + "</Waarde>");
+          xml.Append("<Waarde>" + System.Security.SecurityElement.Escape(_Waarde) + "</Waarde>");
         else
-          u.Append("<Waarde />");
+          xml.Append("<Waarde />");
 
-        return u.ToString();
+        return xml.ToString();
       }
       else if (Path == "/DatumBepaling")
       {
@@ -408,14 +408,13 @@ namespace OBRIFEN
     /// </summary>
     public ListHis_Uitslag_Tekst Clone()
     {
-      var ret = this;
-      ListHis_Uitslag_Tekst ret2 = new ListHis_Uitslag_Tekst();
-      ret2.FieldName = FieldName;
-      ret2.ParentClassIdentifier = ParentClassIdentifier;
-      foreach (His_Uitslag_Tekst U in ret)
-        ret2.Add(U.Clone());
+      ListHis_Uitslag_Tekst Kopie = new ListHis_Uitslag_Tekst();
+      Kopie.FieldName = FieldName;
+      Kopie.ParentClassIdentifier = ParentClassIdentifier;
+      foreach (His_Uitslag_Tekst uitslag in this)
+        Kopie.Add(uitslag.Clone());
 
-      return ret2;
+      return Kopie;
     }
   }
 }
