@@ -182,7 +182,7 @@ namespace OBRIFEN
 
       // The value is always shown even when only WaardeTekst is filled; an unset value shows as
       // "0".
-      string Waarde = ((double)Waarde1000/1000.0).ToString(new System.Globalization.CultureInfo("nl-NL"));
+      string Waarde = (Waarde1000/1000.0).ToString(new System.Globalization.CultureInfo("nl-NL"));
       if (includingDetails)
         return Waarde + " " + MinMaxTekst + OpmerkingTekst + Afwijktekst;
       else
@@ -276,37 +276,37 @@ namespace OBRIFEN
     {
       if (string.IsNullOrEmpty(Path))
       {
-        System.Text.StringBuilder u = new System.Text.StringBuilder();
-        u.Append("<DatumBepaling>" + XmlConvert.ToString(_DatumBepaling, XmlDateTimeSerializationMode.Local) + "</DatumBepaling>");
+        System.Text.StringBuilder xml = new System.Text.StringBuilder();
+        xml.Append("<DatumBepaling>" + XmlConvert.ToString(_DatumBepaling, XmlDateTimeSerializationMode.Local) + "</DatumBepaling>");
         if (_Bepaling != null)
-          u.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
+          xml.Append("<Bepaling>" + _Bepaling.EnumNaam + "</Bepaling>");
         else
-          u.Append("<Bepaling />");
+          xml.Append("<Bepaling />");
         if (_MetingOmschrijving != null)
-          u.Append("<MetingOmschrijving>" + System.Security.SecurityElement.Escape(_MetingOmschrijving) + "</MetingOmschrijving>");
+          xml.Append("<MetingOmschrijving>" + System.Security.SecurityElement.Escape(_MetingOmschrijving) + "</MetingOmschrijving>");
         else
-          u.Append("<MetingOmschrijving />");
+          xml.Append("<MetingOmschrijving />");
         if (_MetingMemo != null)
-          u.Append("<MetingMemo>" + System.Security.SecurityElement.Escape(_MetingMemo) + "</MetingMemo>");
+          xml.Append("<MetingMemo>" + System.Security.SecurityElement.Escape(_MetingMemo) + "</MetingMemo>");
         else
-          u.Append("<MetingMemo />");
+          xml.Append("<MetingMemo />");
         if (_Afwijkend != null)
-          u.Append("<Afwijkend>" + _Afwijkend.EnumNaam + "</Afwijkend>");
+          xml.Append("<Afwijkend>" + _Afwijkend.EnumNaam + "</Afwijkend>");
         else
-          u.Append("<Afwijkend />");
+          xml.Append("<Afwijkend />");
         if (_Opmerking != null)
-          u.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
+          xml.Append("<Opmerking>" + System.Security.SecurityElement.Escape(_Opmerking) + "</Opmerking>");
         else
-          u.Append("<Opmerking />");
+          xml.Append("<Opmerking />");
         if (_WaardeTekst != null)
-          u.Append("<WaardeTekst>" + System.Security.SecurityElement.Escape(_WaardeTekst) + "</WaardeTekst>");
+          xml.Append("<WaardeTekst>" + System.Security.SecurityElement.Escape(_WaardeTekst) + "</WaardeTekst>");
         else
-          u.Append("<WaardeTekst />");
-        u.Append("<Waarde1000>" + Conversions.ToString(_Waarde1000) + "</Waarde1000>");
-        u.Append("<MinimumVolgensLab1000>" + Conversions.ToString(_MinimumVolgensLab1000) + "</MinimumVolgensLab1000>");
-        u.Append("<MaximumVolgensLab1000>" + Conversions.ToString(_MaximumVolgensLab1000) + "</MaximumVolgensLab1000>");
+          xml.Append("<WaardeTekst />");
+        xml.Append("<Waarde1000>" + Conversions.ToString(_Waarde1000) + "</Waarde1000>");
+        xml.Append("<MinimumVolgensLab1000>" + Conversions.ToString(_MinimumVolgensLab1000) + "</MinimumVolgensLab1000>");
+        xml.Append("<MaximumVolgensLab1000>" + Conversions.ToString(_MaximumVolgensLab1000) + "</MaximumVolgensLab1000>");
 
-        return u.ToString();
+        return xml.ToString();
       }
       else if (Path == "/DatumBepaling")
       {
@@ -544,14 +544,13 @@ namespace OBRIFEN
     /// </summary>
     public ListHis_Uitslag_Overig Clone()
     {
-      var ret = this;
-      ListHis_Uitslag_Overig ret2 = new ListHis_Uitslag_Overig();
-      ret2.FieldName = FieldName;
-      ret2.ParentClassIdentifier = ParentClassIdentifier;
-      foreach (His_Uitslag_Overig U in ret)
-        ret2.Add(U.Clone());
+      ListHis_Uitslag_Overig Kopie = new ListHis_Uitslag_Overig();
+      Kopie.FieldName = FieldName;
+      Kopie.ParentClassIdentifier = ParentClassIdentifier;
+      foreach (His_Uitslag_Overig uitslag in this)
+        Kopie.Add(uitslag.Clone());
 
-      return ret2;
+      return Kopie;
     }
   }
 }
