@@ -14,10 +14,10 @@ namespace OBRIFEN
 
         public static int NewId(enumOBRIFEN_Object BerichtType)
         {
-            object obj2;
+            object lockObject;
             // The dictionary itself is the lock, so every read and write of the counters happens
             // under one monitor and two threads never receive the same id for a type.
-            Monitor.Enter(obj2 = BerichtTypeIds);
+            Monitor.Enter(lockObject = BerichtTypeIds);
             try
             {
                 if (BerichtTypeIds.ContainsKey(BerichtType))
@@ -36,7 +36,7 @@ namespace OBRIFEN
             }
             finally
             {
-                Monitor.Exit(obj2);
+                Monitor.Exit(lockObject);
             }
         }
     }
