@@ -39,8 +39,8 @@ namespace OBRIFEN
 					enumerator = Enum.GetValues(typeof(enumHIS_Deelcontactregel_SOEP)).GetEnumerator();
 					while (enumerator.MoveNext())
 					{
-						enumHIS_Deelcontactregel_SOEP enumerator2 = (enumHIS_Deelcontactregel_SOEP)Conversions.ToInteger(enumerator.Current);
-						list.Add(new HIS_Deelcontactregel_SOEP(enumerator2));
+						enumHIS_Deelcontactregel_SOEP member = (enumHIS_Deelcontactregel_SOEP)Conversions.ToInteger(enumerator.Current);
+						list.Add(new HIS_Deelcontactregel_SOEP(member));
 					}
 				}
 				finally
@@ -168,20 +168,17 @@ namespace OBRIFEN
 
 		public static HIS_Deelcontactregel_SOEP ByLetter(string Value)
 		{
-			enumHIS_Deelcontactregel_SOEP enumHIS_Deelcontactregel_SOEP = MoreInfo.HIS_Deelcontactregel_SOEPByOBRIFEN_Meta_AlfanumeriekeCode(Value);
-			return new HIS_Deelcontactregel_SOEP(enumHIS_Deelcontactregel_SOEP);
+			return new HIS_Deelcontactregel_SOEP(MoreInfo.HIS_Deelcontactregel_SOEPByOBRIFEN_Meta_AlfanumeriekeCode(Value));
 		}
 
 		public string Letter()
 		{
-			string result = MoreInfo.LetterByHIS_Deelcontactregel_SOEP(this._enum);
-			return result;
+			return MoreInfo.LetterByHIS_Deelcontactregel_SOEP(this._enum);
 		}
 
 		public override string Omschrijving()
 		{
-			string result = MoreInfo.HIS_Deelcontactregel_SOEPOmschrijving(this._enum);
-			return result;
+			return MoreInfo.HIS_Deelcontactregel_SOEPOmschrijving(this._enum);
 		}
 
 		public override string ToString()
