@@ -117,7 +117,7 @@ namespace OBRIFEN
                     return "<Identificatie />" + "\r\n";
                 // Substring(14) drops "/Identificatie" and keeps the leading slash, e.g.
                 // "/Identificatie/X" becomes "/X".
-                case var case2 when case2.StartsWith("/Identificatie/"):
+                case var identificatiePath when identificatiePath.StartsWith("/Identificatie/"):
                     if ( _Identificatie != null )
                     {
                         return _Identificatie.StringValue(Path.Substring(14));
@@ -158,14 +158,11 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string text1 = Name;
-            if ( Operators.CompareString(text1, "/Identificatie", false) == 0 )
+            if ( Operators.CompareString(Name, "/Identificatie", false) == 0 )
             {
                 return this.Identificatie;
             }
-            Exception oEx =
-                new Exception("Not found: " + Name);
-            throw oEx;
+            throw new Exception("Not found: " + Name);
         }
 
 
@@ -229,7 +226,7 @@ namespace OBRIFEN
                     return "<Identificatie />" + "\r\n";
                 // The prefix has no trailing slash, so a name such as "/IdentificatieX" is routed
                 // here too and passed on as "X".
-                case var case3 when case3.StartsWith("/Identificatie"):
+                case var identificatiePath when identificatiePath.StartsWith("/Identificatie"):
                     if ( _Identificatie != null )
                     {
                         return _Identificatie.XMLInnerText(Path.Substring(14));
@@ -260,9 +257,7 @@ namespace OBRIFEN
                     }
                     return "";
                 default:
-                    Exception oEx =
-                        new Exception("Path " + Path + " niet gevonden");
-                    throw oEx;
+                    throw new Exception("Path " + Path + " niet gevonden");
             }
 
         }
@@ -281,7 +276,7 @@ namespace OBRIFEN
             {
                 case "/Identificatie":
                     return this.Identificatie;
-                case var case2 when case2.StartsWith("/Identificatie/"):
+                case var identificatiePath when identificatiePath.StartsWith("/Identificatie/"):
                     // Reads through the Identificatie indexer without a null check, so a null
                     // Identificatie throws here.
                     return _Identificatie[Path.Substring(14)];
@@ -323,9 +318,7 @@ namespace OBRIFEN
         {
             if ( Operators.CompareString(Path, "", false) == 0 )
             {
-                Exception oEx =
-                    new Exception("Path cannot be empty");
-                throw oEx;
+                throw new Exception("Path cannot be empty");
             }
             else
             {
@@ -334,7 +327,7 @@ namespace OBRIFEN
                     case "/Identificatie":
                         _Identificatie = (OBRIFEN_Communicatie_Identificatie)Value;
                         break;
-                    case var case1 when case1.StartsWith("/Identificatie/"):
+                    case var identificatiePath when identificatiePath.StartsWith("/Identificatie/"):
                         _Identificatie.SetValue(Path.Substring(14), RuntimeHelpers.GetObjectValue(Value));
                         break;
                     case "/ZenderIP":

@@ -149,7 +149,7 @@ namespace OBRIFEN
                     return "<StoreObject />" + "\r\n";
                 // Substring(12) removes "/StoreObject" and keeps the slash, e.g. "/StoreObject/X"
                 // becomes "/X".
-                case var case4 when case4.StartsWith("/StoreObject/"):
+                case var storeObjectPath when storeObjectPath.StartsWith("/StoreObject/"):
                     if ( _StoreObject != null )
                     {
                         return _StoreObject.StringValue(Path.Substring(12));
@@ -163,14 +163,11 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string text1 = Name;
-            if ( Operators.CompareString(text1, "/StoreObject", false) == 0 )
+            if ( Operators.CompareString(Name, "/StoreObject", false) == 0 )
             {
                 return this.StoreObject;
             }
-            Exception oEx =
-                new Exception("Not found: " + Name);
-            throw oEx;
+            throw new Exception("Not found: " + Name);
         }
 
 
@@ -242,16 +239,14 @@ namespace OBRIFEN
                     return "<StoreObject />" + "\r\n";
                 // The prefix has no trailing slash, so names such as "/StoreObjectX" also match
                 // and arrive as "X".
-                case var case4 when case4.StartsWith("/StoreObject"):
+                case var storeObjectPath when storeObjectPath.StartsWith("/StoreObject"):
                     if ( _StoreObject != null )
                     {
                         return _StoreObject.XMLInnerText(Path.Substring(12));
                     }
                     return "";
                 default:
-                    Exception oEx =
-                        new Exception("Path " + Path + " niet gevonden");
-                    throw oEx;
+                    throw new Exception("Path " + Path + " niet gevonden");
             }
 
         }
@@ -287,7 +282,7 @@ namespace OBRIFEN
                     return "";
                 case "/StoreObject":
                     return this.StoreObject;
-                case var case4 when case4.StartsWith("/StoreObject/"):
+                case var storeObjectPath when storeObjectPath.StartsWith("/StoreObject/"):
                     // Uses the StoreObject indexer without a null check, so a null StoreObject
                     // throws here.
                     return _StoreObject[Path.Substring(12)];
@@ -305,9 +300,7 @@ namespace OBRIFEN
         {
             if ( Operators.CompareString(Path, "", false) == 0 )
             {
-                Exception oEx =
-                    new Exception("Path cannot be empty");
-                throw oEx;
+                throw new Exception("Path cannot be empty");
             }
             else
             {
@@ -325,7 +318,7 @@ namespace OBRIFEN
                     case "/StoreObject":
                         _StoreObject = (Cydetec_Store_Object)Value;
                         break;
-                    case var case4 when case4.StartsWith("/StoreObject/"):
+                    case var storeObjectPath when storeObjectPath.StartsWith("/StoreObject/"):
                         _StoreObject.SetValue(Path.Substring(12), RuntimeHelpers.GetObjectValue(Value));
                         break;
                 }

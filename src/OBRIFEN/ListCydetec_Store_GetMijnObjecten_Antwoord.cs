@@ -54,9 +54,6 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Store_GetMijnObjecten_Antwoord Clone()
         {
-            ListCydetec_Store_GetMijnObjecten_Antwoord oList =
-                this;
-
             ListCydetec_Store_GetMijnObjecten_Antwoord oReturn =
                 new ListCydetec_Store_GetMijnObjecten_Antwoord();
 
@@ -65,7 +62,7 @@ namespace OBRIFEN
 
             // An empty list yields an empty clone that still carries FieldName and
             // ParentClassIdentifier.
-            foreach ( var oItem in oList )
+            foreach ( var oItem in this )
             {
                 oReturn.Add(oItem.Clone());
 

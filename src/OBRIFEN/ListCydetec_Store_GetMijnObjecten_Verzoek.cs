@@ -53,16 +53,13 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Store_GetMijnObjecten_Verzoek Clone()
         {
-            ListCydetec_Store_GetMijnObjecten_Verzoek oList =
-                this;
-
             ListCydetec_Store_GetMijnObjecten_Verzoek oReturn =
                 new ListCydetec_Store_GetMijnObjecten_Verzoek();
 
             oReturn.FieldName = FieldName;
             oReturn.ParentClassIdentifier = ParentClassIdentifier;
 
-            foreach ( var oItem in oList )
+            foreach ( var oItem in this )
             {
                 oReturn.Add(oItem.Clone());
 

@@ -53,16 +53,13 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Store_GetObject_Antwoord Clone()
         {
-            ListCydetec_Store_GetObject_Antwoord oList =
-                this;
-
             ListCydetec_Store_GetObject_Antwoord oReturn =
                 new ListCydetec_Store_GetObject_Antwoord();
 
             oReturn.FieldName = FieldName;
             oReturn.ParentClassIdentifier = ParentClassIdentifier;
 
-            foreach ( var oItem in oList )
+            foreach ( var oItem in this )
             {
                 oReturn.Add(oItem.Clone());
 
