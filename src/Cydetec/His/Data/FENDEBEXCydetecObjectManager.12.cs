@@ -28,10 +28,10 @@ namespace Cydetec.His.Data
 					if (Operators.CompareString(((global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I]).Options, Options, false) == 0)
 					{
 						resultHisInterface = (global::Cydetec.His.Data.SetAanduidingNaamgebruik)((global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I]).HisSet;
-						global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik expr_EB = (global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I];
+						global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik MatchedMgr = (global::Cydetec.His.Data.MgrSetAanduidingNaamgebruik)this.MyListSetAanduidingNaamgebruik[I];
 						// This runs in a checked block, so an overflowing count throws instead of
 						// wrapping.
-						expr_EB.ReferenceCount++;
+						MatchedMgr.ReferenceCount++;
 					}
 				}
 				// With no match, a new entry is registered so later callers with the same keys get
@@ -102,17 +102,17 @@ namespace Cydetec.His.Data
 						// The id is recorded before the rebuild, so a second call with the same id
 						// returns without doing the work again.
 						RefreshSets.lastAangifteplichtigeInfectieziekteChkSumMaxId = RefreshSets.AangifteplichtigeInfectieziekteChkSumMaxId;
-						ArrayList obj = _ListAangifteplichtigeInfectieziekte;
+						ArrayList LockedList = _ListAangifteplichtigeInfectieziekte;
 						// The list is cleared while its lock is held, so code that locks the same
 						// list does not see it change halfway through use.
-						Monitor.Enter(obj);
+						Monitor.Enter(LockedList);
 						try
 						{
 							_ListAangifteplichtigeInfectieziekte.Clear();
 						}
 						finally
 						{
-							Monitor.Exit(obj);
+							Monitor.Exit(LockedList);
 						}
 						_ListAangifteplichtigeInfectieziekte.Clear();
 						// The new list is built on the side and assigned in one step below, so a
@@ -142,8 +142,8 @@ namespace Cydetec.His.Data
 						// The lock is taken on the list being replaced. After the assignment the
 						// field points at the new list, so later locks on the field take a
 						// different object.
-						ArrayList obj2 = MyListSetAangifteplichtigeInfectieziekte;
-						Monitor.Enter(obj2);
+						ArrayList OldList = MyListSetAangifteplichtigeInfectieziekte;
+						Monitor.Enter(OldList);
 						try
 						{
 							// Sets handed out before this swap stay with their holders, but
@@ -161,7 +161,7 @@ namespace Cydetec.His.Data
 						}
 						finally
 						{
-							Monitor.Exit(obj2);
+							Monitor.Exit(OldList);
 						}
 					}
 				}
@@ -248,8 +248,8 @@ namespace Cydetec.His.Data
 					if (Operators.CompareString(((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I]).Options, Options, false) == 0)
 					{
 						resultHisInterface = (global::Cydetec.His.Data.SetAangifteplichtigeInfectieziekte)((global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I]).HisSet;
-						global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte expr_EB = (global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I];
-						expr_EB.ReferenceCount++;
+						global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte MatchedMgr = (global::Cydetec.His.Data.MgrSetAangifteplichtigeInfectieziekte)this.MyListSetAangifteplichtigeInfectieziekte[I];
+						MatchedMgr.ReferenceCount++;
 					}
 				}
 				// A new entry starts with one reference, owned by this caller.
@@ -311,15 +311,15 @@ namespace Cydetec.His.Data
 					{
 						// The id is stored first, so a repeat call with the same id does nothing.
 						RefreshSets.lastFamilieRelatieChkSumMaxId = RefreshSets.FamilieRelatieChkSumMaxId;
-						ArrayList obj = _ListFamilieRelatie;
-						Monitor.Enter(obj);
+						ArrayList LockedList = _ListFamilieRelatie;
+						Monitor.Enter(LockedList);
 						try
 						{
 							_ListFamilieRelatie.Clear();
 						}
 						finally
 						{
-							Monitor.Exit(obj);
+							Monitor.Exit(LockedList);
 						}
 						_ListFamilieRelatie.Clear();
 						// The new list is built aside and swapped in under the old list's lock.
@@ -343,8 +343,8 @@ namespace Cydetec.His.Data
 							TmpMgr.Loaded = false;
 							TmpMgr.ReferenceCount = 1;
 						}
-						ArrayList obj2 = MyListSetFamilieRelatie;
-						Monitor.Enter(obj2);
+						ArrayList OldList = MyListSetFamilieRelatie;
+						Monitor.Enter(OldList);
 						try
 						{
 							MyListSetFamilieRelatie = TempListSetFamilieRelatie;
@@ -360,7 +360,7 @@ namespace Cydetec.His.Data
 						}
 						finally
 						{
-							Monitor.Exit(obj2);
+							Monitor.Exit(OldList);
 						}
 					}
 				}
@@ -443,9 +443,9 @@ namespace Cydetec.His.Data
 					if (Operators.CompareString(((global::Cydetec.His.Data.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I]).Options, Options, false) == 0)
 					{
 						resultHisInterface = (global::Cydetec.His.Data.SetFamilieRelatie)((global::Cydetec.His.Data.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I]).HisSet;
-						global::Cydetec.His.Data.MgrSetFamilieRelatie expr_EB = (global::Cydetec.His.Data.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I];
+						global::Cydetec.His.Data.MgrSetFamilieRelatie MatchedMgr = (global::Cydetec.His.Data.MgrSetFamilieRelatie)this.MyListSetFamilieRelatie[I];
 						// Checked increment, so an overflow throws.
-						expr_EB.ReferenceCount++;
+						MatchedMgr.ReferenceCount++;
 					}
 				}
 				if (resultHisInterface == null)
@@ -506,15 +506,15 @@ namespace Cydetec.His.Data
 					{
 						// Recorded before rebuilding; the catch sets it back if the rebuild fails.
 						RefreshSets.lastICPCCICAutomatischChkSumMaxId = RefreshSets.ICPCCICAutomatischChkSumMaxId;
-						ArrayList obj = _ListICPCCICAutomatisch;
-						Monitor.Enter(obj);
+						ArrayList LockedList = _ListICPCCICAutomatisch;
+						Monitor.Enter(LockedList);
 						try
 						{
 							_ListICPCCICAutomatisch.Clear();
 						}
 						finally
 						{
-							Monitor.Exit(obj);
+							Monitor.Exit(LockedList);
 						}
 						_ListICPCCICAutomatisch.Clear();
 						ArrayList TempListSetICPCCICAutomatisch = new global::System.Collections.ArrayList();
@@ -539,8 +539,8 @@ namespace Cydetec.His.Data
 							TmpMgr.Loaded = false;
 							TmpMgr.ReferenceCount = 1;
 						}
-						ArrayList obj2 = MyListSetICPCCICAutomatisch;
-						Monitor.Enter(obj2);
+						ArrayList OldList = MyListSetICPCCICAutomatisch;
+						Monitor.Enter(OldList);
 						try
 						{
 							// Earlier sets stay with their holders, but lookups find only the new
@@ -555,7 +555,7 @@ namespace Cydetec.His.Data
 						}
 						finally
 						{
-							Monitor.Exit(obj2);
+							Monitor.Exit(OldList);
 						}
 					}
 				}
@@ -634,8 +634,8 @@ namespace Cydetec.His.Data
 					if (Operators.CompareString(((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I]).Options, Options, false) == 0)
 					{
 						resultHisInterface = (global::Cydetec.His.Data.SetICPCCICAutomatisch)((global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I]).HisSet;
-						global::Cydetec.His.Data.MgrSetICPCCICAutomatisch expr_EB = (global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I];
-						expr_EB.ReferenceCount++;
+						global::Cydetec.His.Data.MgrSetICPCCICAutomatisch MatchedMgr = (global::Cydetec.His.Data.MgrSetICPCCICAutomatisch)this.MyListSetICPCCICAutomatisch[I];
+						MatchedMgr.ReferenceCount++;
 					}
 				}
 				if (resultHisInterface == null)
@@ -696,15 +696,15 @@ namespace Cydetec.His.Data
 					{
 						// Stored first, so a second call with the same id skips the rebuild.
 						RefreshSets.lastICPCCICHandmatigChkSumMaxId = RefreshSets.ICPCCICHandmatigChkSumMaxId;
-						ArrayList obj = _ListICPCCICHandmatig;
-						Monitor.Enter(obj);
+						ArrayList LockedList = _ListICPCCICHandmatig;
+						Monitor.Enter(LockedList);
 						try
 						{
 							_ListICPCCICHandmatig.Clear();
 						}
 						finally
 						{
-							Monitor.Exit(obj);
+							Monitor.Exit(LockedList);
 						}
 						_ListICPCCICHandmatig.Clear();
 						// The new list is built aside so lookups never see a partial list.
@@ -728,8 +728,8 @@ namespace Cydetec.His.Data
 							TmpMgr.Loaded = false;
 							TmpMgr.ReferenceCount = 1;
 						}
-						ArrayList obj2 = MyListSetICPCCICHandmatig;
-						Monitor.Enter(obj2);
+						ArrayList OldList = MyListSetICPCCICHandmatig;
+						Monitor.Enter(OldList);
 						try
 						{
 							// The lock held here is on the old list object, not the new one.
@@ -744,7 +744,7 @@ namespace Cydetec.His.Data
 						}
 						finally
 						{
-							Monitor.Exit(obj2);
+							Monitor.Exit(OldList);
 						}
 					}
 				}
@@ -825,9 +825,9 @@ namespace Cydetec.His.Data
 					if (Operators.CompareString(((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I]).Query, Query, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I]).Options, Options, false) == 0)
 					{
 						resultHisInterface = (global::Cydetec.His.Data.SetICPCCICHandmatig)((global::Cydetec.His.Data.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I]).HisSet;
-						global::Cydetec.His.Data.MgrSetICPCCICHandmatig expr_EB = (global::Cydetec.His.Data.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I];
+						global::Cydetec.His.Data.MgrSetICPCCICHandmatig MatchedMgr = (global::Cydetec.His.Data.MgrSetICPCCICHandmatig)this.MyListSetICPCCICHandmatig[I];
 						// Checked increment, so an overflow throws.
-						expr_EB.ReferenceCount++;
+						MatchedMgr.ReferenceCount++;
 					}
 				}
 				if (resultHisInterface == null)
