@@ -38,16 +38,16 @@ public class RequestMutations
         {
             // Unhooking the old timer before hooking the new one means reassigning Timer never
             // leaves two Tick handlers attached.
-            System.EventHandler value2 = Timer_Tick;
+            System.EventHandler handler = Timer_Tick;
             if (_Timer != null)
             {
-                _Timer.Tick -= value2;
+                _Timer.Tick -= handler;
             }
 
             _Timer = value;
             if (_Timer != null)
             {
-                _Timer.Tick += value2;
+                _Timer.Tick += handler;
             }
         }
     }
@@ -94,10 +94,9 @@ public class RequestMutations
         // 0 as the message type and element 1 as the text.
         if (modZMQCommander.zmqCommander.GetMutations(ref MutNr, ref Mutations))
         {
-            string[][] mutations = Mutations;
-            foreach (string[] array in mutations)
+            foreach (string[] mutation in Mutations)
             {
-                OnMutationEvent?.Invoke(array[0], array[1]);
+                OnMutationEvent?.Invoke(mutation[0], mutation[1]);
             }
         }
         else
