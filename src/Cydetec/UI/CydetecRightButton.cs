@@ -43,15 +43,15 @@ namespace Cydetec.UI
             {
                 // A new delegate for the same method compares equal, so -= removes the one added
                 // earlier.
-                EventHandler value2 = new System.EventHandler(btnRight_Click);
+                EventHandler handler = new System.EventHandler(btnRight_Click);
                 if (_btnRight != null)
                 {
-                    _btnRight.Click -= value2;
+                    _btnRight.Click -= handler;
                 }
                 _btnRight = value;
                 if (_btnRight != null)
                 {
-                    _btnRight.Click += value2;
+                    _btnRight.Click += handler;
                 }
             }
         }
