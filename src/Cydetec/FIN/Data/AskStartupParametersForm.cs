@@ -219,15 +219,15 @@ namespace Cydetec.FIN.Data
                 // Detaches from the old button before attaching to the new one so Click is never
                 // wired twice. The new delegate removes the old one because it has the same target
                 // and method.
-                EventHandler value2 = new EventHandler(this.btnOk_Click);
+                EventHandler handler = new EventHandler(this.btnOk_Click);
                 if (this._btnOk != null)
                 {
-                    this._btnOk.Click -= value2;
+                    this._btnOk.Click -= handler;
                 }
                 this._btnOk = value;
                 if (this._btnOk != null)
                 {
-                    this._btnOk.Click += value2;
+                    this._btnOk.Click += handler;
                 }
             }
         }
