@@ -406,13 +406,9 @@ public class Apo : CydetecObject
 		
 		var genKontrakt = GlobalStuff.SvcKontrakt();
 		string SessionId = BaseGlobal.SessionId;
-		bool isActive_loc = isActive;
-		DateTime MutatieDatum_loc = MutatieDatum;
-		int MutatieUser_loc = MutatieUser;
-		// UID is copied into a local because a property cannot be passed by ref; the value the
-		// service returns is written back afterwards.
+		// UID goes in through a local; the value the service returns is written back afterwards.
 		int UID_loc = UID;
-		genKontrakt.AddExportApo(SessionId, isActive_loc, MutatieDatum_loc, MutatieUser_loc, ref UID_loc, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(_Naam), HttpUtility.HtmlEncode(_Straat), HttpUtility.HtmlEncode(_Huisnummer), HttpUtility.HtmlEncode(_AGB), HttpUtility.HtmlEncode(_email), HttpUtility.HtmlEncode(_server), HttpUtility.HtmlEncode(_poort), HttpUtility.HtmlEncode(_ssl), HttpUtility.HtmlEncode(_extra1), HttpUtility.HtmlEncode(_extra2), HttpUtility.HtmlEncode(_Plaats));
+		genKontrakt.AddExportApo(SessionId, isActive, MutatieDatum, MutatieUser, ref UID_loc, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(_Naam), HttpUtility.HtmlEncode(_Straat), HttpUtility.HtmlEncode(_Huisnummer), HttpUtility.HtmlEncode(_AGB), HttpUtility.HtmlEncode(_email), HttpUtility.HtmlEncode(_server), HttpUtility.HtmlEncode(_poort), HttpUtility.HtmlEncode(_ssl), HttpUtility.HtmlEncode(_extra1), HttpUtility.HtmlEncode(_extra2), HttpUtility.HtmlEncode(_Plaats));
 		UID = UID_loc;
 		return StatusCode == 0;
 	}
