@@ -63,47 +63,45 @@ namespace Cydetec.His.Data
         /// </summary>
         public static void SetUserSetting(string Setting, string Value)
         {
-            string str = "";
             int LoginUserId = modHisObjectManager.LoggedOnUserId;
             // The filter is built by concatenation, so a setting name with spaces or " AND "
             // changes the query.
-            SetGebruikersInstelling gebruikersinstelling = modHisObjectManager.HisObjectsMgr.SetGebruikersInstelling("InstellingDefinitie:CydetecName:" + Setting + " AND LoginUserId:" + Conversions.ToString(LoginUserId));
-            GebruikersInstelling gebruikersinstelling1;
-            if (gebruikersinstelling.Count > 0)
+            SetGebruikersInstelling gebruikersinstellingen = modHisObjectManager.HisObjectsMgr.SetGebruikersInstelling("InstellingDefinitie:CydetecName:" + Setting + " AND LoginUserId:" + Conversions.ToString(LoginUserId));
+            GebruikersInstelling gebruikersinstelling;
+            if (gebruikersinstellingen.Count > 0)
             {
-                gebruikersinstelling1 = gebruikersinstelling.Item(0);
-                gebruikersinstelling1.SettingValue = Value;
+                gebruikersinstelling = gebruikersinstellingen.Item(0);
+                gebruikersinstelling.SettingValue = Value;
 
-                gebruikersinstelling1.Changed();
+                gebruikersinstelling.Changed();
                 // The caches are not refreshed on this update path, only when a record is created.
-                gebruikersinstelling1.Store();
+                gebruikersinstelling.Store();
             }
             else
             {
-                str = "";
-                SetInstellingDefinitie instellingdefinitie = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:" + Setting);
-                InstellingDefinitie instellingdefinitie1;
-                if (instellingdefinitie.Count <= 0)
+                SetInstellingDefinitie definities = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:" + Setting);
+                InstellingDefinitie definitie;
+                if (definities.Count <= 0)
                 {
-                    instellingdefinitie1 = new InstellingDefinitie();
-                    instellingdefinitie1.Empty();
-                    instellingdefinitie1.CydetecName = Setting;
+                    definitie = new InstellingDefinitie();
+                    definitie.Empty();
+                    definitie.CydetecName = Setting;
 
                     // Store must run before the Id is read below, so the new record links to a
                     // persisted definition.
-                    instellingdefinitie1.Store();
+                    definitie.Store();
                 }
                 else
                 {
-                    instellingdefinitie1 = instellingdefinitie.Item(0);
+                    definitie = definities.Item(0);
                 }
-                gebruikersinstelling1 = new GebruikersInstelling();
-                gebruikersinstelling1.Empty();
-                gebruikersinstelling1.InstellingDefinitieId = instellingdefinitie1.Id;
-                gebruikersinstelling1.SettingValue = Value;
-                gebruikersinstelling1.LoginUserId = LoginUserId;
+                gebruikersinstelling = new GebruikersInstelling();
+                gebruikersinstelling.Empty();
+                gebruikersinstelling.InstellingDefinitieId = definitie.Id;
+                gebruikersinstelling.SettingValue = Value;
+                gebruikersinstelling.LoginUserId = LoginUserId;
 
-                gebruikersinstelling1.Store();
+                gebruikersinstelling.Store();
 
                 // Both caches are refreshed because a new definition may also have been stored.
                 modHisObjectManager.HisObjectsMgr.RefreshSetGebruikersInstelling();
@@ -117,34 +115,34 @@ namespace Cydetec.His.Data
         /// </summary>
         public static string GetUserSetting(string Setting, ref GebruikersInstelling GebruikersInstelling)
         {
-            string str = "";
+            string settingValue = "";
             int LoginUserId = modHisObjectManager.LoggedOnUserId;
-            SetGebruikersInstelling gebruikersinstelling = modHisObjectManager.HisObjectsMgr.SetGebruikersInstelling("InstellingDefinitie:CydetecName:" + Setting + " AND LoginUserId:" + Conversions.ToString(LoginUserId));
-            if (gebruikersinstelling.Count > 0)
+            SetGebruikersInstelling gebruikersinstellingen = modHisObjectManager.HisObjectsMgr.SetGebruikersInstelling("InstellingDefinitie:CydetecName:" + Setting + " AND LoginUserId:" + Conversions.ToString(LoginUserId));
+            if (gebruikersinstellingen.Count > 0)
             {
-                GebruikersInstelling = gebruikersinstelling.Item(0);
-                str = GebruikersInstelling.SettingValue;
+                GebruikersInstelling = gebruikersinstellingen.Item(0);
+                settingValue = GebruikersInstelling.SettingValue;
             }
             else
             {
-                str = "";
-                SetInstellingDefinitie instellingdefinitie = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:" + Setting);
-                InstellingDefinitie instellingdefinitie1;
-                if (instellingdefinitie.Count <= 0)
+                settingValue = "";
+                SetInstellingDefinitie definities = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:" + Setting);
+                InstellingDefinitie definitie;
+                if (definities.Count <= 0)
                 {
-                    instellingdefinitie1 = new InstellingDefinitie();
-                    instellingdefinitie1.Empty();
-                    instellingdefinitie1.CydetecName = Setting;
+                    definitie = new InstellingDefinitie();
+                    definitie.Empty();
+                    definitie.CydetecName = Setting;
 
-                    instellingdefinitie1.Store();
+                    definitie.Store();
                 }
                 else
                 {
-                    instellingdefinitie1 = instellingdefinitie.Item(0);
+                    definitie = definities.Item(0);
                 }
                 GebruikersInstelling = new GebruikersInstelling();
                 GebruikersInstelling.Empty();
-                GebruikersInstelling.InstellingDefinitieId = instellingdefinitie1.Id;
+                GebruikersInstelling.InstellingDefinitieId = definitie.Id;
                 GebruikersInstelling.SettingValue = "";
                 GebruikersInstelling.LoginUserId = LoginUserId;
 
@@ -153,7 +151,7 @@ namespace Cydetec.His.Data
                 modHisObjectManager.HisObjectsMgr.RefreshSetGebruikersInstelling();
                 modHisObjectManager.HisObjectsMgr.RefreshSetInstellingDefinitie();
             }
-            return str;
+            return settingValue;
         }
 
         public static string GetUserSetting(string Setting)
@@ -245,32 +243,32 @@ namespace Cydetec.His.Data
         /// </summary>
         public static string GetPraktijkSettingByPraktijk(string Setting, ref PraktijkInstelling PraktijkInstelling, int PraktijkId)
         {
-            string str;
+            string settingValue;
             try
             {
-                string str1 = "";
-                SetPraktijkInstelling praktijkinstelling = modHisObjectManager.HisObjectsMgr.SetPraktijkInstelling(string.Concat("InstellingDefinitie:CydetecName:", Setting, " AND PraktijkId:", Conversions.ToString(PraktijkId)));
+                string value = "";
+                SetPraktijkInstelling praktijkinstellingen = modHisObjectManager.HisObjectsMgr.SetPraktijkInstelling(string.Concat("InstellingDefinitie:CydetecName:", Setting, " AND PraktijkId:", Conversions.ToString(PraktijkId)));
                 // When no record exists, the definition is reused or created first so the new
                 // record can take its Id.
-                if (praktijkinstelling.Count <= 0)
+                if (praktijkinstellingen.Count <= 0)
                 {
-                    str1 = "";
-                    SetInstellingDefinitie instellingdefinitie = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:" + Setting);
-                    InstellingDefinitie instellingdefinitie1;
-                    if (instellingdefinitie.Count <= 0)
+                    value = "";
+                    SetInstellingDefinitie definities = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:" + Setting);
+                    InstellingDefinitie definitie;
+                    if (definities.Count <= 0)
                     {
-                        instellingdefinitie1 = new InstellingDefinitie();
-                        instellingdefinitie1.Empty();
-                        instellingdefinitie1.CydetecName = Setting;
-                        instellingdefinitie1.Store();
+                        definitie = new InstellingDefinitie();
+                        definitie.Empty();
+                        definitie.CydetecName = Setting;
+                        definitie.Store();
                     }
                     else
                     {
-                        instellingdefinitie1 = instellingdefinitie.Item(0);
+                        definitie = definities.Item(0);
                     }
                     PraktijkInstelling = new PraktijkInstelling();
                     PraktijkInstelling.Empty();
-                    PraktijkInstelling.InstellingDefinitieId = instellingdefinitie1.Id;
+                    PraktijkInstelling.InstellingDefinitieId = definitie.Id;
                     PraktijkInstelling.SettingValue = "";
                     PraktijkInstelling.PraktijkId = PraktijkId;
 
@@ -283,27 +281,26 @@ namespace Cydetec.His.Data
                 }
                 else
                 {
-                    PraktijkInstelling = praktijkinstelling.Item(0);
-                    str1 = PraktijkInstelling.SettingValue;
+                    PraktijkInstelling = praktijkinstellingen.Item(0);
+                    value = PraktijkInstelling.SettingValue;
                 }
-                str = str1;
+                settingValue = value;
             }
             catch (Exception exception)
             {
                 // Records the error for Microsoft.VisualBasic Err handling before rethrowing.
                 ProjectData.SetProjectError(exception);
-                Exception exception2 = exception;
                 // The record may still be null if the query itself failed, so DescribeObject can't
                 // be called.
                 if (PraktijkInstelling == null)
                 {
                     throw new Exception("Setting:" + Setting + " Praktijkid:" + Conversions.ToString(PraktijkId) + " Praktijkinstelling:" + 
-                                        "Nothing" + "\r\n\r\n" + exception2.Message, exception2);
+                                        "Nothing" + "\r\n\r\n" + exception.Message, exception);
                 }
                 throw new Exception("Setting:" + Setting + " Praktijkid:" + Conversions.ToString(PraktijkId) + " Praktijkinstelling:" +
-                                    PraktijkInstelling.DescribeObject() + "\r\n\r\n" + exception2.Message, exception2);
+                                    PraktijkInstelling.DescribeObject() + "\r\n\r\n" + exception.Message, exception);
             }
-            return str;
+            return settingValue;
         }
 
         public static void SetBigPraktijkSetting(string SettingName, string MemoValue)
@@ -385,28 +382,28 @@ namespace Cydetec.His.Data
         /// </summary>
         public static string GetBigPraktijkSettingByPraktijk(string Setting, ref PraktijkInstellingBig PraktijkInstellingBig, Praktijk Praktijk)
         {
-            string str = "";
+            string settingValue = "";
             // Praktijk must not be null because its Id is used to build the filter.
-            SetPraktijkInstellingBig praktijkinstellingbig = modHisObjectManager.HisObjectsMgr.SetPraktijkInstellingBig("PraktijkInstelling:InstellingDefinitie:CydetecName:" + Setting + " AND PraktijkInstelling:PraktijkId:" + Conversions.ToString(Praktijk.Id));
-            if (praktijkinstellingbig.Count <= 0)
+            SetPraktijkInstellingBig praktijkinstellingenBig = modHisObjectManager.HisObjectsMgr.SetPraktijkInstellingBig("PraktijkInstelling:InstellingDefinitie:CydetecName:" + Setting + " AND PraktijkInstelling:PraktijkId:" + Conversions.ToString(Praktijk.Id));
+            if (praktijkinstellingenBig.Count <= 0)
             {
-                str = "";
-                SetInstellingDefinitie instellingdefinitie = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:" + Setting);
-                InstellingDefinitie instellingdefinitie1;
-                if (instellingdefinitie.Count <= 0)
+                settingValue = "";
+                SetInstellingDefinitie definities = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:" + Setting);
+                InstellingDefinitie definitie;
+                if (definities.Count <= 0)
                 {
-                    instellingdefinitie1 = new InstellingDefinitie();
-                    instellingdefinitie1.Empty();
-                    instellingdefinitie1.CydetecName = Setting;
-                    instellingdefinitie1.Store();
+                    definitie = new InstellingDefinitie();
+                    definitie.Empty();
+                    definitie.CydetecName = Setting;
+                    definitie.Store();
                 }
                 else
                 {
-                    instellingdefinitie1 = instellingdefinitie.Item(0);
+                    definitie = definities.Item(0);
                 }
                 PraktijkInstellingBig = new PraktijkInstellingBig();
                 PraktijkInstellingBig.Empty();
-                PraktijkInstellingBig.InstellingDefinitieId = instellingdefinitie1.Id;
+                PraktijkInstellingBig.InstellingDefinitieId = definitie.Id;
                 PraktijkInstellingBig.SettingValue = "SerializedSetting";
                 PraktijkInstellingBig.PraktijkId = Praktijk.Id;
 
@@ -417,11 +414,10 @@ namespace Cydetec.His.Data
             }
             else
             {
-                PraktijkInstellingBig PraktijkInstellingBig2 = praktijkinstellingbig.Item(0);
-                PraktijkInstellingBig = PraktijkInstellingBig2;
-                str = PraktijkInstellingBig.MemoValue;
+                PraktijkInstellingBig = praktijkinstellingenBig.Item(0);
+                settingValue = PraktijkInstellingBig.MemoValue;
             }
-            return str;
+            return settingValue;
         }
 
         /// <summary>
@@ -451,31 +447,31 @@ namespace Cydetec.His.Data
         /// </summary>
         public static string GetWerkstationSetting(string Setting, ref WerkstationInstelling WerkstationInstelling)
         {
-            string str = "";
+            string settingValue = "";
             int CurWerkstationId = modHisObjectManager.HisObjectsMgr.CurWerkstationId;
-            SetWerkstationInstelling werkstationinstelling = modHisObjectManager.HisObjectsMgr.SetWerkstationInstelling("InstellingDefinitie:CydetecName:" + Setting + " AND WerkstationId:" + Conversions.ToString(CurWerkstationId));
-            if (werkstationinstelling.Count <= 0)
+            SetWerkstationInstelling werkstationinstellingen = modHisObjectManager.HisObjectsMgr.SetWerkstationInstelling("InstellingDefinitie:CydetecName:" + Setting + " AND WerkstationId:" + Conversions.ToString(CurWerkstationId));
+            if (werkstationinstellingen.Count <= 0)
             {
-                str = "";
-                SetInstellingDefinitie instellingdefinitie = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:" + Setting);
-                InstellingDefinitie instellingdefinitie1;
-                if (instellingdefinitie.Count <= 0)
+                settingValue = "";
+                SetInstellingDefinitie definities = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:" + Setting);
+                InstellingDefinitie definitie;
+                if (definities.Count <= 0)
                 {
-                    instellingdefinitie1 = new InstellingDefinitie();
-                    instellingdefinitie1.Empty();
-                    instellingdefinitie1.CydetecName = Setting;
+                    definitie = new InstellingDefinitie();
+                    definitie.Empty();
+                    definitie.CydetecName = Setting;
 
-                    instellingdefinitie1.Store();
+                    definitie.Store();
                 }
                 else
                 {
-                    instellingdefinitie1 = instellingdefinitie.Item(0);
+                    definitie = definities.Item(0);
                 }
                 // A new workstation record starts empty and is stored at once, so the next read
                 // finds it.
                 WerkstationInstelling = new WerkstationInstelling();
                 WerkstationInstelling.Empty();
-                WerkstationInstelling.InstellingDefinitieId = instellingdefinitie1.Id;
+                WerkstationInstelling.InstellingDefinitieId = definitie.Id;
                 WerkstationInstelling.SettingValue = "";
                 WerkstationInstelling.WerkstationId = CurWerkstationId;
 
@@ -486,11 +482,10 @@ namespace Cydetec.His.Data
             }
             else
             {
-                WerkstationInstelling WerkstationInstelling1 = werkstationinstelling.Item(0);
-                WerkstationInstelling = WerkstationInstelling1;
-                str = WerkstationInstelling.SettingValue;
+                WerkstationInstelling = werkstationinstellingen.Item(0);
+                settingValue = WerkstationInstelling.SettingValue;
             }
-            return str;
+            return settingValue;
         }
 
         /// <summary>
@@ -548,38 +543,38 @@ namespace Cydetec.His.Data
         /// </summary>
         public static string GetBigGebruikerSetting(string Setting, ref GebruikersInstellingBig GebruikersInstellingBig)
         {
-            string str = "";
+            string settingValue = "";
             int LoginUserId = modHisObjectManager.LoggedOnUserId;
             if (LoginUserId <= 0)
             {
                 return null;
             }
 
-            SetGebruikersInstellingBig gebruikersinstellingbig = modHisObjectManager.HisObjectsMgr.SetGebruikersInstellingBig("GebruikersInstelling:InstellingDefinitie:CydetecName:" + Setting + " AND GebruikersInstelling:LoginUserId:" + Conversions.ToString(LoginUserId));
-            if (gebruikersinstellingbig.Count > 0)
+            SetGebruikersInstellingBig gebruikersinstellingenBig = modHisObjectManager.HisObjectsMgr.SetGebruikersInstellingBig("GebruikersInstelling:InstellingDefinitie:CydetecName:" + Setting + " AND GebruikersInstelling:LoginUserId:" + Conversions.ToString(LoginUserId));
+            if (gebruikersinstellingenBig.Count > 0)
             {
-                GebruikersInstellingBig = gebruikersinstellingbig.Item(0);
-                str = GebruikersInstellingBig.MemoValue;
+                GebruikersInstellingBig = gebruikersinstellingenBig.Item(0);
+                settingValue = GebruikersInstellingBig.MemoValue;
             }
             else
             {
-                str = "";
-                SetInstellingDefinitie instellingdefinitie = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:" + Setting);
-                InstellingDefinitie instellingdefinitie1;
-                if (instellingdefinitie.Count <= 0)
+                settingValue = "";
+                SetInstellingDefinitie definities = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:" + Setting);
+                InstellingDefinitie definitie;
+                if (definities.Count <= 0)
                 {
-                    instellingdefinitie1 = new InstellingDefinitie();
-                    instellingdefinitie1.Empty();
-                    instellingdefinitie1.CydetecName = Setting;
-                    instellingdefinitie1.Store();
+                    definitie = new InstellingDefinitie();
+                    definitie.Empty();
+                    definitie.CydetecName = Setting;
+                    definitie.Store();
                 }
                 else
                 {
-                    instellingdefinitie1 = instellingdefinitie.Item(0);
+                    definitie = definities.Item(0);
                 }
                 GebruikersInstellingBig = new GebruikersInstellingBig();
                 GebruikersInstellingBig.Empty();
-                GebruikersInstellingBig.InstellingDefinitieId = instellingdefinitie1.Id;
+                GebruikersInstellingBig.InstellingDefinitieId = definitie.Id;
                 // A new big record starts with an empty SettingValue, not the "SerializedSetting"
                 // marker the setters write.
                 GebruikersInstellingBig.SettingValue = "";
@@ -590,7 +585,7 @@ namespace Cydetec.His.Data
                 modHisObjectManager.HisObjectsMgr.RefreshSetGebruikersInstellingBig();
                 modHisObjectManager.HisObjectsMgr.RefreshSetInstellingDefinitie();
             }
-            return str;
+            return settingValue;
         }
     }
 }
