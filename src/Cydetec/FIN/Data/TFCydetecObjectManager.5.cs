@@ -220,397 +220,397 @@ namespace Cydetec.FIN.Data
             // The loop bound is Count - 1 and the test is <=, so every index from 0 to Count - 1
             // is visited. An empty list gives a bound of -1, the loop body never runs, and only
             // the header is written.
-            int num3 = this._ListLoginUser.Count - 1;
-            int num4 = index;
-            while (num4 <= num3)
+            int lastLoginUser = this._ListLoginUser.Count - 1;
+            int i = index;
+            while (i <= lastLoginUser)
             {
                 // Conversions.ToString comes from the Visual Basic runtime. It formats the Id and
                 // the count as plain integers.
-                str = str + "\rLoginUser(" + Conversions.ToString(((MgrLoginUser)this._ListLoginUser[num4]).Id) + ") - " + Conversions.ToString(((MgrLoginUser)this._ListLoginUser[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rLoginUser(" + Conversions.ToString(((MgrLoginUser)this._ListLoginUser[i]).Id) + ") - " + Conversions.ToString(((MgrLoginUser)this._ListLoginUser[i]).ReferenceCount);
+                i++;
             }
             // The same header-then-entries pattern repeats for every type below. Each type reuses
-            // num4 as its cursor and resets it to 0 before its loop. When adding a type, keep the
+            // i as its cursor and resets it to 0 before its loop. When adding a type, keep the
             // same reset or the new loop will start where the previous one stopped.
             str = str + "\rObjects of type LoginSession";
             index = 0;
 
-            int num = this._ListLoginSession.Count - 1;
-            num4 = index;
-            while (num4 <= num)
+            int lastLoginSession = this._ListLoginSession.Count - 1;
+            i = index;
+            while (i <= lastLoginSession)
             {
-                str = str + "\rLoginSession(" + Conversions.ToString(((MgrLoginSession)this._ListLoginSession[num4]).Id) + ") - " + Conversions.ToString(((MgrLoginSession)this._ListLoginSession[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rLoginSession(" + Conversions.ToString(((MgrLoginSession)this._ListLoginSession[i]).Id) + ") - " + Conversions.ToString(((MgrLoginSession)this._ListLoginSession[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type RelationFIN";
             index = 0;
 
-            int num2 = this._ListRelationFIN.Count - 1;
-            num4 = index;
-            while (num4 <= num2)
+            int lastRelationFIN = this._ListRelationFIN.Count - 1;
+            i = index;
+            while (i <= lastRelationFIN)
             {
-                str = str + "\rRelationFIN(" + Conversions.ToString(((MgrRelationFIN)this._ListRelationFIN[num4]).Id) + ") - " + Conversions.ToString(((MgrRelationFIN)this._ListRelationFIN[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rRelationFIN(" + Conversions.ToString(((MgrRelationFIN)this._ListRelationFIN[i]).Id) + ") - " + Conversions.ToString(((MgrRelationFIN)this._ListRelationFIN[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Card";
             index = 0;
 
-            int num5 = this._ListCard.Count - 1;
-            num4 = index;
-            while (num4 <= num5)
+            int lastCard = this._ListCard.Count - 1;
+            i = index;
+            while (i <= lastCard)
             {
-                str = str + "\rCard(" + Conversions.ToString(((MgrCard)this._ListCard[num4]).Id) + ") - " + Conversions.ToString(((MgrCard)this._ListCard[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rCard(" + Conversions.ToString(((MgrCard)this._ListCard[i]).Id) + ") - " + Conversions.ToString(((MgrCard)this._ListCard[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Journal";
             index = 0;
 
-            int num6 = this._ListJournal.Count - 1;
-            num4 = index;
-            while (num4 <= num6)
+            int lastJournal = this._ListJournal.Count - 1;
+            i = index;
+            while (i <= lastJournal)
             {
-                str = str + "\rJournal(" + Conversions.ToString(((MgrJournal)this._ListJournal[num4]).Id) + ") - " + Conversions.ToString(((MgrJournal)this._ListJournal[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rJournal(" + Conversions.ToString(((MgrJournal)this._ListJournal[i]).Id) + ") - " + Conversions.ToString(((MgrJournal)this._ListJournal[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Address";
             index = 0;
 
-            int num7 = this._ListAddress.Count - 1;
-            num4 = index;
-            while (num4 <= num7)
+            int lastAddress = this._ListAddress.Count - 1;
+            i = index;
+            while (i <= lastAddress)
             {
-                str = str + "\rAddress(" + Conversions.ToString(((MgrAddress)this._ListAddress[num4]).Id) + ") - " + Conversions.ToString(((MgrAddress)this._ListAddress[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rAddress(" + Conversions.ToString(((MgrAddress)this._ListAddress[i]).Id) + ") - " + Conversions.ToString(((MgrAddress)this._ListAddress[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type SystemFIN";
             index = 0;
 
-            int num8 = this._ListSystemFIN.Count - 1;
-            num4 = index;
-            while (num4 <= num8)
+            int lastSystemFIN = this._ListSystemFIN.Count - 1;
+            i = index;
+            while (i <= lastSystemFIN)
             {
-                str = str + "\rSystemFIN(" + Conversions.ToString(((MgrSystemFIN)this._ListSystemFIN[num4]).Id) + ") - " + Conversions.ToString(((MgrSystemFIN)this._ListSystemFIN[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rSystemFIN(" + Conversions.ToString(((MgrSystemFIN)this._ListSystemFIN[i]).Id) + ") - " + Conversions.ToString(((MgrSystemFIN)this._ListSystemFIN[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type YearFIN";
             index = 0;
 
-            int num9 = this._ListYearFIN.Count - 1;
-            num4 = index;
-            while (num4 <= num9)
+            int lastYearFIN = this._ListYearFIN.Count - 1;
+            i = index;
+            while (i <= lastYearFIN)
             {
-                str = str + "\rYearFIN(" + Conversions.ToString(((MgrYearFIN)this._ListYearFIN[num4]).Id) + ") - " + Conversions.ToString(((MgrYearFIN)this._ListYearFIN[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rYearFIN(" + Conversions.ToString(((MgrYearFIN)this._ListYearFIN[i]).Id) + ") - " + Conversions.ToString(((MgrYearFIN)this._ListYearFIN[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type VATType";
             index = 0;
 
-            int num10 = this._ListVATType.Count - 1;
-            num4 = index;
-            while (num4 <= num10)
+            int lastVATType = this._ListVATType.Count - 1;
+            i = index;
+            while (i <= lastVATType)
             {
-                str = str + "\rVATType(" + Conversions.ToString(((MgrVATType)this._ListVATType[num4]).Id) + ") - " + Conversions.ToString(((MgrVATType)this._ListVATType[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rVATType(" + Conversions.ToString(((MgrVATType)this._ListVATType[i]).Id) + ") - " + Conversions.ToString(((MgrVATType)this._ListVATType[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Period";
             index = 0;
 
-            int num11 = this._ListPeriod.Count - 1;
-            num4 = index;
-            while (num4 <= num11)
+            int lastPeriod = this._ListPeriod.Count - 1;
+            i = index;
+            while (i <= lastPeriod)
             {
-                str = str + "\rPeriod(" + Conversions.ToString(((MgrPeriod)this._ListPeriod[num4]).Id) + ") - " + Conversions.ToString(((MgrPeriod)this._ListPeriod[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rPeriod(" + Conversions.ToString(((MgrPeriod)this._ListPeriod[i]).Id) + ") - " + Conversions.ToString(((MgrPeriod)this._ListPeriod[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type CardVATType";
             index = 0;
 
-            int num12 = this._ListCardVATType.Count - 1;
-            num4 = index;
-            while (num4 <= num12)
+            int lastCardVATType = this._ListCardVATType.Count - 1;
+            i = index;
+            while (i <= lastCardVATType)
             {
-                str = str + "\rCardVATType(" + Conversions.ToString(((MgrCardVATType)this._ListCardVATType[num4]).Id) + ") - " + Conversions.ToString(((MgrCardVATType)this._ListCardVATType[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rCardVATType(" + Conversions.ToString(((MgrCardVATType)this._ListCardVATType[i]).Id) + ") - " + Conversions.ToString(((MgrCardVATType)this._ListCardVATType[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type RelType";
             index = 0;
 
-            int num13 = this._ListRelType.Count - 1;
-            num4 = index;
-            while (num4 <= num13)
+            int lastRelType = this._ListRelType.Count - 1;
+            i = index;
+            while (i <= lastRelType)
             {
-                str = str + "\rRelType(" + Conversions.ToString(((MgrRelType)this._ListRelType[num4]).Id) + ") - " + Conversions.ToString(((MgrRelType)this._ListRelType[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rRelType(" + Conversions.ToString(((MgrRelType)this._ListRelType[i]).Id) + ") - " + Conversions.ToString(((MgrRelType)this._ListRelType[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Factuur";
             index = 0;
 
-            int num14 = this._ListFactuur.Count - 1;
-            num4 = index;
-            while (num4 <= num14)
+            int lastFactuur = this._ListFactuur.Count - 1;
+            i = index;
+            while (i <= lastFactuur)
             {
-                str = str + "\rFactuur(" + Conversions.ToString(((MgrFactuur)this._ListFactuur[num4]).Id) + ") - " + Conversions.ToString(((MgrFactuur)this._ListFactuur[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rFactuur(" + Conversions.ToString(((MgrFactuur)this._ListFactuur[i]).Id) + ") - " + Conversions.ToString(((MgrFactuur)this._ListFactuur[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type JournalType";
             index = 0;
 
-            int num15 = this._ListJournalType.Count - 1;
-            num4 = index;
-            while (num4 <= num15)
+            int lastJournalType = this._ListJournalType.Count - 1;
+            i = index;
+            while (i <= lastJournalType)
             {
-                str = str + "\rJournalType(" + Conversions.ToString(((MgrJournalType)this._ListJournalType[num4]).Id) + ") - " + Conversions.ToString(((MgrJournalType)this._ListJournalType[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rJournalType(" + Conversions.ToString(((MgrJournalType)this._ListJournalType[i]).Id) + ") - " + Conversions.ToString(((MgrJournalType)this._ListJournalType[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type InstellingJournaal";
             index = 0;
 
-            int num16 = this._ListInstellingJournaal.Count - 1;
-            num4 = index;
-            while (num4 <= num16)
+            int lastInstellingJournaal = this._ListInstellingJournaal.Count - 1;
+            i = index;
+            while (i <= lastInstellingJournaal)
             {
-                str = str + "\rInstellingJournaal(" + Conversions.ToString(((MgrInstellingJournaal)this._ListInstellingJournaal[num4]).Id) + ") - " + Conversions.ToString(((MgrInstellingJournaal)this._ListInstellingJournaal[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rInstellingJournaal(" + Conversions.ToString(((MgrInstellingJournaal)this._ListInstellingJournaal[i]).Id) + ") - " + Conversions.ToString(((MgrInstellingJournaal)this._ListInstellingJournaal[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type ReminderType";
             index = 0;
 
-            int num17 = this._ListReminderType.Count - 1;
-            num4 = index;
-            while (num4 <= num17)
+            int lastReminderType = this._ListReminderType.Count - 1;
+            i = index;
+            while (i <= lastReminderType)
             {
-                str = str + "\rReminderType(" + Conversions.ToString(((MgrReminderType)this._ListReminderType[num4]).Id) + ") - " + Conversions.ToString(((MgrReminderType)this._ListReminderType[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rReminderType(" + Conversions.ToString(((MgrReminderType)this._ListReminderType[i]).Id) + ") - " + Conversions.ToString(((MgrReminderType)this._ListReminderType[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Reminder";
             index = 0;
 
-            int num18 = this._ListReminder.Count - 1;
-            num4 = index;
-            while (num4 <= num18)
+            int lastReminder = this._ListReminder.Count - 1;
+            i = index;
+            while (i <= lastReminder)
             {
-                str = str + "\rReminder(" + Conversions.ToString(((MgrReminder)this._ListReminder[num4]).Id) + ") - " + Conversions.ToString(((MgrReminder)this._ListReminder[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rReminder(" + Conversions.ToString(((MgrReminder)this._ListReminder[i]).Id) + ") - " + Conversions.ToString(((MgrReminder)this._ListReminder[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Article";
             index = 0;
 
-            int num19 = this._ListArticle.Count - 1;
-            num4 = index;
-            while (num4 <= num19)
+            int lastArticle = this._ListArticle.Count - 1;
+            i = index;
+            while (i <= lastArticle)
             {
-                str = str + "\rArticle(" + Conversions.ToString(((MgrArticle)this._ListArticle[num4]).Id) + ") - " + Conversions.ToString(((MgrArticle)this._ListArticle[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rArticle(" + Conversions.ToString(((MgrArticle)this._ListArticle[i]).Id) + ") - " + Conversions.ToString(((MgrArticle)this._ListArticle[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Schedule";
             index = 0;
 
-            int num20 = this._ListSchedule.Count - 1;
-            num4 = index;
-            while (num4 <= num20)
+            int lastSchedule = this._ListSchedule.Count - 1;
+            i = index;
+            while (i <= lastSchedule)
             {
-                str = str + "\rSchedule(" + Conversions.ToString(((MgrSchedule)this._ListSchedule[num4]).Id) + ") - " + Conversions.ToString(((MgrSchedule)this._ListSchedule[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rSchedule(" + Conversions.ToString(((MgrSchedule)this._ListSchedule[i]).Id) + ") - " + Conversions.ToString(((MgrSchedule)this._ListSchedule[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Extra";
             index = 0;
 
-            int num21 = this._ListExtra.Count - 1;
-            num4 = index;
-            while (num4 <= num21)
+            int lastExtra = this._ListExtra.Count - 1;
+            i = index;
+            while (i <= lastExtra)
             {
-                str = str + "\rExtra(" + Conversions.ToString(((MgrExtra)this._ListExtra[num4]).Id) + ") - " + Conversions.ToString(((MgrExtra)this._ListExtra[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rExtra(" + Conversions.ToString(((MgrExtra)this._ListExtra[i]).Id) + ") - " + Conversions.ToString(((MgrExtra)this._ListExtra[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type CostCentre";
             index = 0;
 
-            int num22 = this._ListCostCentre.Count - 1;
-            num4 = index;
-            while (num4 <= num22)
+            int lastCostCentre = this._ListCostCentre.Count - 1;
+            i = index;
+            while (i <= lastCostCentre)
             {
-                str = str + "\rCostCentre(" + Conversions.ToString(((MgrCostCentre)this._ListCostCentre[num4]).Id) + ") - " + Conversions.ToString(((MgrCostCentre)this._ListCostCentre[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rCostCentre(" + Conversions.ToString(((MgrCostCentre)this._ListCostCentre[i]).Id) + ") - " + Conversions.ToString(((MgrCostCentre)this._ListCostCentre[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type ClieOp3";
             index = 0;
 
-            int num23 = this._ListClieOp3.Count - 1;
-            num4 = index;
-            while (num4 <= num23)
+            int lastClieOp3 = this._ListClieOp3.Count - 1;
+            i = index;
+            while (i <= lastClieOp3)
             {
-                str = str + "\rClieOp3(" + Conversions.ToString(((MgrClieOp3)this._ListClieOp3[num4]).Id) + ") - " + Conversions.ToString(((MgrClieOp3)this._ListClieOp3[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rClieOp3(" + Conversions.ToString(((MgrClieOp3)this._ListClieOp3[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3)this._ListClieOp3[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type ClieOp3Type";
             index = 0;
 
-            int num24 = this._ListClieOp3Type.Count - 1;
-            num4 = index;
-            while (num4 <= num24)
+            int lastClieOp3Type = this._ListClieOp3Type.Count - 1;
+            i = index;
+            while (i <= lastClieOp3Type)
             {
-                str = str + "\rClieOp3Type(" + Conversions.ToString(((MgrClieOp3Type)this._ListClieOp3Type[num4]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Type)this._ListClieOp3Type[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rClieOp3Type(" + Conversions.ToString(((MgrClieOp3Type)this._ListClieOp3Type[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Type)this._ListClieOp3Type[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type ClieOp3Transaction";
             index = 0;
 
-            int num25 = this._ListClieOp3Transaction.Count - 1;
-            num4 = index;
-            while (num4 <= num25)
+            int lastClieOp3Transaction = this._ListClieOp3Transaction.Count - 1;
+            i = index;
+            while (i <= lastClieOp3Transaction)
             {
-                str = str + "\rClieOp3Transaction(" + Conversions.ToString(((MgrClieOp3Transaction)this._ListClieOp3Transaction[num4]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Transaction)this._ListClieOp3Transaction[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rClieOp3Transaction(" + Conversions.ToString(((MgrClieOp3Transaction)this._ListClieOp3Transaction[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Transaction)this._ListClieOp3Transaction[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type GebruikersInstelling";
             index = 0;
 
-            int num26 = this._ListGebruikersInstelling.Count - 1;
-            num4 = index;
-            while (num4 <= num26)
+            int lastGebruikersInstelling = this._ListGebruikersInstelling.Count - 1;
+            i = index;
+            while (i <= lastGebruikersInstelling)
             {
-                str = str + "\rGebruikersInstelling(" + Conversions.ToString(((MgrGebruikersInstelling)this._ListGebruikersInstelling[num4]).Id) + ") - " + Conversions.ToString(((MgrGebruikersInstelling)this._ListGebruikersInstelling[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rGebruikersInstelling(" + Conversions.ToString(((MgrGebruikersInstelling)this._ListGebruikersInstelling[i]).Id) + ") - " + Conversions.ToString(((MgrGebruikersInstelling)this._ListGebruikersInstelling[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Products";
             index = 0;
 
-            int num27 = this._ListProducts.Count - 1;
-            num4 = index;
-            while (num4 <= num27)
+            int lastProducts = this._ListProducts.Count - 1;
+            i = index;
+            while (i <= lastProducts)
             {
-                str = str + "\rProducts(" + Conversions.ToString(((MgrProducts)this._ListProducts[num4]).Id) + ") - " + Conversions.ToString(((MgrProducts)this._ListProducts[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rProducts(" + Conversions.ToString(((MgrProducts)this._ListProducts[i]).Id) + ") - " + Conversions.ToString(((MgrProducts)this._ListProducts[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type ProductPrice";
             index = 0;
 
-            int num28 = this._ListProductPrice.Count - 1;
-            num4 = index;
-            while (num4 <= num28)
+            int lastProductPrice = this._ListProductPrice.Count - 1;
+            i = index;
+            while (i <= lastProductPrice)
             {
-                str = str + "\rProductPrice(" + Conversions.ToString(((MgrProductPrice)this._ListProductPrice[num4]).Id) + ") - " + Conversions.ToString(((MgrProductPrice)this._ListProductPrice[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rProductPrice(" + Conversions.ToString(((MgrProductPrice)this._ListProductPrice[i]).Id) + ") - " + Conversions.ToString(((MgrProductPrice)this._ListProductPrice[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type FactuurDetail";
             index = 0;
 
-            int num29 = this._ListFactuurDetail.Count - 1;
-            num4 = index;
-            while (num4 <= num29)
+            int lastFactuurDetail = this._ListFactuurDetail.Count - 1;
+            i = index;
+            while (i <= lastFactuurDetail)
             {
-                str = str + "\rFactuurDetail(" + Conversions.ToString(((MgrFactuurDetail)this._ListFactuurDetail[num4]).Id) + ") - " + Conversions.ToString(((MgrFactuurDetail)this._ListFactuurDetail[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rFactuurDetail(" + Conversions.ToString(((MgrFactuurDetail)this._ListFactuurDetail[i]).Id) + ") - " + Conversions.ToString(((MgrFactuurDetail)this._ListFactuurDetail[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Subscriptions";
             index = 0;
 
-            int num30 = this._ListSubscriptions.Count - 1;
-            num4 = index;
-            while (num4 <= num30)
+            int lastSubscriptions = this._ListSubscriptions.Count - 1;
+            i = index;
+            while (i <= lastSubscriptions)
             {
-                str = str + "\rSubscriptions(" + Conversions.ToString(((MgrSubscriptions)this._ListSubscriptions[num4]).Id) + ") - " + Conversions.ToString(((MgrSubscriptions)this._ListSubscriptions[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rSubscriptions(" + Conversions.ToString(((MgrSubscriptions)this._ListSubscriptions[i]).Id) + ") - " + Conversions.ToString(((MgrSubscriptions)this._ListSubscriptions[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Balance";
             index = 0;
 
-            int num31 = this._ListBalance.Count - 1;
-            num4 = index;
-            while (num4 <= num31)
+            int lastBalance = this._ListBalance.Count - 1;
+            i = index;
+            while (i <= lastBalance)
             {
-                str = str + "\rBalance(" + Conversions.ToString(((MgrBalance)this._ListBalance[num4]).Id) + ") - " + Conversions.ToString(((MgrBalance)this._ListBalance[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rBalance(" + Conversions.ToString(((MgrBalance)this._ListBalance[i]).Id) + ") - " + Conversions.ToString(((MgrBalance)this._ListBalance[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type DebitCredit";
             index = 0;
 
-            int num32 = this._ListDebitCredit.Count - 1;
-            num4 = index;
-            while (num4 <= num32)
+            int lastDebitCredit = this._ListDebitCredit.Count - 1;
+            i = index;
+            while (i <= lastDebitCredit)
             {
-                str = str + "\rDebitCredit(" + Conversions.ToString(((MgrDebitCredit)this._ListDebitCredit[num4]).Id) + ") - " + Conversions.ToString(((MgrDebitCredit)this._ListDebitCredit[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rDebitCredit(" + Conversions.ToString(((MgrDebitCredit)this._ListDebitCredit[i]).Id) + ") - " + Conversions.ToString(((MgrDebitCredit)this._ListDebitCredit[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type IncExc";
             index = 0;
 
-            int num33 = this._ListIncExc.Count - 1;
-            num4 = index;
-            while (num4 <= num33)
+            int lastIncExc = this._ListIncExc.Count - 1;
+            i = index;
+            while (i <= lastIncExc)
             {
-                str = str + "\rIncExc(" + Conversions.ToString(((MgrIncExc)this._ListIncExc[num4]).Id) + ") - " + Conversions.ToString(((MgrIncExc)this._ListIncExc[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rIncExc(" + Conversions.ToString(((MgrIncExc)this._ListIncExc[i]).Id) + ") - " + Conversions.ToString(((MgrIncExc)this._ListIncExc[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Type";
             index = 0;
 
-            int num34 = this._ListType.Count - 1;
-            num4 = index;
-            while (num4 <= num34)
+            int lastType = this._ListType.Count - 1;
+            i = index;
+            while (i <= lastType)
             {
-                str = str + "\rType(" + Conversions.ToString(((MgrType)this._ListType[num4]).Id) + ") - " + Conversions.ToString(((MgrType)this._ListType[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rType(" + Conversions.ToString(((MgrType)this._ListType[i]).Id) + ") - " + Conversions.ToString(((MgrType)this._ListType[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type FactuurStatus";
             index = 0;
 
-            int num35 = this._ListFactuurStatus.Count - 1;
-            num4 = index;
-            while (num4 <= num35)
+            int lastFactuurStatus = this._ListFactuurStatus.Count - 1;
+            i = index;
+            while (i <= lastFactuurStatus)
             {
-                str = str + "\rFactuurStatus(" + Conversions.ToString(((MgrFactuurStatus)this._ListFactuurStatus[num4]).Id) + ") - " + Conversions.ToString(((MgrFactuurStatus)this._ListFactuurStatus[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rFactuurStatus(" + Conversions.ToString(((MgrFactuurStatus)this._ListFactuurStatus[i]).Id) + ") - " + Conversions.ToString(((MgrFactuurStatus)this._ListFactuurStatus[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type ViewType";
             index = 0;
 
-            int num36 = this._ListViewType.Count - 1;
-            num4 = index;
-            while (num4 <= num36)
+            int lastViewType = this._ListViewType.Count - 1;
+            i = index;
+            while (i <= lastViewType)
             {
-                str = str + "\rViewType(" + Conversions.ToString(((MgrViewType)this._ListViewType[num4]).Id) + ") - " + Conversions.ToString(((MgrViewType)this._ListViewType[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rViewType(" + Conversions.ToString(((MgrViewType)this._ListViewType[i]).Id) + ") - " + Conversions.ToString(((MgrViewType)this._ListViewType[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type ExtraType";
             index = 0;
 
-            int num37 = this._ListExtraType.Count - 1;
-            num4 = index;
-            while (num4 <= num37)
+            int lastExtraType = this._ListExtraType.Count - 1;
+            i = index;
+            while (i <= lastExtraType)
             {
-                str = str + "\rExtraType(" + Conversions.ToString(((MgrExtraType)this._ListExtraType[num4]).Id) + ") - " + Conversions.ToString(((MgrExtraType)this._ListExtraType[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rExtraType(" + Conversions.ToString(((MgrExtraType)this._ListExtraType[i]).Id) + ") - " + Conversions.ToString(((MgrExtraType)this._ListExtraType[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type ClieOp3TransactionStatus";
             index = 0;
 
-            int num38 = this._ListClieOp3TransactionStatus.Count - 1;
-            num4 = index;
-            while (num4 <= num38)
+            int lastClieOp3TransactionStatus = this._ListClieOp3TransactionStatus.Count - 1;
+            i = index;
+            while (i <= lastClieOp3TransactionStatus)
             {
-                str = str + "\rClieOp3TransactionStatus(" + Conversions.ToString(((MgrClieOp3TransactionStatus)this._ListClieOp3TransactionStatus[num4]).Id) + ") - " + Conversions.ToString(((MgrClieOp3TransactionStatus)this._ListClieOp3TransactionStatus[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rClieOp3TransactionStatus(" + Conversions.ToString(((MgrClieOp3TransactionStatus)this._ListClieOp3TransactionStatus[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3TransactionStatus)this._ListClieOp3TransactionStatus[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type ClieOp3Status";
             index = 0;
 
-            int num39 = this._ListClieOp3Status.Count - 1;
-            num4 = index;
-            while (num4 <= num39)
+            int lastClieOp3Status = this._ListClieOp3Status.Count - 1;
+            i = index;
+            while (i <= lastClieOp3Status)
             {
-                str = str + "\rClieOp3Status(" + Conversions.ToString(((MgrClieOp3Status)this._ListClieOp3Status[num4]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Status)this._ListClieOp3Status[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rClieOp3Status(" + Conversions.ToString(((MgrClieOp3Status)this._ListClieOp3Status[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Status)this._ListClieOp3Status[i]).ReferenceCount);
+                i++;
             }
             str = str + "\rObjects of type Tepo_Status";
             index = 0;
 
-            int num40 = this._ListTepo_Status.Count - 1;
-            num4 = index;
-            while (num4 <= num40)
+            int lastTepo_Status = this._ListTepo_Status.Count - 1;
+            i = index;
+            while (i <= lastTepo_Status)
             {
-                str = str + "\rTepo_Status(" + Conversions.ToString(((MgrTepo_Status)this._ListTepo_Status[num4]).Id) + ") - " + Conversions.ToString(((MgrTepo_Status)this._ListTepo_Status[num4]).ReferenceCount);
-                num4++;
+                str = str + "\rTepo_Status(" + Conversions.ToString(((MgrTepo_Status)this._ListTepo_Status[i]).Id) + ") - " + Conversions.ToString(((MgrTepo_Status)this._ListTepo_Status[i]).ReferenceCount);
+                i++;
             }
             return str;
         }
