@@ -37,7 +37,6 @@ namespace Cydetec.FIN.Data
 		/// </summary>
 		public string GetMyNewBookNr(string oldNr, int yearFinId, int journalTypeId)
 		{
-			string result;
 			try
 			{
 				// The cache is keyed on "yearFinId|oldNr", so each old number gets exactly one new
@@ -45,8 +44,7 @@ namespace Cydetec.FIN.Data
 				// the catch below turns both cases into "not cached".
 				if (BoekNrs.BoeknrOldNew[yearFinId + "|" + oldNr] != null)
 				{
-					result = BoekNrs.BoeknrOldNew[yearFinId + "|" + oldNr];
-					return result;
+					return BoekNrs.BoeknrOldNew[yearFinId + "|" + oldNr];
 				}
 			}
 			catch (Exception ex)
@@ -54,7 +52,7 @@ namespace Cydetec.FIN.Data
 				ProjectData.SetProjectError(ex);
 				ProjectData.ClearProjectError();
 			}
-			string text = "";
+			string newNumber = "";
 			modTFObjectManager.TFObjectsMgr.RefreshSetJournal();
 			// The highest booking number for this year and journal type is read fresh after the
 			// refresh above. The returned number has no prefix; the caller adds one.
@@ -62,7 +60,7 @@ namespace Cydetec.FIN.Data
 			if (setJournal.Count == 0)
 			{
 				// No journal exists yet for this year and type, so numbering starts at "00001".
-				text = 1.ToString().PadLeft(5, '0');
+				newNumber = 1.ToString().PadLeft(5, '0');
 			}
 			else
 			{
@@ -70,27 +68,26 @@ namespace Cydetec.FIN.Data
 				// dropped, and the highest rest wins. For example, "0000041" gives 41, and the next
 				// number is "00042". A number of two characters or fewer, or a non-numeric rest, is
 				// skipped.
-				int @int = 0;
+				int highest = 0;
 				for (int k = 0; k < setJournal.Count; k++)
 				{
 					Journal journal = setJournal.Item(k);
 					int n;
-					if (journal.BookingsNumber.Length > 2 && int.TryParse(journal.BookingsNumber.Remove(0, 2), out n) && n > @int)
+					if (journal.BookingsNumber.Length > 2 && int.TryParse(journal.BookingsNumber.Remove(0, 2), out n) && n > highest)
 					{
-						@int = n;
+						highest = n;
 					}
 				}
 				checked
 				{
-					@int++;
-					text = @int.ToString().PadLeft(5, '0');
+					highest++;
+					newNumber = highest.ToString().PadLeft(5, '0');
 				}
 			}
 			// The result is cached before it is returned. A second call with the same key returns
 			// this same number instead of counting on from the set again.
-			BoekNrs.BoeknrOldNew.Add(yearFinId + "|" + oldNr, text);
-			result = text;
-			return result;
+			BoekNrs.BoeknrOldNew.Add(yearFinId + "|" + oldNr, newNumber);
+			return newNumber;
 		}
 		
 		public override void BeforeStore()
@@ -104,24 +101,22 @@ namespace Cydetec.FIN.Data
 				DateTime bookingDate = BookingDate;
 				if (bookingDate.Year < int.Parse(YearFIN().Number))
 				{
-					Journal journal = this;
 					// Any booking date before the fiscal year is moved forward to 1 January of
 					// that year. For example, a date of 2022-11-30 in fiscal year 2023 becomes
 					// 2023-01-01.
 					bookingDate = new DateTime(int.Parse(YearFIN().Number), 1, 1);
-					journal.BookingDate = bookingDate;
+					BookingDate = bookingDate;
 				}
 				else
 				{
 					bookingDate = BookingDate;
 					if (bookingDate.Year > int.Parse(YearFIN().Number))
 					{
-						Journal journal = this;
 						bookingDate = BookingDate;
 						// Any booking date after the fiscal year is pulled back to 31 December of
 						// that year. For example, a date of 2024-02-10 in fiscal year 2023 becomes
 						// 2023-12-31.
-						journal.BookingDate = new DateTime(int.Parse(YearFIN().Number), 12, 0x1f);
+						BookingDate = new DateTime(int.Parse(YearFIN().Number), 12, 31);
 					}
 				}
 			}
@@ -173,12 +168,7 @@ namespace Cydetec.FIN.Data
 					journal.Empty();
 					journal.YearFINId = yearFIN.Item(0).Id;
 					journal.BookingDate = BookingDate;
-					Journal journal2 = journal;
-					string str = "Correctie grootboekrekening (";
-					string str2 = Card().ToString();
-					string str3 = ") ";
-					DateTime bookingDate = BookingDate;
-					journal2.Description = str + str2 + str3 + bookingDate.ToString("dd-MM-yyyy");
+					journal.Description = "Correctie grootboekrekening (" + Card().ToString() + ") " + BookingDate.ToString("dd-MM-yyyy");
 					journal.AmountCredit = AmountCredit;
 					journal.AmountDebet = AmountDebet;
 					// The number is derived from this journal's own booking number. Storing this
@@ -234,12 +224,7 @@ namespace Cydetec.FIN.Data
 				journal.Empty();
 				journal.YearFINId = yearFIN.Item(0).Id;
 				journal.BookingDate = BookingDate;
-				Journal journal2 = journal;
-				string str = "Correctie grootboekrekening, ivm verwijdering (";
-				string str2 = Card().ToString();
-				string str3 = ") ";
-				DateTime bookingDate = BookingDate;
-				journal2.Description = str + str2 + str3 + bookingDate.ToString("dd-MM-yyyy");
+				journal.Description = "Correctie grootboekrekening, ivm verwijdering (" + Card().ToString() + ") " + BookingDate.ToString("dd-MM-yyyy");
 				// Debit and credit are swapped on purpose, so the correction cancels out the
 				// deleted journal.
 				journal.AmountCredit = AmountDebet;
@@ -264,43 +249,42 @@ namespace Cydetec.FIN.Data
 		/// </summary>
 		public int MaakMemoriaalFactuurdDetail()
 		{
-			int num2;
+			int amount;
 			// The line amount is whichever of debit or credit is larger in absolute value. Its
 			// sign is kept, and on a tie the debit is used.
 			if (Math.Abs(AmountCredit) <= Math.Abs(AmountDebet))
 			{
-				num2 = AmountDebet;
+				amount = AmountDebet;
 			}
 			else
 			{
-				num2 = AmountCredit;
+				amount = AmountCredit;
 			}
-			int num = num2;
 			FactuurDetail factuurDetail = new FactuurDetail();
 			factuurDetail.Empty();
 			factuurDetail.FactuurId = FactuurId;
 			factuurDetail.ProductDescription = Description;
-			string str = "1";
-			str = str.Replace(",", ".");
+			string quantity = "1";
+			quantity = quantity.Replace(",", ".");
 			// The quantity is stored in hundredths, so a quantity of 1 is stored as 100.
-			factuurDetail.Amount = checked((int)Math.Round(Conversions.ToDouble(str) * 100.0));
-			string str2 = GlobalStuff.Int2Money(num);
+			factuurDetail.Amount = checked((int)Math.Round(Conversions.ToDouble(quantity) * 100.0));
+			string price = GlobalStuff.Int2Money(amount);
 			// Money text loses its separators, so the price becomes an integer in cents. For
 			// example, "12,50" becomes 1250, as long as Int2Money always prints two decimals.
-			str2 = str2.Replace(",", "").Replace(".", "");
-			string str3 = "0";
-			str3 = str3.Replace(",", "").Replace(".", "");
-			factuurDetail.Price = Conversions.ToInteger(str2);
-			factuurDetail.VAT100 = Conversions.ToInteger(str3);
+			price = price.Replace(",", "").Replace(".", "");
+			string vat = "0";
+			vat = vat.Replace(",", "").Replace(".", "");
+			factuurDetail.Price = Conversions.ToInteger(price);
+			factuurDetail.VAT100 = Conversions.ToInteger(vat);
 			// The price per item is the price divided by the quantity of 1, after the same
 			// separator stripping. A fractional result would lose its decimal point and so change
 			// in size.
-			string str4 = Conversions.ToString(factuurDetail.Price / Conversions.ToDouble(str));
-			str4 = str4.Replace(",", "").Replace(".", "");
-			factuurDetail.PricePerItem = Conversions.ToInteger(str4);
+			string pricePerItem = Conversions.ToString(factuurDetail.Price / Conversions.ToDouble(quantity));
+			pricePerItem = pricePerItem.Replace(",", "").Replace(".", "");
+			factuurDetail.PricePerItem = Conversions.ToInteger(pricePerItem);
 			if (factuurDetail.PricePerItem == 0)
 			{
-				factuurDetail.PricePerItem = Conversions.ToInteger(str4);
+				factuurDetail.PricePerItem = Conversions.ToInteger(pricePerItem);
 			}
 			factuurDetail.Store();
 			return factuurDetail.Id;
@@ -330,40 +314,37 @@ namespace Cydetec.FIN.Data
 		/// </summary>
 		public Journal MaakMemoriaal(int bedrag, int yearFinId, int parentJournalId, string bookingsNumber, int loginUserId)
 		{
-			factuur factuur;
+			factuur invoice;
 			if (FactuurId == -1)
 			{
-				factuur = null;
+				invoice = null;
 			}
 			else
 			{
-				factuur = modTFObjectManager.TFObjectsMgr.Factuur(FactuurId);
+				invoice = modTFObjectManager.TFObjectsMgr.Factuur(FactuurId);
 			}
-			factuur factuur2 = factuur;
-			string str2;
-			if (factuur2 == null)
+			string description;
+			if (invoice == null)
 			{
-				str2 = string.Empty;
+				description = string.Empty;
 			}
 			else
 			{
-				str2 = factuur2.Description;
+				description = invoice.Description;
 			}
-			string str3 = str2;
-			if (factuur2 != null && factuur2.RelationFINId != -1)
+			if (invoice != null && invoice.RelationFINId != -1)
 			{
-				str3 = str3 + string.Format(" ({0})", factuur2.RelationFIN().RelName);
+				description = description + string.Format(" ({0})", invoice.RelationFIN().RelName);
 			}
 			Card card;
-			if (factuur2 == null)
+			if (invoice == null)
 			{
 				card = null;
 			}
 			else
 			{
-				card = factuur2.GetCard(modTFObjectManager.TFObjectsMgr.YearFIN(yearFinId).SystemFINId);
+				card = invoice.GetCard(modTFObjectManager.TFObjectsMgr.YearFIN(yearFinId).SystemFINId);
 			}
-			Card card2 = card;
 			Journal journal = new Journal();
 			journal.Empty();
 			journal.ParentJournalId = parentJournalId;
@@ -371,11 +352,11 @@ namespace Cydetec.FIN.Data
 			// The date is today, passed through the Dutch date text and back, which removes the
 			// time part.
 			journal.BookingDate = GlobalStuff.DutchStringToDate(this.DatumToDutchString(DateTime.Today, ""));
-			journal.Description = str3;
+			journal.Description = description;
 			// For a debit card the amount goes negated into AmountDebet, and for any other card it
-			// goes as given into AmountCredit. card2 is null when this journal has no invoice, so
+			// goes as given into AmountCredit. card is null when this journal has no invoice, so
 			// this line then fails.
-			if (Operators.CompareString(card2.DebitCredit, "D", false) == 0)
+			if (Operators.CompareString(card.DebitCredit, "D", false) == 0)
 			{
 				journal.AmountCredit = 0;
 				journal.AmountDebet = checked(bedrag * -1);
@@ -386,22 +367,21 @@ namespace Cydetec.FIN.Data
 				journal.AmountCredit = bedrag;
 			}
 			JournalType journalType = modTFObjectManager.TFObjectsMgr.SetJournalType("systemfinid:" + Conversions.ToString(modTFObjectManager.TFObjectsMgr.YearFIN(yearFinId).SystemFINId) + " prefixnumber:03").Item(0);
-			Journal journal2 = journal;
-			string str4;
+			string newBookingsNumber;
 			if (Operators.CompareString(bookingsNumber, string.Empty, false) == 0)
 			{
 				string prefixNumber = journalType.PrefixNumber;
-				int num = GlobalStuff.NewJournalNumberByType(yearFinId, journalType.Id);
-				str4 = prefixNumber + num.ToString().PadLeft(5, '0');
+				int journalNumber = GlobalStuff.NewJournalNumberByType(yearFinId, journalType.Id);
+				newBookingsNumber = prefixNumber + journalNumber.ToString().PadLeft(5, '0');
 			}
 			else
 			{
-				str4 = bookingsNumber;
+				newBookingsNumber = bookingsNumber;
 			}
-			journal2.BookingsNumber = str4;
+			journal.BookingsNumber = newBookingsNumber;
 			journal.StartBalance = 0;
 			journal.EndBalance = 0;
-			journal.CardId = card2.Id;
+			journal.CardId = card.Id;
 			if (journal.CardId != -1 && journal.ParentJournalId != -1)
 			{
 				journal.VATTypeId = journal.Card().VATTypeId;
@@ -424,9 +404,9 @@ namespace Cydetec.FIN.Data
 			}
 			journal.JournalTypeId = journalType.Id;
 			journal.FactuurId = FactuurId;
-			// factuur2 is dereferenced without a check, so this also needs an invoice to be
+			// invoice is dereferenced without a check, so this also needs an invoice to be
 			// linked.
-			journal.RelationFINId = factuur2.RelationFINId;
+			journal.RelationFINId = invoice.RelationFINId;
 			// The invoice line needs the invoice Id to be set first, which is why FactuurId is
 			// assigned before this step.
 			if (journal.FactuurId != -1)
@@ -444,9 +424,9 @@ namespace Cydetec.FIN.Data
 		
 		private string DatumToDutchString(DateTime d, string emptyText)
 		{
-			// Both an unset date and any date in the year 0x76c come out as emptyText rather than
+			// Both an unset date and any date in the year 1900 come out as emptyText rather than
 			// as a formatted date.
-			if (DateTime.Compare(d, DateTime.MinValue) == 0 || d.Year == 0x76c)
+			if (DateTime.Compare(d, DateTime.MinValue) == 0 || d.Year == 1900)
 			{
 				return emptyText;
 			}
