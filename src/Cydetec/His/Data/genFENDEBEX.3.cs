@@ -19,8 +19,8 @@ namespace Cydetec.His.Data
         public void AddSoortContact(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "AddSoortContactItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "AddSoortContactItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             // The error text AnswerAdd writes into errstring is not passed back to the caller.
             // Only StatusCode and StatusString report a failure.
@@ -34,8 +34,8 @@ namespace Cydetec.His.Data
         public void DelSoortContact(string SessionId, ref int StatusCode, ref string StatusString, int Id)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "DelSoortContactItem", SessionId, Conversions.ToString(Id));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "DelSoortContactItem", SessionId, Conversions.ToString(Id));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
         }
@@ -50,8 +50,8 @@ namespace Cydetec.His.Data
         {
             string StatusString = "";
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "MergeSoortContact", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "MergeSoortContact", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             // Starts at 0 before AnswerFast fills it, so the return value depends on what the
             // reply writes here.
@@ -72,8 +72,8 @@ namespace Cydetec.His.Data
             // The dates go through dbDate with false, the booleans through dbBoolean and the
             // integers through dbInteger, so each value reaches the procedure in the form the
             // database helpers produce. Only the free-text fields are quoted with DQ.
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "AddExportSoortContactItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "AddExportSoortContactItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             // Uid is both input and output. The value sent in is the one from the import, and
             // AnswerAdd then overwrites it with the Uid the reply returns. A caller that needs the
@@ -89,15 +89,15 @@ namespace Cydetec.His.Data
         public void EditSoortContact(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "EditSoortContactItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "EditSoortContactItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
         }
 
         public void QuickDoVerrichtingQuery(string SessionId, ref int StatusCode, ref string StatusString, ref List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
         {
-            CydetecQuery query1 = new CydetecQuery {
+            CydetecQuery query = new CydetecQuery {
                 ObjectsMgr = GlobalStuff.SystemDescriptionFENDEBEX,
                 ObjectType = modSystemDescriptionFENDEBEX.FENDEBEXVerrichtingDescription,
                 UseUID = true,
@@ -109,7 +109,7 @@ namespace Cydetec.His.Data
             };
             // Runs against ConnectionString directly and fills StatusCode, StatusString and
             // XMLResults in a single call.
-            query1.QuickAnswer(ConnectionString, ref StatusCode, ref StatusString, ref XMLResults);
+            query.QuickAnswer(ConnectionString, ref StatusCode, ref StatusString, ref XMLResults);
         }
 
         /// <summary>
@@ -119,8 +119,8 @@ namespace Cydetec.His.Data
         public void AddVerrichting(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "AddVerrichtingItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "AddVerrichtingItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref errstring);
         }
@@ -131,8 +131,8 @@ namespace Cydetec.His.Data
         public void DelVerrichting(string SessionId, ref int StatusCode, ref string StatusString, int Id)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "DelVerrichtingItem", SessionId, Conversions.ToString(Id));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "DelVerrichtingItem", SessionId, Conversions.ToString(Id));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
         }
@@ -145,8 +145,8 @@ namespace Cydetec.His.Data
         {
             string StatusString = "";
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "MergeVerrichting", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "MergeVerrichting", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             int StatusCode = 0;
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
@@ -161,8 +161,8 @@ namespace Cydetec.His.Data
         public void AddExportVerrichting(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "AddExportVerrichtingItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "AddExportVerrichtingItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref errstring);
             new ResultSet().SetXmlResults(errstring);
@@ -175,15 +175,15 @@ namespace Cydetec.His.Data
         public void EditVerrichting(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "EditVerrichtingItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "EditVerrichtingItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
         }
 
         public void QuickDoSoortRuiterQuery(string SessionId, ref int StatusCode, ref string StatusString, ref List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
         {
-            CydetecQuery query1 = new CydetecQuery {
+            CydetecQuery query = new CydetecQuery {
                 ObjectsMgr = GlobalStuff.SystemDescriptionFENDEBEX,
                 ObjectType = modSystemDescriptionFENDEBEX.FENDEBEXSoortRuiterDescription,
                 UseUID = true,
@@ -193,7 +193,7 @@ namespace Cydetec.His.Data
                 Options = Options,
                 NoSecurity = true
             };
-            query1.QuickAnswer(ConnectionString, ref StatusCode, ref StatusString, ref XMLResults);
+            query.QuickAnswer(ConnectionString, ref StatusCode, ref StatusString, ref XMLResults);
         }
 
         /// <summary>
@@ -202,8 +202,8 @@ namespace Cydetec.His.Data
         public void AddSoortRuiter(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "AddSoortRuiterItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "AddSoortRuiterItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref errstring);
         }
@@ -214,8 +214,8 @@ namespace Cydetec.His.Data
         public void DelSoortRuiter(string SessionId, ref int StatusCode, ref string StatusString, int Id)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "DelSoortRuiterItem", SessionId, Conversions.ToString(Id));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "DelSoortRuiterItem", SessionId, Conversions.ToString(Id));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
         }
@@ -227,8 +227,8 @@ namespace Cydetec.His.Data
         {
             string StatusString = "";
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "MergeSoortRuiter", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "MergeSoortRuiter", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             int StatusCode = 0;
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
@@ -242,8 +242,8 @@ namespace Cydetec.His.Data
         public void AddExportSoortRuiter(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "AddExportSoortRuiterItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "AddExportSoortRuiterItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref errstring);
             new ResultSet().SetXmlResults(errstring);
@@ -255,15 +255,15 @@ namespace Cydetec.His.Data
         public void EditSoortRuiter(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "EditSoortRuiterItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "EditSoortRuiterItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
         }
 
         public void QuickDoSoortKeuringQuery(string SessionId, ref int StatusCode, ref string StatusString, ref List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
         {
-            CydetecQuery query1 = new CydetecQuery {
+            CydetecQuery query = new CydetecQuery {
                 ObjectsMgr = GlobalStuff.SystemDescriptionFENDEBEX,
                 ObjectType = modSystemDescriptionFENDEBEX.FENDEBEXSoortKeuringDescription,
                 UseUID = true,
@@ -273,7 +273,7 @@ namespace Cydetec.His.Data
                 Options = Options,
                 NoSecurity = true
             };
-            query1.QuickAnswer(ConnectionString, ref StatusCode, ref StatusString, ref XMLResults);
+            query.QuickAnswer(ConnectionString, ref StatusCode, ref StatusString, ref XMLResults);
         }
 
         /// <summary>
@@ -282,8 +282,8 @@ namespace Cydetec.His.Data
         public void AddSoortKeuring(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "AddSoortKeuringItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "AddSoortKeuringItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref errstring);
         }
@@ -294,8 +294,8 @@ namespace Cydetec.His.Data
         public void DelSoortKeuring(string SessionId, ref int StatusCode, ref string StatusString, int Id)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "DelSoortKeuringItem", SessionId, Conversions.ToString(Id));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "DelSoortKeuringItem", SessionId, Conversions.ToString(Id));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
         }
@@ -308,8 +308,8 @@ namespace Cydetec.His.Data
         {
             string StatusString = "";
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "MergeSoortKeuring", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "MergeSoortKeuring", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             int StatusCode = 0;
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
@@ -323,8 +323,8 @@ namespace Cydetec.His.Data
         public void AddExportSoortKeuring(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "AddExportSoortKeuringItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "AddExportSoortKeuringItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref errstring);
             new ResultSet().SetXmlResults(errstring);
@@ -336,15 +336,15 @@ namespace Cydetec.His.Data
         public void EditSoortKeuring(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "EditSoortKeuringItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "EditSoortKeuringItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
         }
 
         public void QuickDoKeuringsUitslagQuery(string SessionId, ref int StatusCode, ref string StatusString, ref List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
         {
-            CydetecQuery query1 = new CydetecQuery {
+            CydetecQuery query = new CydetecQuery {
                 ObjectsMgr = GlobalStuff.SystemDescriptionFENDEBEX,
                 ObjectType = modSystemDescriptionFENDEBEX.FENDEBEXKeuringsUitslagDescription,
                 UseUID = true,
@@ -354,7 +354,7 @@ namespace Cydetec.His.Data
                 Options = Options,
                 NoSecurity = true
             };
-            query1.QuickAnswer(ConnectionString, ref StatusCode, ref StatusString, ref XMLResults);
+            query.QuickAnswer(ConnectionString, ref StatusCode, ref StatusString, ref XMLResults);
         }
 
         /// <summary>
@@ -363,8 +363,8 @@ namespace Cydetec.His.Data
         public void AddKeuringsUitslag(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "AddKeuringsUitslagItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "AddKeuringsUitslagItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref errstring);
         }
@@ -375,8 +375,8 @@ namespace Cydetec.His.Data
         public void DelKeuringsUitslag(string SessionId, ref int StatusCode, ref string StatusString, int Id)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "DelKeuringsUitslagItem", SessionId, Conversions.ToString(Id));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "DelKeuringsUitslagItem", SessionId, Conversions.ToString(Id));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
         }
@@ -389,8 +389,8 @@ namespace Cydetec.His.Data
         {
             string StatusString = "";
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "MergeKeuringsUitslag", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "MergeKeuringsUitslag", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             int StatusCode = 0;
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
@@ -404,8 +404,8 @@ namespace Cydetec.His.Data
         public void AddExportKeuringsUitslag(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "AddExportKeuringsUitslagItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "AddExportKeuringsUitslagItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref errstring);
             new ResultSet().SetXmlResults(errstring);
@@ -417,15 +417,15 @@ namespace Cydetec.His.Data
         public void EditKeuringsUitslag(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "EditKeuringsUitslagItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "EditKeuringsUitslagItem", SessionId, Conversions.ToString(TargetId) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
         }
 
         public void QuickDoTypeHuisvestingQuery(string SessionId, ref int StatusCode, ref string StatusString, ref List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
         {
-            CydetecQuery query1 = new CydetecQuery {
+            CydetecQuery query = new CydetecQuery {
                 ObjectsMgr = GlobalStuff.SystemDescriptionFENDEBEX,
                 ObjectType = modSystemDescriptionFENDEBEX.FENDEBEXTypeHuisvestingDescription,
                 UseUID = true,
@@ -435,7 +435,7 @@ namespace Cydetec.His.Data
                 Options = Options,
                 NoSecurity = true
             };
-            query1.QuickAnswer(ConnectionString, ref StatusCode, ref StatusString, ref XMLResults);
+            query.QuickAnswer(ConnectionString, ref StatusCode, ref StatusString, ref XMLResults);
         }
 
         /// <summary>
@@ -444,8 +444,8 @@ namespace Cydetec.His.Data
         public void AddTypeHuisvesting(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "AddTypeHuisvestingItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "AddTypeHuisvestingItem", SessionId, modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref errstring);
         }
@@ -456,8 +456,8 @@ namespace Cydetec.His.Data
         public void DelTypeHuisvesting(string SessionId, ref int StatusCode, ref string StatusString, int Id)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "DelTypeHuisvestingItem", SessionId, Conversions.ToString(Id));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "DelTypeHuisvestingItem", SessionId, Conversions.ToString(Id));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
         }
@@ -470,8 +470,8 @@ namespace Cydetec.His.Data
         {
             string StatusString = "";
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "MergeTypeHuisvesting", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "MergeTypeHuisvesting", SessionId, modSvcBase.dbInteger(Obj1Id) + "," + modSvcBase.dbInteger(Obj2Id));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             int StatusCode = 0;
             reply.AnswerFast(ref StatusCode, ref StatusString, ref errstring);
@@ -485,8 +485,8 @@ namespace Cydetec.His.Data
         public void AddExportTypeHuisvesting(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string Code, string Omschrijving, string MemoCode)
         {
             CydetecReply reply = new CydetecReply();
-            QueryResult result1 = RunProcedureDbNameFast("FENDEBEX", "AddExportTypeHuisvestingItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
-            reply.LoadFromFast(result1, true);
+            QueryResult result = RunProcedureDbNameFast("FENDEBEX", "AddExportTypeHuisvestingItem", SessionId, modSvcBase.dbBoolean(Active) + "," + modSvcBase.dbDate(MutatieDatum, false) + "," + modSvcBase.dbInteger(MutatieUser) + "," + modSvcBase.dbInteger(Uid) + "," + modSvcBase.DQ(Code) + "," + modSvcBase.DQ(Omschrijving) + "," + modSvcBase.DQ(MemoCode));
+            reply.LoadFromFast(result, true);
             string errstring = "";
             reply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref errstring);
             new ResultSet().SetXmlResults(errstring);
