@@ -14,154 +14,133 @@ namespace Cydetec.His.Data
             // entry showing the id and then its reference count. For example, a Contract entry
             // with id 12 and two references gives "Contract(12) - 2". Lines are separated by a
             // single carriage return.
-            int num;
-            int num2;
+            int last;
             // The string is rebuilt by concatenation for every entry, so the cost grows with the
             // total number of cached entries across all lists.
             string str = "Objecten";
             str += "\rObjects of type Voorwaarde";
-            num = 0;
             // When a list is empty, Count - 1 is -1 and the loop body never runs, so only the
             // header line for that type is printed.
-            num2 = (this._ListVoorwaarde.Count - 1);
-            for (int i = num; i <= num2; i++)
+            last = this._ListVoorwaarde.Count - 1;
+            for (int i = 0; i <= last; i++)
             {
                 // Each entry is cast to its Mgr wrapper type. A list holding any other type throws
                 // InvalidCastException here.
-                str = (((((str + "\rVoorwaarde(") + Conversions.ToString(((MgrVoorwaarde)this._ListVoorwaarde[i]).Id)) + ") - ") + Conversions.ToString(((MgrVoorwaarde)this._ListVoorwaarde[i]).ReferenceCount)));
+                str = str + "\rVoorwaarde(" + Conversions.ToString(((MgrVoorwaarde)this._ListVoorwaarde[i]).Id) + ") - " + Conversions.ToString(((MgrVoorwaarde)this._ListVoorwaarde[i]).ReferenceCount);
             }
             str += "\rObjects of type ContractVerrichting";
-            num = 0;
-            num2 = (this._ListContractVerrichting.Count - 1);
-            for (int i = num; i <= num2; i++)
+            last = this._ListContractVerrichting.Count - 1;
+            for (int i = 0; i <= last; i++)
             {
-                str = (((((str + "\rContractVerrichting(") + Conversions.ToString(((MgrContractVerrichting)this._ListContractVerrichting[i]).Id)) + ") - ") + Conversions.ToString(((MgrContractVerrichting)this._ListContractVerrichting[i]).ReferenceCount)));
+                str = str + "\rContractVerrichting(" + Conversions.ToString(((MgrContractVerrichting)this._ListContractVerrichting[i]).Id) + ") - " + Conversions.ToString(((MgrContractVerrichting)this._ListContractVerrichting[i]).ReferenceCount);
             }
             str += "\rObjects of type NVerrichting";
-            num = 0;
-            num2 = (this._ListNVerrichting.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListNVerrichting.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rNVerrichting(") + Conversions.ToString(((MgrNVerrichting)this._ListNVerrichting[j]).Id)) + ") - ") + Conversions.ToString(((MgrNVerrichting)this._ListNVerrichting[j]).ReferenceCount)));
+                str = str + "\rNVerrichting(" + Conversions.ToString(((MgrNVerrichting)this._ListNVerrichting[j]).Id) + ") - " + Conversions.ToString(((MgrNVerrichting)this._ListNVerrichting[j]).ReferenceCount);
             }
             str += "\rObjects of type ZorgModule";
-            num = 0;
-            num2 = (this._ListZorgModule.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListZorgModule.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rZorgModule(") + Conversions.ToString(((MgrZorgModule)this._ListZorgModule[j]).Id)) + ") - ") + Conversions.ToString(((MgrZorgModule)this._ListZorgModule[j]).ReferenceCount)));
+                str = str + "\rZorgModule(" + Conversions.ToString(((MgrZorgModule)this._ListZorgModule[j]).Id) + ") - " + Conversions.ToString(((MgrZorgModule)this._ListZorgModule[j]).ReferenceCount);
             }
             str += "\rObjects of type Contract";
-            num = 0;
-            num2 = (this._ListContract.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListContract.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rContract(") + Conversions.ToString(((MgrContract)this._ListContract[j]).Id)) + ") - ") + Conversions.ToString(((MgrContract)this._ListContract[j]).ReferenceCount)));
+                str = str + "\rContract(" + Conversions.ToString(((MgrContract)this._ListContract[j]).Id) + ") - " + Conversions.ToString(((MgrContract)this._ListContract[j]).ReferenceCount);
             }
             str += "\rObjects of type IniatiefVerrichting";
-            num = 0;
-            num2 = (this._ListIniatiefVerrichting.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListIniatiefVerrichting.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rIniatiefVerrichting(") + Conversions.ToString(((MgrIniatiefVerrichting)this._ListIniatiefVerrichting[j]).Id)) + ") - ") + Conversions.ToString(((MgrIniatiefVerrichting)this._ListIniatiefVerrichting[j]).ReferenceCount)));
+                str = str + "\rIniatiefVerrichting(" + Conversions.ToString(((MgrIniatiefVerrichting)this._ListIniatiefVerrichting[j]).Id) + ") - " + Conversions.ToString(((MgrIniatiefVerrichting)this._ListIniatiefVerrichting[j]).ReferenceCount);
             }
             str += "\rObjects of type ContractModule";
-            num = 0;
-            num2 = (this._ListContractModule.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListContractModule.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rContractModule(") + Conversions.ToString(((MgrContractModule)this._ListContractModule[j]).Id)) + ") - ") + Conversions.ToString(((MgrContractModule)this._ListContractModule[j]).ReferenceCount)));
+                str = str + "\rContractModule(" + Conversions.ToString(((MgrContractModule)this._ListContractModule[j]).Id) + ") - " + Conversions.ToString(((MgrContractModule)this._ListContractModule[j]).ReferenceCount);
             }
             str += "\rObjects of type Achterstands";
-            num = 0;
-            num2 = (this._ListAchterstands.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListAchterstands.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rAchterstands(") + Conversions.ToString(((MgrAchterstands)this._ListAchterstands[j]).Id)) + ") - ") + Conversions.ToString(((MgrAchterstands)this._ListAchterstands[j]).ReferenceCount)));
+                str = str + "\rAchterstands(" + Conversions.ToString(((MgrAchterstands)this._ListAchterstands[j]).Id) + ") - " + Conversions.ToString(((MgrAchterstands)this._ListAchterstands[j]).ReferenceCount);
             }
             str += "\rObjects of type VerrichtingTab";
-            num = 0;
-            num2 = (this._ListVerrichtingTab.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListVerrichtingTab.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rVerrichtingTab(") + Conversions.ToString(((MgrVerrichtingTab)this._ListVerrichtingTab[j]).Id)) + ") - ") + Conversions.ToString(((MgrVerrichtingTab)this._ListVerrichtingTab[j]).ReferenceCount)));
+                str = str + "\rVerrichtingTab(" + Conversions.ToString(((MgrVerrichtingTab)this._ListVerrichtingTab[j]).Id) + ") - " + Conversions.ToString(((MgrVerrichtingTab)this._ListVerrichtingTab[j]).ReferenceCount);
             }
             str += "\rObjects of type Verzekeraar";
-            num = 0;
-            num2 = (this._ListVerzekeraar.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListVerzekeraar.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rVerzekeraar(") + Conversions.ToString(((MgrVerzekeraar)this._ListVerzekeraar[j]).Id)) + ") - ") + Conversions.ToString(((MgrVerzekeraar)this._ListVerzekeraar[j]).ReferenceCount)));
+                str = str + "\rVerzekeraar(" + Conversions.ToString(((MgrVerzekeraar)this._ListVerzekeraar[j]).Id) + ") - " + Conversions.ToString(((MgrVerzekeraar)this._ListVerzekeraar[j]).ReferenceCount);
             }
             str += "\rObjects of type FormulierDef";
-            num = 0;
-            num2 = (this._ListFormulierDef.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListFormulierDef.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rFormulierDef(") + Conversions.ToString(((MgrFormulierDef)this._ListFormulierDef[j]).Id)) + ") - ") + Conversions.ToString(((MgrFormulierDef)this._ListFormulierDef[j]).ReferenceCount)));
+                str = str + "\rFormulierDef(" + Conversions.ToString(((MgrFormulierDef)this._ListFormulierDef[j]).Id) + ") - " + Conversions.ToString(((MgrFormulierDef)this._ListFormulierDef[j]).ReferenceCount);
             }
             str += "\rObjects of type FormulierVeld";
-            num = 0;
-            num2 = (this._ListFormulierVeld.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListFormulierVeld.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rFormulierVeld(") + Conversions.ToString(((MgrFormulierVeld)this._ListFormulierVeld[j]).Id)) + ") - ") + Conversions.ToString(((MgrFormulierVeld)this._ListFormulierVeld[j]).ReferenceCount)));
+                str = str + "\rFormulierVeld(" + Conversions.ToString(((MgrFormulierVeld)this._ListFormulierVeld[j]).Id) + ") - " + Conversions.ToString(((MgrFormulierVeld)this._ListFormulierVeld[j]).ReferenceCount);
             }
             str += "\rObjects of type Apo";
-            num = 0;
-            num2 = (this._ListApo.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListApo.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rApo(") + Conversions.ToString(((MgrApo)this._ListApo[j]).Id)) + ") - ") + Conversions.ToString(((MgrApo)this._ListApo[j]).ReferenceCount)));
+                str = str + "\rApo(" + Conversions.ToString(((MgrApo)this._ListApo[j]).Id) + ") - " + Conversions.ToString(((MgrApo)this._ListApo[j]).ReferenceCount);
             }
             str += "\rObjects of type SoortPolis";
-            num = 0;
-            num2 = (this._ListSoortPolis.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListSoortPolis.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rSoortPolis(") + Conversions.ToString(((MgrSoortPolis)this._ListSoortPolis[j]).Id)) + ") - ") + Conversions.ToString(((MgrSoortPolis)this._ListSoortPolis[j]).ReferenceCount)));
+                str = str + "\rSoortPolis(" + Conversions.ToString(((MgrSoortPolis)this._ListSoortPolis[j]).Id) + ") - " + Conversions.ToString(((MgrSoortPolis)this._ListSoortPolis[j]).ReferenceCount);
             }
             str += "\rObjects of type SoortSelectie";
-            num = 0;
-            num2 = (this._ListSoortSelectie.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListSoortSelectie.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rSoortSelectie(") + Conversions.ToString(((MgrSoortSelectie)this._ListSoortSelectie[j]).Id)) + ") - ") + Conversions.ToString(((MgrSoortSelectie)this._ListSoortSelectie[j]).ReferenceCount)));
+                str = str + "\rSoortSelectie(" + Conversions.ToString(((MgrSoortSelectie)this._ListSoortSelectie[j]).Id) + ") - " + Conversions.ToString(((MgrSoortSelectie)this._ListSoortSelectie[j]).ReferenceCount);
             }
             str += "\rObjects of type FactuurPeriode";
-            num = 0;
-            num2 = (this._ListFactuurPeriode.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListFactuurPeriode.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rFactuurPeriode(") + Conversions.ToString(((MgrFactuurPeriode)this._ListFactuurPeriode[j]).Id)) + ") - ") + Conversions.ToString(((MgrFactuurPeriode)this._ListFactuurPeriode[j]).ReferenceCount)));
+                str = str + "\rFactuurPeriode(" + Conversions.ToString(((MgrFactuurPeriode)this._ListFactuurPeriode[j]).Id) + ") - " + Conversions.ToString(((MgrFactuurPeriode)this._ListFactuurPeriode[j]).ReferenceCount);
             }
             str += "\rObjects of type ModuleType";
-            num = 0;
-            num2 = (this._ListModuleType.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListModuleType.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rModuleType(") + Conversions.ToString(((MgrModuleType)this._ListModuleType[j]).Id)) + ") - ") + Conversions.ToString(((MgrModuleType)this._ListModuleType[j]).ReferenceCount)));
+                str = str + "\rModuleType(" + Conversions.ToString(((MgrModuleType)this._ListModuleType[j]).Id) + ") - " + Conversions.ToString(((MgrModuleType)this._ListModuleType[j]).ReferenceCount);
             }
             str += "\rObjects of type FormulierVeldType";
-            num = 0;
-            num2 = (this._ListFormulierVeldType.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListFormulierVeldType.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rFormulierVeldType(") + Conversions.ToString(((MgrFormulierVeldType)this._ListFormulierVeldType[j]).Id)) + ") - ") + Conversions.ToString(((MgrFormulierVeldType)this._ListFormulierVeldType[j]).ReferenceCount)));
+                str = str + "\rFormulierVeldType(" + Conversions.ToString(((MgrFormulierVeldType)this._ListFormulierVeldType[j]).Id) + ") - " + Conversions.ToString(((MgrFormulierVeldType)this._ListFormulierVeldType[j]).ReferenceCount);
             }
             str += "\rObjects of type FormulierType";
-            num = 0;
-            num2 = (this._ListFormulierType.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListFormulierType.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rFormulierType(") + Conversions.ToString(((MgrFormulierType)this._ListFormulierType[j]).Id)) + ") - ") + Conversions.ToString(((MgrFormulierType)this._ListFormulierType[j]).ReferenceCount)));
+                str = str + "\rFormulierType(" + Conversions.ToString(((MgrFormulierType)this._ListFormulierType[j]).Id) + ") - " + Conversions.ToString(((MgrFormulierType)this._ListFormulierType[j]).ReferenceCount);
             }
             str += "\rObjects of type VerrichtingType";
-            num = 0;
-            num2 = (this._ListVerrichtingType.Count - 1);
-            for (int j = num; j <= num2; j++)
+            last = this._ListVerrichtingType.Count - 1;
+            for (int j = 0; j <= last; j++)
             {
-                str = (((((str + "\rVerrichtingType(") + Conversions.ToString(((MgrVerrichtingType)this._ListVerrichtingType[j]).Id)) + ") - ") + Conversions.ToString(((MgrVerrichtingType)this._ListVerrichtingType[j]).ReferenceCount)));
+                str = str + "\rVerrichtingType(" + Conversions.ToString(((MgrVerrichtingType)this._ListVerrichtingType[j]).Id) + ") - " + Conversions.ToString(((MgrVerrichtingType)this._ListVerrichtingType[j]).ReferenceCount);
             }
             return str;
         }
@@ -174,18 +153,18 @@ namespace Cydetec.His.Data
         /// </summary>
         public void DeleteVoorwaarde(int id)
         {
-            Voorwaarde obj = null;
-            int num = 0;
-            while ((num < this._ListVoorwaarde.Count) && Equals(obj, null))
+            Voorwaarde hisObject = null;
+            int index = 0;
+            while ((index < this._ListVoorwaarde.Count) && Equals(hisObject, null))
             {
-                if (((MgrVoorwaarde)this._ListVoorwaarde[num]).Id == id)
+                if (((MgrVoorwaarde)this._ListVoorwaarde[index]).Id == id)
                 {
                     // The loop leaves right after RemoveAt, so the index shift caused by the
                     // removal never affects the search.
-                    this._ListVoorwaarde.RemoveAt(num);
+                    this._ListVoorwaarde.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -250,15 +229,15 @@ namespace Cydetec.His.Data
         public void DeleteContractVerrichting(int id)
         {
             ContractVerrichting hisObject = null;
-            int num = 0;
-            while ((num < this._ListContractVerrichting.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListContractVerrichting.Count) && Equals(hisObject, null))
             {
-                if (((MgrContractVerrichting)this._ListContractVerrichting[num]).Id == id)
+                if (((MgrContractVerrichting)this._ListContractVerrichting[index]).Id == id)
                 {
-                    this._ListContractVerrichting.RemoveAt(num);
+                    this._ListContractVerrichting.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -308,15 +287,15 @@ namespace Cydetec.His.Data
         public void DeleteNVerrichting(int id)
         {
             NVerrichting hisObject = null;
-            int num = 0;
-            while ((num < this._ListNVerrichting.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListNVerrichting.Count) && Equals(hisObject, null))
             {
-                if (((MgrNVerrichting)this._ListNVerrichting[num]).Id == id)
+                if (((MgrNVerrichting)this._ListNVerrichting[index]).Id == id)
                 {
-                    this._ListNVerrichting.RemoveAt(num);
+                    this._ListNVerrichting.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -366,15 +345,15 @@ namespace Cydetec.His.Data
         public void DeleteZorgModule(int id)
         {
             ZorgModule hisObject = null;
-            int num = 0;
-            while ((num < this._ListZorgModule.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListZorgModule.Count) && Equals(hisObject, null))
             {
-                if (((MgrZorgModule)this._ListZorgModule[num]).Id == id)
+                if (((MgrZorgModule)this._ListZorgModule[index]).Id == id)
                 {
-                    this._ListZorgModule.RemoveAt(num);
+                    this._ListZorgModule.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -424,15 +403,15 @@ namespace Cydetec.His.Data
         public void DeleteContract(int id)
         {
             Contract hisObject = null;
-            int num = 0;
-            while ((num < this._ListContract.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListContract.Count) && Equals(hisObject, null))
             {
-                if (((MgrContract)this._ListContract[num]).Id == id)
+                if (((MgrContract)this._ListContract[index]).Id == id)
                 {
-                    this._ListContract.RemoveAt(num);
+                    this._ListContract.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -482,15 +461,15 @@ namespace Cydetec.His.Data
         public void DeleteIniatiefVerrichting(int id)
         {
             IniatiefVerrichting hisObject = null;
-            int num = 0;
-            while ((num < this._ListIniatiefVerrichting.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListIniatiefVerrichting.Count) && Equals(hisObject, null))
             {
-                if (((MgrIniatiefVerrichting)this._ListIniatiefVerrichting[num]).Id == id)
+                if (((MgrIniatiefVerrichting)this._ListIniatiefVerrichting[index]).Id == id)
                 {
-                    this._ListIniatiefVerrichting.RemoveAt(num);
+                    this._ListIniatiefVerrichting.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -541,15 +520,15 @@ namespace Cydetec.His.Data
         public void DeleteContractModule(int id)
         {
             ContractModule hisObject = null;
-            int num = 0;
-            while ((num < this._ListContractModule.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListContractModule.Count) && Equals(hisObject, null))
             {
-                if (((MgrContractModule)this._ListContractModule[num]).Id == id)
+                if (((MgrContractModule)this._ListContractModule[index]).Id == id)
                 {
-                    this._ListContractModule.RemoveAt(num);
+                    this._ListContractModule.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -599,15 +578,15 @@ namespace Cydetec.His.Data
         public void DeleteAchterstands(int id)
         {
             Achterstands hisObject = null;
-            int num = 0;
-            while ((num < this._ListAchterstands.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListAchterstands.Count) && Equals(hisObject, null))
             {
-                if (((MgrAchterstands)this._ListAchterstands[num]).Id == id)
+                if (((MgrAchterstands)this._ListAchterstands[index]).Id == id)
                 {
-                    this._ListAchterstands.RemoveAt(num);
+                    this._ListAchterstands.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -657,15 +636,15 @@ namespace Cydetec.His.Data
         public void DeleteVerrichtingTab(int id)
         {
             VerrichtingTab hisObject = null;
-            int num = 0;
-            while ((num < this._ListVerrichtingTab.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListVerrichtingTab.Count) && Equals(hisObject, null))
             {
-                if (((MgrVerrichtingTab)this._ListVerrichtingTab[num]).Id == id)
+                if (((MgrVerrichtingTab)this._ListVerrichtingTab[index]).Id == id)
                 {
-                    this._ListVerrichtingTab.RemoveAt(num);
+                    this._ListVerrichtingTab.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -715,15 +694,15 @@ namespace Cydetec.His.Data
         public void DeleteVerzekeraar(int id)
         {
             Verzekeraar hisObject = null;
-            int num = 0;
-            while ((num < this._ListVerzekeraar.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListVerzekeraar.Count) && Equals(hisObject, null))
             {
-                if (((MgrVerzekeraar)this._ListVerzekeraar[num]).Id == id)
+                if (((MgrVerzekeraar)this._ListVerzekeraar[index]).Id == id)
                 {
-                    this._ListVerzekeraar.RemoveAt(num);
+                    this._ListVerzekeraar.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -773,15 +752,15 @@ namespace Cydetec.His.Data
         public void DeleteFormulierDef(int id)
         {
             FormulierDef hisObject = null;
-            int num = 0;
-            while ((num < this._ListFormulierDef.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListFormulierDef.Count) && Equals(hisObject, null))
             {
-                if (((MgrFormulierDef)this._ListFormulierDef[num]).Id == id)
+                if (((MgrFormulierDef)this._ListFormulierDef[index]).Id == id)
                 {
-                    this._ListFormulierDef.RemoveAt(num);
+                    this._ListFormulierDef.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -831,15 +810,15 @@ namespace Cydetec.His.Data
         public void DeleteFormulierVeld(int id)
         {
             FormulierVeld hisObject = null;
-            int num = 0;
-            while ((num < this._ListFormulierVeld.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListFormulierVeld.Count) && Equals(hisObject, null))
             {
-                if (((MgrFormulierVeld)this._ListFormulierVeld[num]).Id == id)
+                if (((MgrFormulierVeld)this._ListFormulierVeld[index]).Id == id)
                 {
-                    this._ListFormulierVeld.RemoveAt(num);
+                    this._ListFormulierVeld.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -890,15 +869,15 @@ namespace Cydetec.His.Data
         public void DeleteApo(int id)
         {
             Apo hisObject = null;
-            int num = 0;
-            while ((num < this._ListApo.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListApo.Count) && Equals(hisObject, null))
             {
-                if (((MgrApo)this._ListApo[num]).Id == id)
+                if (((MgrApo)this._ListApo[index]).Id == id)
                 {
-                    this._ListApo.RemoveAt(num);
+                    this._ListApo.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
 
@@ -948,15 +927,15 @@ namespace Cydetec.His.Data
         public void DeleteSoortPolis(int id)
         {
             SoortPolis hisObject = null;
-            int num = 0;
-            while ((num < this._ListSoortPolis.Count) && Equals(hisObject, null))
+            int index = 0;
+            while ((index < this._ListSoortPolis.Count) && Equals(hisObject, null))
             {
-                if (((MgrSoortPolis)this._ListSoortPolis[num]).Id == id)
+                if (((MgrSoortPolis)this._ListSoortPolis[index]).Id == id)
                 {
-                    this._ListSoortPolis.RemoveAt(num);
+                    this._ListSoortPolis.RemoveAt(index);
                     break;
                 }
-                num++;
+                index++;
             }
         }
     }
