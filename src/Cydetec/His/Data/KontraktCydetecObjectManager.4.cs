@@ -32,8 +32,8 @@ namespace Cydetec.His.Data
                 if (((MgrSoortPolis)this._ListSoortPolis[i]).Id == Id)
                 {
                     mObj = (SoortPolis)((MgrSoortPolis)this._ListSoortPolis[i]).HisObject;
-                    MgrSoortPolis local1 = (MgrSoortPolis)this._ListSoortPolis[i];
-                    local1.ReferenceCount += 1;
+                    MgrSoortPolis entry = (MgrSoortPolis)this._ListSoortPolis[i];
+                    entry.ReferenceCount += 1;
                 }
                 i++;
             }
@@ -98,8 +98,8 @@ namespace Cydetec.His.Data
                 if (((MgrSoortSelectie)this._ListSoortSelectie[i]).Id == Id)
                 {
                     mObj = (SoortSelectie)((MgrSoortSelectie)this._ListSoortSelectie[i]).HisObject;
-                    MgrSoortSelectie local1 = (MgrSoortSelectie)this._ListSoortSelectie[i];
-                    local1.ReferenceCount += 1;
+                    MgrSoortSelectie entry = (MgrSoortSelectie)this._ListSoortSelectie[i];
+                    entry.ReferenceCount += 1;
                 }
                 i++;
             }
@@ -156,8 +156,8 @@ namespace Cydetec.His.Data
                 if (((MgrFactuurPeriode)this._ListFactuurPeriode[i]).Id == Id)
                 {
                     mObj = (FactuurPeriode)((MgrFactuurPeriode)this._ListFactuurPeriode[i]).HisObject;
-                    MgrFactuurPeriode local1 = (MgrFactuurPeriode)this._ListFactuurPeriode[i];
-                    local1.ReferenceCount += 1;
+                    MgrFactuurPeriode entry = (MgrFactuurPeriode)this._ListFactuurPeriode[i];
+                    entry.ReferenceCount += 1;
                 }
                 i++;
             }
@@ -215,8 +215,8 @@ namespace Cydetec.His.Data
                 if (((MgrModuleType)this._ListModuleType[i]).Id == Id)
                 {
                     mObj = (ModuleType)((MgrModuleType)this._ListModuleType[i]).HisObject;
-                    MgrModuleType local1 = (MgrModuleType)this._ListModuleType[i];
-                    local1.ReferenceCount += 1;
+                    MgrModuleType entry = (MgrModuleType)this._ListModuleType[i];
+                    entry.ReferenceCount += 1;
                 }
                 i++;
             }
@@ -274,8 +274,8 @@ namespace Cydetec.His.Data
                 if (((MgrFormulierVeldType)this._ListFormulierVeldType[i]).Id == Id)
                 {
                     mObj = (FormulierVeldType)((MgrFormulierVeldType)this._ListFormulierVeldType[i]).HisObject;
-                    MgrFormulierVeldType local1 = (MgrFormulierVeldType)this._ListFormulierVeldType[i];
-                    local1.ReferenceCount += 1;
+                    MgrFormulierVeldType entry = (MgrFormulierVeldType)this._ListFormulierVeldType[i];
+                    entry.ReferenceCount += 1;
                 }
                 i++;
             }
@@ -332,8 +332,8 @@ namespace Cydetec.His.Data
                 if (((MgrFormulierType)this._ListFormulierType[i]).Id == Id)
                 {
                     mObj = (FormulierType)((MgrFormulierType)this._ListFormulierType[i]).HisObject;
-                    MgrFormulierType local1 = (MgrFormulierType)this._ListFormulierType[i];
-                    local1.ReferenceCount += 1;
+                    MgrFormulierType entry = (MgrFormulierType)this._ListFormulierType[i];
+                    entry.ReferenceCount += 1;
                 }
                 i++;
             }
@@ -391,8 +391,8 @@ namespace Cydetec.His.Data
                 if (((MgrVerrichtingType)this._ListVerrichtingType[i]).Id == Id)
                 {
                     mObj = (VerrichtingType)((MgrVerrichtingType)this._ListVerrichtingType[i]).HisObject;
-                    MgrVerrichtingType local1 = (MgrVerrichtingType)this._ListVerrichtingType[i];
-                    local1.ReferenceCount += 1;
+                    MgrVerrichtingType entry = (MgrVerrichtingType)this._ListVerrichtingType[i];
+                    entry.ReferenceCount += 1;
                 }
                 i++;
             }
@@ -580,8 +580,8 @@ namespace Cydetec.His.Data
                 if (((Operators.CompareString(((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).Options, Options, false) == 0))
                 {
                     mSet = (SetVoorwaarde)((MgrSetVoorwaarde)this.MyListSetVoorwaarde[i]).HisSet;
-                    MgrSetVoorwaarde local1 = (MgrSetVoorwaarde)this.MyListSetVoorwaarde[i];
-                    local1.ReferenceCount += 1;
+                    MgrSetVoorwaarde entry = (MgrSetVoorwaarde)this.MyListSetVoorwaarde[i];
+                    entry.ReferenceCount += 1;
                 }
                 i++;
             }
@@ -756,8 +756,8 @@ namespace Cydetec.His.Data
                 if (((Operators.CompareString(((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).Options, Options, false) == 0))
                 {
                     mSet = (SetContractVerrichting)((MgrSetContractVerrichting)this.MyListSetContractVerrichting[i]).HisSet;
-                    MgrSetContractVerrichting local1 = (MgrSetContractVerrichting)this.MyListSetContractVerrichting[i];
-                    local1.ReferenceCount += 1;
+                    MgrSetContractVerrichting entry = (MgrSetContractVerrichting)this.MyListSetContractVerrichting[i];
+                    entry.ReferenceCount += 1;
                 }
                 i++;
             }
@@ -924,8 +924,8 @@ namespace Cydetec.His.Data
                 if (((Operators.CompareString(((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).Options, Options, false) == 0))
                 {
                     mSet = (SetNVerrichting)((MgrSetNVerrichting)this.MyListSetNVerrichting[i]).HisSet;
-                    MgrSetNVerrichting local1 = (MgrSetNVerrichting)this.MyListSetNVerrichting[i];
-                    local1.ReferenceCount += 1;
+                    MgrSetNVerrichting entry = (MgrSetNVerrichting)this.MyListSetNVerrichting[i];
+                    entry.ReferenceCount += 1;
                 }
                 i++;
             }
