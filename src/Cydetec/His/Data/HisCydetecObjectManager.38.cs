@@ -78,15 +78,15 @@ namespace Cydetec.His.Data
                 hisSet.Q = Query;
                 hisSet.OrderBy = OrderBy;
                 hisSet.Options = Options;
-                var mgr2 = new MgrSetInstellingWachtkamer();
-                mgr2.Query = Query;
-                mgr2.OrderBy = OrderBy;
-                mgr2.Options = Options;
-                mgr2.HisSet = hisSet;
+                var newEntry = new MgrSetInstellingWachtkamer();
+                newEntry.Query = Query;
+                newEntry.OrderBy = OrderBy;
+                newEntry.Options = Options;
+                newEntry.HisSet = hisSet;
                 // New entries start unloaded with one reference, the one held by this caller.
-                mgr2.Loaded = false;
-                mgr2.ReferenceCount = 1;
-                MyListSetInstellingWachtkamer.Add(mgr2);
+                newEntry.Loaded = false;
+                newEntry.ReferenceCount = 1;
+                MyListSetInstellingWachtkamer.Add(newEntry);
             }
             // This runs on a hit and on a miss alike, so listeners hear about every lookup.
             RaiseStatusChanged();
@@ -295,14 +295,14 @@ namespace Cydetec.His.Data
                 hisSet.Q = Query;
                 hisSet.OrderBy = OrderBy;
                 hisSet.Options = Options;
-                var mgr2 = new MgrSetInstellingWachtkamerAgenda();
-                mgr2.Query = Query;
-                mgr2.OrderBy = OrderBy;
-                mgr2.Options = Options;
-                mgr2.HisSet = hisSet;
-                mgr2.Loaded = false;
-                mgr2.ReferenceCount = 1;
-                MyListSetInstellingWachtkamerAgenda.Add(mgr2);
+                var newEntry = new MgrSetInstellingWachtkamerAgenda();
+                newEntry.Query = Query;
+                newEntry.OrderBy = OrderBy;
+                newEntry.Options = Options;
+                newEntry.HisSet = hisSet;
+                newEntry.Loaded = false;
+                newEntry.ReferenceCount = 1;
+                MyListSetInstellingWachtkamerAgenda.Add(newEntry);
             }
             // Listeners are notified on a hit and on a miss.
             RaiseStatusChanged();
@@ -360,14 +360,14 @@ namespace Cydetec.His.Data
                 hisSet.Q = Query;
                 hisSet.OrderBy = OrderBy;
                 hisSet.Options = Options;
-                var mgr2 = new MgrSetPrintBufferItem();
-                mgr2.Query = Query;
-                mgr2.OrderBy = OrderBy;
-                mgr2.Options = Options;
-                mgr2.HisSet = hisSet;
-                mgr2.Loaded = false;
-                mgr2.ReferenceCount = 1;
-                MyListSetPrintBufferItem.Add(mgr2);
+                var newEntry = new MgrSetPrintBufferItem();
+                newEntry.Query = Query;
+                newEntry.OrderBy = OrderBy;
+                newEntry.Options = Options;
+                newEntry.HisSet = hisSet;
+                newEntry.Loaded = false;
+                newEntry.ReferenceCount = 1;
+                MyListSetPrintBufferItem.Add(newEntry);
             }
             // Raised on every call, hit or miss.
             RaiseStatusChanged();
@@ -550,15 +550,15 @@ namespace Cydetec.His.Data
                 hisSet.Q = Query;
                 hisSet.OrderBy = OrderBy;
                 hisSet.Options = Options;
-                var mgr2 = new MgrSetInstellingMeting();
-                mgr2.Query = Query;
-                mgr2.OrderBy = OrderBy;
-                mgr2.Options = Options;
-                mgr2.HisSet = hisSet;
-                mgr2.Loaded = false;
+                var newEntry = new MgrSetInstellingMeting();
+                newEntry.Query = Query;
+                newEntry.OrderBy = OrderBy;
+                newEntry.Options = Options;
+                newEntry.HisSet = hisSet;
+                newEntry.Loaded = false;
                 // The creator holds the first reference.
-                mgr2.ReferenceCount = 1;
-                MyListSetInstellingMeting.Add(mgr2);
+                newEntry.ReferenceCount = 1;
+                MyListSetInstellingMeting.Add(newEntry);
             }
             RaiseStatusChanged();
             return hisSet;
@@ -739,14 +739,14 @@ namespace Cydetec.His.Data
                 hisSet.Q = Query;
                 hisSet.OrderBy = OrderBy;
                 hisSet.Options = Options;
-                var mgr2 = new MgrSetInstellingMetingMetingType();
-                mgr2.Query = Query;
-                mgr2.OrderBy = OrderBy;
-                mgr2.Options = Options;
-                mgr2.HisSet = hisSet;
-                mgr2.Loaded = false;
-                mgr2.ReferenceCount = 1;
-                MyListSetInstellingMetingMetingType.Add(mgr2);
+                var newEntry = new MgrSetInstellingMetingMetingType();
+                newEntry.Query = Query;
+                newEntry.OrderBy = OrderBy;
+                newEntry.Options = Options;
+                newEntry.HisSet = hisSet;
+                newEntry.Loaded = false;
+                newEntry.ReferenceCount = 1;
+                MyListSetInstellingMetingMetingType.Add(newEntry);
             }
             // Notifies on both hit and miss.
             RaiseStatusChanged();
