@@ -94,23 +94,23 @@ namespace Cydetec.His.Data
 		public SetdcrBestand SetdcrBestand(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetdcrBestand setdcrBestand = null;
-			int num = 0;
+			int index = 0;
 			// The loop stops at the first match, so if several entries share a key, only the
 			// earliest one is reused.
-			while (num < MyListSetdcrBestand.Count && setdcrBestand == null)
+			while (index < MyListSetdcrBestand.Count && setdcrBestand == null)
 			{
 				// CompareString with TextCompare false compares binary, so case matters, and it
 				// treats a null string as equal to "". The non-short-circuit & always evaluates
 				// all three comparisons.
-				if (Operators.CompareString(((MgrSetdcrBestand)MyListSetdcrBestand[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetdcrBestand)MyListSetdcrBestand[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetdcrBestand)MyListSetdcrBestand[num]).Options, Options, false) == 0)
+				if (Operators.CompareString(((MgrSetdcrBestand)MyListSetdcrBestand[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetdcrBestand)MyListSetdcrBestand[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetdcrBestand)MyListSetdcrBestand[index]).Options, Options, false) == 0)
 				{
-					setdcrBestand = (SetdcrBestand)((MgrSetdcrBestand)MyListSetdcrBestand[num]).HisSet;
-					MgrSetdcrBestand obj = (MgrSetdcrBestand)MyListSetdcrBestand[num];
+					setdcrBestand = (SetdcrBestand)((MgrSetdcrBestand)MyListSetdcrBestand[index]).HisSet;
+					MgrSetdcrBestand entry = (MgrSetdcrBestand)MyListSetdcrBestand[index];
 					// Reusing a set counts as a new reference, so one set can serve many callers
 					// at once.
-					obj.ReferenceCount++;
+					entry.ReferenceCount++;
 				}
-				num++;
+				index++;
 			}
 			if (setdcrBestand == null)
 			{
@@ -120,16 +120,16 @@ namespace Cydetec.His.Data
 				setdcrBestand.Q = Query;
 				setdcrBestand.OrderBy = OrderBy;
 				setdcrBestand.Options = Options;
-				MgrSetdcrBestand obj2 = new MgrSetdcrBestand();
-				obj2.Query = Query;
-				obj2.OrderBy = OrderBy;
-				obj2.Options = Options;
-				obj2.HisSet = setdcrBestand;
+				MgrSetdcrBestand newEntry = new MgrSetdcrBestand();
+				newEntry.Query = Query;
+				newEntry.OrderBy = OrderBy;
+				newEntry.Options = Options;
+				newEntry.HisSet = setdcrBestand;
 				// A new entry starts unloaded with a count of 1, which stands for the caller that
 				// gets it back.
-				obj2.Loaded = false;
-				obj2.ReferenceCount = 1;
-				MyListSetdcrBestand.Add(obj2);
+				newEntry.Loaded = false;
+				newEntry.ReferenceCount = 1;
+				MyListSetdcrBestand.Add(newEntry);
 			}
 			// Listeners are notified on both the reuse path and the create path, even when no new
 			// entry was added.
@@ -178,27 +178,27 @@ namespace Cydetec.His.Data
 			// old list until the single assignment below.
 			ArrayList arrayList = new ArrayList();
 			SetReceptWaarschuwing setReceptWaarschuwing = null;
-			int num = 0;
-			while (num < MyListSetReceptWaarschuwing.Count)
+			int index = 0;
+			while (index < MyListSetReceptWaarschuwing.Count)
 			{
 				setReceptWaarschuwing = new SetReceptWaarschuwing();
 				setReceptWaarschuwing.parentIsObjectManager = true;
 				// A rebuilt entry carries over the query, order and options, so a later lookup
 				// that passes the same order and options matches it.
-				setReceptWaarschuwing.Q = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Query;
-				setReceptWaarschuwing.OrderBy = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).OrderBy;
-				setReceptWaarschuwing.Options = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Options;
+				setReceptWaarschuwing.Q = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[index]).Query;
+				setReceptWaarschuwing.OrderBy = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[index]).OrderBy;
+				setReceptWaarschuwing.Options = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[index]).Options;
 				MgrSetReceptWaarschuwing mgrSetReceptWaarschuwing = new MgrSetReceptWaarschuwing();
-				mgrSetReceptWaarschuwing.Query = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Query;
-				mgrSetReceptWaarschuwing.OrderBy = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).OrderBy;
-				mgrSetReceptWaarschuwing.Options = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Options;
+				mgrSetReceptWaarschuwing.Query = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[index]).Query;
+				mgrSetReceptWaarschuwing.OrderBy = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[index]).OrderBy;
+				mgrSetReceptWaarschuwing.Options = ((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[index]).Options;
 				mgrSetReceptWaarschuwing.HisSet = setReceptWaarschuwing;
 				// Each rebuilt set starts unloaded with a fresh count of 1, whatever count the old
 				// entry had.
 				mgrSetReceptWaarschuwing.Loaded = false;
 				mgrSetReceptWaarschuwing.ReferenceCount = 1;
 				arrayList.Add(mgrSetReceptWaarschuwing);
-				num++;
+				index++;
 			}
 			// The lock is taken on the list that is about to be replaced, not on the new one.
 			object syncRoot2 = MyListSetReceptWaarschuwing;
@@ -294,16 +294,16 @@ namespace Cydetec.His.Data
 		public SetReceptWaarschuwing SetReceptWaarschuwing(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetReceptWaarschuwing setReceptWaarschuwing = null;
-			int num = 0;
-			while (num < MyListSetReceptWaarschuwing.Count && setReceptWaarschuwing == null)
+			int index = 0;
+			while (index < MyListSetReceptWaarschuwing.Count && setReceptWaarschuwing == null)
 			{
-				if (Operators.CompareString(((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).Options, Options, false) == 0)
+				if (Operators.CompareString(((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[index]).Options, Options, false) == 0)
 				{
-					setReceptWaarschuwing = (SetReceptWaarschuwing)((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num]).HisSet;
-					MgrSetReceptWaarschuwing obj = (MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[num];
-					obj.ReferenceCount++;
+					setReceptWaarschuwing = (SetReceptWaarschuwing)((MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[index]).HisSet;
+					MgrSetReceptWaarschuwing entry = (MgrSetReceptWaarschuwing)MyListSetReceptWaarschuwing[index];
+					entry.ReferenceCount++;
 				}
-				num++;
+				index++;
 			}
 			if (setReceptWaarschuwing == null)
 			{
@@ -312,14 +312,14 @@ namespace Cydetec.His.Data
 				setReceptWaarschuwing.Q = Query;
 				setReceptWaarschuwing.OrderBy = OrderBy;
 				setReceptWaarschuwing.Options = Options;
-				MgrSetReceptWaarschuwing obj2 = new MgrSetReceptWaarschuwing();
-				obj2.Query = Query;
-				obj2.OrderBy = OrderBy;
-				obj2.Options = Options;
-				obj2.HisSet = setReceptWaarschuwing;
-				obj2.Loaded = false;
-				obj2.ReferenceCount = 1;
-				MyListSetReceptWaarschuwing.Add(obj2);
+				MgrSetReceptWaarschuwing newEntry = new MgrSetReceptWaarschuwing();
+				newEntry.Query = Query;
+				newEntry.OrderBy = OrderBy;
+				newEntry.Options = Options;
+				newEntry.HisSet = setReceptWaarschuwing;
+				newEntry.Loaded = false;
+				newEntry.ReferenceCount = 1;
+				MyListSetReceptWaarschuwing.Add(newEntry);
 			}
 			RaiseStatusChanged();
 			return setReceptWaarschuwing;
@@ -363,24 +363,24 @@ namespace Cydetec.His.Data
 			_ListMedMut.Clear();
 			ArrayList arrayList = new ArrayList();
 			SetMedMut setMedMut = null;
-			int num = 0;
-			while (num < MyListSetMedMut.Count)
+			int index = 0;
+			while (index < MyListSetMedMut.Count)
 			{
 				setMedMut = new SetMedMut();
 				setMedMut.parentIsObjectManager = true;
 				// The query, order and options of the old entry are carried over.
-				setMedMut.Q = ((MgrSetMedMut)MyListSetMedMut[num]).Query;
-				setMedMut.OrderBy = ((MgrSetMedMut)MyListSetMedMut[num]).OrderBy;
-				setMedMut.Options = ((MgrSetMedMut)MyListSetMedMut[num]).Options;
+				setMedMut.Q = ((MgrSetMedMut)MyListSetMedMut[index]).Query;
+				setMedMut.OrderBy = ((MgrSetMedMut)MyListSetMedMut[index]).OrderBy;
+				setMedMut.Options = ((MgrSetMedMut)MyListSetMedMut[index]).Options;
 				MgrSetMedMut mgrSetMedMut = new MgrSetMedMut();
-				mgrSetMedMut.Query = ((MgrSetMedMut)MyListSetMedMut[num]).Query;
-				mgrSetMedMut.OrderBy = ((MgrSetMedMut)MyListSetMedMut[num]).OrderBy;
-				mgrSetMedMut.Options = ((MgrSetMedMut)MyListSetMedMut[num]).Options;
+				mgrSetMedMut.Query = ((MgrSetMedMut)MyListSetMedMut[index]).Query;
+				mgrSetMedMut.OrderBy = ((MgrSetMedMut)MyListSetMedMut[index]).OrderBy;
+				mgrSetMedMut.Options = ((MgrSetMedMut)MyListSetMedMut[index]).Options;
 				mgrSetMedMut.HisSet = setMedMut;
 				mgrSetMedMut.Loaded = false;
 				mgrSetMedMut.ReferenceCount = 1;
 				arrayList.Add(mgrSetMedMut);
-				num++;
+				index++;
 			}
 			object syncRoot2 = MyListSetMedMut;
 			Monitor.Enter(syncRoot2);
@@ -459,16 +459,16 @@ namespace Cydetec.His.Data
 		public SetMedMut SetMedMut(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetMedMut setMedMut = null;
-			int num = 0;
-			while (num < MyListSetMedMut.Count && setMedMut == null)
+			int index = 0;
+			while (index < MyListSetMedMut.Count && setMedMut == null)
 			{
-				if (Operators.CompareString(((MgrSetMedMut)MyListSetMedMut[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetMedMut)MyListSetMedMut[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetMedMut)MyListSetMedMut[num]).Options, Options, false) == 0)
+				if (Operators.CompareString(((MgrSetMedMut)MyListSetMedMut[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetMedMut)MyListSetMedMut[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetMedMut)MyListSetMedMut[index]).Options, Options, false) == 0)
 				{
-					setMedMut = (SetMedMut)((MgrSetMedMut)MyListSetMedMut[num]).HisSet;
-					MgrSetMedMut obj = (MgrSetMedMut)MyListSetMedMut[num];
-					obj.ReferenceCount++;
+					setMedMut = (SetMedMut)((MgrSetMedMut)MyListSetMedMut[index]).HisSet;
+					MgrSetMedMut entry = (MgrSetMedMut)MyListSetMedMut[index];
+					entry.ReferenceCount++;
 				}
-				num++;
+				index++;
 			}
 			if (setMedMut == null)
 			{
@@ -477,14 +477,14 @@ namespace Cydetec.His.Data
 				setMedMut.Q = Query;
 				setMedMut.OrderBy = OrderBy;
 				setMedMut.Options = Options;
-				MgrSetMedMut obj2 = new MgrSetMedMut();
-				obj2.Query = Query;
-				obj2.OrderBy = OrderBy;
-				obj2.Options = Options;
-				obj2.HisSet = setMedMut;
-				obj2.Loaded = false;
-				obj2.ReferenceCount = 1;
-				MyListSetMedMut.Add(obj2);
+				MgrSetMedMut newEntry = new MgrSetMedMut();
+				newEntry.Query = Query;
+				newEntry.OrderBy = OrderBy;
+				newEntry.Options = Options;
+				newEntry.HisSet = setMedMut;
+				newEntry.Loaded = false;
+				newEntry.ReferenceCount = 1;
+				MyListSetMedMut.Add(newEntry);
 			}
 			RaiseStatusChanged();
 			return setMedMut;
@@ -526,25 +526,25 @@ namespace Cydetec.His.Data
 			_ListAORTAControle.Clear();
 			ArrayList arrayList = new ArrayList();
 			SetAORTAControle setAORTAControle = null;
-			int num = 0;
-			while (num < MyListSetAORTAControle.Count)
+			int index = 0;
+			while (index < MyListSetAORTAControle.Count)
 			{
 				setAORTAControle = new SetAORTAControle();
 				setAORTAControle.parentIsObjectManager = true;
 				// A rebuilt entry holds the old query, order and options and starts unloaded with a
 				// count of 1.
-				setAORTAControle.Q = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).Query;
-				setAORTAControle.OrderBy = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).OrderBy;
-				setAORTAControle.Options = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).Options;
+				setAORTAControle.Q = ((MgrSetAORTAControle)MyListSetAORTAControle[index]).Query;
+				setAORTAControle.OrderBy = ((MgrSetAORTAControle)MyListSetAORTAControle[index]).OrderBy;
+				setAORTAControle.Options = ((MgrSetAORTAControle)MyListSetAORTAControle[index]).Options;
 				MgrSetAORTAControle mgrSetAORTAControle = new MgrSetAORTAControle();
-				mgrSetAORTAControle.Query = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).Query;
-				mgrSetAORTAControle.OrderBy = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).OrderBy;
-				mgrSetAORTAControle.Options = ((MgrSetAORTAControle)MyListSetAORTAControle[num]).Options;
+				mgrSetAORTAControle.Query = ((MgrSetAORTAControle)MyListSetAORTAControle[index]).Query;
+				mgrSetAORTAControle.OrderBy = ((MgrSetAORTAControle)MyListSetAORTAControle[index]).OrderBy;
+				mgrSetAORTAControle.Options = ((MgrSetAORTAControle)MyListSetAORTAControle[index]).Options;
 				mgrSetAORTAControle.HisSet = setAORTAControle;
 				mgrSetAORTAControle.Loaded = false;
 				mgrSetAORTAControle.ReferenceCount = 1;
 				arrayList.Add(mgrSetAORTAControle);
-				num++;
+				index++;
 			}
 			object syncRoot2 = MyListSetAORTAControle;
 			Monitor.Enter(syncRoot2);
@@ -624,16 +624,16 @@ namespace Cydetec.His.Data
 		public SetAORTAControle SetAORTAControle(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetAORTAControle setAORTAControle = null;
-			int num = 0;
-			while (num < MyListSetAORTAControle.Count && setAORTAControle == null)
+			int index = 0;
+			while (index < MyListSetAORTAControle.Count && setAORTAControle == null)
 			{
-				if (Operators.CompareString(((MgrSetAORTAControle)MyListSetAORTAControle[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetAORTAControle)MyListSetAORTAControle[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetAORTAControle)MyListSetAORTAControle[num]).Options, Options, false) == 0)
+				if (Operators.CompareString(((MgrSetAORTAControle)MyListSetAORTAControle[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetAORTAControle)MyListSetAORTAControle[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetAORTAControle)MyListSetAORTAControle[index]).Options, Options, false) == 0)
 				{
-					setAORTAControle = (SetAORTAControle)((MgrSetAORTAControle)MyListSetAORTAControle[num]).HisSet;
-					MgrSetAORTAControle obj = (MgrSetAORTAControle)MyListSetAORTAControle[num];
-					obj.ReferenceCount++;
+					setAORTAControle = (SetAORTAControle)((MgrSetAORTAControle)MyListSetAORTAControle[index]).HisSet;
+					MgrSetAORTAControle entry = (MgrSetAORTAControle)MyListSetAORTAControle[index];
+					entry.ReferenceCount++;
 				}
-				num++;
+				index++;
 			}
 			if (setAORTAControle == null)
 			{
@@ -642,14 +642,14 @@ namespace Cydetec.His.Data
 				setAORTAControle.Q = Query;
 				setAORTAControle.OrderBy = OrderBy;
 				setAORTAControle.Options = Options;
-				MgrSetAORTAControle obj2 = new MgrSetAORTAControle();
-				obj2.Query = Query;
-				obj2.OrderBy = OrderBy;
-				obj2.Options = Options;
-				obj2.HisSet = setAORTAControle;
-				obj2.Loaded = false;
-				obj2.ReferenceCount = 1;
-				MyListSetAORTAControle.Add(obj2);
+				MgrSetAORTAControle newEntry = new MgrSetAORTAControle();
+				newEntry.Query = Query;
+				newEntry.OrderBy = OrderBy;
+				newEntry.Options = Options;
+				newEntry.HisSet = setAORTAControle;
+				newEntry.Loaded = false;
+				newEntry.ReferenceCount = 1;
+				MyListSetAORTAControle.Add(newEntry);
 			}
 			RaiseStatusChanged();
 			return setAORTAControle;
@@ -692,24 +692,24 @@ namespace Cydetec.His.Data
 			_ListPatientMeta.Clear();
 			ArrayList arrayList = new ArrayList();
 			SetPatientMeta setPatientMeta = null;
-			int num = 0;
-			while (num < MyListSetPatientMeta.Count)
+			int index = 0;
+			while (index < MyListSetPatientMeta.Count)
 			{
 				setPatientMeta = new SetPatientMeta();
 				setPatientMeta.parentIsObjectManager = true;
 				// The query, order and options survive a rebuild.
-				setPatientMeta.Q = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).Query;
-				setPatientMeta.OrderBy = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).OrderBy;
-				setPatientMeta.Options = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).Options;
+				setPatientMeta.Q = ((MgrSetPatientMeta)MyListSetPatientMeta[index]).Query;
+				setPatientMeta.OrderBy = ((MgrSetPatientMeta)MyListSetPatientMeta[index]).OrderBy;
+				setPatientMeta.Options = ((MgrSetPatientMeta)MyListSetPatientMeta[index]).Options;
 				MgrSetPatientMeta mgrSetPatientMeta = new MgrSetPatientMeta();
-				mgrSetPatientMeta.Query = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).Query;
-				mgrSetPatientMeta.OrderBy = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).OrderBy;
-				mgrSetPatientMeta.Options = ((MgrSetPatientMeta)MyListSetPatientMeta[num]).Options;
+				mgrSetPatientMeta.Query = ((MgrSetPatientMeta)MyListSetPatientMeta[index]).Query;
+				mgrSetPatientMeta.OrderBy = ((MgrSetPatientMeta)MyListSetPatientMeta[index]).OrderBy;
+				mgrSetPatientMeta.Options = ((MgrSetPatientMeta)MyListSetPatientMeta[index]).Options;
 				mgrSetPatientMeta.HisSet = setPatientMeta;
 				mgrSetPatientMeta.Loaded = false;
 				mgrSetPatientMeta.ReferenceCount = 1;
 				arrayList.Add(mgrSetPatientMeta);
-				num++;
+				index++;
 			}
 			object syncRoot2 = MyListSetPatientMeta;
 			Monitor.Enter(syncRoot2);
@@ -788,16 +788,16 @@ namespace Cydetec.His.Data
 		public SetPatientMeta SetPatientMeta(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetPatientMeta setPatientMeta = null;
-			int num = 0;
-			while (num < MyListSetPatientMeta.Count && setPatientMeta == null)
+			int index = 0;
+			while (index < MyListSetPatientMeta.Count && setPatientMeta == null)
 			{
-				if (Operators.CompareString(((MgrSetPatientMeta)MyListSetPatientMeta[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetPatientMeta)MyListSetPatientMeta[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetPatientMeta)MyListSetPatientMeta[num]).Options, Options, false) == 0)
+				if (Operators.CompareString(((MgrSetPatientMeta)MyListSetPatientMeta[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetPatientMeta)MyListSetPatientMeta[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetPatientMeta)MyListSetPatientMeta[index]).Options, Options, false) == 0)
 				{
-					setPatientMeta = (SetPatientMeta)((MgrSetPatientMeta)MyListSetPatientMeta[num]).HisSet;
-					MgrSetPatientMeta obj = (MgrSetPatientMeta)MyListSetPatientMeta[num];
-					obj.ReferenceCount++;
+					setPatientMeta = (SetPatientMeta)((MgrSetPatientMeta)MyListSetPatientMeta[index]).HisSet;
+					MgrSetPatientMeta entry = (MgrSetPatientMeta)MyListSetPatientMeta[index];
+					entry.ReferenceCount++;
 				}
-				num++;
+				index++;
 			}
 			if (setPatientMeta == null)
 			{
@@ -806,14 +806,14 @@ namespace Cydetec.His.Data
 				setPatientMeta.Q = Query;
 				setPatientMeta.OrderBy = OrderBy;
 				setPatientMeta.Options = Options;
-				MgrSetPatientMeta obj2 = new MgrSetPatientMeta();
-				obj2.Query = Query;
-				obj2.OrderBy = OrderBy;
-				obj2.Options = Options;
-				obj2.HisSet = setPatientMeta;
-				obj2.Loaded = false;
-				obj2.ReferenceCount = 1;
-				MyListSetPatientMeta.Add(obj2);
+				MgrSetPatientMeta newEntry = new MgrSetPatientMeta();
+				newEntry.Query = Query;
+				newEntry.OrderBy = OrderBy;
+				newEntry.Options = Options;
+				newEntry.HisSet = setPatientMeta;
+				newEntry.Loaded = false;
+				newEntry.ReferenceCount = 1;
+				MyListSetPatientMeta.Add(newEntry);
 			}
 			RaiseStatusChanged();
 			return setPatientMeta;
@@ -856,25 +856,25 @@ namespace Cydetec.His.Data
 			_ListPatientMemo.Clear();
 			ArrayList arrayList = new ArrayList();
 			SetPatientMemo setPatientMemo = null;
-			int num = 0;
-			while (num < MyListSetPatientMemo.Count)
+			int index = 0;
+			while (index < MyListSetPatientMemo.Count)
 			{
 				setPatientMemo = new SetPatientMemo();
 				setPatientMemo.parentIsObjectManager = true;
 				// A rebuilt entry keeps the query, order and options and starts unloaded with a
 				// count of 1.
-				setPatientMemo.Q = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).Query;
-				setPatientMemo.OrderBy = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).OrderBy;
-				setPatientMemo.Options = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).Options;
+				setPatientMemo.Q = ((MgrSetPatientMemo)MyListSetPatientMemo[index]).Query;
+				setPatientMemo.OrderBy = ((MgrSetPatientMemo)MyListSetPatientMemo[index]).OrderBy;
+				setPatientMemo.Options = ((MgrSetPatientMemo)MyListSetPatientMemo[index]).Options;
 				MgrSetPatientMemo mgrSetPatientMemo = new MgrSetPatientMemo();
-				mgrSetPatientMemo.Query = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).Query;
-				mgrSetPatientMemo.OrderBy = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).OrderBy;
-				mgrSetPatientMemo.Options = ((MgrSetPatientMemo)MyListSetPatientMemo[num]).Options;
+				mgrSetPatientMemo.Query = ((MgrSetPatientMemo)MyListSetPatientMemo[index]).Query;
+				mgrSetPatientMemo.OrderBy = ((MgrSetPatientMemo)MyListSetPatientMemo[index]).OrderBy;
+				mgrSetPatientMemo.Options = ((MgrSetPatientMemo)MyListSetPatientMemo[index]).Options;
 				mgrSetPatientMemo.HisSet = setPatientMemo;
 				mgrSetPatientMemo.Loaded = false;
 				mgrSetPatientMemo.ReferenceCount = 1;
 				arrayList.Add(mgrSetPatientMemo);
-				num++;
+				index++;
 			}
 			object syncRoot2 = MyListSetPatientMemo;
 			Monitor.Enter(syncRoot2);
