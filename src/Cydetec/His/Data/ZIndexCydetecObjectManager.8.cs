@@ -21,8 +21,8 @@ namespace Cydetec.His.Data
 				do
 				{
 					refreshedEventHandler = setDubbelMedicatieRefreshedEvent;
-					SetDubbelMedicatieRefreshedEventHandler value2 = (SetDubbelMedicatieRefreshedEventHandler)Delegate.Combine(refreshedEventHandler, value);
-					setDubbelMedicatieRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetDubbelMedicatieRefreshedEventHandler>(ref this.SetDubbelMedicatieRefreshedEvent, value2, refreshedEventHandler);
+					SetDubbelMedicatieRefreshedEventHandler combined = (SetDubbelMedicatieRefreshedEventHandler)Delegate.Combine(refreshedEventHandler, value);
+					setDubbelMedicatieRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetDubbelMedicatieRefreshedEventHandler>(ref this.SetDubbelMedicatieRefreshedEvent, combined, refreshedEventHandler);
 				}
 				while (setDubbelMedicatieRefreshedEvent != refreshedEventHandler);
 			}
@@ -34,8 +34,8 @@ namespace Cydetec.His.Data
 				do
 				{
 					refreshedEventHandler = setDubbelMedicatieRefreshedEvent;
-					SetDubbelMedicatieRefreshedEventHandler value2 = (SetDubbelMedicatieRefreshedEventHandler)Delegate.Remove(refreshedEventHandler, value);
-					setDubbelMedicatieRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetDubbelMedicatieRefreshedEventHandler>(ref this.SetDubbelMedicatieRefreshedEvent, value2, refreshedEventHandler);
+					SetDubbelMedicatieRefreshedEventHandler remaining = (SetDubbelMedicatieRefreshedEventHandler)Delegate.Remove(refreshedEventHandler, value);
+					setDubbelMedicatieRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetDubbelMedicatieRefreshedEventHandler>(ref this.SetDubbelMedicatieRefreshedEvent, remaining, refreshedEventHandler);
 				}
 				while (setDubbelMedicatieRefreshedEvent != refreshedEventHandler);
 			}
@@ -73,25 +73,25 @@ namespace Cydetec.His.Data
 					this._ListDubbelMedicatie.Clear();
 					ArrayList arrayList = new ArrayList();
 					SetDubbelMedicatie setDubbelMedicatie = null;
-					int num = 0;
-					while (num < this.MyListSetDubbelMedicatie.Count)
+					int index = 0;
+					while (index < this.MyListSetDubbelMedicatie.Count)
 					{
 						setDubbelMedicatie = new SetDubbelMedicatie();
 						setDubbelMedicatie.parentIsObjectManager = true;
-						setDubbelMedicatie.Q = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Query;
-						setDubbelMedicatie.OrderBy = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).OrderBy;
-						setDubbelMedicatie.Options = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Options;
+						setDubbelMedicatie.Q = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[index]).Query;
+						setDubbelMedicatie.OrderBy = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[index]).OrderBy;
+						setDubbelMedicatie.Options = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[index]).Options;
 						MgrSetDubbelMedicatie mgrSetDubbelMedicatie = new MgrSetDubbelMedicatie();
-						mgrSetDubbelMedicatie.Query = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Query;
-						mgrSetDubbelMedicatie.OrderBy = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).OrderBy;
-						mgrSetDubbelMedicatie.Options = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Options;
+						mgrSetDubbelMedicatie.Query = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[index]).Query;
+						mgrSetDubbelMedicatie.OrderBy = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[index]).OrderBy;
+						mgrSetDubbelMedicatie.Options = ((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[index]).Options;
 						mgrSetDubbelMedicatie.HisSet = setDubbelMedicatie;
 						mgrSetDubbelMedicatie.Loaded = false;
 						mgrSetDubbelMedicatie.ReferenceCount = 1;
 						arrayList.Add(mgrSetDubbelMedicatie);
 						checked
 						{
-							num++;
+							index++;
 						}
 					}
 					// The new list replaces the old one in a single assignment, and listeners are
@@ -191,18 +191,18 @@ namespace Cydetec.His.Data
 		public SetDubbelMedicatie SetDubbelMedicatie(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetDubbelMedicatie setDubbelMedicatie = null;
-			int num = 0;
-			while (num < this.MyListSetDubbelMedicatie.Count && setDubbelMedicatie == null)
+			int index = 0;
+			while (index < this.MyListSetDubbelMedicatie.Count && setDubbelMedicatie == null)
 			{
 				// A cached set is reused only when Query, OrderBy and Options all match exactly;
 				// CompareString with false compares case-sensitively and treats a null string the
 				// same as an empty one, so passing null or "" finds the same entry.
-				if (Operators.CompareString(((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).Options, Options, false) == 0)
+				if (Operators.CompareString(((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[index]).Options, Options, false) == 0)
 				{
 					// The caller gets the same shared instance other callers already hold, not a
 					// copy, so changes made through one reference are seen by all of them.
-					setDubbelMedicatie = (SetDubbelMedicatie)((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num]).HisSet;
-					MgrSetDubbelMedicatie mgrSetDubbelMedicatie = (MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[num];
+					setDubbelMedicatie = (SetDubbelMedicatie)((MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[index]).HisSet;
+					MgrSetDubbelMedicatie mgrSetDubbelMedicatie = (MgrSetDubbelMedicatie)this.MyListSetDubbelMedicatie[index];
 					checked
 					{
 						// Each hit adds one holder of the shared set; in a checked block this
@@ -213,7 +213,7 @@ namespace Cydetec.His.Data
 				}
 				checked
 				{
-					num++;
+					index++;
 				}
 			}
 			// No matching entry was found, so a new set is registered with a count of one and
@@ -249,8 +249,8 @@ namespace Cydetec.His.Data
 				do
 				{
 					refreshedEventHandler = setTekstRefreshedEvent;
-					SetTekstRefreshedEventHandler value2 = (SetTekstRefreshedEventHandler)Delegate.Combine(refreshedEventHandler, value);
-					setTekstRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetTekstRefreshedEventHandler>(ref this.SetTekstRefreshedEvent, value2, refreshedEventHandler);
+					SetTekstRefreshedEventHandler combined = (SetTekstRefreshedEventHandler)Delegate.Combine(refreshedEventHandler, value);
+					setTekstRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetTekstRefreshedEventHandler>(ref this.SetTekstRefreshedEvent, combined, refreshedEventHandler);
 				}
 				while (setTekstRefreshedEvent != refreshedEventHandler);
 			}
@@ -261,8 +261,8 @@ namespace Cydetec.His.Data
 				do
 				{
 					refreshedEventHandler = setTekstRefreshedEvent;
-					SetTekstRefreshedEventHandler value2 = (SetTekstRefreshedEventHandler)Delegate.Remove(refreshedEventHandler, value);
-					setTekstRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetTekstRefreshedEventHandler>(ref this.SetTekstRefreshedEvent, value2, refreshedEventHandler);
+					SetTekstRefreshedEventHandler remaining = (SetTekstRefreshedEventHandler)Delegate.Remove(refreshedEventHandler, value);
+					setTekstRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetTekstRefreshedEventHandler>(ref this.SetTekstRefreshedEvent, remaining, refreshedEventHandler);
 				}
 				while (setTekstRefreshedEvent != refreshedEventHandler);
 			}
@@ -297,25 +297,25 @@ namespace Cydetec.His.Data
 					this._ListTekst.Clear();
 					ArrayList arrayList = new ArrayList();
 					SetTekst setTekst = null;
-					int num = 0;
-					while (num < this.MyListSetTekst.Count)
+					int index = 0;
+					while (index < this.MyListSetTekst.Count)
 					{
 						setTekst = new SetTekst();
 						setTekst.parentIsObjectManager = true;
-						setTekst.Q = ((MgrSetTekst)this.MyListSetTekst[num]).Query;
-						setTekst.OrderBy = ((MgrSetTekst)this.MyListSetTekst[num]).OrderBy;
-						setTekst.Options = ((MgrSetTekst)this.MyListSetTekst[num]).Options;
+						setTekst.Q = ((MgrSetTekst)this.MyListSetTekst[index]).Query;
+						setTekst.OrderBy = ((MgrSetTekst)this.MyListSetTekst[index]).OrderBy;
+						setTekst.Options = ((MgrSetTekst)this.MyListSetTekst[index]).Options;
 						MgrSetTekst mgrSetTekst = new MgrSetTekst();
-						mgrSetTekst.Query = ((MgrSetTekst)this.MyListSetTekst[num]).Query;
-						mgrSetTekst.OrderBy = ((MgrSetTekst)this.MyListSetTekst[num]).OrderBy;
-						mgrSetTekst.Options = ((MgrSetTekst)this.MyListSetTekst[num]).Options;
+						mgrSetTekst.Query = ((MgrSetTekst)this.MyListSetTekst[index]).Query;
+						mgrSetTekst.OrderBy = ((MgrSetTekst)this.MyListSetTekst[index]).OrderBy;
+						mgrSetTekst.Options = ((MgrSetTekst)this.MyListSetTekst[index]).Options;
 						mgrSetTekst.HisSet = setTekst;
 						mgrSetTekst.Loaded = false;
 						mgrSetTekst.ReferenceCount = 1;
 						arrayList.Add(mgrSetTekst);
 						checked
 						{
-							num++;
+							index++;
 						}
 					}
 					// Listeners are told only after the new list is in place.
@@ -402,15 +402,15 @@ namespace Cydetec.His.Data
 		public SetTekst SetTekst(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetTekst setTekst = null;
-			int num = 0;
-			while (num < this.MyListSetTekst.Count && setTekst == null)
+			int index = 0;
+			while (index < this.MyListSetTekst.Count && setTekst == null)
 			{
 				// All three strings must match exactly and case-sensitively; null and "" count as
 				// equal.
-				if (Operators.CompareString(((MgrSetTekst)this.MyListSetTekst[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetTekst)this.MyListSetTekst[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetTekst)this.MyListSetTekst[num]).Options, Options, false) == 0)
+				if (Operators.CompareString(((MgrSetTekst)this.MyListSetTekst[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetTekst)this.MyListSetTekst[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetTekst)this.MyListSetTekst[index]).Options, Options, false) == 0)
 				{
-					setTekst = (SetTekst)((MgrSetTekst)this.MyListSetTekst[num]).HisSet;
-					MgrSetTekst mgrSetTekst = (MgrSetTekst)this.MyListSetTekst[num];
+					setTekst = (SetTekst)((MgrSetTekst)this.MyListSetTekst[index]).HisSet;
+					MgrSetTekst mgrSetTekst = (MgrSetTekst)this.MyListSetTekst[index];
 					checked
 					{
 						// Checked increment: throws OverflowException rather than wrapping past
@@ -420,7 +420,7 @@ namespace Cydetec.His.Data
 				}
 				checked
 				{
-					num++;
+					index++;
 				}
 			}
 			// No match, so a new set is added with one reference and Loaded false.
@@ -453,8 +453,8 @@ namespace Cydetec.His.Data
 				do
 				{
 					refreshedEventHandler = setDosering2RefreshedEvent;
-					SetDosering2RefreshedEventHandler value2 = (SetDosering2RefreshedEventHandler)Delegate.Combine(refreshedEventHandler, value);
-					setDosering2RefreshedEvent = System.Threading.Interlocked.CompareExchange<SetDosering2RefreshedEventHandler>(ref this.SetDosering2RefreshedEvent, value2, refreshedEventHandler);
+					SetDosering2RefreshedEventHandler combined = (SetDosering2RefreshedEventHandler)Delegate.Combine(refreshedEventHandler, value);
+					setDosering2RefreshedEvent = System.Threading.Interlocked.CompareExchange<SetDosering2RefreshedEventHandler>(ref this.SetDosering2RefreshedEvent, combined, refreshedEventHandler);
 				}
 				while (setDosering2RefreshedEvent != refreshedEventHandler);
 			}
@@ -465,8 +465,8 @@ namespace Cydetec.His.Data
 				do
 				{
 					refreshedEventHandler = setDosering2RefreshedEvent;
-					SetDosering2RefreshedEventHandler value2 = (SetDosering2RefreshedEventHandler)Delegate.Remove(refreshedEventHandler, value);
-					setDosering2RefreshedEvent = System.Threading.Interlocked.CompareExchange<SetDosering2RefreshedEventHandler>(ref this.SetDosering2RefreshedEvent, value2, refreshedEventHandler);
+					SetDosering2RefreshedEventHandler remaining = (SetDosering2RefreshedEventHandler)Delegate.Remove(refreshedEventHandler, value);
+					setDosering2RefreshedEvent = System.Threading.Interlocked.CompareExchange<SetDosering2RefreshedEventHandler>(ref this.SetDosering2RefreshedEvent, remaining, refreshedEventHandler);
 				}
 				while (setDosering2RefreshedEvent != refreshedEventHandler);
 			}
@@ -500,25 +500,25 @@ namespace Cydetec.His.Data
 					this._ListDosering2.Clear();
 					ArrayList arrayList = new ArrayList();
 					SetDosering2 setDosering = null;
-					int num = 0;
-					while (num < this.MyListSetDosering2.Count)
+					int index = 0;
+					while (index < this.MyListSetDosering2.Count)
 					{
 						setDosering = new SetDosering2();
 						setDosering.parentIsObjectManager = true;
-						setDosering.Q = ((MgrSetDosering2)this.MyListSetDosering2[num]).Query;
-						setDosering.OrderBy = ((MgrSetDosering2)this.MyListSetDosering2[num]).OrderBy;
-						setDosering.Options = ((MgrSetDosering2)this.MyListSetDosering2[num]).Options;
+						setDosering.Q = ((MgrSetDosering2)this.MyListSetDosering2[index]).Query;
+						setDosering.OrderBy = ((MgrSetDosering2)this.MyListSetDosering2[index]).OrderBy;
+						setDosering.Options = ((MgrSetDosering2)this.MyListSetDosering2[index]).Options;
 						MgrSetDosering2 mgrSetDosering = new MgrSetDosering2();
-						mgrSetDosering.Query = ((MgrSetDosering2)this.MyListSetDosering2[num]).Query;
-						mgrSetDosering.OrderBy = ((MgrSetDosering2)this.MyListSetDosering2[num]).OrderBy;
-						mgrSetDosering.Options = ((MgrSetDosering2)this.MyListSetDosering2[num]).Options;
+						mgrSetDosering.Query = ((MgrSetDosering2)this.MyListSetDosering2[index]).Query;
+						mgrSetDosering.OrderBy = ((MgrSetDosering2)this.MyListSetDosering2[index]).OrderBy;
+						mgrSetDosering.Options = ((MgrSetDosering2)this.MyListSetDosering2[index]).Options;
 						mgrSetDosering.HisSet = setDosering;
 						mgrSetDosering.Loaded = false;
 						mgrSetDosering.ReferenceCount = 1;
 						arrayList.Add(mgrSetDosering);
 						checked
 						{
-							num++;
+							index++;
 						}
 					}
 					// Listeners are told only after the new list is in place.
@@ -602,15 +602,15 @@ namespace Cydetec.His.Data
 		public SetDosering2 SetDosering2(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetDosering2 setDosering = null;
-			int num = 0;
-			while (num < this.MyListSetDosering2.Count && setDosering == null)
+			int index = 0;
+			while (index < this.MyListSetDosering2.Count && setDosering == null)
 			{
 				// All three strings must match exactly and case-sensitively; null and "" count as
 				// equal.
-				if (Operators.CompareString(((MgrSetDosering2)this.MyListSetDosering2[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetDosering2)this.MyListSetDosering2[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetDosering2)this.MyListSetDosering2[num]).Options, Options, false) == 0)
+				if (Operators.CompareString(((MgrSetDosering2)this.MyListSetDosering2[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetDosering2)this.MyListSetDosering2[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetDosering2)this.MyListSetDosering2[index]).Options, Options, false) == 0)
 				{
-					setDosering = (SetDosering2)((MgrSetDosering2)this.MyListSetDosering2[num]).HisSet;
-					MgrSetDosering2 mgrSetDosering = (MgrSetDosering2)this.MyListSetDosering2[num];
+					setDosering = (SetDosering2)((MgrSetDosering2)this.MyListSetDosering2[index]).HisSet;
+					MgrSetDosering2 mgrSetDosering = (MgrSetDosering2)this.MyListSetDosering2[index];
 					checked
 					{
 						// Checked increment: throws OverflowException rather than wrapping past
@@ -620,7 +620,7 @@ namespace Cydetec.His.Data
 				}
 				checked
 				{
-					num++;
+					index++;
 				}
 			}
 			// No match, so a new set is added with one reference and Loaded false.
@@ -653,8 +653,8 @@ namespace Cydetec.His.Data
 				do
 				{
 					refreshedEventHandler = setInteractieRefreshedEvent;
-					SetInteractieRefreshedEventHandler value2 = (SetInteractieRefreshedEventHandler)Delegate.Combine(refreshedEventHandler, value);
-					setInteractieRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetInteractieRefreshedEventHandler>(ref this.SetInteractieRefreshedEvent, value2, refreshedEventHandler);
+					SetInteractieRefreshedEventHandler combined = (SetInteractieRefreshedEventHandler)Delegate.Combine(refreshedEventHandler, value);
+					setInteractieRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetInteractieRefreshedEventHandler>(ref this.SetInteractieRefreshedEvent, combined, refreshedEventHandler);
 				}
 				while (setInteractieRefreshedEvent != refreshedEventHandler);
 			}
@@ -665,8 +665,8 @@ namespace Cydetec.His.Data
 				do
 				{
 					refreshedEventHandler = setInteractieRefreshedEvent;
-					SetInteractieRefreshedEventHandler value2 = (SetInteractieRefreshedEventHandler)Delegate.Remove(refreshedEventHandler, value);
-					setInteractieRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetInteractieRefreshedEventHandler>(ref this.SetInteractieRefreshedEvent, value2, refreshedEventHandler);
+					SetInteractieRefreshedEventHandler remaining = (SetInteractieRefreshedEventHandler)Delegate.Remove(refreshedEventHandler, value);
+					setInteractieRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetInteractieRefreshedEventHandler>(ref this.SetInteractieRefreshedEvent, remaining, refreshedEventHandler);
 				}
 				while (setInteractieRefreshedEvent != refreshedEventHandler);
 			}
@@ -700,25 +700,25 @@ namespace Cydetec.His.Data
 					this._ListInteractie.Clear();
 					ArrayList arrayList = new ArrayList();
 					SetInteractie setInteractie = null;
-					int num = 0;
-					while (num < this.MyListSetInteractie.Count)
+					int index = 0;
+					while (index < this.MyListSetInteractie.Count)
 					{
 						setInteractie = new SetInteractie();
 						setInteractie.parentIsObjectManager = true;
-						setInteractie.Q = ((MgrSetInteractie)this.MyListSetInteractie[num]).Query;
-						setInteractie.OrderBy = ((MgrSetInteractie)this.MyListSetInteractie[num]).OrderBy;
-						setInteractie.Options = ((MgrSetInteractie)this.MyListSetInteractie[num]).Options;
+						setInteractie.Q = ((MgrSetInteractie)this.MyListSetInteractie[index]).Query;
+						setInteractie.OrderBy = ((MgrSetInteractie)this.MyListSetInteractie[index]).OrderBy;
+						setInteractie.Options = ((MgrSetInteractie)this.MyListSetInteractie[index]).Options;
 						MgrSetInteractie mgrSetInteractie = new MgrSetInteractie();
-						mgrSetInteractie.Query = ((MgrSetInteractie)this.MyListSetInteractie[num]).Query;
-						mgrSetInteractie.OrderBy = ((MgrSetInteractie)this.MyListSetInteractie[num]).OrderBy;
-						mgrSetInteractie.Options = ((MgrSetInteractie)this.MyListSetInteractie[num]).Options;
+						mgrSetInteractie.Query = ((MgrSetInteractie)this.MyListSetInteractie[index]).Query;
+						mgrSetInteractie.OrderBy = ((MgrSetInteractie)this.MyListSetInteractie[index]).OrderBy;
+						mgrSetInteractie.Options = ((MgrSetInteractie)this.MyListSetInteractie[index]).Options;
 						mgrSetInteractie.HisSet = setInteractie;
 						mgrSetInteractie.Loaded = false;
 						mgrSetInteractie.ReferenceCount = 1;
 						arrayList.Add(mgrSetInteractie);
 						checked
 						{
-							num++;
+							index++;
 						}
 					}
 					// Listeners are told only after the new list is in place.
@@ -802,15 +802,15 @@ namespace Cydetec.His.Data
 		public SetInteractie SetInteractie(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetInteractie setInteractie = null;
-			int num = 0;
-			while (num < this.MyListSetInteractie.Count && setInteractie == null)
+			int index = 0;
+			while (index < this.MyListSetInteractie.Count && setInteractie == null)
 			{
 				// All three strings must match exactly and case-sensitively; null and "" count as
 				// equal.
-				if (Operators.CompareString(((MgrSetInteractie)this.MyListSetInteractie[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetInteractie)this.MyListSetInteractie[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetInteractie)this.MyListSetInteractie[num]).Options, Options, false) == 0)
+				if (Operators.CompareString(((MgrSetInteractie)this.MyListSetInteractie[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetInteractie)this.MyListSetInteractie[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetInteractie)this.MyListSetInteractie[index]).Options, Options, false) == 0)
 				{
-					setInteractie = (SetInteractie)((MgrSetInteractie)this.MyListSetInteractie[num]).HisSet;
-					MgrSetInteractie mgrSetInteractie = (MgrSetInteractie)this.MyListSetInteractie[num];
+					setInteractie = (SetInteractie)((MgrSetInteractie)this.MyListSetInteractie[index]).HisSet;
+					MgrSetInteractie mgrSetInteractie = (MgrSetInteractie)this.MyListSetInteractie[index];
 					checked
 					{
 						// Checked increment: throws OverflowException rather than wrapping past
@@ -820,7 +820,7 @@ namespace Cydetec.His.Data
 				}
 				checked
 				{
-					num++;
+					index++;
 				}
 			}
 			if (setInteractie == null)
@@ -852,8 +852,8 @@ namespace Cydetec.His.Data
 				do
 				{
 					refreshedEventHandler = setWFGCoderingRefreshedEvent;
-					SetWFGCoderingRefreshedEventHandler value2 = (SetWFGCoderingRefreshedEventHandler)Delegate.Combine(refreshedEventHandler, value);
-					setWFGCoderingRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetWFGCoderingRefreshedEventHandler>(ref this.SetWFGCoderingRefreshedEvent, value2, refreshedEventHandler);
+					SetWFGCoderingRefreshedEventHandler combined = (SetWFGCoderingRefreshedEventHandler)Delegate.Combine(refreshedEventHandler, value);
+					setWFGCoderingRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetWFGCoderingRefreshedEventHandler>(ref this.SetWFGCoderingRefreshedEvent, combined, refreshedEventHandler);
 				}
 				while (setWFGCoderingRefreshedEvent != refreshedEventHandler);
 			}
@@ -864,8 +864,8 @@ namespace Cydetec.His.Data
 				do
 				{
 					refreshedEventHandler = setWFGCoderingRefreshedEvent;
-					SetWFGCoderingRefreshedEventHandler value2 = (SetWFGCoderingRefreshedEventHandler)Delegate.Remove(refreshedEventHandler, value);
-					setWFGCoderingRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetWFGCoderingRefreshedEventHandler>(ref this.SetWFGCoderingRefreshedEvent, value2, refreshedEventHandler);
+					SetWFGCoderingRefreshedEventHandler remaining = (SetWFGCoderingRefreshedEventHandler)Delegate.Remove(refreshedEventHandler, value);
+					setWFGCoderingRefreshedEvent = System.Threading.Interlocked.CompareExchange<SetWFGCoderingRefreshedEventHandler>(ref this.SetWFGCoderingRefreshedEvent, remaining, refreshedEventHandler);
 				}
 				while (setWFGCoderingRefreshedEvent != refreshedEventHandler);
 			}
@@ -899,25 +899,25 @@ namespace Cydetec.His.Data
 					this._ListWFGCodering.Clear();
 					ArrayList arrayList = new ArrayList();
 					SetWFGCodering setWFGCodering = null;
-					int num = 0;
-					while (num < this.MyListSetWFGCodering.Count)
+					int index = 0;
+					while (index < this.MyListSetWFGCodering.Count)
 					{
 						setWFGCodering = new SetWFGCodering();
 						setWFGCodering.parentIsObjectManager = true;
-						setWFGCodering.Q = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Query;
-						setWFGCodering.OrderBy = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).OrderBy;
-						setWFGCodering.Options = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Options;
+						setWFGCodering.Q = ((MgrSetWFGCodering)this.MyListSetWFGCodering[index]).Query;
+						setWFGCodering.OrderBy = ((MgrSetWFGCodering)this.MyListSetWFGCodering[index]).OrderBy;
+						setWFGCodering.Options = ((MgrSetWFGCodering)this.MyListSetWFGCodering[index]).Options;
 						MgrSetWFGCodering mgrSetWFGCodering = new MgrSetWFGCodering();
-						mgrSetWFGCodering.Query = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Query;
-						mgrSetWFGCodering.OrderBy = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).OrderBy;
-						mgrSetWFGCodering.Options = ((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Options;
+						mgrSetWFGCodering.Query = ((MgrSetWFGCodering)this.MyListSetWFGCodering[index]).Query;
+						mgrSetWFGCodering.OrderBy = ((MgrSetWFGCodering)this.MyListSetWFGCodering[index]).OrderBy;
+						mgrSetWFGCodering.Options = ((MgrSetWFGCodering)this.MyListSetWFGCodering[index]).Options;
 						mgrSetWFGCodering.HisSet = setWFGCodering;
 						mgrSetWFGCodering.Loaded = false;
 						mgrSetWFGCodering.ReferenceCount = 1;
 						arrayList.Add(mgrSetWFGCodering);
 						checked
 						{
-							num++;
+							index++;
 						}
 					}
 					// Listeners are told only after the new list is in place.
@@ -1001,15 +1001,15 @@ namespace Cydetec.His.Data
 		public SetWFGCodering SetWFGCodering(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetWFGCodering setWFGCodering = null;
-			int num = 0;
-			while (num < this.MyListSetWFGCodering.Count && setWFGCodering == null)
+			int index = 0;
+			while (index < this.MyListSetWFGCodering.Count && setWFGCodering == null)
 			{
 				// All three strings must match exactly and case-sensitively; null and "" count as
 				// equal.
-				if (Operators.CompareString(((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).Options, Options, false) == 0)
+				if (Operators.CompareString(((MgrSetWFGCodering)this.MyListSetWFGCodering[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetWFGCodering)this.MyListSetWFGCodering[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetWFGCodering)this.MyListSetWFGCodering[index]).Options, Options, false) == 0)
 				{
-					setWFGCodering = (SetWFGCodering)((MgrSetWFGCodering)this.MyListSetWFGCodering[num]).HisSet;
-					MgrSetWFGCodering mgrSetWFGCodering = (MgrSetWFGCodering)this.MyListSetWFGCodering[num];
+					setWFGCodering = (SetWFGCodering)((MgrSetWFGCodering)this.MyListSetWFGCodering[index]).HisSet;
+					MgrSetWFGCodering mgrSetWFGCodering = (MgrSetWFGCodering)this.MyListSetWFGCodering[index];
 					checked
 					{
 						// Checked increment: throws OverflowException rather than wrapping past
@@ -1019,7 +1019,7 @@ namespace Cydetec.His.Data
 				}
 				checked
 				{
-					num++;
+					index++;
 				}
 			}
 			if (setWFGCodering == null)
