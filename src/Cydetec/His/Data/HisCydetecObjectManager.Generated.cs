@@ -166,30 +166,30 @@ namespace Cydetec.His.Data
         {
             add
             {
-                SetFactureerToDoTypeRefreshedEventHandler handler2;
+                SetFactureerToDoTypeRefreshedEventHandler original;
                 SetFactureerToDoTypeRefreshedEventHandler setFactureerToDoTypeRefreshedEvent = this.SetFactureerToDoTypeRefreshedEvent;
                 do
                 {
-                    handler2 = setFactureerToDoTypeRefreshedEvent;
-                    SetFactureerToDoTypeRefreshedEventHandler handler3 = (SetFactureerToDoTypeRefreshedEventHandler)Delegate.Combine(handler2, value);
-                    setFactureerToDoTypeRefreshedEvent = Interlocked.CompareExchange<SetFactureerToDoTypeRefreshedEventHandler>(ref this.SetFactureerToDoTypeRefreshedEvent, handler3, handler2);
+                    original = setFactureerToDoTypeRefreshedEvent;
+                    SetFactureerToDoTypeRefreshedEventHandler combined = (SetFactureerToDoTypeRefreshedEventHandler)Delegate.Combine(original, value);
+                    setFactureerToDoTypeRefreshedEvent = Interlocked.CompareExchange<SetFactureerToDoTypeRefreshedEventHandler>(ref this.SetFactureerToDoTypeRefreshedEvent, combined, original);
                 }
-                while (setFactureerToDoTypeRefreshedEvent != handler2);
+                while (setFactureerToDoTypeRefreshedEvent != original);
             }
             remove
             {
-                SetFactureerToDoTypeRefreshedEventHandler handler2;
+                SetFactureerToDoTypeRefreshedEventHandler original;
                 SetFactureerToDoTypeRefreshedEventHandler setFactureerToDoTypeRefreshedEvent = this.SetFactureerToDoTypeRefreshedEvent;
                 do
                 {
-                    handler2 = setFactureerToDoTypeRefreshedEvent;
+                    original = setFactureerToDoTypeRefreshedEvent;
                     // Delegate.Remove returns the list unchanged when value was never subscribed,
                     // so removing an unknown handler is harmless. Removing the last handler leaves
                     // the field null.
-                    SetFactureerToDoTypeRefreshedEventHandler handler3 = (SetFactureerToDoTypeRefreshedEventHandler)Delegate.Remove(handler2, value);
-                    setFactureerToDoTypeRefreshedEvent = Interlocked.CompareExchange<SetFactureerToDoTypeRefreshedEventHandler>(ref this.SetFactureerToDoTypeRefreshedEvent, handler3, handler2);
+                    SetFactureerToDoTypeRefreshedEventHandler remaining = (SetFactureerToDoTypeRefreshedEventHandler)Delegate.Remove(original, value);
+                    setFactureerToDoTypeRefreshedEvent = Interlocked.CompareExchange<SetFactureerToDoTypeRefreshedEventHandler>(ref this.SetFactureerToDoTypeRefreshedEvent, remaining, original);
                 }
-                while (setFactureerToDoTypeRefreshedEvent != handler2);
+                while (setFactureerToDoTypeRefreshedEvent != original);
             }
         }
 
@@ -322,28 +322,28 @@ namespace Cydetec.His.Data
         {
             add
             {
-                SetAutoFactLogTypeRefreshedEventHandler handler2;
+                SetAutoFactLogTypeRefreshedEventHandler original;
                 SetAutoFactLogTypeRefreshedEventHandler setAutoFactLogTypeRefreshedEvent = this.SetAutoFactLogTypeRefreshedEvent;
                 do
                 {
-                    handler2 = setAutoFactLogTypeRefreshedEvent;
-                    SetAutoFactLogTypeRefreshedEventHandler handler3 = (SetAutoFactLogTypeRefreshedEventHandler)Delegate.Combine(handler2, value);
-                    setAutoFactLogTypeRefreshedEvent = Interlocked.CompareExchange<SetAutoFactLogTypeRefreshedEventHandler>(ref this.SetAutoFactLogTypeRefreshedEvent, handler3, handler2);
+                    original = setAutoFactLogTypeRefreshedEvent;
+                    SetAutoFactLogTypeRefreshedEventHandler combined = (SetAutoFactLogTypeRefreshedEventHandler)Delegate.Combine(original, value);
+                    setAutoFactLogTypeRefreshedEvent = Interlocked.CompareExchange<SetAutoFactLogTypeRefreshedEventHandler>(ref this.SetAutoFactLogTypeRefreshedEvent, combined, original);
                 }
-                while (setAutoFactLogTypeRefreshedEvent != handler2);
+                while (setAutoFactLogTypeRefreshedEvent != original);
             }
             remove
             {
-                SetAutoFactLogTypeRefreshedEventHandler handler2;
+                SetAutoFactLogTypeRefreshedEventHandler original;
                 SetAutoFactLogTypeRefreshedEventHandler setAutoFactLogTypeRefreshedEvent = this.SetAutoFactLogTypeRefreshedEvent;
                 do
                 {
-                    handler2 = setAutoFactLogTypeRefreshedEvent;
+                    original = setAutoFactLogTypeRefreshedEvent;
                     // Removing a handler that was never added leaves the delegate list unchanged.
-                    SetAutoFactLogTypeRefreshedEventHandler handler3 = (SetAutoFactLogTypeRefreshedEventHandler)Delegate.Remove(handler2, value);
-                    setAutoFactLogTypeRefreshedEvent = Interlocked.CompareExchange<SetAutoFactLogTypeRefreshedEventHandler>(ref this.SetAutoFactLogTypeRefreshedEvent, handler3, handler2);
+                    SetAutoFactLogTypeRefreshedEventHandler remaining = (SetAutoFactLogTypeRefreshedEventHandler)Delegate.Remove(original, value);
+                    setAutoFactLogTypeRefreshedEvent = Interlocked.CompareExchange<SetAutoFactLogTypeRefreshedEventHandler>(ref this.SetAutoFactLogTypeRefreshedEvent, remaining, original);
                 }
-                while (setAutoFactLogTypeRefreshedEvent != handler2);
+                while (setAutoFactLogTypeRefreshedEvent != original);
             }
         }
 
