@@ -31,15 +31,15 @@ namespace Cydetec.His.Data
 				Cydetec.Data.Shared.modLog.Start("RunQueryDbNameFast " + DBName, Query.Replace("\r\n", ""));
 				if (Cydetec.Data.Server.modDBManager.UseZMQConnection)
 				{
-					List<object[]> a = Cydetec.Data.Server.modDBManager.zmqClient.ExecuteQuery(DBName, Query, TimeOut, !QuickReply);
+					List<object[]> rows = Cydetec.Data.Server.modDBManager.zmqClient.ExecuteQuery(DBName, Query, TimeOut, !QuickReply);
 					Cydetec.Data.Shared.modLog.AddQuery(Query);
-					result = new Cydetec.Data.Server.QueryResult(a);
+					result = new Cydetec.Data.Server.QueryResult(rows);
 				}
 				else
 				{
-					IEnumerable<IDataReader> a = Cydetec.Framework.DB.DBClient.ExecuteReader(ConnectionString, Query, TimeOut);
+					IEnumerable<IDataReader> readers = Cydetec.Framework.DB.DBClient.ExecuteReader(ConnectionString, Query, TimeOut);
 					Cydetec.Data.Shared.modLog.AddQuery(Query);
-					result = new Cydetec.Data.Server.QueryResult(a);
+					result = new Cydetec.Data.Server.QueryResult(readers);
 				}
 			}
 			finally
@@ -51,34 +51,34 @@ namespace Cydetec.His.Data
 
 		public static Cydetec.Data.Server.QueryResult RunProcedureDbNameFast(string ignoreDBName, string procedureName, string sessionId, string parameters)
 		{
-			string text = procedureName + " ";
+			string command = procedureName + " ";
 			if (String.IsNullOrEmpty(sessionId))
 			{
-				text += "''";
+				command += "''";
 			}
 			else
 			{
-				text += sessionId.ToSqlString();
+				command += sessionId.ToSqlString();
 			}
 			if (Operators.CompareString(parameters, "", false) != 0)
 			{
-				text = text + ", " + parameters;
+				command = command + ", " + parameters;
 			}
 			Cydetec.Data.Server.QueryResult result;
 			try
 			{
-				Cydetec.Data.Shared.modLog.Start("RunProcedureDbNameFast " + DBName + " " + procedureName, text.Replace("\r\n", ""));
+				Cydetec.Data.Shared.modLog.Start("RunProcedureDbNameFast " + DBName + " " + procedureName, command.Replace("\r\n", ""));
 				if (Cydetec.Data.Server.modDBManager.UseZMQConnection)
 				{
-					List<object[]> a = Cydetec.Data.Server.modDBManager.zmqClient.ExecuteQuery(DBName, text, TimeOut, true);
-					Cydetec.Data.Shared.modLog.AddQuery(text);
-					result = new Cydetec.Data.Server.QueryResult(a);
+					List<object[]> rows = Cydetec.Data.Server.modDBManager.zmqClient.ExecuteQuery(DBName, command, TimeOut, true);
+					Cydetec.Data.Shared.modLog.AddQuery(command);
+					result = new Cydetec.Data.Server.QueryResult(rows);
 				}
 				else
 				{
-					IEnumerable<IDataReader> a = Cydetec.Framework.DB.DBClient.ExecuteReader(ConnectionString, text, TimeOut);
-					Cydetec.Data.Shared.modLog.AddQuery(text);
-					result = new Cydetec.Data.Server.QueryResult(a);
+					IEnumerable<IDataReader> readers = Cydetec.Framework.DB.DBClient.ExecuteReader(ConnectionString, command, TimeOut);
+					Cydetec.Data.Shared.modLog.AddQuery(command);
+					result = new Cydetec.Data.Server.QueryResult(readers);
 				}
 			}
 			finally
@@ -90,12 +90,12 @@ namespace Cydetec.His.Data
 
 		public static void RunProcedureFast(string ignoreDBName, string procedureName, string ignoreSessionsId, ref ArrayList parameters)
 		{
-			List<SqlParameter> list = new List<SqlParameter>();
-			foreach (object obj in parameters)
+			List<SqlParameter> sqlParameters = new List<SqlParameter>();
+			foreach (object parameter in parameters)
 			{
-				if (obj is SqlParameter)
+				if (parameter is SqlParameter)
 				{
-					list.Add((SqlParameter)obj);
+					sqlParameters.Add((SqlParameter)parameter);
 				}
 			}
 			try
@@ -103,13 +103,13 @@ namespace Cydetec.His.Data
 				Cydetec.Data.Shared.modLog.Start("RunProcedureFast " + DBName + " " + procedureName);
 				if (Cydetec.Data.Server.modDBManager.UseZMQConnection)
 				{
-					list = Cydetec.Data.Server.modDBManager.zmqClient.ExecuteProcedure(DBName, procedureName, list, TimeOut);
+					sqlParameters = Cydetec.Data.Server.modDBManager.zmqClient.ExecuteProcedure(DBName, procedureName, sqlParameters, TimeOut);
 					parameters.Clear();
-					parameters.AddRange(list);
+					parameters.AddRange(sqlParameters);
 				}
 				else
 				{
-					Cydetec.Framework.DB.DBClient.ExecuteStoredProcedure(ConnectionString, procedureName, list, TimeOut);
+					Cydetec.Framework.DB.DBClient.ExecuteStoredProcedure(ConnectionString, procedureName, sqlParameters, TimeOut);
 				}
 				Cydetec.Data.Shared.modLog.AddQuery(procedureName);
 			}
@@ -137,16 +137,16 @@ namespace Cydetec.His.Data
 				}
 				return;
 			}
-			foreach (object[] array in queryResult.ObjectList)
+			foreach (object[] values in queryResult.ObjectList)
 			{
-				FormularChkSumMaxId = Conversions.ToInteger(array[1]);
-				FormTekstChkSumMaxId = Conversions.ToInteger(array[3]);
-				ICPCPatBriefChkSumMaxId = Conversions.ToInteger(array[5]);
-				ICPCPatFolderChkSumMaxId = Conversions.ToInteger(array[7]);
-				MagistChkSumMaxId = Conversions.ToInteger(array[9]);
-				MagistraalTabelChkSumMaxId = Conversions.ToInteger(array[11]);
-				ICPCStandaardChkSumMaxId = Conversions.ToInteger(array[13]);
-				ICPCZiekteChkSumMaxId = Conversions.ToInteger(array[15]);
+				FormularChkSumMaxId = Conversions.ToInteger(values[1]);
+				FormTekstChkSumMaxId = Conversions.ToInteger(values[3]);
+				ICPCPatBriefChkSumMaxId = Conversions.ToInteger(values[5]);
+				ICPCPatFolderChkSumMaxId = Conversions.ToInteger(values[7]);
+				MagistChkSumMaxId = Conversions.ToInteger(values[9]);
+				MagistraalTabelChkSumMaxId = Conversions.ToInteger(values[11]);
+				ICPCStandaardChkSumMaxId = Conversions.ToInteger(values[13]);
+				ICPCZiekteChkSumMaxId = Conversions.ToInteger(values[15]);
 			}
 		}
 
@@ -167,51 +167,51 @@ namespace Cydetec.His.Data
 		public void AddFormular(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Code, string Titel, string Omschrijving, string Bron)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddFormularItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(Code) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving) + "," + Cydetec.Data.Server.modSvcBase.DQ(Bron));
-			cydetecReply.LoadFromFast(settings, true);
-			string text2 = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref text2);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddFormularItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(Code) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving) + "," + Cydetec.Data.Server.modSvcBase.DQ(Bron));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref xmlResults);
 		}
 
 		public void DelFormular(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "DelFormularItem", SessionId, Conversions.ToString(Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "DelFormularItem", SessionId, Conversions.ToString(Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public bool MergeFormular(string SessionId, int Obj1Id, int Obj2Id)
 		{
-			string text = "";
+			string statusString = "";
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "MergeFormular", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text2 = "";
-			int result = 0;
-			cydetecReply.AnswerFast(ref result, ref text, ref text2);
-			return result == 0;
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "MergeFormular", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			int statusCode = 0;
+			cydetecReply.AnswerFast(ref statusCode, ref statusString, ref xmlResults);
+			return statusCode == 0;
 		}
 
 		public void AddExportFormular(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string Code, string Titel, string Omschrijving, string Bron)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddExportFormularItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(Code) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving) + "," + Cydetec.Data.Server.modSvcBase.DQ(Bron));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddExportFormularItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(Code) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving) + "," + Cydetec.Data.Server.modSvcBase.DQ(Bron));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref xmlResults);
 			Cydetec.Data.Shared.ResultSet resultSet = new Cydetec.Data.Shared.ResultSet();
-			resultSet.SetXmlResults(text);
+			resultSet.SetXmlResults(xmlResults);
 		}
 
 		public void EditFormular(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Code, string Titel, string Omschrijving, string Bron)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "EditFormularItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(Code) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving) + "," + Cydetec.Data.Server.modSvcBase.DQ(Bron));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "EditFormularItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(Code) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving) + "," + Cydetec.Data.Server.modSvcBase.DQ(Bron));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public void QuickDoFormTekstQuery(string SessionId, ref int StatusCode, ref string StatusString, ref List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
@@ -231,51 +231,51 @@ namespace Cydetec.His.Data
 		public void AddFormTekst(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string ICPCBegin, string Tekst, string Titel, int FormularId)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddFormTekstItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Tekst) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(FormularId));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddFormTekstItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Tekst) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(FormularId));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref xmlResults);
 		}
 
 		public void DelFormTekst(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "DelFormTekstItem", SessionId, Conversions.ToString(Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "DelFormTekstItem", SessionId, Conversions.ToString(Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public bool MergeFormTekst(string SessionId, int Obj1Id, int Obj2Id)
 		{
-			string text = "";
+			string statusString = "";
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "MergeFormTekst", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text2 = "";
-			int result = 0;
-			cydetecReply.AnswerFast(ref result, ref text, ref text2);
-			return result == 0;
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "MergeFormTekst", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			int statusCode = 0;
+			cydetecReply.AnswerFast(ref statusCode, ref statusString, ref xmlResults);
+			return statusCode == 0;
 		}
 
 		public void AddExportFormTekst(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string ICPCBegin, string Tekst, string Titel, int FormularId)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddExportFormTekstItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Tekst) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(FormularId));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddExportFormTekstItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Tekst) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(FormularId));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref xmlResults);
 			Cydetec.Data.Shared.ResultSet resultSet = new Cydetec.Data.Shared.ResultSet();
-			resultSet.SetXmlResults(text);
+			resultSet.SetXmlResults(xmlResults);
 		}
 
 		public void EditFormTekst(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string ICPCBegin, string Tekst, string Titel, int FormularId)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "EditFormTekstItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Tekst) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(FormularId));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "EditFormTekstItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Tekst) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(FormularId));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public void QuickDoICPCPatBriefQuery(string SessionId, ref int StatusCode, ref string StatusString, ref List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
@@ -295,51 +295,51 @@ namespace Cydetec.His.Data
 		public void AddICPCPatBrief(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string ICPCBegin, string BriefNummer, string URL, string Titel)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddICPCPatBriefItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(BriefNummer) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddICPCPatBriefItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(BriefNummer) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref xmlResults);
 		}
 
 		public void DelICPCPatBrief(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "DelICPCPatBriefItem", SessionId, Conversions.ToString(Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "DelICPCPatBriefItem", SessionId, Conversions.ToString(Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public bool MergeICPCPatBrief(string SessionId, int Obj1Id, int Obj2Id)
 		{
-			string text = "";
+			string statusString = "";
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "MergeICPCPatBrief", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text2 = "";
-			int result = 0;
-			cydetecReply.AnswerFast(ref result, ref text, ref text2);
-			return result == 0;
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "MergeICPCPatBrief", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			int statusCode = 0;
+			cydetecReply.AnswerFast(ref statusCode, ref statusString, ref xmlResults);
+			return statusCode == 0;
 		}
 
 		public void AddExportICPCPatBrief(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string ICPCBegin, string BriefNummer, string URL, string Titel)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddExportICPCPatBriefItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(BriefNummer) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddExportICPCPatBriefItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(BriefNummer) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref xmlResults);
 			Cydetec.Data.Shared.ResultSet resultSet = new Cydetec.Data.Shared.ResultSet();
-			resultSet.SetXmlResults(text);
+			resultSet.SetXmlResults(xmlResults);
 		}
 
 		public void EditICPCPatBrief(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string ICPCBegin, string BriefNummer, string URL, string Titel)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "EditICPCPatBriefItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(BriefNummer) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "EditICPCPatBriefItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(BriefNummer) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public void QuickDoICPCPatFolderQuery(string SessionId, ref int StatusCode, ref string StatusString, ref List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
@@ -359,51 +359,51 @@ namespace Cydetec.His.Data
 		public void AddICPCPatFolder(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string ICPCBegin, string Nummer, string Titel, string URL)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddICPCPatFolderItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddICPCPatFolderItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref xmlResults);
 		}
 
 		public void DelICPCPatFolder(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "DelICPCPatFolderItem", SessionId, Conversions.ToString(Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "DelICPCPatFolderItem", SessionId, Conversions.ToString(Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public bool MergeICPCPatFolder(string SessionId, int Obj1Id, int Obj2Id)
 		{
-			string text = "";
+			string statusString = "";
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "MergeICPCPatFolder", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text2 = "";
-			int result = 0;
-			cydetecReply.AnswerFast(ref result, ref text, ref text2);
-			return result == 0;
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "MergeICPCPatFolder", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			int statusCode = 0;
+			cydetecReply.AnswerFast(ref statusCode, ref statusString, ref xmlResults);
+			return statusCode == 0;
 		}
 
 		public void AddExportICPCPatFolder(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string ICPCBegin, string Nummer, string Titel, string URL)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddExportICPCPatFolderItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddExportICPCPatFolderItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref xmlResults);
 			Cydetec.Data.Shared.ResultSet resultSet = new Cydetec.Data.Shared.ResultSet();
-			resultSet.SetXmlResults(text);
+			resultSet.SetXmlResults(xmlResults);
 		}
 
 		public void EditICPCPatFolder(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string ICPCBegin, string Nummer, string Titel, string URL)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "EditICPCPatFolderItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "EditICPCPatFolderItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public void QuickDoMagistQuery(string SessionId, ref int StatusCode, ref string StatusString, ref List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
@@ -423,51 +423,51 @@ namespace Cydetec.His.Data
 		public void AddMagist(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string ToedieningswegCode, string Omschrijving, string Zoektekst)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddMagistItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(ToedieningswegCode) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving) + "," + Cydetec.Data.Server.modSvcBase.DQ(Zoektekst));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddMagistItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(ToedieningswegCode) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving) + "," + Cydetec.Data.Server.modSvcBase.DQ(Zoektekst));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref xmlResults);
 		}
 
 		public void DelMagist(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "DelMagistItem", SessionId, Conversions.ToString(Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "DelMagistItem", SessionId, Conversions.ToString(Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public bool MergeMagist(string SessionId, int Obj1Id, int Obj2Id)
 		{
-			string text = "";
+			string statusString = "";
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "MergeMagist", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text2 = "";
-			int result = 0;
-			cydetecReply.AnswerFast(ref result, ref text, ref text2);
-			return result == 0;
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "MergeMagist", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			int statusCode = 0;
+			cydetecReply.AnswerFast(ref statusCode, ref statusString, ref xmlResults);
+			return statusCode == 0;
 		}
 
 		public void AddExportMagist(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string ToedieningswegCode, string Omschrijving, string Zoektekst)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddExportMagistItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(ToedieningswegCode) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving) + "," + Cydetec.Data.Server.modSvcBase.DQ(Zoektekst));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddExportMagistItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(ToedieningswegCode) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving) + "," + Cydetec.Data.Server.modSvcBase.DQ(Zoektekst));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref xmlResults);
 			Cydetec.Data.Shared.ResultSet resultSet = new Cydetec.Data.Shared.ResultSet();
-			resultSet.SetXmlResults(text);
+			resultSet.SetXmlResults(xmlResults);
 		}
 
 		public void EditMagist(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string ToedieningswegCode, string Omschrijving, string Zoektekst)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "EditMagistItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(ToedieningswegCode) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving) + "," + Cydetec.Data.Server.modSvcBase.DQ(Zoektekst));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "EditMagistItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(ToedieningswegCode) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving) + "," + Cydetec.Data.Server.modSvcBase.DQ(Zoektekst));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public void QuickDoMagistraalTabelQuery(string SessionId, ref int StatusCode, ref string StatusString, ref List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
@@ -487,51 +487,51 @@ namespace Cydetec.His.Data
 		public void AddMagistraalTabel(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string Titel, string Code, string Omschrijving)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddMagistraalTabelItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Code) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddMagistraalTabelItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Code) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref xmlResults);
 		}
 
 		public void DelMagistraalTabel(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "DelMagistraalTabelItem", SessionId, Conversions.ToString(Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "DelMagistraalTabelItem", SessionId, Conversions.ToString(Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public bool MergeMagistraalTabel(string SessionId, int Obj1Id, int Obj2Id)
 		{
-			string text = "";
+			string statusString = "";
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "MergeMagistraalTabel", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text2 = "";
-			int result = 0;
-			cydetecReply.AnswerFast(ref result, ref text, ref text2);
-			return result == 0;
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "MergeMagistraalTabel", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			int statusCode = 0;
+			cydetecReply.AnswerFast(ref statusCode, ref statusString, ref xmlResults);
+			return statusCode == 0;
 		}
 
 		public void AddExportMagistraalTabel(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string Titel, string Code, string Omschrijving)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddExportMagistraalTabelItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Code) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddExportMagistraalTabelItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Code) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref xmlResults);
 			Cydetec.Data.Shared.ResultSet resultSet = new Cydetec.Data.Shared.ResultSet();
-			resultSet.SetXmlResults(text);
+			resultSet.SetXmlResults(xmlResults);
 		}
 
 		public void EditMagistraalTabel(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Titel, string Code, string Omschrijving)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "EditMagistraalTabelItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Code) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "EditMagistraalTabelItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Code) + "," + Cydetec.Data.Server.modSvcBase.DQ(Omschrijving));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public void QuickDoICPCStandaardQuery(string SessionId, ref int StatusCode, ref string StatusString, ref List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
@@ -551,51 +551,51 @@ namespace Cydetec.His.Data
 		public void AddICPCStandaard(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string ICPCBegin, string URL, string Titel, string Nummer)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddICPCStandaardItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddICPCStandaardItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref xmlResults);
 		}
 
 		public void DelICPCStandaard(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "DelICPCStandaardItem", SessionId, Conversions.ToString(Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "DelICPCStandaardItem", SessionId, Conversions.ToString(Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public bool MergeICPCStandaard(string SessionId, int Obj1Id, int Obj2Id)
 		{
-			string text = "";
+			string statusString = "";
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "MergeICPCStandaard", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text2 = "";
-			int result = 0;
-			cydetecReply.AnswerFast(ref result, ref text, ref text2);
-			return result == 0;
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "MergeICPCStandaard", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			int statusCode = 0;
+			cydetecReply.AnswerFast(ref statusCode, ref statusString, ref xmlResults);
+			return statusCode == 0;
 		}
 
 		public void AddExportICPCStandaard(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string ICPCBegin, string URL, string Titel, string Nummer)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddExportICPCStandaardItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddExportICPCStandaardItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref xmlResults);
 			Cydetec.Data.Shared.ResultSet resultSet = new Cydetec.Data.Shared.ResultSet();
-			resultSet.SetXmlResults(text);
+			resultSet.SetXmlResults(xmlResults);
 		}
 
 		public void EditICPCStandaard(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string ICPCBegin, string URL, string Titel, string Nummer)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "EditICPCStandaardItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "EditICPCStandaardItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public void QuickDoICPCZiekteQuery(string SessionId, ref int StatusCode, ref string StatusString, ref List<object[]> XMLResults, string Query, string OrderBy, string Options, bool SelectionOnly)
@@ -615,51 +615,51 @@ namespace Cydetec.His.Data
 		public void AddICPCZiekte(string SessionId, ref int StatusCode, ref string StatusString, ref int NewId, ref int NewUid, string ICPCBegin, string Titel, string URL, string Nummer)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddICPCZiekteItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddICPCZiekteItem", SessionId, Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref NewUid, ref xmlResults);
 		}
 
 		public void DelICPCZiekte(string SessionId, ref int StatusCode, ref string StatusString, int Id)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "DelICPCZiekteItem", SessionId, Conversions.ToString(Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "DelICPCZiekteItem", SessionId, Conversions.ToString(Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 
 		public bool MergeICPCZiekte(string SessionId, int Obj1Id, int Obj2Id)
 		{
-			string text = "";
+			string statusString = "";
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "MergeICPCZiekte", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
-			cydetecReply.LoadFromFast(settings, true);
-			string text2 = "";
-			int result = 0;
-			cydetecReply.AnswerFast(ref result, ref text, ref text2);
-			return result == 0;
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "MergeICPCZiekte", SessionId, Cydetec.Data.Server.modSvcBase.dbInteger(Obj1Id) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Obj2Id));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			int statusCode = 0;
+			cydetecReply.AnswerFast(ref statusCode, ref statusString, ref xmlResults);
+			return statusCode == 0;
 		}
 
 		public void AddExportICPCZiekte(string SessionId, bool Active, DateTime MutatieDatum, int MutatieUser, ref int Uid, ref int StatusCode, ref string StatusString, ref int NewId, string ICPCBegin, string Titel, string URL, string Nummer)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "AddExportICPCZiekteItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "AddExportICPCZiekteItem", SessionId, Cydetec.Data.Server.modSvcBase.dbBoolean(Active) + "," + Cydetec.Data.Server.modSvcBase.dbDate(MutatieDatum, false) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(MutatieUser) + "," + Cydetec.Data.Server.modSvcBase.dbInteger(Uid) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref xmlResults);
 			Cydetec.Data.Shared.ResultSet resultSet = new Cydetec.Data.Shared.ResultSet();
-			resultSet.SetXmlResults(text);
+			resultSet.SetXmlResults(xmlResults);
 		}
 
 		public void EditICPCZiekte(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string ICPCBegin, string Titel, string URL, string Nummer)
 		{
 			Cydetec.Data.Server.CydetecReply cydetecReply = new Cydetec.Data.Server.CydetecReply();
-			Cydetec.Data.Server.QueryResult settings = RunProcedureDbNameFast("TM", "EditICPCZiekteItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer));
-			cydetecReply.LoadFromFast(settings, true);
-			string text = "";
-			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref text);
+			Cydetec.Data.Server.QueryResult queryResult = RunProcedureDbNameFast("TM", "EditICPCZiekteItem", SessionId, Conversions.ToString(TargetId) + "," + Cydetec.Data.Server.modSvcBase.DQ(ICPCBegin) + "," + Cydetec.Data.Server.modSvcBase.DQ(Titel) + "," + Cydetec.Data.Server.modSvcBase.DQ(URL) + "," + Cydetec.Data.Server.modSvcBase.DQ(Nummer));
+			cydetecReply.LoadFromFast(queryResult, true);
+			string xmlResults = "";
+			cydetecReply.AnswerFast(ref StatusCode, ref StatusString, ref xmlResults);
 		}
 	}
 }
