@@ -30,22 +30,14 @@ namespace Cydetec.His.Data
 		public override string DescribeObject()
 		{
 			string str = "";
-			object obj = str;
-			str = Conversions.ToString(Operators.ConcatenateObject(obj, Operators.ConcatenateObject("Titel: ", Titel)));
-			object obj2 = str;
-			str = Conversions.ToString(Operators.ConcatenateObject(obj2, Operators.ConcatenateObject("Omschrijving: ", Omschrijving)));
-			object obj3 = str;
-			str = Conversions.ToString(Operators.ConcatenateObject(obj3, Operators.ConcatenateObject("Achtergrond: ", Achtergrond)));
-			object obj4 = str;
-			str = Conversions.ToString(Operators.ConcatenateObject(obj4, Operators.ConcatenateObject("MinDagDosering1000: ", MinDagDosering1000)));
-			object obj5 = str;
-			str = Conversions.ToString(Operators.ConcatenateObject(obj5, Operators.ConcatenateObject("MaxDagDosering1000: ", MaxDagDosering1000)));
-			object obj6 = str;
-			str = Conversions.ToString(Operators.ConcatenateObject(obj6, Operators.ConcatenateObject("MinKeerDosering1000: ", MinKeerDosering1000)));
-			object obj7 = str;
-			str = Conversions.ToString(Operators.ConcatenateObject(obj7, Operators.ConcatenateObject("MaxKeerDosering1000: ", MaxKeerDosering1000)));
-			object obj8 = str;
-			str = Conversions.ToString(Operators.ConcatenateObject(obj8, Operators.ConcatenateObject("WaarschuwingType: ", this.WaarschuwingType)));
+			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("Titel: ", Titel)));
+			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("Omschrijving: ", Omschrijving)));
+			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("Achtergrond: ", Achtergrond)));
+			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("MinDagDosering1000: ", MinDagDosering1000)));
+			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("MaxDagDosering1000: ", MaxDagDosering1000)));
+			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("MinKeerDosering1000: ", MinKeerDosering1000)));
+			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("MaxKeerDosering1000: ", MaxKeerDosering1000)));
+			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("WaarschuwingType: ", this.WaarschuwingType)));
 			return str;
 		}
 
@@ -56,14 +48,14 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override void FindSet(int id, ref Cydetec.Data.Shared.QuickResultSet ResultSet, ref int RecordNumber)
 		{
-			int num = 0;
-			while (num < modHisObjectManager.HisObjectsMgr.MyListSetMedicatieWaarschuwing.Count)
+			int index = 0;
+			while (index < modHisObjectManager.HisObjectsMgr.MyListSetMedicatieWaarschuwing.Count)
 			{
-				SetMedicatieWaarschuwing setMedicatieWaarschuwing = (SetMedicatieWaarschuwing)((MgrSetMedicatieWaarschuwing)modHisObjectManager.HisObjectsMgr.MyListSetMedicatieWaarschuwing[num]).HisSet;
+				SetMedicatieWaarschuwing setMedicatieWaarschuwing = (SetMedicatieWaarschuwing)((MgrSetMedicatieWaarschuwing)modHisObjectManager.HisObjectsMgr.MyListSetMedicatieWaarschuwing[index]).HisSet;
 				if (!setMedicatieWaarschuwing.Contains(id, ref ResultSet, ref RecordNumber))
 				{
 					setMedicatieWaarschuwing = null;
-					num++;
+					index++;
 				}
 				else
 				{
@@ -98,21 +90,18 @@ namespace Cydetec.His.Data
 						// No loaded set holds this id, so CheckGetSel is relied on to make the
 						// field current before it is read.
 						base.CheckGetSel();
-						string result = this._Titel;
-						return result;
+						return this._Titel;
 					}
 					else
 					{
 						// Column 4 follows the order in QuickLoadSelFromResultSet: date at 2, user
 						// at 3, Titel at 4.
-						string result = base.QuickParentResultSet.AsString(base.RecordNumberInParentResultSet, 4);
-						return result;
+						return base.QuickParentResultSet.AsString(base.RecordNumberInParentResultSet, 4);
 					}
 				}
 				else
 				{
-					string result = this._Titel;
-					return result;
+					return this._Titel;
 				}
 			}
 			set
@@ -138,20 +127,17 @@ namespace Cydetec.His.Data
 					if (base.QuickParentResultSet == null)
 					{
 						base.CheckGetSel();
-						string result = this._Omschrijving;
-						return result;
+						return this._Omschrijving;
 					}
 					else
 					{
 						// Column 5 is Omschrijving in the result-set layout.
-						string result = base.QuickParentResultSet.AsString(base.RecordNumberInParentResultSet, 5);
-						return result;
+						return base.QuickParentResultSet.AsString(base.RecordNumberInParentResultSet, 5);
 					}
 				}
 				else
 				{
-					string result = this._Omschrijving;
-					return result;
+					return this._Omschrijving;
 				}
 			}
 			set
@@ -175,20 +161,17 @@ namespace Cydetec.His.Data
 					if (base.QuickParentResultSet == null)
 					{
 						base.CheckGetSel();
-						string result = this._Achtergrond;
-						return result;
+						return this._Achtergrond;
 					}
 					else
 					{
 						// Column 6 is Achtergrond.
-						string result = base.QuickParentResultSet.AsString(base.RecordNumberInParentResultSet, 6);
-						return result;
+						return base.QuickParentResultSet.AsString(base.RecordNumberInParentResultSet, 6);
 					}
 				}
 				else
 				{
-					string result = this._Achtergrond;
-					return result;
+					return this._Achtergrond;
 				}
 			}
 			set
@@ -212,21 +195,18 @@ namespace Cydetec.His.Data
 					if (base.QuickParentResultSet == null)
 					{
 						base.CheckGetSel();
-						int result = this._MinDagDosering1000;
-						return result;
+						return this._MinDagDosering1000;
 					}
 					else
 					{
 						// Column 7 is MinDagDosering1000. The integer is returned as stored,
 						// without scaling.
-						int result = base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 7);
-						return result;
+						return base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 7);
 					}
 				}
 				else
 				{
-					int result = this._MinDagDosering1000;
-					return result;
+					return this._MinDagDosering1000;
 				}
 			}
 			set
@@ -250,20 +230,17 @@ namespace Cydetec.His.Data
 					if (base.QuickParentResultSet == null)
 					{
 						base.CheckGetSel();
-						int result = this._MaxDagDosering1000;
-						return result;
+						return this._MaxDagDosering1000;
 					}
 					else
 					{
 						// Column 8 is MaxDagDosering1000.
-						int result = base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 8);
-						return result;
+						return base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 8);
 					}
 				}
 				else
 				{
-					int result = this._MaxDagDosering1000;
-					return result;
+					return this._MaxDagDosering1000;
 				}
 			}
 			set
@@ -287,20 +264,17 @@ namespace Cydetec.His.Data
 					if (base.QuickParentResultSet == null)
 					{
 						base.CheckGetSel();
-						int result = this._MinKeerDosering1000;
-						return result;
+						return this._MinKeerDosering1000;
 					}
 					else
 					{
 						// Column 9 is MinKeerDosering1000.
-						int result = base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 9);
-						return result;
+						return base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 9);
 					}
 				}
 				else
 				{
-					int result = this._MinKeerDosering1000;
-					return result;
+					return this._MinKeerDosering1000;
 				}
 			}
 			set
@@ -324,20 +298,17 @@ namespace Cydetec.His.Data
 					if (base.QuickParentResultSet == null)
 					{
 						base.CheckGetSel();
-						int result = this._MaxKeerDosering1000;
-						return result;
+						return this._MaxKeerDosering1000;
 					}
 					else
 					{
 						// Column 10 is MaxKeerDosering1000.
-						int result = base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 10);
-						return result;
+						return base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 10);
 					}
 				}
 				else
 				{
-					int result = this._MaxKeerDosering1000;
-					return result;
+					return this._MaxKeerDosering1000;
 				}
 			}
 			set
@@ -363,15 +334,13 @@ namespace Cydetec.His.Data
 				if (base.QuickParentResultSet == null)
 				{
 					base.CheckGetSel();
-					string result = this._WaarschuwingType;
-					return result;
+					return this._WaarschuwingType;
 				}
 				else
 				{
 					// Column 11 is WaarschuwingType, the last column read in
 					// QuickLoadSelFromResultSet.
-					string result = base.QuickParentResultSet.AsString(base.RecordNumberInParentResultSet, 11);
-					return result;
+					return base.QuickParentResultSet.AsString(base.RecordNumberInParentResultSet, 11);
 				}
 			}
 			set
