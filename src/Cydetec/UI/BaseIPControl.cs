@@ -165,19 +165,19 @@ namespace Cydetec.UI
                 tb4.Text = "";
             }
 
-            Control[] c = new Control[4];
-            c[0] = tb1;
-            c[1] = tb2;
-            c[2] = tb3;
-            c[3] = tb4;
+            Control[] boxes = new Control[4];
+            boxes[0] = tb1;
+            boxes[1] = tb2;
+            boxes[2] = tb3;
+            boxes[3] = tb4;
 
             // "".Split('.') gives one element, so an empty input stops after the clearing above.
-            string[] addres = ip.Split('.');
-            if (addres.Length == 4)
+            string[] octets = ip.Split('.');
+            if (octets.Length == 4)
             {
-                for (int i = 0; i <= addres.Length - 1; i++)
+                for (int i = 0; i <= octets.Length - 1; i++)
                 {
-                    c[i].Text = addres[i];
+                    boxes[i].Text = octets[i];
                 }
             }
         }
@@ -400,18 +400,18 @@ namespace Cydetec.UI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.tb1_TextChanged);
-                KeyPressEventHandler value3 = new KeyPressEventHandler(this.tb1_KeyPress);
+                EventHandler textChangedHandler = new EventHandler(this.tb1_TextChanged);
+                KeyPressEventHandler keyPressHandler = new KeyPressEventHandler(this.tb1_KeyPress);
                 if (this._tb1 != null)
                 {
-                    this._tb1.TextChanged -= value2;
-                    this._tb1.KeyPress -= value3;
+                    this._tb1.TextChanged -= textChangedHandler;
+                    this._tb1.KeyPress -= keyPressHandler;
                 }
                 this._tb1 = value;
                 if (this._tb1 != null)
                 {
-                    this._tb1.TextChanged += value2;
-                    this._tb1.KeyPress += value3;
+                    this._tb1.TextChanged += textChangedHandler;
+                    this._tb1.KeyPress += keyPressHandler;
                 }
             }
         }
@@ -464,18 +464,18 @@ namespace Cydetec.UI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.tb2_TextChanged);
-                KeyPressEventHandler value3 = new KeyPressEventHandler(this.tb2_KeyPress);
+                EventHandler textChangedHandler = new EventHandler(this.tb2_TextChanged);
+                KeyPressEventHandler keyPressHandler = new KeyPressEventHandler(this.tb2_KeyPress);
                 if (this._tb2 != null)
                 {
-                    this._tb2.TextChanged -= value2;
-                    this._tb2.KeyPress -= value3;
+                    this._tb2.TextChanged -= textChangedHandler;
+                    this._tb2.KeyPress -= keyPressHandler;
                 }
                 this._tb2 = value;
                 if (this._tb2 != null)
                 {
-                    this._tb2.TextChanged += value2;
-                    this._tb2.KeyPress += value3;
+                    this._tb2.TextChanged += textChangedHandler;
+                    this._tb2.KeyPress += keyPressHandler;
                 }
             }
         }
@@ -489,18 +489,18 @@ namespace Cydetec.UI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.tb3_TextChanged);
-                KeyPressEventHandler value3 = new KeyPressEventHandler(this.tb3_KeyPress);
+                EventHandler textChangedHandler = new EventHandler(this.tb3_TextChanged);
+                KeyPressEventHandler keyPressHandler = new KeyPressEventHandler(this.tb3_KeyPress);
                 if (this._tb3 != null)
                 {
-                    this._tb3.TextChanged -= value2;
-                    this._tb3.KeyPress -= value3;
+                    this._tb3.TextChanged -= textChangedHandler;
+                    this._tb3.KeyPress -= keyPressHandler;
                 }
                 this._tb3 = value;
                 if (this._tb3 != null)
                 {
-                    this._tb3.TextChanged += value2;
-                    this._tb3.KeyPress += value3;
+                    this._tb3.TextChanged += textChangedHandler;
+                    this._tb3.KeyPress += keyPressHandler;
                 }
             }
         }
@@ -514,18 +514,18 @@ namespace Cydetec.UI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.tb4_TextChanged);
-                KeyPressEventHandler value3 = new KeyPressEventHandler(this.tb4_KeyPress);
+                EventHandler textChangedHandler = new EventHandler(this.tb4_TextChanged);
+                KeyPressEventHandler keyPressHandler = new KeyPressEventHandler(this.tb4_KeyPress);
                 if (this._tb4 != null)
                 {
-                    this._tb4.TextChanged -= value2;
-                    this._tb4.KeyPress -= value3;
+                    this._tb4.TextChanged -= textChangedHandler;
+                    this._tb4.KeyPress -= keyPressHandler;
                 }
                 this._tb4 = value;
                 if (this._tb4 != null)
                 {
-                    this._tb4.TextChanged += value2;
-                    this._tb4.KeyPress += value3;
+                    this._tb4.TextChanged += textChangedHandler;
+                    this._tb4.KeyPress += keyPressHandler;
                 }
             }
         }
