@@ -63,17 +63,17 @@ namespace Cydetec.UI
             {
                 // A new delegate for the same instance method counts as equal, so -= removes the
                 // handler added earlier.
-                CancelEventHandler value2 = new CancelEventHandler(cm_Opening);
+                CancelEventHandler openingHandler = new CancelEventHandler(cm_Opening);
                 ContextMenuStrip context_menu = _cm;
                 if (context_menu != null)
                 {
-                    _cm.Opening -= value2;
+                    _cm.Opening -= openingHandler;
                 }
                 _cm = value;
                 context_menu = _cm;
                 if (context_menu != null)
                 {
-                    _cm.Opening += value2;
+                    _cm.Opening += openingHandler;
                 }
             }
         }
@@ -318,12 +318,12 @@ namespace Cydetec.UI
         public Control CreateDoubleEmailLabel(string emailaddress)
         {
             // The label text is fixed, so the clean-up on the next line changes nothing.
-            string text = "E-mail:";
-            text = text.Replace("\r", " ").Replace("\n", " ").Replace("  ", " ");
+            string caption = "E-mail:";
+            caption = caption.Replace("\r", " ").Replace("\n", " ").Replace("  ", " ");
             emailaddress = emailaddress.Replace("\r", " ").Replace("\n", " ").Replace("  ", " ");
             Panel panel = new Panel();
             Label label = new Label();
-            label.Text = text;
+            label.Text = caption;
             label.Font = this._BoldFont;
             label.ForeColor = currentforecolor;
             label.AutoSize = true;
@@ -396,7 +396,7 @@ namespace Cydetec.UI
                 ProjectData.SetProjectError(ex);
                 // Any failure while building the menu shows the source control's text in a message
                 // box instead of failing.
-                Interaction.MsgBox((object)NewLateBinding.LateGet(sender, null, "sourcecontrol", new object[0], null, null, null).ToString(), MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox(NewLateBinding.LateGet(sender, null, "sourcecontrol", new object[0], null, null, null).ToString(), MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -412,30 +412,29 @@ namespace Cydetec.UI
             ToolStripMenuItem toolStripMenuItem = null;
             // A "|" in the name makes nested submenus. "File|Open" finds or creates "File" and
             // puts "Open" under it, and only the last item gets the tag and click handler.
-            string[] array = Name.Split(new char[]
+            string[] parts = Name.Split(new char[]
             {
                 '|'
             });
-            string[] array2 = array;
-            for (var i = 0; i < array2.Length; i++)
+            for (var i = 0; i < parts.Length; i++)
             {
-                string str = array2[i];
-                bool flag = false;
-                var enumerator2 = toolStripItemCollection.GetEnumerator();
-                while (enumerator2.MoveNext())
+                string part = parts[i];
+                bool found = false;
+                var enumerator = toolStripItemCollection.GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    ToolStripItem toolStripItem = (ToolStripItem)enumerator2.Current;
+                    ToolStripItem toolStripItem = (ToolStripItem)enumerator.Current;
                     // An existing item with the same text at this level is reused rather than
                     // added twice. If several match, the last one found wins.
-                    if (Operators.CompareString(toolStripItem.Text, str, false) == 0)
+                    if (Operators.CompareString(toolStripItem.Text, part, false) == 0)
                     {
                         toolStripMenuItem = (ToolStripMenuItem)toolStripItem;
-                        flag = true;
+                        found = true;
                     }
                 }
-                if (!flag)
+                if (!found)
                 {
-                    toolStripMenuItem = (ToolStripMenuItem)toolStripItemCollection.Add(str);
+                    toolStripMenuItem = (ToolStripMenuItem)toolStripItemCollection.Add(part);
                 }
                 toolStripItemCollection = toolStripMenuItem.DropDownItems;
             }
@@ -473,15 +472,15 @@ namespace Cydetec.UI
                 ownerText = ((ToolStripItem)sender).OwnerItem.Text;
             }
             ToolStripItem toolStripItem = (ToolStripItem)sender;
-            string text = toolStripItem.Text;
+            string path = toolStripItem.Text;
             // Walks up to the top-level item to build the full "Parent|Child" path, the same form
             // ContextMenuAddItem takes.
             while (toolStripItem.OwnerItem != null)
             {
-                text = toolStripItem.OwnerItem.Text + "|" + text;
+                path = toolStripItem.OwnerItem.Text + "|" + path;
                 toolStripItem = toolStripItem.OwnerItem;
             }
-            this.geclicked(((ToolStripItem)sender).Text, ((ContextInfo)NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null)).name, ((ContextInfo)NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null)).id, ownerText, text);
+            this.geclicked(((ToolStripItem)sender).Text, ((ContextInfo)NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null)).name, ((ContextInfo)NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null)).id, ownerText, path);
         }
         #endregion
 
