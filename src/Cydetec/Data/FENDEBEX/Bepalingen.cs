@@ -118,50 +118,50 @@ namespace Cydetec.Data.FENDEBEX
 				'\r'
 			});
 			// The remaining tables are loaded the same way: strip '\n', then split on '\r'.
-			string value = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.BepalingUitleg.Replace("\n", "");
-			char[] array = new char[1];
-			array[0] = '\r';
-			Bepalingen._BepalingUitleg = value.Split(array);
-			string value2 = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.BepalingAntwoordLijst.Replace("\n", "");
-			array = new char[1];
-			array[0] = '\r';
-			Bepalingen._BepalingAntwoordLijst = value2.Split(array);
-			string value3 = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.MateriaalCode.Replace("\n", "");
-			array = new char[1];
-			array[0] = '\r';
-			Bepalingen._MateriaalCode = value3.Split(array);
-			string value4 = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.MateriaalOmschrijving.Replace("\n", "");
-			array = new char[1];
-			array[0] = '\r';
-			Bepalingen._MateriaalOmschrijving = value4.Split(array);
-			string value5 = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.ClusterOmschrijving.Replace("\n", "");
-			array = new char[1];
-			array[0] = '\r';
-			Bepalingen._ClusterOmschrijving = value5.Split(array);
-			string value6 = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.ClusterNummer.Replace("\n", "");
-			array = new char[1];
-			array[0] = '\r';
-			Bepalingen._ClusterNummer = value6.Split(array);
-			string value7 = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.ClusterBepaling.Replace("\n", "");
-			array = new char[1];
-			array[0] = '\r';
-			Bepalingen._ClusterBepaling = value7.Split(array);
-			string value8 = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.antwoordkeuze.Replace("\n", "");
-			array = new char[1];
-			array[0] = '\r';
-			Bepalingen._AntwoordKeuze = value8.Split(array);
-			string value9 = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.AntwoordNummer.Replace("\n", "");
-			array = new char[1];
-			array[0] = '\r';
-			Bepalingen._AntwoordNummer = value9.Split(array);
-			string value10 = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.AntwoordOmschrijving.Replace("\n", "");
-			array = new char[1];
-			array[0] = '\r';
-			Bepalingen._AntwoordOmschrijving = value10.Split(array);
-			string value11 = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.Tabel26.Replace("\n", "");
-			array = new char[1];
-			array[0] = '\r';
-			Bepalingen._Tabel26 = value11.Split(array);
+			_BepalingUitleg = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.BepalingUitleg.Replace("\n", "").Split(new char[]
+			{
+				'\r'
+			});
+			_BepalingAntwoordLijst = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.BepalingAntwoordLijst.Replace("\n", "").Split(new char[]
+			{
+				'\r'
+			});
+			_MateriaalCode = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.MateriaalCode.Replace("\n", "").Split(new char[]
+			{
+				'\r'
+			});
+			_MateriaalOmschrijving = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.MateriaalOmschrijving.Replace("\n", "").Split(new char[]
+			{
+				'\r'
+			});
+			_ClusterOmschrijving = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.ClusterOmschrijving.Replace("\n", "").Split(new char[]
+			{
+				'\r'
+			});
+			_ClusterNummer = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.ClusterNummer.Replace("\n", "").Split(new char[]
+			{
+				'\r'
+			});
+			_ClusterBepaling = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.ClusterBepaling.Replace("\n", "").Split(new char[]
+			{
+				'\r'
+			});
+			_AntwoordKeuze = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.antwoordkeuze.Replace("\n", "").Split(new char[]
+			{
+				'\r'
+			});
+			_AntwoordNummer = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.AntwoordNummer.Replace("\n", "").Split(new char[]
+			{
+				'\r'
+			});
+			_AntwoordOmschrijving = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.AntwoordOmschrijving.Replace("\n", "").Split(new char[]
+			{
+				'\r'
+			});
+			_Tabel26 = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.Tabel26.Replace("\n", "").Split(new char[]
+			{
+				'\r'
+			});
 		}
 
 		/// <summary>
@@ -179,15 +179,15 @@ namespace Cydetec.Data.FENDEBEX
 		public static global::System.Collections.Generic.List<Bepaling> AlleBepalingen()
 		{
 			global::System.Collections.Generic.List<Bepaling> list = new global::System.Collections.Generic.List<Bepaling>();
-			object[] array = Cydetec.Data.FENDEBEX.Bepalingen.AlleBepalingenAlsString;
+			object[] lines = Cydetec.Data.FENDEBEX.Bepalingen.AlleBepalingenAlsString;
 			// Math.Abs(i + 1) equals i + 1 for every index reached here, so this is a plain
 			// forward loop.
-			for (int i = 0; i < array.Length; i = global::System.Math.Abs(i + 1))
+			for (int i = 0; i < lines.Length; i = global::System.Math.Abs(i + 1))
 			{
-				string value = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(array[i]);
+				string line = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(lines[i]);
 				// The first tab field is converted to an integer and then looked up again through
 				// BepalingByNummer, so the resulting index comes from _BepalingNummer.
-				list.Add(Cydetec.Data.FENDEBEX.Bepalingen.BepalingByNummer(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(value.Split(new char[]
+				list.Add(Cydetec.Data.FENDEBEX.Bepalingen.BepalingByNummer(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(line.Split(new char[]
 				{
 					'\t'
 				})[0])));
@@ -204,8 +204,7 @@ namespace Cydetec.Data.FENDEBEX
 			string resource = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.GeenMeting;
 			char[] separator = new char[1];
 			separator[0] = '\r';
-			string[] array = resource.Split(separator);
-			return array;
+			return resource.Split(separator);
 		}
 
 		/// <summary>
@@ -214,15 +213,12 @@ namespace Cydetec.Data.FENDEBEX
 		/// </summary>
 		public static Bepaling BepalingByNummer(int Nummer)
 		{
-			int num = global::System.Array.IndexOf<string>(Cydetec.Data.FENDEBEX.Bepalingen._BepalingNummer, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Nummer));
-			Bepaling result;
-			if (num == -1)
+			int index = global::System.Array.IndexOf<string>(Cydetec.Data.FENDEBEX.Bepalingen._BepalingNummer, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Nummer));
+			if (index == -1)
 			{
-				result = null;
-				return result;
+				return null;
 			}
-			result = new Bepaling(num);
-			return result;
+			return new Bepaling(index);
 		}
 
 		/// <summary>
@@ -231,42 +227,37 @@ namespace Cydetec.Data.FENDEBEX
 		/// </summary>
 		public static Bepaling BepalingByMemo(string Memo)
 		{
-			int num = global::System.Array.IndexOf<string>(Cydetec.Data.FENDEBEX.Bepalingen._BepalingMemo, Memo);
-			Bepaling result;
-			if (num == -1)
+			int index = global::System.Array.IndexOf<string>(Cydetec.Data.FENDEBEX.Bepalingen._BepalingMemo, Memo);
+			if (index == -1)
 			{
 				// A memo that already contains a slash was already in the slash form, so there is
 				// nothing left to rebuild.
 				if (Memo.Contains("/"))
 				{
-					result = null;
-					return result;
+					return null;
 				}
 				// The nine spaces make the string at least nine characters long, so the substrings
 				// up to position 8 cannot run past the end. Characters after position 8 are
 				// dropped.
-				string text = Memo + "         ";
+				string slashMemo = Memo + "         ";
 				// Worked example: "ABCDEFGH" becomes "ABCD/EF/GH", and "HB" becomes "HB//" because
 				// the empty parts are trimmed. A null Memo fails at Contains before this point.
-				text = string.Concat(new string[]
+				slashMemo = string.Concat(new string[]
 				{
-					text.Substring(0, 4).Trim(),
+					slashMemo.Substring(0, 4).Trim(),
 					"/",
-					text.Substring(4, 2).Trim(),
+					slashMemo.Substring(4, 2).Trim(),
 					"/",
-					text.Substring(6, 2).Trim()
+					slashMemo.Substring(6, 2).Trim()
 				});
-				num = global::System.Array.IndexOf<string>(Cydetec.Data.FENDEBEX.Bepalingen._BepalingMemo, text);
-				if (num != -1)
+				index = global::System.Array.IndexOf<string>(Cydetec.Data.FENDEBEX.Bepalingen._BepalingMemo, slashMemo);
+				if (index != -1)
 				{
-					result = new Bepaling(num);
-					return result;
+					return new Bepaling(index);
 				}
-				result = null;
-				return result;
+				return null;
 			}
-			result = new Bepaling(num);
-			return result;
+			return new Bepaling(index);
 		}
 
 		/// <summary>
@@ -284,15 +275,12 @@ namespace Cydetec.Data.FENDEBEX
 		/// </summary>
 		public static Bepaling BepalingByOmschrijving(string Omschrijving)
 		{
-			int num = global::System.Array.IndexOf<string>(Cydetec.Data.FENDEBEX.Bepalingen._BepalingOmschrijvingUpper, Omschrijving.Trim().ToUpper());
-			Bepaling result;
-			if (num == -1)
+			int index = global::System.Array.IndexOf<string>(Cydetec.Data.FENDEBEX.Bepalingen._BepalingOmschrijvingUpper, Omschrijving.Trim().ToUpper());
+			if (index == -1)
 			{
-				result = null;
-				return result;
+				return null;
 			}
-			result = new Bepaling(num);
-			return result;
+			return new Bepaling(index);
 		}
 
 		/// <summary>
@@ -301,26 +289,23 @@ namespace Cydetec.Data.FENDEBEX
 		/// </summary>
 		public static Bepaling BepalingByOmschrijvingStart(string Omschrijving)
 		{
-			int num = -1;
+			int match = -1;
 			// An empty or whitespace-only argument matches every entry, because every string
 			// starts with "". That means the last description is returned.
 			Omschrijving = Omschrijving.Trim().ToUpper();
-			int num2 = Cydetec.Data.FENDEBEX.Bepalingen._BepalingOmschrijving.Length - 1;
-			for (int i = 0; i <= num2; i = global::System.Math.Abs(i + 1))
+			int last = Cydetec.Data.FENDEBEX.Bepalingen._BepalingOmschrijving.Length - 1;
+			for (int i = 0; i <= last; i = global::System.Math.Abs(i + 1))
 			{
 				if (Cydetec.Data.FENDEBEX.Bepalingen._BepalingOmschrijving[i].ToUpper().StartsWith(Omschrijving))
 				{
-					num = i;
+					match = i;
 				}
 			}
-			Bepaling result;
-			if (num == -1)
+			if (match == -1)
 			{
-				result = null;
-				return result;
+				return null;
 			}
-			result = new Bepaling(num);
-			return result;
+			return new Bepaling(match);
 		}
 
 		/// <summary>
@@ -361,8 +346,8 @@ namespace Cydetec.Data.FENDEBEX
 		public static global::System.Collections.Generic.List<Cluster> AlleClusters()
 		{
 			global::System.Collections.Generic.List<Cluster> list = new global::System.Collections.Generic.List<Cluster>();
-			int num = Cydetec.Data.FENDEBEX.Bepalingen._ClusterNummer.Length - 1;
-			for (int i = 0; i <= num; i = global::System.Math.Abs(i + 1))
+			int last = Cydetec.Data.FENDEBEX.Bepalingen._ClusterNummer.Length - 1;
+			for (int i = 0; i <= last; i = global::System.Math.Abs(i + 1))
 			{
 				list.Add(new Cluster(i));
 			}
@@ -378,19 +363,18 @@ namespace Cydetec.Data.FENDEBEX
 			global::System.Collections.Generic.List<Bepaling> list = new global::System.Collections.Generic.List<Bepaling>();
 			// The trailing tab makes the prefix match the whole first field, so cluster 1 does not
 			// also pick up the lines of cluster 12.
-			string value = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ClusterNummer) + "\t";
+			string prefix = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ClusterNummer) + "\t";
 			string[] clusterBepaling = Cydetec.Data.FENDEBEX.Bepalingen._ClusterBepaling;
 			for (int i = 0; i < clusterBepaling.Length; i = global::System.Math.Abs(i + 1))
 			{
 				string cluster = clusterBepaling[i];
-				if (cluster.StartsWith(value))
+				if (cluster.StartsWith(prefix))
 				{
-					string value2 = cluster;
 					char[] separator = new char[1];
 					separator[0] = '\t';
 					// Field 2 holds the measurement number. The added item is null when that
 					// number is not in _BepalingNummer.
-					Bepaling item = Cydetec.Data.FENDEBEX.Bepalingen.BepalingByNummer(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(value2.Split(separator)[2]));
+					Bepaling item = Cydetec.Data.FENDEBEX.Bepalingen.BepalingByNummer(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(cluster.Split(separator)[2]));
 					list.Add(item);
 				}
 			}
@@ -403,20 +387,19 @@ namespace Cydetec.Data.FENDEBEX
 		/// </summary>
 		public static string AntwoordOmschrijvingByNummer(int Nummer)
 		{
-			int num = global::System.Array.IndexOf<string>(Cydetec.Data.FENDEBEX.Bepalingen._AntwoordNummer, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Nummer));
+			int index = global::System.Array.IndexOf<string>(Cydetec.Data.FENDEBEX.Bepalingen._AntwoordNummer, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Nummer));
 			string result;
 			try
 			{
 				// An unknown number gives index -1. The access then throws, and the catch below
 				// turns that into the fallback text.
-				result = Cydetec.Data.FENDEBEX.Bepalingen._AntwoordOmschrijving[num];
+				result = Cydetec.Data.FENDEBEX.Bepalingen._AntwoordOmschrijving[index];
 			}
 			catch (global::System.Exception ex)
 			{
 				// SetProjectError and ClearProjectError keep the VB Err object in step while the
 				// exception is swallowed.
 				global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-				global::System.Exception ex2 = ex;
 				result = "onbekend antwoord " + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Nummer);
 				global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
@@ -430,630 +413,629 @@ namespace Cydetec.Data.FENDEBEX
 		/// </summary>
 		public static string MateriaalBijzonderheidByCode(string Code)
 		{
-			string text = Code;
 			string result;
 			// The third argument false selects binary comparison, which is where the
 			// case-sensitive match comes from.
-			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "0", false) == 0)
+			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "0", false) == 0)
 			{
 				// Plain numbers 0 to 24 become hours padded to two digits. For example, "5" gives
 				// "05 u".
 				result = "00 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "1", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "1", false) == 0)
 			{
 				result = "01 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "2", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "2", false) == 0)
 			{
 				result = "02 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "3", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "3", false) == 0)
 			{
 				result = "03 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "4", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "4", false) == 0)
 			{
 				result = "04 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "5", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "5", false) == 0)
 			{
 				result = "05 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "6", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "6", false) == 0)
 			{
 				result = "06 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "7", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "7", false) == 0)
 			{
 				result = "07 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "8", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "8", false) == 0)
 			{
 				result = "08 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "9", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "9", false) == 0)
 			{
 				result = "09 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "10", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "10", false) == 0)
 			{
 				result = "10 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "11", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "11", false) == 0)
 			{
 				result = "11 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "12", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "12", false) == 0)
 			{
 				result = "12 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "13", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "13", false) == 0)
 			{
 				result = "13 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "14", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "14", false) == 0)
 			{
 				result = "14 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "15", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "15", false) == 0)
 			{
 				result = "15 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "16", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "16", false) == 0)
 			{
 				result = "16 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "17", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "17", false) == 0)
 			{
 				result = "17 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "18", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "18", false) == 0)
 			{
 				result = "18 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "19", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "19", false) == 0)
 			{
 				result = "19 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "1D", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "1D", false) == 0)
 			{
 				// In these codes the letter gives the unit: D day, M month, N minute, U hour, W
 				// week. The digit gives the count, and the Dutch plural is written out for counts
 				// above 1.
 				result = "1 dag";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "1M", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "1M", false) == 0)
 			{
 				result = "1 maand";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "1N", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "1N", false) == 0)
 			{
 				result = "1 minuut";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "1U", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "1U", false) == 0)
 			{
 				result = "1 uur";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "1W", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "1W", false) == 0)
 			{
 				result = "1 week";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "20", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "20", false) == 0)
 			{
 				result = "20 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "21", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "21", false) == 0)
 			{
 				result = "21 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "22", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "22", false) == 0)
 			{
 				result = "22 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "23", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "23", false) == 0)
 			{
 				result = "23 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "24", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "24", false) == 0)
 			{
 				result = "24 u";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "2D", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "2D", false) == 0)
 			{
 				result = "2 dagen";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "2M", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "2M", false) == 0)
 			{
 				result = "2 maanden";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "2N", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "2N", false) == 0)
 			{
 				result = "2 minuten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "2U", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "2U", false) == 0)
 			{
 				result = "2 uur";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "2W", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "2W", false) == 0)
 			{
 				result = "2 weken";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "3D", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "3D", false) == 0)
 			{
 				result = "3 dagen";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "3M", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "3M", false) == 0)
 			{
 				result = "3 maanden";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "3N", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "3N", false) == 0)
 			{
 				result = "3 minuten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "3U", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "3U", false) == 0)
 			{
 				result = "3 uur";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "3W", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "3W", false) == 0)
 			{
 				result = "3 weken";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "4D", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "4D", false) == 0)
 			{
 				result = "4 dagen";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "4M", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "4M", false) == 0)
 			{
 				result = "4 maanden";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "4N", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "4N", false) == 0)
 			{
 				result = "4 minuten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "4U", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "4U", false) == 0)
 			{
 				result = "4 uur";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "4W", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "4W", false) == 0)
 			{
 				result = "4 weken";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "5D", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "5D", false) == 0)
 			{
 				result = "5 dagen";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "5M", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "5M", false) == 0)
 			{
 				result = "5 maanden";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "5N", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "5N", false) == 0)
 			{
 				result = "5 minuten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "5U", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "5U", false) == 0)
 			{
 				result = "5 uur";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "5W", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "5W", false) == 0)
 			{
 				result = "5 weken";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "6D", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "6D", false) == 0)
 			{
 				result = "6 dagen";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "6M", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "6M", false) == 0)
 			{
 				result = "6 maanden";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "6N", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "6N", false) == 0)
 			{
 				result = "6 minuten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "6U", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "6U", false) == 0)
 			{
 				result = "6 uur";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "6W", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "6W", false) == 0)
 			{
 				result = "6 weken";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "7M", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "7M", false) == 0)
 			{
 				result = "7 maanden";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "7N", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "7N", false) == 0)
 			{
 				result = "7 minuten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "7U", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "7U", false) == 0)
 			{
 				result = "7 uur";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "7W", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "7W", false) == 0)
 			{
 				result = "7 weken";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "8D", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "8D", false) == 0)
 			{
 				result = "8 dagen";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "8M", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "8M", false) == 0)
 			{
 				result = "8 maanden";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "8N", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "8N", false) == 0)
 			{
 				result = "8 minuten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "8U", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "8U", false) == 0)
 			{
 				result = "8 uur";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "8W", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "8W", false) == 0)
 			{
 				result = "8 weken";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "9D", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "9D", false) == 0)
 			{
 				result = "9 dagen";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "9M", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "9M", false) == 0)
 			{
 				result = "9 maanden";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "9N", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "9N", false) == 0)
 			{
 				result = "9 minuten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "9U", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "9U", false) == 0)
 			{
 				result = "9 uur";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "9W", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "9W", false) == 0)
 			{
 				result = "9 weken";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "AC", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "AC", false) == 0)
 			{
 				result = "achter";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "AX", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "AX", false) == 0)
 			{
 				result = "axillair gemeten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "BG", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "BG", false) == 0)
 			{
 				result = "bevolkingsonderzoek, oproep GGD";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "BH", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "BH", false) == 0)
 			{
 				result = "bevolkingsonderzoek, oproep huisarts";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "BO", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "BO", false) == 0)
 			{
 				result = "boven";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "BV", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "BV", false) == 0)
 			{
 				result = "bevolkingsonderzoek";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "CD", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "CD", false) == 0)
 			{
 				result = "cascade diagnostiek";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "CF", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "CF", false) == 0)
 			{
 				result = "cyclus, folliculaire fase";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "CL", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "CL", false) == 0)
 			{
 				result = "cyclus, luteale fase";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "CM", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "CM", false) == 0)
 			{
 				result = "cyclus, menstruele fase";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "CN", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "CN", false) == 0)
 			{
 				result = "confirmatie";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "CO", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "CO", false) == 0)
 			{
 				result = "cyclus, ovulatoire fase";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "CV", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "CV", false) == 0)
 			{
 				result = "contrast";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "DI", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "DI", false) == 0)
 			{
 				result = "na dieet";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "DO", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "DO", false) == 0)
 			{
 				result = "na dorsten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "FB", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "FB", false) == 0)
 			{
 				result = "formule / berekening";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "GR", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "GR", false) == 0)
 			{
 				result = "groeivoorspelling";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "IM", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "IM", false) == 0)
 			{
 				result = "medische indicatie";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "IZ", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "IZ", false) == 0)
 			{
 				result = "zonder indicatie";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "KW", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "KW", false) == 0)
 			{
 				result = "kwantitatief";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "LI", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "LI", false) == 0)
 			{
 				result = "links";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "M1", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "M1", false) == 0)
 			{
 				// Unlike the codes above, the letter comes first here and the digit gives the
 				// hours after a meal.
 				result = "1 uur na maaltijd";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "M2", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "M2", false) == 0)
 			{
 				result = "2 uur na maaltijd";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "M3", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "M3", false) == 0)
 			{
 				result = "3 uur na maaltijd";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MA", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MA", false) == 0)
 			{
 				result = "meting: analyse";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MC", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MC", false) == 0)
 			{
 				result = "meting: concentratie";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MD", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MD", false) == 0)
 			{
 				result = "meting: differentiatie";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "ME", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "ME", false) == 0)
 			{
 				result = "meting: elektroforese";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MF", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MF", false) == 0)
 			{
 				result = "meting, vrij";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MG", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MG", false) == 0)
 			{
 				result = "meting: per gezichtsveld";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MH", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MH", false) == 0)
 			{
 				result = "meting: thuismeting";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MI", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MI", false) == 0)
 			{
 				result = "meting: index, quotiënt, ratio";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MK", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MK", false) == 0)
 			{
 				result = "meting: klaring";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MM", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MM", false) == 0)
 			{
 				result = "meting: microscopie";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MO", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MO", false) == 0)
 			{
 				result = "meting: overleving";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MP", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MP", false) == 0)
 			{
 				result = "meting: percentage";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MS", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MS", false) == 0)
 			{
 				result = "meting: spectrum";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MT", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MT", false) == 0)
 			{
 				result = "meting: totaal";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "MU", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "MU", false) == 0)
 			{
 				result = "meting: uitslag kweek";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "NB", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "NB", false) == 0)
 			{
 				result = "na bevalling";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "NM", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "NM", false) == 0)
 			{
 				result = "na de maaltijd";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "NN", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "NN", false) == 0)
 			{
 				result = "niet nuchter";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "NO", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "NO", false) == 0)
 			{
 				result = "na overgang";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "NU", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "NU", false) == 0)
 			{
 				result = "nuchter";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "NV", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "NV", false) == 0)
 			{
 				result = "na vasten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "ON", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "ON", false) == 0)
 			{
 				result = "onder";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "OO", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "OO", false) == 0)
 			{
 				result = "in oor gemeten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "OR", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "OR", false) == 0)
 			{
 				result = "oraal gemeten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "PL", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "PL", false) == 0)
 			{
 				result = "patiënt: liggend";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "PM", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "PM", false) == 0)
 			{
 				result = "patiënt: lopend (mobiel)";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "PS", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "PS", false) == 0)
 			{
 				result = "patiënt: staand";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "PZ", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "PZ", false) == 0)
 			{
 				result = "patiënt: zittend";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "QQ", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "QQ", false) == 0)
 			{
 				result = "overig";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "RC", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "RC", false) == 0)
 			{
 				result = "rectaal gemeten";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "RE", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "RE", false) == 0)
 			{
 				result = "rechts";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "SB", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "SB", false) == 0)
 			{
 				result = "belastingstest";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "SC", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "SC", false) == 0)
 			{
 				result = "cyclusafhankelijke spiegel";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "SD", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "SD", false) == 0)
 			{
 				result = "dagcurve";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "SG", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "SG", false) == 0)
 			{
 				result = "tijdens graviditeit";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "SI", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "SI", false) == 0)
 			{
 				result = "spiegel na inname/injectie";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "SK", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "SK", false) == 0)
 			{
 				result = "semikwantitatief";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "SP", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "SP", false) == 0)
 			{
 				result = "na provocatie";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "SR", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "SR", false) == 0)
 			{
 				result = "reeks bepalingen";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "ST", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "ST", false) == 0)
 			{
 				result = "spiegel op bepaald tijdstip";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "T0", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "T0", false) == 0)
 			{
 				result = "uitgangsbepaling";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "T1", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "T1", false) == 0)
 			{
 				result = "tijdstip 1";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "T2", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "T2", false) == 0)
 			{
 				result = "tijdstip 2";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "T3", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "T3", false) == 0)
 			{
 				result = "tijdstip 3";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "T4", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "T4", false) == 0)
 			{
 				result = "tijdstip 4";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "T5", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "T5", false) == 0)
 			{
 				result = "tijdstip 5";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "T6", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "T6", false) == 0)
 			{
 				result = "tijdstip 6";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "T7", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "T7", false) == 0)
 			{
 				result = "tijdstip 7";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "T8", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "T8", false) == 0)
 			{
 				result = "tijdstip 8";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "T9", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "T9", false) == 0)
 			{
 				result = "tijdstip 9";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "TA", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "TA", false) == 0)
 			{
 				result = "tijdstip avond";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "TD", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "TD", false) == 0)
 			{
 				result = "tijdstip diner";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "TL", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "TL", false) == 0)
 			{
 				result = "tijdstip lunch";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "TM", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "TM", false) == 0)
 			{
 				result = "tijdstip middag";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "TN", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "TN", false) == 0)
 			{
 				result = "tijdstip nacht";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "TO", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "TO", false) == 0)
 			{
 				result = "tijdstip ochtend";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "VO", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "VO", false) == 0)
 			{
 				result = "voor overgang";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "VR", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "VR", false) == 0)
 			{
 				result = "voor";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "WO", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "WO", false) == 0)
 			{
 				result = "wetenschappelijk onderzoek";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "ZW", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "ZW", false) == 0)
 			{
 				result = "zwanger";
 			}
-			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(text, "xx", false) == 0)
+			else if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Code, "xx", false) == 0)
 			{
 				result = "25 t/m 99: diversen";
 			}
