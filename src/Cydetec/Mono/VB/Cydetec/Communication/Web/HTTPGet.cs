@@ -60,21 +60,20 @@ namespace Cydetec.Mono.VB.Cydetec.Communication.Web {
                     }
                 }
             }
-            string str2;
+            string responseText;
             try
             {
                 HttpWebResponse response = (HttpWebResponse) request.GetResponse();
                 reader = new StreamReader(response.GetResponseStream());
-                str2 = reader.ReadToEnd();
+                responseText = reader.ReadToEnd();
             }
-            catch (WebException exception3)
+            catch (WebException webException)
             {
-                WebException se;
-                ProjectData.SetProjectError(exception3);
+                ProjectData.SetProjectError(webException);
                 // The error is shown first, then the server's error body becomes the message of a
                 // plain Exception, so callers lose the WebException type and status.
-                Interaction.MsgBox((se = exception3).Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
-                reader = new StreamReader(se.Response.GetResponseStream());
+                Interaction.MsgBox(webException.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+                reader = new StreamReader(webException.Response.GetResponseStream());
                 string Message = reader.ReadToEnd();
                 throw new Exception(Message);
             }
@@ -85,7 +84,7 @@ namespace Cydetec.Mono.VB.Cydetec.Communication.Web {
                     reader.Close();
                 }
             }
-            return str2;
+            return responseText;
         }
 
         /// <summary>
@@ -129,23 +128,22 @@ namespace Cydetec.Mono.VB.Cydetec.Communication.Web {
                     }
                 }
             }
-            string str2;
+            string responseText;
             try
             {
                 HttpWebResponse response = (HttpWebResponse) request.GetResponse();
                 reader = new StreamReader(response.GetResponseStream());
-                str2 = reader.ReadToEnd();
+                responseText = reader.ReadToEnd();
                 Cookies = response.Cookies;
             }
-            catch (WebException exception3)
+            catch (WebException webException)
             {
-                WebException se;
-                ProjectData.SetProjectError(exception3);
+                ProjectData.SetProjectError(webException);
                 // Unlike RequestURL, no message box here; the error response body becomes the
                 // exception message.
-                reader = new StreamReader((se = exception3).Response.GetResponseStream());
-                str2 = reader.ReadToEnd();
-                throw new Exception(str2);
+                reader = new StreamReader(webException.Response.GetResponseStream());
+                responseText = reader.ReadToEnd();
+                throw new Exception(responseText);
             }
             finally
             {
@@ -154,7 +152,7 @@ namespace Cydetec.Mono.VB.Cydetec.Communication.Web {
                     reader.Close();
                 }
             }
-            return str2;
+            return responseText;
         }
 
         public enum HTTPMethod : short
