@@ -54,31 +54,31 @@ namespace Cydetec.Data.Parser
                 return new CydetecParser(s_);
             }
 
-            int position0 = 0;
-            int position1;
+            int copyFrom = 0;
+            int matchAt;
 
             int patternLength = pattern.Length;
 
-            position1 = s_.IndexOf(pattern, comparisonType);
+            matchAt = s_.IndexOf(pattern, comparisonType);
 
             // A negative size means "pick one": the text length capped at 4096, e.g. a
             // 10000-character text starts with 4096.
-            int num = (stringBuilderInitialSize >= 0 ? stringBuilderInitialSize : Math.Min(4096, s_.Length));
+            int initialSize = (stringBuilderInitialSize >= 0 ? stringBuilderInitialSize : Math.Min(4096, s_.Length));
 
-            StringBuilder result = new StringBuilder(num);
-            while (position1 >= 0)
+            StringBuilder result = new StringBuilder(initialSize);
+            while (matchAt >= 0)
             {
-                result.Append(s_, position0, position1 - position0);
+                result.Append(s_, copyFrom, matchAt - copyFrom);
                 result.Append(replacement);
 
                 // Searching resumes after the whole match, so replacements never overlap and the
                 // replacement text is never searched again.
-                position0 = position1 + patternLength;
-                position1 = s_.IndexOf(pattern, position0, comparisonType);
+                copyFrom = matchAt + patternLength;
+                matchAt = s_.IndexOf(pattern, copyFrom, comparisonType);
             }
 
             // Appends the tail after the last match, or the whole text when nothing matched.
-            result.Append(s_, position0, s_.Length - position0);
+            result.Append(s_, copyFrom, s_.Length - copyFrom);
 
             return new CydetecParser(result.ToString());
         }
