@@ -106,17 +106,17 @@ namespace Cydetec.PackageManagement.ApplicationLauncher
 			/// An empty string counts as unset, just like null. An unset fallback keeps the own
 			/// value, even if that is empty.
 			/// </summary>
-			private string Merge(string value1, string defaultValue)
+			private string Merge(string ownValue, string defaultValue)
 			{
-				if (string.IsNullOrEmpty(value1) && !string.IsNullOrEmpty(defaultValue))
+				if (string.IsNullOrEmpty(ownValue) && !string.IsNullOrEmpty(defaultValue))
 					return defaultValue;
-				return value1;
+				return ownValue;
 			}
-			private int? Merge(int? value1, int? defaultValue)
+			private int? Merge(int? ownValue, int? defaultValue)
 			{
-				if (!value1.HasValue && defaultValue.HasValue)
+				if (!ownValue.HasValue && defaultValue.HasValue)
 					return defaultValue;
-				return value1;
+				return ownValue;
 			}
 
 			public bool Equals(StartupParameters other)
@@ -377,14 +377,14 @@ namespace Cydetec.PackageManagement.ApplicationLauncher
 				if (SendMailOnFailure) {
 					try {
 						SendMail(ex);
-					} catch (Exception ex2) {
+					} catch (Exception mailException) {
 						if (lang == UserLanguage.English) {
 							LogShortSafe("Exception occurred while e-mailing an error report. See details");
 						} else if (lang == UserLanguage.Nederlands) {
 							LogShortSafe("Er is een fout opgetreden tijdens het e-mailen van een fouten rapport. Zie details");
 						}
-						LogDetailedSafe("Exception occurred while e-mailing an error report:\r\n" + ex2.ToString());
-						Log("Sending e-mail failed\r\n" + ex2.ToString(), reallyMail);
+						LogDetailedSafe("Exception occurred while e-mailing an error report:\r\n" + mailException.ToString());
+						Log("Sending e-mail failed\r\n" + mailException.ToString(), reallyMail);
 					}
 				}
 			}
