@@ -176,7 +176,7 @@ namespace Cydetec.His.Data
 			_ListReceptWaarschuwing.Clear();
 			// The replacement list is built apart from the live one, so readers keep seeing the
 			// old list until the single assignment below.
-			ArrayList arrayList = new ArrayList();
+			ArrayList newList = new ArrayList();
 			SetReceptWaarschuwing setReceptWaarschuwing = null;
 			int index = 0;
 			while (index < MyListSetReceptWaarschuwing.Count)
@@ -197,15 +197,15 @@ namespace Cydetec.His.Data
 				// entry had.
 				mgrSetReceptWaarschuwing.Loaded = false;
 				mgrSetReceptWaarschuwing.ReferenceCount = 1;
-				arrayList.Add(mgrSetReceptWaarschuwing);
+				newList.Add(mgrSetReceptWaarschuwing);
 				index++;
 			}
 			// The lock is taken on the list that is about to be replaced, not on the new one.
-			object syncRoot2 = MyListSetReceptWaarschuwing;
-			Monitor.Enter(syncRoot2);
+			object oldSets = MyListSetReceptWaarschuwing;
+			Monitor.Enter(oldSets);
 			try
 			{
-				MyListSetReceptWaarschuwing = arrayList;
+				MyListSetReceptWaarschuwing = newList;
 				// Reading the field and invoking it are two separate steps; the handler runs only
 				// after the list swap, so it sees the new sets.
 				if (this.SetReceptWaarschuwingRefreshedEvent != null)
@@ -215,7 +215,7 @@ namespace Cydetec.His.Data
 			}
 			finally
 			{
-				Monitor.Exit(syncRoot2);
+				Monitor.Exit(oldSets);
 			}
 		}
 
@@ -225,8 +225,7 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public void DelayedRefreshSetReceptWaarschuwing()
 		{
-			object start = new ThreadStart(RefreshSetReceptWaarschuwing);
-			Thread thread = new Thread((ThreadStart)start);
+			Thread thread = new Thread(new ThreadStart(RefreshSetReceptWaarschuwing));
 			thread.Name = "Cydetec.His.Data RefreshSetReceptWaarschuwing";
 			// A background thread does not keep the process alive, so a refresh still running at
 			// shutdown is abandoned.
@@ -240,8 +239,7 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public void InternalDelayedRefreshSetReceptWaarschuwing()
 		{
-			object start = new ThreadStart(InternalRefreshSetReceptWaarschuwing);
-			Thread thread = new Thread((ThreadStart)start);
+			Thread thread = new Thread(new ThreadStart(InternalRefreshSetReceptWaarschuwing));
 			thread.Name = "Cydetec.His.Data InternalRefreshSetReceptWaarschuwing";
 			thread.IsBackground = true;
 			thread.Start();
@@ -361,7 +359,7 @@ namespace Cydetec.His.Data
 				Monitor.Exit(syncRoot);
 			}
 			_ListMedMut.Clear();
-			ArrayList arrayList = new ArrayList();
+			ArrayList newList = new ArrayList();
 			SetMedMut setMedMut = null;
 			int index = 0;
 			while (index < MyListSetMedMut.Count)
@@ -379,15 +377,15 @@ namespace Cydetec.His.Data
 				mgrSetMedMut.HisSet = setMedMut;
 				mgrSetMedMut.Loaded = false;
 				mgrSetMedMut.ReferenceCount = 1;
-				arrayList.Add(mgrSetMedMut);
+				newList.Add(mgrSetMedMut);
 				index++;
 			}
-			object syncRoot2 = MyListSetMedMut;
-			Monitor.Enter(syncRoot2);
+			object oldSets = MyListSetMedMut;
+			Monitor.Enter(oldSets);
 			try
 			{
 				// The event fires after the swap, so listeners see the rebuilt sets.
-				MyListSetMedMut = arrayList;
+				MyListSetMedMut = newList;
 				if (this.SetMedMutRefreshedEvent != null)
 				{
 					this.SetMedMutRefreshedEvent();
@@ -395,14 +393,13 @@ namespace Cydetec.His.Data
 			}
 			finally
 			{
-				Monitor.Exit(syncRoot2);
+				Monitor.Exit(oldSets);
 			}
 		}
 
 		public void DelayedRefreshSetMedMut()
 		{
-			object start = new ThreadStart(RefreshSetMedMut);
-			Thread thread = new Thread((ThreadStart)start);
+			Thread thread = new Thread(new ThreadStart(RefreshSetMedMut));
 			thread.Name = "Cydetec.His.Data RefreshSetMedMut";
 			thread.IsBackground = true;
 			thread.Start();
@@ -410,8 +407,7 @@ namespace Cydetec.His.Data
 
 		public void InternalDelayedRefreshSetMedMut()
 		{
-			object start = new ThreadStart(InternalRefreshSetMedMut);
-			Thread thread = new Thread((ThreadStart)start);
+			Thread thread = new Thread(new ThreadStart(InternalRefreshSetMedMut));
 			thread.Name = "Cydetec.His.Data InternalRefreshSetMedMut";
 			thread.IsBackground = true;
 			thread.Start();
@@ -524,7 +520,7 @@ namespace Cydetec.His.Data
 				Monitor.Exit(syncRoot);
 			}
 			_ListAORTAControle.Clear();
-			ArrayList arrayList = new ArrayList();
+			ArrayList newList = new ArrayList();
 			SetAORTAControle setAORTAControle = null;
 			int index = 0;
 			while (index < MyListSetAORTAControle.Count)
@@ -543,16 +539,16 @@ namespace Cydetec.His.Data
 				mgrSetAORTAControle.HisSet = setAORTAControle;
 				mgrSetAORTAControle.Loaded = false;
 				mgrSetAORTAControle.ReferenceCount = 1;
-				arrayList.Add(mgrSetAORTAControle);
+				newList.Add(mgrSetAORTAControle);
 				index++;
 			}
-			object syncRoot2 = MyListSetAORTAControle;
-			Monitor.Enter(syncRoot2);
+			object oldSets = MyListSetAORTAControle;
+			Monitor.Enter(oldSets);
 			try
 			{
 				// Readers switch to the new list at this assignment, and the event fires
 				// afterwards while the old list's lock is held.
-				MyListSetAORTAControle = arrayList;
+				MyListSetAORTAControle = newList;
 				if (this.SetAORTAControleRefreshedEvent != null)
 				{
 					this.SetAORTAControleRefreshedEvent();
@@ -560,14 +556,13 @@ namespace Cydetec.His.Data
 			}
 			finally
 			{
-				Monitor.Exit(syncRoot2);
+				Monitor.Exit(oldSets);
 			}
 		}
 
 		public void DelayedRefreshSetAORTAControle()
 		{
-			object start = new ThreadStart(RefreshSetAORTAControle);
-			Thread thread = new Thread((ThreadStart)start);
+			Thread thread = new Thread(new ThreadStart(RefreshSetAORTAControle));
 			thread.Name = "Cydetec.His.Data RefreshSetAORTAControle";
 			thread.IsBackground = true;
 			thread.Start();
@@ -575,8 +570,7 @@ namespace Cydetec.His.Data
 
 		public void InternalDelayedRefreshSetAORTAControle()
 		{
-			object start = new ThreadStart(InternalRefreshSetAORTAControle);
-			Thread thread = new Thread((ThreadStart)start);
+			Thread thread = new Thread(new ThreadStart(InternalRefreshSetAORTAControle));
 			thread.Name = "Cydetec.His.Data InternalRefreshSetAORTAControle";
 			thread.IsBackground = true;
 			thread.Start();
@@ -690,7 +684,7 @@ namespace Cydetec.His.Data
 				Monitor.Exit(syncRoot);
 			}
 			_ListPatientMeta.Clear();
-			ArrayList arrayList = new ArrayList();
+			ArrayList newList = new ArrayList();
 			SetPatientMeta setPatientMeta = null;
 			int index = 0;
 			while (index < MyListSetPatientMeta.Count)
@@ -708,15 +702,15 @@ namespace Cydetec.His.Data
 				mgrSetPatientMeta.HisSet = setPatientMeta;
 				mgrSetPatientMeta.Loaded = false;
 				mgrSetPatientMeta.ReferenceCount = 1;
-				arrayList.Add(mgrSetPatientMeta);
+				newList.Add(mgrSetPatientMeta);
 				index++;
 			}
-			object syncRoot2 = MyListSetPatientMeta;
-			Monitor.Enter(syncRoot2);
+			object oldSets = MyListSetPatientMeta;
+			Monitor.Enter(oldSets);
 			try
 			{
 				// The swap happens before the event, so the handlers observe the new list.
-				MyListSetPatientMeta = arrayList;
+				MyListSetPatientMeta = newList;
 				if (this.SetPatientMetaRefreshedEvent != null)
 				{
 					this.SetPatientMetaRefreshedEvent();
@@ -724,14 +718,13 @@ namespace Cydetec.His.Data
 			}
 			finally
 			{
-				Monitor.Exit(syncRoot2);
+				Monitor.Exit(oldSets);
 			}
 		}
 
 		public void DelayedRefreshSetPatientMeta()
 		{
-			object start = new ThreadStart(RefreshSetPatientMeta);
-			Thread thread = new Thread((ThreadStart)start);
+			Thread thread = new Thread(new ThreadStart(RefreshSetPatientMeta));
 			thread.Name = "Cydetec.His.Data RefreshSetPatientMeta";
 			thread.IsBackground = true;
 			thread.Start();
@@ -739,8 +732,7 @@ namespace Cydetec.His.Data
 
 		public void InternalDelayedRefreshSetPatientMeta()
 		{
-			object start = new ThreadStart(InternalRefreshSetPatientMeta);
-			Thread thread = new Thread((ThreadStart)start);
+			Thread thread = new Thread(new ThreadStart(InternalRefreshSetPatientMeta));
 			thread.Name = "Cydetec.His.Data InternalRefreshSetPatientMeta";
 			thread.IsBackground = true;
 			thread.Start();
@@ -854,7 +846,7 @@ namespace Cydetec.His.Data
 				Monitor.Exit(syncRoot);
 			}
 			_ListPatientMemo.Clear();
-			ArrayList arrayList = new ArrayList();
+			ArrayList newList = new ArrayList();
 			SetPatientMemo setPatientMemo = null;
 			int index = 0;
 			while (index < MyListSetPatientMemo.Count)
@@ -873,16 +865,16 @@ namespace Cydetec.His.Data
 				mgrSetPatientMemo.HisSet = setPatientMemo;
 				mgrSetPatientMemo.Loaded = false;
 				mgrSetPatientMemo.ReferenceCount = 1;
-				arrayList.Add(mgrSetPatientMemo);
+				newList.Add(mgrSetPatientMemo);
 				index++;
 			}
-			object syncRoot2 = MyListSetPatientMemo;
-			Monitor.Enter(syncRoot2);
+			object oldSets = MyListSetPatientMemo;
+			Monitor.Enter(oldSets);
 			try
 			{
 				// Readers move to the rebuilt list here, and listeners are told only after this
 				// point.
-				MyListSetPatientMemo = arrayList;
+				MyListSetPatientMemo = newList;
 				if (this.SetPatientMemoRefreshedEvent != null)
 				{
 					this.SetPatientMemoRefreshedEvent();
@@ -890,14 +882,13 @@ namespace Cydetec.His.Data
 			}
 			finally
 			{
-				Monitor.Exit(syncRoot2);
+				Monitor.Exit(oldSets);
 			}
 		}
 
 		public void DelayedRefreshSetPatientMemo()
 		{
-			object start = new ThreadStart(RefreshSetPatientMemo);
-			Thread thread = new Thread((ThreadStart)start);
+			Thread thread = new Thread(new ThreadStart(RefreshSetPatientMemo));
 			thread.Name = "Cydetec.His.Data RefreshSetPatientMemo";
 			thread.IsBackground = true;
 			thread.Start();
@@ -905,8 +896,7 @@ namespace Cydetec.His.Data
 
 		public void InternalDelayedRefreshSetPatientMemo()
 		{
-			object start = new ThreadStart(InternalRefreshSetPatientMemo);
-			Thread thread = new Thread((ThreadStart)start);
+			Thread thread = new Thread(new ThreadStart(InternalRefreshSetPatientMemo));
 			thread.Name = "Cydetec.His.Data InternalRefreshSetPatientMemo";
 			thread.IsBackground = true;
 			thread.Start();
