@@ -71,7 +71,7 @@ namespace Cydetec.His.Data
 						this._ListDubbelMedicatie.Clear();
 					}
 					this._ListDubbelMedicatie.Clear();
-					ArrayList arrayList = new ArrayList();
+					ArrayList newList = new ArrayList();
 					SetDubbelMedicatie setDubbelMedicatie = null;
 					int index = 0;
 					while (index < this.MyListSetDubbelMedicatie.Count)
@@ -88,7 +88,7 @@ namespace Cydetec.His.Data
 						mgrSetDubbelMedicatie.HisSet = setDubbelMedicatie;
 						mgrSetDubbelMedicatie.Loaded = false;
 						mgrSetDubbelMedicatie.ReferenceCount = 1;
-						arrayList.Add(mgrSetDubbelMedicatie);
+						newList.Add(mgrSetDubbelMedicatie);
 						checked
 						{
 							index++;
@@ -98,7 +98,7 @@ namespace Cydetec.His.Data
 					// called after the swap so they read the rebuilt sets.
 					lock (this.MyListSetDubbelMedicatie)
 					{
-						this.MyListSetDubbelMedicatie = arrayList;
+						this.MyListSetDubbelMedicatie = newList;
 						SetDubbelMedicatieRefreshedEventHandler setDubbelMedicatieRefreshedEvent = this.SetDubbelMedicatieRefreshedEvent;
 						if (setDubbelMedicatieRefreshedEvent != null)
 						{
@@ -295,7 +295,7 @@ namespace Cydetec.His.Data
 						this._ListTekst.Clear();
 					}
 					this._ListTekst.Clear();
-					ArrayList arrayList = new ArrayList();
+					ArrayList newList = new ArrayList();
 					SetTekst setTekst = null;
 					int index = 0;
 					while (index < this.MyListSetTekst.Count)
@@ -312,7 +312,7 @@ namespace Cydetec.His.Data
 						mgrSetTekst.HisSet = setTekst;
 						mgrSetTekst.Loaded = false;
 						mgrSetTekst.ReferenceCount = 1;
-						arrayList.Add(mgrSetTekst);
+						newList.Add(mgrSetTekst);
 						checked
 						{
 							index++;
@@ -321,7 +321,7 @@ namespace Cydetec.His.Data
 					// Listeners are told only after the new list is in place.
 					lock (this.MyListSetTekst)
 					{
-						this.MyListSetTekst = arrayList;
+						this.MyListSetTekst = newList;
 						SetTekstRefreshedEventHandler setTekstRefreshedEvent = this.SetTekstRefreshedEvent;
 						if (setTekstRefreshedEvent != null)
 						{
@@ -498,7 +498,7 @@ namespace Cydetec.His.Data
 						this._ListDosering2.Clear();
 					}
 					this._ListDosering2.Clear();
-					ArrayList arrayList = new ArrayList();
+					ArrayList newList = new ArrayList();
 					SetDosering2 setDosering = null;
 					int index = 0;
 					while (index < this.MyListSetDosering2.Count)
@@ -515,7 +515,7 @@ namespace Cydetec.His.Data
 						mgrSetDosering.HisSet = setDosering;
 						mgrSetDosering.Loaded = false;
 						mgrSetDosering.ReferenceCount = 1;
-						arrayList.Add(mgrSetDosering);
+						newList.Add(mgrSetDosering);
 						checked
 						{
 							index++;
@@ -524,7 +524,7 @@ namespace Cydetec.His.Data
 					// Listeners are told only after the new list is in place.
 					lock (this.MyListSetDosering2)
 					{
-						this.MyListSetDosering2 = arrayList;
+						this.MyListSetDosering2 = newList;
 						SetDosering2RefreshedEventHandler setDosering2RefreshedEvent = this.SetDosering2RefreshedEvent;
 						if (setDosering2RefreshedEvent != null)
 						{
@@ -698,7 +698,7 @@ namespace Cydetec.His.Data
 						this._ListInteractie.Clear();
 					}
 					this._ListInteractie.Clear();
-					ArrayList arrayList = new ArrayList();
+					ArrayList newList = new ArrayList();
 					SetInteractie setInteractie = null;
 					int index = 0;
 					while (index < this.MyListSetInteractie.Count)
@@ -715,7 +715,7 @@ namespace Cydetec.His.Data
 						mgrSetInteractie.HisSet = setInteractie;
 						mgrSetInteractie.Loaded = false;
 						mgrSetInteractie.ReferenceCount = 1;
-						arrayList.Add(mgrSetInteractie);
+						newList.Add(mgrSetInteractie);
 						checked
 						{
 							index++;
@@ -724,7 +724,7 @@ namespace Cydetec.His.Data
 					// Listeners are told only after the new list is in place.
 					lock (this.MyListSetInteractie)
 					{
-						this.MyListSetInteractie = arrayList;
+						this.MyListSetInteractie = newList;
 						SetInteractieRefreshedEventHandler setInteractieRefreshedEvent = this.SetInteractieRefreshedEvent;
 						if (setInteractieRefreshedEvent != null)
 						{
@@ -897,7 +897,7 @@ namespace Cydetec.His.Data
 						this._ListWFGCodering.Clear();
 					}
 					this._ListWFGCodering.Clear();
-					ArrayList arrayList = new ArrayList();
+					ArrayList newList = new ArrayList();
 					SetWFGCodering setWFGCodering = null;
 					int index = 0;
 					while (index < this.MyListSetWFGCodering.Count)
@@ -914,7 +914,7 @@ namespace Cydetec.His.Data
 						mgrSetWFGCodering.HisSet = setWFGCodering;
 						mgrSetWFGCodering.Loaded = false;
 						mgrSetWFGCodering.ReferenceCount = 1;
-						arrayList.Add(mgrSetWFGCodering);
+						newList.Add(mgrSetWFGCodering);
 						checked
 						{
 							index++;
@@ -923,7 +923,7 @@ namespace Cydetec.His.Data
 					// Listeners are told only after the new list is in place.
 					lock (this.MyListSetWFGCodering)
 					{
-						this.MyListSetWFGCodering = arrayList;
+						this.MyListSetWFGCodering = newList;
 						SetWFGCoderingRefreshedEventHandler setWFGCoderingRefreshedEvent = this.SetWFGCoderingRefreshedEvent;
 						if (setWFGCoderingRefreshedEvent != null)
 						{
