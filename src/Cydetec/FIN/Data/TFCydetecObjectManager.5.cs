@@ -623,13 +623,13 @@ namespace Cydetec.FIN.Data
         /// </summary>
         public void DeleteLoginUser(int id)
         {
-            LoginUser tobj = null;
+            LoginUser hisObject = null;
             int index = 0;
 
-            // tobj is never assigned in this method, so the loop stops either by returning after
+            // hisObject is never assigned in this method, so the loop stops either by returning after
             // the first match or by running off the end of the list. Only the first matching entry
             // is removed.
-            while ((index < this._ListLoginUser.Count) && (tobj == null))
+            while ((index < this._ListLoginUser.Count) && (hisObject == null))
             {
                 if (((MgrLoginUser)this._ListLoginUser[index]).Id == id)
                 {
@@ -654,17 +654,17 @@ namespace Cydetec.FIN.Data
             {
                 return null;
             }
-            LoginUser tobj = null;
+            LoginUser hisObject = null;
             int index = 0;
 
-            // The loop ends on the first entry whose Id matches, because tobj is then set. If the
+            // The loop ends on the first entry whose Id matches, because hisObject is then set. If the
             // list ever held two entries with one Id, only the first would be returned and
             // counted. A list of n entries costs up to n comparisons per call.
-            while ((index < this._ListLoginUser.Count) && (tobj == null))
+            while ((index < this._ListLoginUser.Count) && (hisObject == null))
             {
                 if (((MgrLoginUser)this._ListLoginUser[index]).Id == Id)
                 {
-                    tobj = (LoginUser)((MgrLoginUser)this._ListLoginUser[index]).HisObject;
+                    hisObject = (LoginUser)((MgrLoginUser)this._ListLoginUser[index]).HisObject;
                     ((MgrLoginUser)this._ListLoginUser[index]).ReferenceCount++;
                 }
                 index++;
@@ -674,15 +674,15 @@ namespace Cydetec.FIN.Data
             // fetched later. Its count starts at 1 because this call is its first reference. For
             // example, asking for Id 7 on an empty cache leaves one entry (7, Loaded false, count
             // 1), and asking for 7 again raises that count to 2 and returns the same object.
-            if (tobj == null)
+            if (hisObject == null)
             {
-                tobj = new LoginUser();
+                hisObject = new LoginUser();
                 // Marks the record as owned by this manager rather than created by the caller.
-                tobj.parentIsObjectManager = true;
-                tobj.Id = Id;
+                hisObject.parentIsObjectManager = true;
+                hisObject.Id = Id;
                 MgrLoginUser item = new MgrLoginUser();
                 item.Id = Id;
-                item.HisObject = tobj;
+                item.HisObject = hisObject;
                 item.Loaded = false;
                 item.ReferenceCount = 1;
                 this._ListLoginUser.Add(item);
@@ -690,7 +690,7 @@ namespace Cydetec.FIN.Data
             // Raised on hits and misses alike, because either way a reference count or the entry
             // list has changed, and listeners such as a CacheStatus view may need to refresh.
             this.RaiseStatusChanged();
-            return tobj;
+            return hisObject;
         }
 
         /// <summary>
@@ -699,10 +699,10 @@ namespace Cydetec.FIN.Data
         /// </summary>
         public void DeleteLoginSession(int id)
         {
-            LoginSession tobj = null;
+            LoginSession hisObject = null;
             int index = 0;
 
-            while ((index < this._ListLoginSession.Count) && (tobj == null))
+            while ((index < this._ListLoginSession.Count) && (hisObject == null))
             {
                 if (((MgrLoginSession)this._ListLoginSession[index]).Id == id)
                 {
