@@ -766,19 +766,19 @@ namespace Cydetec.Data.Shared
             setting = new SettingNameValue();
             setting.Name = "aorta";
             setting.Value = "false";
-            this.Values[0x10] = setting;
+            this.Values[16] = setting;
             setting = new SettingNameValue();
             setting.Name = "TelephonyServerIncomingPort";
             setting.Value = "6000";
-            this.Values[0x11] = setting;
+            this.Values[17] = setting;
             setting = new SettingNameValue();
             setting.Name = "TelephonyServerOutgoingPort";
             setting.Value = "6100";
-            this.Values[0x12] = setting;
+            this.Values[18] = setting;
             setting = new SettingNameValue();
             setting.Name = "TelephonyServerOutgoingHost";
             setting.Value = IP;
-            this.Values[0x13] = setting;
+            this.Values[19] = setting;
         }
     }
     /// <summary>
