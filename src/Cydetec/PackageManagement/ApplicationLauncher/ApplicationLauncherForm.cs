@@ -232,7 +232,7 @@ namespace Cydetec.PackageManagement.ApplicationLauncher
 				// This is only a fallback for the mail report if the client cannot be created. It
 				// is replaced by the installed version once the client exists.
 				if (version.HasValue)
-					pvTpmClient = new PackageVersion("TpmClient", version.Value);
+					pvTpmClient = new PackageVersion(Client.PackageName, version.Value);
 				XmlSerializer serializer = new XmlSerializer(typeof(Client.StartupParameters));
 				Client.StartupParameters clientParms;
 				using (StreamReader reader = new StreamReader(parms.ClientParmsFilePath)) {
@@ -283,7 +283,7 @@ namespace Cydetec.PackageManagement.ApplicationLauncher
 
 					// Read before any upgrade, so the mail report names the version that was
 					// running when a failure happened.
-					pvTpmClient = client.GetInstalledVersion("TpmClient");
+					pvTpmClient = client.GetInstalledVersion(Client.PackageName);
 
 					if (lang == UserLanguage.English) {
 						LogAllSafe("Downloading new package list...");
@@ -311,7 +311,7 @@ namespace Cydetec.PackageManagement.ApplicationLauncher
 					// Run then returns at once, skipping the application upgrade and the closing
 					// Finish call, so the form never launches anything or shows its buttons from
 					// this run.
-					int? versionTpm = client.UpgradePackage("TpmClient");
+					int? versionTpm = client.UpgradePackage(Client.PackageName);
 					if (versionTpm != null)
 						return;
 					bool retry;
