@@ -479,8 +479,7 @@ namespace Cydetec.His.Data
         if(mgr != null && mgr.Id == Id)
         {
           ret = (LabBepalingGroep)mgr.HisObject;
-          MgrLabBepalingGroep mgr2 = (MgrLabBepalingGroep)mgr;
-          mgr2.ReferenceCount++;
+          mgr.ReferenceCount++;
         }
       }
       if(ret == null)
@@ -627,8 +626,7 @@ namespace Cydetec.His.Data
 		if(mgr != null && mgr.Id == Id)
         {
           ret = (PraktijkInstelling)mgr.HisObject;
-          MgrPraktijkInstelling mgr2 = (MgrPraktijkInstelling)mgr;
-          mgr2.ReferenceCount++;
+          mgr.ReferenceCount++;
 		  // Stopping here means only the first matching entry is counted.
 		  break;
         }
@@ -670,8 +668,7 @@ namespace Cydetec.His.Data
         if(mgr != null && mgr.Id == Id)
         {
           ret = (PraktijkInstellingBig)mgr.HisObject;
-          MgrPraktijkInstellingBig mgr2 = (MgrPraktijkInstellingBig)mgr;
-          mgr2.ReferenceCount++;
+          mgr.ReferenceCount++;
         }
       }
       if(ret == null)
@@ -908,8 +905,7 @@ namespace Cydetec.His.Data
         if(mgr != null && mgr.Id == Id)
         {
           ret = (AgendaBlokkade)mgr.HisObject;
-          MgrAgendaBlokkade mgr2 = (MgrAgendaBlokkade)mgr;
-          mgr2.ReferenceCount++;
+          mgr.ReferenceCount++;
         }
       }
       if(ret == null)
