@@ -34,7 +34,7 @@ namespace Cydetec.His.Data
 					this._ListLoginUser.Clear();
 				}
 				this._ListLoginUser.Clear();
-				ArrayList arrayList1 = new ArrayList();
+				ArrayList newList = new ArrayList();
 				var setLoginUser = new SetLoginUser[] { null };
 				int num = 0;
 				// Each new entry keeps the Query, OrderBy and Options of the old one.
@@ -54,16 +54,16 @@ namespace Cydetec.His.Data
 						Loaded = false, 
 						ReferenceCount = 1
 					};
-					arrayList1.Add(mgrSetLoginUser);
+					newList.Add(mgrSetLoginUser);
 					num = checked(num + 1);
 				}
 				// The lock is taken on the old list object, then the field is pointed at the new
 				// list. A later lock on MyListSetLoginUser therefore locks the new object, not
 				// this one.
-				object obj1 = this.MyListSetLoginUser;
-				lock (obj1)
+				object oldList = this.MyListSetLoginUser;
+				lock (oldList)
 				{
-					this.MyListSetLoginUser = arrayList1;
+					this.MyListSetLoginUser = newList;
 					// Handlers run on the thread doing the refresh, which for the Delayed variants
 					// is a background thread. A Windows Forms handler has to marshal to the UI
 					// thread itself.
@@ -245,7 +245,7 @@ namespace Cydetec.His.Data
 					this._ListLoginGroup.Clear();
 				}
 				this._ListLoginGroup.Clear();
-				ArrayList arrayList1 = new ArrayList();
+				ArrayList newList = new ArrayList();
 				var setLoginGroup = new SetLoginGroup[] { null };
 				int num = 0;
 				while (num < this.MyListSetLoginGroup.Count)
@@ -264,7 +264,7 @@ namespace Cydetec.His.Data
 						Loaded = false, 
 						ReferenceCount = 1
 					};
-					arrayList1.Add(mgrSetLoginGroup);
+					newList.Add(mgrSetLoginGroup);
 					num = checked(num + 1);
 				}
 				// The old list object is locked, and the field is replaced with the new list while
@@ -272,7 +272,7 @@ namespace Cydetec.His.Data
 				arrayList = this.MyListSetLoginGroup;
 				lock (arrayList)
 				{
-					this.MyListSetLoginGroup = arrayList1;
+					this.MyListSetLoginGroup = newList;
 					// Listeners are called inside the lock, on the calling thread.
 					if (this.SetLoginGroupRefreshedEvent != null)
 					{
@@ -424,7 +424,7 @@ namespace Cydetec.His.Data
 					this._ListLoginRightsSet.Clear();
 				}
 				this._ListLoginRightsSet.Clear();
-				ArrayList arrayList1 = new ArrayList();
+				ArrayList newList = new ArrayList();
 				var setLoginRightsSet = new SetLoginRightsSet[] { null };
 				int num = 0;
 				while (num < this.MyListSetLoginRightsSet.Count)
@@ -443,13 +443,13 @@ namespace Cydetec.His.Data
 						Loaded = false, 
 						ReferenceCount = 1
 					};
-					arrayList1.Add(mgrSetLoginRightsSet);
+					newList.Add(mgrSetLoginRightsSet);
 					num = checked(num + 1);
 				}
 				arrayList = this.MyListSetLoginRightsSet;
 				lock (arrayList)
 				{
-					this.MyListSetLoginRightsSet = arrayList1;
+					this.MyListSetLoginRightsSet = newList;
 					if (this.SetLoginRightsSetRefreshedEvent != null)
 					{
 						this.SetLoginRightsSetRefreshedEvent();
@@ -597,7 +597,7 @@ namespace Cydetec.His.Data
 					this._ListLoginRight.Clear();
 				}
 				this._ListLoginRight.Clear();
-				ArrayList arrayList1 = new ArrayList();
+				ArrayList newList = new ArrayList();
 				var setLoginRight = new SetLoginRight[] { null };
 				int num = 0;
 				while (num < this.MyListSetLoginRight.Count)
@@ -616,14 +616,14 @@ namespace Cydetec.His.Data
 						Loaded = false, 
 						ReferenceCount = 1
 					};
-					arrayList1.Add(mgrSetLoginRight);
+					newList.Add(mgrSetLoginRight);
 					num = checked(num + 1);
 				}
 				arrayList = this.MyListSetLoginRight;
 				lock (arrayList)
 				{
 					// The swap and the notification happen while the old list is locked.
-					this.MyListSetLoginRight = arrayList1;
+					this.MyListSetLoginRight = newList;
 					if (this.SetLoginRightRefreshedEvent != null)
 					{
 						this.SetLoginRightRefreshedEvent();
@@ -771,7 +771,7 @@ namespace Cydetec.His.Data
 					this._ListLoginUserGroup.Clear();
 				}
 				this._ListLoginUserGroup.Clear();
-				ArrayList arrayList1 = new ArrayList();
+				ArrayList newList = new ArrayList();
 				var setLoginUserGroup = new SetLoginUserGroup[] { null };
 				int num = 0;
 				while (num < this.MyListSetLoginUserGroup.Count)
@@ -790,13 +790,13 @@ namespace Cydetec.His.Data
 						Loaded = false, 
 						ReferenceCount = 1
 					};
-					arrayList1.Add(mgrSetLoginUserGroup);
+					newList.Add(mgrSetLoginUserGroup);
 					num = checked(num + 1);
 				}
 				arrayList = this.MyListSetLoginUserGroup;
 				lock (arrayList)
 				{
-					this.MyListSetLoginUserGroup = arrayList1;
+					this.MyListSetLoginUserGroup = newList;
 					if (this.SetLoginUserGroupRefreshedEvent != null)
 					{
 						this.SetLoginUserGroupRefreshedEvent();
