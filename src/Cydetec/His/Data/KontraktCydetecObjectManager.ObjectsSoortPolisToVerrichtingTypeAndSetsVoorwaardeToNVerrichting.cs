@@ -499,12 +499,12 @@ namespace Cydetec.His.Data
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
                 // Any failure during the rebuild leads to one more checksum comparison through
                 // RefreshSetVoorwaarde; the last-seen id is then set back, so a later refresh
                 // tries again.
-                ProjectData.SetProjectError(exception1);
+                ProjectData.SetProjectError(ex);
                 this.RefreshSetVoorwaarde();
                 this.RefreshSets.lastVoorwaardeChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
@@ -685,11 +685,11 @@ namespace Cydetec.His.Data
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
                 // A failed rebuild is followed by one fresh checksum comparison; it rebuilds again
                 // only if the checksum changed once more.
-                ProjectData.SetProjectError(exception1);
+                ProjectData.SetProjectError(ex);
                 this.RefreshSetContractVerrichting();
                 this.RefreshSets.lastContractVerrichtingChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
@@ -857,9 +857,9 @@ namespace Cydetec.His.Data
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
+                ProjectData.SetProjectError(ex);
                 this.RefreshSetNVerrichting();
                 this.RefreshSets.lastNVerrichtingChkSumMaxId = previousChkSumMaxId;
                 ProjectData.ClearProjectError();
