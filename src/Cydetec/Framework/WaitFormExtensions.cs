@@ -6,7 +6,7 @@ using System.Threading;
 namespace Cydetec.Framework {
 	public static class WaitFormExtensions {
 		public static void ShowDialog(this IWin32WaitForm form, Act action) {
-			WaitFormContext2 ctx = new WaitFormContext2(form, action);
+			WaitFormContext ctx = new WaitFormContext(form, action);
 			ctx.ShowDialog();
 		}
 	}
@@ -14,7 +14,7 @@ namespace Cydetec.Framework {
 	/// <summary>
 	/// runs an action on a background thread while a WaitForm is shown
 	/// </summary>
-	internal class WaitFormContext2 {
+	internal class WaitFormContext {
 		Act action;
 		IWin32WaitForm form;
 		Thread thread;
@@ -23,7 +23,7 @@ namespace Cydetec.Framework {
 		string _Title = "";
 		string _Description = "";
 
-		internal WaitFormContext2(IWin32WaitForm form, Act action) {
+		internal WaitFormContext(IWin32WaitForm form, Act action) {
 			this.form = form;
 			this.action = action;
 		}

@@ -209,7 +209,7 @@ namespace Cydetec.Framework {
             if(width > 0 && height > 0) {
                 form.Size = new Size(width, height);
             }
-            WaitFormContext2 context = new WaitFormContext2(
+            WaitFormContext context = new WaitFormContext(
                 form,
                 a);
             context.Title = title;
