@@ -4,7 +4,7 @@ namespace Cydetec.Framework
 	using System.Collections.Generic;
 	using System.Windows.Forms;
 
-	public static class Extensions3
+	public static class TimerExtensions
 	{
 		/// <summary>
 		/// Stop then Start restarts the interval countdown from zero.
