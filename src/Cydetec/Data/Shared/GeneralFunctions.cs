@@ -14,9 +14,9 @@ namespace Cydetec.Data.Shared
         public static bool AllDigits(string s)
         {
         // An empty string skips the loop and returns true.
-        int num = s.Length - 1;
+        int last = s.Length - 1;
         int i = 0;
-        while (i <= num)
+        while (i <= last)
         {
         if (!char.IsDigit(s[i]))
         {
