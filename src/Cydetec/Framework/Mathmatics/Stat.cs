@@ -237,9 +237,7 @@ namespace Cydetec.Framework.Mathmatics
             }
             public override string ToString()
             {
-                double v = this.Value;
-                string str = v.ToString();
-                return str;
+                return this.Value.ToString();
             }
             public DataItem ItemColumn
             {
