@@ -110,16 +110,16 @@ namespace Cydetec.UI
 			//weight of the current digit
 			int Count = 9;
 			//removes the dots to check
-			string str = text.Replace(".", "");
+			string digits = text.Replace(".", "");
 			int i = 0;
-			int loopTo = str.Length;
+			int loopTo = digits.Length;
 			char c;
 			int RekInt = 0;
 			// Weighted sum with weights 9 down to 1; for example 123456789 gives
 			// 9+16+21+24+25+24+21+16+9 = 165, which is 15 × 11 and so passes.
 			for (; i < loopTo; i++) {
 				//every single char
-				c = Conversions.ToChar(str[i]);
+				c = Conversions.ToChar(digits[i]);
 				//must be a digit
 				if (!Information.IsNumeric(c))
 					return false;
