@@ -157,19 +157,19 @@ namespace Cydetec.Tools.ApplicationBuilder {
 
 				List<Project> projectsNew = new List<Project>();
 
-				bool flag = false;
+				bool found = false;
 				foreach (Project p in projects) {
-					if (flag) {
+					if (found) {
 						projectsNew.Add(p);
 					} else {
 						if (p.Name.ToLower() == skipUntilProject.ToLower()) {
-							flag = true;
+							found = true;
 							projectsNew.Add(p);
 						}
 					}
 				}
 
-				if (!flag) {
+				if (!found) {
 					throw new ApplicationBuildException("Could not find the project to be skipped to: '" + skipUntilProject + "'");
 				}
 
