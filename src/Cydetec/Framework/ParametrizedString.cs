@@ -127,10 +127,10 @@ namespace Cydetec.Framework
 				try
 				{
 					var type = context.PropertyDescriptor.PropertyType;
-					var obj = Activator.CreateInstance(type);
+					var instance = Activator.CreateInstance(type);
 	                var t = type.GetProperty("Value");
-					if(t != null) t.SetValue(obj,value,null);
-					return obj;
+					if(t != null) t.SetValue(instance,value,null);
+					return instance;
 				}
 				catch
 				{
