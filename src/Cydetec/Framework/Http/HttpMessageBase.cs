@@ -342,8 +342,7 @@ namespace Cydetec.Framework.Http
                 }
             }
 
-            string result = Encoding.ASCII.GetString(content.ToArray());
-            return result;
+            return Encoding.ASCII.GetString(content.ToArray());
         }
 
         /// <summary>
