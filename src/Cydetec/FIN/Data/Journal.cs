@@ -466,63 +466,63 @@ namespace Cydetec.FIN.Data
 
 		public override string DescribeObject()
 		{
-			string str = "";
-			str = str + "BookingDate: " + Conversions.ToString(BookingDate);
-			str = str + "Description: " + Description;
-			str = str + "AmountDebet: " + Conversions.ToString(AmountDebet);
-			str = str + "BookingsNumber: " + BookingsNumber;
-			str = str + "StartBalance: " + Conversions.ToString(StartBalance);
-			str = str + "EndBalance: " + Conversions.ToString(EndBalance);
-			str = str + "AmountCredit: " + Conversions.ToString(AmountCredit);
+			string result = "";
+			result = result + "BookingDate: " + Conversions.ToString(BookingDate);
+			result = result + "Description: " + Description;
+			result = result + "AmountDebet: " + Conversions.ToString(AmountDebet);
+			result = result + "BookingsNumber: " + BookingsNumber;
+			result = result + "StartBalance: " + Conversions.ToString(StartBalance);
+			result = result + "EndBalance: " + Conversions.ToString(EndBalance);
+			result = result + "AmountCredit: " + Conversions.ToString(AmountCredit);
 			if (CardId != -1)
 			{
-				str = str + "Card: " + Card().DisplayText();
+				result = result + "Card: " + Card().DisplayText();
 			}
 			if (LoginUserId != -1)
 			{
-				str = str + "LoginUser: " + LoginUser().DisplayText();
+				result = result + "LoginUser: " + LoginUser().DisplayText();
 			}
 			if (PeriodId != -1)
 			{
-				str = str + "Period: " + Period().DisplayText();
+				result = result + "Period: " + Period().DisplayText();
 			}
 			if (ParentJournalId != -1)
 			{
-				str = str + "ParentJournal: " + ParentJournal().DisplayText();
+				result = result + "ParentJournal: " + ParentJournal().DisplayText();
 			}
 			if (RelationFINId != -1)
 			{
-				str = str + "RelationFIN: " + RelationFIN().DisplayText();
+				result = result + "RelationFIN: " + RelationFIN().DisplayText();
 			}
 			if (JournalTypeId != -1)
 			{
-				str = str + "JournalType: " + JournalType().DisplayText();
+				result = result + "JournalType: " + JournalType().DisplayText();
 			}
 			if (FactuurId != -1)
 			{
-				str = str + "Factuur: " + Factuur().DisplayText();
+				result = result + "Factuur: " + Factuur().DisplayText();
 			}
 			if (YearFINId != -1)
 			{
-				str = str + "YearFIN: " + YearFIN().DisplayText();
+				result = result + "YearFIN: " + YearFIN().DisplayText();
 			}
 			if (VATTypeId != -1)
 			{
-				str = str + "VATType: " + VATType().DisplayText();
+				result = result + "VATType: " + VATType().DisplayText();
 			}
 			if (ScheduleId != -1)
 			{
-				str = str + "Schedule: " + Schedule().DisplayText();
+				result = result + "Schedule: " + Schedule().DisplayText();
 			}
 			if (CostCentreId != -1)
 			{
-				str = str + "CostCentre: " + CostCentre().DisplayText();
+				result = result + "CostCentre: " + CostCentre().DisplayText();
 			}
 			if (FactuurDetailId != -1)
 			{
-				str = str + "FactuurDetail: " + FactuurDetail().DisplayText();
+				result = result + "FactuurDetail: " + FactuurDetail().DisplayText();
 			}
-			return str;
+			return result;
 		}
 		
 		public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
@@ -1380,164 +1380,164 @@ namespace Cydetec.FIN.Data
 		public override object GetPropertyByName(string Name)
 		{
 			// Names are matched without regard to case. An unknown name returns null.
-			string text = Name.ToUpper();
-			if (Operators.CompareString(text, "BOOKINGDATE", false) == 0)
+			string upperName = Name.ToUpper();
+			if (Operators.CompareString(upperName, "BOOKINGDATE", false) == 0)
 			{
 				return this.BookingDate;
 			}
-			if (Operators.CompareString(text, "DESCRIPTION", false) == 0)
+			if (Operators.CompareString(upperName, "DESCRIPTION", false) == 0)
 			{
 				return this.Description;
 			}
-			if (Operators.CompareString(text, "AMOUNTDEBET", false) == 0)
+			if (Operators.CompareString(upperName, "AMOUNTDEBET", false) == 0)
 			{
 				return this.AmountDebet;
 			}
-			if (Operators.CompareString(text, "BOOKINGSNUMBER", false) == 0)
+			if (Operators.CompareString(upperName, "BOOKINGSNUMBER", false) == 0)
 			{
 				return this.BookingsNumber;
 			}
-			if (Operators.CompareString(text, "STARTBALANCE", false) == 0)
+			if (Operators.CompareString(upperName, "STARTBALANCE", false) == 0)
 			{
 				return this.StartBalance;
 			}
-			if (Operators.CompareString(text, "ENDBALANCE", false) == 0)
+			if (Operators.CompareString(upperName, "ENDBALANCE", false) == 0)
 			{
 				return this.EndBalance;
 			}
-			if (Operators.CompareString(text, "AMOUNTCREDIT", false) == 0)
+			if (Operators.CompareString(upperName, "AMOUNTCREDIT", false) == 0)
 			{
 				return this.AmountCredit;
 			}
-			if (Operators.CompareString(text, "CARDID", false) == 0)
+			if (Operators.CompareString(upperName, "CARDID", false) == 0)
 			{
 				return this.CardId;
 			}
-			if (Operators.CompareString(text, "CARD", false) == 0)
+			if (Operators.CompareString(upperName, "CARD", false) == 0)
 			{
 				return this.Card();
 			}
-			if (Operators.CompareString(text, "LOGINUSERID", false) == 0)
+			if (Operators.CompareString(upperName, "LOGINUSERID", false) == 0)
 			{
 				return this.LoginUserId;
 			}
-			if (Operators.CompareString(text, "LOGINUSER", false) == 0)
+			if (Operators.CompareString(upperName, "LOGINUSER", false) == 0)
 			{
 				return this.LoginUser();
 			}
-			if (Operators.CompareString(text, "PERIODID", false) == 0)
+			if (Operators.CompareString(upperName, "PERIODID", false) == 0)
 			{
 				return this.PeriodId;
 			}
-			if (Operators.CompareString(text, "PERIOD", false) == 0)
+			if (Operators.CompareString(upperName, "PERIOD", false) == 0)
 			{
 				return this.Period();
 			}
-			if (Operators.CompareString(text, "PARENTJOURNALID", false) == 0)
+			if (Operators.CompareString(upperName, "PARENTJOURNALID", false) == 0)
 			{
 				return this.ParentJournalId;
 			}
-			if (Operators.CompareString(text, "PARENTJOURNAL", false) == 0)
+			if (Operators.CompareString(upperName, "PARENTJOURNAL", false) == 0)
 			{
 				return this.ParentJournal();
 			}
-			if (Operators.CompareString(text, "RELATIONFINID", false) == 0)
+			if (Operators.CompareString(upperName, "RELATIONFINID", false) == 0)
 			{
 				return this.RelationFINId;
 			}
-			if (Operators.CompareString(text, "RELATIONFIN", false) == 0)
+			if (Operators.CompareString(upperName, "RELATIONFIN", false) == 0)
 			{
 				return this.RelationFIN();
 			}
-			if (Operators.CompareString(text, "JOURNALTYPEID", false) == 0)
+			if (Operators.CompareString(upperName, "JOURNALTYPEID", false) == 0)
 			{
 				return this.JournalTypeId;
 			}
-			if (Operators.CompareString(text, "JOURNALTYPE", false) == 0)
+			if (Operators.CompareString(upperName, "JOURNALTYPE", false) == 0)
 			{
 				return this.JournalType();
 			}
-			if (Operators.CompareString(text, "FACTUURID", false) == 0)
+			if (Operators.CompareString(upperName, "FACTUURID", false) == 0)
 			{
 				return this.FactuurId;
 			}
-			if (Operators.CompareString(text, "FACTUUR", false) == 0)
+			if (Operators.CompareString(upperName, "FACTUUR", false) == 0)
 			{
 				return this.Factuur();
 			}
-			if (Operators.CompareString(text, "YEARFINID", false) == 0)
+			if (Operators.CompareString(upperName, "YEARFINID", false) == 0)
 			{
 				return this.YearFINId;
 			}
-			if (Operators.CompareString(text, "YEARFIN", false) == 0)
+			if (Operators.CompareString(upperName, "YEARFIN", false) == 0)
 			{
 				return this.YearFIN();
 			}
-			if (Operators.CompareString(text, "VATTYPEID", false) == 0)
+			if (Operators.CompareString(upperName, "VATTYPEID", false) == 0)
 			{
 				return this.VATTypeId;
 			}
-			if (Operators.CompareString(text, "VATTYPE", false) == 0)
+			if (Operators.CompareString(upperName, "VATTYPE", false) == 0)
 			{
 				return this.VATType();
 			}
-			if (Operators.CompareString(text, "SCHEDULEID", false) == 0)
+			if (Operators.CompareString(upperName, "SCHEDULEID", false) == 0)
 			{
 				return this.ScheduleId;
 			}
-			if (Operators.CompareString(text, "SCHEDULE", false) == 0)
+			if (Operators.CompareString(upperName, "SCHEDULE", false) == 0)
 			{
 				return this.Schedule();
 			}
-			if (Operators.CompareString(text, "COSTCENTREID", false) == 0)
+			if (Operators.CompareString(upperName, "COSTCENTREID", false) == 0)
 			{
 				return this.CostCentreId;
 			}
-			if (Operators.CompareString(text, "COSTCENTRE", false) == 0)
+			if (Operators.CompareString(upperName, "COSTCENTRE", false) == 0)
 			{
 				return this.CostCentre();
 			}
-			if (Operators.CompareString(text, "FACTUURDETAILID", false) == 0)
+			if (Operators.CompareString(upperName, "FACTUURDETAILID", false) == 0)
 			{
 				return this.FactuurDetailId;
 			}
-			if (Operators.CompareString(text, "FACTUURDETAIL", false) == 0)
+			if (Operators.CompareString(upperName, "FACTUURDETAIL", false) == 0)
 			{
 				return this.FactuurDetail();
 			}
-			if (Operators.CompareString(text, "LIJSTPARENTJOURNAL", false) == 0)
+			if (Operators.CompareString(upperName, "LIJSTPARENTJOURNAL", false) == 0)
 			{
 				return this.lijstParentJournal;
 			}
-			if (Operators.CompareString(text, "LASTPARENTJOURNAL", false) == 0)
+			if (Operators.CompareString(upperName, "LASTPARENTJOURNAL", false) == 0)
 			{
 				return this.lastParentJournal;
 			}
-			if (Operators.CompareString(text, "HASPARENTJOURNAL", false) == 0)
+			if (Operators.CompareString(upperName, "HASPARENTJOURNAL", false) == 0)
 			{
 				return this.hasParentJournal;
 			}
-			if (Operators.CompareString(text, "FIRSTPARENTJOURNAL", false) == 0)
+			if (Operators.CompareString(upperName, "FIRSTPARENTJOURNAL", false) == 0)
 			{
 				return this.firstParentJournal;
 			}
-			if (Operators.CompareString(text, "LIJSTEXTRA", false) == 0)
+			if (Operators.CompareString(upperName, "LIJSTEXTRA", false) == 0)
 			{
 				return this.lijstExtra;
 			}
-			if (Operators.CompareString(text, "LASTEXTRA", false) == 0)
+			if (Operators.CompareString(upperName, "LASTEXTRA", false) == 0)
 			{
 				return this.lastExtra;
 			}
-			if (Operators.CompareString(text, "HASEXTRA", false) == 0)
+			if (Operators.CompareString(upperName, "HASEXTRA", false) == 0)
 			{
 				return this.hasExtra;
 			}
-			if (Operators.CompareString(text, "FIRSTEXTRA", false) == 0)
+			if (Operators.CompareString(upperName, "FIRSTEXTRA", false) == 0)
 			{
 				return this.firstExtra;
 			}
-			if (Operators.CompareString(text, "ISUSED", false) == 0)
+			if (Operators.CompareString(upperName, "ISUSED", false) == 0)
 			{
 				return this.isUsed;
 			}
@@ -1548,32 +1548,32 @@ namespace Cydetec.FIN.Data
 		{
 			// Only scalar fields can be set by name. Link Ids and unknown names are ignored
 			// without an error.
-			string text = Name.ToUpper();
-			if (Operators.CompareString(text, "BOOKINGDATE", false) == 0)
+			string upperName = Name.ToUpper();
+			if (Operators.CompareString(upperName, "BOOKINGDATE", false) == 0)
 			{
 				this.BookingDate = Conversions.ToDate(Value);
 			}
-			else if (Operators.CompareString(text, "DESCRIPTION", false) == 0)
+			else if (Operators.CompareString(upperName, "DESCRIPTION", false) == 0)
 			{
 				this.Description = Value;
 			}
-			else if (Operators.CompareString(text, "AMOUNTDEBET", false) == 0)
+			else if (Operators.CompareString(upperName, "AMOUNTDEBET", false) == 0)
 			{
 				this.AmountDebet = Conversions.ToInteger(Value);
 			}
-			else if (Operators.CompareString(text, "BOOKINGSNUMBER", false) == 0)
+			else if (Operators.CompareString(upperName, "BOOKINGSNUMBER", false) == 0)
 			{
 				this.BookingsNumber = Value;
 			}
-			else if (Operators.CompareString(text, "STARTBALANCE", false) == 0)
+			else if (Operators.CompareString(upperName, "STARTBALANCE", false) == 0)
 			{
 				this.StartBalance = Conversions.ToInteger(Value);
 			}
-			else if (Operators.CompareString(text, "ENDBALANCE", false) == 0)
+			else if (Operators.CompareString(upperName, "ENDBALANCE", false) == 0)
 			{
 				this.EndBalance = Conversions.ToInteger(Value);
 			}
-			else if (Operators.CompareString(text, "AMOUNTCREDIT", false) == 0)
+			else if (Operators.CompareString(upperName, "AMOUNTCREDIT", false) == 0)
 			{
 				this.AmountCredit = Conversions.ToInteger(Value);
 			}
