@@ -95,7 +95,6 @@ namespace Cydetec.IO
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception error0 = ex;
 					if (! overWrite)
 					{
 					}
@@ -131,7 +130,6 @@ namespace Cydetec.IO
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception error1 = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -169,7 +167,6 @@ namespace Cydetec.IO
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception error2 = ex;
 				ProjectData.ClearProjectError();
 				return "";
 			}
@@ -191,7 +188,6 @@ namespace Cydetec.IO
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception error3 = ex;
 				StringBuilder = new System.Text.StringBuilder();
 				ProjectData.ClearProjectError();
 			}
@@ -277,7 +273,6 @@ namespace Cydetec.IO
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception error4 = ex;
 				ProjectData.ClearProjectError();
 				return false;
 			}
@@ -475,11 +470,10 @@ namespace Cydetec.IO
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception error5 = ex;
 				frmChrome F = new frmChrome();
 				// On failure the user sees the error and can choose to open the Chrome download
 				// page in the default browser.
-				F.Label1.Text = "Google Chrome kon niet gestart worden. Neem contact op met de Helpdesk of klik op \"Chrome installeren\". " + Constants.vbCrLf + Constants.vbCrLf + error5.Message;
+				F.Label1.Text = "Google Chrome kon niet gestart worden. Neem contact op met de Helpdesk of klik op \"Chrome installeren\". " + Constants.vbCrLf + Constants.vbCrLf + ex.Message;
 				if (F.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 				{
 					System.Diagnostics.Process.Start("http://www.google.com/chrome");
@@ -499,14 +493,12 @@ namespace Cydetec.IO
 			try
 			{
 				Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Clients\\StartmenuInternet");
-				string Naam = Conversions.ToString(key.GetValue(""));
-				return Naam;
+				return Conversions.ToString(key.GetValue(""));
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception error6 = ex;
-				throw new Exception("Default browser kon niet worden bepaald. " + error6.ToString());
+				throw new Exception("Default browser kon niet worden bepaald. " + ex.ToString());
 			}
 		}
 
