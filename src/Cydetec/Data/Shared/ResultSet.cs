@@ -73,18 +73,18 @@ namespace Cydetec.Data.Shared
             {
                 // Before SetXmlResults, Records is null and the exception path reports 0 records
                 // instead of throwing.
-                int functionReturnValue;
+                int result;
                 try
                 {
-                    functionReturnValue = Records.Count;
+                    result = Records.Count;
                 }
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    functionReturnValue = 0;
+                    result = 0;
                     ProjectData.ClearProjectError();
                 }
-                return functionReturnValue;
+                return result;
             }
         }
 
@@ -318,16 +318,16 @@ namespace Cydetec.Data.Shared
             CultureInfo previousCulture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = EnglishCulture;
             bool isDefaultDate = false;
-            DateTime functionReturnValue;
+            DateTime result;
             try
             {
-                functionReturnValue = ModDatum.StringToDate(AsString(FieldName), ref isDefaultDate);
+                result = ModDatum.StringToDate(AsString(FieldName), ref isDefaultDate);
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
                 // Any parse failure yields DateTime.MinValue rather than an exception.
-                functionReturnValue = default(DateTime);
+                result = default(DateTime);
                 ProjectData.ClearProjectError();
             }
             finally
@@ -335,7 +335,7 @@ namespace Cydetec.Data.Shared
                 Thread.CurrentThread.CurrentCulture = previousCulture;
             }
 
-            return functionReturnValue;
+            return result;
         }
 
         public virtual DateTime AsDate(string FieldName)
@@ -344,15 +344,15 @@ namespace Cydetec.Data.Shared
             CultureInfo previousCulture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = EnglishCulture;
             bool isDefaultDate = false;
-            DateTime functionReturnValue;
+            DateTime result;
             try
             {
-                functionReturnValue = ModDatum.StringToDate(AsString(FieldName), ref isDefaultDate);
+                result = ModDatum.StringToDate(AsString(FieldName), ref isDefaultDate);
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                functionReturnValue = default(DateTime);
+                result = default(DateTime);
                 ProjectData.ClearProjectError();
             }
             finally
@@ -360,7 +360,7 @@ namespace Cydetec.Data.Shared
                 Thread.CurrentThread.CurrentCulture = previousCulture;
             }
 
-            return functionReturnValue;
+            return result;
         }
 
         public virtual string AsDutchDate(string FieldName)
@@ -383,8 +383,7 @@ namespace Cydetec.Data.Shared
         public virtual TimeSpan AsTimeSpan(string FieldName)
         {
             // The stored number is taken as ticks of 100 ns; a missing field gives -1 tick.
-            var functionReturnValue = new TimeSpan(AsLong(FieldName));
-            return functionReturnValue;
+            return new TimeSpan(AsLong(FieldName));
         }
 
         public virtual int AsInteger(string FieldName)
