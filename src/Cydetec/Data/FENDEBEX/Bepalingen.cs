@@ -77,11 +77,10 @@ namespace Cydetec.Data.FENDEBEX
 			string resource = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.bepaling.Replace("\n", "");
 			// The array is stored as object[], so readers convert each entry back with
 			// Conversions.ToString.
-			object[] alleBepalingenAlsString = resource.Split(new char[]
+			Bepalingen.AlleBepalingenAlsString = resource.Split(new char[]
 			{
 				'\r'
 			});
-			Bepalingen.AlleBepalingenAlsString = alleBepalingenAlsString;
 			_BepalingMemo = global::Cydetec.Data.FENDEBEX.My.Resources.Resource1.BepalingMemo.Replace("\n", "").Split(new char[]
 			{
 				'\r'
