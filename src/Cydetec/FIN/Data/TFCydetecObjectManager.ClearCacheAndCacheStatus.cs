@@ -212,9 +212,9 @@ namespace Cydetec.FIN.Data
         /// </summary>
         public override string CacheStatus()
         {
-            string str = "Objecten";
+            string result = "Objecten";
 
-            str = str + "\rObjects of type LoginUser";
+            result = result + "\rObjects of type LoginUser";
             int index = 0;
 
             // The loop bound is Count - 1 and the test is <=, so every index from 0 to Count - 1
@@ -226,393 +226,393 @@ namespace Cydetec.FIN.Data
             {
                 // Conversions.ToString comes from the Visual Basic runtime. It formats the Id and
                 // the count as plain integers.
-                str = str + "\rLoginUser(" + Conversions.ToString(((MgrLoginUser)this._ListLoginUser[i]).Id) + ") - " + Conversions.ToString(((MgrLoginUser)this._ListLoginUser[i]).ReferenceCount);
+                result = result + "\rLoginUser(" + Conversions.ToString(((MgrLoginUser)this._ListLoginUser[i]).Id) + ") - " + Conversions.ToString(((MgrLoginUser)this._ListLoginUser[i]).ReferenceCount);
                 i++;
             }
             // The same header-then-entries pattern repeats for every type below. Each type reuses
             // i as its cursor and resets it to 0 before its loop. When adding a type, keep the
             // same reset or the new loop will start where the previous one stopped.
-            str = str + "\rObjects of type LoginSession";
+            result = result + "\rObjects of type LoginSession";
             index = 0;
 
             int lastLoginSession = this._ListLoginSession.Count - 1;
             i = index;
             while (i <= lastLoginSession)
             {
-                str = str + "\rLoginSession(" + Conversions.ToString(((MgrLoginSession)this._ListLoginSession[i]).Id) + ") - " + Conversions.ToString(((MgrLoginSession)this._ListLoginSession[i]).ReferenceCount);
+                result = result + "\rLoginSession(" + Conversions.ToString(((MgrLoginSession)this._ListLoginSession[i]).Id) + ") - " + Conversions.ToString(((MgrLoginSession)this._ListLoginSession[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type RelationFIN";
+            result = result + "\rObjects of type RelationFIN";
             index = 0;
 
             int lastRelationFIN = this._ListRelationFIN.Count - 1;
             i = index;
             while (i <= lastRelationFIN)
             {
-                str = str + "\rRelationFIN(" + Conversions.ToString(((MgrRelationFIN)this._ListRelationFIN[i]).Id) + ") - " + Conversions.ToString(((MgrRelationFIN)this._ListRelationFIN[i]).ReferenceCount);
+                result = result + "\rRelationFIN(" + Conversions.ToString(((MgrRelationFIN)this._ListRelationFIN[i]).Id) + ") - " + Conversions.ToString(((MgrRelationFIN)this._ListRelationFIN[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Card";
+            result = result + "\rObjects of type Card";
             index = 0;
 
             int lastCard = this._ListCard.Count - 1;
             i = index;
             while (i <= lastCard)
             {
-                str = str + "\rCard(" + Conversions.ToString(((MgrCard)this._ListCard[i]).Id) + ") - " + Conversions.ToString(((MgrCard)this._ListCard[i]).ReferenceCount);
+                result = result + "\rCard(" + Conversions.ToString(((MgrCard)this._ListCard[i]).Id) + ") - " + Conversions.ToString(((MgrCard)this._ListCard[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Journal";
+            result = result + "\rObjects of type Journal";
             index = 0;
 
             int lastJournal = this._ListJournal.Count - 1;
             i = index;
             while (i <= lastJournal)
             {
-                str = str + "\rJournal(" + Conversions.ToString(((MgrJournal)this._ListJournal[i]).Id) + ") - " + Conversions.ToString(((MgrJournal)this._ListJournal[i]).ReferenceCount);
+                result = result + "\rJournal(" + Conversions.ToString(((MgrJournal)this._ListJournal[i]).Id) + ") - " + Conversions.ToString(((MgrJournal)this._ListJournal[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Address";
+            result = result + "\rObjects of type Address";
             index = 0;
 
             int lastAddress = this._ListAddress.Count - 1;
             i = index;
             while (i <= lastAddress)
             {
-                str = str + "\rAddress(" + Conversions.ToString(((MgrAddress)this._ListAddress[i]).Id) + ") - " + Conversions.ToString(((MgrAddress)this._ListAddress[i]).ReferenceCount);
+                result = result + "\rAddress(" + Conversions.ToString(((MgrAddress)this._ListAddress[i]).Id) + ") - " + Conversions.ToString(((MgrAddress)this._ListAddress[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type SystemFIN";
+            result = result + "\rObjects of type SystemFIN";
             index = 0;
 
             int lastSystemFIN = this._ListSystemFIN.Count - 1;
             i = index;
             while (i <= lastSystemFIN)
             {
-                str = str + "\rSystemFIN(" + Conversions.ToString(((MgrSystemFIN)this._ListSystemFIN[i]).Id) + ") - " + Conversions.ToString(((MgrSystemFIN)this._ListSystemFIN[i]).ReferenceCount);
+                result = result + "\rSystemFIN(" + Conversions.ToString(((MgrSystemFIN)this._ListSystemFIN[i]).Id) + ") - " + Conversions.ToString(((MgrSystemFIN)this._ListSystemFIN[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type YearFIN";
+            result = result + "\rObjects of type YearFIN";
             index = 0;
 
             int lastYearFIN = this._ListYearFIN.Count - 1;
             i = index;
             while (i <= lastYearFIN)
             {
-                str = str + "\rYearFIN(" + Conversions.ToString(((MgrYearFIN)this._ListYearFIN[i]).Id) + ") - " + Conversions.ToString(((MgrYearFIN)this._ListYearFIN[i]).ReferenceCount);
+                result = result + "\rYearFIN(" + Conversions.ToString(((MgrYearFIN)this._ListYearFIN[i]).Id) + ") - " + Conversions.ToString(((MgrYearFIN)this._ListYearFIN[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type VATType";
+            result = result + "\rObjects of type VATType";
             index = 0;
 
             int lastVATType = this._ListVATType.Count - 1;
             i = index;
             while (i <= lastVATType)
             {
-                str = str + "\rVATType(" + Conversions.ToString(((MgrVATType)this._ListVATType[i]).Id) + ") - " + Conversions.ToString(((MgrVATType)this._ListVATType[i]).ReferenceCount);
+                result = result + "\rVATType(" + Conversions.ToString(((MgrVATType)this._ListVATType[i]).Id) + ") - " + Conversions.ToString(((MgrVATType)this._ListVATType[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Period";
+            result = result + "\rObjects of type Period";
             index = 0;
 
             int lastPeriod = this._ListPeriod.Count - 1;
             i = index;
             while (i <= lastPeriod)
             {
-                str = str + "\rPeriod(" + Conversions.ToString(((MgrPeriod)this._ListPeriod[i]).Id) + ") - " + Conversions.ToString(((MgrPeriod)this._ListPeriod[i]).ReferenceCount);
+                result = result + "\rPeriod(" + Conversions.ToString(((MgrPeriod)this._ListPeriod[i]).Id) + ") - " + Conversions.ToString(((MgrPeriod)this._ListPeriod[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type CardVATType";
+            result = result + "\rObjects of type CardVATType";
             index = 0;
 
             int lastCardVATType = this._ListCardVATType.Count - 1;
             i = index;
             while (i <= lastCardVATType)
             {
-                str = str + "\rCardVATType(" + Conversions.ToString(((MgrCardVATType)this._ListCardVATType[i]).Id) + ") - " + Conversions.ToString(((MgrCardVATType)this._ListCardVATType[i]).ReferenceCount);
+                result = result + "\rCardVATType(" + Conversions.ToString(((MgrCardVATType)this._ListCardVATType[i]).Id) + ") - " + Conversions.ToString(((MgrCardVATType)this._ListCardVATType[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type RelType";
+            result = result + "\rObjects of type RelType";
             index = 0;
 
             int lastRelType = this._ListRelType.Count - 1;
             i = index;
             while (i <= lastRelType)
             {
-                str = str + "\rRelType(" + Conversions.ToString(((MgrRelType)this._ListRelType[i]).Id) + ") - " + Conversions.ToString(((MgrRelType)this._ListRelType[i]).ReferenceCount);
+                result = result + "\rRelType(" + Conversions.ToString(((MgrRelType)this._ListRelType[i]).Id) + ") - " + Conversions.ToString(((MgrRelType)this._ListRelType[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Factuur";
+            result = result + "\rObjects of type Factuur";
             index = 0;
 
             int lastFactuur = this._ListFactuur.Count - 1;
             i = index;
             while (i <= lastFactuur)
             {
-                str = str + "\rFactuur(" + Conversions.ToString(((MgrFactuur)this._ListFactuur[i]).Id) + ") - " + Conversions.ToString(((MgrFactuur)this._ListFactuur[i]).ReferenceCount);
+                result = result + "\rFactuur(" + Conversions.ToString(((MgrFactuur)this._ListFactuur[i]).Id) + ") - " + Conversions.ToString(((MgrFactuur)this._ListFactuur[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type JournalType";
+            result = result + "\rObjects of type JournalType";
             index = 0;
 
             int lastJournalType = this._ListJournalType.Count - 1;
             i = index;
             while (i <= lastJournalType)
             {
-                str = str + "\rJournalType(" + Conversions.ToString(((MgrJournalType)this._ListJournalType[i]).Id) + ") - " + Conversions.ToString(((MgrJournalType)this._ListJournalType[i]).ReferenceCount);
+                result = result + "\rJournalType(" + Conversions.ToString(((MgrJournalType)this._ListJournalType[i]).Id) + ") - " + Conversions.ToString(((MgrJournalType)this._ListJournalType[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type InstellingJournaal";
+            result = result + "\rObjects of type InstellingJournaal";
             index = 0;
 
             int lastInstellingJournaal = this._ListInstellingJournaal.Count - 1;
             i = index;
             while (i <= lastInstellingJournaal)
             {
-                str = str + "\rInstellingJournaal(" + Conversions.ToString(((MgrInstellingJournaal)this._ListInstellingJournaal[i]).Id) + ") - " + Conversions.ToString(((MgrInstellingJournaal)this._ListInstellingJournaal[i]).ReferenceCount);
+                result = result + "\rInstellingJournaal(" + Conversions.ToString(((MgrInstellingJournaal)this._ListInstellingJournaal[i]).Id) + ") - " + Conversions.ToString(((MgrInstellingJournaal)this._ListInstellingJournaal[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type ReminderType";
+            result = result + "\rObjects of type ReminderType";
             index = 0;
 
             int lastReminderType = this._ListReminderType.Count - 1;
             i = index;
             while (i <= lastReminderType)
             {
-                str = str + "\rReminderType(" + Conversions.ToString(((MgrReminderType)this._ListReminderType[i]).Id) + ") - " + Conversions.ToString(((MgrReminderType)this._ListReminderType[i]).ReferenceCount);
+                result = result + "\rReminderType(" + Conversions.ToString(((MgrReminderType)this._ListReminderType[i]).Id) + ") - " + Conversions.ToString(((MgrReminderType)this._ListReminderType[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Reminder";
+            result = result + "\rObjects of type Reminder";
             index = 0;
 
             int lastReminder = this._ListReminder.Count - 1;
             i = index;
             while (i <= lastReminder)
             {
-                str = str + "\rReminder(" + Conversions.ToString(((MgrReminder)this._ListReminder[i]).Id) + ") - " + Conversions.ToString(((MgrReminder)this._ListReminder[i]).ReferenceCount);
+                result = result + "\rReminder(" + Conversions.ToString(((MgrReminder)this._ListReminder[i]).Id) + ") - " + Conversions.ToString(((MgrReminder)this._ListReminder[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Article";
+            result = result + "\rObjects of type Article";
             index = 0;
 
             int lastArticle = this._ListArticle.Count - 1;
             i = index;
             while (i <= lastArticle)
             {
-                str = str + "\rArticle(" + Conversions.ToString(((MgrArticle)this._ListArticle[i]).Id) + ") - " + Conversions.ToString(((MgrArticle)this._ListArticle[i]).ReferenceCount);
+                result = result + "\rArticle(" + Conversions.ToString(((MgrArticle)this._ListArticle[i]).Id) + ") - " + Conversions.ToString(((MgrArticle)this._ListArticle[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Schedule";
+            result = result + "\rObjects of type Schedule";
             index = 0;
 
             int lastSchedule = this._ListSchedule.Count - 1;
             i = index;
             while (i <= lastSchedule)
             {
-                str = str + "\rSchedule(" + Conversions.ToString(((MgrSchedule)this._ListSchedule[i]).Id) + ") - " + Conversions.ToString(((MgrSchedule)this._ListSchedule[i]).ReferenceCount);
+                result = result + "\rSchedule(" + Conversions.ToString(((MgrSchedule)this._ListSchedule[i]).Id) + ") - " + Conversions.ToString(((MgrSchedule)this._ListSchedule[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Extra";
+            result = result + "\rObjects of type Extra";
             index = 0;
 
             int lastExtra = this._ListExtra.Count - 1;
             i = index;
             while (i <= lastExtra)
             {
-                str = str + "\rExtra(" + Conversions.ToString(((MgrExtra)this._ListExtra[i]).Id) + ") - " + Conversions.ToString(((MgrExtra)this._ListExtra[i]).ReferenceCount);
+                result = result + "\rExtra(" + Conversions.ToString(((MgrExtra)this._ListExtra[i]).Id) + ") - " + Conversions.ToString(((MgrExtra)this._ListExtra[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type CostCentre";
+            result = result + "\rObjects of type CostCentre";
             index = 0;
 
             int lastCostCentre = this._ListCostCentre.Count - 1;
             i = index;
             while (i <= lastCostCentre)
             {
-                str = str + "\rCostCentre(" + Conversions.ToString(((MgrCostCentre)this._ListCostCentre[i]).Id) + ") - " + Conversions.ToString(((MgrCostCentre)this._ListCostCentre[i]).ReferenceCount);
+                result = result + "\rCostCentre(" + Conversions.ToString(((MgrCostCentre)this._ListCostCentre[i]).Id) + ") - " + Conversions.ToString(((MgrCostCentre)this._ListCostCentre[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type ClieOp3";
+            result = result + "\rObjects of type ClieOp3";
             index = 0;
 
             int lastClieOp3 = this._ListClieOp3.Count - 1;
             i = index;
             while (i <= lastClieOp3)
             {
-                str = str + "\rClieOp3(" + Conversions.ToString(((MgrClieOp3)this._ListClieOp3[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3)this._ListClieOp3[i]).ReferenceCount);
+                result = result + "\rClieOp3(" + Conversions.ToString(((MgrClieOp3)this._ListClieOp3[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3)this._ListClieOp3[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type ClieOp3Type";
+            result = result + "\rObjects of type ClieOp3Type";
             index = 0;
 
             int lastClieOp3Type = this._ListClieOp3Type.Count - 1;
             i = index;
             while (i <= lastClieOp3Type)
             {
-                str = str + "\rClieOp3Type(" + Conversions.ToString(((MgrClieOp3Type)this._ListClieOp3Type[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Type)this._ListClieOp3Type[i]).ReferenceCount);
+                result = result + "\rClieOp3Type(" + Conversions.ToString(((MgrClieOp3Type)this._ListClieOp3Type[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Type)this._ListClieOp3Type[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type ClieOp3Transaction";
+            result = result + "\rObjects of type ClieOp3Transaction";
             index = 0;
 
             int lastClieOp3Transaction = this._ListClieOp3Transaction.Count - 1;
             i = index;
             while (i <= lastClieOp3Transaction)
             {
-                str = str + "\rClieOp3Transaction(" + Conversions.ToString(((MgrClieOp3Transaction)this._ListClieOp3Transaction[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Transaction)this._ListClieOp3Transaction[i]).ReferenceCount);
+                result = result + "\rClieOp3Transaction(" + Conversions.ToString(((MgrClieOp3Transaction)this._ListClieOp3Transaction[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Transaction)this._ListClieOp3Transaction[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type GebruikersInstelling";
+            result = result + "\rObjects of type GebruikersInstelling";
             index = 0;
 
             int lastGebruikersInstelling = this._ListGebruikersInstelling.Count - 1;
             i = index;
             while (i <= lastGebruikersInstelling)
             {
-                str = str + "\rGebruikersInstelling(" + Conversions.ToString(((MgrGebruikersInstelling)this._ListGebruikersInstelling[i]).Id) + ") - " + Conversions.ToString(((MgrGebruikersInstelling)this._ListGebruikersInstelling[i]).ReferenceCount);
+                result = result + "\rGebruikersInstelling(" + Conversions.ToString(((MgrGebruikersInstelling)this._ListGebruikersInstelling[i]).Id) + ") - " + Conversions.ToString(((MgrGebruikersInstelling)this._ListGebruikersInstelling[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Products";
+            result = result + "\rObjects of type Products";
             index = 0;
 
             int lastProducts = this._ListProducts.Count - 1;
             i = index;
             while (i <= lastProducts)
             {
-                str = str + "\rProducts(" + Conversions.ToString(((MgrProducts)this._ListProducts[i]).Id) + ") - " + Conversions.ToString(((MgrProducts)this._ListProducts[i]).ReferenceCount);
+                result = result + "\rProducts(" + Conversions.ToString(((MgrProducts)this._ListProducts[i]).Id) + ") - " + Conversions.ToString(((MgrProducts)this._ListProducts[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type ProductPrice";
+            result = result + "\rObjects of type ProductPrice";
             index = 0;
 
             int lastProductPrice = this._ListProductPrice.Count - 1;
             i = index;
             while (i <= lastProductPrice)
             {
-                str = str + "\rProductPrice(" + Conversions.ToString(((MgrProductPrice)this._ListProductPrice[i]).Id) + ") - " + Conversions.ToString(((MgrProductPrice)this._ListProductPrice[i]).ReferenceCount);
+                result = result + "\rProductPrice(" + Conversions.ToString(((MgrProductPrice)this._ListProductPrice[i]).Id) + ") - " + Conversions.ToString(((MgrProductPrice)this._ListProductPrice[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type FactuurDetail";
+            result = result + "\rObjects of type FactuurDetail";
             index = 0;
 
             int lastFactuurDetail = this._ListFactuurDetail.Count - 1;
             i = index;
             while (i <= lastFactuurDetail)
             {
-                str = str + "\rFactuurDetail(" + Conversions.ToString(((MgrFactuurDetail)this._ListFactuurDetail[i]).Id) + ") - " + Conversions.ToString(((MgrFactuurDetail)this._ListFactuurDetail[i]).ReferenceCount);
+                result = result + "\rFactuurDetail(" + Conversions.ToString(((MgrFactuurDetail)this._ListFactuurDetail[i]).Id) + ") - " + Conversions.ToString(((MgrFactuurDetail)this._ListFactuurDetail[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Subscriptions";
+            result = result + "\rObjects of type Subscriptions";
             index = 0;
 
             int lastSubscriptions = this._ListSubscriptions.Count - 1;
             i = index;
             while (i <= lastSubscriptions)
             {
-                str = str + "\rSubscriptions(" + Conversions.ToString(((MgrSubscriptions)this._ListSubscriptions[i]).Id) + ") - " + Conversions.ToString(((MgrSubscriptions)this._ListSubscriptions[i]).ReferenceCount);
+                result = result + "\rSubscriptions(" + Conversions.ToString(((MgrSubscriptions)this._ListSubscriptions[i]).Id) + ") - " + Conversions.ToString(((MgrSubscriptions)this._ListSubscriptions[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Balance";
+            result = result + "\rObjects of type Balance";
             index = 0;
 
             int lastBalance = this._ListBalance.Count - 1;
             i = index;
             while (i <= lastBalance)
             {
-                str = str + "\rBalance(" + Conversions.ToString(((MgrBalance)this._ListBalance[i]).Id) + ") - " + Conversions.ToString(((MgrBalance)this._ListBalance[i]).ReferenceCount);
+                result = result + "\rBalance(" + Conversions.ToString(((MgrBalance)this._ListBalance[i]).Id) + ") - " + Conversions.ToString(((MgrBalance)this._ListBalance[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type DebitCredit";
+            result = result + "\rObjects of type DebitCredit";
             index = 0;
 
             int lastDebitCredit = this._ListDebitCredit.Count - 1;
             i = index;
             while (i <= lastDebitCredit)
             {
-                str = str + "\rDebitCredit(" + Conversions.ToString(((MgrDebitCredit)this._ListDebitCredit[i]).Id) + ") - " + Conversions.ToString(((MgrDebitCredit)this._ListDebitCredit[i]).ReferenceCount);
+                result = result + "\rDebitCredit(" + Conversions.ToString(((MgrDebitCredit)this._ListDebitCredit[i]).Id) + ") - " + Conversions.ToString(((MgrDebitCredit)this._ListDebitCredit[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type IncExc";
+            result = result + "\rObjects of type IncExc";
             index = 0;
 
             int lastIncExc = this._ListIncExc.Count - 1;
             i = index;
             while (i <= lastIncExc)
             {
-                str = str + "\rIncExc(" + Conversions.ToString(((MgrIncExc)this._ListIncExc[i]).Id) + ") - " + Conversions.ToString(((MgrIncExc)this._ListIncExc[i]).ReferenceCount);
+                result = result + "\rIncExc(" + Conversions.ToString(((MgrIncExc)this._ListIncExc[i]).Id) + ") - " + Conversions.ToString(((MgrIncExc)this._ListIncExc[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Type";
+            result = result + "\rObjects of type Type";
             index = 0;
 
             int lastType = this._ListType.Count - 1;
             i = index;
             while (i <= lastType)
             {
-                str = str + "\rType(" + Conversions.ToString(((MgrType)this._ListType[i]).Id) + ") - " + Conversions.ToString(((MgrType)this._ListType[i]).ReferenceCount);
+                result = result + "\rType(" + Conversions.ToString(((MgrType)this._ListType[i]).Id) + ") - " + Conversions.ToString(((MgrType)this._ListType[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type FactuurStatus";
+            result = result + "\rObjects of type FactuurStatus";
             index = 0;
 
             int lastFactuurStatus = this._ListFactuurStatus.Count - 1;
             i = index;
             while (i <= lastFactuurStatus)
             {
-                str = str + "\rFactuurStatus(" + Conversions.ToString(((MgrFactuurStatus)this._ListFactuurStatus[i]).Id) + ") - " + Conversions.ToString(((MgrFactuurStatus)this._ListFactuurStatus[i]).ReferenceCount);
+                result = result + "\rFactuurStatus(" + Conversions.ToString(((MgrFactuurStatus)this._ListFactuurStatus[i]).Id) + ") - " + Conversions.ToString(((MgrFactuurStatus)this._ListFactuurStatus[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type ViewType";
+            result = result + "\rObjects of type ViewType";
             index = 0;
 
             int lastViewType = this._ListViewType.Count - 1;
             i = index;
             while (i <= lastViewType)
             {
-                str = str + "\rViewType(" + Conversions.ToString(((MgrViewType)this._ListViewType[i]).Id) + ") - " + Conversions.ToString(((MgrViewType)this._ListViewType[i]).ReferenceCount);
+                result = result + "\rViewType(" + Conversions.ToString(((MgrViewType)this._ListViewType[i]).Id) + ") - " + Conversions.ToString(((MgrViewType)this._ListViewType[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type ExtraType";
+            result = result + "\rObjects of type ExtraType";
             index = 0;
 
             int lastExtraType = this._ListExtraType.Count - 1;
             i = index;
             while (i <= lastExtraType)
             {
-                str = str + "\rExtraType(" + Conversions.ToString(((MgrExtraType)this._ListExtraType[i]).Id) + ") - " + Conversions.ToString(((MgrExtraType)this._ListExtraType[i]).ReferenceCount);
+                result = result + "\rExtraType(" + Conversions.ToString(((MgrExtraType)this._ListExtraType[i]).Id) + ") - " + Conversions.ToString(((MgrExtraType)this._ListExtraType[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type ClieOp3TransactionStatus";
+            result = result + "\rObjects of type ClieOp3TransactionStatus";
             index = 0;
 
             int lastClieOp3TransactionStatus = this._ListClieOp3TransactionStatus.Count - 1;
             i = index;
             while (i <= lastClieOp3TransactionStatus)
             {
-                str = str + "\rClieOp3TransactionStatus(" + Conversions.ToString(((MgrClieOp3TransactionStatus)this._ListClieOp3TransactionStatus[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3TransactionStatus)this._ListClieOp3TransactionStatus[i]).ReferenceCount);
+                result = result + "\rClieOp3TransactionStatus(" + Conversions.ToString(((MgrClieOp3TransactionStatus)this._ListClieOp3TransactionStatus[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3TransactionStatus)this._ListClieOp3TransactionStatus[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type ClieOp3Status";
+            result = result + "\rObjects of type ClieOp3Status";
             index = 0;
 
             int lastClieOp3Status = this._ListClieOp3Status.Count - 1;
             i = index;
             while (i <= lastClieOp3Status)
             {
-                str = str + "\rClieOp3Status(" + Conversions.ToString(((MgrClieOp3Status)this._ListClieOp3Status[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Status)this._ListClieOp3Status[i]).ReferenceCount);
+                result = result + "\rClieOp3Status(" + Conversions.ToString(((MgrClieOp3Status)this._ListClieOp3Status[i]).Id) + ") - " + Conversions.ToString(((MgrClieOp3Status)this._ListClieOp3Status[i]).ReferenceCount);
                 i++;
             }
-            str = str + "\rObjects of type Tepo_Status";
+            result = result + "\rObjects of type Tepo_Status";
             index = 0;
 
             int lastTepo_Status = this._ListTepo_Status.Count - 1;
             i = index;
             while (i <= lastTepo_Status)
             {
-                str = str + "\rTepo_Status(" + Conversions.ToString(((MgrTepo_Status)this._ListTepo_Status[i]).Id) + ") - " + Conversions.ToString(((MgrTepo_Status)this._ListTepo_Status[i]).ReferenceCount);
+                result = result + "\rTepo_Status(" + Conversions.ToString(((MgrTepo_Status)this._ListTepo_Status[i]).Id) + ") - " + Conversions.ToString(((MgrTepo_Status)this._ListTepo_Status[i]).ReferenceCount);
                 i++;
             }
-            return str;
+            return result;
         }
 
         /// <summary>
