@@ -44,21 +44,21 @@ namespace Cydetec.FIN.Data
                     // once they are all built, so readers of MyListSetJournalType never see a
                     // half-filled list.
                     var tmplist = new ArrayList();
-                    SetJournalType his = null;
+                    SetJournalType newSet = null;
                     for (int i = 0; i < MyListSetJournalType.Count; i++)
                     {
                         // Each rebuilt entry gets a fresh set that is marked as owned by this
                         // object manager and starts unloaded with one reference.
-                        his = new SetJournalType();
-                        his.parentIsObjectManager = true;
-                        his.Q = ((MgrSetJournalType)MyListSetJournalType[i]).Query;
-                        his.OrderBy = ((MgrSetJournalType)MyListSetJournalType[i]).OrderBy;
-                        his.Options = ((MgrSetJournalType)MyListSetJournalType[i]).Options;
+                        newSet = new SetJournalType();
+                        newSet.parentIsObjectManager = true;
+                        newSet.Q = ((MgrSetJournalType)MyListSetJournalType[i]).Query;
+                        newSet.OrderBy = ((MgrSetJournalType)MyListSetJournalType[i]).OrderBy;
+                        newSet.Options = ((MgrSetJournalType)MyListSetJournalType[i]).Options;
                         var mgr = new MgrSetJournalType();
                         mgr.Query = ((MgrSetJournalType)MyListSetJournalType[i]).Query;
                         mgr.OrderBy = ((MgrSetJournalType)MyListSetJournalType[i]).OrderBy;
                         mgr.Options = ((MgrSetJournalType)MyListSetJournalType[i]).Options;
-                        mgr.HisSet = his;
+                        mgr.HisSet = newSet;
                         mgr.Loaded = false;
                         mgr.ReferenceCount = 1;
                         tmplist.Add(mgr);
@@ -228,19 +228,19 @@ namespace Cydetec.FIN.Data
                     // Entries are built in a separate list and swapped in whole, so readers never
                     // see a half-filled list.
                     var tmplist = new ArrayList();
-                    SetInstellingJournaal his = null;
+                    SetInstellingJournaal newSet = null;
                     for (int i = 0; i < MyListSetInstellingJournaal.Count; i++)
                     {
-                        his = new SetInstellingJournaal();
-                        his.parentIsObjectManager = true;
-                        his.Q = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).Query;
-                        his.OrderBy = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).OrderBy;
-                        his.Options = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).Options;
+                        newSet = new SetInstellingJournaal();
+                        newSet.parentIsObjectManager = true;
+                        newSet.Q = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).Query;
+                        newSet.OrderBy = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).OrderBy;
+                        newSet.Options = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).Options;
                         var mgr = new MgrSetInstellingJournaal();
                         mgr.Query = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).Query;
                         mgr.OrderBy = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).OrderBy;
                         mgr.Options = ((MgrSetInstellingJournaal)MyListSetInstellingJournaal[i]).Options;
-                        mgr.HisSet = his;
+                        mgr.HisSet = newSet;
                         mgr.Loaded = false;
                         mgr.ReferenceCount = 1;
                         tmplist.Add(mgr);
@@ -395,19 +395,19 @@ namespace Cydetec.FIN.Data
 
                     _ListReminderType.Clear();
                     var tmplist = new ArrayList();
-                    SetReminderType his = null;
+                    SetReminderType newSet = null;
                     for (int i = 0; i < MyListSetReminderType.Count; i++)
                     {
-                        his = new SetReminderType();
-                        his.parentIsObjectManager = true;
-                        his.Q = ((MgrSetReminderType)MyListSetReminderType[i]).Query;
-                        his.OrderBy = ((MgrSetReminderType)MyListSetReminderType[i]).OrderBy;
-                        his.Options = ((MgrSetReminderType)MyListSetReminderType[i]).Options;
+                        newSet = new SetReminderType();
+                        newSet.parentIsObjectManager = true;
+                        newSet.Q = ((MgrSetReminderType)MyListSetReminderType[i]).Query;
+                        newSet.OrderBy = ((MgrSetReminderType)MyListSetReminderType[i]).OrderBy;
+                        newSet.Options = ((MgrSetReminderType)MyListSetReminderType[i]).Options;
                         var mgr = new MgrSetReminderType();
                         mgr.Query = ((MgrSetReminderType)MyListSetReminderType[i]).Query;
                         mgr.OrderBy = ((MgrSetReminderType)MyListSetReminderType[i]).OrderBy;
                         mgr.Options = ((MgrSetReminderType)MyListSetReminderType[i]).Options;
-                        mgr.HisSet = his;
+                        mgr.HisSet = newSet;
                         mgr.Loaded = false;
                         mgr.ReferenceCount = 1;
                         tmplist.Add(mgr);
@@ -557,19 +557,19 @@ namespace Cydetec.FIN.Data
 
                     _ListReminder.Clear();
                     var tmplist = new ArrayList();
-                    SetReminder his = null;
+                    SetReminder newSet = null;
                     for (int i = 0; i < MyListSetReminder.Count; i++)
                     {
-                        his = new SetReminder();
-                        his.parentIsObjectManager = true;
-                        his.Q = ((MgrSetReminder)MyListSetReminder[i]).Query;
-                        his.OrderBy = ((MgrSetReminder)MyListSetReminder[i]).OrderBy;
-                        his.Options = ((MgrSetReminder)MyListSetReminder[i]).Options;
+                        newSet = new SetReminder();
+                        newSet.parentIsObjectManager = true;
+                        newSet.Q = ((MgrSetReminder)MyListSetReminder[i]).Query;
+                        newSet.OrderBy = ((MgrSetReminder)MyListSetReminder[i]).OrderBy;
+                        newSet.Options = ((MgrSetReminder)MyListSetReminder[i]).Options;
                         var mgr = new MgrSetReminder();
                         mgr.Query = ((MgrSetReminder)MyListSetReminder[i]).Query;
                         mgr.OrderBy = ((MgrSetReminder)MyListSetReminder[i]).OrderBy;
                         mgr.Options = ((MgrSetReminder)MyListSetReminder[i]).Options;
-                        mgr.HisSet = his;
+                        mgr.HisSet = newSet;
                         mgr.Loaded = false;
                         mgr.ReferenceCount = 1;
                         tmplist.Add(mgr);
@@ -719,19 +719,19 @@ namespace Cydetec.FIN.Data
 
                     _ListArticle.Clear();
                     var tmplist = new ArrayList();
-                    SetArticle his = null;
+                    SetArticle newSet = null;
                     for (int i = 0; i < MyListSetArticle.Count; i++)
                     {
-                        his = new SetArticle();
-                        his.parentIsObjectManager = true;
-                        his.Q = ((MgrSetArticle)MyListSetArticle[i]).Query;
-                        his.OrderBy = ((MgrSetArticle)MyListSetArticle[i]).OrderBy;
-                        his.Options = ((MgrSetArticle)MyListSetArticle[i]).Options;
+                        newSet = new SetArticle();
+                        newSet.parentIsObjectManager = true;
+                        newSet.Q = ((MgrSetArticle)MyListSetArticle[i]).Query;
+                        newSet.OrderBy = ((MgrSetArticle)MyListSetArticle[i]).OrderBy;
+                        newSet.Options = ((MgrSetArticle)MyListSetArticle[i]).Options;
                         var mgr = new MgrSetArticle();
                         mgr.Query = ((MgrSetArticle)MyListSetArticle[i]).Query;
                         mgr.OrderBy = ((MgrSetArticle)MyListSetArticle[i]).OrderBy;
                         mgr.Options = ((MgrSetArticle)MyListSetArticle[i]).Options;
-                        mgr.HisSet = his;
+                        mgr.HisSet = newSet;
                         mgr.Loaded = false;
                         mgr.ReferenceCount = 1;
                         tmplist.Add(mgr);
@@ -881,19 +881,19 @@ namespace Cydetec.FIN.Data
 
                     _ListSchedule.Clear();
                     var tmplist = new ArrayList();
-                    SetSchedule his = null;
+                    SetSchedule newSet = null;
                     for (int i = 0; i < MyListSetSchedule.Count; i++)
                     {
-                        his = new SetSchedule();
-                        his.parentIsObjectManager = true;
-                        his.Q = ((MgrSetSchedule)MyListSetSchedule[i]).Query;
-                        his.OrderBy = ((MgrSetSchedule)MyListSetSchedule[i]).OrderBy;
-                        his.Options = ((MgrSetSchedule)MyListSetSchedule[i]).Options;
+                        newSet = new SetSchedule();
+                        newSet.parentIsObjectManager = true;
+                        newSet.Q = ((MgrSetSchedule)MyListSetSchedule[i]).Query;
+                        newSet.OrderBy = ((MgrSetSchedule)MyListSetSchedule[i]).OrderBy;
+                        newSet.Options = ((MgrSetSchedule)MyListSetSchedule[i]).Options;
                         var mgr = new MgrSetSchedule();
                         mgr.Query = ((MgrSetSchedule)MyListSetSchedule[i]).Query;
                         mgr.OrderBy = ((MgrSetSchedule)MyListSetSchedule[i]).OrderBy;
                         mgr.Options = ((MgrSetSchedule)MyListSetSchedule[i]).Options;
-                        mgr.HisSet = his;
+                        mgr.HisSet = newSet;
                         mgr.Loaded = false;
                         mgr.ReferenceCount = 1;
                         tmplist.Add(mgr);
