@@ -62,8 +62,8 @@ namespace Cydetec.IO
 			if (fRecursive)
 			{
 				string[] Dirs = Directory.GetDirectories(sourceDir);
-				int loopTo = Dirs.GetUpperBound(0);
-				for (int I = 0; I <= loopTo; I++)
+				int lastDir = Dirs.GetUpperBound(0);
+				for (int I = 0; I <= lastDir; I++)
 				{
 					// The name is taken after the last backslash, so this split only matches
 					// Windows-style paths.
@@ -74,8 +74,8 @@ namespace Cydetec.IO
 				}
 			}
 			string[] Files = Directory.GetFiles(sourceDir);
-			int loopTo1 = Files.GetUpperBound(0);
-			for (int I = 0; I <= loopTo1; I++)
+			int lastFile = Files.GetUpperBound(0);
+			for (int I = 0; I <= lastFile; I++)
 			{
 				int SepPos = Files[I].LastIndexOf("\\");
 				string FileNaam = Files[I].Substring(SepPos + 1, Files[I].Length - (SepPos + 1));
@@ -334,15 +334,15 @@ namespace Cydetec.IO
 		{
 			string[] files;
 			files = System.IO.Directory.GetFiles(Path, Mask);
-			int loopTo = files.Length - 1;
-			for (int i = 0; i <= loopTo; i++)
+			int lastFile = files.Length - 1;
+			for (int i = 0; i <= lastFile; i++)
 			{
 				List.Add(files[i]);
 			}
 			string[] directories;
 			directories = System.IO.Directory.GetDirectories(Path);
-			int loopTo1 = directories.Length - 1;
-			for (int i = 0; i <= loopTo1; i++)
+			int lastDir = directories.Length - 1;
+			for (int i = 0; i <= lastDir; i++)
 			{
 				AddRecursive(directories[i], Mask, List);
 			}
@@ -364,8 +364,8 @@ namespace Cydetec.IO
 		{
 			string[] files;
 			files = System.IO.Directory.GetFiles(Path, Mask);
-			int loopTo = files.Length - 1;
-			for (int i = 0; i <= loopTo; i++)
+			int lastFile = files.Length - 1;
+			for (int i = 0; i <= lastFile; i++)
 			{
 				FileInfo FileInfo = new System.IO.FileInfo(files[i]);
 				// Each entry is "path,M/D/Y" of the creation date without zero padding, e.g. a
@@ -375,8 +375,8 @@ namespace Cydetec.IO
 			}
 			string[] directories;
 			directories = System.IO.Directory.GetDirectories(Path);
-			int loopTo1 = directories.Length - 1;
-			for (int i = 0; i <= loopTo1; i++)
+			int lastDir = directories.Length - 1;
+			for (int i = 0; i <= lastDir; i++)
 			{
 				AddRecursiveWithDate(directories[i], Mask, List);
 			}
