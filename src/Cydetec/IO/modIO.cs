@@ -506,16 +506,13 @@ namespace Cydetec.IO
 		{
 			// The extension key's default value is set to the extension name itself, which is then
 			// used as the class key holding the open command.
-			Microsoft.Win32.RegistryKey registryKey1 = Cydetec.Mono.VB.My.MyProject.Computer.Registry.ClassesRoot.CreateSubKey("." + Extension.ToLower());
-			string localExtension = Extension;
-			Microsoft.Win32.RegistryValueKind localString = Microsoft.Win32.RegistryValueKind.String;
-			registryKey1.SetValue("", localExtension, localString);
-			Microsoft.Win32.RegistryKey registryKey2 = Cydetec.Mono.VB.My.MyProject.Computer.Registry.ClassesRoot.CreateSubKey(Extension + "\\shell\\open\\command");
+			Microsoft.Win32.RegistryKey extensionKey = Cydetec.Mono.VB.My.MyProject.Computer.Registry.ClassesRoot.CreateSubKey("." + Extension.ToLower());
+			extensionKey.SetValue("", Extension, Microsoft.Win32.RegistryValueKind.String);
+			Microsoft.Win32.RegistryKey commandKey = Cydetec.Mono.VB.My.MyProject.Computer.Registry.ClassesRoot.CreateSubKey(Extension + "\\shell\\open\\command");
 			// %l passes the opened file's long path, quoted so paths with spaces arrive as one
 			// argument.
-			string registryKey2Value = ApplicationPath + " \"%l\" ";
-			Microsoft.Win32.RegistryValueKind registryKey2ValueKind = Microsoft.Win32.RegistryValueKind.String;
-			registryKey2.SetValue("", registryKey2Value, registryKey2ValueKind);
+			string command = ApplicationPath + " \"%l\" ";
+			commandKey.SetValue("", command, Microsoft.Win32.RegistryValueKind.String);
 		}
 	}
 
