@@ -420,8 +420,8 @@ namespace Cydetec.Framework.Pimpers
 					MenuItem mI = new MenuItem("Kopieëren", new EventHandler(OnClickCopy));
 					items.Add(mI);
 				}
-				MenuItem menu2 = new MenuItem();
-				menu2.Text = "Kolommen";
+				MenuItem columnsMenu = new MenuItem();
+				columnsMenu.Text = "Kolommen";
 				// One checkable entry per header, visible or hidden. OnClickShowHeader finds the
 				// header again by its text, so two headers with the same text will toggle only the
 				// first.
@@ -429,9 +429,9 @@ namespace Cydetec.Framework.Pimpers
 				{
 					MenuItem mi = new MenuItem(header.Text, new EventHandler(OnClickShowHeader));
 					mi.Checked = header.Visible;
-					menu2.MenuItems.Add(mi);
+					columnsMenu.MenuItems.Add(mi);
 				}
-				items.Add(menu2);
+				items.Add(columnsMenu);
 				// Subscribers can add or remove entries before the menu is built. The menu is
 				// rebuilt, and the event raised again, on every capability or column change.
 				if(QueryContextMenu != null)
