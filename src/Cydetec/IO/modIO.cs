@@ -248,9 +248,8 @@ namespace Cydetec.IO
 			string T = Ini.Replace("\n", "");
 			string[] Actions = T.Split('\r');
 			FieldName = FieldName.ToLower();
-			foreach (string TempActie in Actions)
+			foreach (string Actie in Actions)
 			{
-				string Actie = TempActie;
 				string[] Points = Actie.Split(':');
 				if (Points.Length == 2 && Points[0].ToLower() == FieldName.ToLower())
 				{
