@@ -1495,200 +1495,200 @@ namespace Cydetec.FIN.Data
 		{
 			// Name matching ignores case through ToUpper. An unknown name returns null, the same
 			// as a link that is not set.
-			string Test = Name.ToUpper();
-			if (Test == "RELNAME")
+			string upperName = Name.ToUpper();
+			if (upperName == "RELNAME")
 			{
 				return RelName;
 			}
-			if (Test == "CONTACTPERSON")
+			if (upperName == "CONTACTPERSON")
 			{
 				return ContactPerson;
 			}
-			if (Test == "BANKACCOUNT")
+			if (upperName == "BANKACCOUNT")
 			{
 				return BankAccount;
 			}
-			if (Test == "CODE")
+			if (upperName == "CODE")
 			{
 				return Code;
 			}
-			if (Test == "RELATIONNUMBER")
+			if (upperName == "RELATIONNUMBER")
 			{
 				return RelationNumber;
 			}
-			if (Test == "DISCOUNT")
+			if (upperName == "DISCOUNT")
 			{
 				return Discount;
 			}
-			if (Test == "IBAN")
+			if (upperName == "IBAN")
 			{
 				return IBAN;
 			}
-			if (Test == "BIC")
+			if (upperName == "BIC")
 			{
 				return BIC;
 			}
-			if (Test == "BTW")
+			if (upperName == "BTW")
 			{
 				return BTW;
 			}
-			if (Test == "TELEPHONE")
+			if (upperName == "TELEPHONE")
 			{
 				return Telephone;
 			}
-			if (Test == "EMAIL")
+			if (upperName == "EMAIL")
 			{
 				return Email;
 			}
-			if (Test == "MOBILE")
+			if (upperName == "MOBILE")
 			{
 				return Mobile;
 			}
-			if (Test == "REDMIJNLINK")
+			if (upperName == "REDMIJNLINK")
 			{
 				return redmijnLink;
 			}
-			if (Test == "DIGTAALFACTUREREN")
+			if (upperName == "DIGTAALFACTUREREN")
 			{
 				return DigtaalFactureren;
 			}
-			if (Test == "FTEX100")
+			if (upperName == "FTEX100")
 			{
 				return FTEx100;
 			}
-			if (Test == "LAST_UPDATE_FTE")
+			if (upperName == "LAST_UPDATE_FTE")
 			{
 				return Last_Update_Fte;
 			}
-			if (Test == "ADDRESSID")
+			if (upperName == "ADDRESSID")
 			{
 				return AddressId;
 			}
-			if (Test == "ADDRESS")
+			if (upperName == "ADDRESS")
 			{
 				return Address();
 			}
-			if (Test == "CARDID")
+			if (upperName == "CARDID")
 			{
 				return CardId;
 			}
-			if (Test == "CARD")
+			if (upperName == "CARD")
 			{
 				return Card();
 			}
-			if (Test == "LOGINUSERID")
+			if (upperName == "LOGINUSERID")
 			{
 				return LoginUserId;
 			}
-			if (Test == "LOGINUSER")
+			if (upperName == "LOGINUSER")
 			{
 				return LoginUser();
 			}
-			if (Test == "RELTYPEID")
+			if (upperName == "RELTYPEID")
 			{
 				return RelTypeId;
 			}
-			if (Test == "RELTYPE")
+			if (upperName == "RELTYPE")
 			{
 				return RelType();
 			}
-			if (Test == "SYSTEMFINID")
+			if (upperName == "SYSTEMFINID")
 			{
 				return SystemFINId;
 			}
-			if (Test == "SYSTEMFIN")
+			if (upperName == "SYSTEMFIN")
 			{
 				return SystemFIN();
 			}
-			if (Test == "VERZENDADDRESSID")
+			if (upperName == "VERZENDADDRESSID")
 			{
 				return VerzendAddressId;
 			}
-			if (Test == "VERZENDADDRESS")
+			if (upperName == "VERZENDADDRESS")
 			{
 				return VerzendAddress();
 			}
-			if (Test == "LIJSTJOURNAL")
+			if (upperName == "LIJSTJOURNAL")
 			{
 				return lijstJournal;
 			}
-			if (Test == "LASTJOURNAL")
+			if (upperName == "LASTJOURNAL")
 			{
 				return lastJournal;
 			}
-			if (Test == "HASJOURNAL")
+			if (upperName == "HASJOURNAL")
 			{
 				return hasJournal;
 			}
-			if (Test == "FIRSTJOURNAL")
+			if (upperName == "FIRSTJOURNAL")
 			{
 				return firstJournal;
 			}
-			if (Test == "LIJSTFACTUUR")
+			if (upperName == "LIJSTFACTUUR")
 			{
 				return lijstFactuur;
 			}
-			if (Test == "LASTFACTUUR")
+			if (upperName == "LASTFACTUUR")
 			{
 				return lastFactuur;
 			}
-			if (Test == "HASFACTUUR")
+			if (upperName == "HASFACTUUR")
 			{
 				return hasFactuur;
 			}
-			if (Test == "FIRSTFACTUUR")
+			if (upperName == "FIRSTFACTUUR")
 			{
 				return firstFactuur;
 			}
-			if (Test == "LIJSTINSTELLINGJOURNAAL")
+			if (upperName == "LIJSTINSTELLINGJOURNAAL")
 			{
 				return lijstInstellingJournaal;
 			}
-			if (Test == "LASTINSTELLINGJOURNAAL")
+			if (upperName == "LASTINSTELLINGJOURNAAL")
 			{
 				return lastInstellingJournaal;
 			}
-			if (Test == "HASINSTELLINGJOURNAAL")
+			if (upperName == "HASINSTELLINGJOURNAAL")
 			{
 				return hasInstellingJournaal;
 			}
-			if (Test == "FIRSTINSTELLINGJOURNAAL")
+			if (upperName == "FIRSTINSTELLINGJOURNAAL")
 			{
 				return firstInstellingJournaal;
 			}
-			if (Test == "LIJSTEXTRA")
+			if (upperName == "LIJSTEXTRA")
 			{
 				return lijstExtra;
 			}
-			if (Test == "LASTEXTRA")
+			if (upperName == "LASTEXTRA")
 			{
 				return lastExtra;
 			}
-			if (Test == "HASEXTRA")
+			if (upperName == "HASEXTRA")
 			{
 				return hasExtra;
 			}
-			if (Test == "FIRSTEXTRA")
+			if (upperName == "FIRSTEXTRA")
 			{
 				return firstExtra;
 			}
-			if (Test == "LIJSTSUBSCRIPTIONS")
+			if (upperName == "LIJSTSUBSCRIPTIONS")
 			{
 				return lijstSubscriptions;
 			}
-			if (Test == "LASTSUBSCRIPTIONS")
+			if (upperName == "LASTSUBSCRIPTIONS")
 			{
 				return lastSubscriptions;
 			}
-			if (Test == "HASSUBSCRIPTIONS")
+			if (upperName == "HASSUBSCRIPTIONS")
 			{
 				return hasSubscriptions;
 			}
-			if (Test == "FIRSTSUBSCRIPTIONS")
+			if (upperName == "FIRSTSUBSCRIPTIONS")
 			{
 				return firstSubscriptions;
 			}
-			if (Test == "ISUSED")
+			if (upperName == "ISUSED")
 			{
 				return isUsed;
 			}
@@ -1699,70 +1699,70 @@ namespace Cydetec.FIN.Data
 		{
 			// Only scalar fields can be set by name. Link ids and lists are not handled, and
 			// unknown names are ignored.
-			string Test = Name.ToUpper();
-			if (Test == "RELNAME")
+			string upperName = Name.ToUpper();
+			if (upperName == "RELNAME")
 			{
 				RelName = Value;
 			}
-			else if (Test == "CONTACTPERSON")
+			else if (upperName == "CONTACTPERSON")
 			{
 				ContactPerson = Value;
 			}
-			else if (Test == "BANKACCOUNT")
+			else if (upperName == "BANKACCOUNT")
 			{
 				BankAccount = Value;
 			}
-			else if (Test == "CODE")
+			else if (upperName == "CODE")
 			{
 				Code = Value;
 			}
-			else if (Test == "RELATIONNUMBER")
+			else if (upperName == "RELATIONNUMBER")
 			{
 				RelationNumber = Value;
 			}
-			else if (Test == "DISCOUNT")
+			else if (upperName == "DISCOUNT")
 			{
 				Discount = Value;
 			}
-			else if (Test == "IBAN")
+			else if (upperName == "IBAN")
 			{
 				IBAN = Value;
 			}
-			else if (Test == "BIC")
+			else if (upperName == "BIC")
 			{
 				BIC = Value;
 			}
-			else if (Test == "BTW")
+			else if (upperName == "BTW")
 			{
 				BTW = Value;
 			}
-			else if (Test == "TELEPHONE")
+			else if (upperName == "TELEPHONE")
 			{
 				Telephone = Value;
 			}
-			else if (Test == "EMAIL")
+			else if (upperName == "EMAIL")
 			{
 				Email = Value;
 			}
-			else if (Test == "MOBILE")
+			else if (upperName == "MOBILE")
 			{
 				Mobile = Value;
 			}
-			else if (Test == "REDMIJNLINK")
+			else if (upperName == "REDMIJNLINK")
 			{
 				redmijnLink = Value;
 			}
-			else if (Test == "DIGTAALFACTUREREN")
+			else if (upperName == "DIGTAALFACTUREREN")
 			{
 				// Conversions.ToBoolean, ToInteger and ToDate throw on text they cannot convert,
 				// so bad input raises an exception and the value stays unchanged.
 				DigtaalFactureren = Conversions.ToBoolean(Value);
 			}
-			else if (Test == "FTEX100")
+			else if (upperName == "FTEX100")
 			{
 				FTEx100 = Conversions.ToInteger(Value);
 			}
-			else if (Test == "LAST_UPDATE_FTE")
+			else if (upperName == "LAST_UPDATE_FTE")
 			{
 				Last_Update_Fte = Conversions.ToDate(Value);
 			}
