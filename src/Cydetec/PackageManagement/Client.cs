@@ -1102,8 +1102,8 @@ namespace Cydetec.PackageManagement
 
             if (toInstall.Count > 0)
             {
-                string xx = "Please fill out the following InstallationInfo.xml files before continuing: ";
-                throw new DeployException(xx+toInstall.Select(s => "'" + s + "'").ToSeparatedList("\r\n"));
+                string message = "Please fill out the following InstallationInfo.xml files before continuing: ";
+                throw new DeployException(message+toInstall.Select(s => "'" + s + "'").ToSeparatedList("\r\n"));
             }
             
             foreach (DeploySetRequest request in requests)
