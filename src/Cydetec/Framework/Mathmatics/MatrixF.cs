@@ -108,7 +108,7 @@ namespace Cydetec.Framework.Mathmatics
         /// </summary>
         public static MatrixF ProjectionPerspective(float fov, float aspect, float near, float far)
         {
-            float scale = 1f / (float) Math.Tan((double) (fov * 0.5f));
+            float scale = 1f / (float) Math.Tan(fov * 0.5f);
             float depth = near - far;
             return new MatrixF(new float[][] { new float[] { scale / aspect, 0f, 0f, 0f }, new float[] { 0f, scale, 0f, 0f }, new float[] { 0f, 0f, far / depth, (near * far) / depth }, new float[] { 0f, 0f, -1f, 0f } });
         }
