@@ -368,13 +368,11 @@ namespace OBRIFEN
     /// </summary>
     public ListCydetec_Agenda_GetAfspraken_Antwoord Clone()
     {
-      // NewList is only an alias of this list, not a copy. The items are cloned one by one and
-      // keep their Ids.
-      ListCydetec_Agenda_GetAfspraken_Antwoord NewList = this;
+      // The items are cloned one by one and keep their Ids.
       ListCydetec_Agenda_GetAfspraken_Antwoord result = new ListCydetec_Agenda_GetAfspraken_Antwoord();
       result.FieldName = this.FieldName;
       result.ParentClassIdentifier = this.ParentClassIdentifier;
-      foreach (Cydetec_Agenda_GetAfspraken_Antwoord i in NewList)
+      foreach (Cydetec_Agenda_GetAfspraken_Antwoord i in this)
       {
         result.Add(i.Clone());
       }
@@ -826,11 +824,10 @@ namespace OBRIFEN
     /// </summary>
     public ListCydetec_Agenda_GetAfspraken_Verzoek Clone()
     {
-      ListCydetec_Agenda_GetAfspraken_Verzoek NewList = this;
       ListCydetec_Agenda_GetAfspraken_Verzoek result = new ListCydetec_Agenda_GetAfspraken_Verzoek();
       result.FieldName = this.FieldName;
       result.ParentClassIdentifier = this.ParentClassIdentifier;
-      foreach (Cydetec_Agenda_GetAfspraken_Verzoek i in NewList)
+      foreach (Cydetec_Agenda_GetAfspraken_Verzoek i in this)
       {
         result.Add(i.Clone());
       }

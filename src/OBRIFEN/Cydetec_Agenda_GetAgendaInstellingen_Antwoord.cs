@@ -405,11 +405,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListCydetec_Agenda_GetAgendaInstellingen_Antwoord Clone()
 		{
-			ListCydetec_Agenda_GetAgendaInstellingen_Antwoord itms = this;
 			ListCydetec_Agenda_GetAgendaInstellingen_Antwoord result = new ListCydetec_Agenda_GetAgendaInstellingen_Antwoord();
 			result.FieldName = this.FieldName;
 			result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach(Cydetec_Agenda_GetAgendaInstellingen_Antwoord itm in itms)
+			foreach(Cydetec_Agenda_GetAgendaInstellingen_Antwoord itm in this)
 			{
 				result.Add(itm.Clone());
 			}

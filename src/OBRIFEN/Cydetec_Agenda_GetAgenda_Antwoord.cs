@@ -419,11 +419,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListCydetec_Agenda_GetAgenda_Antwoord Clone()
 		{
-			ListCydetec_Agenda_GetAgenda_Antwoord itms = this;
 			ListCydetec_Agenda_GetAgenda_Antwoord result = new ListCydetec_Agenda_GetAgenda_Antwoord();
 			result.FieldName = this.FieldName;
 			result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach(Cydetec_Agenda_GetAgenda_Antwoord itm in itms)
+			foreach(Cydetec_Agenda_GetAgenda_Antwoord itm in this)
 			{
 				result.Add(itm.Clone());
 			}

@@ -375,11 +375,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListCydetec_Agenda_GetAgenda_Verzoek Clone()
 		{
-			ListCydetec_Agenda_GetAgenda_Verzoek itms = this;
 			ListCydetec_Agenda_GetAgenda_Verzoek result = new ListCydetec_Agenda_GetAgenda_Verzoek();
 			result.FieldName = this.FieldName;
 			result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach(Cydetec_Agenda_GetAgenda_Verzoek itm in itms)
+			foreach(Cydetec_Agenda_GetAgenda_Verzoek itm in this)
 			{
 				result.Add(itm.Clone());
 			}

@@ -345,11 +345,10 @@ namespace OBRIFEN
 		{
 			// The copy gets the field name and class identifier, and each reply is cloned. Add
 			// then sets each clone's parent from the copy's Parent, which is not copied here.
-			ListCydetec_Agenda_GetBlokkades_Antwoord bron = this;
 			ListCydetec_Agenda_GetBlokkades_Antwoord kopie = new ListCydetec_Agenda_GetBlokkades_Antwoord();
-			kopie.FieldName = bron.FieldName;
-			kopie.ParentClassIdentifier = bron.ParentClassIdentifier;
-			foreach (Cydetec_Agenda_GetBlokkades_Antwoord antwoord in bron)
+			kopie.FieldName = this.FieldName;
+			kopie.ParentClassIdentifier = this.ParentClassIdentifier;
+			foreach (Cydetec_Agenda_GetBlokkades_Antwoord antwoord in this)
 			{
 				kopie.Add(antwoord.Clone());
 			}
@@ -784,11 +783,10 @@ namespace OBRIFEN
 		{
 			// The copy gets the field name and class identifier, and each request is cloned. Each
 			// clone's parent comes from the copy's own Parent.
-			ListCydetec_Agenda_GetBlokkades_Verzoek bron = this;
 			ListCydetec_Agenda_GetBlokkades_Verzoek kopie = new ListCydetec_Agenda_GetBlokkades_Verzoek();
-			kopie.FieldName = bron.FieldName;
-			kopie.ParentClassIdentifier = bron.ParentClassIdentifier;
-			foreach (Cydetec_Agenda_GetBlokkades_Verzoek verzoek in bron)
+			kopie.FieldName = this.FieldName;
+			kopie.ParentClassIdentifier = this.ParentClassIdentifier;
+			foreach (Cydetec_Agenda_GetBlokkades_Verzoek verzoek in this)
 			{
 				kopie.Add(verzoek.Clone());
 			}
