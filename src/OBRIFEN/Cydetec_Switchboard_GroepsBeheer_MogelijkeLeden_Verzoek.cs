@@ -318,11 +318,10 @@ namespace OBRIFEN
         /// item, and Add gives each clone this list's parent.
         /// </summary>
         public new ListCydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Verzoek Clone() {
-            ListCydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Verzoek lst = this;
             ListCydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Verzoek result = new ListCydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Verzoek();
-            result.FieldName = lst.FieldName;
-            result.ParentClassIdentifier = lst.ParentClassIdentifier;
-            foreach (Cydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Verzoek item in lst) {
+            result.FieldName = this.FieldName;
+            result.ParentClassIdentifier = this.ParentClassIdentifier;
+            foreach (Cydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Verzoek item in this) {
                 result.Add(item.Clone());
             }
             return result;

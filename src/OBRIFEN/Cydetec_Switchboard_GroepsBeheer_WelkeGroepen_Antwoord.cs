@@ -234,11 +234,10 @@ namespace OBRIFEN
         /// A deep copy: list metadata is copied and every answer is cloned.
         /// </summary>
         public new ListCydetec_Switchboard_GroepsBeheer_WelkeGroepen_Antwoord Clone() {
-            ListCydetec_Switchboard_GroepsBeheer_WelkeGroepen_Antwoord lst = this;
             ListCydetec_Switchboard_GroepsBeheer_WelkeGroepen_Antwoord result = new ListCydetec_Switchboard_GroepsBeheer_WelkeGroepen_Antwoord();
-            result.FieldName = lst.FieldName;
-            result.ParentClassIdentifier = lst.ParentClassIdentifier;
-            foreach (Cydetec_Switchboard_GroepsBeheer_WelkeGroepen_Antwoord item in lst) {
+            result.FieldName = this.FieldName;
+            result.ParentClassIdentifier = this.ParentClassIdentifier;
+            foreach (Cydetec_Switchboard_GroepsBeheer_WelkeGroepen_Antwoord item in this) {
                 result.Add(item.Clone());
             }
             return result;

@@ -263,11 +263,10 @@ namespace OBRIFEN
         /// Hides the base Clone with a deep copy that keeps FieldName and ParentClassIdentifier.
         /// </summary>
         public new ListCydetec_Switchboard_GroepsBeheer_WelkeGroepen_Verzoek Clone() {
-            ListCydetec_Switchboard_GroepsBeheer_WelkeGroepen_Verzoek lst = this;
             ListCydetec_Switchboard_GroepsBeheer_WelkeGroepen_Verzoek result = new ListCydetec_Switchboard_GroepsBeheer_WelkeGroepen_Verzoek();
-            result.FieldName = lst.FieldName;
-            result.ParentClassIdentifier = lst.ParentClassIdentifier;
-            foreach (Cydetec_Switchboard_GroepsBeheer_WelkeGroepen_Verzoek item in lst) {
+            result.FieldName = this.FieldName;
+            result.ParentClassIdentifier = this.ParentClassIdentifier;
+            foreach (Cydetec_Switchboard_GroepsBeheer_WelkeGroepen_Verzoek item in this) {
                 result.Add(item.Clone());
             }
             return result;
