@@ -58,11 +58,10 @@ namespace OBRIFEN
         {
             // FieldName and ParentClassIdentifier are copied, but Parent is not, so clones added
             // below get the new list's Parent.
-            ListCydetec_Tepo_GetGebruikers_Verzoek Lijst = this;
             ListCydetec_Tepo_GetGebruikers_Verzoek result = new ListCydetec_Tepo_GetGebruikers_Verzoek();
             result.FieldName = FieldName;
             result.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Tepo_GetGebruikers_Verzoek O in Lijst)
+            foreach (Cydetec_Tepo_GetGebruikers_Verzoek O in this)
             {
                 // Items are cloned deeply and keep their ids, so the -1 check in Add normally does
                 // not fire here.

@@ -56,11 +56,10 @@ namespace OBRIFEN
         {
             // Parent is not copied. Items added below get the new list's Parent, which is not set
             // at this point.
-            ListCydetec_Tepo_GetPraktijken_Antwoord Lijst = this;
             ListCydetec_Tepo_GetPraktijken_Antwoord result = new ListCydetec_Tepo_GetPraktijken_Antwoord();
             result.FieldName = FieldName;
             result.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Tepo_GetPraktijken_Antwoord O in Lijst)
+            foreach (Cydetec_Tepo_GetPraktijken_Antwoord O in this)
             {
                 // Each reply is cloned deeply, practices included, and keeps its id.
                 result.Add(O.Clone());

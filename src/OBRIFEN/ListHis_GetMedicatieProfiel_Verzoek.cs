@@ -54,11 +54,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListHis_GetMedicatieProfiel_Verzoek Clone()
 		{
-			ListHis_GetMedicatieProfiel_Verzoek source = this;
 			ListHis_GetMedicatieProfiel_Verzoek result = new ListHis_GetMedicatieProfiel_Verzoek();
 			result.FieldName = this.FieldName;
-			result.ParentClassIdentifier = source.ParentClassIdentifier;
-			List<His_GetMedicatieProfiel_Verzoek>.Enumerator enumerator = source.GetEnumerator();
+			result.ParentClassIdentifier = this.ParentClassIdentifier;
+			List<His_GetMedicatieProfiel_Verzoek>.Enumerator enumerator = this.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
 				His_GetMedicatieProfiel_Verzoek current = enumerator.Current;

@@ -54,11 +54,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListHis_GetPatient_Antwoord Clone()
 		{
-			ListHis_GetPatient_Antwoord source = this;
 			ListHis_GetPatient_Antwoord result = new ListHis_GetPatient_Antwoord();
 			result.FieldName = this.FieldName;
-			result.ParentClassIdentifier = source.ParentClassIdentifier;
-			List<His_GetPatient_Antwoord>.Enumerator enumerator = source.GetEnumerator();
+			result.ParentClassIdentifier = this.ParentClassIdentifier;
+			List<His_GetPatient_Antwoord>.Enumerator enumerator = this.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
 				His_GetPatient_Antwoord current = enumerator.Current;

@@ -54,11 +54,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListHis_GetPatient_Verzoek Clone()
 		{
-			ListHis_GetPatient_Verzoek source = this;
 			ListHis_GetPatient_Verzoek result = new ListHis_GetPatient_Verzoek();
 			result.FieldName = this.FieldName;
-			result.ParentClassIdentifier = source.ParentClassIdentifier;
-			List<His_GetPatient_Verzoek>.Enumerator enumerator = source.GetEnumerator();
+			result.ParentClassIdentifier = this.ParentClassIdentifier;
+			List<His_GetPatient_Verzoek>.Enumerator enumerator = this.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
 				His_GetPatient_Verzoek current = enumerator.Current;

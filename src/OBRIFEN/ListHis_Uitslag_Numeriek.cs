@@ -44,13 +44,12 @@ namespace OBRIFEN
 
 		public ListHis_Uitslag_Numeriek Clone()
 		{
-			OBRIFEN.ListHis_Uitslag_Numeriek orig = this;
 			OBRIFEN.ListHis_Uitslag_Numeriek result = new OBRIFEN.ListHis_Uitslag_Numeriek();
 			// Items are cloned with their original ids, and the Add call re-parents them to the
 			// new list.
 			result.FieldName = this.FieldName;
 			result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OBRIFEN.His_Uitslag_Numeriek Item in orig)
+			foreach (OBRIFEN.His_Uitslag_Numeriek Item in this)
 			{
 				result.Add(Item.Clone());
 			}

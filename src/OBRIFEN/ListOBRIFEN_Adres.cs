@@ -55,11 +55,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOBRIFEN_Adres Clone()
 		{
-            ListOBRIFEN_Adres me = this;
             ListOBRIFEN_Adres result = new ListOBRIFEN_Adres();
             result.FieldName = this.FieldName;
             result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OBRIFEN_Adres Object in me)
+			foreach (OBRIFEN_Adres Object in this)
 			{
 				result.Add(Object.Clone());
 			}
