@@ -234,11 +234,10 @@ namespace OBRIFEN {
       /// </summary>
       public ListHis_Formulier_DelFormulier_Verzoek Clone()
       {
-        ListHis_Formulier_DelFormulier_Verzoek origineel = this;
         ListHis_Formulier_DelFormulier_Verzoek lijst =  new ListHis_Formulier_DelFormulier_Verzoek();
         lijst.FieldName = this.FieldName;
         lijst.ParentClassIdentifier = this.ParentClassIdentifier;
-        foreach(His_Formulier_DelFormulier_Verzoek item in origineel)
+        foreach(His_Formulier_DelFormulier_Verzoek item in this)
         {
           lijst.Add(item.Clone());
         }
@@ -451,11 +450,10 @@ public class His_Formulier_FormulierContact
       }
       public ListHis_Formulier_FormulierContact Clone()
       {
-        ListHis_Formulier_FormulierContact origineel = this;
         ListHis_Formulier_FormulierContact lijst =  new ListHis_Formulier_FormulierContact();
         lijst.FieldName = this.FieldName;
         lijst.ParentClassIdentifier = this.ParentClassIdentifier;
-        foreach(His_Formulier_FormulierContact item in origineel)
+        foreach(His_Formulier_FormulierContact item in this)
         {
           lijst.Add(item.Clone());
         }
@@ -669,11 +667,10 @@ public class His_Formulier_FormulierStatus
       }
       public ListHis_Formulier_FormulierStatus Clone()
       {
-        ListHis_Formulier_FormulierStatus origineel = this;
         ListHis_Formulier_FormulierStatus lijst =  new ListHis_Formulier_FormulierStatus();
         lijst.FieldName = this.FieldName;
         lijst.ParentClassIdentifier = this.ParentClassIdentifier;
-        foreach(His_Formulier_FormulierStatus item in origineel)
+        foreach(His_Formulier_FormulierStatus item in this)
         {
           lijst.Add(item.Clone());
         }

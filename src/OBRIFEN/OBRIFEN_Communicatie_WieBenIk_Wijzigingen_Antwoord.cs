@@ -46,11 +46,10 @@ namespace OBRIFEN
         /// </summary>
         public ListOBRIFEN_Communicatie_Verzoek Clone()
         {
-            ListOBRIFEN_Communicatie_Verzoek l = this;
             ListOBRIFEN_Communicatie_Verzoek result = new ListOBRIFEN_Communicatie_Verzoek();
             result.FieldName = this.FieldName;
             result.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (OBRIFEN_Communicatie_Verzoek item in l)
+            foreach (OBRIFEN_Communicatie_Verzoek item in this)
             {
                 // Add keeps the Id of the clone, because a clone keeps its source Id and so is
                 // never -1 unless the source was.
@@ -450,11 +449,10 @@ namespace OBRIFEN
 
         public ListOBRIFEN_Communicatie_WieBenIk_Antwoord Clone()
         {
-            ListOBRIFEN_Communicatie_WieBenIk_Antwoord l = this;
             ListOBRIFEN_Communicatie_WieBenIk_Antwoord result = new ListOBRIFEN_Communicatie_WieBenIk_Antwoord();
             result.FieldName = this.FieldName;
             result.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (OBRIFEN_Communicatie_WieBenIk_Antwoord item in l)
+            foreach (OBRIFEN_Communicatie_WieBenIk_Antwoord item in this)
             {
                 result.Add(item.Clone());
             }
@@ -735,11 +733,10 @@ namespace OBRIFEN
 
         public ListOBRIFEN_Communicatie_WieBenIk_Verzoek Clone()
         {
-            ListOBRIFEN_Communicatie_WieBenIk_Verzoek l = this;
             ListOBRIFEN_Communicatie_WieBenIk_Verzoek result = new ListOBRIFEN_Communicatie_WieBenIk_Verzoek();
             result.FieldName = this.FieldName;
             result.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (OBRIFEN_Communicatie_WieBenIk_Verzoek item in l)
+            foreach (OBRIFEN_Communicatie_WieBenIk_Verzoek item in this)
             {
                 result.Add(item.Clone());
             }
@@ -1040,11 +1037,10 @@ namespace OBRIFEN
 
         public ListOBRIFEN_Communicatie_Wijzigingen_Antwoord Clone()
         {
-            ListOBRIFEN_Communicatie_Wijzigingen_Antwoord l = this;
             ListOBRIFEN_Communicatie_Wijzigingen_Antwoord result = new ListOBRIFEN_Communicatie_Wijzigingen_Antwoord();
             result.FieldName = this.FieldName;
             result.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (OBRIFEN_Communicatie_Wijzigingen_Antwoord item in l)
+            foreach (OBRIFEN_Communicatie_Wijzigingen_Antwoord item in this)
             {
                 result.Add(item.Clone());
             }

@@ -321,11 +321,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOkf_UpdateUitslagen_Antwoord Clone()
 		{
-			ListOkf_UpdateUitslagen_Antwoord me = this;
             ListOkf_UpdateUitslagen_Antwoord result = new ListOkf_UpdateUitslagen_Antwoord();
             result.FieldName = this.FieldName;
             result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_UpdateUitslagen_Antwoord Object in me)
+			foreach (Okf_UpdateUitslagen_Antwoord Object in this)
 			{
 				result.Add(Object.Clone());
 			}
@@ -380,11 +379,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOkf_UpdateUitslagen_Verzoek Clone()
 		{
-			ListOkf_UpdateUitslagen_Verzoek me = this;
             ListOkf_UpdateUitslagen_Verzoek result = new ListOkf_UpdateUitslagen_Verzoek();
             result.FieldName = this.FieldName;
             result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_UpdateUitslagen_Verzoek Object in me)
+			foreach (Okf_UpdateUitslagen_Verzoek Object in this)
 			{
 				result.Add(Object.Clone());
 			}
