@@ -22,21 +22,19 @@ public class OBRIFEN_Communicatie_Identificatie: BaseOBRIFENObject {
 	}
 
 	public OBRIFEN_Communicatie_Identificatie Clone() {
-		var result = this;
 		if(this is OBRIFEN_Communicatie_Identificatie_Anoniem) {
-			return ((OBRIFEN_Communicatie_Identificatie_Anoniem)result).Clone();
+			return ((OBRIFEN_Communicatie_Identificatie_Anoniem)this).Clone();
 		}
 		else if(this is OBRIFEN_Communicatie_Identificatie_GebruikerSessie) {
-			return ((OBRIFEN_Communicatie_Identificatie_GebruikerSessie)result).Clone();
+			return ((OBRIFEN_Communicatie_Identificatie_GebruikerSessie)this).Clone();
 		}
 		else if(this is OBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord) {
-			return ((OBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord)result).Clone();
+			return ((OBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord)this).Clone();
 		}
 		else if(this is OBRIFEN_Communicatie_Identificatie_Servertoken) {
-			return ((OBRIFEN_Communicatie_Identificatie_Servertoken)result).Clone();
+			return ((OBRIFEN_Communicatie_Identificatie_Servertoken)this).Clone();
 		}
-		result = new OBRIFEN_Communicatie_Identificatie(this.Id);
-		return result;
+		return new OBRIFEN_Communicatie_Identificatie(this.Id);
 	}
 
 	public override string StringValue(string Path) {
