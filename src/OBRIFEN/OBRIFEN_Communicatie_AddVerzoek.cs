@@ -54,18 +54,17 @@ namespace OBRIFEN
         /// </summary>
         public OBRIFEN_Communicatie_AddVerzoek Clone()
         {
-            OBRIFEN_Communicatie_AddVerzoek thisObj = this;
-            if (thisObj is His_NieuwePatient_Verzoek)
+            if (this is His_NieuwePatient_Verzoek)
             {
-                return ((His_NieuwePatient_Verzoek)thisObj).Clone();
+                return ((His_NieuwePatient_Verzoek)this).Clone();
             }
-            if (thisObj is Cydetec_Store_AddObject_Verzoek)
+            if (this is Cydetec_Store_AddObject_Verzoek)
             {
-                return ((Cydetec_Store_AddObject_Verzoek)thisObj).Clone();
+                return ((Cydetec_Store_AddObject_Verzoek)this).Clone();
             }
-            if (thisObj is Cydetec_Switchboard_GroepenBeheer_AddGroep_Verzoek)
+            if (this is Cydetec_Switchboard_GroepenBeheer_AddGroep_Verzoek)
             {
-                return ((Cydetec_Switchboard_GroepenBeheer_AddGroep_Verzoek)thisObj).Clone();
+                return ((Cydetec_Switchboard_GroepenBeheer_AddGroep_Verzoek)this).Clone();
             }
             OBRIFEN_Communicatie_AddVerzoek res = new OBRIFEN_Communicatie_AddVerzoek(Id);
             // The identification is deep-copied, unlike the two strings, which are shared.
