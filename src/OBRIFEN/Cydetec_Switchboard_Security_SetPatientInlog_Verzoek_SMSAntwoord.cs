@@ -174,8 +174,7 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string text = Name;
-            if (Operators.CompareString(text, "/Identificatie", false) == 0)
+            if (Operators.CompareString(Name, "/Identificatie", false) == 0)
             {
                 return this.Identificatie;
             }
@@ -890,8 +889,7 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string text = Name;
-            if (Operators.CompareString(text, "/Identificatie", false) == 0)
+            if (Operators.CompareString(Name, "/Identificatie", false) == 0)
             {
                 return this.Identificatie;
             }

@@ -117,7 +117,6 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string text = Name;
 			throw new Exception("Not found: " + Name);
 		}
 

@@ -109,7 +109,6 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string text = Name;
 			throw new Exception("Not found: " + Name);
 		}
 

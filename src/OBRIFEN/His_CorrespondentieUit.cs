@@ -350,9 +350,8 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string text = Name;
 			BaseOBRIFENObject result;
-			if (Operators.CompareString(text, "/Document", false) == 0)
+			if (Operators.CompareString(Name, "/Document", false) == 0)
 			{
 				result = this.Document;
 			}

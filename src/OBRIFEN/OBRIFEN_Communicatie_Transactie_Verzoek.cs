@@ -255,8 +255,7 @@ namespace OBRIFEN
 		// Only the exact path "/Identificatie" resolves. Deeper paths and every other name throw.
 		public override BaseOBRIFENObject SubBericht(string Name)
 			{
-				string text = Name;
-				if (Operators.CompareString(text, "/Identificatie", false) == 0)
+				if (Operators.CompareString(Name, "/Identificatie", false) == 0)
 				{
 					return Identificatie;
 				}
