@@ -98,11 +98,11 @@ namespace OBRIFEN
         /// </summary>
         public His_AortaInfo Clone() 
         {
-            His_AortaInfo obj = new His_AortaInfo(this.Id);
-            obj._ArtsUZI = this._ArtsUZI;
-            obj._ApplicatieID = this._ApplicatieID;
-            obj._UZISysteemCertificaatNummer = this._UZISysteemCertificaatNummer;
-            return obj;
+            His_AortaInfo clone = new His_AortaInfo(this.Id);
+            clone._ArtsUZI = this._ArtsUZI;
+            clone._ApplicatieID = this._ApplicatieID;
+            clone._UZISysteemCertificaatNummer = this._UZISysteemCertificaatNummer;
+            return clone;
         }
 
         /// <summary>

@@ -180,20 +180,20 @@ namespace OBRIFEN
         /// </summary>
         public His_Apotheek Clone() 
         {
-            His_Apotheek obj = new His_Apotheek(this.Id);
-            obj._Naam = this._Naam;
-            obj._AGB = this._AGB;
+            His_Apotheek clone = new His_Apotheek(this.Id);
+            clone._Naam = this._Naam;
+            clone._AGB = this._AGB;
             if (_Adres != null)
             {
-                obj._Adres = this._Adres.Clone();
+                clone._Adres = this._Adres.Clone();
             }
             if (_Telefoonnummers != null)
             {
-                obj._Telefoonnummers = this._Telefoonnummers.Clone();
+                clone._Telefoonnummers = this._Telefoonnummers.Clone();
             }
-            obj._MailAdres = this._MailAdres;
-            obj._Leverancier = this._Leverancier;
-            return obj;
+            clone._MailAdres = this._MailAdres;
+            clone._Leverancier = this._Leverancier;
+            return clone;
         }
 
         public override string StringValue(string Path) 

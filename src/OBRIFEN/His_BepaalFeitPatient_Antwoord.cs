@@ -65,12 +65,12 @@ namespace OBRIFEN
         /// </summary>
         public His_BepaalFeitPatient_Antwoord Clone() 
         {
-            His_BepaalFeitPatient_Antwoord obj = new His_BepaalFeitPatient_Antwoord(this.Id);
-            obj._CommunicatieStatus = this._CommunicatieStatus;
-            obj._StatusTekst = this._StatusTekst;
-            obj._UitgebreideStatus = this._UitgebreideStatus;
-            obj._Transactiestatus = this._Transactiestatus;
-            return obj;
+            His_BepaalFeitPatient_Antwoord clone = new His_BepaalFeitPatient_Antwoord(this.Id);
+            clone._CommunicatieStatus = this._CommunicatieStatus;
+            clone._StatusTekst = this._StatusTekst;
+            clone._UitgebreideStatus = this._UitgebreideStatus;
+            clone._Transactiestatus = this._Transactiestatus;
+            return clone;
         }
 
         public override string StringValue(string Path) 

@@ -267,21 +267,21 @@ namespace OBRIFEN
 		/// </summary>
 		public His_ProtocolSectie Clone()
 		{
-			var obj = new His_ProtocolSectie(Id);
-			obj._ParentSectieId = _ParentSectieId;
-			obj._Niveau = _Niveau;
-			obj._ProtocolNummer = _ProtocolNummer;
-			obj._Naam = _Naam;
-			obj._Toelichting = _Toelichting;
-			obj._Volgnummer = _Volgnummer;
-			obj._TonenAls = _TonenAls;
-			obj._OptioneelAls = _OptioneelAls;
-			obj._AlternatieveSectieId = _AlternatieveSectieId;
-			obj._IsEersteKeuzeSectie = _IsEersteKeuzeSectie;
+			var clone = new His_ProtocolSectie(Id);
+			clone._ParentSectieId = _ParentSectieId;
+			clone._Niveau = _Niveau;
+			clone._ProtocolNummer = _ProtocolNummer;
+			clone._Naam = _Naam;
+			clone._Toelichting = _Toelichting;
+			clone._Volgnummer = _Volgnummer;
+			clone._TonenAls = _TonenAls;
+			clone._OptioneelAls = _OptioneelAls;
+			clone._AlternatieveSectieId = _AlternatieveSectieId;
+			clone._IsEersteKeuzeSectie = _IsEersteKeuzeSectie;
 			if (_Elementen != null) {
-				obj._Elementen = _Elementen.Clone();
+				clone._Elementen = _Elementen.Clone();
 			}
-			return obj;
+			return clone;
 		}
 
         /// <summary>
