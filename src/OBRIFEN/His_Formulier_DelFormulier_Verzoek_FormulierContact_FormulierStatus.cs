@@ -49,16 +49,16 @@ namespace OBRIFEN {
       /// </summary>
       public His_Formulier_DelFormulier_Verzoek Clone()
       {
-        His_Formulier_DelFormulier_Verzoek obj = new His_Formulier_DelFormulier_Verzoek(this.Id);
+        His_Formulier_DelFormulier_Verzoek clone = new His_Formulier_DelFormulier_Verzoek(this.Id);
         if(_Identificatie != null)
         {
-          obj._Identificatie = this._Identificatie.Clone();
+          clone._Identificatie = this._Identificatie.Clone();
         }
-        obj._ZenderIP = this._ZenderIP;
-        obj._OntvangerEntiteit = this._OntvangerEntiteit;
-        obj._ObjectId = this._ObjectId;
+        clone._ZenderIP = this._ZenderIP;
+        clone._OntvangerEntiteit = this._OntvangerEntiteit;
+        clone._ObjectId = this._ObjectId;
         
-        return obj;
+        return clone;
       }
 
       public override String StringValue(String Path) {
@@ -311,17 +311,17 @@ public class His_Formulier_FormulierContact
 
       public His_Formulier_FormulierContact Clone()
       {
-        His_Formulier_FormulierContact obj = new His_Formulier_FormulierContact(this.Id);
+        His_Formulier_FormulierContact clone = new His_Formulier_FormulierContact(this.Id);
         if(_Formulier != null)
         {
           // A null _Formulier is not carried over: the clone keeps the fresh default status made
           // by its constructor.
-          obj._Formulier = this._Formulier.Clone();
+          clone._Formulier = this._Formulier.Clone();
         }
-        obj._ContactId = this._ContactId;
-        obj._Afgerond = this._Afgerond;
+        clone._ContactId = this._ContactId;
+        clone._Afgerond = this._Afgerond;
         
-        return obj;
+        return clone;
       }
 
       public override String ToString()
@@ -525,14 +525,14 @@ public class His_Formulier_FormulierStatus
       {
         // Value fields and string references are copied. There are no children, so this is a full
         // copy with the same Id.
-        His_Formulier_FormulierStatus obj = new His_Formulier_FormulierStatus(this.Id);
-        obj._Naam = this._Naam;
-        obj._Status = this._Status;
-        obj._Bruikbaar = this._Bruikbaar;
-        obj._IsEigen = this._IsEigen;
-        obj._IsIngebruik = this._IsIngebruik;
+        His_Formulier_FormulierStatus clone = new His_Formulier_FormulierStatus(this.Id);
+        clone._Naam = this._Naam;
+        clone._Status = this._Status;
+        clone._Bruikbaar = this._Bruikbaar;
+        clone._IsEigen = this._IsEigen;
+        clone._IsIngebruik = this._IsIngebruik;
         
-        return obj;
+        return clone;
       }
 
       public override String StringValue(String Path) {

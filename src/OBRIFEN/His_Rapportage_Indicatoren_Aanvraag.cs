@@ -187,28 +187,28 @@ namespace OBRIFEN
             }
             
             // The copy keeps the same Id, so original and clone cannot be told apart by Id.
-            His_Rapportage_Indicatoren_Aanvraag obj = new His_Rapportage_Indicatoren_Aanvraag(this.Id);
+            His_Rapportage_Indicatoren_Aanvraag clone = new His_Rapportage_Indicatoren_Aanvraag(this.Id);
             
-            obj._AGBPraktijk = this._AGBPraktijk;
-            obj._Omschrijving = this._Omschrijving;
-            obj._AanmaakDatum = this._AanmaakDatum;
+            clone._AGBPraktijk = this._AGBPraktijk;
+            clone._Omschrijving = this._Omschrijving;
+            clone._AanmaakDatum = this._AanmaakDatum;
             // RapportParameters stays null in the copy when it is null here.
             if (this._RapportParameters != null)
             {
-                obj.RapportParameters = this._RapportParameters.Clone();
+                clone.RapportParameters = this._RapportParameters.Clone();
             }
-            obj._StartPeriode = this._StartPeriode;
-            obj._EindPeriode = this._EindPeriode;
-            obj._IndicatorSet = this._IndicatorSet;
-            obj._IndicatorSetMnemonic = this._IndicatorSetMnemonic;
+            clone._StartPeriode = this._StartPeriode;
+            clone._EindPeriode = this._EindPeriode;
+            clone._IndicatorSet = this._IndicatorSet;
+            clone._IndicatorSetMnemonic = this._IndicatorSetMnemonic;
             // The determination list is copied so changes to one object's list do not reach the
             // other; the lead practitioner determination is shared by reference. A null list here
             // gives an empty one.
-            obj._Bepalingen = new List<enumHis_Bepaling>();
-            if (this._Bepalingen != null) obj._Bepalingen.AddRange(this._Bepalingen);
-            obj._BepalingVoorHoofdbehandelaar = this._BepalingVoorHoofdbehandelaar;
+            clone._Bepalingen = new List<enumHis_Bepaling>();
+            if (this._Bepalingen != null) clone._Bepalingen.AddRange(this._Bepalingen);
+            clone._BepalingVoorHoofdbehandelaar = this._BepalingVoorHoofdbehandelaar;
             
-            return obj;
+            return clone;
         }
 
         /// <summary>

@@ -100,13 +100,13 @@ namespace OBRIFEN
         public His_Rapportage_Indicatoren_Diagnose Clone()
         {
             
-            His_Rapportage_Indicatoren_Diagnose obj = new His_Rapportage_Indicatoren_Diagnose(this.Id);
+            His_Rapportage_Indicatoren_Diagnose clone = new His_Rapportage_Indicatoren_Diagnose(this.Id);
             
-            obj._HisPatientnummer = this._HisPatientnummer;
-            obj._Datum = this._Datum;
-            obj._ICPC = this._ICPC;
+            clone._HisPatientnummer = this._HisPatientnummer;
+            clone._Datum = this._Datum;
+            clone._ICPC = this._ICPC;
             
-            return obj;
+            return clone;
         }
 
         /// <summary>

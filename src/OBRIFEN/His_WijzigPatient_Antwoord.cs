@@ -73,12 +73,12 @@ namespace OBRIFEN
 		/// </summary>
 		public His_WijzigPatient_Antwoord Clone()
 		{
-			His_WijzigPatient_Antwoord obj = new His_WijzigPatient_Antwoord(this.Id);
-			obj._CommunicatieStatus = this._CommunicatieStatus;
-			obj._StatusTekst = this._StatusTekst;
-			obj._UitgebreideStatus = this._UitgebreideStatus;
+			His_WijzigPatient_Antwoord clone = new His_WijzigPatient_Antwoord(this.Id);
+			clone._CommunicatieStatus = this._CommunicatieStatus;
+			clone._StatusTekst = this._StatusTekst;
+			clone._UitgebreideStatus = this._UitgebreideStatus;
 			
-			return obj;
+			return clone;
 		}
 		
 		

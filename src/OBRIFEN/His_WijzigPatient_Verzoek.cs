@@ -102,19 +102,19 @@ namespace OBRIFEN
 		/// </summary>
 		public His_WijzigPatient_Verzoek Clone()
 		{
-			His_WijzigPatient_Verzoek obj = new His_WijzigPatient_Verzoek(this.Id);
+			His_WijzigPatient_Verzoek clone = new His_WijzigPatient_Verzoek(this.Id);
 			if (this._Identificatie != null)
 			{
-				obj._Identificatie = this._Identificatie.Clone();
+				clone._Identificatie = this._Identificatie.Clone();
 			}
-			obj._ZenderIP = this._ZenderIP;
-			obj._OntvangerEntiteit = this._OntvangerEntiteit;
+			clone._ZenderIP = this._ZenderIP;
+			clone._OntvangerEntiteit = this._OntvangerEntiteit;
 			if (this._Administratief != null)
 			{
-				obj._Administratief = this._Administratief.Clone();
+				clone._Administratief = this._Administratief.Clone();
 			}
 			
-			return obj;
+			return clone;
 		}
 		
 		

@@ -50,10 +50,10 @@ namespace OBRIFEN
 		/// </summary>
 		public His_Wiki_Patient Clone()
 		{
-			His_Wiki_Patient obj = new His_Wiki_Patient(this.Id);
-			obj._Tekst = this._Tekst;
+			His_Wiki_Patient clone = new His_Wiki_Patient(this.Id);
+			clone._Tekst = this._Tekst;
 			
-			return obj;
+			return clone;
 		}
 		
 		

@@ -68,11 +68,11 @@ namespace OBRIFEN
 		/// </summary>
 		public His_Wiki_Woonverband Clone()
 		{
-			His_Wiki_Woonverband obj = new His_Wiki_Woonverband(this.Id);
-			obj._Tekst = this._Tekst;
-			obj._Woonverbandnummer = this._Woonverbandnummer;
+			His_Wiki_Woonverband clone = new His_Wiki_Woonverband(this.Id);
+			clone._Tekst = this._Tekst;
+			clone._Woonverbandnummer = this._Woonverbandnummer;
 			
-			return obj;
+			return clone;
 		}
 		
 		
