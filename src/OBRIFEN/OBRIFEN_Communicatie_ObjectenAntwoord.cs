@@ -140,16 +140,16 @@ namespace OBRIFEN
             if (this is Cydetec_Switchboard_Security_WieBeheerIk_Antwoord) { return ((Cydetec_Switchboard_Security_WieBeheerIk_Antwoord)(this)).Clone(); }
             if (this is Cydetec_Tepo_GetGebruikers_Antwoord) { return ((Cydetec_Tepo_GetGebruikers_Antwoord)(this)).Clone(); }
             // normal operation
-            var obj = new OBRIFEN_Communicatie_ObjectenAntwoord(Id);
+            var clone = new OBRIFEN_Communicatie_ObjectenAntwoord(Id);
             // The base Id constructor is used so the copy keeps this object's Id rather than
             // drawing a new one. The fields are copied directly, so the property setters are
             // skipped.
-            obj._CommunicatieStatus = _CommunicatieStatus;
-            obj._StatusTekst = _StatusTekst;
-            obj._UitgebreideStatus = _UitgebreideStatus;
+            clone._CommunicatieStatus = _CommunicatieStatus;
+            clone._StatusTekst = _StatusTekst;
+            clone._UitgebreideStatus = _UitgebreideStatus;
             if (_ObjectOmschrijvingen != null)
-                obj._ObjectOmschrijvingen = _ObjectOmschrijvingen.Clone();
-            return obj;
+                clone._ObjectOmschrijvingen = _ObjectOmschrijvingen.Clone();
+            return clone;
         }
 
         // A null path is treated as the empty path. There is no "/ObjectOmschrijvingen" case here,
