@@ -124,10 +124,9 @@ namespace OBRIFEN
 					}
 					else
 					{
-						object obj = this.ExtraWaardeByPath(Path);
 						// A path not matched above is looked up among the extra values and
 						// converted to a string.
-						return Conversions.ToString(obj);
+						return Conversions.ToString(this.ExtraWaardeByPath(Path));
 					}
 				}
 			}
@@ -291,8 +290,8 @@ namespace OBRIFEN
 					enumerator = ((IEnumerable)Value).GetEnumerator();
 					while (enumerator.MoveNext())
 					{
-						BaseOBRIFENObject baseOBRIFENObject = (BaseOBRIFENObject)enumerator.Current;
-						this._Blokkades.Add((Cydetec_Agenda_Blokkade)((object)baseOBRIFENObject));
+						BaseOBRIFENObject blokkade = (BaseOBRIFENObject)enumerator.Current;
+						this._Blokkades.Add((Cydetec_Agenda_Blokkade)blokkade);
 					}
 					return;
 				}
@@ -520,8 +519,7 @@ namespace OBRIFEN
 						{
 							return XmlConvert.ToString(this._Eind, XmlDateTimeSerializationMode.Local);
 						}
-						object obj = this.ExtraWaardeByPath(Path);
-						return Conversions.ToString(obj);
+						return Conversions.ToString(this.ExtraWaardeByPath(Path));
 					}
 				}
 			}
@@ -733,8 +731,8 @@ namespace OBRIFEN
 					enumerator = ((IEnumerable)Value).GetEnumerator();
 					while (enumerator.MoveNext())
 					{
-						BaseOBRIFENObject baseOBRIFENObject = (BaseOBRIFENObject)enumerator.Current;
-						this._Agendas.Add((Cydetec_Agenda)((object)baseOBRIFENObject));
+						BaseOBRIFENObject agenda = (BaseOBRIFENObject)enumerator.Current;
+						this._Agendas.Add((Cydetec_Agenda)agenda);
 					}
 					return;
 				}
