@@ -278,8 +278,8 @@ namespace OBRIFEN
 					enumerator = ((IEnumerable)Value).GetEnumerator();
 					while (enumerator.MoveNext())
 					{
-						BaseOBRIFENObject baseOBRIFENObject = (BaseOBRIFENObject)enumerator.Current;
-						this._ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving)baseOBRIFENObject);
+						BaseOBRIFENObject omschrijving = (BaseOBRIFENObject)enumerator.Current;
+						this._ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving)omschrijving);
 					}
 				}
 				finally
