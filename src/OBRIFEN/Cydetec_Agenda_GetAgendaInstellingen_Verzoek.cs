@@ -222,9 +222,9 @@ namespace OBRIFEN {
 		/// Builds placeholder requests carrying only the Ids of the given descriptions.
 		/// </summary>
 		public ListCydetec_Agenda_GetAgendaInstellingen_Verzoek(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this() {
-			foreach (OBRIFEN_Communicatie_ObjectOmschrijving vObject in Omschrijvingen) {
+			foreach (OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen) {
 				Cydetec_Agenda_GetAgendaInstellingen_Verzoek newObject = new Cydetec_Agenda_GetAgendaInstellingen_Verzoek();
-				newObject.Id = vObject.Id;
+				newObject.Id = omschrijving.Id;
 				Add(newObject);
 			}
 		}

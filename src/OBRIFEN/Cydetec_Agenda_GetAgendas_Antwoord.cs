@@ -175,8 +175,8 @@ namespace OBRIFEN {
 				// be a OBRIFEN_Communicatie_ObjectOmschrijving or the cast throws, and the new
 				// list's Parent is not set here.
 				_ObjectOmschrijvingen = new ListOBRIFEN_Communicatie_ObjectOmschrijving();
-				foreach (BaseOBRIFENObject tmpObject in (IEnumerable) Value) {
-					_ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving)tmpObject);
+				foreach (BaseOBRIFENObject omschrijving in (IEnumerable) Value) {
+					_ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving)omschrijving);
 				}
 			}
 		}
@@ -186,9 +186,9 @@ namespace OBRIFEN {
 	/// </summary>
 	public class ListCydetec_Agenda_GetAgendas_Antwoord : OBRIFENList<Cydetec_Agenda_GetAgendas_Antwoord> {
 		public ListCydetec_Agenda_GetAgendas_Antwoord(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this() {
-			foreach (OBRIFEN_Communicatie_ObjectOmschrijving vObject in Omschrijvingen) {
+			foreach (OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen) {
 				Cydetec_Agenda_GetAgendas_Antwoord newObject = new Cydetec_Agenda_GetAgendas_Antwoord();
-				newObject.Id = vObject.Id;
+				newObject.Id = omschrijving.Id;
 				Add(newObject);
 			}
 		}

@@ -210,9 +210,9 @@ namespace OBRIFEN {
 		/// Creates one empty request for each description, keeping the description's Id.
 		/// </summary>
 		public ListCydetec_Agenda_GetAgendas_Verzoek(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this() {
-			foreach (OBRIFEN_Communicatie_ObjectOmschrijving vObject in Omschrijvingen) {
+			foreach (OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen) {
 				Cydetec_Agenda_GetAgendas_Verzoek newObject = new Cydetec_Agenda_GetAgendas_Verzoek();
-				newObject.Id = vObject.Id;
+				newObject.Id = omschrijving.Id;
 				Add(newObject);
 			}
 		}
