@@ -291,9 +291,9 @@ namespace OBRIFEN
         public ListCydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Verzoek(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) :
             this() {
             foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen) {
-                Cydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Verzoek obj = new Cydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Verzoek();
-                obj.Id = Omschrijving.Id;
-                this.Add(obj);
+                Cydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Verzoek verzoek = new Cydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Verzoek();
+                verzoek.Id = Omschrijving.Id;
+                this.Add(verzoek);
             }
         }
         public ListCydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Verzoek() {

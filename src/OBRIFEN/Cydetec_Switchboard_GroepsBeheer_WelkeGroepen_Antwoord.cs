@@ -195,8 +195,8 @@ namespace OBRIFEN
                 // be an ObjectOmschrijving or the cast throws, and a null Value throws in the
                 // foreach.
                 _ObjectOmschrijvingen = new ListOBRIFEN_Communicatie_ObjectOmschrijving();
-                foreach(BaseOBRIFENObject obj in  (Value as System.Collections.IEnumerable)) {
-                    _ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving)obj);
+                foreach(BaseOBRIFENObject omschrijving in  (Value as System.Collections.IEnumerable)) {
+                    _ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving)omschrijving);
                 }
             }
         }
@@ -212,9 +212,9 @@ namespace OBRIFEN
         public ListCydetec_Switchboard_GroepsBeheer_WelkeGroepen_Antwoord(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) :
             this() {
             foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen) {
-                Cydetec_Switchboard_GroepsBeheer_WelkeGroepen_Antwoord obj = new Cydetec_Switchboard_GroepsBeheer_WelkeGroepen_Antwoord();
-                obj.Id = Omschrijving.Id;
-                this.Add(obj);
+                Cydetec_Switchboard_GroepsBeheer_WelkeGroepen_Antwoord antwoord = new Cydetec_Switchboard_GroepsBeheer_WelkeGroepen_Antwoord();
+                antwoord.Id = Omschrijving.Id;
+                this.Add(antwoord);
             }
         }
         public ListCydetec_Switchboard_GroepsBeheer_WelkeGroepen_Antwoord() {
