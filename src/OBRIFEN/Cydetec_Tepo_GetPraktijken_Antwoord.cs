@@ -246,43 +246,43 @@ namespace OBRIFEN
         {
             if (string.IsNullOrEmpty(Path))
             {
-                StringBuilder x = new StringBuilder();
+                StringBuilder xml = new StringBuilder();
                 if (_CommunicatieStatus != null)
                 {
-                    x.Append("<" + "CommunicatieStatus" + ">" + _CommunicatieStatus.EnumNaam + "</" + "CommunicatieStatus" + ">");
+                    xml.Append("<" + "CommunicatieStatus" + ">" + _CommunicatieStatus.EnumNaam + "</" + "CommunicatieStatus" + ">");
                 }
                 else
                 {
-                    x.Append("<" + "CommunicatieStatus" + "/>");
+                    xml.Append("<" + "CommunicatieStatus" + "/>");
                 }
                 if (_StatusTekst != null)
                 {
-                    x.Append("<" + "StatusTekst" + ">" + System.Security.SecurityElement.Escape(_StatusTekst) + "</" + "StatusTekst" + ">");
+                    xml.Append("<" + "StatusTekst" + ">" + System.Security.SecurityElement.Escape(_StatusTekst) + "</" + "StatusTekst" + ">");
                 }
                 else
                 {
-                    x.Append("<" + "StatusTekst" + "/>");
+                    xml.Append("<" + "StatusTekst" + "/>");
                 }
                 if (_UitgebreideStatus != null)
                 {
-                    x.Append("<" + "UitgebreideStatus" + ">" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</" + "UitgebreideStatus" + ">");
+                    xml.Append("<" + "UitgebreideStatus" + ">" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</" + "UitgebreideStatus" + ">");
                 }
                 else
                 {
-                    x.Append("<" + "UitgebreideStatus" + "/>");
+                    xml.Append("<" + "UitgebreideStatus" + "/>");
                 }
                 if (_Beschrijving != null)
                 {
-                    x.Append("<" + "Beschrijving" + ">" + System.Security.SecurityElement.Escape(_Beschrijving) + "</" + "Beschrijving" + ">");
+                    xml.Append("<" + "Beschrijving" + ">" + System.Security.SecurityElement.Escape(_Beschrijving) + "</" + "Beschrijving" + ">");
                 }
                 else
                 {
-                    x.Append("<" + "Beschrijving" + "/>");
+                    xml.Append("<" + "Beschrijving" + "/>");
                 }
                 // The full rendering formats the date with XmlConvert, as the "/GebruikteDatum"
                 // path does.
-                x.Append("<" + "GebruikteDatum" + ">" + XmlConvert.ToString(_GebruikteDatum, XmlDateTimeSerializationMode.Local) + "</" + "GebruikteDatum" + ">");
-                return x.ToString();
+                xml.Append("<" + "GebruikteDatum" + ">" + XmlConvert.ToString(_GebruikteDatum, XmlDateTimeSerializationMode.Local) + "</" + "GebruikteDatum" + ">");
+                return xml.ToString();
             }
             else if (Path == "/CommunicatieStatus")
             {
@@ -437,9 +437,9 @@ namespace OBRIFEN
                 // must be enumerable, and each element must be a Cydetec_Tepo_Praktijk or the cast
                 // throws.
                 _Praktijken = new ListCydetec_Tepo_Praktijk();
-                foreach (BaseOBRIFENObject Object in (IEnumerable)Value)
+                foreach (BaseOBRIFENObject praktijk in (IEnumerable)Value)
                 {
-                    _Praktijken.Add((Cydetec_Tepo_Praktijk)Object);
+                    _Praktijken.Add((Cydetec_Tepo_Praktijk)praktijk);
                 }
             }
             else if (Path == "/Beschrijving")
