@@ -193,34 +193,34 @@ namespace OBRIFEN
         {
             if (string.IsNullOrEmpty(Path))
             {
-                StringBuilder x = new StringBuilder();
+                StringBuilder xml = new StringBuilder();
                 // The "/Identificatie" branch writes an empty element when Identificatie is null.
-                x.Append(XMLInnerText("/Identificatie"));
+                xml.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    x.Append("<" + "ZenderIP" + ">" + System.Security.SecurityElement.Escape(_ZenderIP) + "</" + "ZenderIP" + ">");
+                    xml.Append("<" + "ZenderIP" + ">" + System.Security.SecurityElement.Escape(_ZenderIP) + "</" + "ZenderIP" + ">");
                 }
                 else
                 {
-                    x.Append("<" + "ZenderIP" + "/>");
+                    xml.Append("<" + "ZenderIP" + "/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    x.Append("<" + "OntvangerEntiteit" + ">" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</" + "OntvangerEntiteit" + ">");
+                    xml.Append("<" + "OntvangerEntiteit" + ">" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</" + "OntvangerEntiteit" + ">");
                 }
                 else
                 {
-                    x.Append("<" + "OntvangerEntiteit" + "/>");
+                    xml.Append("<" + "OntvangerEntiteit" + "/>");
                 }
                 if (_Query != null)
                 {
-                    x.Append("<" + "Query" + ">" + System.Security.SecurityElement.Escape(_Query) + "</" + "Query" + ">");
+                    xml.Append("<" + "Query" + ">" + System.Security.SecurityElement.Escape(_Query) + "</" + "Query" + ">");
                 }
                 else
                 {
-                    x.Append("<" + "Query" + "/>");
+                    xml.Append("<" + "Query" + "/>");
                 }
-                return x.ToString();
+                return xml.ToString();
             }
             else if (Path == "/Identificatie")
             {

@@ -183,30 +183,30 @@ namespace OBRIFEN
         {
             if (string.IsNullOrEmpty(Path))
             {
-                StringBuilder x = new StringBuilder();
+                StringBuilder xml = new StringBuilder();
                 // Field order is Identificatie, ZenderIP, OntvangerEntiteit, Peildatum.
                 // The "/Identificatie" branch writes an empty element when Identificatie is null.
-                x.Append(XMLInnerText("/Identificatie"));
+                xml.Append(XMLInnerText("/Identificatie"));
                 if (_ZenderIP != null)
                 {
-                    x.Append("<" + "ZenderIP" + ">" + System.Security.SecurityElement.Escape(_ZenderIP) + "</" + "ZenderIP" + ">");
+                    xml.Append("<" + "ZenderIP" + ">" + System.Security.SecurityElement.Escape(_ZenderIP) + "</" + "ZenderIP" + ">");
                 }
                 else
                 {
-                    x.Append("<" + "ZenderIP" + "/>");
+                    xml.Append("<" + "ZenderIP" + "/>");
                 }
                 if (_OntvangerEntiteit != null)
                 {
-                    x.Append("<" + "OntvangerEntiteit" + ">" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</" + "OntvangerEntiteit" + ">");
+                    xml.Append("<" + "OntvangerEntiteit" + ">" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</" + "OntvangerEntiteit" + ">");
                 }
                 else
                 {
-                    x.Append("<" + "OntvangerEntiteit" + "/>");
+                    xml.Append("<" + "OntvangerEntiteit" + "/>");
                 }
                 // The full rendering formats the date in the XmlConvert form that the
                 // "/Peildatum" path returns.
-                x.Append("<" + "Peildatum" + ">" + XmlConvert.ToString(_Peildatum, XmlDateTimeSerializationMode.Local) + "</" + "Peildatum" + ">");
-                return x.ToString();
+                xml.Append("<" + "Peildatum" + ">" + XmlConvert.ToString(_Peildatum, XmlDateTimeSerializationMode.Local) + "</" + "Peildatum" + ">");
+                return xml.ToString();
             }
             else if (Path == "/Identificatie")
             {
