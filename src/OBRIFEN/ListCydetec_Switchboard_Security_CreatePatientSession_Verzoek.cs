@@ -57,9 +57,9 @@ public class ListCydetec_Switchboard_Security_CreatePatientSession_Verzoek : OBR
 		ListCydetec_Switchboard_Security_CreatePatientSession_Verzoek result = new ListCydetec_Switchboard_Security_CreatePatientSession_Verzoek();
 		result.FieldName = this.FieldName;
 		result.ParentClassIdentifier = this.ParentClassIdentifier;
-		foreach(Cydetec_Switchboard_Security_CreatePatientSession_Verzoek _local in this)
+		foreach(Cydetec_Switchboard_Security_CreatePatientSession_Verzoek verzoek in this)
 		{
-			result.Add(_local.Clone());
+			result.Add(verzoek.Clone());
 		}
 		return result;
 	}

@@ -57,9 +57,9 @@ public class ListCydetec_Switchboard_Security_CreateSession_Antwoord : OBRIFENLi
 		ListCydetec_Switchboard_Security_CreateSession_Antwoord result = new ListCydetec_Switchboard_Security_CreateSession_Antwoord();
 		result.FieldName = this.FieldName;
 		result.ParentClassIdentifier = this.ParentClassIdentifier;
-		foreach(Cydetec_Switchboard_Security_CreateSession_Antwoord _local in this)
+		foreach(Cydetec_Switchboard_Security_CreateSession_Antwoord antwoord in this)
 		{
-			result.Add(_local.Clone());
+			result.Add(antwoord.Clone());
 		}
 		return result;
 	}

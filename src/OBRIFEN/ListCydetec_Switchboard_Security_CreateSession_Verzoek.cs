@@ -57,9 +57,9 @@ public class ListCydetec_Switchboard_Security_CreateSession_Verzoek : OBRIFENLis
 		ListCydetec_Switchboard_Security_CreateSession_Verzoek result = new ListCydetec_Switchboard_Security_CreateSession_Verzoek();
 		result.FieldName = this.FieldName;
 		result.ParentClassIdentifier = this.ParentClassIdentifier;
-		foreach(Cydetec_Switchboard_Security_CreateSession_Verzoek _local in this)
+		foreach(Cydetec_Switchboard_Security_CreateSession_Verzoek verzoek in this)
 		{
-			result.Add(_local.Clone());
+			result.Add(verzoek.Clone());
 		}
 		return result;
 	}

@@ -56,9 +56,9 @@ public class ListCydetec_Switchboard_Security_CreateUser_Antwoord : OBRIFENList<
 		ListCydetec_Switchboard_Security_CreateUser_Antwoord result = new ListCydetec_Switchboard_Security_CreateUser_Antwoord();
 		result.FieldName = this.FieldName;
 		result.ParentClassIdentifier = this.ParentClassIdentifier;
-		foreach(Cydetec_Switchboard_Security_CreateUser_Antwoord _local in this)
+		foreach(Cydetec_Switchboard_Security_CreateUser_Antwoord antwoord in this)
 		{
-			result.Add(_local.Clone());
+			result.Add(antwoord.Clone());
 		}
 		return result;
 	}
