@@ -17,13 +17,13 @@ namespace OBRIFEN
         {
             // Only the ids are taken from the descriptions. All other fields stay at their
             // defaults.
-            foreach (OBRIFEN_Communicatie_ObjectOmschrijving OD in Omschrijvingen)
+            foreach (OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen)
             {
                 // The parameterless constructor draws a new id that is overwritten at once, so the
                 // id counter still advances.
-                Cydetec_Tepo_GetGebruikers_Verzoek O = new Cydetec_Tepo_GetGebruikers_Verzoek();
-                O.Id = OD.Id;
-                this.Add(O);
+                Cydetec_Tepo_GetGebruikers_Verzoek verzoek = new Cydetec_Tepo_GetGebruikers_Verzoek();
+                verzoek.Id = omschrijving.Id;
+                this.Add(verzoek);
             }
         }
 
@@ -61,11 +61,11 @@ namespace OBRIFEN
             ListCydetec_Tepo_GetGebruikers_Verzoek result = new ListCydetec_Tepo_GetGebruikers_Verzoek();
             result.FieldName = FieldName;
             result.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Tepo_GetGebruikers_Verzoek O in this)
+            foreach (Cydetec_Tepo_GetGebruikers_Verzoek verzoek in this)
             {
                 // Items are cloned deeply and keep their ids, so the -1 check in Add normally does
                 // not fire here.
-                result.Add(O.Clone());
+                result.Add(verzoek.Clone());
             }
             return result;
         }

@@ -17,13 +17,13 @@ namespace OBRIFEN
         {
             // Only the ids are taken from the descriptions. Each reply starts with an empty
             // practices list.
-            foreach (OBRIFEN_Communicatie_ObjectOmschrijving OD in Omschrijvingen)
+            foreach (OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen)
             {
                 // The parameterless constructor draws an id that is overwritten at once, so the
                 // counter still advances.
-                Cydetec_Tepo_GetPraktijken_Antwoord O = new Cydetec_Tepo_GetPraktijken_Antwoord();
-                O.Id = OD.Id;
-                this.Add(O);
+                Cydetec_Tepo_GetPraktijken_Antwoord antwoord = new Cydetec_Tepo_GetPraktijken_Antwoord();
+                antwoord.Id = omschrijving.Id;
+                this.Add(antwoord);
             }
         }
 
@@ -59,10 +59,10 @@ namespace OBRIFEN
             ListCydetec_Tepo_GetPraktijken_Antwoord result = new ListCydetec_Tepo_GetPraktijken_Antwoord();
             result.FieldName = FieldName;
             result.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Tepo_GetPraktijken_Antwoord O in this)
+            foreach (Cydetec_Tepo_GetPraktijken_Antwoord antwoord in this)
             {
                 // Each reply is cloned deeply, practices included, and keeps its id.
-                result.Add(O.Clone());
+                result.Add(antwoord.Clone());
             }
             return result;
         }
