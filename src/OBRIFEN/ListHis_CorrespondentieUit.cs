@@ -11,11 +11,11 @@ namespace OBRIFEN
 		/// </summary>
 		public ListHis_CorrespondentieUit(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this()
 		{
-			foreach (OBRIFEN_Communicatie_ObjectOmschrijving current in Omschrijvingen)
+			foreach (OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen)
 			{
-				His_CorrespondentieUit his_CorrespondentieUit = new His_CorrespondentieUit();
-				his_CorrespondentieUit.Id = current.Id;
-				this.Add(his_CorrespondentieUit);
+				His_CorrespondentieUit correspondentie = new His_CorrespondentieUit();
+				correspondentie.Id = omschrijving.Id;
+				this.Add(correspondentie);
 			}
 		}
 
@@ -50,9 +50,9 @@ namespace OBRIFEN
 				FieldName = this.FieldName,
 				ParentClassIdentifier = this.ParentClassIdentifier
 			};
-			foreach (His_CorrespondentieUit current in this)
+			foreach (His_CorrespondentieUit correspondentie in this)
 			{
-				result.Add(current.Clone());
+				result.Add(correspondentie.Clone());
 			}
 			return result;
 		}

@@ -11,11 +11,11 @@ namespace OBRIFEN
 		/// </summary>
 		public ListHis_Deelcontact(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this()
 		{
-			foreach (OBRIFEN_Communicatie_ObjectOmschrijving current in Omschrijvingen)
+			foreach (OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen)
 			{
-				HIS_Deelcontact hIS_Deelcontact = new HIS_Deelcontact();
-				hIS_Deelcontact.Id = current.Id;
-				this.Add(hIS_Deelcontact);
+				HIS_Deelcontact deelcontact = new HIS_Deelcontact();
+				deelcontact.Id = omschrijving.Id;
+				this.Add(deelcontact);
 			}
 		}
 
@@ -48,9 +48,9 @@ namespace OBRIFEN
 				FieldName = this.FieldName,
 				ParentClassIdentifier = this.ParentClassIdentifier
 			};
-			foreach (HIS_Deelcontact current in this)
+			foreach (HIS_Deelcontact deelcontact in this)
 			{
-				result.Add(current.Clone());
+				result.Add(deelcontact.Clone());
 			}
 			return result;
 		}

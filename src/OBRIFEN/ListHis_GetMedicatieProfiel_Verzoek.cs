@@ -18,9 +18,9 @@ namespace OBRIFEN
 			List<OBRIFEN_Communicatie_ObjectOmschrijving>.Enumerator enumerator = Omschrijvingen.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
-				OBRIFEN_Communicatie_ObjectOmschrijving current = enumerator.Current;
+				OBRIFEN_Communicatie_ObjectOmschrijving omschrijving = enumerator.Current;
 				His_GetMedicatieProfiel_Verzoek item = new His_GetMedicatieProfiel_Verzoek();
-				item.Id = current.Id;
+				item.Id = omschrijving.Id;
 				this.Add(item);
 			}
 		}
@@ -60,8 +60,8 @@ namespace OBRIFEN
 			List<His_GetMedicatieProfiel_Verzoek>.Enumerator enumerator = this.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
-				His_GetMedicatieProfiel_Verzoek current = enumerator.Current;
-				result.Add(current.Clone());
+				His_GetMedicatieProfiel_Verzoek verzoek = enumerator.Current;
+				result.Add(verzoek.Clone());
 			}
 			return result;
 		}

@@ -13,9 +13,9 @@ namespace OBRIFEN
 			// bounds at -1.
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 			{
-				OBRIFEN.His_Uitslag_Numeriek obj = new OBRIFEN.His_Uitslag_Numeriek();
-				obj.Id = Omschrijving.Id;
-				this.Add(obj);
+				OBRIFEN.His_Uitslag_Numeriek uitslag = new OBRIFEN.His_Uitslag_Numeriek();
+				uitslag.Id = Omschrijving.Id;
+				this.Add(uitslag);
 			}
 		}
 		
