@@ -21,9 +21,9 @@ namespace OBRIFEN
         {
             foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
             {
-				OBRIFEN_Adres Object = new OBRIFEN_Adres();
-                Object.Id = Omschrijving.Id;
-				this.Add(Object);
+				OBRIFEN_Adres adres = new OBRIFEN_Adres();
+                adres.Id = Omschrijving.Id;
+				this.Add(adres);
 			}
         }
         public ListOBRIFEN_Adres() : base()
@@ -58,9 +58,9 @@ namespace OBRIFEN
             ListOBRIFEN_Adres result = new ListOBRIFEN_Adres();
             result.FieldName = this.FieldName;
             result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OBRIFEN_Adres Object in this)
+			foreach (OBRIFEN_Adres adres in this)
 			{
-				result.Add(Object.Clone());
+				result.Add(adres.Clone());
 			}
 			return result;
 		}
