@@ -205,10 +205,10 @@ namespace OBRIFEN {
       /// described Id. Add does not draw a second one unless that Id is -1.
       /// </summary>
       public ListHis_Formulier_DelFormulier_Verzoek(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen):this() {
-        foreach(OBRIFEN_Communicatie_ObjectOmschrijving oo in Omschrijvingen) {
-          His_Formulier_DelFormulier_Verzoek i = new His_Formulier_DelFormulier_Verzoek();
-          i.Id = oo.Id;
-          this.Add(i);
+        foreach(OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen) {
+          His_Formulier_DelFormulier_Verzoek verzoek = new His_Formulier_DelFormulier_Verzoek();
+          verzoek.Id = omschrijving.Id;
+          this.Add(verzoek);
         }
       }
       public ListHis_Formulier_DelFormulier_Verzoek() {
@@ -430,10 +430,10 @@ public class His_Formulier_FormulierContact
       : OBRIFENList<His_Formulier_FormulierContact>
     {
       public ListHis_Formulier_FormulierContact(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen):this() {
-        foreach(OBRIFEN_Communicatie_ObjectOmschrijving oo in Omschrijvingen) {
-          His_Formulier_FormulierContact i = new His_Formulier_FormulierContact();
-          i.Id = oo.Id;
-          this.Add(i);
+        foreach(OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen) {
+          His_Formulier_FormulierContact contact = new His_Formulier_FormulierContact();
+          contact.Id = omschrijving.Id;
+          this.Add(contact);
         }
       }
       public ListHis_Formulier_FormulierContact() {
@@ -647,10 +647,10 @@ public class His_Formulier_FormulierStatus
       : OBRIFENList<His_Formulier_FormulierStatus>
     {
       public ListHis_Formulier_FormulierStatus(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen):this() {
-        foreach(OBRIFEN_Communicatie_ObjectOmschrijving oo in Omschrijvingen) {
-          His_Formulier_FormulierStatus i = new His_Formulier_FormulierStatus();
-          i.Id = oo.Id;
-          this.Add(i);
+        foreach(OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen) {
+          His_Formulier_FormulierStatus status = new His_Formulier_FormulierStatus();
+          status.Id = omschrijving.Id;
+          this.Add(status);
         }
       }
       public ListHis_Formulier_FormulierStatus() {
