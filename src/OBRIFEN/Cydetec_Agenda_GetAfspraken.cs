@@ -79,9 +79,9 @@ namespace OBRIFEN
         // The list and each of its current items point back to this object. A null value throws
         // here.
         _Afspraken.Parent = this;
-        foreach (var i_Afspraken in _Afspraken)
+        foreach (var afspraak in _Afspraken)
         {
-          i_Afspraken.ParentObject = this;
+          afspraak.ParentObject = this;
         }
       }
     }
@@ -482,9 +482,9 @@ namespace OBRIFEN
       {
         _Agendas = value;
         _Agendas.Parent = this;
-        foreach (var i_Agendas in _Agendas)
+        foreach (var agenda in _Agendas)
         {
-          i_Agendas.ParentObject = this;
+          agenda.ParentObject = this;
         }
       }
     }
