@@ -101,9 +101,9 @@ namespace OBRIFEN
             {
                 _ObjectOmschrijvingen = value;
                 _ObjectOmschrijvingen.Parent = this;
-                foreach (OBRIFEN_Communicatie_ObjectOmschrijving _i in _ObjectOmschrijvingen)
+                foreach (OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in _ObjectOmschrijvingen)
                 {
-                    _i.ParentObject = this;
+                    omschrijving.ParentObject = this;
                 }
             }
         }
@@ -360,9 +360,9 @@ namespace OBRIFEN
                         // through. The new list does not get the FieldName, ParentClassIdentifier
                         // or Parent that the constructors set.
                         _ObjectOmschrijvingen = new ListOBRIFEN_Communicatie_ObjectOmschrijving();
-                        foreach (BaseOBRIFENObject _i in (IEnumerable)Value)
+                        foreach (BaseOBRIFENObject omschrijving in (IEnumerable)Value)
                         {
-                            _ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving)_i);
+                            _ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving)omschrijving);
                         }
 
                         break;
