@@ -296,9 +296,9 @@ namespace OBRIFEN
 		    // stay null.
 		    foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 		    {
-			    His_AortaInfo Object = new His_AortaInfo();
-			    Object.Id = Omschrijving.Id;
-			    this.Add(Object);
+			    His_AortaInfo aortaInfo = new His_AortaInfo();
+			    aortaInfo.Id = Omschrijving.Id;
+			    this.Add(aortaInfo);
 		    }
 
 	    }
