@@ -155,10 +155,10 @@ namespace OBRIFEN
             set {
                 _Telefoonnummers = value;
                 _Telefoonnummers.Parent = this;
-                foreach (OBRIFEN_Telefoonnummer obj in _Telefoonnummers)
+                foreach (OBRIFEN_Telefoonnummer telefoonnummer in _Telefoonnummers)
                 {
 				
-                	obj.ParentObject = this;
+                	telefoonnummer.ParentObject = this;
                 }
             }
         }
@@ -443,9 +443,9 @@ namespace OBRIFEN
 				// Replaces the list with a new one that has no Parent, FieldName or
 				// ParentClassIdentifier, so added items get a null ParentObject.
 				_Telefoonnummers = new ListOBRIFEN_Telefoonnummer();
-				foreach (BaseOBRIFENObject obj in (System.Collections.IEnumerable)Value)
+				foreach (BaseOBRIFENObject telefoonnummer in (System.Collections.IEnumerable)Value)
 				{
-					_Telefoonnummers.Add((OBRIFEN_Telefoonnummer)obj);
+					_Telefoonnummers.Add((OBRIFEN_Telefoonnummer)telefoonnummer);
 				}
 			}
 			else if (Path == "/MailAdres")
@@ -478,9 +478,9 @@ namespace OBRIFEN
 		    {
 			    // The parameterless constructor draws an Id that is then overwritten by the
 			    // description's Id.
-			    His_Apotheek Object = new His_Apotheek();
-			    Object.Id = Omschrijving.Id;
-			    this.Add(Object);
+			    His_Apotheek apotheek = new His_Apotheek();
+			    apotheek.Id = Omschrijving.Id;
+			    this.Add(apotheek);
 		    }
 
 	    }
