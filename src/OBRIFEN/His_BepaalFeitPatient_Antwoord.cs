@@ -287,9 +287,9 @@ namespace OBRIFEN
 
 		    foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 		    {
-			    His_BepaalFeitPatient_Antwoord Object = new His_BepaalFeitPatient_Antwoord();
-			    Object.Id = Omschrijving.Id;
-			    this.Add(Object);
+			    His_BepaalFeitPatient_Antwoord antwoord = new His_BepaalFeitPatient_Antwoord();
+			    antwoord.Id = Omschrijving.Id;
+			    this.Add(antwoord);
 		    }
 
 	    }
