@@ -515,18 +515,18 @@ namespace OBRIFEN
 			foreach (OBRIFEN.His_Contact item in Contacten)
 			{
 				HIS_Deelcontact dcBestemming = null;
-				foreach (OBRIFEN.HIS_Deelcontact item2 in item.Deelcontacten)
+				foreach (OBRIFEN.HIS_Deelcontact deelcontact in item.Deelcontacten)
 				{
 					if (dcBestemming == null)
 					{
-						dcBestemming = item2;
+						dcBestemming = deelcontact;
 						continue;
 					}
 					// Always takes index 0, so the lines are appended in their original order.
-					while (item2.Deelcontactregels.Count > 0)
+					while (deelcontact.Deelcontactregels.Count > 0)
 					{
-						dcBestemming.Deelcontactregels.Add(item2.Deelcontactregels[0]);
-						item2.Deelcontactregels.RemoveAt(0);
+						dcBestemming.Deelcontactregels.Add(deelcontact.Deelcontactregels[0]);
+						deelcontact.Deelcontactregels.RemoveAt(0);
 					}
 				}
 			}
@@ -719,33 +719,33 @@ namespace OBRIFEN
 			else if (Path == "/Contacten")
 			{
 				this._Contacten = new OBRIFEN.ListHis_Contact();
-				foreach (BaseOBRIFENObject FillClass in (System.Collections.IEnumerable)Value)
+				foreach (BaseOBRIFENObject contact in (System.Collections.IEnumerable)Value)
 				{
-					this._Contacten.Add((OBRIFEN.His_Contact)(FillClass));
+					this._Contacten.Add((OBRIFEN.His_Contact)(contact));
 				}
 			}
 			else if (Path == "/Allergieen")
 			{
 				this._Allergieen = new OBRIFEN.ListHis_Allergie();
-				foreach (BaseOBRIFENObject FillClass in (System.Collections.IEnumerable)Value)
+				foreach (BaseOBRIFENObject allergie in (System.Collections.IEnumerable)Value)
 				{
-					this._Allergieen.Add((OBRIFEN.His_Allergie)(FillClass));
+					this._Allergieen.Add((OBRIFEN.His_Allergie)(allergie));
 				}
 			}
 			else if (Path == "/Contraindicaties")
 			{
 				this._Contraindicaties = new OBRIFEN.ListHis_Contraindicatie();
-				foreach (BaseOBRIFENObject FillClass in (System.Collections.IEnumerable)Value)
+				foreach (BaseOBRIFENObject contraindicatie in (System.Collections.IEnumerable)Value)
 				{
-					this._Contraindicaties.Add((OBRIFEN.His_Contraindicatie)(FillClass));
+					this._Contraindicaties.Add((OBRIFEN.His_Contraindicatie)(contraindicatie));
 				}
 			}
 			else if (Path == "/Episodes")
 			{
 				this._Episodes = new OBRIFEN.ListHis_Episode();
-				foreach (BaseOBRIFENObject FillClass in (System.Collections.IEnumerable)Value)
+				foreach (BaseOBRIFENObject episode in (System.Collections.IEnumerable)Value)
 				{
-					this._Episodes.Add((OBRIFEN.His_Episode)(FillClass));
+					this._Episodes.Add((OBRIFEN.His_Episode)(episode));
 				}
 			}
 			else if (Path == "/AlgemeneTekst")
@@ -768,9 +768,9 @@ namespace OBRIFEN
 			else if (Path == "/WikiPaginas")
 			{
 				this._WikiPaginas = new OBRIFEN.ListHis_WikiPagina();
-				foreach (BaseOBRIFENObject FillClass in (System.Collections.IEnumerable)Value)
+				foreach (BaseOBRIFENObject wikiPagina in (System.Collections.IEnumerable)Value)
 				{
-					this._WikiPaginas.Add((OBRIFEN.His_WikiPagina)(FillClass));
+					this._WikiPaginas.Add((OBRIFEN.His_WikiPagina)(wikiPagina));
 				}
 			}
 
