@@ -253,9 +253,9 @@ namespace OBRIFEN
             {
                 _Elementen = value;
                 _Elementen.Parent = this;
-                foreach (His_ProtocolElement Obj in _Elementen)
+                foreach (His_ProtocolElement element in _Elementen)
                 {
-                    Obj.ParentObject = this;
+                    element.ParentObject = this;
                 }
             }
         }
@@ -323,9 +323,9 @@ namespace OBRIFEN
 				throw new Exception("ParentProtocol not set");
 			}
 			List<His_ProtocolSectie> Lijst = new List<His_ProtocolSectie>();
-			foreach (His_ProtocolSectie obj in ParentProtocol.Secties) {
-				if (obj.ParentSectieId == this.Id) {
-					Lijst.Add(obj);
+			foreach (His_ProtocolSectie sectie in ParentProtocol.Secties) {
+				if (sectie.ParentSectieId == this.Id) {
+					Lijst.Add(sectie);
 				}
 			}
 			return Lijst;
@@ -624,8 +624,8 @@ namespace OBRIFEN
 				// The old list is replaced rather than merged. Every item in Value must be a
 				// His_ProtocolElement, or the cast throws.
 				_Elementen = new ListHis_ProtocolElement();
-				foreach (BaseOBRIFENObject Element in (IEnumerable)Value) {
-					_Elementen.Add((His_ProtocolElement)Element);
+				foreach (BaseOBRIFENObject element in (IEnumerable)Value) {
+					_Elementen.Add((His_ProtocolElement)element);
 				}
 			}
 		}
