@@ -553,9 +553,9 @@ namespace OBRIFEN
                     this._RapportParameters.FieldName = "RapportParameters";
                     this._RapportParameters.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Rapport;
                     this._RapportParameters.Parent = this;
-                            foreach (BaseOBRIFENObject TempVar in (IEnumerable)Value)
+                            foreach (BaseOBRIFENObject parameter in (IEnumerable)Value)
                             {
-                                this._RapportParameters.Add((His_Rapportage_RapportParameter)TempVar);
+                                this._RapportParameters.Add((His_Rapportage_RapportParameter)parameter);
                             }
                         }
             else
