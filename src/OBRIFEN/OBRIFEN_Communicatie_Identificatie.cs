@@ -74,9 +74,9 @@ public class OBRIFEN_Communicatie_Identificatie: BaseOBRIFENObject {
 public class ListOBRIFEN_Communicatie_Identificatie: OBRIFENList<OBRIFEN_Communicatie_Identificatie> {
 	public ListOBRIFEN_Communicatie_Identificatie(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this() {
 	foreach (var Omschrijving in Omschrijvingen) {
-		var O = new OBRIFEN_Communicatie_Identificatie();
-		O.Id = Omschrijving.Id;
-		this.Add(O);
+		var identificatie = new OBRIFEN_Communicatie_Identificatie();
+		identificatie.Id = Omschrijving.Id;
+		this.Add(identificatie);
 		}
 	}
 

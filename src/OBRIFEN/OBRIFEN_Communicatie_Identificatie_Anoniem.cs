@@ -64,9 +64,9 @@ public class ListOBRIFEN_Communicatie_Identificatie_Anoniem:
 OBRIFENList<OBRIFEN_Communicatie_Identificatie_Anoniem> {
 	public ListOBRIFEN_Communicatie_Identificatie_Anoniem(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this() {
 	foreach (var Omschrijving in Omschrijvingen) {
-		var O = new OBRIFEN_Communicatie_Identificatie_Anoniem();
-		O.Id = Omschrijving.Id;
-		this.Add(O);
+		var identificatie = new OBRIFEN_Communicatie_Identificatie_Anoniem();
+		identificatie.Id = Omschrijving.Id;
+		this.Add(identificatie);
 		}
 	}
 

@@ -109,9 +109,9 @@ public class ListOBRIFEN_Communicatie_Identificatie_GebruikerSessie:
 OBRIFENList<OBRIFEN_Communicatie_Identificatie_GebruikerSessie> {
 	public ListOBRIFEN_Communicatie_Identificatie_GebruikerSessie(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this() {
 	foreach (var Omschrijving in Omschrijvingen) {
-		var O = new OBRIFEN_Communicatie_Identificatie_GebruikerSessie();
-		O.Id = Omschrijving.Id;
-		this.Add(O);
+		var identificatie = new OBRIFEN_Communicatie_Identificatie_GebruikerSessie();
+		identificatie.Id = Omschrijving.Id;
+		this.Add(identificatie);
 		}
 	}
 

@@ -148,9 +148,9 @@ public class ListOBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord:
 OBRIFENList<OBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord> {
 	public ListOBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this() {
 	foreach (var Omschrijving in Omschrijvingen) {
-		var O = new OBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord();
-		O.Id = Omschrijving.Id;
-		this.Add(O);
+		var identificatie = new OBRIFEN_Communicatie_Identificatie_GebruikersnaamWachtwoord();
+		identificatie.Id = Omschrijving.Id;
+		this.Add(identificatie);
 		}
 	}
 

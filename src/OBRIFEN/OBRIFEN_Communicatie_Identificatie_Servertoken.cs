@@ -109,9 +109,9 @@ public class ListOBRIFEN_Communicatie_Identificatie_Servertoken:
 OBRIFENList<OBRIFEN_Communicatie_Identificatie_Servertoken> {
 	public ListOBRIFEN_Communicatie_Identificatie_Servertoken(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this() {
 	foreach (var Omschrijving in Omschrijvingen) {
-		var O = new OBRIFEN_Communicatie_Identificatie_Servertoken();
-		O.Id = Omschrijving.Id;
-		this.Add(O);
+		var identificatie = new OBRIFEN_Communicatie_Identificatie_Servertoken();
+		identificatie.Id = Omschrijving.Id;
+		this.Add(identificatie);
 		}
 	}
 
