@@ -285,9 +285,9 @@ namespace OBRIFEN
 		{
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 			{
-				Okf_UpdateUitslagen_Antwoord Object = new Okf_UpdateUitslagen_Antwoord();
-                Object.Id = Omschrijving.Id;
-				this.Add(Object);
+				Okf_UpdateUitslagen_Antwoord antwoord = new Okf_UpdateUitslagen_Antwoord();
+                antwoord.Id = Omschrijving.Id;
+				this.Add(antwoord);
 			}
         }
         public ListOkf_UpdateUitslagen_Antwoord() : base()
@@ -324,9 +324,9 @@ namespace OBRIFEN
             ListOkf_UpdateUitslagen_Antwoord result = new ListOkf_UpdateUitslagen_Antwoord();
             result.FieldName = this.FieldName;
             result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_UpdateUitslagen_Antwoord Object in this)
+			foreach (Okf_UpdateUitslagen_Antwoord antwoord in this)
 			{
-				result.Add(Object.Clone());
+				result.Add(antwoord.Clone());
 			}
 			return result;
 		}
@@ -344,9 +344,9 @@ namespace OBRIFEN
 		{
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 			{
-				Okf_UpdateUitslagen_Verzoek Object = new Okf_UpdateUitslagen_Verzoek();
-                Object.Id = Omschrijving.Id;
-				this.Add(Object);
+				Okf_UpdateUitslagen_Verzoek verzoek = new Okf_UpdateUitslagen_Verzoek();
+                verzoek.Id = Omschrijving.Id;
+				this.Add(verzoek);
 			}
         }
         public ListOkf_UpdateUitslagen_Verzoek() : base()
@@ -382,9 +382,9 @@ namespace OBRIFEN
             ListOkf_UpdateUitslagen_Verzoek result = new ListOkf_UpdateUitslagen_Verzoek();
             result.FieldName = this.FieldName;
             result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_UpdateUitslagen_Verzoek Object in this)
+			foreach (Okf_UpdateUitslagen_Verzoek verzoek in this)
 			{
-				result.Add(Object.Clone());
+				result.Add(verzoek.Clone());
 			}
 			return result;
 		}
