@@ -128,12 +128,12 @@ namespace OBRIFEN
 				if (_Bepalingen != null)
 				{
 					string result = "";
-					foreach (OBRIFEN.enumHis_Bepaling x in _Bepalingen)
+					foreach (OBRIFEN.enumHis_Bepaling bepaling in _Bepalingen)
 					{
 						if (result != "")
 							result += ",";
 						// The names are looked up through the enumHis_Bepaling type of the list items.
-						result += Enum.GetName(typeof(OBRIFEN.enumHis_Bepaling), x);
+						result += Enum.GetName(typeof(OBRIFEN.enumHis_Bepaling), bepaling);
 					}
 					return result;
 				}
