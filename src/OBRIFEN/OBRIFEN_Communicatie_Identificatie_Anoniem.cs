@@ -22,8 +22,7 @@ public class OBRIFEN_Communicatie_Identificatie_Anoniem: OBRIFEN_Communicatie_Id
 	}
 
 	public OBRIFEN_Communicatie_Identificatie_Anoniem Clone() {
-		var result = new OBRIFEN_Communicatie_Identificatie_Anoniem(this.Id);
-		return result;
+		return new OBRIFEN_Communicatie_Identificatie_Anoniem(this.Id);
 	}
 
 	public override string StringValue(string Path) {
