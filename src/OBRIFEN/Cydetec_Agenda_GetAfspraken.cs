@@ -278,7 +278,7 @@ namespace OBRIFEN
       {
         throw new Exception("Path cannot be empty");
       }
-      System.Collections.IEnumerator W = null;
+      System.Collections.IEnumerator enumerator = null;
       if (Path == "/CommunicatieStatus")
       {
         // The cast throws if Value is not a OBRIFEN_Communicatie_Status. A null Value clears the
@@ -302,17 +302,17 @@ namespace OBRIFEN
         _Afspraken = new ListCydetec_Agenda_Afspraak();
         try
         {
-          for (W = ((System.Collections.IEnumerable)(Value)).GetEnumerator(); W.MoveNext(); )
+          for (enumerator = ((System.Collections.IEnumerable)(Value)).GetEnumerator(); enumerator.MoveNext(); )
           {
-            BaseOBRIFENObject Itm11 = ((BaseOBRIFENObject)(W.Current));
-            _Afspraken.Add(((Cydetec_Agenda_Afspraak)(Itm11)));
+            BaseOBRIFENObject afspraak = ((BaseOBRIFENObject)(enumerator.Current));
+            _Afspraken.Add(((Cydetec_Agenda_Afspraak)(afspraak)));
           }
         }
         finally
         {
-          if ((W is System.IDisposable))
+          if ((enumerator is System.IDisposable))
           {
-            (W as System.IDisposable).Dispose();
+            (enumerator as System.IDisposable).Dispose();
           }
         }
       }
@@ -726,7 +726,7 @@ namespace OBRIFEN
       {
         throw new Exception("Path cannot be empty");
       }
-      System.Collections.IEnumerator W = null;
+      System.Collections.IEnumerator enumerator = null;
       if (Path == "/Identificatie")
       {
         _Identificatie = (OBRIFEN_Communicatie_Identificatie)Value;
@@ -763,17 +763,17 @@ namespace OBRIFEN
         _Agendas = new ListCydetec_Agenda();
         try
         {
-          for (W = ((System.Collections.IEnumerable)(Value)).GetEnumerator(); W.MoveNext(); )
+          for (enumerator = ((System.Collections.IEnumerable)(Value)).GetEnumerator(); enumerator.MoveNext(); )
           {
-            BaseOBRIFENObject Itm11 = ((BaseOBRIFENObject)(W.Current));
-            _Agendas.Add(((Cydetec_Agenda)(Itm11)));
+            BaseOBRIFENObject agenda = ((BaseOBRIFENObject)(enumerator.Current));
+            _Agendas.Add(((Cydetec_Agenda)(agenda)));
           }
         }
         finally
         {
-          if ((W is System.IDisposable))
+          if ((enumerator is System.IDisposable))
           {
-            (W as System.IDisposable).Dispose();
+            (enumerator as System.IDisposable).Dispose();
           }
         }
       }
