@@ -149,7 +149,6 @@ namespace OBRIFEN
     /// </summary>
     public override BaseOBRIFENObject SubBericht(string Name)
     {
-      string NameSwitch = Name;
       // This message has no sub-objects, so every name throws.
       throw new Exception(("Not found: " + Name));
     }
@@ -567,8 +566,7 @@ namespace OBRIFEN
     /// </summary>
     public override BaseOBRIFENObject SubBericht(string Name)
     {
-      string NameSwitch = Name;
-      if (NameSwitch == "/Identificatie")
+      if (Name == "/Identificatie")
       {
         // The match is exact and case-sensitive. This returns null if no Identificatie is set.
         return this.Identificatie;

@@ -143,7 +143,6 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string nm = Name;
             throw new Exception("Not found: " + Name);
         }
         

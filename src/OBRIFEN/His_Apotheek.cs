@@ -250,8 +250,7 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string nm = Name;
-            if (nm == "/Adres")
+            if (Name == "/Adres")
             {
                 return Adres;
             }

@@ -113,7 +113,6 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string nm = Name;
             throw new Exception("Not found: " + Name);
         }
         
