@@ -823,12 +823,11 @@ namespace OBRIFEN
 		{
 			// The clone is deep: each journal goes through its own Clone, which keeps the original
 			// Id.
-			ListHis_Journaal temp = ((ListHis_Journaal)(this));
 			ListHis_Journaal result = new ListHis_Journaal();
 			result.FieldName = this.FieldName;
 			result.ParentClassIdentifier = this.ParentClassIdentifier;
 			
-			foreach (OBRIFEN.His_Journaal item in temp )
+			foreach (OBRIFEN.His_Journaal item in this )
 			{
 				result.Add(item.Clone());
 			}
