@@ -80,7 +80,6 @@ namespace OBRIFEN
         // exact type is not listed reaches the base copy below.
         public OBRIFEN_Communicatie_Transactie_Verzoek Clone()
 			{
-				object tmp;
 				if (this is EVS_StorePagina_Verzoek)
 				{
 					return ((EVS_StorePagina_Verzoek)this).Clone();
@@ -193,10 +192,10 @@ namespace OBRIFEN
 				{
 					// Identificatie is deep-copied. The two strings are immutable, so sharing them
 					// is enough.
-					tmp = oNewClone._Identificatie = _Identificatie.Clone();
+					oNewClone._Identificatie = _Identificatie.Clone();
 				}
-				tmp = oNewClone._ZenderIP = _ZenderIP;
-				tmp = oNewClone._OntvangerEntiteit = _OntvangerEntiteit;
+				oNewClone._ZenderIP = _ZenderIP;
+				oNewClone._OntvangerEntiteit = _OntvangerEntiteit;
 				return oNewClone;
 			}
         #endregion
