@@ -289,10 +289,10 @@ namespace OBRIFEN
 			IEnumerator<OBRIFEN_Communicatie_ObjectOmschrijving> enumerator = Omschrijvingen.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
-				OBRIFEN_Communicatie_ObjectOmschrijving ObjectOmschrijving = enumerator.Current;
-				OBRIFEN_Communicatie_AddVerzoek OBRIFEN_Communicatie_AddVerzoek = new OBRIFEN_Communicatie_AddVerzoek();
-				OBRIFEN_Communicatie_AddVerzoek.Id = ObjectOmschrijving.Id;
-				this.Add(OBRIFEN_Communicatie_AddVerzoek);
+				OBRIFEN_Communicatie_ObjectOmschrijving omschrijving = enumerator.Current;
+				OBRIFEN_Communicatie_AddVerzoek verzoek = new OBRIFEN_Communicatie_AddVerzoek();
+				verzoek.Id = omschrijving.Id;
+				this.Add(verzoek);
 			}
 		}
 
