@@ -54,11 +54,11 @@ namespace OBRIFEN
 		/// </summary>
 		public Cydetec_Switchboard_Security_ValidateSMS_Antwoord Clone()
 		{
-			Cydetec_Switchboard_Security_ValidateSMS_Antwoord Cydetec_Switchboard_Security_ValidateSMS_Antwoord = new Cydetec_Switchboard_Security_ValidateSMS_Antwoord(this.Id);
-			Cydetec_Switchboard_Security_ValidateSMS_Antwoord._CommunicatieStatus = this._CommunicatieStatus;
-			Cydetec_Switchboard_Security_ValidateSMS_Antwoord._StatusTekst = this._StatusTekst;
-			Cydetec_Switchboard_Security_ValidateSMS_Antwoord._UitgebreideStatus = this._UitgebreideStatus;
-			return Cydetec_Switchboard_Security_ValidateSMS_Antwoord;
+			Cydetec_Switchboard_Security_ValidateSMS_Antwoord clone = new Cydetec_Switchboard_Security_ValidateSMS_Antwoord(this.Id);
+			clone._CommunicatieStatus = this._CommunicatieStatus;
+			clone._StatusTekst = this._StatusTekst;
+			clone._UitgebreideStatus = this._UitgebreideStatus;
+			return clone;
 		}
 
 		/// <summary>

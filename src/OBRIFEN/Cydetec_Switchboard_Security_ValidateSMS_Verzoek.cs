@@ -61,15 +61,15 @@ namespace OBRIFEN
 		/// </summary>
 		public Cydetec_Switchboard_Security_ValidateSMS_Verzoek Clone()
 		{
-			Cydetec_Switchboard_Security_ValidateSMS_Verzoek Cydetec_Switchboard_Security_ValidateSMS_Verzoek = new Cydetec_Switchboard_Security_ValidateSMS_Verzoek(this.Id);
+			Cydetec_Switchboard_Security_ValidateSMS_Verzoek clone = new Cydetec_Switchboard_Security_ValidateSMS_Verzoek(this.Id);
 			if (this._Identificatie != null)
 			{
-				Cydetec_Switchboard_Security_ValidateSMS_Verzoek._Identificatie = this._Identificatie.Clone();
+				clone._Identificatie = this._Identificatie.Clone();
 			}
-			Cydetec_Switchboard_Security_ValidateSMS_Verzoek._ZenderIP = this._ZenderIP;
-			Cydetec_Switchboard_Security_ValidateSMS_Verzoek._OntvangerEntiteit = this._OntvangerEntiteit;
-			Cydetec_Switchboard_Security_ValidateSMS_Verzoek._SMS = this._SMS;
-			return Cydetec_Switchboard_Security_ValidateSMS_Verzoek;
+			clone._ZenderIP = this._ZenderIP;
+			clone._OntvangerEntiteit = this._OntvangerEntiteit;
+			clone._SMS = this._SMS;
+			return clone;
 		}
 
 		/// <summary>

@@ -43,17 +43,17 @@ namespace OBRIFEN
 
 		public Cydetec_Switchboard_Security_WeesGebruikers_Antwoord Clone()
 		{
-			Cydetec_Switchboard_Security_WeesGebruikers_Antwoord Cydetec_Switchboard_Security_WeesGebruikers_Antwoord = new Cydetec_Switchboard_Security_WeesGebruikers_Antwoord(this.Id);
-			Cydetec_Switchboard_Security_WeesGebruikers_Antwoord._CommunicatieStatus = this._CommunicatieStatus;
-			Cydetec_Switchboard_Security_WeesGebruikers_Antwoord._StatusTekst = this._StatusTekst;
-			Cydetec_Switchboard_Security_WeesGebruikers_Antwoord._UitgebreideStatus = this._UitgebreideStatus;
+			Cydetec_Switchboard_Security_WeesGebruikers_Antwoord clone = new Cydetec_Switchboard_Security_WeesGebruikers_Antwoord(this.Id);
+			clone._CommunicatieStatus = this._CommunicatieStatus;
+			clone._StatusTekst = this._StatusTekst;
+			clone._UitgebreideStatus = this._UitgebreideStatus;
 			// The description list is deep-cloned only when present. The status is shared, not
 			// copied.
 			if (this._ObjectOmschrijvingen != null)
 			{
-				Cydetec_Switchboard_Security_WeesGebruikers_Antwoord._ObjectOmschrijvingen = this._ObjectOmschrijvingen.Clone();
+				clone._ObjectOmschrijvingen = this._ObjectOmschrijvingen.Clone();
 			}
-			return Cydetec_Switchboard_Security_WeesGebruikers_Antwoord;
+			return clone;
 		}
 
 		/// <summary>
