@@ -312,9 +312,9 @@ namespace OBRIFEN
 		{
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving item in Omschrijvingen)
             {
-                His_WijzigPatient_Antwoord _object = new His_WijzigPatient_Antwoord();
-                _object.Id = item.Id;
-                this.Add(_object);
+                His_WijzigPatient_Antwoord antwoord = new His_WijzigPatient_Antwoord();
+                antwoord.Id = item.Id;
+                this.Add(antwoord);
             }
 		}
 		

@@ -414,9 +414,9 @@ namespace OBRIFEN
 		{
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving item in Omschrijvingen)
             {
-                His_WijzigPatient_Verzoek _object = new His_WijzigPatient_Verzoek();
-                _object.Id = item.Id;
-                this.Add(_object);
+                His_WijzigPatient_Verzoek verzoek = new His_WijzigPatient_Verzoek();
+                verzoek.Id = item.Id;
+                this.Add(verzoek);
             }
 		}
 		

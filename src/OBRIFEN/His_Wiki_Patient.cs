@@ -185,9 +185,9 @@ namespace OBRIFEN
 		{
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving item in Omschrijvingen)
             {
-                His_Wiki_Patient _object = new His_Wiki_Patient();
-                _object.Id = item.Id;
-                this.Add(_object);
+                His_Wiki_Patient wiki = new His_Wiki_Patient();
+                wiki.Id = item.Id;
+                this.Add(wiki);
             }
 		}
 		

@@ -217,9 +217,9 @@ namespace OBRIFEN
 		{
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving item in Omschrijvingen)
             {
-                His_Wiki_Woonverband _object = new His_Wiki_Woonverband();
-                _object.Id = item.Id;
-                this.Add(_object);
+                His_Wiki_Woonverband wiki = new His_Wiki_Woonverband();
+                wiki.Id = item.Id;
+                this.Add(wiki);
             }
 		}
 		
