@@ -140,32 +140,32 @@ namespace OBRIFEN
 		{
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
-				StringBuilder stringBuilder = new StringBuilder();
+				StringBuilder xml = new StringBuilder();
 				if (this._CommunicatieStatus != null)
 				{
-					stringBuilder.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
+					xml.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				}
 				else
 				{
-					stringBuilder.Append("<CommunicatieStatus/>");
+					xml.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
-					stringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
+					xml.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
-					stringBuilder.Append("<StatusTekst/>");
+					xml.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
-					stringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
+					xml.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
-					stringBuilder.Append("<UitgebreideStatus/>");
+					xml.Append("<UitgebreideStatus/>");
 				}
-				return stringBuilder.ToString();
+				return xml.ToString();
 			}
 			if (Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)
 			{
@@ -537,27 +537,27 @@ namespace OBRIFEN
 		{
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
-				StringBuilder stringBuilder = new StringBuilder();
-				stringBuilder.Append(this.XMLInnerText("/Identificatie"));
+				StringBuilder xml = new StringBuilder();
+				xml.Append(this.XMLInnerText("/Identificatie"));
 				if (this._ZenderIP != null)
 				{
-					stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
+					xml.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
-					stringBuilder.Append("<ZenderIP/>");
+					xml.Append("<ZenderIP/>");
 				}
 				if (this._OntvangerEntiteit != null)
 				{
-					stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
+					xml.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
-					stringBuilder.Append("<OntvangerEntiteit/>");
+					xml.Append("<OntvangerEntiteit/>");
 				}
-				stringBuilder.Append("<Start>" + System.Xml.XmlConvert.ToString(this._Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
-				stringBuilder.Append("<Eind>" + System.Xml.XmlConvert.ToString(this._Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
-				return stringBuilder.ToString();
+				xml.Append("<Start>" + System.Xml.XmlConvert.ToString(this._Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
+				xml.Append("<Eind>" + System.Xml.XmlConvert.ToString(this._Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
+				return xml.ToString();
 			}
 			if (Operators.CompareString(Path, "/Identificatie", false) == 0)
 			{

@@ -190,49 +190,49 @@ namespace OBRIFEN
         {
             if (Operators.CompareString(Path, "", false) == 0)
             {
-                StringBuilder stringBuilder = new StringBuilder();
+                StringBuilder xml = new StringBuilder();
                 // The "/Identificatie" branch writes an empty element when Identificatie is null.
-                stringBuilder.Append(this.XMLInnerText("/Identificatie"));
+                xml.Append(this.XMLInnerText("/Identificatie"));
                 if (this._ZenderIP != null)
                 {
-                    stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
+                    xml.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
-                    stringBuilder.Append("<ZenderIP/>");
+                    xml.Append("<ZenderIP/>");
                 }
                 
                 if (this._OntvangerEntiteit != null)
                 {
-                    stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
+                    xml.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
-                    stringBuilder.Append("<OntvangerEntiteit/>");
+                    xml.Append("<OntvangerEntiteit/>");
                 }
                 
                 // PatientId is always written as an element, with 0 when it was never set.
-                stringBuilder.Append("<PatientId>" + Conversions.ToString(this._PatientId) + "</PatientId>");
+                xml.Append("<PatientId>" + Conversions.ToString(this._PatientId) + "</PatientId>");
                 
                 if (this._Email != null)
                 {
-                    stringBuilder.Append("<Email>" + System.Security.SecurityElement.Escape(this._Email) + "</Email>");
+                    xml.Append("<Email>" + System.Security.SecurityElement.Escape(this._Email) + "</Email>");
                 }
                 else
                 {
-                    stringBuilder.Append("<Email/>");
+                    xml.Append("<Email/>");
                 }
                 
                 if (this._TelefoonNummer != null)
                 {
-                    stringBuilder.Append("<TelefoonNummer>" + this._TelefoonNummer + "</TelefoonNummer>");
+                    xml.Append("<TelefoonNummer>" + this._TelefoonNummer + "</TelefoonNummer>");
                 }
                 else
                 {
-                    stringBuilder.Append("<TelefoonNummer/>");
+                    xml.Append("<TelefoonNummer/>");
                 }
                 
-                return stringBuilder.ToString();
+                return xml.ToString();
             }
             
             if (Operators.CompareString(Path, "/Identificatie", false) == 0)
@@ -580,35 +580,35 @@ namespace OBRIFEN
         {
             if (Operators.CompareString(Path, "", false) == 0)
             {
-                StringBuilder stringBuilder = new StringBuilder();
+                StringBuilder xml = new StringBuilder();
                 if (this._CommunicatieStatus != null)
                 {
-                    stringBuilder.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
+                    xml.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 }
                 else
                 {
-                    stringBuilder.Append("<CommunicatieStatus/>");
+                    xml.Append("<CommunicatieStatus/>");
                 }
                 
                 if (this._StatusTekst != null)
                 {
-                    stringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
+                    xml.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
                 }
                 else
                 {
-                    stringBuilder.Append("<StatusTekst/>");
+                    xml.Append("<StatusTekst/>");
                 }
                 
                 if (this._UitgebreideStatus != null)
                 {
-                    stringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
+                    xml.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else
                 {
-                    stringBuilder.Append("<UitgebreideStatus/>");
+                    xml.Append("<UitgebreideStatus/>");
                 }
                 
-                return stringBuilder.ToString();
+                return xml.ToString();
             }
             
             if (Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)
@@ -905,37 +905,37 @@ namespace OBRIFEN
         {
             if (Operators.CompareString(Path, "", false) == 0)
             {
-                StringBuilder stringBuilder = new StringBuilder();
+                StringBuilder xml = new StringBuilder();
                 // The "/Identificatie" branch writes an empty element when Identificatie is null.
-                stringBuilder.Append(this.XMLInnerText("/Identificatie"));
+                xml.Append(this.XMLInnerText("/Identificatie"));
                 if (this._ZenderIP != null)
                 {
-                    stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
+                    xml.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
                 }
                 else
                 {
-                    stringBuilder.Append("<ZenderIP/>");
+                    xml.Append("<ZenderIP/>");
                 }
                 
                 if (this._OntvangerEntiteit != null)
                 {
-                    stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
+                    xml.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
                 }
                 else
                 {
-                    stringBuilder.Append("<OntvangerEntiteit/>");
+                    xml.Append("<OntvangerEntiteit/>");
                 }
                 
                 if (this._SMS != null)
                 {
-                    stringBuilder.Append("<SMS>" + System.Security.SecurityElement.Escape(this._SMS) + "</SMS>");
+                    xml.Append("<SMS>" + System.Security.SecurityElement.Escape(this._SMS) + "</SMS>");
                 }
                 else
                 {
-                    stringBuilder.Append("<SMS/>");
+                    xml.Append("<SMS/>");
                 }
                 
-                return stringBuilder.ToString();
+                return xml.ToString();
             }
             
             if (Operators.CompareString(Path, "/Identificatie", false) == 0)
