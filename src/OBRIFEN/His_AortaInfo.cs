@@ -154,40 +154,40 @@ namespace OBRIFEN
 
             if (string.IsNullOrEmpty(Path))
             {
-                System.Text.StringBuilder b = new System.Text.StringBuilder();
+                System.Text.StringBuilder xml = new System.Text.StringBuilder();
 
                 
 
                 if ((_ArtsUZI != null))
                 {
                     // The element text matches what GetValue returns for the same field.
-                    b.Append("<ArtsUZI>" + ArtsUZI + "</ArtsUZI>");
+                    xml.Append("<ArtsUZI>" + ArtsUZI + "</ArtsUZI>");
                 }
                 else {
                     // A null field is rendered as an empty element.
-                    b.Append("<ArtsUZI/>");
+                    xml.Append("<ArtsUZI/>");
                 }
 
 
                 if ((_ApplicatieID != null))
                 {
-                    b.Append("<ApplicatieID>" + _ApplicatieID + "</ApplicatieID>");
+                    xml.Append("<ApplicatieID>" + _ApplicatieID + "</ApplicatieID>");
                 }
                 else {
-                    b.Append("<ApplicatieID/>");
+                    xml.Append("<ApplicatieID/>");
                 }
 
 
                 if ((_UZISysteemCertificaatNummer != null))
                 {
-                    b.Append("<UZISysteemCertificaatNummer>" + _UZISysteemCertificaatNummer + "</UZISysteemCertificaatNummer>");
+                    xml.Append("<UZISysteemCertificaatNummer>" + _UZISysteemCertificaatNummer + "</UZISysteemCertificaatNummer>");
                 }
                 else {
-                    b.Append("<UZISysteemCertificaatNummer/>");
+                    xml.Append("<UZISysteemCertificaatNummer/>");
                 }
 
 
-                return b.ToString();
+                return xml.ToString();
             }
             else if (Path == "/ArtsUZI")
             {

@@ -265,52 +265,52 @@ namespace OBRIFEN
 
             if (string.IsNullOrEmpty(Path))
             {
-                System.Text.StringBuilder b = new System.Text.StringBuilder();
+                System.Text.StringBuilder xml = new System.Text.StringBuilder();
 
                 
 
                 if ((_Naam != null))
                 {
-                    b.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
+                    xml.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else {
-                    b.Append("<Naam/>");
+                    xml.Append("<Naam/>");
                 }
 
 
                 if ((_AGB != null))
                 {
-                    b.Append("<AGB>" + AGB + "</AGB>");
+                    xml.Append("<AGB>" + AGB + "</AGB>");
                 }
                 else {
-                    b.Append("<AGB/>");
+                    xml.Append("<AGB/>");
                 }
 
                 {
                     // The "/Adres" branch writes an empty element when Adres is null.
-                    b.Append(XMLInnerText("/Adres"));
+                    xml.Append(XMLInnerText("/Adres"));
                 }
 
 
                 if ((_MailAdres != null))
                 {
-                    b.Append("<MailAdres>" + System.Security.SecurityElement.Escape(_MailAdres) + "</MailAdres>");
+                    xml.Append("<MailAdres>" + System.Security.SecurityElement.Escape(_MailAdres) + "</MailAdres>");
                 }
                 else {
-                    b.Append("<MailAdres/>");
+                    xml.Append("<MailAdres/>");
                 }
 
 
                 if ((_Leverancier != null))
                 {
-                    b.Append("<Leverancier>" + System.Security.SecurityElement.Escape(_Leverancier) + "</Leverancier>");
+                    xml.Append("<Leverancier>" + System.Security.SecurityElement.Escape(_Leverancier) + "</Leverancier>");
                 }
                 else {
-                    b.Append("<Leverancier/>");
+                    xml.Append("<Leverancier/>");
                 }
 
 
-                return b.ToString();
+                return xml.ToString();
             }
             else if (Path == "/Naam")
             {

@@ -125,47 +125,47 @@ namespace OBRIFEN
 
             if (string.IsNullOrEmpty(Path))
             {
-                System.Text.StringBuilder b = new System.Text.StringBuilder();
+                System.Text.StringBuilder xml = new System.Text.StringBuilder();
 
                 
 
                 if ((_CommunicatieStatus != null))
                 {
-                    b.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
+                    xml.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 }
                 else {
-                    b.Append("<CommunicatieStatus/>");
+                    xml.Append("<CommunicatieStatus/>");
                 }
 
 
                 if ((_StatusTekst != null))
                 {
-                    b.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
+                    xml.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else {
-                    b.Append("<StatusTekst/>");
+                    xml.Append("<StatusTekst/>");
                 }
 
 
                 if ((_UitgebreideStatus != null))
                 {
-                    b.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
+                    xml.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else {
-                    b.Append("<UitgebreideStatus/>");
+                    xml.Append("<UitgebreideStatus/>");
                 }
 
 
                 if ((_Transactiestatus != null))
                 {
-                    b.Append("<Transactiestatus>" + _Transactiestatus.EnumNaam + "</Transactiestatus>");
+                    xml.Append("<Transactiestatus>" + _Transactiestatus.EnumNaam + "</Transactiestatus>");
                 }
                 else {
-                    b.Append("<Transactiestatus/>");
+                    xml.Append("<Transactiestatus/>");
                 }
 
 
-                return b.ToString();
+                return xml.ToString();
             }
             else if (Path == "/CommunicatieStatus")
             {

@@ -372,70 +372,70 @@ namespace OBRIFEN
 			string result;
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
-				StringBuilder stringBuilder = new StringBuilder();
-				stringBuilder.Append("<DatumTijd>" + XmlConvert.ToString(this._DatumTijd, XmlDateTimeSerializationMode.Local) + "</DatumTijd>");
-				stringBuilder.Append("<IsAttentie>" + XmlConvert.ToString(this._IsAttentie) + "</IsAttentie>");
-				stringBuilder.Append("<IsVoorgeschiedenis>" + XmlConvert.ToString(this._IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
+				StringBuilder xml = new StringBuilder();
+				xml.Append("<DatumTijd>" + XmlConvert.ToString(this._DatumTijd, XmlDateTimeSerializationMode.Local) + "</DatumTijd>");
+				xml.Append("<IsAttentie>" + XmlConvert.ToString(this._IsAttentie) + "</IsAttentie>");
+				xml.Append("<IsVoorgeschiedenis>" + XmlConvert.ToString(this._IsVoorgeschiedenis) + "</IsVoorgeschiedenis>");
 				if (this._Tekst != null)
 				{
-					stringBuilder.Append("<Tekst>" + System.Security.SecurityElement.Escape(this._Tekst) + "</Tekst>");
+					xml.Append("<Tekst>" + System.Security.SecurityElement.Escape(this._Tekst) + "</Tekst>");
 				}
 				else
 				{
-					stringBuilder.Append("<Tekst/>");
+					xml.Append("<Tekst/>");
 				}
 				if (this._SOEP != null)
 				{
-					stringBuilder.Append("<SOEP>" + this._SOEP.EnumNaam + "</SOEP>");
+					xml.Append("<SOEP>" + this._SOEP.EnumNaam + "</SOEP>");
 				}
 				else
 				{
-					stringBuilder.Append("<SOEP/>");
+					xml.Append("<SOEP/>");
 				}
-				stringBuilder.Append("<RegelNummer>" + Conversions.ToString(this._RegelNummer) + "</RegelNummer>");
+				xml.Append("<RegelNummer>" + Conversions.ToString(this._RegelNummer) + "</RegelNummer>");
 				if (this._Samenvatting != null)
 				{
-					stringBuilder.Append("<Samenvatting>" + System.Security.SecurityElement.Escape(this._Samenvatting) + "</Samenvatting>");
+					xml.Append("<Samenvatting>" + System.Security.SecurityElement.Escape(this._Samenvatting) + "</Samenvatting>");
 				}
 				else
 				{
-					stringBuilder.Append("<Samenvatting/>");
+					xml.Append("<Samenvatting/>");
 				}
 				if (this._Memo != null)
 				{
-					stringBuilder.Append("<Memo>" + System.Security.SecurityElement.Escape(this._Memo) + "</Memo>");
+					xml.Append("<Memo>" + System.Security.SecurityElement.Escape(this._Memo) + "</Memo>");
 				}
 				else
 				{
-					stringBuilder.Append("<Memo/>");
+					xml.Append("<Memo/>");
 				}
 				if (this._Inhoud != null)
 				{
-					stringBuilder.Append("<Inhoud>" + System.Security.SecurityElement.Escape(this._Inhoud) + "</Inhoud>");
+					xml.Append("<Inhoud>" + System.Security.SecurityElement.Escape(this._Inhoud) + "</Inhoud>");
 				}
 				else
 				{
-					stringBuilder.Append("<Inhoud/>");
+					xml.Append("<Inhoud/>");
 				}
 				if (this._Specialisme != null)
 				{
-					stringBuilder.Append("<Specialisme>" + this._Specialisme.EnumNaam + "</Specialisme>");
+					xml.Append("<Specialisme>" + this._Specialisme.EnumNaam + "</Specialisme>");
 				}
 				else
 				{
-					stringBuilder.Append("<Specialisme/>");
+					xml.Append("<Specialisme/>");
 				}
 				// The "/Document" branch writes an empty element when Document is null.
-				stringBuilder.Append(this.XMLInnerText("/Document"));
+				xml.Append(this.XMLInnerText("/Document"));
 				if (this._Ontvanger != null)
 				{
-					stringBuilder.Append("<Ontvanger>" + System.Security.SecurityElement.Escape(this._Ontvanger) + "</Ontvanger>");
+					xml.Append("<Ontvanger>" + System.Security.SecurityElement.Escape(this._Ontvanger) + "</Ontvanger>");
 				}
 				else
 				{
-					stringBuilder.Append("<Ontvanger/>");
+					xml.Append("<Ontvanger/>");
 				}
-				result = stringBuilder.ToString();
+				result = xml.ToString();
 			}
 			else if (Operators.CompareString(Path, "/DatumTijd", false) == 0)
 			{

@@ -176,27 +176,27 @@ namespace OBRIFEN
 			string result;
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
-				StringBuilder stringBuilder = new StringBuilder();
+				StringBuilder xml = new StringBuilder();
 				// The "/Identificatie" branch writes an empty element when Identificatie is null.
-				stringBuilder.Append(this.XMLInnerText("/Identificatie"));
+				xml.Append(this.XMLInnerText("/Identificatie"));
 				if (this._ZenderIP != null)
 				{
-					stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
+					xml.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
-					stringBuilder.Append("<ZenderIP/>");
+					xml.Append("<ZenderIP/>");
 				}
 				if (this._OntvangerEntiteit != null)
 				{
-					stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
+					xml.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
-					stringBuilder.Append("<OntvangerEntiteit/>");
+					xml.Append("<OntvangerEntiteit/>");
 				}
-				stringBuilder.Append("<PatientId>" + Conversions.ToString(this._PatientId) + "</PatientId>");
-				result = stringBuilder.ToString();
+				xml.Append("<PatientId>" + Conversions.ToString(this._PatientId) + "</PatientId>");
+				result = xml.ToString();
 			}
 			else
 			{

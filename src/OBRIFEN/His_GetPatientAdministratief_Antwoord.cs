@@ -207,33 +207,33 @@ namespace OBRIFEN
 			string result;
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
-				StringBuilder stringBuilder = new StringBuilder();
+				StringBuilder xml = new StringBuilder();
 				if (this._CommunicatieStatus != null)
 				{
-					stringBuilder.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
+					xml.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				}
 				else
 				{
-					stringBuilder.Append("<CommunicatieStatus/>");
+					xml.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
-					stringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
+					xml.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
-					stringBuilder.Append("<StatusTekst/>");
+					xml.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
-					stringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
+					xml.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
-					stringBuilder.Append("<UitgebreideStatus/>");
+					xml.Append("<UitgebreideStatus/>");
 				}
-				stringBuilder.Append(this.XMLInnerText("/PatientAdministratief"));
-				result = stringBuilder.ToString();
+				xml.Append(this.XMLInnerText("/PatientAdministratief"));
+				result = xml.ToString();
 			}
 			else
 			{

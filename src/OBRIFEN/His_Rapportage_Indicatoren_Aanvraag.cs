@@ -322,62 +322,62 @@ namespace OBRIFEN
         {
             if (string.IsNullOrEmpty(Path))
             {
-                StringBuilder XmlInnerText = new StringBuilder();
+                StringBuilder xml = new StringBuilder();
                 if (this._AGBPraktijk != null)
                 {
                     // The AGB code is written as is inside the element.
-                    XmlInnerText.Append("<AGBPraktijk>" + this.AGBPraktijk + "</AGBPraktijk>");
+                    xml.Append("<AGBPraktijk>" + this.AGBPraktijk + "</AGBPraktijk>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<AGBPraktijk/>");
+                    xml.Append("<AGBPraktijk/>");
                 }
                 
                 if (this._Omschrijving != null)
                 {
-                    XmlInnerText.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(this._Omschrijving) + "</Omschrijving>");
+                    xml.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(this._Omschrijving) + "</Omschrijving>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<Omschrijving/>");
+                    xml.Append("<Omschrijving/>");
                 }
                 
                 // These dates use the XmlConvert form used for single paths.
-                XmlInnerText.Append("<AanmaakDatum>" + XmlConvert.ToString(this._AanmaakDatum, XmlDateTimeSerializationMode.Local) + "</AanmaakDatum>");
-                XmlInnerText.Append("<StartPeriode>" + XmlConvert.ToString(this._StartPeriode, XmlDateTimeSerializationMode.Local) + "</StartPeriode>");
-                XmlInnerText.Append("<EindPeriode>" + XmlConvert.ToString(this._EindPeriode, XmlDateTimeSerializationMode.Local) + "</EindPeriode>");
+                xml.Append("<AanmaakDatum>" + XmlConvert.ToString(this._AanmaakDatum, XmlDateTimeSerializationMode.Local) + "</AanmaakDatum>");
+                xml.Append("<StartPeriode>" + XmlConvert.ToString(this._StartPeriode, XmlDateTimeSerializationMode.Local) + "</StartPeriode>");
+                xml.Append("<EindPeriode>" + XmlConvert.ToString(this._EindPeriode, XmlDateTimeSerializationMode.Local) + "</EindPeriode>");
                 if (this._IndicatorSet != null)
                 {
-                    XmlInnerText.Append("<IndicatorSet>" + System.Security.SecurityElement.Escape(this._IndicatorSet) + "</IndicatorSet>");
+                    xml.Append("<IndicatorSet>" + System.Security.SecurityElement.Escape(this._IndicatorSet) + "</IndicatorSet>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<IndicatorSet/>");
+                    xml.Append("<IndicatorSet/>");
                 }
                 
                 if (this._IndicatorSetMnemonic != null)
                 {
-                    XmlInnerText.Append("<IndicatorSetMnemonic>" + System.Security.SecurityElement.Escape(this._IndicatorSetMnemonic) + "</IndicatorSetMnemonic>");
+                    xml.Append("<IndicatorSetMnemonic>" + System.Security.SecurityElement.Escape(this._IndicatorSetMnemonic) + "</IndicatorSetMnemonic>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<IndicatorSetMnemonic/>");
+                    xml.Append("<IndicatorSetMnemonic/>");
                 }
                 
                 // The determination element is always written empty, whatever the list holds.
-                XmlInnerText.Append("<Bepalingen>");
-                XmlInnerText.Append("</Bepalingen>");
+                xml.Append("<Bepalingen>");
+                xml.Append("</Bepalingen>");
                 
                 if (this._BepalingVoorHoofdbehandelaar != null)
                 {
-                    XmlInnerText.Append("<BepalingVoorHoofdbehandelaar>" + this._BepalingVoorHoofdbehandelaar.EnumNaam + "</BepalingVoorHoofdbehandelaar>");
+                    xml.Append("<BepalingVoorHoofdbehandelaar>" + this._BepalingVoorHoofdbehandelaar.EnumNaam + "</BepalingVoorHoofdbehandelaar>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<BepalingVoorHoofdbehandelaar/>");
+                    xml.Append("<BepalingVoorHoofdbehandelaar/>");
                 }
                 
-                return XmlInnerText.ToString();
+                return xml.ToString();
             }
                         
             if (Path == "/AGBPraktijk")

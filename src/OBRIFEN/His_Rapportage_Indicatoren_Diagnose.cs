@@ -162,28 +162,28 @@ namespace OBRIFEN
         {
             if (string.IsNullOrEmpty(Path))
             {
-                StringBuilder XmlInnerText = new StringBuilder();
+                StringBuilder xml = new StringBuilder();
                 if (this._HisPatientnummer != null)
                 {
-                    XmlInnerText.Append("<HisPatientnummer>" + this.HisPatientnummer + "</HisPatientnummer>");
+                    xml.Append("<HisPatientnummer>" + this.HisPatientnummer + "</HisPatientnummer>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<HisPatientnummer/>");
+                    xml.Append("<HisPatientnummer/>");
                 }
                 
                 // XmlConvert gives this date text in XML date format.
-                XmlInnerText.Append("<Datum>" + System.Xml.XmlConvert.ToString(this._Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
+                xml.Append("<Datum>" + System.Xml.XmlConvert.ToString(this._Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
                 if (this._ICPC != null)
                 {
-                    XmlInnerText.Append("<ICPC>" + this._ICPC.EnumNaam + "</ICPC>");
+                    xml.Append("<ICPC>" + this._ICPC.EnumNaam + "</ICPC>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<ICPC/>");
+                    xml.Append("<ICPC/>");
                 }
                 
-                return XmlInnerText.ToString();
+                return xml.ToString();
             }
                         
             if (Path == "/HisPatientnummer")
