@@ -263,30 +263,30 @@ namespace OBRIFEN
 		// Unlike StringValue, an unknown path throws here rather than going to ExtraWaardeByPath.
 		public override string XMLInnerText(string Path)
 			{
-				StringBuilder stringBuilder = new StringBuilder();
+				StringBuilder xml = new StringBuilder();
 				// The empty path renders all three fields in a fixed order. A null string becomes
 				// a self-closing element, so each tag is always present.
 				if (Operators.CompareString(Path, "", false) == 0)
 				{
-					stringBuilder.Append(_Identificatie != null ? "<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>" : "<Identificatie />\r\n");
+					xml.Append(_Identificatie != null ? "<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>" : "<Identificatie />\r\n");
 					if (_ZenderIP != null)
 					{
 						// The text values are XML-escaped.
-						stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
+						xml.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 					}
 					else
 					{
-						stringBuilder.Append("<ZenderIP />");
+						xml.Append("<ZenderIP />");
 					}
 					if (_OntvangerEntiteit != null)
 					{
-						stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
+						xml.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 					}
 					else
 					{
-						stringBuilder.Append("<OntvangerEntiteit />");
+						xml.Append("<OntvangerEntiteit />");
 					}
-					return stringBuilder.ToString();
+					return xml.ToString();
 				}
 				else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
 				{
