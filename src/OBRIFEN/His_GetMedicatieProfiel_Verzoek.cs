@@ -159,8 +159,7 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string naam = Name;
-			if (Operators.CompareString(naam, "/Identificatie", false) == 0)
+			if (Operators.CompareString(Name, "/Identificatie", false) == 0)
 			{
 				return this.Identificatie;
 			}

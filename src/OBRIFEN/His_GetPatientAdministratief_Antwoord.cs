@@ -190,8 +190,7 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string naam = Name;
-			if (Operators.CompareString(naam, "/PatientAdministratief", false) == 0)
+			if (Operators.CompareString(Name, "/PatientAdministratief", false) == 0)
 			{
 				return this.PatientAdministratief;
 			}

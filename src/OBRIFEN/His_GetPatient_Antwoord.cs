@@ -189,8 +189,7 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string naam = Name;
-			if (Operators.CompareString(naam, "/Lijst", false) == 0)
+			if (Operators.CompareString(Name, "/Lijst", false) == 0)
 			{
 				return this.Lijst;
 			}
