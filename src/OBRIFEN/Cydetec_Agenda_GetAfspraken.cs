@@ -328,12 +328,12 @@ namespace OBRIFEN
     public ListCydetec_Agenda_GetAfspraken_Antwoord(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen)
       : this()
     {
-      foreach (OBRIFEN_Communicatie_ObjectOmschrijving i in Omschrijvingen)
+      foreach (OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen)
       {
         Cydetec_Agenda_GetAfspraken_Antwoord NewObj = new Cydetec_Agenda_GetAfspraken_Antwoord();
         // Each described object is created with a fresh Id, which is then replaced by the
         // described Id. Unless that Id is -1, Add keeps it.
-        NewObj.Id = i.Id;
+        NewObj.Id = omschrijving.Id;
         this.Add(NewObj);
       }
     }
@@ -371,9 +371,9 @@ namespace OBRIFEN
       ListCydetec_Agenda_GetAfspraken_Antwoord result = new ListCydetec_Agenda_GetAfspraken_Antwoord();
       result.FieldName = this.FieldName;
       result.ParentClassIdentifier = this.ParentClassIdentifier;
-      foreach (Cydetec_Agenda_GetAfspraken_Antwoord i in this)
+      foreach (Cydetec_Agenda_GetAfspraken_Antwoord antwoord in this)
       {
-        result.Add(i.Clone());
+        result.Add(antwoord.Clone());
       }
       return result;
     }
@@ -788,10 +788,10 @@ namespace OBRIFEN
     public ListCydetec_Agenda_GetAfspraken_Verzoek(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen)
       : this()
     {
-      foreach (OBRIFEN_Communicatie_ObjectOmschrijving i in Omschrijvingen)
+      foreach (OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen)
       {
         Cydetec_Agenda_GetAfspraken_Verzoek NewObj = new Cydetec_Agenda_GetAfspraken_Verzoek();
-        NewObj.Id = i.Id;
+        NewObj.Id = omschrijving.Id;
         this.Add(NewObj);
       }
     }
@@ -825,9 +825,9 @@ namespace OBRIFEN
       ListCydetec_Agenda_GetAfspraken_Verzoek result = new ListCydetec_Agenda_GetAfspraken_Verzoek();
       result.FieldName = this.FieldName;
       result.ParentClassIdentifier = this.ParentClassIdentifier;
-      foreach (Cydetec_Agenda_GetAfspraken_Verzoek i in this)
+      foreach (Cydetec_Agenda_GetAfspraken_Verzoek verzoek in this)
       {
-        result.Add(i.Clone());
+        result.Add(verzoek.Clone());
       }
       return result;
     }
