@@ -79,9 +79,9 @@ namespace OBRIFEN
         // The list and each of its current items point back to this object. A null value throws
         // here.
         _Afspraken.Parent = this;
-        foreach (var i_Afspraken in _Afspraken)
+        foreach (var afspraak in _Afspraken)
         {
-          i_Afspraken.ParentObject = this;
+          afspraak.ParentObject = this;
         }
       }
     }
@@ -149,7 +149,6 @@ namespace OBRIFEN
     /// </summary>
     public override BaseOBRIFENObject SubBericht(string Name)
     {
-      string NameSwitch = Name;
       // This message has no sub-objects, so every name throws.
       throw new Exception(("Not found: " + Name));
     }
@@ -278,7 +277,7 @@ namespace OBRIFEN
       {
         throw new Exception("Path cannot be empty");
       }
-      System.Collections.IEnumerator W = null;
+      System.Collections.IEnumerator enumerator = null;
       if (Path == "/CommunicatieStatus")
       {
         // The cast throws if Value is not a OBRIFEN_Communicatie_Status. A null Value clears the
@@ -302,17 +301,17 @@ namespace OBRIFEN
         _Afspraken = new ListCydetec_Agenda_Afspraak();
         try
         {
-          for (W = ((System.Collections.IEnumerable)(Value)).GetEnumerator(); W.MoveNext(); )
+          for (enumerator = ((System.Collections.IEnumerable)(Value)).GetEnumerator(); enumerator.MoveNext(); )
           {
-            BaseOBRIFENObject Itm11 = ((BaseOBRIFENObject)(W.Current));
-            _Afspraken.Add(((Cydetec_Agenda_Afspraak)(Itm11)));
+            BaseOBRIFENObject afspraak = ((BaseOBRIFENObject)(enumerator.Current));
+            _Afspraken.Add(((Cydetec_Agenda_Afspraak)(afspraak)));
           }
         }
         finally
         {
-          if ((W is System.IDisposable))
+          if ((enumerator is System.IDisposable))
           {
-            (W as System.IDisposable).Dispose();
+            (enumerator as System.IDisposable).Dispose();
           }
         }
       }
@@ -329,12 +328,12 @@ namespace OBRIFEN
     public ListCydetec_Agenda_GetAfspraken_Antwoord(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen)
       : this()
     {
-      foreach (OBRIFEN_Communicatie_ObjectOmschrijving i in Omschrijvingen)
+      foreach (OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen)
       {
         Cydetec_Agenda_GetAfspraken_Antwoord NewObj = new Cydetec_Agenda_GetAfspraken_Antwoord();
         // Each described object is created with a fresh Id, which is then replaced by the
         // described Id. Unless that Id is -1, Add keeps it.
-        NewObj.Id = i.Id;
+        NewObj.Id = omschrijving.Id;
         this.Add(NewObj);
       }
     }
@@ -368,15 +367,13 @@ namespace OBRIFEN
     /// </summary>
     public ListCydetec_Agenda_GetAfspraken_Antwoord Clone()
     {
-      // NewList is only an alias of this list, not a copy. The items are cloned one by one and
-      // keep their Ids.
-      ListCydetec_Agenda_GetAfspraken_Antwoord NewList = this;
+      // The items are cloned one by one and keep their Ids.
       ListCydetec_Agenda_GetAfspraken_Antwoord result = new ListCydetec_Agenda_GetAfspraken_Antwoord();
       result.FieldName = this.FieldName;
       result.ParentClassIdentifier = this.ParentClassIdentifier;
-      foreach (Cydetec_Agenda_GetAfspraken_Antwoord i in NewList)
+      foreach (Cydetec_Agenda_GetAfspraken_Antwoord antwoord in this)
       {
-        result.Add(i.Clone());
+        result.Add(antwoord.Clone());
       }
       return result;
     }
@@ -484,9 +481,9 @@ namespace OBRIFEN
       {
         _Agendas = value;
         _Agendas.Parent = this;
-        foreach (var i_Agendas in _Agendas)
+        foreach (var agenda in _Agendas)
         {
-          i_Agendas.ParentObject = this;
+          agenda.ParentObject = this;
         }
       }
     }
@@ -569,8 +566,7 @@ namespace OBRIFEN
     /// </summary>
     public override BaseOBRIFENObject SubBericht(string Name)
     {
-      string NameSwitch = Name;
-      if (NameSwitch == "/Identificatie")
+      if (Name == "/Identificatie")
       {
         // The match is exact and case-sensitive. This returns null if no Identificatie is set.
         return this.Identificatie;
@@ -728,7 +724,7 @@ namespace OBRIFEN
       {
         throw new Exception("Path cannot be empty");
       }
-      System.Collections.IEnumerator W = null;
+      System.Collections.IEnumerator enumerator = null;
       if (Path == "/Identificatie")
       {
         _Identificatie = (OBRIFEN_Communicatie_Identificatie)Value;
@@ -765,17 +761,17 @@ namespace OBRIFEN
         _Agendas = new ListCydetec_Agenda();
         try
         {
-          for (W = ((System.Collections.IEnumerable)(Value)).GetEnumerator(); W.MoveNext(); )
+          for (enumerator = ((System.Collections.IEnumerable)(Value)).GetEnumerator(); enumerator.MoveNext(); )
           {
-            BaseOBRIFENObject Itm11 = ((BaseOBRIFENObject)(W.Current));
-            _Agendas.Add(((Cydetec_Agenda)(Itm11)));
+            BaseOBRIFENObject agenda = ((BaseOBRIFENObject)(enumerator.Current));
+            _Agendas.Add(((Cydetec_Agenda)(agenda)));
           }
         }
         finally
         {
-          if ((W is System.IDisposable))
+          if ((enumerator is System.IDisposable))
           {
-            (W as System.IDisposable).Dispose();
+            (enumerator as System.IDisposable).Dispose();
           }
         }
       }
@@ -792,10 +788,10 @@ namespace OBRIFEN
     public ListCydetec_Agenda_GetAfspraken_Verzoek(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen)
       : this()
     {
-      foreach (OBRIFEN_Communicatie_ObjectOmschrijving i in Omschrijvingen)
+      foreach (OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen)
       {
         Cydetec_Agenda_GetAfspraken_Verzoek NewObj = new Cydetec_Agenda_GetAfspraken_Verzoek();
-        NewObj.Id = i.Id;
+        NewObj.Id = omschrijving.Id;
         this.Add(NewObj);
       }
     }
@@ -826,13 +822,12 @@ namespace OBRIFEN
     /// </summary>
     public ListCydetec_Agenda_GetAfspraken_Verzoek Clone()
     {
-      ListCydetec_Agenda_GetAfspraken_Verzoek NewList = this;
       ListCydetec_Agenda_GetAfspraken_Verzoek result = new ListCydetec_Agenda_GetAfspraken_Verzoek();
       result.FieldName = this.FieldName;
       result.ParentClassIdentifier = this.ParentClassIdentifier;
-      foreach (Cydetec_Agenda_GetAfspraken_Verzoek i in NewList)
+      foreach (Cydetec_Agenda_GetAfspraken_Verzoek verzoek in this)
       {
-        result.Add(i.Clone());
+        result.Add(verzoek.Clone());
       }
       return result;
     }

@@ -124,10 +124,9 @@ namespace OBRIFEN
 					}
 					else
 					{
-						object obj = this.ExtraWaardeByPath(Path);
 						// A path not matched above is looked up among the extra values and
 						// converted to a string.
-						return Conversions.ToString(obj);
+						return Conversions.ToString(this.ExtraWaardeByPath(Path));
 					}
 				}
 			}
@@ -141,32 +140,32 @@ namespace OBRIFEN
 		{
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
-				StringBuilder stringBuilder = new StringBuilder();
+				StringBuilder xml = new StringBuilder();
 				if (this._CommunicatieStatus != null)
 				{
-					stringBuilder.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
+					xml.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				}
 				else
 				{
-					stringBuilder.Append("<CommunicatieStatus/>");
+					xml.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
-					stringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
+					xml.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
-					stringBuilder.Append("<StatusTekst/>");
+					xml.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
-					stringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
+					xml.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
-					stringBuilder.Append("<UitgebreideStatus/>");
+					xml.Append("<UitgebreideStatus/>");
 				}
-				return stringBuilder.ToString();
+				return xml.ToString();
 			}
 			if (Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)
 			{
@@ -291,8 +290,8 @@ namespace OBRIFEN
 					enumerator = ((IEnumerable)Value).GetEnumerator();
 					while (enumerator.MoveNext())
 					{
-						BaseOBRIFENObject baseOBRIFENObject = (BaseOBRIFENObject)enumerator.Current;
-						this._Blokkades.Add((Cydetec_Agenda_Blokkade)((object)baseOBRIFENObject));
+						BaseOBRIFENObject blokkade = (BaseOBRIFENObject)enumerator.Current;
+						this._Blokkades.Add((Cydetec_Agenda_Blokkade)blokkade);
 					}
 					return;
 				}
@@ -345,11 +344,10 @@ namespace OBRIFEN
 		{
 			// The copy gets the field name and class identifier, and each reply is cloned. Add
 			// then sets each clone's parent from the copy's Parent, which is not copied here.
-			ListCydetec_Agenda_GetBlokkades_Antwoord bron = this;
 			ListCydetec_Agenda_GetBlokkades_Antwoord kopie = new ListCydetec_Agenda_GetBlokkades_Antwoord();
-			kopie.FieldName = bron.FieldName;
-			kopie.ParentClassIdentifier = bron.ParentClassIdentifier;
-			foreach (Cydetec_Agenda_GetBlokkades_Antwoord antwoord in bron)
+			kopie.FieldName = this.FieldName;
+			kopie.ParentClassIdentifier = this.ParentClassIdentifier;
+			foreach (Cydetec_Agenda_GetBlokkades_Antwoord antwoord in this)
 			{
 				kopie.Add(antwoord.Clone());
 			}
@@ -521,8 +519,7 @@ namespace OBRIFEN
 						{
 							return XmlConvert.ToString(this._Eind, XmlDateTimeSerializationMode.Local);
 						}
-						object obj = this.ExtraWaardeByPath(Path);
-						return Conversions.ToString(obj);
+						return Conversions.ToString(this.ExtraWaardeByPath(Path));
 					}
 				}
 			}
@@ -540,27 +537,27 @@ namespace OBRIFEN
 		{
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
-				StringBuilder stringBuilder = new StringBuilder();
-				stringBuilder.Append(this.XMLInnerText("/Identificatie"));
+				StringBuilder xml = new StringBuilder();
+				xml.Append(this.XMLInnerText("/Identificatie"));
 				if (this._ZenderIP != null)
 				{
-					stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
+					xml.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
-					stringBuilder.Append("<ZenderIP/>");
+					xml.Append("<ZenderIP/>");
 				}
 				if (this._OntvangerEntiteit != null)
 				{
-					stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
+					xml.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
-					stringBuilder.Append("<OntvangerEntiteit/>");
+					xml.Append("<OntvangerEntiteit/>");
 				}
-				stringBuilder.Append("<Start>" + System.Xml.XmlConvert.ToString(this._Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
-				stringBuilder.Append("<Eind>" + System.Xml.XmlConvert.ToString(this._Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
-				return stringBuilder.ToString();
+				xml.Append("<Start>" + System.Xml.XmlConvert.ToString(this._Start, System.Xml.XmlDateTimeSerializationMode.Local) + "</Start>");
+				xml.Append("<Eind>" + System.Xml.XmlConvert.ToString(this._Eind, System.Xml.XmlDateTimeSerializationMode.Local) + "</Eind>");
+				return xml.ToString();
 			}
 			if (Operators.CompareString(Path, "/Identificatie", false) == 0)
 			{
@@ -734,8 +731,8 @@ namespace OBRIFEN
 					enumerator = ((IEnumerable)Value).GetEnumerator();
 					while (enumerator.MoveNext())
 					{
-						BaseOBRIFENObject baseOBRIFENObject = (BaseOBRIFENObject)enumerator.Current;
-						this._Agendas.Add((Cydetec_Agenda)((object)baseOBRIFENObject));
+						BaseOBRIFENObject agenda = (BaseOBRIFENObject)enumerator.Current;
+						this._Agendas.Add((Cydetec_Agenda)agenda);
 					}
 					return;
 				}
@@ -784,11 +781,10 @@ namespace OBRIFEN
 		{
 			// The copy gets the field name and class identifier, and each request is cloned. Each
 			// clone's parent comes from the copy's own Parent.
-			ListCydetec_Agenda_GetBlokkades_Verzoek bron = this;
 			ListCydetec_Agenda_GetBlokkades_Verzoek kopie = new ListCydetec_Agenda_GetBlokkades_Verzoek();
-			kopie.FieldName = bron.FieldName;
-			kopie.ParentClassIdentifier = bron.ParentClassIdentifier;
-			foreach (Cydetec_Agenda_GetBlokkades_Verzoek verzoek in bron)
+			kopie.FieldName = this.FieldName;
+			kopie.ParentClassIdentifier = this.ParentClassIdentifier;
+			foreach (Cydetec_Agenda_GetBlokkades_Verzoek verzoek in this)
 			{
 				kopie.Add(verzoek.Clone());
 			}

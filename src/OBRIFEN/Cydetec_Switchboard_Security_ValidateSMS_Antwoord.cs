@@ -54,11 +54,11 @@ namespace OBRIFEN
 		/// </summary>
 		public Cydetec_Switchboard_Security_ValidateSMS_Antwoord Clone()
 		{
-			Cydetec_Switchboard_Security_ValidateSMS_Antwoord Cydetec_Switchboard_Security_ValidateSMS_Antwoord = new Cydetec_Switchboard_Security_ValidateSMS_Antwoord(this.Id);
-			Cydetec_Switchboard_Security_ValidateSMS_Antwoord._CommunicatieStatus = this._CommunicatieStatus;
-			Cydetec_Switchboard_Security_ValidateSMS_Antwoord._StatusTekst = this._StatusTekst;
-			Cydetec_Switchboard_Security_ValidateSMS_Antwoord._UitgebreideStatus = this._UitgebreideStatus;
-			return Cydetec_Switchboard_Security_ValidateSMS_Antwoord;
+			Cydetec_Switchboard_Security_ValidateSMS_Antwoord clone = new Cydetec_Switchboard_Security_ValidateSMS_Antwoord(this.Id);
+			clone._CommunicatieStatus = this._CommunicatieStatus;
+			clone._StatusTekst = this._StatusTekst;
+			clone._UitgebreideStatus = this._UitgebreideStatus;
+			return clone;
 		}
 
 		/// <summary>
@@ -117,7 +117,6 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string text = Name;
 			throw new Exception("Not found: " + Name);
 		}
 
@@ -130,32 +129,32 @@ namespace OBRIFEN
 			string Result;
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
-				StringBuilder stringBuilder = new StringBuilder();
+				StringBuilder xml = new StringBuilder();
 				if (this._CommunicatieStatus != null)
 				{
-					stringBuilder.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
+					xml.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				}
 				else
 				{
-					stringBuilder.Append("<CommunicatieStatus/>");
+					xml.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
-					stringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
+					xml.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
-					stringBuilder.Append("<StatusTekst/>");
+					xml.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
-					stringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
+					xml.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
-					stringBuilder.Append("<UitgebreideStatus/>");
+					xml.Append("<UitgebreideStatus/>");
 				}
-				Result = stringBuilder.ToString();
+				Result = xml.ToString();
 			}
 			else if (Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)
 			{

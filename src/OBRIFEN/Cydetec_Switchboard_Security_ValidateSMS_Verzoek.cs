@@ -61,15 +61,15 @@ namespace OBRIFEN
 		/// </summary>
 		public Cydetec_Switchboard_Security_ValidateSMS_Verzoek Clone()
 		{
-			Cydetec_Switchboard_Security_ValidateSMS_Verzoek Cydetec_Switchboard_Security_ValidateSMS_Verzoek = new Cydetec_Switchboard_Security_ValidateSMS_Verzoek(this.Id);
+			Cydetec_Switchboard_Security_ValidateSMS_Verzoek clone = new Cydetec_Switchboard_Security_ValidateSMS_Verzoek(this.Id);
 			if (this._Identificatie != null)
 			{
-				Cydetec_Switchboard_Security_ValidateSMS_Verzoek._Identificatie = this._Identificatie.Clone();
+				clone._Identificatie = this._Identificatie.Clone();
 			}
-			Cydetec_Switchboard_Security_ValidateSMS_Verzoek._ZenderIP = this._ZenderIP;
-			Cydetec_Switchboard_Security_ValidateSMS_Verzoek._OntvangerEntiteit = this._OntvangerEntiteit;
-			Cydetec_Switchboard_Security_ValidateSMS_Verzoek._SMS = this._SMS;
-			return Cydetec_Switchboard_Security_ValidateSMS_Verzoek;
+			clone._ZenderIP = this._ZenderIP;
+			clone._OntvangerEntiteit = this._OntvangerEntiteit;
+			clone._SMS = this._SMS;
+			return clone;
 		}
 
 		/// <summary>
@@ -152,8 +152,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string text = Name;
-			if (Operators.CompareString(text, "/Identificatie", false) == 0)
+			if (Operators.CompareString(Name, "/Identificatie", false) == 0)
 			{
 				return this.Identificatie;
 			}
@@ -165,34 +164,34 @@ namespace OBRIFEN
 			string Result;
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
-				StringBuilder stringBuilder = new StringBuilder();
+				StringBuilder xml = new StringBuilder();
 				// The "/Identificatie" branch writes an empty element when Identificatie is null.
-				stringBuilder.Append(this.XMLInnerText("/Identificatie"));
+				xml.Append(this.XMLInnerText("/Identificatie"));
 				if (this._ZenderIP != null)
 				{
-					stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
+					xml.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(this._ZenderIP) + "</ZenderIP>");
 				}
 				else
 				{
-					stringBuilder.Append("<ZenderIP/>");
+					xml.Append("<ZenderIP/>");
 				}
 				if (this._OntvangerEntiteit != null)
 				{
-					stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
+					xml.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(this._OntvangerEntiteit) + "</OntvangerEntiteit>");
 				}
 				else
 				{
-					stringBuilder.Append("<OntvangerEntiteit/>");
+					xml.Append("<OntvangerEntiteit/>");
 				}
 				if (this._SMS != null)
 				{
-					stringBuilder.Append("<SMS>" + System.Security.SecurityElement.Escape(this._SMS) + "</SMS>");
+					xml.Append("<SMS>" + System.Security.SecurityElement.Escape(this._SMS) + "</SMS>");
 				}
 				else
 				{
-					stringBuilder.Append("<SMS/>");
+					xml.Append("<SMS/>");
 				}
-				Result = stringBuilder.ToString();
+				Result = xml.ToString();
 			}
 			else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
 			{

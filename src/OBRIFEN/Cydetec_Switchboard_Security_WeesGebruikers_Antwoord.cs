@@ -43,17 +43,17 @@ namespace OBRIFEN
 
 		public Cydetec_Switchboard_Security_WeesGebruikers_Antwoord Clone()
 		{
-			Cydetec_Switchboard_Security_WeesGebruikers_Antwoord Cydetec_Switchboard_Security_WeesGebruikers_Antwoord = new Cydetec_Switchboard_Security_WeesGebruikers_Antwoord(this.Id);
-			Cydetec_Switchboard_Security_WeesGebruikers_Antwoord._CommunicatieStatus = this._CommunicatieStatus;
-			Cydetec_Switchboard_Security_WeesGebruikers_Antwoord._StatusTekst = this._StatusTekst;
-			Cydetec_Switchboard_Security_WeesGebruikers_Antwoord._UitgebreideStatus = this._UitgebreideStatus;
+			Cydetec_Switchboard_Security_WeesGebruikers_Antwoord clone = new Cydetec_Switchboard_Security_WeesGebruikers_Antwoord(this.Id);
+			clone._CommunicatieStatus = this._CommunicatieStatus;
+			clone._StatusTekst = this._StatusTekst;
+			clone._UitgebreideStatus = this._UitgebreideStatus;
 			// The description list is deep-cloned only when present. The status is shared, not
 			// copied.
 			if (this._ObjectOmschrijvingen != null)
 			{
-				Cydetec_Switchboard_Security_WeesGebruikers_Antwoord._ObjectOmschrijvingen = this._ObjectOmschrijvingen.Clone();
+				clone._ObjectOmschrijvingen = this._ObjectOmschrijvingen.Clone();
 			}
-			return Cydetec_Switchboard_Security_WeesGebruikers_Antwoord;
+			return clone;
 		}
 
 		/// <summary>
@@ -109,7 +109,6 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string text = Name;
 			throw new Exception("Not found: " + Name);
 		}
 
@@ -121,32 +120,32 @@ namespace OBRIFEN
 			string Result;
 			if (Operators.CompareString(Path, "", false) == 0)
 			{
-				StringBuilder stringBuilder = new StringBuilder();
+				StringBuilder xml = new StringBuilder();
 				if (this._CommunicatieStatus != null)
 				{
-					stringBuilder.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
+					xml.Append("<CommunicatieStatus>" + this._CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
 				}
 				else
 				{
-					stringBuilder.Append("<CommunicatieStatus/>");
+					xml.Append("<CommunicatieStatus/>");
 				}
 				if (this._StatusTekst != null)
 				{
-					stringBuilder.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
+					xml.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(this._StatusTekst) + "</StatusTekst>");
 				}
 				else
 				{
-					stringBuilder.Append("<StatusTekst/>");
+					xml.Append("<StatusTekst/>");
 				}
 				if (this._UitgebreideStatus != null)
 				{
-					stringBuilder.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
+					xml.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(this._UitgebreideStatus) + "</UitgebreideStatus>");
 				}
 				else
 				{
-					stringBuilder.Append("<UitgebreideStatus/>");
+					xml.Append("<UitgebreideStatus/>");
 				}
-				Result = stringBuilder.ToString();
+				Result = xml.ToString();
 			}
 			else if (Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)
 			{
@@ -279,8 +278,8 @@ namespace OBRIFEN
 					enumerator = ((IEnumerable)Value).GetEnumerator();
 					while (enumerator.MoveNext())
 					{
-						BaseOBRIFENObject baseOBRIFENObject = (BaseOBRIFENObject)enumerator.Current;
-						this._ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving)baseOBRIFENObject);
+						BaseOBRIFENObject omschrijving = (BaseOBRIFENObject)enumerator.Current;
+						this._ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving)omschrijving);
 					}
 				}
 				finally

@@ -98,11 +98,11 @@ namespace OBRIFEN
         /// </summary>
         public His_AortaInfo Clone() 
         {
-            His_AortaInfo obj = new His_AortaInfo(this.Id);
-            obj._ArtsUZI = this._ArtsUZI;
-            obj._ApplicatieID = this._ApplicatieID;
-            obj._UZISysteemCertificaatNummer = this._UZISysteemCertificaatNummer;
-            return obj;
+            His_AortaInfo clone = new His_AortaInfo(this.Id);
+            clone._ArtsUZI = this._ArtsUZI;
+            clone._ApplicatieID = this._ApplicatieID;
+            clone._UZISysteemCertificaatNummer = this._UZISysteemCertificaatNummer;
+            return clone;
         }
 
         /// <summary>
@@ -143,7 +143,6 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string nm = Name;
             throw new Exception("Not found: " + Name);
         }
         
@@ -155,40 +154,40 @@ namespace OBRIFEN
 
             if (string.IsNullOrEmpty(Path))
             {
-                System.Text.StringBuilder b = new System.Text.StringBuilder();
+                System.Text.StringBuilder xml = new System.Text.StringBuilder();
 
                 
 
                 if ((_ArtsUZI != null))
                 {
                     // The element text matches what GetValue returns for the same field.
-                    b.Append("<ArtsUZI>" + ArtsUZI + "</ArtsUZI>");
+                    xml.Append("<ArtsUZI>" + ArtsUZI + "</ArtsUZI>");
                 }
                 else {
                     // A null field is rendered as an empty element.
-                    b.Append("<ArtsUZI/>");
+                    xml.Append("<ArtsUZI/>");
                 }
 
 
                 if ((_ApplicatieID != null))
                 {
-                    b.Append("<ApplicatieID>" + _ApplicatieID + "</ApplicatieID>");
+                    xml.Append("<ApplicatieID>" + _ApplicatieID + "</ApplicatieID>");
                 }
                 else {
-                    b.Append("<ApplicatieID/>");
+                    xml.Append("<ApplicatieID/>");
                 }
 
 
                 if ((_UZISysteemCertificaatNummer != null))
                 {
-                    b.Append("<UZISysteemCertificaatNummer>" + _UZISysteemCertificaatNummer + "</UZISysteemCertificaatNummer>");
+                    xml.Append("<UZISysteemCertificaatNummer>" + _UZISysteemCertificaatNummer + "</UZISysteemCertificaatNummer>");
                 }
                 else {
-                    b.Append("<UZISysteemCertificaatNummer/>");
+                    xml.Append("<UZISysteemCertificaatNummer/>");
                 }
 
 
-                return b.ToString();
+                return xml.ToString();
             }
             else if (Path == "/ArtsUZI")
             {
@@ -296,9 +295,9 @@ namespace OBRIFEN
 		    // stay null.
 		    foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 		    {
-			    His_AortaInfo Object = new His_AortaInfo();
-			    Object.Id = Omschrijving.Id;
-			    this.Add(Object);
+			    His_AortaInfo aortaInfo = new His_AortaInfo();
+			    aortaInfo.Id = Omschrijving.Id;
+			    this.Add(aortaInfo);
 		    }
 
 	    }

@@ -155,10 +155,10 @@ namespace OBRIFEN
             set {
                 _Telefoonnummers = value;
                 _Telefoonnummers.Parent = this;
-                foreach (OBRIFEN_Telefoonnummer obj in _Telefoonnummers)
+                foreach (OBRIFEN_Telefoonnummer telefoonnummer in _Telefoonnummers)
                 {
 				
-                	obj.ParentObject = this;
+                	telefoonnummer.ParentObject = this;
                 }
             }
         }
@@ -180,20 +180,20 @@ namespace OBRIFEN
         /// </summary>
         public His_Apotheek Clone() 
         {
-            His_Apotheek obj = new His_Apotheek(this.Id);
-            obj._Naam = this._Naam;
-            obj._AGB = this._AGB;
+            His_Apotheek clone = new His_Apotheek(this.Id);
+            clone._Naam = this._Naam;
+            clone._AGB = this._AGB;
             if (_Adres != null)
             {
-                obj._Adres = this._Adres.Clone();
+                clone._Adres = this._Adres.Clone();
             }
             if (_Telefoonnummers != null)
             {
-                obj._Telefoonnummers = this._Telefoonnummers.Clone();
+                clone._Telefoonnummers = this._Telefoonnummers.Clone();
             }
-            obj._MailAdres = this._MailAdres;
-            obj._Leverancier = this._Leverancier;
-            return obj;
+            clone._MailAdres = this._MailAdres;
+            clone._Leverancier = this._Leverancier;
+            return clone;
         }
 
         public override string StringValue(string Path) 
@@ -250,8 +250,7 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string nm = Name;
-            if (nm == "/Adres")
+            if (Name == "/Adres")
             {
                 return Adres;
             }
@@ -266,52 +265,52 @@ namespace OBRIFEN
 
             if (string.IsNullOrEmpty(Path))
             {
-                System.Text.StringBuilder b = new System.Text.StringBuilder();
+                System.Text.StringBuilder xml = new System.Text.StringBuilder();
 
                 
 
                 if ((_Naam != null))
                 {
-                    b.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
+                    xml.Append("<Naam>" + System.Security.SecurityElement.Escape(_Naam) + "</Naam>");
                 }
                 else {
-                    b.Append("<Naam/>");
+                    xml.Append("<Naam/>");
                 }
 
 
                 if ((_AGB != null))
                 {
-                    b.Append("<AGB>" + AGB + "</AGB>");
+                    xml.Append("<AGB>" + AGB + "</AGB>");
                 }
                 else {
-                    b.Append("<AGB/>");
+                    xml.Append("<AGB/>");
                 }
 
                 {
                     // The "/Adres" branch writes an empty element when Adres is null.
-                    b.Append(XMLInnerText("/Adres"));
+                    xml.Append(XMLInnerText("/Adres"));
                 }
 
 
                 if ((_MailAdres != null))
                 {
-                    b.Append("<MailAdres>" + System.Security.SecurityElement.Escape(_MailAdres) + "</MailAdres>");
+                    xml.Append("<MailAdres>" + System.Security.SecurityElement.Escape(_MailAdres) + "</MailAdres>");
                 }
                 else {
-                    b.Append("<MailAdres/>");
+                    xml.Append("<MailAdres/>");
                 }
 
 
                 if ((_Leverancier != null))
                 {
-                    b.Append("<Leverancier>" + System.Security.SecurityElement.Escape(_Leverancier) + "</Leverancier>");
+                    xml.Append("<Leverancier>" + System.Security.SecurityElement.Escape(_Leverancier) + "</Leverancier>");
                 }
                 else {
-                    b.Append("<Leverancier/>");
+                    xml.Append("<Leverancier/>");
                 }
 
 
-                return b.ToString();
+                return xml.ToString();
             }
             else if (Path == "/Naam")
             {
@@ -443,9 +442,9 @@ namespace OBRIFEN
 				// Replaces the list with a new one that has no Parent, FieldName or
 				// ParentClassIdentifier, so added items get a null ParentObject.
 				_Telefoonnummers = new ListOBRIFEN_Telefoonnummer();
-				foreach (BaseOBRIFENObject obj in (System.Collections.IEnumerable)Value)
+				foreach (BaseOBRIFENObject telefoonnummer in (System.Collections.IEnumerable)Value)
 				{
-					_Telefoonnummers.Add((OBRIFEN_Telefoonnummer)obj);
+					_Telefoonnummers.Add((OBRIFEN_Telefoonnummer)telefoonnummer);
 				}
 			}
 			else if (Path == "/MailAdres")
@@ -478,9 +477,9 @@ namespace OBRIFEN
 		    {
 			    // The parameterless constructor draws an Id that is then overwritten by the
 			    // description's Id.
-			    His_Apotheek Object = new His_Apotheek();
-			    Object.Id = Omschrijving.Id;
-			    this.Add(Object);
+			    His_Apotheek apotheek = new His_Apotheek();
+			    apotheek.Id = Omschrijving.Id;
+			    this.Add(apotheek);
 		    }
 
 	    }

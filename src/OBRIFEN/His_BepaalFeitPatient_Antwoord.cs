@@ -65,12 +65,12 @@ namespace OBRIFEN
         /// </summary>
         public His_BepaalFeitPatient_Antwoord Clone() 
         {
-            His_BepaalFeitPatient_Antwoord obj = new His_BepaalFeitPatient_Antwoord(this.Id);
-            obj._CommunicatieStatus = this._CommunicatieStatus;
-            obj._StatusTekst = this._StatusTekst;
-            obj._UitgebreideStatus = this._UitgebreideStatus;
-            obj._Transactiestatus = this._Transactiestatus;
-            return obj;
+            His_BepaalFeitPatient_Antwoord clone = new His_BepaalFeitPatient_Antwoord(this.Id);
+            clone._CommunicatieStatus = this._CommunicatieStatus;
+            clone._StatusTekst = this._StatusTekst;
+            clone._UitgebreideStatus = this._UitgebreideStatus;
+            clone._Transactiestatus = this._Transactiestatus;
+            return clone;
         }
 
         public override string StringValue(string Path) 
@@ -113,7 +113,6 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string nm = Name;
             throw new Exception("Not found: " + Name);
         }
         
@@ -126,47 +125,47 @@ namespace OBRIFEN
 
             if (string.IsNullOrEmpty(Path))
             {
-                System.Text.StringBuilder b = new System.Text.StringBuilder();
+                System.Text.StringBuilder xml = new System.Text.StringBuilder();
 
                 
 
                 if ((_CommunicatieStatus != null))
                 {
-                    b.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
+                    xml.Append("<CommunicatieStatus>" + _CommunicatieStatus.EnumNaam + "</CommunicatieStatus>");
                 }
                 else {
-                    b.Append("<CommunicatieStatus/>");
+                    xml.Append("<CommunicatieStatus/>");
                 }
 
 
                 if ((_StatusTekst != null))
                 {
-                    b.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
+                    xml.Append("<StatusTekst>" + System.Security.SecurityElement.Escape(_StatusTekst) + "</StatusTekst>");
                 }
                 else {
-                    b.Append("<StatusTekst/>");
+                    xml.Append("<StatusTekst/>");
                 }
 
 
                 if ((_UitgebreideStatus != null))
                 {
-                    b.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
+                    xml.Append("<UitgebreideStatus>" + System.Security.SecurityElement.Escape(_UitgebreideStatus) + "</UitgebreideStatus>");
                 }
                 else {
-                    b.Append("<UitgebreideStatus/>");
+                    xml.Append("<UitgebreideStatus/>");
                 }
 
 
                 if ((_Transactiestatus != null))
                 {
-                    b.Append("<Transactiestatus>" + _Transactiestatus.EnumNaam + "</Transactiestatus>");
+                    xml.Append("<Transactiestatus>" + _Transactiestatus.EnumNaam + "</Transactiestatus>");
                 }
                 else {
-                    b.Append("<Transactiestatus/>");
+                    xml.Append("<Transactiestatus/>");
                 }
 
 
-                return b.ToString();
+                return xml.ToString();
             }
             else if (Path == "/CommunicatieStatus")
             {
@@ -287,9 +286,9 @@ namespace OBRIFEN
 
 		    foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 		    {
-			    His_BepaalFeitPatient_Antwoord Object = new His_BepaalFeitPatient_Antwoord();
-			    Object.Id = Omschrijving.Id;
-			    this.Add(Object);
+			    His_BepaalFeitPatient_Antwoord antwoord = new His_BepaalFeitPatient_Antwoord();
+			    antwoord.Id = Omschrijving.Id;
+			    this.Add(antwoord);
 		    }
 
 	    }

@@ -49,16 +49,16 @@ namespace OBRIFEN {
       /// </summary>
       public His_Formulier_DelFormulier_Verzoek Clone()
       {
-        His_Formulier_DelFormulier_Verzoek obj = new His_Formulier_DelFormulier_Verzoek(this.Id);
+        His_Formulier_DelFormulier_Verzoek clone = new His_Formulier_DelFormulier_Verzoek(this.Id);
         if(_Identificatie != null)
         {
-          obj._Identificatie = this._Identificatie.Clone();
+          clone._Identificatie = this._Identificatie.Clone();
         }
-        obj._ZenderIP = this._ZenderIP;
-        obj._OntvangerEntiteit = this._OntvangerEntiteit;
-        obj._ObjectId = this._ObjectId;
+        clone._ZenderIP = this._ZenderIP;
+        clone._OntvangerEntiteit = this._OntvangerEntiteit;
+        clone._ObjectId = this._ObjectId;
         
-        return obj;
+        return clone;
       }
 
       public override String StringValue(String Path) {
@@ -205,10 +205,10 @@ namespace OBRIFEN {
       /// described Id. Add does not draw a second one unless that Id is -1.
       /// </summary>
       public ListHis_Formulier_DelFormulier_Verzoek(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen):this() {
-        foreach(OBRIFEN_Communicatie_ObjectOmschrijving oo in Omschrijvingen) {
-          His_Formulier_DelFormulier_Verzoek i = new His_Formulier_DelFormulier_Verzoek();
-          i.Id = oo.Id;
-          this.Add(i);
+        foreach(OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen) {
+          His_Formulier_DelFormulier_Verzoek verzoek = new His_Formulier_DelFormulier_Verzoek();
+          verzoek.Id = omschrijving.Id;
+          this.Add(verzoek);
         }
       }
       public ListHis_Formulier_DelFormulier_Verzoek() {
@@ -234,11 +234,10 @@ namespace OBRIFEN {
       /// </summary>
       public ListHis_Formulier_DelFormulier_Verzoek Clone()
       {
-        ListHis_Formulier_DelFormulier_Verzoek origineel = this;
         ListHis_Formulier_DelFormulier_Verzoek lijst =  new ListHis_Formulier_DelFormulier_Verzoek();
         lijst.FieldName = this.FieldName;
         lijst.ParentClassIdentifier = this.ParentClassIdentifier;
-        foreach(His_Formulier_DelFormulier_Verzoek item in origineel)
+        foreach(His_Formulier_DelFormulier_Verzoek item in this)
         {
           lijst.Add(item.Clone());
         }
@@ -312,17 +311,17 @@ public class His_Formulier_FormulierContact
 
       public His_Formulier_FormulierContact Clone()
       {
-        His_Formulier_FormulierContact obj = new His_Formulier_FormulierContact(this.Id);
+        His_Formulier_FormulierContact clone = new His_Formulier_FormulierContact(this.Id);
         if(_Formulier != null)
         {
           // A null _Formulier is not carried over: the clone keeps the fresh default status made
           // by its constructor.
-          obj._Formulier = this._Formulier.Clone();
+          clone._Formulier = this._Formulier.Clone();
         }
-        obj._ContactId = this._ContactId;
-        obj._Afgerond = this._Afgerond;
+        clone._ContactId = this._ContactId;
+        clone._Afgerond = this._Afgerond;
         
-        return obj;
+        return clone;
       }
 
       public override String ToString()
@@ -431,10 +430,10 @@ public class His_Formulier_FormulierContact
       : OBRIFENList<His_Formulier_FormulierContact>
     {
       public ListHis_Formulier_FormulierContact(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen):this() {
-        foreach(OBRIFEN_Communicatie_ObjectOmschrijving oo in Omschrijvingen) {
-          His_Formulier_FormulierContact i = new His_Formulier_FormulierContact();
-          i.Id = oo.Id;
-          this.Add(i);
+        foreach(OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen) {
+          His_Formulier_FormulierContact contact = new His_Formulier_FormulierContact();
+          contact.Id = omschrijving.Id;
+          this.Add(contact);
         }
       }
       public ListHis_Formulier_FormulierContact() {
@@ -451,11 +450,10 @@ public class His_Formulier_FormulierContact
       }
       public ListHis_Formulier_FormulierContact Clone()
       {
-        ListHis_Formulier_FormulierContact origineel = this;
         ListHis_Formulier_FormulierContact lijst =  new ListHis_Formulier_FormulierContact();
         lijst.FieldName = this.FieldName;
         lijst.ParentClassIdentifier = this.ParentClassIdentifier;
-        foreach(His_Formulier_FormulierContact item in origineel)
+        foreach(His_Formulier_FormulierContact item in this)
         {
           lijst.Add(item.Clone());
         }
@@ -527,14 +525,14 @@ public class His_Formulier_FormulierStatus
       {
         // Value fields and string references are copied. There are no children, so this is a full
         // copy with the same Id.
-        His_Formulier_FormulierStatus obj = new His_Formulier_FormulierStatus(this.Id);
-        obj._Naam = this._Naam;
-        obj._Status = this._Status;
-        obj._Bruikbaar = this._Bruikbaar;
-        obj._IsEigen = this._IsEigen;
-        obj._IsIngebruik = this._IsIngebruik;
+        His_Formulier_FormulierStatus clone = new His_Formulier_FormulierStatus(this.Id);
+        clone._Naam = this._Naam;
+        clone._Status = this._Status;
+        clone._Bruikbaar = this._Bruikbaar;
+        clone._IsEigen = this._IsEigen;
+        clone._IsIngebruik = this._IsIngebruik;
         
-        return obj;
+        return clone;
       }
 
       public override String StringValue(String Path) {
@@ -649,10 +647,10 @@ public class His_Formulier_FormulierStatus
       : OBRIFENList<His_Formulier_FormulierStatus>
     {
       public ListHis_Formulier_FormulierStatus(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen):this() {
-        foreach(OBRIFEN_Communicatie_ObjectOmschrijving oo in Omschrijvingen) {
-          His_Formulier_FormulierStatus i = new His_Formulier_FormulierStatus();
-          i.Id = oo.Id;
-          this.Add(i);
+        foreach(OBRIFEN_Communicatie_ObjectOmschrijving omschrijving in Omschrijvingen) {
+          His_Formulier_FormulierStatus status = new His_Formulier_FormulierStatus();
+          status.Id = omschrijving.Id;
+          this.Add(status);
         }
       }
       public ListHis_Formulier_FormulierStatus() {
@@ -669,11 +667,10 @@ public class His_Formulier_FormulierStatus
       }
       public ListHis_Formulier_FormulierStatus Clone()
       {
-        ListHis_Formulier_FormulierStatus origineel = this;
         ListHis_Formulier_FormulierStatus lijst =  new ListHis_Formulier_FormulierStatus();
         lijst.FieldName = this.FieldName;
         lijst.ParentClassIdentifier = this.ParentClassIdentifier;
-        foreach(His_Formulier_FormulierStatus item in origineel)
+        foreach(His_Formulier_FormulierStatus item in this)
         {
           lijst.Add(item.Clone());
         }

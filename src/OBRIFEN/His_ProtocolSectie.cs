@@ -253,9 +253,9 @@ namespace OBRIFEN
             {
                 _Elementen = value;
                 _Elementen.Parent = this;
-                foreach (His_ProtocolElement Obj in _Elementen)
+                foreach (His_ProtocolElement element in _Elementen)
                 {
-                    Obj.ParentObject = this;
+                    element.ParentObject = this;
                 }
             }
         }
@@ -267,21 +267,21 @@ namespace OBRIFEN
 		/// </summary>
 		public His_ProtocolSectie Clone()
 		{
-			var obj = new His_ProtocolSectie(Id);
-			obj._ParentSectieId = _ParentSectieId;
-			obj._Niveau = _Niveau;
-			obj._ProtocolNummer = _ProtocolNummer;
-			obj._Naam = _Naam;
-			obj._Toelichting = _Toelichting;
-			obj._Volgnummer = _Volgnummer;
-			obj._TonenAls = _TonenAls;
-			obj._OptioneelAls = _OptioneelAls;
-			obj._AlternatieveSectieId = _AlternatieveSectieId;
-			obj._IsEersteKeuzeSectie = _IsEersteKeuzeSectie;
+			var clone = new His_ProtocolSectie(Id);
+			clone._ParentSectieId = _ParentSectieId;
+			clone._Niveau = _Niveau;
+			clone._ProtocolNummer = _ProtocolNummer;
+			clone._Naam = _Naam;
+			clone._Toelichting = _Toelichting;
+			clone._Volgnummer = _Volgnummer;
+			clone._TonenAls = _TonenAls;
+			clone._OptioneelAls = _OptioneelAls;
+			clone._AlternatieveSectieId = _AlternatieveSectieId;
+			clone._IsEersteKeuzeSectie = _IsEersteKeuzeSectie;
 			if (_Elementen != null) {
-				obj._Elementen = _Elementen.Clone();
+				clone._Elementen = _Elementen.Clone();
 			}
-			return obj;
+			return clone;
 		}
 
         /// <summary>
@@ -323,9 +323,9 @@ namespace OBRIFEN
 				throw new Exception("ParentProtocol not set");
 			}
 			List<His_ProtocolSectie> Lijst = new List<His_ProtocolSectie>();
-			foreach (His_ProtocolSectie obj in ParentProtocol.Secties) {
-				if (obj.ParentSectieId == this.Id) {
-					Lijst.Add(obj);
+			foreach (His_ProtocolSectie sectie in ParentProtocol.Secties) {
+				if (sectie.ParentSectieId == this.Id) {
+					Lijst.Add(sectie);
 				}
 			}
 			return Lijst;
@@ -624,8 +624,8 @@ namespace OBRIFEN
 				// The old list is replaced rather than merged. Every item in Value must be a
 				// His_ProtocolElement, or the cast throws.
 				_Elementen = new ListHis_ProtocolElement();
-				foreach (BaseOBRIFENObject Element in (IEnumerable)Value) {
-					_Elementen.Add((His_ProtocolElement)Element);
+				foreach (BaseOBRIFENObject element in (IEnumerable)Value) {
+					_Elementen.Add((His_ProtocolElement)element);
 				}
 			}
 		}

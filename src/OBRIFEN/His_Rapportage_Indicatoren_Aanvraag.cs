@@ -187,28 +187,28 @@ namespace OBRIFEN
             }
             
             // The copy keeps the same Id, so original and clone cannot be told apart by Id.
-            His_Rapportage_Indicatoren_Aanvraag obj = new His_Rapportage_Indicatoren_Aanvraag(this.Id);
+            His_Rapportage_Indicatoren_Aanvraag clone = new His_Rapportage_Indicatoren_Aanvraag(this.Id);
             
-            obj._AGBPraktijk = this._AGBPraktijk;
-            obj._Omschrijving = this._Omschrijving;
-            obj._AanmaakDatum = this._AanmaakDatum;
+            clone._AGBPraktijk = this._AGBPraktijk;
+            clone._Omschrijving = this._Omschrijving;
+            clone._AanmaakDatum = this._AanmaakDatum;
             // RapportParameters stays null in the copy when it is null here.
             if (this._RapportParameters != null)
             {
-                obj.RapportParameters = this._RapportParameters.Clone();
+                clone.RapportParameters = this._RapportParameters.Clone();
             }
-            obj._StartPeriode = this._StartPeriode;
-            obj._EindPeriode = this._EindPeriode;
-            obj._IndicatorSet = this._IndicatorSet;
-            obj._IndicatorSetMnemonic = this._IndicatorSetMnemonic;
+            clone._StartPeriode = this._StartPeriode;
+            clone._EindPeriode = this._EindPeriode;
+            clone._IndicatorSet = this._IndicatorSet;
+            clone._IndicatorSetMnemonic = this._IndicatorSetMnemonic;
             // The determination list is copied so changes to one object's list do not reach the
             // other; the lead practitioner determination is shared by reference. A null list here
             // gives an empty one.
-            obj._Bepalingen = new List<enumHis_Bepaling>();
-            if (this._Bepalingen != null) obj._Bepalingen.AddRange(this._Bepalingen);
-            obj._BepalingVoorHoofdbehandelaar = this._BepalingVoorHoofdbehandelaar;
+            clone._Bepalingen = new List<enumHis_Bepaling>();
+            if (this._Bepalingen != null) clone._Bepalingen.AddRange(this._Bepalingen);
+            clone._BepalingVoorHoofdbehandelaar = this._BepalingVoorHoofdbehandelaar;
             
-            return obj;
+            return clone;
         }
 
         /// <summary>
@@ -322,62 +322,62 @@ namespace OBRIFEN
         {
             if (string.IsNullOrEmpty(Path))
             {
-                StringBuilder XmlInnerText = new StringBuilder();
+                StringBuilder xml = new StringBuilder();
                 if (this._AGBPraktijk != null)
                 {
                     // The AGB code is written as is inside the element.
-                    XmlInnerText.Append("<AGBPraktijk>" + this.AGBPraktijk + "</AGBPraktijk>");
+                    xml.Append("<AGBPraktijk>" + this.AGBPraktijk + "</AGBPraktijk>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<AGBPraktijk/>");
+                    xml.Append("<AGBPraktijk/>");
                 }
                 
                 if (this._Omschrijving != null)
                 {
-                    XmlInnerText.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(this._Omschrijving) + "</Omschrijving>");
+                    xml.Append("<Omschrijving>" + System.Security.SecurityElement.Escape(this._Omschrijving) + "</Omschrijving>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<Omschrijving/>");
+                    xml.Append("<Omschrijving/>");
                 }
                 
                 // These dates use the XmlConvert form used for single paths.
-                XmlInnerText.Append("<AanmaakDatum>" + XmlConvert.ToString(this._AanmaakDatum, XmlDateTimeSerializationMode.Local) + "</AanmaakDatum>");
-                XmlInnerText.Append("<StartPeriode>" + XmlConvert.ToString(this._StartPeriode, XmlDateTimeSerializationMode.Local) + "</StartPeriode>");
-                XmlInnerText.Append("<EindPeriode>" + XmlConvert.ToString(this._EindPeriode, XmlDateTimeSerializationMode.Local) + "</EindPeriode>");
+                xml.Append("<AanmaakDatum>" + XmlConvert.ToString(this._AanmaakDatum, XmlDateTimeSerializationMode.Local) + "</AanmaakDatum>");
+                xml.Append("<StartPeriode>" + XmlConvert.ToString(this._StartPeriode, XmlDateTimeSerializationMode.Local) + "</StartPeriode>");
+                xml.Append("<EindPeriode>" + XmlConvert.ToString(this._EindPeriode, XmlDateTimeSerializationMode.Local) + "</EindPeriode>");
                 if (this._IndicatorSet != null)
                 {
-                    XmlInnerText.Append("<IndicatorSet>" + System.Security.SecurityElement.Escape(this._IndicatorSet) + "</IndicatorSet>");
+                    xml.Append("<IndicatorSet>" + System.Security.SecurityElement.Escape(this._IndicatorSet) + "</IndicatorSet>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<IndicatorSet/>");
+                    xml.Append("<IndicatorSet/>");
                 }
                 
                 if (this._IndicatorSetMnemonic != null)
                 {
-                    XmlInnerText.Append("<IndicatorSetMnemonic>" + System.Security.SecurityElement.Escape(this._IndicatorSetMnemonic) + "</IndicatorSetMnemonic>");
+                    xml.Append("<IndicatorSetMnemonic>" + System.Security.SecurityElement.Escape(this._IndicatorSetMnemonic) + "</IndicatorSetMnemonic>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<IndicatorSetMnemonic/>");
+                    xml.Append("<IndicatorSetMnemonic/>");
                 }
                 
                 // The determination element is always written empty, whatever the list holds.
-                XmlInnerText.Append("<Bepalingen>");
-                XmlInnerText.Append("</Bepalingen>");
+                xml.Append("<Bepalingen>");
+                xml.Append("</Bepalingen>");
                 
                 if (this._BepalingVoorHoofdbehandelaar != null)
                 {
-                    XmlInnerText.Append("<BepalingVoorHoofdbehandelaar>" + this._BepalingVoorHoofdbehandelaar.EnumNaam + "</BepalingVoorHoofdbehandelaar>");
+                    xml.Append("<BepalingVoorHoofdbehandelaar>" + this._BepalingVoorHoofdbehandelaar.EnumNaam + "</BepalingVoorHoofdbehandelaar>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<BepalingVoorHoofdbehandelaar/>");
+                    xml.Append("<BepalingVoorHoofdbehandelaar/>");
                 }
                 
-                return XmlInnerText.ToString();
+                return xml.ToString();
             }
                         
             if (Path == "/AGBPraktijk")
@@ -553,9 +553,9 @@ namespace OBRIFEN
                     this._RapportParameters.FieldName = "RapportParameters";
                     this._RapportParameters.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapportage_Rapport;
                     this._RapportParameters.Parent = this;
-                            foreach (BaseOBRIFENObject TempVar in (IEnumerable)Value)
+                            foreach (BaseOBRIFENObject parameter in (IEnumerable)Value)
                             {
-                                this._RapportParameters.Add((His_Rapportage_RapportParameter)TempVar);
+                                this._RapportParameters.Add((His_Rapportage_RapportParameter)parameter);
                             }
                         }
             else

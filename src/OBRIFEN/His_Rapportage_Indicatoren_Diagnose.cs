@@ -100,13 +100,13 @@ namespace OBRIFEN
         public His_Rapportage_Indicatoren_Diagnose Clone()
         {
             
-            His_Rapportage_Indicatoren_Diagnose obj = new His_Rapportage_Indicatoren_Diagnose(this.Id);
+            His_Rapportage_Indicatoren_Diagnose clone = new His_Rapportage_Indicatoren_Diagnose(this.Id);
             
-            obj._HisPatientnummer = this._HisPatientnummer;
-            obj._Datum = this._Datum;
-            obj._ICPC = this._ICPC;
+            clone._HisPatientnummer = this._HisPatientnummer;
+            clone._Datum = this._Datum;
+            clone._ICPC = this._ICPC;
             
-            return obj;
+            return clone;
         }
 
         /// <summary>
@@ -162,28 +162,28 @@ namespace OBRIFEN
         {
             if (string.IsNullOrEmpty(Path))
             {
-                StringBuilder XmlInnerText = new StringBuilder();
+                StringBuilder xml = new StringBuilder();
                 if (this._HisPatientnummer != null)
                 {
-                    XmlInnerText.Append("<HisPatientnummer>" + this.HisPatientnummer + "</HisPatientnummer>");
+                    xml.Append("<HisPatientnummer>" + this.HisPatientnummer + "</HisPatientnummer>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<HisPatientnummer/>");
+                    xml.Append("<HisPatientnummer/>");
                 }
                 
                 // XmlConvert gives this date text in XML date format.
-                XmlInnerText.Append("<Datum>" + System.Xml.XmlConvert.ToString(this._Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
+                xml.Append("<Datum>" + System.Xml.XmlConvert.ToString(this._Datum, System.Xml.XmlDateTimeSerializationMode.Local) + "</Datum>");
                 if (this._ICPC != null)
                 {
-                    XmlInnerText.Append("<ICPC>" + this._ICPC.EnumNaam + "</ICPC>");
+                    xml.Append("<ICPC>" + this._ICPC.EnumNaam + "</ICPC>");
                 }
                 else
                 {
-                    XmlInnerText.Append("<ICPC/>");
+                    xml.Append("<ICPC/>");
                 }
                 
-                return XmlInnerText.ToString();
+                return xml.ToString();
             }
                         
             if (Path == "/HisPatientnummer")

@@ -73,12 +73,12 @@ namespace OBRIFEN
 		/// </summary>
 		public His_WijzigPatient_Antwoord Clone()
 		{
-			His_WijzigPatient_Antwoord obj = new His_WijzigPatient_Antwoord(this.Id);
-			obj._CommunicatieStatus = this._CommunicatieStatus;
-			obj._StatusTekst = this._StatusTekst;
-			obj._UitgebreideStatus = this._UitgebreideStatus;
+			His_WijzigPatient_Antwoord clone = new His_WijzigPatient_Antwoord(this.Id);
+			clone._CommunicatieStatus = this._CommunicatieStatus;
+			clone._StatusTekst = this._StatusTekst;
+			clone._UitgebreideStatus = this._UitgebreideStatus;
 			
-			return obj;
+			return clone;
 		}
 		
 		
@@ -312,9 +312,9 @@ namespace OBRIFEN
 		{
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving item in Omschrijvingen)
             {
-                His_WijzigPatient_Antwoord _object = new His_WijzigPatient_Antwoord();
-                _object.Id = item.Id;
-                this.Add(_object);
+                His_WijzigPatient_Antwoord antwoord = new His_WijzigPatient_Antwoord();
+                antwoord.Id = item.Id;
+                this.Add(antwoord);
             }
 		}
 		

@@ -50,10 +50,10 @@ namespace OBRIFEN
 		/// </summary>
 		public His_Wiki_Patient Clone()
 		{
-			His_Wiki_Patient obj = new His_Wiki_Patient(this.Id);
-			obj._Tekst = this._Tekst;
+			His_Wiki_Patient clone = new His_Wiki_Patient(this.Id);
+			clone._Tekst = this._Tekst;
 			
-			return obj;
+			return clone;
 		}
 		
 		
@@ -185,9 +185,9 @@ namespace OBRIFEN
 		{
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving item in Omschrijvingen)
             {
-                His_Wiki_Patient _object = new His_Wiki_Patient();
-                _object.Id = item.Id;
-                this.Add(_object);
+                His_Wiki_Patient wiki = new His_Wiki_Patient();
+                wiki.Id = item.Id;
+                this.Add(wiki);
             }
 		}
 		

@@ -68,11 +68,11 @@ namespace OBRIFEN
 		/// </summary>
 		public His_Wiki_Woonverband Clone()
 		{
-			His_Wiki_Woonverband obj = new His_Wiki_Woonverband(this.Id);
-			obj._Tekst = this._Tekst;
-			obj._Woonverbandnummer = this._Woonverbandnummer;
+			His_Wiki_Woonverband clone = new His_Wiki_Woonverband(this.Id);
+			clone._Tekst = this._Tekst;
+			clone._Woonverbandnummer = this._Woonverbandnummer;
 			
-			return obj;
+			return clone;
 		}
 		
 		
@@ -217,9 +217,9 @@ namespace OBRIFEN
 		{
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving item in Omschrijvingen)
             {
-                His_Wiki_Woonverband _object = new His_Wiki_Woonverband();
-                _object.Id = item.Id;
-                this.Add(_object);
+                His_Wiki_Woonverband wiki = new His_Wiki_Woonverband();
+                wiki.Id = item.Id;
+                this.Add(wiki);
             }
 		}
 		

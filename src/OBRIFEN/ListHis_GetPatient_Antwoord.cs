@@ -18,9 +18,9 @@ namespace OBRIFEN
 			List<OBRIFEN_Communicatie_ObjectOmschrijving>.Enumerator enumerator = Omschrijvingen.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
-				OBRIFEN_Communicatie_ObjectOmschrijving current = enumerator.Current;
+				OBRIFEN_Communicatie_ObjectOmschrijving omschrijving = enumerator.Current;
 				His_GetPatient_Antwoord item = new His_GetPatient_Antwoord();
-				item.Id = current.Id;
+				item.Id = omschrijving.Id;
 				this.Add(item);
 			}
 		}
@@ -54,15 +54,14 @@ namespace OBRIFEN
 		/// </summary>
 		public ListHis_GetPatient_Antwoord Clone()
 		{
-			ListHis_GetPatient_Antwoord source = this;
 			ListHis_GetPatient_Antwoord result = new ListHis_GetPatient_Antwoord();
 			result.FieldName = this.FieldName;
-			result.ParentClassIdentifier = source.ParentClassIdentifier;
-			List<His_GetPatient_Antwoord>.Enumerator enumerator = source.GetEnumerator();
+			result.ParentClassIdentifier = this.ParentClassIdentifier;
+			List<His_GetPatient_Antwoord>.Enumerator enumerator = this.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
-				His_GetPatient_Antwoord current = enumerator.Current;
-				result.Add(current.Clone());
+				His_GetPatient_Antwoord antwoord = enumerator.Current;
+				result.Add(antwoord.Clone());
 			}
 			return result;
 		}

@@ -13,9 +13,9 @@ namespace OBRIFEN
 			// bounds at -1.
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 			{
-				OBRIFEN.His_Uitslag_Numeriek obj = new OBRIFEN.His_Uitslag_Numeriek();
-				obj.Id = Omschrijving.Id;
-				this.Add(obj);
+				OBRIFEN.His_Uitslag_Numeriek uitslag = new OBRIFEN.His_Uitslag_Numeriek();
+				uitslag.Id = Omschrijving.Id;
+				this.Add(uitslag);
 			}
 		}
 		
@@ -44,13 +44,12 @@ namespace OBRIFEN
 
 		public ListHis_Uitslag_Numeriek Clone()
 		{
-			OBRIFEN.ListHis_Uitslag_Numeriek orig = this;
 			OBRIFEN.ListHis_Uitslag_Numeriek result = new OBRIFEN.ListHis_Uitslag_Numeriek();
 			// Items are cloned with their original ids, and the Add call re-parents them to the
 			// new list.
 			result.FieldName = this.FieldName;
 			result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OBRIFEN.His_Uitslag_Numeriek Item in orig)
+			foreach (OBRIFEN.His_Uitslag_Numeriek Item in this)
 			{
 				result.Add(Item.Clone());
 			}

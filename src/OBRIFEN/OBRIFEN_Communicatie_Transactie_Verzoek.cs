@@ -80,7 +80,6 @@ namespace OBRIFEN
         // exact type is not listed reaches the base copy below.
         public OBRIFEN_Communicatie_Transactie_Verzoek Clone()
 			{
-				object tmp;
 				if (this is EVS_StorePagina_Verzoek)
 				{
 					return ((EVS_StorePagina_Verzoek)this).Clone();
@@ -193,10 +192,10 @@ namespace OBRIFEN
 				{
 					// Identificatie is deep-copied. The two strings are immutable, so sharing them
 					// is enough.
-					tmp = oNewClone._Identificatie = _Identificatie.Clone();
+					oNewClone._Identificatie = _Identificatie.Clone();
 				}
-				tmp = oNewClone._ZenderIP = _ZenderIP;
-				tmp = oNewClone._OntvangerEntiteit = _OntvangerEntiteit;
+				oNewClone._ZenderIP = _ZenderIP;
+				oNewClone._OntvangerEntiteit = _OntvangerEntiteit;
 				return oNewClone;
 			}
         #endregion
@@ -255,8 +254,7 @@ namespace OBRIFEN
 		// Only the exact path "/Identificatie" resolves. Deeper paths and every other name throw.
 		public override BaseOBRIFENObject SubBericht(string Name)
 			{
-				string text = Name;
-				if (Operators.CompareString(text, "/Identificatie", false) == 0)
+				if (Operators.CompareString(Name, "/Identificatie", false) == 0)
 				{
 					return Identificatie;
 				}
@@ -265,30 +263,30 @@ namespace OBRIFEN
 		// Unlike StringValue, an unknown path throws here rather than going to ExtraWaardeByPath.
 		public override string XMLInnerText(string Path)
 			{
-				StringBuilder stringBuilder = new StringBuilder();
+				StringBuilder xml = new StringBuilder();
 				// The empty path renders all three fields in a fixed order. A null string becomes
 				// a self-closing element, so each tag is always present.
 				if (Operators.CompareString(Path, "", false) == 0)
 				{
-					stringBuilder.Append(_Identificatie != null ? "<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>" : "<Identificatie />\r\n");
+					xml.Append(_Identificatie != null ? "<Identificatie>" + _Identificatie.XMLInnerText("") + "</Identificatie>" : "<Identificatie />\r\n");
 					if (_ZenderIP != null)
 					{
 						// The text values are XML-escaped.
-						stringBuilder.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
+						xml.Append("<ZenderIP>" + System.Security.SecurityElement.Escape(_ZenderIP) + "</ZenderIP>");
 					}
 					else
 					{
-						stringBuilder.Append("<ZenderIP />");
+						xml.Append("<ZenderIP />");
 					}
 					if (_OntvangerEntiteit != null)
 					{
-						stringBuilder.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
+						xml.Append("<OntvangerEntiteit>" + System.Security.SecurityElement.Escape(_OntvangerEntiteit) + "</OntvangerEntiteit>");
 					}
 					else
 					{
-						stringBuilder.Append("<OntvangerEntiteit />");
+						xml.Append("<OntvangerEntiteit />");
 					}
-					return stringBuilder.ToString();
+					return xml.ToString();
 				}
 				else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
 				{

@@ -285,9 +285,9 @@ namespace OBRIFEN
 		{
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 			{
-				Okf_UpdateUitslagen_Antwoord Object = new Okf_UpdateUitslagen_Antwoord();
-                Object.Id = Omschrijving.Id;
-				this.Add(Object);
+				Okf_UpdateUitslagen_Antwoord antwoord = new Okf_UpdateUitslagen_Antwoord();
+                antwoord.Id = Omschrijving.Id;
+				this.Add(antwoord);
 			}
         }
         public ListOkf_UpdateUitslagen_Antwoord() : base()
@@ -321,13 +321,12 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOkf_UpdateUitslagen_Antwoord Clone()
 		{
-			ListOkf_UpdateUitslagen_Antwoord me = this;
             ListOkf_UpdateUitslagen_Antwoord result = new ListOkf_UpdateUitslagen_Antwoord();
             result.FieldName = this.FieldName;
             result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_UpdateUitslagen_Antwoord Object in me)
+			foreach (Okf_UpdateUitslagen_Antwoord antwoord in this)
 			{
-				result.Add(Object.Clone());
+				result.Add(antwoord.Clone());
 			}
 			return result;
 		}
@@ -345,9 +344,9 @@ namespace OBRIFEN
 		{
 			foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 			{
-				Okf_UpdateUitslagen_Verzoek Object = new Okf_UpdateUitslagen_Verzoek();
-                Object.Id = Omschrijving.Id;
-				this.Add(Object);
+				Okf_UpdateUitslagen_Verzoek verzoek = new Okf_UpdateUitslagen_Verzoek();
+                verzoek.Id = Omschrijving.Id;
+				this.Add(verzoek);
 			}
         }
         public ListOkf_UpdateUitslagen_Verzoek() : base()
@@ -380,13 +379,12 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOkf_UpdateUitslagen_Verzoek Clone()
 		{
-			ListOkf_UpdateUitslagen_Verzoek me = this;
             ListOkf_UpdateUitslagen_Verzoek result = new ListOkf_UpdateUitslagen_Verzoek();
             result.FieldName = this.FieldName;
             result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_UpdateUitslagen_Verzoek Object in me)
+			foreach (Okf_UpdateUitslagen_Verzoek verzoek in this)
 			{
-				result.Add(Object.Clone());
+				result.Add(verzoek.Clone());
 			}
 			return result;
 		}
