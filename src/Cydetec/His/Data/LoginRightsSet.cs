@@ -27,10 +27,10 @@ namespace Cydetec.His.Data
 		public override string DescribeObject()
 		{
 			// The parts are joined with no separator between them.
-			string text = "";
-			text = text + "SetName: " + this.SetName;
-			text = text + "Description: " + this.Description;
-			return text;
+			string result = "";
+			result = result + "SetName: " + this.SetName;
+			result = result + "Description: " + this.Description;
+			return result;
 		}
 		/// <summary>
 		/// Stops at the first registered set that contains the id. If none does, the ref arguments
@@ -38,16 +38,16 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 		{
-			int num = 0;
-			while (num < modHisObjectManager.HisObjectsMgr.MyListSetLoginRightsSet.Count)
+			int i = 0;
+			while (i < modHisObjectManager.HisObjectsMgr.MyListSetLoginRightsSet.Count)
 			{
-				SetLoginRightsSet setLoginRightsSet = (SetLoginRightsSet)((MgrSetLoginRightsSet)modHisObjectManager.HisObjectsMgr.MyListSetLoginRightsSet[num]).HisSet;
+				SetLoginRightsSet setLoginRightsSet = (SetLoginRightsSet)((MgrSetLoginRightsSet)modHisObjectManager.HisObjectsMgr.MyListSetLoginRightsSet[i]).HisSet;
 				if (setLoginRightsSet.Contains(id, ref ResultSet, ref RecordNumber))
 				{
 					break;
 				}
 				setLoginRightsSet = null;
-				num++;
+				i++;
 			}
 		}
 		public static void RefreshObjectMgr()
@@ -253,15 +253,15 @@ namespace Cydetec.His.Data
 		public override void QuickLoadSelFromResultSet(QuickResultSet QuickResultSet, int RecNr)
 		{
 			// The column order starting at 2 must match the indexes 4 and 5 used by the getters.
-			int num = 2;
-			this.MutatieDatum = QuickResultSet.AsDateTime(RecNr, num);
-			num++;
-			this.MutatieUser = QuickResultSet.AsInteger(RecNr, num);
-			num++;
-			this._SetName = QuickResultSet.AsString(RecNr, num);
-			num++;
-			this._Description = QuickResultSet.AsString(RecNr, num);
-			num++;
+			int column = 2;
+			this.MutatieDatum = QuickResultSet.AsDateTime(RecNr, column);
+			column++;
+			this.MutatieUser = QuickResultSet.AsInteger(RecNr, column);
+			column++;
+			this._SetName = QuickResultSet.AsString(RecNr, column);
+			column++;
+			this._Description = QuickResultSet.AsString(RecNr, column);
+			column++;
 		}
 		protected override bool RecLoad(int Id, ref List<object[]> XMLResults, ref int StatusCode, ref string StatusString)
 		{
@@ -272,48 +272,48 @@ namespace Cydetec.His.Data
 		public override object GetPropertyByName(string Name)
 		{
 			// Matching ignores case through ToUpper. Unknown names give null.
-			string text = Name.ToUpper();
-			if (Operators.CompareString(text, "SETNAME", false) == 0)
+			string upperName = Name.ToUpper();
+			if (Operators.CompareString(upperName, "SETNAME", false) == 0)
 			{
 				return this.SetName;
 			}
-			if (Operators.CompareString(text, "DESCRIPTION", false) == 0)
+			if (Operators.CompareString(upperName, "DESCRIPTION", false) == 0)
 			{
 				return this.Description;
 			}
-			if (Operators.CompareString(text, "LIJSTLOGINGROUPRIGHTSSET", false) == 0)
+			if (Operators.CompareString(upperName, "LIJSTLOGINGROUPRIGHTSSET", false) == 0)
 			{
 				return this.lijstLoginGroupRightsSet;
 			}
-			if (Operators.CompareString(text, "LASTLOGINGROUPRIGHTSSET", false) == 0)
+			if (Operators.CompareString(upperName, "LASTLOGINGROUPRIGHTSSET", false) == 0)
 			{
 				return this.lastLoginGroupRightsSet;
 			}
-			if (Operators.CompareString(text, "HASLOGINGROUPRIGHTSSET", false) == 0)
+			if (Operators.CompareString(upperName, "HASLOGINGROUPRIGHTSSET", false) == 0)
 			{
 				return this.hasLoginGroupRightsSet;
 			}
-			if (Operators.CompareString(text, "FIRSTLOGINGROUPRIGHTSSET", false) == 0)
+			if (Operators.CompareString(upperName, "FIRSTLOGINGROUPRIGHTSSET", false) == 0)
 			{
 				return this.firstLoginGroupRightsSet;
 			}
-			if (Operators.CompareString(text, "LIJSTLOGINRIGHTSSETRIGHT", false) == 0)
+			if (Operators.CompareString(upperName, "LIJSTLOGINRIGHTSSETRIGHT", false) == 0)
 			{
 				return this.lijstLoginRightsSetRight;
 			}
-			if (Operators.CompareString(text, "LASTLOGINRIGHTSSETRIGHT", false) == 0)
+			if (Operators.CompareString(upperName, "LASTLOGINRIGHTSSETRIGHT", false) == 0)
 			{
 				return this.lastLoginRightsSetRight;
 			}
-			if (Operators.CompareString(text, "HASLOGINRIGHTSSETRIGHT", false) == 0)
+			if (Operators.CompareString(upperName, "HASLOGINRIGHTSSETRIGHT", false) == 0)
 			{
 				return this.hasLoginRightsSetRight;
 			}
-			if (Operators.CompareString(text, "FIRSTLOGINRIGHTSSETRIGHT", false) == 0)
+			if (Operators.CompareString(upperName, "FIRSTLOGINRIGHTSSETRIGHT", false) == 0)
 			{
 				return this.firstLoginRightsSetRight;
 			}
-			if (Operators.CompareString(text, "ISUSED", false) == 0)
+			if (Operators.CompareString(upperName, "ISUSED", false) == 0)
 			{
 				return this.isUsed;
 			}
@@ -322,13 +322,13 @@ namespace Cydetec.His.Data
 		public override void SetPropertyByName(string Name, string Value)
 		{
 			// Only SetName and Description can be set by name; any other name is ignored.
-			string text = Name.ToUpper();
-			if (Operators.CompareString(text, "SETNAME", false) == 0)
+			string upperName = Name.ToUpper();
+			if (Operators.CompareString(upperName, "SETNAME", false) == 0)
 			{
 				this.SetName = Value;
 				return;
 			}
-			if (Operators.CompareString(text, "DESCRIPTION", false) == 0)
+			if (Operators.CompareString(upperName, "DESCRIPTION", false) == 0)
 			{
 				this.Description = Value;
 				return;
