@@ -80,10 +80,10 @@ namespace Cydetec.His.Data
                     i <= loopTo;
                     i++)
                 {
-                    var tempSet11 = (SetMailbox)((MgrSetMailbox)modCydetecObjectmailerObjectManager.TOMObjectsMgr.MyListSetMailbox[i]).HisSet;
-                    if (tempSet11.Contains(id, ref ResultSet, ref RecordNumber))
+                    var set = (SetMailbox)((MgrSetMailbox)modCydetecObjectmailerObjectManager.TOMObjectsMgr.MyListSetMailbox[i]).HisSet;
+                    if (set.Contains(id, ref ResultSet, ref RecordNumber))
                         return;
-                    tempSet11 = null;
+                    set = null;
                 }
             }
         }
