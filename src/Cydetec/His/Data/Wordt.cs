@@ -33,10 +33,10 @@ namespace Cydetec.His.Data
                     i <= loopTo;
                     i++)
                 {
-                    var tempSet2 = (SetWordt)((MgrSetWordt)modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetWordt[i]).HisSet;
-                    if (tempSet2.Contains(id, ref ResultSet, ref RecordNumber))
+                    var set = (SetWordt)((MgrSetWordt)modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetWordt[i]).HisSet;
+                    if (set.Contains(id, ref ResultSet, ref RecordNumber))
                         return;
-                    tempSet2 = null;
+                    set = null;
                 }
             }
         }
