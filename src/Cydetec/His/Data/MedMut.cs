@@ -870,10 +870,10 @@ namespace Cydetec.His.Data
        upname = Name.ToUpper();
 
        if (Operators.CompareString(upname, "VAN", false) == 0) {
-			Van = (string)Value;
+			Van = Value;
 		}
 		else if (Operators.CompareString(upname, "NAAR", false) == 0) {
-			Naar = (string)Value;
+			Naar = Value;
 		}
 		else if (Operators.CompareString(upname, "PER", false) == 0) {
 			Per = Conversions.ToDate(Value);
