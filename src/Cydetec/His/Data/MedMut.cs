@@ -927,21 +927,19 @@ namespace Cydetec.His.Data
 	/// </summary>
 	public string KorteOmschrijving {
 		get {
-			MedMut medMut = this;
-
 			string Result = "";
-			if (!string.IsNullOrEmpty(medMut.Naar))
+			if (!string.IsNullOrEmpty(this.Naar))
 			{
-				Result += medMut.Van + " -> " + medMut.Naar;
+				Result += this.Van + " -> " + this.Naar;
 			}
 			else
 			{
-				Result += medMut.Van;
+				Result += this.Van;
 			}
-			if (!string.IsNullOrEmpty(medMut.Opmerkingen))
+			if (!string.IsNullOrEmpty(this.Opmerkingen))
 			{
 				// The removal runs before the lower-casing, and both matches are case-sensitive.
-				Result += " (" + medMut.Opmerkingen.Replace(" specialist: Onbekend", "").Replace("OVERPLAATSING", "overplaatsing") + ")";
+				Result += " (" + this.Opmerkingen.Replace(" specialist: Onbekend", "").Replace("OVERPLAATSING", "overplaatsing") + ")";
 			}
 				return Result;
 		}
