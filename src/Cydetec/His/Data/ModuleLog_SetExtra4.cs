@@ -444,23 +444,22 @@ namespace Cydetec.His.Data
         {
             int fldOffs;
             {
-                var withBlock = this;
                 fldOffs = 2;
-                withBlock.MutatieDatum = QuickResultSet.AsDateTime(RecNr, fldOffs);
+                this.MutatieDatum = QuickResultSet.AsDateTime(RecNr, fldOffs);
                 fldOffs += 1;
-                withBlock.MutatieUser = QuickResultSet.AsInteger(RecNr, fldOffs);
+                this.MutatieUser = QuickResultSet.AsInteger(RecNr, fldOffs);
                 fldOffs += 1;
-                withBlock._EimCode = QuickResultSet.AsString(RecNr, fldOffs);
+                this._EimCode = QuickResultSet.AsString(RecNr, fldOffs);
                 fldOffs += 1;
-                withBlock._Naam = QuickResultSet.AsString(RecNr, fldOffs);
+                this._Naam = QuickResultSet.AsString(RecNr, fldOffs);
                 fldOffs += 1;
-                withBlock._Factuurdatum = QuickResultSet.AsDateTime(RecNr, fldOffs);
+                this._Factuurdatum = QuickResultSet.AsDateTime(RecNr, fldOffs);
                 fldOffs += 1;
-                withBlock._AantalPatienten = QuickResultSet.AsInteger(RecNr, fldOffs);
+                this._AantalPatienten = QuickResultSet.AsInteger(RecNr, fldOffs);
                 fldOffs += 1;
-                withBlock._TotaalBedrag100 = QuickResultSet.AsInteger(RecNr, fldOffs);
+                this._TotaalBedrag100 = QuickResultSet.AsInteger(RecNr, fldOffs);
                 fldOffs += 1;
-                withBlock._Omschrijving = QuickResultSet.AsString(RecNr, fldOffs);
+                this._Omschrijving = QuickResultSet.AsString(RecNr, fldOffs);
                 fldOffs += 1;
             }
         }
