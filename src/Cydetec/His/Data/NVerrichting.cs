@@ -50,17 +50,16 @@ namespace Cydetec.His.Data {
 		}
 
 		public override string DescribeObject() {
-			var _with2 = this;
-			var dummy = "";
-			dummy = dummy + "Omschrijving: " + _with2.Omschrijving;
-			dummy = dummy + "VerrichtingType: " + _with2.VerrichtingType;
-			dummy = dummy + "Toelichting: " + _with2.Toelichting;
-			dummy = dummy + "EIMCode: " + _with2.EIMCode;
-			dummy = dummy + "IsKostprijs: " + _with2.IsKostprijs.ToString();
-			if (_with2.VerrichtingTabId != -1) {
-				dummy = dummy + "VerrichtingTab: " + _with2.VerrichtingTab().DisplayText();
+			var result = "";
+			result = result + "Omschrijving: " + this.Omschrijving;
+			result = result + "VerrichtingType: " + this.VerrichtingType;
+			result = result + "Toelichting: " + this.Toelichting;
+			result = result + "EIMCode: " + this.EIMCode;
+			result = result + "IsKostprijs: " + this.IsKostprijs.ToString();
+			if (this.VerrichtingTabId != -1) {
+				result = result + "VerrichtingTab: " + this.VerrichtingTab().DisplayText();
 			}
-			return dummy;
+			return result;
 		}
 
 		/// <summary>
@@ -443,8 +442,7 @@ namespace Cydetec.His.Data {
 		public override string DisplayText() {
 			// The display text looks like "EIMCode. Omschrijving", for example "A12. Consult". It
 			// goes through the checked getters.
-			string Txt = EIMCode + ". " + Omschrijving;
-			return Txt;
+			return EIMCode + ". " + Omschrijving;
 		}
 	}
 
