@@ -74,7 +74,7 @@ namespace Cydetec.His.Data {
 					return;
 				}
 				MySet = null;
-				System.Math.Max(System.Threading.Interlocked.Increment(ref i), i - 1);
+				i++;
 			}
 		}
 
