@@ -222,10 +222,8 @@ public string MedicatieProfielStatus
 		}
 		public override string DisplayText()
 		{
-			string result = "";
 			// For example, Id 42 gives "MedProfiel 42".
-			result = "MedProfiel " + Conversions.ToString(Id);
-			return result;
+			return "MedProfiel " + Conversions.ToString(Id);
 		}
 	}
 	/// <summary>
