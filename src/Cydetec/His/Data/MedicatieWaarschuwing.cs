@@ -29,16 +29,16 @@ namespace Cydetec.His.Data
 
 		public override string DescribeObject()
 		{
-			string str = "";
-			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("Titel: ", Titel)));
-			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("Omschrijving: ", Omschrijving)));
-			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("Achtergrond: ", Achtergrond)));
-			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("MinDagDosering1000: ", MinDagDosering1000)));
-			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("MaxDagDosering1000: ", MaxDagDosering1000)));
-			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("MinKeerDosering1000: ", MinKeerDosering1000)));
-			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("MaxKeerDosering1000: ", MaxKeerDosering1000)));
-			str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("WaarschuwingType: ", this.WaarschuwingType)));
-			return str;
+			string result = "";
+			result = Conversions.ToString(Operators.ConcatenateObject(result, Operators.ConcatenateObject("Titel: ", Titel)));
+			result = Conversions.ToString(Operators.ConcatenateObject(result, Operators.ConcatenateObject("Omschrijving: ", Omschrijving)));
+			result = Conversions.ToString(Operators.ConcatenateObject(result, Operators.ConcatenateObject("Achtergrond: ", Achtergrond)));
+			result = Conversions.ToString(Operators.ConcatenateObject(result, Operators.ConcatenateObject("MinDagDosering1000: ", MinDagDosering1000)));
+			result = Conversions.ToString(Operators.ConcatenateObject(result, Operators.ConcatenateObject("MaxDagDosering1000: ", MaxDagDosering1000)));
+			result = Conversions.ToString(Operators.ConcatenateObject(result, Operators.ConcatenateObject("MinKeerDosering1000: ", MinKeerDosering1000)));
+			result = Conversions.ToString(Operators.ConcatenateObject(result, Operators.ConcatenateObject("MaxKeerDosering1000: ", MaxKeerDosering1000)));
+			result = Conversions.ToString(Operators.ConcatenateObject(result, Operators.ConcatenateObject("WaarschuwingType: ", this.WaarschuwingType)));
+			return result;
 		}
 
 		/// <summary>
