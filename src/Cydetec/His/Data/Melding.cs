@@ -31,18 +31,18 @@ namespace Cydetec.His.Data
 
         public override string DescribeObject()
         {
-            string str = "";
-            str = str + "Omschrijving: " + this.Omschrijving;
-            str = str + "Datum: " + Conversions.ToString(this.Datum);
-            str = str + "IsVervallen: " + Conversions.ToString(this.IsVervallen);
+            string result = "";
+            result = result + "Omschrijving: " + this.Omschrijving;
+            result = result + "Datum: " + Conversions.ToString(this.Datum);
+            result = result + "IsVervallen: " + Conversions.ToString(this.IsVervallen);
 
             // This skips the linked system when none is set, because CydetecSystem() returns null
             // for -1.
             if (this.CydetecSystemId != -1)
             {
-                str = str + "CydetecSystem: " + this.CydetecSystem().DisplayText();
+                result = result + "CydetecSystem: " + this.CydetecSystem().DisplayText();
             }
-            return str;
+            return result;
         }
 
         /// <summary>
