@@ -253,25 +253,25 @@ namespace Cydetec.His.Data
             string left = Name.ToUpper();
             if (Operators.CompareString(left, "OMSCHRIJVING", false) == 0)
             {
-                return (object)this.Omschrijving;
+                return this.Omschrijving;
             }
             else if (Operators.CompareString(left, "DATUM", false) == 0)
             {
-                return (object)this.Datum;
+                return this.Datum;
             }
             else if (Operators.CompareString(left, "ISVERVALLEN", false) == 0)
             {
-                return (object)this.IsVervallen;
+                return this.IsVervallen;
             }
             else if (Operators.CompareString(left, "TETRASYSTEMID", false) == 0)
             {
-                return (object)this.CydetecSystemId;
+                return this.CydetecSystemId;
             }
             else if (Operators.CompareString(left, "TETRASYSTEM", false) == 0)
             {
-                return (object)this.CydetecSystem();
+                return this.CydetecSystem();
             }
-            return (object)null;
+            return null;
         }
         
         public override void SetPropertyByName(string Name, string Value)
