@@ -250,24 +250,24 @@ namespace Cydetec.His.Data
         {
             // Names are matched without regard to case because the name is upper-cased first. An
             // unknown name returns null.
-            string left = Name.ToUpper();
-            if (Operators.CompareString(left, "OMSCHRIJVING", false) == 0)
+            string upperName = Name.ToUpper();
+            if (Operators.CompareString(upperName, "OMSCHRIJVING", false) == 0)
             {
                 return this.Omschrijving;
             }
-            else if (Operators.CompareString(left, "DATUM", false) == 0)
+            else if (Operators.CompareString(upperName, "DATUM", false) == 0)
             {
                 return this.Datum;
             }
-            else if (Operators.CompareString(left, "ISVERVALLEN", false) == 0)
+            else if (Operators.CompareString(upperName, "ISVERVALLEN", false) == 0)
             {
                 return this.IsVervallen;
             }
-            else if (Operators.CompareString(left, "TETRASYSTEMID", false) == 0)
+            else if (Operators.CompareString(upperName, "TETRASYSTEMID", false) == 0)
             {
                 return this.CydetecSystemId;
             }
-            else if (Operators.CompareString(left, "TETRASYSTEM", false) == 0)
+            else if (Operators.CompareString(upperName, "TETRASYSTEM", false) == 0)
             {
                 return this.CydetecSystem();
             }
@@ -277,18 +277,18 @@ namespace Cydetec.His.Data
         public override void SetPropertyByName(string Name, string Value)
         {
             // Only the three simple fields can be set by name. Other names are ignored.
-            string left = Name.ToUpper();
-            if (Operators.CompareString(left, "OMSCHRIJVING", false) == 0)
+            string upperName = Name.ToUpper();
+            if (Operators.CompareString(upperName, "OMSCHRIJVING", false) == 0)
             {
                 this.Omschrijving = Value;
             }
-            else if (Operators.CompareString(left, "DATUM", false) == 0)
+            else if (Operators.CompareString(upperName, "DATUM", false) == 0)
             {
                 // The text is converted with the Visual Basic conversion rules, which throw on
                 // text that cannot be converted.
                 this.Datum = Conversions.ToDate(Value);
             }
-            else if (Operators.CompareString(left, "ISVERVALLEN", false) == 0)
+            else if (Operators.CompareString(upperName, "ISVERVALLEN", false) == 0)
             {
                 this.IsVervallen = Conversions.ToBoolean(Value);
             }
