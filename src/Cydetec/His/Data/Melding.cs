@@ -53,13 +53,13 @@ namespace Cydetec.His.Data
         {
             for (int i = 0; i < modHisObjectManager.HisObjectsMgr.MyListSetMelding.Count; i = checked(i + 1))
             {
-                Cydetec.His.Data.SetMelding l = (Cydetec.His.Data.SetMelding)((MgrSetMelding)modHisObjectManager.HisObjectsMgr.MyListSetMelding[i]).HisSet;
+                Cydetec.His.Data.SetMelding set = (Cydetec.His.Data.SetMelding)((MgrSetMelding)modHisObjectManager.HisObjectsMgr.MyListSetMelding[i]).HisSet;
                 
-                if (l.Contains(id, ref ResultSet, ref RecordNumber))
+                if (set.Contains(id, ref ResultSet, ref RecordNumber))
                 {
                     return;
                 }
-                l = null;
+                set = null;
             }
 
         }
