@@ -37,17 +37,17 @@ namespace Cydetec.His.Data
         public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
         {
             // This equals Count; with an empty list the loop is skipped.
-            int num2 = (modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetStandaardAanspreekVorm.Count - 1) + 1;
-            int num = 0;
-            while (num < num2)
+            int count = (modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetStandaardAanspreekVorm.Count - 1) + 1;
+            int i = 0;
+            while (i < count)
             {
-                SetStandaardAanspreekVorm set = (SetStandaardAanspreekVorm) ((MgrSetStandaardAanspreekVorm) modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetStandaardAanspreekVorm[num]).HisSet;
+                SetStandaardAanspreekVorm set = (SetStandaardAanspreekVorm) ((MgrSetStandaardAanspreekVorm) modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetStandaardAanspreekVorm[i]).HisSet;
                 if (set.Contains(id, ref ResultSet, ref RecordNumber))
                 {
                     return;
                 }
                 set = null;
-                num++;
+                i++;
             }
         }
 
@@ -104,21 +104,21 @@ namespace Cydetec.His.Data
         /// </summary>
         public override void QuickLoadSelFromResultSet(QuickResultSet QuickResultSet, int RecNr)
         {
-            int num = 2;
-            base.MutatieDatum = QuickResultSet.AsDateTime(RecNr, num);
-            num++;
-            base.MutatieUser = QuickResultSet.AsInteger(RecNr, num);
-            num++;
-            this._MinLeeftijd = QuickResultSet.AsInteger(RecNr, num);
-            num++;
-            this._MaxLeeftijd = QuickResultSet.AsInteger(RecNr, num);
-            num++;
-            this._Tekst = QuickResultSet.AsString(RecNr, num);
-            num++;
-            this._GeslachtMemoCode = QuickResultSet.AsString(RecNr, num);
-            num++;
-            this._Overleden = QuickResultSet.AsBoolean(RecNr, num);
-            num++;
+            int column = 2;
+            base.MutatieDatum = QuickResultSet.AsDateTime(RecNr, column);
+            column++;
+            base.MutatieUser = QuickResultSet.AsInteger(RecNr, column);
+            column++;
+            this._MinLeeftijd = QuickResultSet.AsInteger(RecNr, column);
+            column++;
+            this._MaxLeeftijd = QuickResultSet.AsInteger(RecNr, column);
+            column++;
+            this._Tekst = QuickResultSet.AsString(RecNr, column);
+            column++;
+            this._GeslachtMemoCode = QuickResultSet.AsString(RecNr, column);
+            column++;
+            this._Overleden = QuickResultSet.AsBoolean(RecNr, column);
+            column++;
         }
 
         protected override bool RecLoad(int Id, ref List<object[]> XMLResults, ref int StatusCode, ref string StatusString)
@@ -131,24 +131,24 @@ namespace Cydetec.His.Data
         public override object GetPropertyByName(string Name)
         {
             // Numbers and the flag are returned boxed as objects. An unknown name returns null.
-            string str = Name.ToUpper();
-            if (StringType.StrCmp(str, "MINLEEFTIJD", false) == 0)
+            string upperName = Name.ToUpper();
+            if (StringType.StrCmp(upperName, "MINLEEFTIJD", false) == 0)
             {
                 return this.MinLeeftijd;
             }
-            if (StringType.StrCmp(str, "MAXLEEFTIJD", false) == 0)
+            if (StringType.StrCmp(upperName, "MAXLEEFTIJD", false) == 0)
             {
                 return this.MaxLeeftijd;
             }
-            if (StringType.StrCmp(str, "TEKST", false) == 0)
+            if (StringType.StrCmp(upperName, "TEKST", false) == 0)
             {
                 return this.Tekst;
             }
-            if (StringType.StrCmp(str, "GESLACHTMEMOCODE", false) == 0)
+            if (StringType.StrCmp(upperName, "GESLACHTMEMOCODE", false) == 0)
             {
                 return this.GeslachtMemoCode;
             }
-            if (StringType.StrCmp(str, "OVERLEDEN", false) == 0)
+            if (StringType.StrCmp(upperName, "OVERLEDEN", false) == 0)
             {
                 return this.Overleden;
             }
@@ -160,25 +160,25 @@ namespace Cydetec.His.Data
             // Number and flag values are converted from text with the Visual Basic conversion
             // routines. Text that cannot be converted throws, and the property is then left
             // unchanged.
-            string str = Name.ToUpper();
-            if (StringType.StrCmp(str, "MINLEEFTIJD", false) == 0)
+            string upperName = Name.ToUpper();
+            if (StringType.StrCmp(upperName, "MINLEEFTIJD", false) == 0)
             {
                 // For example, "18" sets MinLeeftijd to 18.
                 this.MinLeeftijd = Conversions.ToInteger(Value);
             }
-            else if (StringType.StrCmp(str, "MAXLEEFTIJD", false) == 0)
+            else if (StringType.StrCmp(upperName, "MAXLEEFTIJD", false) == 0)
             {
                 this.MaxLeeftijd = Conversions.ToInteger(Value);
             }
-            else if (StringType.StrCmp(str, "TEKST", false) == 0)
+            else if (StringType.StrCmp(upperName, "TEKST", false) == 0)
             {
                 this.Tekst = Value;
             }
-            else if (StringType.StrCmp(str, "GESLACHTMEMOCODE", false) == 0)
+            else if (StringType.StrCmp(upperName, "GESLACHTMEMOCODE", false) == 0)
             {
                 this.GeslachtMemoCode = Value;
             }
-            else if (StringType.StrCmp(str, "OVERLEDEN", false) == 0)
+            else if (StringType.StrCmp(upperName, "OVERLEDEN", false) == 0)
             {
                 // Conversions.ToBoolean accepts "True" or "False" and also numeric text, where
                 // non-zero means true.

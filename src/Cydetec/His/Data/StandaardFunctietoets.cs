@@ -36,17 +36,17 @@ namespace Cydetec.His.Data
         public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
         {
             // This equals Count; with an empty list nothing is searched.
-            int num2 = (modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetStandaardFunctietoets.Count - 1) + 1;
-            int num = 0;
-            while (num < num2)
+            int count = (modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetStandaardFunctietoets.Count - 1) + 1;
+            int i = 0;
+            while (i < count)
             {
-                SetStandaardFunctietoets set = (SetStandaardFunctietoets) ((MgrSetStandaardFunctietoets) modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetStandaardFunctietoets[num]).HisSet;
+                SetStandaardFunctietoets set = (SetStandaardFunctietoets) ((MgrSetStandaardFunctietoets) modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetStandaardFunctietoets[i]).HisSet;
                 if (set.Contains(id, ref ResultSet, ref RecordNumber))
                 {
                     return;
                 }
                 set = null;
-                num++;
+                i++;
             }
         }
 
@@ -103,19 +103,19 @@ namespace Cydetec.His.Data
         /// </summary>
         public override void QuickLoadSelFromResultSet(QuickResultSet QuickResultSet, int RecNr)
         {
-            int num = 2;
-            base.MutatieDatum = QuickResultSet.AsDateTime(RecNr, num);
-            num++;
-            base.MutatieUser = QuickResultSet.AsInteger(RecNr, num);
-            num++;
-            this._Toets = QuickResultSet.AsString(RecNr, num);
-            num++;
-            this._Parameters = QuickResultSet.AsString(RecNr, num);
-            num++;
-            this._Context = QuickResultSet.AsString(RecNr, num);
-            num++;
-            this._Commando = QuickResultSet.AsString(RecNr, num);
-            num++;
+            int column = 2;
+            base.MutatieDatum = QuickResultSet.AsDateTime(RecNr, column);
+            column++;
+            base.MutatieUser = QuickResultSet.AsInteger(RecNr, column);
+            column++;
+            this._Toets = QuickResultSet.AsString(RecNr, column);
+            column++;
+            this._Parameters = QuickResultSet.AsString(RecNr, column);
+            column++;
+            this._Context = QuickResultSet.AsString(RecNr, column);
+            column++;
+            this._Commando = QuickResultSet.AsString(RecNr, column);
+            column++;
         }
 
         protected override bool RecLoad(int Id, ref List<object[]> XMLResults, ref int StatusCode, ref string StatusString)
@@ -129,20 +129,20 @@ namespace Cydetec.His.Data
         public override object GetPropertyByName(string Name)
         {
             // The name is upper-cased, so any casing matches. An unknown name returns null.
-            string str = Name.ToUpper();
-            if (StringType.StrCmp(str, "TOETS", false) == 0)
+            string upperName = Name.ToUpper();
+            if (StringType.StrCmp(upperName, "TOETS", false) == 0)
             {
                 return this.Toets;
             }
-            if (StringType.StrCmp(str, "PARAMETERS", false) == 0)
+            if (StringType.StrCmp(upperName, "PARAMETERS", false) == 0)
             {
                 return this.Parameters;
             }
-            if (StringType.StrCmp(str, "CONTEXT", false) == 0)
+            if (StringType.StrCmp(upperName, "CONTEXT", false) == 0)
             {
                 return this.Context;
             }
-            if (StringType.StrCmp(str, "COMMANDO", false) == 0)
+            if (StringType.StrCmp(upperName, "COMMANDO", false) == 0)
             {
                 return this.Commando;
             }
@@ -152,20 +152,20 @@ namespace Cydetec.His.Data
         public override void SetPropertyByName(string Name, string Value)
         {
             // An unknown name is ignored without error.
-            string str = Name.ToUpper();
-            if (StringType.StrCmp(str, "TOETS", false) == 0)
+            string upperName = Name.ToUpper();
+            if (StringType.StrCmp(upperName, "TOETS", false) == 0)
             {
                 this.Toets = Value;
             }
-            else if (StringType.StrCmp(str, "PARAMETERS", false) == 0)
+            else if (StringType.StrCmp(upperName, "PARAMETERS", false) == 0)
             {
                 this.Parameters = Value;
             }
-            else if (StringType.StrCmp(str, "CONTEXT", false) == 0)
+            else if (StringType.StrCmp(upperName, "CONTEXT", false) == 0)
             {
                 this.Context = Value;
             }
-            else if (StringType.StrCmp(str, "COMMANDO", false) == 0)
+            else if (StringType.StrCmp(upperName, "COMMANDO", false) == 0)
             {
                 this.Commando = Value;
             }
