@@ -142,41 +142,41 @@ namespace Cydetec.His.Data
         /// </summary>
         public override string DescribeObject()
         {
-            string str = "";
-            str += "PRKode: " + Conversions.ToString(this.PRKode);
-            str += "ProductOmschrijving: " + this.ProductOmschrijving;
-            str += "EtiketNaam: " + this.EtiketNaam;
-            str += "HeeftHandelsproduct: " + Conversions.ToString(this.HeeftHandelsproduct);
-            str += "GPKode: " + Conversions.ToString(this.GPKode);
-            str += "ProfielOmschrijving: " + this.ProfielOmschrijving;
-            str += "GeenDoseringNodig: " + Conversions.ToString(this.GeenDoseringNodig);
-            str += "nmnr: " + Conversions.ToString(this.nmnr);
-            str += "DoseringControleNodig: " + Conversions.ToString(this.DoseringControleNodig);
-            str += "BevatVergift: " + Conversions.ToString(this.BevatVergift);
-            str = str + "ATC: " + this.ATC;
-            str = str + "ZoekTekst: " + this.ZoekTekst;
-            str += "IsOpiaat: " + Conversions.ToString(this.IsOpiaat);
+            string result = "";
+            result += "PRKode: " + Conversions.ToString(this.PRKode);
+            result += "ProductOmschrijving: " + this.ProductOmschrijving;
+            result += "EtiketNaam: " + this.EtiketNaam;
+            result += "HeeftHandelsproduct: " + Conversions.ToString(this.HeeftHandelsproduct);
+            result += "GPKode: " + Conversions.ToString(this.GPKode);
+            result += "ProfielOmschrijving: " + this.ProfielOmschrijving;
+            result += "GeenDoseringNodig: " + Conversions.ToString(this.GeenDoseringNodig);
+            result += "nmnr: " + Conversions.ToString(this.nmnr);
+            result += "DoseringControleNodig: " + Conversions.ToString(this.DoseringControleNodig);
+            result += "BevatVergift: " + Conversions.ToString(this.BevatVergift);
+            result = result + "ATC: " + this.ATC;
+            result = result + "ZoekTekst: " + this.ZoekTekst;
+            result += "IsOpiaat: " + Conversions.ToString(this.IsOpiaat);
             if (Operators.CompareString(Conversions.ToString(this.MemoCodeId), "-1", false) != 0)
             {
-                str = str + "MemoCode: " + this.MemoCode().DisplayText();
+                result = result + "MemoCode: " + this.MemoCode().DisplayText();
             }
             if (Operators.CompareString(Conversions.ToString(this.GeneriekProductId), "-1", false) != 0)
             {
-                str = str + "GeneriekProduct: " + this.GeneriekProduct().DisplayText();
+                result = result + "GeneriekProduct: " + this.GeneriekProduct().DisplayText();
             }
             if (Operators.CompareString(Conversions.ToString(this.ClassificatieId), "-1", false) != 0)
             {
-                str = str + "Classificatie: " + this.Classificatie().DisplayText();
+                result = result + "Classificatie: " + this.Classificatie().DisplayText();
             }
             if (Operators.CompareString(Conversions.ToString(this.WerkzameSamenstellingId), "-1", false) != 0)
             {
-                str = str + "WerkzameSamenstelling: " + this.WerkzameSamenstelling().DisplayText();
+                result = result + "WerkzameSamenstelling: " + this.WerkzameSamenstelling().DisplayText();
             }
             if (Operators.CompareString(Conversions.ToString(this.ToedieningswegId), "-1", false) != 0)
             {
-                str = str + "Toedieningsweg: " + this.Toedieningsweg().DisplayText();
+                result = result + "Toedieningsweg: " + this.Toedieningsweg().DisplayText();
             }
-            return str;
+            return result;
         }
 
         /// <summary>
@@ -214,142 +214,142 @@ namespace Cydetec.His.Data
         /// </summary>
         public override object GetPropertyByName(string Name)
         {
-            string str = Name.ToUpper();
-            if (Operators.CompareString(str, "PRKODE", false) == 0)
+            string upperName = Name.ToUpper();
+            if (Operators.CompareString(upperName, "PRKODE", false) == 0)
             {return this.PRKode;}
-            else if (Operators.CompareString(str, "PRODUCTOMSCHRIJVING", false) == 0)
+            else if (Operators.CompareString(upperName, "PRODUCTOMSCHRIJVING", false) == 0)
             {return this.ProductOmschrijving;}
-            else if (Operators.CompareString(str, "ETIKETNAAM", false) == 0)
+            else if (Operators.CompareString(upperName, "ETIKETNAAM", false) == 0)
             {return this.EtiketNaam;}
-            else if (Operators.CompareString(str, "HEEFTHANDELSPRODUCT", false) == 0)
+            else if (Operators.CompareString(upperName, "HEEFTHANDELSPRODUCT", false) == 0)
             {return this.HeeftHandelsproduct;}
-            else if (Operators.CompareString(str, "GPKODE", false) == 0)
+            else if (Operators.CompareString(upperName, "GPKODE", false) == 0)
             {return this.GPKode;}
-            else if (Operators.CompareString(str, "PROFIELOMSCHRIJVING", false) == 0)
+            else if (Operators.CompareString(upperName, "PROFIELOMSCHRIJVING", false) == 0)
             {return this.ProfielOmschrijving;}
-            else if (Operators.CompareString(str, "GEENDOSERINGNODIG", false) == 0)
+            else if (Operators.CompareString(upperName, "GEENDOSERINGNODIG", false) == 0)
             {return this.GeenDoseringNodig;}
-            else if (Operators.CompareString(str, "NMNR", false) == 0)
+            else if (Operators.CompareString(upperName, "NMNR", false) == 0)
             {return this.nmnr;}
-            else if (Operators.CompareString(str, "DOSERINGCONTROLENODIG", false) == 0)
+            else if (Operators.CompareString(upperName, "DOSERINGCONTROLENODIG", false) == 0)
             {return this.DoseringControleNodig;}
-            else if (Operators.CompareString(str, "BEVATVERGIFT", false) == 0)
+            else if (Operators.CompareString(upperName, "BEVATVERGIFT", false) == 0)
             {return this.BevatVergift;}
-            else if (Operators.CompareString(str, "ATC", false) == 0)
+            else if (Operators.CompareString(upperName, "ATC", false) == 0)
             {return this.ATC;}
-            else if (Operators.CompareString(str, "ZOEKTEKST", false) == 0)
+            else if (Operators.CompareString(upperName, "ZOEKTEKST", false) == 0)
             {return this.ZoekTekst;}
-            else if (Operators.CompareString(str, "ISOPIAAT", false) == 0)
+            else if (Operators.CompareString(upperName, "ISOPIAAT", false) == 0)
             {return this.IsOpiaat;}
-            else if (Operators.CompareString(str, "MEMOCODEID", false) == 0)
+            else if (Operators.CompareString(upperName, "MEMOCODEID", false) == 0)
             {return this.MemoCodeId;}
-            else if (Operators.CompareString(str, "MEMOCODE", false) == 0)
+            else if (Operators.CompareString(upperName, "MEMOCODE", false) == 0)
             {return this.MemoCode();}
-            else if (Operators.CompareString(str, "GENERIEKPRODUCTID", false) == 0)
+            else if (Operators.CompareString(upperName, "GENERIEKPRODUCTID", false) == 0)
             {return this.GeneriekProductId;}
-            else if (Operators.CompareString(str, "GENERIEKPRODUCT", false) == 0)
+            else if (Operators.CompareString(upperName, "GENERIEKPRODUCT", false) == 0)
             {return this.GeneriekProduct();}
-            else if (Operators.CompareString(str, "CLASSIFICATIEID", false) == 0)
+            else if (Operators.CompareString(upperName, "CLASSIFICATIEID", false) == 0)
             {return this.ClassificatieId;}
-            else if (Operators.CompareString(str, "CLASSIFICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "CLASSIFICATIE", false) == 0)
             {return this.Classificatie();}
-            else if (Operators.CompareString(str, "WERKZAMESAMENSTELLINGID", false) == 0)
+            else if (Operators.CompareString(upperName, "WERKZAMESAMENSTELLINGID", false) == 0)
             {return this.WerkzameSamenstellingId;}
-            else if (Operators.CompareString(str, "WERKZAMESAMENSTELLING", false) == 0)
+            else if (Operators.CompareString(upperName, "WERKZAMESAMENSTELLING", false) == 0)
             {return this.WerkzameSamenstelling();}
-            else if (Operators.CompareString(str, "TOEDIENINGSWEGID", false) == 0)
+            else if (Operators.CompareString(upperName, "TOEDIENINGSWEGID", false) == 0)
             {return this.ToedieningswegId;}
-            else if (Operators.CompareString(str, "TOEDIENINGSWEG", false) == 0)
+            else if (Operators.CompareString(upperName, "TOEDIENINGSWEG", false) == 0)
             {return this.Toedieningsweg();}
-            else if (Operators.CompareString(str, "LIJSTHANDELSPRODUCT", false) == 0)
+            else if (Operators.CompareString(upperName, "LIJSTHANDELSPRODUCT", false) == 0)
             {return this.lijstHandelsProduct;}
-            else if (Operators.CompareString(str, "LASTHANDELSPRODUCT", false) == 0)
+            else if (Operators.CompareString(upperName, "LASTHANDELSPRODUCT", false) == 0)
             {return this.lastHandelsProduct;}
-            else if (Operators.CompareString(str, "HASHANDELSPRODUCT", false) == 0)
+            else if (Operators.CompareString(upperName, "HASHANDELSPRODUCT", false) == 0)
             {return this.hasHandelsProduct;}
-            else if (Operators.CompareString(str, "FIRSTHANDELSPRODUCT", false) == 0)
+            else if (Operators.CompareString(upperName, "FIRSTHANDELSPRODUCT", false) == 0)
             {return this.firstHandelsProduct;}
-            else if (Operators.CompareString(str, "LIJSTNAAM", false) == 0)
+            else if (Operators.CompareString(upperName, "LIJSTNAAM", false) == 0)
             {return this.lijstNaam;}
-            else if (Operators.CompareString(str, "LASTNAAM", false) == 0)
+            else if (Operators.CompareString(upperName, "LASTNAAM", false) == 0)
             {return this.lastNaam;}
-            else if (Operators.CompareString(str, "HASNAAM", false) == 0)
+            else if (Operators.CompareString(upperName, "HASNAAM", false) == 0)
             {return this.hasNaam;}
-            else if (Operators.CompareString(str, "FIRSTNAAM", false) == 0)
+            else if (Operators.CompareString(upperName, "FIRSTNAAM", false) == 0)
             {return this.firstNaam;}
-            else if (Operators.CompareString(str, "LIJSTADUBBELMEDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "LIJSTADUBBELMEDICATIE", false) == 0)
             {return this.lijstADubbelMedicatie;}
-            else if (Operators.CompareString(str, "LASTADUBBELMEDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "LASTADUBBELMEDICATIE", false) == 0)
             {return this.lastADubbelMedicatie;}
-            else if (Operators.CompareString(str, "HASADUBBELMEDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "HASADUBBELMEDICATIE", false) == 0)
             {return this.hasADubbelMedicatie;}
-            else if (Operators.CompareString(str, "FIRSTADUBBELMEDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "FIRSTADUBBELMEDICATIE", false) == 0)
             {return this.firstADubbelMedicatie;}
-            else if (Operators.CompareString(str, "LIJSTBDUBBELMEDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "LIJSTBDUBBELMEDICATIE", false) == 0)
             {return this.lijstBDubbelMedicatie;}
-            else if (Operators.CompareString(str, "LASTBDUBBELMEDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "LASTBDUBBELMEDICATIE", false) == 0)
             {return this.lastBDubbelMedicatie;}
-            else if (Operators.CompareString(str, "HASBDUBBELMEDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "HASBDUBBELMEDICATIE", false) == 0)
             {return this.hasBDubbelMedicatie;}
-            else if (Operators.CompareString(str, "FIRSTBDUBBELMEDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "FIRSTBDUBBELMEDICATIE", false) == 0)
             {return this.firstBDubbelMedicatie;}
-            else if (Operators.CompareString(str, "LIJSTVOORSCHRIJFPRODUCTREDENVOORSCHRIJVEN", false) == 0)
+            else if (Operators.CompareString(upperName, "LIJSTVOORSCHRIJFPRODUCTREDENVOORSCHRIJVEN", false) == 0)
             {return this.lijstVoorschrijfProductRedenVoorschrijven;}
-            else if (Operators.CompareString(str, "LASTVOORSCHRIJFPRODUCTREDENVOORSCHRIJVEN", false) == 0)
+            else if (Operators.CompareString(upperName, "LASTVOORSCHRIJFPRODUCTREDENVOORSCHRIJVEN", false) == 0)
             {return this.lastVoorschrijfProductRedenVoorschrijven;}
-            else if (Operators.CompareString(str, "HASVOORSCHRIJFPRODUCTREDENVOORSCHRIJVEN", false) == 0)
+            else if (Operators.CompareString(upperName, "HASVOORSCHRIJFPRODUCTREDENVOORSCHRIJVEN", false) == 0)
             {return this.hasVoorschrijfProductRedenVoorschrijven;}
-            else if (Operators.CompareString(str, "FIRSTVOORSCHRIJFPRODUCTREDENVOORSCHRIJVEN", false) == 0)
+            else if (Operators.CompareString(upperName, "FIRSTVOORSCHRIJFPRODUCTREDENVOORSCHRIJVEN", false) == 0)
             {return this.firstVoorschrijfProductRedenVoorschrijven;}
-            else if (Operators.CompareString(str, "LIJSTGENEESMIDDELCONTRAINDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "LIJSTGENEESMIDDELCONTRAINDICATIE", false) == 0)
             {return this.lijstGeneesmiddelContraindicatie;}
-            else if (Operators.CompareString(str, "LASTGENEESMIDDELCONTRAINDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "LASTGENEESMIDDELCONTRAINDICATIE", false) == 0)
             {return this.lastGeneesmiddelContraindicatie;}
-            else if (Operators.CompareString(str, "HASGENEESMIDDELCONTRAINDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "HASGENEESMIDDELCONTRAINDICATIE", false) == 0)
             {return this.hasGeneesmiddelContraindicatie;}
-            else if (Operators.CompareString(str, "FIRSTGENEESMIDDELCONTRAINDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "FIRSTGENEESMIDDELCONTRAINDICATIE", false) == 0)
             {return this.firstGeneesmiddelContraindicatie;}
-            else if (Operators.CompareString(str, "LIJSTDOSERING1", false) == 0)
+            else if (Operators.CompareString(upperName, "LIJSTDOSERING1", false) == 0)
             {return this.lijstDosering1;}
-            else if (Operators.CompareString(str, "LASTDOSERING1", false) == 0)
+            else if (Operators.CompareString(upperName, "LASTDOSERING1", false) == 0)
             {return this.lastDosering1;}
-            else if (Operators.CompareString(str, "HASDOSERING1", false) == 0)
+            else if (Operators.CompareString(upperName, "HASDOSERING1", false) == 0)
             {return this.hasDosering1;}
-            else if (Operators.CompareString(str, "FIRSTDOSERING1", false) == 0)
+            else if (Operators.CompareString(upperName, "FIRSTDOSERING1", false) == 0)
             {return this.firstDosering1;}
-            else if (Operators.CompareString(str, "LIJSTGENERIEKMEMOCODE", false) == 0)
+            else if (Operators.CompareString(upperName, "LIJSTGENERIEKMEMOCODE", false) == 0)
             {return this.lijstGeneriekMemocode;}
-            else if (Operators.CompareString(str, "LASTGENERIEKMEMOCODE", false) == 0)
+            else if (Operators.CompareString(upperName, "LASTGENERIEKMEMOCODE", false) == 0)
             {return this.lastGeneriekMemocode;}
-            else if (Operators.CompareString(str, "HASGENERIEKMEMOCODE", false) == 0)
+            else if (Operators.CompareString(upperName, "HASGENERIEKMEMOCODE", false) == 0)
             {return this.hasGeneriekMemocode;}
-            else if (Operators.CompareString(str, "FIRSTGENERIEKMEMOCODE", false) == 0)
+            else if (Operators.CompareString(upperName, "FIRSTGENERIEKMEMOCODE", false) == 0)
             {return this.firstGeneriekMemocode;}
-            else if (Operators.CompareString(str, "LIJSTZOEKMEDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "LIJSTZOEKMEDICATIE", false) == 0)
             {return this.lijstZoekMedicatie;}
-            else if (Operators.CompareString(str, "LASTZOEKMEDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "LASTZOEKMEDICATIE", false) == 0)
             {return this.lastZoekMedicatie;}
-            else if (Operators.CompareString(str, "HASZOEKMEDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "HASZOEKMEDICATIE", false) == 0)
             {return this.hasZoekMedicatie;}
-            else if (Operators.CompareString(str, "FIRSTZOEKMEDICATIE", false) == 0)
+            else if (Operators.CompareString(upperName, "FIRSTZOEKMEDICATIE", false) == 0)
             {return this.firstZoekMedicatie;}
-            else if (Operators.CompareString(str, "LIJSTOUDVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
+            else if (Operators.CompareString(upperName, "LIJSTOUDVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
             {return this.lijstOudVoorschrijfProductAlternatief;}
-            else if (Operators.CompareString(str, "LASTOUDVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
+            else if (Operators.CompareString(upperName, "LASTOUDVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
             {return this.lastOudVoorschrijfProductAlternatief;}
-            else if (Operators.CompareString(str, "HASOUDVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
+            else if (Operators.CompareString(upperName, "HASOUDVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
             {return this.hasOudVoorschrijfProductAlternatief;}
-            else if (Operators.CompareString(str, "FIRSTOUDVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
+            else if (Operators.CompareString(upperName, "FIRSTOUDVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
             {return this.firstOudVoorschrijfProductAlternatief;}
-            else if (Operators.CompareString(str, "LIJSTNIEUWVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
+            else if (Operators.CompareString(upperName, "LIJSTNIEUWVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
             {return this.lijstNieuwVoorschrijfProductAlternatief;}
-            else if (Operators.CompareString(str, "LASTNIEUWVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
+            else if (Operators.CompareString(upperName, "LASTNIEUWVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
             {return this.lastNieuwVoorschrijfProductAlternatief;}
-            else if (Operators.CompareString(str, "HASNIEUWVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
+            else if (Operators.CompareString(upperName, "HASNIEUWVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
             {return this.hasNieuwVoorschrijfProductAlternatief;}
-            else if (Operators.CompareString(str, "FIRSTNIEUWVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
+            else if (Operators.CompareString(upperName, "FIRSTNIEUWVOORSCHRIJFPRODUCTALTERNATIEF", false) == 0)
             {return this.firstNieuwVoorschrijfProductAlternatief;}
-            else if (Operators.CompareString(str, "ISUSED", false) == 0)
+            else if (Operators.CompareString(upperName, "ISUSED", false) == 0)
             {return this.isUsed;}
             else
             {return null;}
@@ -402,49 +402,49 @@ namespace Cydetec.His.Data
             // the next column in a fixed order. That order must match the column numbers the
             // property getters read: PRKode is 4, ATC is 14, ToedieningswegId is 21. Inserting or
             // moving a field shifts every later column here and in every getter.
-            int num = 2;
-            this.MutatieDatum = QuickResultSet.AsDateTime(RecNr, num);
-            num += 1;
-            this.MutatieUser = QuickResultSet.AsInteger(RecNr, num);
-            num += 1;
-            this._PRKode = QuickResultSet.AsInteger(RecNr, num);
-            num += 1;
-            this._ProductOmschrijving = QuickResultSet.AsString(RecNr, num);
-            num += 1;
-            this._EtiketNaam = QuickResultSet.AsString(RecNr, num);
-            num += 1;
-            this._HeeftHandelsproduct = QuickResultSet.AsBoolean(RecNr, num);
-            num += 1;
-            this._GPKode = QuickResultSet.AsInteger(RecNr, num);
-            num += 1;
-            this._ProfielOmschrijving = QuickResultSet.AsString(RecNr, num);
-            num += 1;
-            this._GeenDoseringNodig = QuickResultSet.AsBoolean(RecNr, num);
-            num += 1;
-            this._nmnr = QuickResultSet.AsInteger(RecNr, num);
-            num += 1;
-            this._DoseringControleNodig = QuickResultSet.AsBoolean(RecNr, num);
-            num += 1;
-            this._BevatVergift = QuickResultSet.AsBoolean(RecNr, num);
-            num += 1;
-            this._ATC = QuickResultSet.AsString(RecNr, num);
-            num += 1;
-            this._ZoekTekst = QuickResultSet.AsString(RecNr, num);
-            num += 1;
-            this._IsOpiaat = QuickResultSet.AsBoolean(RecNr, num);
-            num += 1;
-            this._MemoCodeId = QuickResultSet.AsInteger(RecNr, num);
-            num += 1;
-            this._GeneriekProductId = QuickResultSet.AsInteger(RecNr, num);
-            num += 1;
-            this._ClassificatieId = QuickResultSet.AsInteger(RecNr, num);
-            num += 1;
-            this._WerkzameSamenstellingId = QuickResultSet.AsInteger(RecNr, num);
-            num += 1;
-            this._ToedieningswegId = QuickResultSet.AsInteger(RecNr, num);
-            // The last increment leaves num at 22, one past the final column read. Nothing uses
+            int column = 2;
+            this.MutatieDatum = QuickResultSet.AsDateTime(RecNr, column);
+            column += 1;
+            this.MutatieUser = QuickResultSet.AsInteger(RecNr, column);
+            column += 1;
+            this._PRKode = QuickResultSet.AsInteger(RecNr, column);
+            column += 1;
+            this._ProductOmschrijving = QuickResultSet.AsString(RecNr, column);
+            column += 1;
+            this._EtiketNaam = QuickResultSet.AsString(RecNr, column);
+            column += 1;
+            this._HeeftHandelsproduct = QuickResultSet.AsBoolean(RecNr, column);
+            column += 1;
+            this._GPKode = QuickResultSet.AsInteger(RecNr, column);
+            column += 1;
+            this._ProfielOmschrijving = QuickResultSet.AsString(RecNr, column);
+            column += 1;
+            this._GeenDoseringNodig = QuickResultSet.AsBoolean(RecNr, column);
+            column += 1;
+            this._nmnr = QuickResultSet.AsInteger(RecNr, column);
+            column += 1;
+            this._DoseringControleNodig = QuickResultSet.AsBoolean(RecNr, column);
+            column += 1;
+            this._BevatVergift = QuickResultSet.AsBoolean(RecNr, column);
+            column += 1;
+            this._ATC = QuickResultSet.AsString(RecNr, column);
+            column += 1;
+            this._ZoekTekst = QuickResultSet.AsString(RecNr, column);
+            column += 1;
+            this._IsOpiaat = QuickResultSet.AsBoolean(RecNr, column);
+            column += 1;
+            this._MemoCodeId = QuickResultSet.AsInteger(RecNr, column);
+            column += 1;
+            this._GeneriekProductId = QuickResultSet.AsInteger(RecNr, column);
+            column += 1;
+            this._ClassificatieId = QuickResultSet.AsInteger(RecNr, column);
+            column += 1;
+            this._WerkzameSamenstellingId = QuickResultSet.AsInteger(RecNr, column);
+            column += 1;
+            this._ToedieningswegId = QuickResultSet.AsInteger(RecNr, column);
+            // The last increment leaves column at 22, one past the final column read. Nothing uses
             // that value, but a field appended later would start there.
-            num++;
+            column++;
         }
 
         /// <summary>
@@ -521,56 +521,56 @@ namespace Cydetec.His.Data
         /// </summary>
         public override void SetPropertyByName(string Name, string Value)
         {
-            string str = Name.ToUpper();
-            if (Operators.CompareString(str, "PRKODE", false) == 0)
+            string upperName = Name.ToUpper();
+            if (Operators.CompareString(upperName, "PRKODE", false) == 0)
             {
                 this.PRKode = Conversions.ToInteger(Value);
             }
-            else if (Operators.CompareString(str, "PRODUCTOMSCHRIJVING", false) == 0)
+            else if (Operators.CompareString(upperName, "PRODUCTOMSCHRIJVING", false) == 0)
             {
                 this.ProductOmschrijving = Value;
             }
-            else if (Operators.CompareString(str, "ETIKETNAAM", false) == 0)
+            else if (Operators.CompareString(upperName, "ETIKETNAAM", false) == 0)
             {
                 this.EtiketNaam = Value;
             }
-            else if (Operators.CompareString(str, "HEEFTHANDELSPRODUCT", false) == 0)
+            else if (Operators.CompareString(upperName, "HEEFTHANDELSPRODUCT", false) == 0)
             {
                 this.HeeftHandelsproduct = Conversions.ToBoolean(Value);
             }
-            else if (Operators.CompareString(str, "GPKODE", false) == 0)
+            else if (Operators.CompareString(upperName, "GPKODE", false) == 0)
             {
                 this.GPKode = Conversions.ToInteger(Value);
             }
-            else if (Operators.CompareString(str, "PROFIELOMSCHRIJVING", false) == 0)
+            else if (Operators.CompareString(upperName, "PROFIELOMSCHRIJVING", false) == 0)
             {
                 this.ProfielOmschrijving = Value;
             }
-            else if (Operators.CompareString(str, "GEENDOSERINGNODIG", false) == 0)
+            else if (Operators.CompareString(upperName, "GEENDOSERINGNODIG", false) == 0)
             {
                 this.GeenDoseringNodig = Conversions.ToBoolean(Value);
             }
-            else if (Operators.CompareString(str, "NMNR", false) == 0)
+            else if (Operators.CompareString(upperName, "NMNR", false) == 0)
             {
                 this.nmnr = Conversions.ToInteger(Value);
             }
-            else if (Operators.CompareString(str, "DOSERINGCONTROLENODIG", false) == 0)
+            else if (Operators.CompareString(upperName, "DOSERINGCONTROLENODIG", false) == 0)
             {
                 this.DoseringControleNodig = Conversions.ToBoolean(Value);
             }
-            else if (Operators.CompareString(str, "BEVATVERGIFT", false) == 0)
+            else if (Operators.CompareString(upperName, "BEVATVERGIFT", false) == 0)
             {
                 this.BevatVergift = Conversions.ToBoolean(Value);
             }
-            else if (Operators.CompareString(str, "ATC", false) == 0)
+            else if (Operators.CompareString(upperName, "ATC", false) == 0)
             {
                 this.ATC = Value;
             }
-            else if (Operators.CompareString(str, "ZOEKTEKST", false) == 0)
+            else if (Operators.CompareString(upperName, "ZOEKTEKST", false) == 0)
             {
                 this.ZoekTekst = Value;
             }
-            else if (Operators.CompareString(str, "ISOPIAAT", false) == 0)
+            else if (Operators.CompareString(upperName, "ISOPIAAT", false) == 0)
             {
                 this.IsOpiaat = Conversions.ToBoolean(Value);
             }
