@@ -231,12 +231,9 @@ namespace Cydetec.His.Data
 		}
 		protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
 		{
-			bool isActive_ = this.isActive;
-			DateTime mutatieDatum = this.MutatieDatum;
-			int mutatieUser = this.MutatieUser;
 			int uID = this.UID;
 			// The export keeps the audit values and UID, and UID is updated from the service.
-			GlobalStuff.SvcHis().AddExportLoginRightsSet(Cydetec.Data.Client.BaseGlobal.SessionId, isActive_, mutatieDatum, mutatieUser, ref uID, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._SetName), HttpUtility.HtmlEncode(this._Description));
+			GlobalStuff.SvcHis().AddExportLoginRightsSet(Cydetec.Data.Client.BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uID, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._SetName), HttpUtility.HtmlEncode(this._Description));
 			this.UID = uID;
 			return StatusCode == 0;
 		}
