@@ -659,11 +659,8 @@ namespace Cydetec.His.Data
     {
     var svc = GlobalStuff.SvcHis();
     var sessid = BaseGlobal.SessionId;
-    var isactive = this.isActive;
-    var mutdat = this.MutatieDatum;
-    var mutuser = this.MutatieUser;
     var uid = this.UID;
-    svc.AddExportMedMut(sessid, isactive, mutdat, mutuser, ref uid, ref StatusCode, ref StatusString, ref NewId, System.Web.HttpUtility.HtmlEncode(_Van), System.Web.HttpUtility.HtmlEncode(_Naar), _Per, System.Web.HttpUtility.HtmlEncode(_Opmerkingen), _DeelcontactRegelId);
+    svc.AddExportMedMut(sessid, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, System.Web.HttpUtility.HtmlEncode(_Van), System.Web.HttpUtility.HtmlEncode(_Naar), _Per, System.Web.HttpUtility.HtmlEncode(_Opmerkingen), _DeelcontactRegelId);
     UID = uid;
     return (StatusCode == 0);
     } // SaveNewExport
