@@ -505,11 +505,8 @@ namespace Cydetec.His.Data
         {
             genZIndex genZIndex = GlobalStuff.SvcZindex();
             string SessionId = BaseGlobal.SessionId;
-            bool IsActive = this.isActive;
-            DateTime MutatieDatum = this.MutatieDatum;
-            int MutatieUser = this.MutatieUser;
             int Uid = this.UID;
-            genZIndex.AddExportVoorschrijfProduct(SessionId, IsActive, MutatieDatum, MutatieUser, ref Uid, ref StatusCode, ref StatusString, ref NewId, this._PRKode, HttpUtility.HtmlEncode(this._ProductOmschrijving), HttpUtility.HtmlEncode(this._EtiketNaam), this._HeeftHandelsproduct, this._GPKode, HttpUtility.HtmlEncode(this._ProfielOmschrijving), this._GeenDoseringNodig, this._nmnr, this._DoseringControleNodig, this._BevatVergift, HttpUtility.HtmlEncode(this._ATC), HttpUtility.HtmlEncode(this._ZoekTekst), this._IsOpiaat, this._MemoCodeId, this._GeneriekProductId, this._ClassificatieId, this._WerkzameSamenstellingId, this._ToedieningswegId);
+            genZIndex.AddExportVoorschrijfProduct(SessionId, isActive, MutatieDatum, MutatieUser, ref Uid, ref StatusCode, ref StatusString, ref NewId, this._PRKode, HttpUtility.HtmlEncode(this._ProductOmschrijving), HttpUtility.HtmlEncode(this._EtiketNaam), this._HeeftHandelsproduct, this._GPKode, HttpUtility.HtmlEncode(this._ProfielOmschrijving), this._GeenDoseringNodig, this._nmnr, this._DoseringControleNodig, this._BevatVergift, HttpUtility.HtmlEncode(this._ATC), HttpUtility.HtmlEncode(this._ZoekTekst), this._IsOpiaat, this._MemoCodeId, this._GeneriekProductId, this._ClassificatieId, this._WerkzameSamenstellingId, this._ToedieningswegId);
             this.UID = Uid;
             return (StatusCode == 0);
         }
