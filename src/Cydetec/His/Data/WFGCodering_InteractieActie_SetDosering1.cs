@@ -239,13 +239,10 @@ namespace Cydetec.His.Data
         {
             genZIndex svc = GlobalStuff.SvcZindex();
             String sessionId = BaseGlobal.SessionId;
-            bool localIsActive = isActive;
-            DateTime localMutatieDatum = MutatieDatum;
-            int localMutatieUser = MutatieUser;
             int tmpUId = UID;
             // Properties can't be passed by ref, so the UID goes through tmpUId and is written
             // back after the call.
-            svc.AddExportWFGCodering(sessionId, localIsActive, localMutatieDatum, localMutatieUser, ref tmpUId, ref StatusCode, ref StatusString, ref NewId, _IAC, HttpUtility.HtmlEncode(_IAWFG), HttpUtility.HtmlEncode(_Omschrijving));
+            svc.AddExportWFGCodering(sessionId, isActive, MutatieDatum, MutatieUser, ref tmpUId, ref StatusCode, ref StatusString, ref NewId, _IAC, HttpUtility.HtmlEncode(_IAWFG), HttpUtility.HtmlEncode(_Omschrijving));
             UID = tmpUId;
             return (StatusCode == 0);
         }
@@ -531,11 +528,8 @@ namespace Cydetec.His.Data
         {
             genZIndex svc = GlobalStuff.SvcZindex();
             String sessionId = BaseGlobal.SessionId;
-            bool localIsActive = isActive;
-            DateTime localMutatieDatum = MutatieDatum;
-            int localMutatieUser = MutatieUser;
             int tmpUId = UID;
-            svc.AddExportInteractieActie(sessionId, localIsActive, localMutatieDatum, localMutatieUser, ref tmpUId, ref StatusCode, ref StatusString, ref NewId, _IAKODE, HttpUtility.HtmlEncode(_Omschrijving));
+            svc.AddExportInteractieActie(sessionId, isActive, MutatieDatum, MutatieUser, ref tmpUId, ref StatusCode, ref StatusString, ref NewId, _IAKODE, HttpUtility.HtmlEncode(_Omschrijving));
             UID = tmpUId;
             return (StatusCode == 0);
         }
