@@ -291,19 +291,19 @@ namespace Cydetec.His.Data
             // The name is upper-cased despite the variable name; the comparisons below are binary,
             // so upper-case keys are what make the lookup case-insensitive. An unknown name
             // returns null, and a null Name throws.
-            string loweredName = Name.ToUpper();
-            if (Operators.CompareString(loweredName, "IAC", false) == 0) { return IAC; }
-            if (Operators.CompareString(loweredName, "IAWFG", false) == 0) { return IAWFG; }
-            if (Operators.CompareString(loweredName, "OMSCHRIJVING", false) == 0) { return Omschrijving; }
-            if (Operators.CompareString(loweredName, "LIJSTERNSTINTERACTIE", false) == 0) { return lijstErnstInteractie; }
-            if (Operators.CompareString(loweredName, "LASTERNSTINTERACTIE", false) == 0) { return lastErnstInteractie; }
-            if (Operators.CompareString(loweredName, "HASERNSTINTERACTIE", false) == 0) { return hasErnstInteractie; }
-            if (Operators.CompareString(loweredName, "FIRSTERNSTINTERACTIE", false) == 0) { return firstErnstInteractie; }
-            if (Operators.CompareString(loweredName, "LIJSTBEWIJSINTERACTIE", false) == 0) { return lijstBewijsInteractie; }
-            if (Operators.CompareString(loweredName, "LASTBEWIJSINTERACTIE", false) == 0) { return lastBewijsInteractie; }
-            if (Operators.CompareString(loweredName, "HASBEWIJSINTERACTIE", false) == 0) { return hasBewijsInteractie; }
-            if (Operators.CompareString(loweredName, "FIRSTBEWIJSINTERACTIE", false) == 0) { return firstBewijsInteractie; }
-            if (Operators.CompareString(loweredName, "ISUSED", false) == 0) { return isUsed; }
+            string upperName = Name.ToUpper();
+            if (Operators.CompareString(upperName, "IAC", false) == 0) { return IAC; }
+            if (Operators.CompareString(upperName, "IAWFG", false) == 0) { return IAWFG; }
+            if (Operators.CompareString(upperName, "OMSCHRIJVING", false) == 0) { return Omschrijving; }
+            if (Operators.CompareString(upperName, "LIJSTERNSTINTERACTIE", false) == 0) { return lijstErnstInteractie; }
+            if (Operators.CompareString(upperName, "LASTERNSTINTERACTIE", false) == 0) { return lastErnstInteractie; }
+            if (Operators.CompareString(upperName, "HASERNSTINTERACTIE", false) == 0) { return hasErnstInteractie; }
+            if (Operators.CompareString(upperName, "FIRSTERNSTINTERACTIE", false) == 0) { return firstErnstInteractie; }
+            if (Operators.CompareString(upperName, "LIJSTBEWIJSINTERACTIE", false) == 0) { return lijstBewijsInteractie; }
+            if (Operators.CompareString(upperName, "LASTBEWIJSINTERACTIE", false) == 0) { return lastBewijsInteractie; }
+            if (Operators.CompareString(upperName, "HASBEWIJSINTERACTIE", false) == 0) { return hasBewijsInteractie; }
+            if (Operators.CompareString(upperName, "FIRSTBEWIJSINTERACTIE", false) == 0) { return firstBewijsInteractie; }
+            if (Operators.CompareString(upperName, "ISUSED", false) == 0) { return isUsed; }
             return null;
         }
 
@@ -313,12 +313,12 @@ namespace Cydetec.His.Data
         /// </summary>
         public override void SetPropertyByName(string Name, string Value)
         {
-            string loweredName = Name.ToUpper();
+            string upperName = Name.ToUpper();
             // Assignments go through the property setters, so CheckSetSel and Changed apply just
             // as for direct writes.
-            if (Operators.CompareString(loweredName, "IAC", false) == 0) { IAC = Conversions.ToInteger(Value); }
-            else if (Operators.CompareString(loweredName, "IAWFG", false) == 0) { IAWFG = Value; }
-            else if (Operators.CompareString(loweredName, "OMSCHRIJVING", false) == 0) { Omschrijving = Value; }
+            if (Operators.CompareString(upperName, "IAC", false) == 0) { IAC = Conversions.ToInteger(Value); }
+            else if (Operators.CompareString(upperName, "IAWFG", false) == 0) { IAWFG = Value; }
+            else if (Operators.CompareString(upperName, "OMSCHRIJVING", false) == 0) { Omschrijving = Value; }
         }
     }
     public class AddPropsWFGCodering
@@ -570,24 +570,24 @@ namespace Cydetec.His.Data
 
         public override object GetPropertyByName(string Name)
         {
-            string loweredName = Name.ToUpper();
-            if (Operators.CompareString(loweredName, "IAKODE", false) == 0) { return IAKODE; }
-            if (Operators.CompareString(loweredName, "OMSCHRIJVING", false) == 0) { return Omschrijving; }
-            if (Operators.CompareString(loweredName, "LIJSTINTERACTIE", false) == 0) { return lijstInteractie; }
-            if (Operators.CompareString(loweredName, "LASTINTERACTIE", false) == 0) { return lastInteractie; }
-            if (Operators.CompareString(loweredName, "HASINTERACTIE", false) == 0) { return hasInteractie; }
-            if (Operators.CompareString(loweredName, "FIRSTINTERACTIE", false) == 0) { return firstInteractie; }
-            if (Operators.CompareString(loweredName, "ISUSED", false) == 0) { return isUsed; }
+            string upperName = Name.ToUpper();
+            if (Operators.CompareString(upperName, "IAKODE", false) == 0) { return IAKODE; }
+            if (Operators.CompareString(upperName, "OMSCHRIJVING", false) == 0) { return Omschrijving; }
+            if (Operators.CompareString(upperName, "LIJSTINTERACTIE", false) == 0) { return lijstInteractie; }
+            if (Operators.CompareString(upperName, "LASTINTERACTIE", false) == 0) { return lastInteractie; }
+            if (Operators.CompareString(upperName, "HASINTERACTIE", false) == 0) { return hasInteractie; }
+            if (Operators.CompareString(upperName, "FIRSTINTERACTIE", false) == 0) { return firstInteractie; }
+            if (Operators.CompareString(upperName, "ISUSED", false) == 0) { return isUsed; }
             return null;
         }
 
         public override void SetPropertyByName(string Name, string Value)
         {
-            string loweredName = Name.ToUpper();
+            string upperName = Name.ToUpper();
             // Non-numeric text makes Conversions.ToInteger throw. Names not listed here are
             // ignored.
-            if (Operators.CompareString(loweredName, "IAKODE", false) == 0) { IAKODE = Conversions.ToInteger(Value); }
-            else if (Operators.CompareString(loweredName, "OMSCHRIJVING", false) == 0) { Omschrijving = Value; }
+            if (Operators.CompareString(upperName, "IAKODE", false) == 0) { IAKODE = Conversions.ToInteger(Value); }
+            else if (Operators.CompareString(upperName, "OMSCHRIJVING", false) == 0) { Omschrijving = Value; }
         }
     }
     public class AddPropsInteractieActie
