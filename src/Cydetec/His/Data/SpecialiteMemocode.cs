@@ -151,9 +151,9 @@ namespace Cydetec.His.Data
         protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
         {
             // The UID is passed through a local copy and written back after the export call.
-            int compint = UID;
-            GlobalStuff.SvcZindex().AddExportSpecialiteMemocode(Cydetec.Data.Client.BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref compint, ref StatusCode, ref StatusString, ref NewId, _HandelsProductId, _MemoCodeId);
-            UID = compint;
+            int uid = UID;
+            GlobalStuff.SvcZindex().AddExportSpecialiteMemocode(Cydetec.Data.Client.BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, _HandelsProductId, _MemoCodeId);
+            UID = uid;
             return StatusCode == 0;
         }
         protected override bool Save(int Id, ref int StatusCode, ref string StatusString)

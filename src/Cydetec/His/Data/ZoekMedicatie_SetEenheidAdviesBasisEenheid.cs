@@ -601,9 +601,9 @@ namespace Cydetec.His.Data
 				var withBlock =  GlobalStuff.SvcZindex();
 				// A property cannot be passed by ref, so UID goes through a local and is copied
 				// back afterwards.
-				int tempRefParam = this.UID;
-				withBlock.AddExportZoekMedicatie(BaseGlobal.SessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref tempRefParam, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._ZoekTekst), HttpUtility.HtmlEncode(this._SpecialiteOmschrijving), HttpUtility.HtmlEncode(this._GeneriekOmschrijving), HttpUtility.HtmlEncode(this._HPKode), HttpUtility.HtmlEncode(this._PRKode), this._VoldoendeInformatieOpPrkNiveau, this._HandelsProductId, this._VoorschrijfProductId);
-				this.UID = tempRefParam;
+				int uid = this.UID;
+				withBlock.AddExportZoekMedicatie(BaseGlobal.SessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._ZoekTekst), HttpUtility.HtmlEncode(this._SpecialiteOmschrijving), HttpUtility.HtmlEncode(this._GeneriekOmschrijving), HttpUtility.HtmlEncode(this._HPKode), HttpUtility.HtmlEncode(this._PRKode), this._VoldoendeInformatieOpPrkNiveau, this._HandelsProductId, this._VoorschrijfProductId);
+				this.UID = uid;
 			} // ZoekMedicatie
 			return StatusCode == 0;
 		}

@@ -167,9 +167,9 @@ namespace Cydetec.His.Data
         {
             // The export call can change the UID through its ref argument, so a local copy is
             // passed and written back afterwards.
-            int compint = UID;
-            GlobalStuff.SvcZindex().AddExportAanvullendeTekst(Cydetec.Data.Client.BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref compint, ref StatusCode, ref StatusString, ref NewId, System.Web.HttpUtility.HtmlEncode(_Code), System.Web.HttpUtility.HtmlEncode(_Omschrijving), System.Web.HttpUtility.HtmlEncode(_DuurBerekenbaar));
-            UID = compint;
+            int uid = UID;
+            GlobalStuff.SvcZindex().AddExportAanvullendeTekst(Cydetec.Data.Client.BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, System.Web.HttpUtility.HtmlEncode(_Code), System.Web.HttpUtility.HtmlEncode(_Omschrijving), System.Web.HttpUtility.HtmlEncode(_DuurBerekenbaar));
+            UID = uid;
             return StatusCode == 0;
         }
         protected override bool Save(int Id, ref int StatusCode, ref string StatusString)
