@@ -462,11 +462,11 @@ namespace Cydetec.His.Data
         protected override bool SaveNew(ref int NewId, ref int NewUid, ref int StatusCode, ref string StatusString)
         {
             {
-                var withBlock = GlobalStuff.SvcCydetecObjectmailer();
+                var service = GlobalStuff.SvcCydetecObjectmailer();
                 // Strings are HTML-encoded before sending, while numbers and flags go as they are.
                 // The private fields are sent, not the getters, so values read from a result set
                 // are not included.
-                withBlock.AddMailbox(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, System.Web.HttpUtility.HtmlEncode(_InOut), System.Web.HttpUtility.HtmlEncode(_MailID), _FollowupNumber, System.Web.HttpUtility.HtmlEncode(_CydetecObjecttype), System.Web.HttpUtility.HtmlEncode(_CydetecObjectbody), _IsRead, _isReplied, _FromMailContactId, _ToMailContactId, _MailAccountId);
+                service.AddMailbox(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, System.Web.HttpUtility.HtmlEncode(_InOut), System.Web.HttpUtility.HtmlEncode(_MailID), _FollowupNumber, System.Web.HttpUtility.HtmlEncode(_CydetecObjecttype), System.Web.HttpUtility.HtmlEncode(_CydetecObjectbody), _IsRead, _isReplied, _FromMailContactId, _ToMailContactId, _MailAccountId);
             }
 
             return StatusCode == 0;
@@ -475,11 +475,11 @@ namespace Cydetec.His.Data
         protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
         {
             {
-                var withBlock = GlobalStuff.SvcCydetecObjectmailer();
+                var service = GlobalStuff.SvcCydetecObjectmailer();
                 var uid = UID;
                 // UID goes through a local because a property cannot be passed by ref. The service
                 // may change it, and the result is written back to UID.
-                withBlock.AddExportMailbox(BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, System.Web.HttpUtility.HtmlEncode(_InOut), System.Web.HttpUtility.HtmlEncode(_MailID), _FollowupNumber, System.Web.HttpUtility.HtmlEncode(_CydetecObjecttype), System.Web.HttpUtility.HtmlEncode(_CydetecObjectbody), _IsRead, _isReplied, _FromMailContactId, _ToMailContactId, _MailAccountId);
+                service.AddExportMailbox(BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, System.Web.HttpUtility.HtmlEncode(_InOut), System.Web.HttpUtility.HtmlEncode(_MailID), _FollowupNumber, System.Web.HttpUtility.HtmlEncode(_CydetecObjecttype), System.Web.HttpUtility.HtmlEncode(_CydetecObjectbody), _IsRead, _isReplied, _FromMailContactId, _ToMailContactId, _MailAccountId);
                 UID = uid;
             }
 
@@ -490,9 +490,9 @@ namespace Cydetec.His.Data
         {
 
             {
-                var withBlock = GlobalStuff.SvcCydetecObjectmailer();
+                var service = GlobalStuff.SvcCydetecObjectmailer();
                 // Same encoding and same field order as AddMailbox, keyed by Id.
-                withBlock.EditMailbox(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id, System.Web.HttpUtility.HtmlEncode(_InOut), System.Web.HttpUtility.HtmlEncode(_MailID), _FollowupNumber, System.Web.HttpUtility.HtmlEncode(_CydetecObjecttype), System.Web.HttpUtility.HtmlEncode(_CydetecObjectbody), _IsRead, _isReplied, _FromMailContactId, _ToMailContactId, _MailAccountId);
+                service.EditMailbox(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id, System.Web.HttpUtility.HtmlEncode(_InOut), System.Web.HttpUtility.HtmlEncode(_MailID), _FollowupNumber, System.Web.HttpUtility.HtmlEncode(_CydetecObjecttype), System.Web.HttpUtility.HtmlEncode(_CydetecObjectbody), _IsRead, _isReplied, _FromMailContactId, _ToMailContactId, _MailAccountId);
             }
             return StatusCode == 0;
         }
@@ -500,9 +500,9 @@ namespace Cydetec.His.Data
         protected override bool Remove(int Id, ref int StatusCode, ref string StatusString)
         {
             {
-                var withBlock = GlobalStuff.SvcCydetecObjectmailer();
+                var service = GlobalStuff.SvcCydetecObjectmailer();
                 // A StatusCode of 0 means the delete succeeded.
-                withBlock.DelMailbox(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id);
+                service.DelMailbox(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id);
             }
             return StatusCode == 0;
         }
@@ -545,9 +545,9 @@ namespace Cydetec.His.Data
         protected override bool RecLoad(int Id, ref List<Object[]> XMLResults, ref int StatusCode, ref string StatusString)
         {
             {
-                var withBlock = GlobalStuff.SvcCydetecObjectmailer();
+                var service = GlobalStuff.SvcCydetecObjectmailer();
                 // Single-record filter, so Id 7 gives "ID:7".
-                withBlock.QuickDoMailboxQuery(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref XMLResults, string.Concat("ID:" + Strings.Trim(Id.ToString())), OrderBy, Options, false);
+                service.QuickDoMailboxQuery(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref XMLResults, string.Concat("ID:" + Strings.Trim(Id.ToString())), OrderBy, Options, false);
             }
 
             return StatusCode == 0;
