@@ -65,8 +65,8 @@ namespace Cydetec.His.Data
         protected override bool SaveNew(ref int NewId, ref int NewUid, ref int StatusCode, ref string StatusString)
         {
             {
-                var withBlock = GlobalStuff.SvcFENDEBEX();
-                withBlock.AddWordt(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid);
+                var service = GlobalStuff.SvcFENDEBEX();
+                service.AddWordt(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid);
             }
 
             return StatusCode == 0;
@@ -79,9 +79,9 @@ namespace Cydetec.His.Data
         protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
         {
             {
-                var withBlock = GlobalStuff.SvcFENDEBEX();
+                var service = GlobalStuff.SvcFENDEBEX();
                 var uid = UID;
-                withBlock.AddExportWordt(BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId);
+                service.AddExportWordt(BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId);
                 UID = uid;
             }
 
@@ -92,8 +92,8 @@ namespace Cydetec.His.Data
         {
 
             {
-                var withBlock = GlobalStuff.SvcFENDEBEX();
-                withBlock.EditWordt(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id);
+                var service = GlobalStuff.SvcFENDEBEX();
+                service.EditWordt(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id);
             }
             return StatusCode == 0;
         }
@@ -101,8 +101,8 @@ namespace Cydetec.His.Data
         protected override bool Remove(int Id, ref int StatusCode, ref string StatusString)
         {
             {
-                var withBlock = GlobalStuff.SvcFENDEBEX();
-                withBlock.DelWordt(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id);
+                var service = GlobalStuff.SvcFENDEBEX();
+                service.DelWordt(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id);
             }
             return StatusCode == 0;
         }
@@ -124,10 +124,10 @@ namespace Cydetec.His.Data
         protected override bool RecLoad(int Id, ref List<Object[]> XMLResults, ref int StatusCode, ref string StatusString)
         {
             {
-                var withBlock = GlobalStuff.SvcFENDEBEX();
+                var service = GlobalStuff.SvcFENDEBEX();
                 // Builds a single-record filter, so Id 42 gives "ID:42". The final false is the
                 // single-record form of the query.
-                withBlock.QuickDoWordtQuery(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref XMLResults, string.Concat("ID:" + Strings.Trim(Id.ToString())), OrderBy, Options, false);
+                service.QuickDoWordtQuery(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref XMLResults, string.Concat("ID:" + Strings.Trim(Id.ToString())), OrderBy, Options, false);
             }
 
             return StatusCode == 0;
