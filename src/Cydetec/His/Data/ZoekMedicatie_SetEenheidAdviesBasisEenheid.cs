@@ -585,8 +585,8 @@ namespace Cydetec.His.Data
 		{
 			// ZoekMedicatie
 			{
-				var withBlock =  GlobalStuff.SvcZindex();
-				withBlock.AddZoekMedicatie(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, HttpUtility.HtmlEncode(this._ZoekTekst), HttpUtility.HtmlEncode(this._SpecialiteOmschrijving), HttpUtility.HtmlEncode(this._GeneriekOmschrijving), HttpUtility.HtmlEncode(this._HPKode), HttpUtility.HtmlEncode(this._PRKode), this._VoldoendeInformatieOpPrkNiveau, this._HandelsProductId, this._VoorschrijfProductId);
+				var service =  GlobalStuff.SvcZindex();
+				service.AddZoekMedicatie(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref NewId, ref NewUid, HttpUtility.HtmlEncode(this._ZoekTekst), HttpUtility.HtmlEncode(this._SpecialiteOmschrijving), HttpUtility.HtmlEncode(this._GeneriekOmschrijving), HttpUtility.HtmlEncode(this._HPKode), HttpUtility.HtmlEncode(this._PRKode), this._VoldoendeInformatieOpPrkNiveau, this._HandelsProductId, this._VoorschrijfProductId);
 				
 			} // ZoekMedicatie
 			return StatusCode == 0;
@@ -598,11 +598,11 @@ namespace Cydetec.His.Data
 		protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
 		{
 			{
-				var withBlock =  GlobalStuff.SvcZindex();
+				var service =  GlobalStuff.SvcZindex();
 				// A property cannot be passed by ref, so UID goes through a local and is copied
 				// back afterwards.
 				int uid = this.UID;
-				withBlock.AddExportZoekMedicatie(BaseGlobal.SessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._ZoekTekst), HttpUtility.HtmlEncode(this._SpecialiteOmschrijving), HttpUtility.HtmlEncode(this._GeneriekOmschrijving), HttpUtility.HtmlEncode(this._HPKode), HttpUtility.HtmlEncode(this._PRKode), this._VoldoendeInformatieOpPrkNiveau, this._HandelsProductId, this._VoorschrijfProductId);
+				service.AddExportZoekMedicatie(BaseGlobal.SessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._ZoekTekst), HttpUtility.HtmlEncode(this._SpecialiteOmschrijving), HttpUtility.HtmlEncode(this._GeneriekOmschrijving), HttpUtility.HtmlEncode(this._HPKode), HttpUtility.HtmlEncode(this._PRKode), this._VoldoendeInformatieOpPrkNiveau, this._HandelsProductId, this._VoorschrijfProductId);
 				this.UID = uid;
 			} // ZoekMedicatie
 			return StatusCode == 0;
@@ -611,9 +611,9 @@ namespace Cydetec.His.Data
 		{
 			// ZoekMedicatie
 			{
-				var withBlock =  GlobalStuff.SvcZindex();
+				var service =  GlobalStuff.SvcZindex();
 				// Same encoding and same argument list as SaveNew, keyed by Id.
-				withBlock.EditZoekMedicatie(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id, HttpUtility.HtmlEncode(this._ZoekTekst), HttpUtility.HtmlEncode(this._SpecialiteOmschrijving), HttpUtility.HtmlEncode(this._GeneriekOmschrijving), HttpUtility.HtmlEncode(this._HPKode), HttpUtility.HtmlEncode(this._PRKode), this._VoldoendeInformatieOpPrkNiveau, this._HandelsProductId, this._VoorschrijfProductId);
+				service.EditZoekMedicatie(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id, HttpUtility.HtmlEncode(this._ZoekTekst), HttpUtility.HtmlEncode(this._SpecialiteOmschrijving), HttpUtility.HtmlEncode(this._GeneriekOmschrijving), HttpUtility.HtmlEncode(this._HPKode), HttpUtility.HtmlEncode(this._PRKode), this._VoldoendeInformatieOpPrkNiveau, this._HandelsProductId, this._VoorschrijfProductId);
 			} // ZoekMedicatie
 			return StatusCode == 0;
 		}
@@ -621,8 +621,8 @@ namespace Cydetec.His.Data
 		{
 			// ZoekMedicatie
 			{
-				var withBlock =  GlobalStuff.SvcZindex();
-				withBlock.DelZoekMedicatie(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id);
+				var service =  GlobalStuff.SvcZindex();
+				service.DelZoekMedicatie(BaseGlobal.SessionId, ref StatusCode, ref StatusString, Id);
 			} // ZoekMedicatie
 			return StatusCode == 0;
 		}
@@ -667,8 +667,8 @@ namespace Cydetec.His.Data
 		{
 			// ZoekMedicatie
 			{
-				var withBlock =  GlobalStuff.SvcZindex();
-				withBlock.QuickDoZoekMedicatieQuery(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref XMLResults, "ID:" + Conversions.ToString(Id), this.OrderBy, this.Options, false);
+				var service =  GlobalStuff.SvcZindex();
+				service.QuickDoZoekMedicatieQuery(BaseGlobal.SessionId, ref StatusCode, ref StatusString, ref XMLResults, "ID:" + Conversions.ToString(Id), this.OrderBy, this.Options, false);
 			} // ZoekMedicatie
 			return StatusCode == 0;
 		}
