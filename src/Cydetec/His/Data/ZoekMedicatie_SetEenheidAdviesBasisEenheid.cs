@@ -63,10 +63,10 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 		{
-			int num = 0;
-			while (num < modZIndexObjectManager.ZIndexObjectsMgr.MyListSetZoekMedicatie.Count)
+			int i = 0;
+			while (i < modZIndexObjectManager.ZIndexObjectsMgr.MyListSetZoekMedicatie.Count)
 			{
-				SetZoekMedicatie HisSet = (SetZoekMedicatie)((MgrSetZoekMedicatie)modZIndexObjectManager.ZIndexObjectsMgr.MyListSetZoekMedicatie[num]).HisSet;
+				SetZoekMedicatie HisSet = (SetZoekMedicatie)((MgrSetZoekMedicatie)modZIndexObjectManager.ZIndexObjectsMgr.MyListSetZoekMedicatie[i]).HisSet;
 				// The counter runs in a checked context, so an overflow throws instead of
 				// wrapping.
 				checked
@@ -76,7 +76,7 @@ namespace Cydetec.His.Data
 						return;
 					}
 					HisSet = null;
-					num++;
+					i++;
 				}
 			}
 		}
