@@ -395,7 +395,7 @@ namespace Cydetec.His.Data
 		public bool EersteUitgifteDagen(string Classificatie, int Dagen, string MaarNietClassificatie = "")
 		{
 			Classificatie = Classificatie.ToUpper();
-			bool med2 = false;
+			bool found = false;
 			// euixx is fetched but not used; the loop reads lijstSnelMedicatie.
 			SetMedicatie euixx = modHisObjectManager.HisObjectsMgr.SetMedicatie("snelpatientid:" + Id, "datum");
 
@@ -407,7 +407,7 @@ namespace Cydetec.His.Data
 					{
 						if (!med.ATCode.ToUpper().StartsWith(MaarNietClassificatie.ToUpper()))
 						{
-							med2 = true;
+							found = true;
 							DateTime dat = DateAndTime.Now;
 							TimeSpan span = dat.Subtract(med.DatumInvoer);
 							if (span.TotalDays > Dagen)
@@ -416,7 +416,7 @@ namespace Cydetec.His.Data
 					}
 					else
 					{
-						med2 = true;
+						found = true;
 						DateTime dat = DateAndTime.Now;
 						TimeSpan span = dat.Subtract(med.DatumInvoer);
 						if (span.TotalDays > Dagen)
@@ -425,7 +425,7 @@ namespace Cydetec.His.Data
 				}
 			}
 
-			return med2;
+			return found;
 		}
 
 		/// <summary>
@@ -436,11 +436,10 @@ namespace Cydetec.His.Data
 		public bool MeerDanTabletten(string Classificatie, int Dagen, int MinimumAantal)
 		{
 			Classificatie = Classificatie.ToUpper();
-			bool med2 = false;
-            SetMedicatie mdxx = modHisObjectManager.HisObjectsMgr.SetMedicatie("snelpatientid:" + Id + " deelcontactregel:datuminvoer>d:" + Dagen, "TableDeelcontactRegel.datuminvoer");
+            SetMedicatie medicaties = modHisObjectManager.HisObjectsMgr.SetMedicatie("snelpatientid:" + Id + " deelcontactregel:datuminvoer>d:" + Dagen, "TableDeelcontactRegel.datuminvoer");
 			int aantal = 0;
 
-			foreach (Medicatie med in mdxx)
+			foreach (Medicatie med in medicaties)
 			{
 				if (med.ATCode.ToUpper().StartsWith(Classificatie))
 				{
