@@ -28,17 +28,17 @@ public class PatientCategorie : CydetecObject
 	
 	public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 	{
-		int _hCounter = 0;
+		int i = 0;
 		// Walks every cached patient-category set and stops at the first one holding this id; when
 		// none does, ResultSet and RecordNumber keep whatever they held on entry.
-		while (_hCounter < modHisObjectManager.HisObjectsMgr.MyListSetPatientCategorie.Count)
+		while (i < modHisObjectManager.HisObjectsMgr.MyListSetPatientCategorie.Count)
 		{
-			SetPatientCategorie _hSet = (SetPatientCategorie) ((MgrSetPatientCategorie)modHisObjectManager.HisObjectsMgr.MyListSetPatientCategorie[_hCounter]).HisSet;
-			if (_hSet.Contains(id, ref ResultSet, ref RecordNumber))
+			SetPatientCategorie set = (SetPatientCategorie) ((MgrSetPatientCategorie)modHisObjectManager.HisObjectsMgr.MyListSetPatientCategorie[i]).HisSet;
+			if (set.Contains(id, ref ResultSet, ref RecordNumber))
 				break;
 			else
-			_hSet = null;
-			_hCounter = _hCounter + 1;
+			set = null;
+			i = i + 1;
 		}
 	}
 	

@@ -35,15 +35,15 @@ public class PatientCategoriePatient : CydetecObject
 	
 	public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 	{
-		int _hCounter = 0;
-		while (_hCounter < modHisObjectManager.HisObjectsMgr.MyListSetPatientCategoriePatient.Count)
+		int i = 0;
+		while (i < modHisObjectManager.HisObjectsMgr.MyListSetPatientCategoriePatient.Count)
 		{
-			SetPatientCategoriePatient _hSet = (SetPatientCategoriePatient) ((MgrSetPatientCategoriePatient)modHisObjectManager.HisObjectsMgr.MyListSetPatientCategoriePatient[_hCounter]).HisSet;
-			if (_hSet.Contains(id, ref ResultSet, ref RecordNumber))
+			SetPatientCategoriePatient set = (SetPatientCategoriePatient) ((MgrSetPatientCategoriePatient)modHisObjectManager.HisObjectsMgr.MyListSetPatientCategoriePatient[i]).HisSet;
+			if (set.Contains(id, ref ResultSet, ref RecordNumber))
 				break;
 			else
-			_hSet = null;
-			_hCounter = _hCounter + 1;
+			set = null;
+			i = i + 1;
 		}
 	}
 	
