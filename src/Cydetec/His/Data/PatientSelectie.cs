@@ -29,23 +29,23 @@ public class PatientSelectie : Cydetec.Data.Client.CydetecObject
 		#region utils
 	public override string DescribeObject()
 		{
-		string temp = "";
+		string result = "";
 
-		temp += "Omschrijving: " + Omschrijving;
-		temp += "Query: " + Query;
-		return temp;
+		result += "Omschrijving: " + Omschrijving;
+		result += "Query: " + Query;
+		return result;
 		}
 		
 	public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber) 
 		{		
 		for (int i=0;i <= (modHisObjectManager.HisObjectsMgr.MyListSetPatientSelectie.Count - 1); i++)
 			{
-			SetPatientSelectie tempSet;
+			SetPatientSelectie set;
 			
-			tempSet = (SetPatientSelectie)((MgrSetPatientSelectie)modHisObjectManager.HisObjectsMgr.MyListSetPatientSelectie[i]).HisSet;
-			if (tempSet.Contains(id, ref ResultSet, ref RecordNumber))
+			set = (SetPatientSelectie)((MgrSetPatientSelectie)modHisObjectManager.HisObjectsMgr.MyListSetPatientSelectie[i]).HisSet;
+			if (set.Contains(id, ref ResultSet, ref RecordNumber))
 				return;
-			tempSet = null;
+			set = null;
 			}	
 		}
 		
