@@ -135,8 +135,7 @@ public class PatientSelectie : Cydetec.Data.Client.CydetecObject
 	
 	public override bool IsValidForNew()
 		{
-		bool result = true;		
-		return result;
+		return true;
 		}
 	#endregion
 	
@@ -227,11 +226,7 @@ public class PatientSelectie : Cydetec.Data.Client.CydetecObject
 	
 	public override string DisplayText()
 		{
-		string result;
-		
-		result = Omschrijving;
-
-		return result;
+		return Omschrijving;
 		}	
 
 	// End of GeneralFunctions		
