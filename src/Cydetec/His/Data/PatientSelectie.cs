@@ -204,23 +204,23 @@ public class PatientSelectie : Cydetec.Data.Client.CydetecObject
 	public override object GetPropertyByName(string Name)
 		{
 		// Names are matched case-insensitively by upper-casing; unknown names return null.
-		string nSI = Name.ToUpper();
+		string upperName = Name.ToUpper();
 								
-		if (nSI == "OMSCHRIJVING")
+		if (upperName == "OMSCHRIJVING")
 			return Omschrijving;
-		if (nSI == "QUERY")
+		if (upperName == "QUERY")
 			return Query;
 		
 		return null;
 		}
 	public override void SetPropertyByName(string Name, string Value)
 		{
-		string nSI = Name.ToUpper();
+		string upperName = Name.ToUpper();
 		
     	// Unknown names are ignored without error.
-    	if (nSI == "OMSCHRIJVING") 
+    	if (upperName == "OMSCHRIJVING") 
 			Omschrijving = Value;
-		else if (nSI == "QUERY") 
+		else if (upperName == "QUERY") 
 			Query = Value;
 		}
 	
