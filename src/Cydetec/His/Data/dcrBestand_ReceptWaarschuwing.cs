@@ -176,8 +176,7 @@ namespace Cydetec.His.Data
 		}
 		public override bool IsValidForNew()
 		{
-			bool success = true;
-			return success;
+			return true;
 		}
 		protected override void InitProperties()
 		{
@@ -401,8 +400,7 @@ namespace Cydetec.His.Data
 		}
 		public override bool IsValidForNew()
 		{
-			bool success = true;
-			return success;
+			return true;
 		}
 		protected override void InitProperties()
 		{
