@@ -108,9 +108,9 @@ namespace Cydetec.His.Data
 		}
 		public override string DescribeObject()
 		{
-			string str = "";
-			str += "BestandGecodeerd: " + this.BestandGecodeerd;
-			return str;
+			string result = "";
+			result += "BestandGecodeerd: " + this.BestandGecodeerd;
+			return result;
 		}
 		public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 		{
@@ -298,15 +298,15 @@ namespace Cydetec.His.Data
 		}
 		public override string DescribeObject()
 		{
-			string str = "";
-			str += "Tekst: " + this.Tekst;
+			string result = "";
+			result += "Tekst: " + this.Tekst;
 			if (ReceptBriefId != -1)
 			{
 				// Only reached when a brief is linked. Without the guard, ReceptBrief() would
 				// return null and DisplayText would throw.
-				str += "ReceptBrief: " + ReceptBrief().DisplayText();
+				result += "ReceptBrief: " + ReceptBrief().DisplayText();
 			}
-			return str;
+			return result;
 		}
 		public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 		{
