@@ -21,8 +21,7 @@ namespace Cydetec.His.Data
         public override string DescribeObject()
         {
             // Always returns an empty description.
-            string result = "";
-            return result;
+            return "";
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace Cydetec.His.Data
 
         public override string DescribeObject()
         {
-            var result = "";
-            return result;
+            return "";
         }
 
         /// <summary>
