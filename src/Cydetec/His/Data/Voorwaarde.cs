@@ -34,8 +34,8 @@ namespace Cydetec.His.Data
 
             for (I = 0; I < modKontraktObjectManager.KontraktObjectsMgr.MyListSetVoorwaarde.Count; I++)
             {
-                SetVoorwaarde tempSet = (SetVoorwaarde)((MgrSetVoorwaarde)modKontraktObjectManager.KontraktObjectsMgr.MyListSetVoorwaarde[I]).HisSet;
-                if (tempSet.Contains(id, ref ResultSet, ref RecordNumber))
+                SetVoorwaarde set = (SetVoorwaarde)((MgrSetVoorwaarde)modKontraktObjectManager.KontraktObjectsMgr.MyListSetVoorwaarde[I]).HisSet;
+                if (set.Contains(id, ref ResultSet, ref RecordNumber))
                     return;
             }
         }
