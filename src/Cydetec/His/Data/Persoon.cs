@@ -699,7 +699,7 @@ namespace Cydetec.His.Data
                 if (lijstPersoonTelefoonNummer.Count == 0)
                     return null;
                 else
-                    return lijstPersoonTelefoonNummer.Item((int)(lijstPersoonTelefoonNummer.Count - 1));
+                    return lijstPersoonTelefoonNummer.Item(lijstPersoonTelefoonNummer.Count - 1);
             }
         }
 
@@ -743,7 +743,7 @@ namespace Cydetec.His.Data
                 if (lijstPersoonEmail.Count == 0)
                     return null;
                 else
-                    return lijstPersoonEmail.Item((int)(lijstPersoonEmail.Count - 1));
+                    return lijstPersoonEmail.Item(lijstPersoonEmail.Count - 1);
             }
         }
 
@@ -791,7 +791,7 @@ namespace Cydetec.His.Data
                 if (lijstBetalerPatient.Count == 0)
                     return null;
                 else
-                    return lijstBetalerPatient.Item((int)(lijstBetalerPatient.Count - 1));
+                    return lijstBetalerPatient.Item(lijstBetalerPatient.Count - 1);
             }
         }
 
@@ -835,7 +835,7 @@ namespace Cydetec.His.Data
                 if (lijstOokBekendAls.Count == 0)
                     return null;
                 else
-                    return lijstOokBekendAls.Item((int)(lijstOokBekendAls.Count - 1));
+                    return lijstOokBekendAls.Item(lijstOokBekendAls.Count - 1);
             }
         }
 
@@ -879,7 +879,7 @@ namespace Cydetec.His.Data
                 if (lijstBetalerFinancieelRegel.Count == 0)
                     return null;
                 else
-                    return lijstBetalerFinancieelRegel.Item((int)(lijstBetalerFinancieelRegel.Count - 1));
+                    return lijstBetalerFinancieelRegel.Item(lijstBetalerFinancieelRegel.Count - 1);
             }
         }
 
@@ -923,7 +923,7 @@ namespace Cydetec.His.Data
                 if (lijstBetalerFactuur.Count == 0)
                     return null;
                 else
-                    return lijstBetalerFactuur.Item((int)(lijstBetalerFactuur.Count - 1));
+                    return lijstBetalerFactuur.Item(lijstBetalerFactuur.Count - 1);
             }
         }
 
