@@ -357,52 +357,41 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override object GetPropertyByName(string Name)
 		{
-			object GetPropertyByName;
-			
 			string Up;
 			Up = Name.ToUpper();
 			if (Operators.CompareString(Up, "NAAM", false) == 0)
 			{
-				GetPropertyByName = Naam;
-				return GetPropertyByName;
+				return Naam;
 			}
 			if (Operators.CompareString(Up, "PAGE", false) == 0)
 			{
-				GetPropertyByName = Page;
-				return GetPropertyByName;
+				return Page;
 			}
 			if (Operators.CompareString(Up, "ISTOOBIGFORPREVIEW", false) == 0)
 			{
-				GetPropertyByName = isTooBigForPreview;
-				return GetPropertyByName;
+				return isTooBigForPreview;
 			}
 			if (Operators.CompareString(Up, "LIJSTRAPPORT", false) == 0)
 			{
-				GetPropertyByName = lijstRapport;
-				return GetPropertyByName;
+				return lijstRapport;
 			}
 			if (Operators.CompareString(Up, "LASTRAPPORT", false) == 0)
 			{
-				GetPropertyByName = lastRapport;
-				return GetPropertyByName;
+				return lastRapport;
 			}
 			if (Operators.CompareString(Up, "HASRAPPORT", false) == 0)
 			{
-				GetPropertyByName = hasRapport;
-				return GetPropertyByName;
+				return hasRapport;
 			}
 			if (Operators.CompareString(Up, "FIRSTRAPPORT", false) == 0)
 			{
-				GetPropertyByName = firstRapport;
-				return GetPropertyByName;
+				return firstRapport;
 			}
 			if (Operators.CompareString(Up, "ISUSED", false) == 0)
 			{
-				GetPropertyByName = isUsed;
-				return GetPropertyByName;
+				return isUsed;
 			}
-			GetPropertyByName = null;
-			return GetPropertyByName;
+			return null;
 		}
 		
 		/// <summary>
@@ -436,12 +425,8 @@ namespace Cydetec.His.Data
 		}
 		public override string DisplayText()
 		{
-			string DisplayText;
-			
 			// Shows the type name followed by the id, for example "RapportLayout7" for Id 7.
-			DisplayText = "RapportLayout" + Conversions.ToString(Id);
-			
-			return DisplayText;
+			return "RapportLayout" + Conversions.ToString(Id);
 		}
 		
 	}
@@ -1162,87 +1147,69 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override object GetPropertyByName(string Name)
 		{
-			object GetPropertyByName;
-			
 			string Up;
 			Up = Name.ToUpper();
 			if (Operators.CompareString(Up, "HAPUZI", false) == 0)
 			{
-				GetPropertyByName = HAPUzi;
-				return GetPropertyByName;
+				return HAPUzi;
 			}
 			if (Operators.CompareString(Up, "ORGANISATIEID", false) == 0)
 			{
-				GetPropertyByName = OrganisatieId;
-				return GetPropertyByName;
+				return OrganisatieId;
 			}
 			if (Operators.CompareString(Up, "ORGANISATIE", false) == 0)
 			{
-				GetPropertyByName = Organisatie();
-				return GetPropertyByName;
+				return Organisatie();
 			}
 			if (Operators.CompareString(Up, "NAAM", false) == 0)
 			{
-				GetPropertyByName = Naam;
-				return GetPropertyByName;
+				return Naam;
 			}
 			if (Operators.CompareString(Up, "ORGANISATIETYPE", false) == 0)
 			{
-				GetPropertyByName = OrganisatieType;
-				return GetPropertyByName;
+				return OrganisatieType;
 			}
 			if (Operators.CompareString(Up, "IMPORTID", false) == 0)
 			{
-				GetPropertyByName = ImportId;
-				return GetPropertyByName;
+				return ImportId;
 			}
 			if (Operators.CompareString(Up, "TELEFOONNUMMER", false) == 0)
 			{
-				GetPropertyByName = TelefoonNummer;
-				return GetPropertyByName;
+				return TelefoonNummer;
 			}
 			if (Operators.CompareString(Up, "BANK", false) == 0)
 			{
-				GetPropertyByName = Bank;
-				return GetPropertyByName;
+				return Bank;
 			}
 			if (Operators.CompareString(Up, "GIRO", false) == 0)
 			{
-				GetPropertyByName = Giro;
-				return GetPropertyByName;
+				return Giro;
 			}
 			if (Operators.CompareString(Up, "VERWIJZINGENSTANDAARDPRINTEN", false) == 0)
 			{
-				GetPropertyByName = VerwijzingenStandaardPrinten;
-				return GetPropertyByName;
+				return VerwijzingenStandaardPrinten;
 			}
 			if (Operators.CompareString(Up, "VERWIJZINGENSTANDAARDMAILEN", false) == 0)
 			{
-				GetPropertyByName = VerwijzingenStandaardMailen;
-				return GetPropertyByName;
+				return VerwijzingenStandaardMailen;
 			}
 			if (Operators.CompareString(Up, "SOORTDERDEMEMOCODE", false) == 0)
 			{
-				GetPropertyByName = SoortDerdeMemoCode;
-				return GetPropertyByName;
+				return SoortDerdeMemoCode;
 			}
 			if (Operators.CompareString(Up, "GROEPSCODEDERDEMEMOCODE", false) == 0)
 			{
-				GetPropertyByName = GroepsCodeDerdeMemocode;
-				return GetPropertyByName;
+				return GroepsCodeDerdeMemocode;
 			}
 			if (Operators.CompareString(Up, "ADRESID", false) == 0)
 			{
-				GetPropertyByName = AdresId;
-				return GetPropertyByName;
+				return AdresId;
 			}
 			if (Operators.CompareString(Up, "ADRES", false) == 0)
 			{
-				GetPropertyByName = Adres();
-				return GetPropertyByName;
+				return Adres();
 			}
-			GetPropertyByName = null;
-			return GetPropertyByName;
+			return null;
 		}
 		
 		/// <summary>
