@@ -60,61 +60,60 @@ namespace Cydetec.His.Data
             bool result;
             // The type name picks which service merge to call. Every branch passes the two record
             // Ids and the current session id.
-            string text = ObjectType;
             // CompareString with TextCompare false is a binary, case-sensitive match, so
             // "voorwaarde" falls through to false. Both objects must really be of the named class,
             // or the cast throws InvalidCastException before any service call.
-            if (Operators.CompareString(text, "Voorwaarde", false) == 0)
+            if (Operators.CompareString(ObjectType, "Voorwaarde", false) == 0)
             {
                 // The result is whatever the service returns; this method does not check or retry
                 // it.
                 result = GlobalStuff.SvcKontrakt().MergeVoorwaarde(BaseGlobal.SessionId, ((Voorwaarde)Obj1).Id, ((Voorwaarde)Obj2).Id);
             }
-            else if (Operators.CompareString(text, "ContractVerrichting", false) == 0)
+            else if (Operators.CompareString(ObjectType, "ContractVerrichting", false) == 0)
             {
                 result = GlobalStuff.SvcKontrakt().MergeContractVerrichting(BaseGlobal.SessionId, ((ContractVerrichting)Obj1).Id, ((ContractVerrichting)Obj2).Id);
             }
-            else if (Operators.CompareString(text, "NVerrichting", false) == 0)
+            else if (Operators.CompareString(ObjectType, "NVerrichting", false) == 0)
             {
                 result = GlobalStuff.SvcKontrakt().MergeNVerrichting(BaseGlobal.SessionId, ((NVerrichting)Obj1).Id, ((NVerrichting)Obj2).Id);
             }
-            else if (Operators.CompareString(text, "ZorgModule", false) == 0)
+            else if (Operators.CompareString(ObjectType, "ZorgModule", false) == 0)
             {
                 result = GlobalStuff.SvcKontrakt().MergeZorgModule(BaseGlobal.SessionId, ((ZorgModule)Obj1).Id, ((ZorgModule)Obj2).Id);
             }
-            else if (Operators.CompareString(text, "Contract", false) == 0)
+            else if (Operators.CompareString(ObjectType, "Contract", false) == 0)
             {
                 result = GlobalStuff.SvcKontrakt().MergeContract(BaseGlobal.SessionId, ((Contract)Obj1).Id, ((Contract)Obj2).Id);
             }
-            else if (Operators.CompareString(text, "IniatiefVerrichting", false) == 0)
+            else if (Operators.CompareString(ObjectType, "IniatiefVerrichting", false) == 0)
             {
                 result = GlobalStuff.SvcKontrakt().MergeIniatiefVerrichting(BaseGlobal.SessionId, ((IniatiefVerrichting)Obj1).Id, ((IniatiefVerrichting)Obj2).Id);
             }
-            else if (Operators.CompareString(text, "ContractModule", false) == 0)
+            else if (Operators.CompareString(ObjectType, "ContractModule", false) == 0)
             {
                 result = GlobalStuff.SvcKontrakt().MergeContractModule(BaseGlobal.SessionId, ((ContractModule)Obj1).Id, ((ContractModule)Obj2).Id);
             }
-            else if (Operators.CompareString(text, "Achterstands", false) == 0)
+            else if (Operators.CompareString(ObjectType, "Achterstands", false) == 0)
             {
                 result = GlobalStuff.SvcKontrakt().MergeAchterstands(BaseGlobal.SessionId, ((Achterstands)Obj1).Id, ((Achterstands)Obj2).Id);
             }
-            else if (Operators.CompareString(text, "VerrichtingTab", false) == 0)
+            else if (Operators.CompareString(ObjectType, "VerrichtingTab", false) == 0)
             {
                 result = GlobalStuff.SvcKontrakt().MergeVerrichtingTab(BaseGlobal.SessionId, ((VerrichtingTab)Obj1).Id, ((VerrichtingTab)Obj2).Id);
             }
-            else if (Operators.CompareString(text, "Verzekeraar", false) == 0)
+            else if (Operators.CompareString(ObjectType, "Verzekeraar", false) == 0)
             {
                 result = GlobalStuff.SvcKontrakt().MergeVerzekeraar(BaseGlobal.SessionId, ((Verzekeraar)Obj1).Id, ((Verzekeraar)Obj2).Id);
             }
-            else if (Operators.CompareString(text, "FormulierDef", false) == 0)
+            else if (Operators.CompareString(ObjectType, "FormulierDef", false) == 0)
             {
                 result = GlobalStuff.SvcKontrakt().MergeFormulierDef(BaseGlobal.SessionId, ((FormulierDef)Obj1).Id, ((FormulierDef)Obj2).Id);
             }
-            else if (Operators.CompareString(text, "FormulierVeld", false) == 0)
+            else if (Operators.CompareString(ObjectType, "FormulierVeld", false) == 0)
             {
                 result = GlobalStuff.SvcKontrakt().MergeFormulierVeld(BaseGlobal.SessionId, ((FormulierVeld)Obj1).Id, ((FormulierVeld)Obj2).Id);
             }
-            else if (Operators.CompareString(text, "Apo", false) == 0)
+            else if (Operators.CompareString(ObjectType, "Apo", false) == 0)
             {
                 result = GlobalStuff.SvcKontrakt().MergeApo(BaseGlobal.SessionId, ((Apo)Obj1).Id, ((Apo)Obj2).Id);
             }
