@@ -194,7 +194,7 @@ namespace Cydetec.His.Data
             /// A Windows Forms timer raises Tick on the UI thread, so Refresh and the service calls
             /// it makes run there and block the UI for their duration.
             /// </summary>
-            private Timer t = null;
+            private Timer timer = null;
 
             public KontraktMaxChkSumIds()
                 :base()
@@ -256,23 +256,23 @@ namespace Cydetec.His.Data
             {
                 // Without this, the old timer would keep firing and Refresh would run twice per
                 // period.
-                if (t != null)
+                if (timer != null)
                     stoptimer();
-                t = new Timer();
-                t.Tick += new EventHandler(Refresh);
-                t.Interval = interval;
-                t.Start();
+                timer = new Timer();
+                timer.Tick += new EventHandler(Refresh);
+                timer.Interval = interval;
+                timer.Start();
             }
 
             /// <summary>
-            /// Requires a running timer: t must be non-null when this is called. StartTimer checks
+            /// Requires a running timer: timer must be non-null when called. StartTimer checks
             /// this for itself.
             /// </summary>
             public void stoptimer()
             {
-                t.Stop();
-                t.Dispose();
-                t = null;
+                timer.Stop();
+                timer.Dispose();
+                timer = null;
             }
 
             /// <summary>
