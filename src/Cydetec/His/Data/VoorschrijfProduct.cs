@@ -621,9 +621,9 @@ namespace Cydetec.His.Data
                     this.CheckGetSel();
                     return this._ATC;
                 }
-                // Column 14 (0xe) in the shared result set, matching the order in
+                // Column 14 in the shared result set, matching the order in
                 // QuickLoadSelFromResultSet.
-                return this.QuickParentResultSet.AsString(this.RecordNumberInParentResultSet, 0xe);
+                return this.QuickParentResultSet.AsString(this.RecordNumberInParentResultSet, 14);
             }
             set
             {
@@ -1063,10 +1063,10 @@ namespace Cydetec.His.Data
                     this.CheckGetSel();
                     return this._GeneriekProductId;
                 }
-                // Column 18 (0x12). Like the scalar getters, a loaded or new (Id 0) record answers
+                // Column 18. Like the scalar getters, a loaded or new (Id 0) record answers
                 // from its backing field; this getter never calls FindSet. Without a parent result
                 // set it goes through CheckGetSel and returns the field.
-                return this.QuickParentResultSet.AsInteger(this.RecordNumberInParentResultSet, 0x12);
+                return this.QuickParentResultSet.AsInteger(this.RecordNumberInParentResultSet, 18);
             }
             set
             {
@@ -1243,7 +1243,7 @@ namespace Cydetec.His.Data
                     this.CheckGetSel();
                     return this._IsOpiaat;
                 }
-                return this.QuickParentResultSet.AsBoolean(this.RecordNumberInParentResultSet, 0x10);
+                return this.QuickParentResultSet.AsBoolean(this.RecordNumberInParentResultSet, 16);
             }
             set
             {
@@ -1416,9 +1416,9 @@ namespace Cydetec.His.Data
                     this.CheckGetSel();
                     return this._MemoCodeId;
                 }
-                // Column 17 (0x11). Same lookup as GeneriekProductId: past the loaded or new check,
+                // Column 17. Same lookup as GeneriekProductId: past the loaded or new check,
                 // a parent result set takes priority, otherwise CheckGetSel and the stored field.
-                return this.QuickParentResultSet.AsInteger(this.RecordNumberInParentResultSet, 0x11);
+                return this.QuickParentResultSet.AsInteger(this.RecordNumberInParentResultSet, 17);
             }
             set
             {
@@ -1501,8 +1501,8 @@ namespace Cydetec.His.Data
                     this.CheckGetSel();
                     return this._ToedieningswegId;
                 }
-                // Column 21 (0x15), the last column loaded by QuickLoadSelFromResultSet.
-                return this.QuickParentResultSet.AsInteger(this.RecordNumberInParentResultSet, 0x15);
+                // Column 21, the last column loaded by QuickLoadSelFromResultSet.
+                return this.QuickParentResultSet.AsInteger(this.RecordNumberInParentResultSet, 21);
             }
             set
             {
@@ -1556,8 +1556,8 @@ namespace Cydetec.His.Data
                     this.CheckGetSel();
                     return this._ClassificatieId;
                 }
-                // Column 19 (0x13).
-                return this.QuickParentResultSet.AsInteger(this.RecordNumberInParentResultSet, 0x13);
+                // Column 19.
+                return this.QuickParentResultSet.AsInteger(this.RecordNumberInParentResultSet, 19);
             }
             set
             {
