@@ -180,9 +180,7 @@ namespace Cydetec.His.Data {
 		}
 
 		public VerrichtingTab VerrichtingTab() {
-			VerrichtingTab VerrichtingTabReturn = null;
-			VerrichtingTabReturn = modKontraktObjectManager.KontraktObjectsMgr.VerrichtingTab(VerrichtingTabId);
-			return VerrichtingTabReturn;
+			return modKontraktObjectManager.KontraktObjectsMgr.VerrichtingTab(VerrichtingTabId);
 		}
 		public void AddContractVerrichting(ContractVerrichting ContractVerrichting) {
 			// This sets the child's link to this procedure and stores the child at once. While
