@@ -659,11 +659,8 @@ namespace Cydetec.His.Data
     {
     var svc = GlobalStuff.SvcHis();
     var sessid = BaseGlobal.SessionId;
-    var isactive = this.isActive;
-    var mutdat = this.MutatieDatum;
-    var mutuser = this.MutatieUser;
     var uid = this.UID;
-    svc.AddExportMedMut(sessid, isactive, mutdat, mutuser, ref uid, ref StatusCode, ref StatusString, ref NewId, System.Web.HttpUtility.HtmlEncode(_Van), System.Web.HttpUtility.HtmlEncode(_Naar), _Per, System.Web.HttpUtility.HtmlEncode(_Opmerkingen), _DeelcontactRegelId);
+    svc.AddExportMedMut(sessid, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, System.Web.HttpUtility.HtmlEncode(_Van), System.Web.HttpUtility.HtmlEncode(_Naar), _Per, System.Web.HttpUtility.HtmlEncode(_Opmerkingen), _DeelcontactRegelId);
     UID = uid;
     return (StatusCode == 0);
     } // SaveNewExport
@@ -870,10 +867,10 @@ namespace Cydetec.His.Data
        upname = Name.ToUpper();
 
        if (Operators.CompareString(upname, "VAN", false) == 0) {
-			Van = (string)Value;
+			Van = Value;
 		}
 		else if (Operators.CompareString(upname, "NAAR", false) == 0) {
-			Naar = (string)Value;
+			Naar = Value;
 		}
 		else if (Operators.CompareString(upname, "PER", false) == 0) {
 			Per = Conversions.ToDate(Value);
@@ -927,21 +924,19 @@ namespace Cydetec.His.Data
 	/// </summary>
 	public string KorteOmschrijving {
 		get {
-			MedMut medMut = this;
-
 			string Result = "";
-			if (!string.IsNullOrEmpty(medMut.Naar))
+			if (!string.IsNullOrEmpty(this.Naar))
 			{
-				Result += medMut.Van + " -> " + medMut.Naar;
+				Result += this.Van + " -> " + this.Naar;
 			}
 			else
 			{
-				Result += medMut.Van;
+				Result += this.Van;
 			}
-			if (!string.IsNullOrEmpty(medMut.Opmerkingen))
+			if (!string.IsNullOrEmpty(this.Opmerkingen))
 			{
 				// The removal runs before the lower-casing, and both matches are case-sensitive.
-				Result += " (" + medMut.Opmerkingen.Replace(" specialist: Onbekend", "").Replace("OVERPLAATSING", "overplaatsing") + ")";
+				Result += " (" + this.Opmerkingen.Replace(" specialist: Onbekend", "").Replace("OVERPLAATSING", "overplaatsing") + ")";
 			}
 				return Result;
 		}

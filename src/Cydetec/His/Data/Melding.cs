@@ -31,18 +31,18 @@ namespace Cydetec.His.Data
 
         public override string DescribeObject()
         {
-            string str = "";
-            str = str + "Omschrijving: " + this.Omschrijving;
-            str = str + "Datum: " + Conversions.ToString(this.Datum);
-            str = str + "IsVervallen: " + Conversions.ToString(this.IsVervallen);
+            string result = "";
+            result = result + "Omschrijving: " + this.Omschrijving;
+            result = result + "Datum: " + Conversions.ToString(this.Datum);
+            result = result + "IsVervallen: " + Conversions.ToString(this.IsVervallen);
 
             // This skips the linked system when none is set, because CydetecSystem() returns null
             // for -1.
             if (this.CydetecSystemId != -1)
             {
-                str = str + "CydetecSystem: " + this.CydetecSystem().DisplayText();
+                result = result + "CydetecSystem: " + this.CydetecSystem().DisplayText();
             }
-            return str;
+            return result;
         }
 
         /// <summary>
@@ -53,13 +53,13 @@ namespace Cydetec.His.Data
         {
             for (int i = 0; i < modHisObjectManager.HisObjectsMgr.MyListSetMelding.Count; i = checked(i + 1))
             {
-                Cydetec.His.Data.SetMelding l = (Cydetec.His.Data.SetMelding)((MgrSetMelding)modHisObjectManager.HisObjectsMgr.MyListSetMelding[i]).HisSet;
+                Cydetec.His.Data.SetMelding set = (Cydetec.His.Data.SetMelding)((MgrSetMelding)modHisObjectManager.HisObjectsMgr.MyListSetMelding[i]).HisSet;
                 
-                if (l.Contains(id, ref ResultSet, ref RecordNumber))
+                if (set.Contains(id, ref ResultSet, ref RecordNumber))
                 {
                     return;
                 }
-                l = null;
+                set = null;
             }
 
         }
@@ -250,45 +250,45 @@ namespace Cydetec.His.Data
         {
             // Names are matched without regard to case because the name is upper-cased first. An
             // unknown name returns null.
-            string left = Name.ToUpper();
-            if (Operators.CompareString(left, "OMSCHRIJVING", false) == 0)
+            string upperName = Name.ToUpper();
+            if (Operators.CompareString(upperName, "OMSCHRIJVING", false) == 0)
             {
-                return (object)this.Omschrijving;
+                return this.Omschrijving;
             }
-            else if (Operators.CompareString(left, "DATUM", false) == 0)
+            else if (Operators.CompareString(upperName, "DATUM", false) == 0)
             {
-                return (object)this.Datum;
+                return this.Datum;
             }
-            else if (Operators.CompareString(left, "ISVERVALLEN", false) == 0)
+            else if (Operators.CompareString(upperName, "ISVERVALLEN", false) == 0)
             {
-                return (object)this.IsVervallen;
+                return this.IsVervallen;
             }
-            else if (Operators.CompareString(left, "TETRASYSTEMID", false) == 0)
+            else if (Operators.CompareString(upperName, "TETRASYSTEMID", false) == 0)
             {
-                return (object)this.CydetecSystemId;
+                return this.CydetecSystemId;
             }
-            else if (Operators.CompareString(left, "TETRASYSTEM", false) == 0)
+            else if (Operators.CompareString(upperName, "TETRASYSTEM", false) == 0)
             {
-                return (object)this.CydetecSystem();
+                return this.CydetecSystem();
             }
-            return (object)null;
+            return null;
         }
         
         public override void SetPropertyByName(string Name, string Value)
         {
             // Only the three simple fields can be set by name. Other names are ignored.
-            string left = Name.ToUpper();
-            if (Operators.CompareString(left, "OMSCHRIJVING", false) == 0)
+            string upperName = Name.ToUpper();
+            if (Operators.CompareString(upperName, "OMSCHRIJVING", false) == 0)
             {
                 this.Omschrijving = Value;
             }
-            else if (Operators.CompareString(left, "DATUM", false) == 0)
+            else if (Operators.CompareString(upperName, "DATUM", false) == 0)
             {
                 // The text is converted with the Visual Basic conversion rules, which throw on
                 // text that cannot be converted.
                 this.Datum = Conversions.ToDate(Value);
             }
-            else if (Operators.CompareString(left, "ISVERVALLEN", false) == 0)
+            else if (Operators.CompareString(upperName, "ISVERVALLEN", false) == 0)
             {
                 this.IsVervallen = Conversions.ToBoolean(Value);
             }

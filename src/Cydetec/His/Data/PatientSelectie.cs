@@ -29,23 +29,23 @@ public class PatientSelectie : Cydetec.Data.Client.CydetecObject
 		#region utils
 	public override string DescribeObject()
 		{
-		string temp = "";
+		string result = "";
 
-		temp += "Omschrijving: " + Omschrijving;
-		temp += "Query: " + Query;
-		return temp;
+		result += "Omschrijving: " + Omschrijving;
+		result += "Query: " + Query;
+		return result;
 		}
 		
 	public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber) 
 		{		
 		for (int i=0;i <= (modHisObjectManager.HisObjectsMgr.MyListSetPatientSelectie.Count - 1); i++)
 			{
-			SetPatientSelectie tempSet;
+			SetPatientSelectie set;
 			
-			tempSet = (SetPatientSelectie)((MgrSetPatientSelectie)modHisObjectManager.HisObjectsMgr.MyListSetPatientSelectie[i]).HisSet;
-			if (tempSet.Contains(id, ref ResultSet, ref RecordNumber))
+			set = (SetPatientSelectie)((MgrSetPatientSelectie)modHisObjectManager.HisObjectsMgr.MyListSetPatientSelectie[i]).HisSet;
+			if (set.Contains(id, ref ResultSet, ref RecordNumber))
 				return;
-			tempSet = null;
+			set = null;
 			}	
 		}
 		
@@ -135,8 +135,7 @@ public class PatientSelectie : Cydetec.Data.Client.CydetecObject
 	
 	public override bool IsValidForNew()
 		{
-		bool result = true;		
-		return result;
+		return true;
 		}
 	#endregion
 	
@@ -205,33 +204,29 @@ public class PatientSelectie : Cydetec.Data.Client.CydetecObject
 	public override object GetPropertyByName(string Name)
 		{
 		// Names are matched case-insensitively by upper-casing; unknown names return null.
-		string nSI = Name.ToUpper();
+		string upperName = Name.ToUpper();
 								
-		if (nSI == "OMSCHRIJVING")
+		if (upperName == "OMSCHRIJVING")
 			return Omschrijving;
-		if (nSI == "QUERY")
+		if (upperName == "QUERY")
 			return Query;
 		
 		return null;
 		}
 	public override void SetPropertyByName(string Name, string Value)
 		{
-		string nSI = Name.ToUpper();
+		string upperName = Name.ToUpper();
 		
     	// Unknown names are ignored without error.
-    	if (nSI == "OMSCHRIJVING") 
+    	if (upperName == "OMSCHRIJVING") 
 			Omschrijving = Value;
-		else if (nSI == "QUERY") 
+		else if (upperName == "QUERY") 
 			Query = Value;
 		}
 	
 	public override string DisplayText()
 		{
-		string result;
-		
-		result = Omschrijving;
-
-		return result;
+		return Omschrijving;
 		}	
 
 	// End of GeneralFunctions		
