@@ -28,11 +28,10 @@ namespace OBRIFEN
 
         public ListHis_GetRapportExport_Antwoord Clone()
         {
-            ListHis_GetRapportExport_Antwoord OriginObject = this; 
             ListHis_GetRapportExport_Antwoord DestObject = new ListHis_GetRapportExport_Antwoord();
             DestObject.FieldName = FieldName;
             DestObject.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_GetRapportExport_Antwoord SubObject in OriginObject)
+            foreach (His_GetRapportExport_Antwoord SubObject in this)
             {
                 // Items are added as clones, so both lists hold separate objects.
                 DestObject.Add(SubObject.Clone());

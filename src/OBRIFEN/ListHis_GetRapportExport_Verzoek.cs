@@ -28,11 +28,10 @@ namespace OBRIFEN
 
         public ListHis_GetRapportExport_Verzoek Clone()
         {
-            ListHis_GetRapportExport_Verzoek OriginObject = this; 
             ListHis_GetRapportExport_Verzoek DestObject = new ListHis_GetRapportExport_Verzoek();
             DestObject.FieldName = FieldName;
             DestObject.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_GetRapportExport_Verzoek SubObject in OriginObject)
+            foreach (His_GetRapportExport_Verzoek SubObject in this)
             {
                 // Each item is cloned, so the new list shares no items with the original.
                 DestObject.Add(SubObject.Clone());

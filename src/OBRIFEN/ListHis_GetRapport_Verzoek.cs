@@ -29,11 +29,10 @@ namespace OBRIFEN
 
         public ListHis_GetRapport_Verzoek Clone()
         {
-            ListHis_GetRapport_Verzoek OriginObject = this; 
             ListHis_GetRapport_Verzoek DestObject = new ListHis_GetRapport_Verzoek();
             DestObject.FieldName = FieldName;
             DestObject.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_GetRapport_Verzoek SubObject in OriginObject)
+            foreach (His_GetRapport_Verzoek SubObject in this)
             {
                 // Each item is added as a clone, so the copy shares no item with the source list.
                 DestObject.Add(SubObject.Clone());

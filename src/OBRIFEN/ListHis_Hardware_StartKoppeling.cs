@@ -44,11 +44,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Hardware_StartKoppeling Clone()
         {
-            ListHis_Hardware_StartKoppeling _This = this;
             ListHis_Hardware_StartKoppeling New = new ListHis_Hardware_StartKoppeling();
             New.FieldName = FieldName;
             New.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (var Item in _This)
+            foreach (var Item in this)
             {
                 New.Add(Item.Clone());
             }

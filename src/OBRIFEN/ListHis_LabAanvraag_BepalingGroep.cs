@@ -57,11 +57,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_LabAanvraag_BepalingGroep Clone()
         {
-            ListHis_LabAanvraag_BepalingGroep lst = this;
             ListHis_LabAanvraag_BepalingGroep x = new ListHis_LabAanvraag_BepalingGroep();
             x.FieldName = this.FieldName;
             x.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_LabAanvraag_BepalingGroep v in lst)
+            foreach (His_LabAanvraag_BepalingGroep v in this)
                 x.Add(v.Clone());
             return x;
         }

@@ -56,11 +56,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_LabAanvraag_BepalingGroepen Clone()
         {
-            ListHis_LabAanvraag_BepalingGroepen lst = this;
             ListHis_LabAanvraag_BepalingGroepen x = new ListHis_LabAanvraag_BepalingGroepen();
             x.FieldName = this.FieldName;
             x.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_LabAanvraag_BepalingGroepen v in lst)
+            foreach (His_LabAanvraag_BepalingGroepen v in this)
                 x.Add(v.Clone());
             return x;
         }

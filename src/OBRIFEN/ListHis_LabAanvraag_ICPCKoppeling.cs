@@ -55,11 +55,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_LabAanvraag_ICPCKoppeling Clone()
         {
-            ListHis_LabAanvraag_ICPCKoppeling lst = this;
             ListHis_LabAanvraag_ICPCKoppeling x = new ListHis_LabAanvraag_ICPCKoppeling();
             x.FieldName = this.FieldName;
             x.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_LabAanvraag_ICPCKoppeling v in lst)
+            foreach (His_LabAanvraag_ICPCKoppeling v in this)
                 x.Add(v.Clone());
             return x;
         }

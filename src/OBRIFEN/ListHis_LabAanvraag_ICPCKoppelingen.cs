@@ -54,11 +54,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_LabAanvraag_ICPCKoppelingen Clone()
         {
-            ListHis_LabAanvraag_ICPCKoppelingen lst = this;
             ListHis_LabAanvraag_ICPCKoppelingen x = new ListHis_LabAanvraag_ICPCKoppelingen();
             x.FieldName = this.FieldName;
             x.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_LabAanvraag_ICPCKoppelingen v in lst)
+            foreach (His_LabAanvraag_ICPCKoppelingen v in this)
                 x.Add(v.Clone());
             return x;
         }

@@ -53,11 +53,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_LabAanvraag_ICPCNiveau Clone()
         {
-            ListHis_LabAanvraag_ICPCNiveau lst = this;
             ListHis_LabAanvraag_ICPCNiveau x = new ListHis_LabAanvraag_ICPCNiveau();
             x.FieldName = this.FieldName;
             x.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_LabAanvraag_ICPCNiveau v in lst)
+            foreach (His_LabAanvraag_ICPCNiveau v in this)
                 x.Add(v.Clone());
             return x;
         }

@@ -60,11 +60,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_ProtocolElement Clone()
         {
-            ListHis_ProtocolElement oList = this;
             ListHis_ProtocolElement rtn = new ListHis_ProtocolElement();
             rtn.FieldName = FieldName;
             rtn.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_ProtocolElement element in oList)
+            foreach (His_ProtocolElement element in this)
             {
                 His_ProtocolElement kopie = element.Clone();
                 rtn.Add(kopie);
@@ -124,11 +123,10 @@ namespace OBRIFEN
 
         public ListHis_ProtocolSectie Clone()
         {
-            ListHis_ProtocolSectie oList = this;
             ListHis_ProtocolSectie rtn = new ListHis_ProtocolSectie();
             rtn.FieldName = FieldName;
             rtn.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_ProtocolSectie sectie in oList)
+            foreach (His_ProtocolSectie sectie in this)
             {
                 His_ProtocolSectie kopie = sectie.Clone();
                 rtn.Add(kopie);

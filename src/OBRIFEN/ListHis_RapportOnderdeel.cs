@@ -44,11 +44,10 @@ namespace OBRIFEN {
 
         // Kopieert objecten
         public ListHis_RapportOnderdeel Clone() {
-            ListHis_RapportOnderdeel Lst = this;
             ListHis_RapportOnderdeel NewLst = new ListHis_RapportOnderdeel();
             NewLst.FieldName = this.FieldName;
             NewLst.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (var Item in Lst)
+            foreach (var Item in this)
             {
                 NewLst.Add(Item.Clone());
             }

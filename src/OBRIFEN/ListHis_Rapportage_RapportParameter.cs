@@ -50,11 +50,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Rapportage_RapportParameter Clone()
         {
-            ListHis_Rapportage_RapportParameter ThisList = this;
             ListHis_Rapportage_RapportParameter NewList = new ListHis_Rapportage_RapportParameter();
             NewList.FieldName = this.FieldName;
             NewList.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_Rapportage_RapportParameter Item in ThisList)
+            foreach (His_Rapportage_RapportParameter Item in this)
             {
                 // Add runs again on the clones, so they point to the new list's Parent, not the
                 // old one.

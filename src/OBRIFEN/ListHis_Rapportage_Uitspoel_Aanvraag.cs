@@ -48,11 +48,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Rapportage_Uitspoel_Aanvraag Clone()
         {
-            ListHis_Rapportage_Uitspoel_Aanvraag ThisList = this;
             ListHis_Rapportage_Uitspoel_Aanvraag NewList = new ListHis_Rapportage_Uitspoel_Aanvraag();
             NewList.FieldName = this.FieldName;
             NewList.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_Rapportage_Uitspoel_Aanvraag Item in ThisList)
+            foreach (His_Rapportage_Uitspoel_Aanvraag Item in this)
             {
                 NewList.Add(Item.Clone());
             }

@@ -48,11 +48,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Rapportage_Uitspoel_Diagnose Clone()
         {
-            ListHis_Rapportage_Uitspoel_Diagnose ThisList = this;
             ListHis_Rapportage_Uitspoel_Diagnose NewList = new ListHis_Rapportage_Uitspoel_Diagnose();
             NewList.FieldName = this.FieldName;
             NewList.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_Rapportage_Uitspoel_Diagnose Item in ThisList)
+            foreach (His_Rapportage_Uitspoel_Diagnose Item in this)
             {
                 NewList.Add(Item.Clone());
             }

@@ -54,11 +54,10 @@ namespace OBRIFEN
 
         public ListHis_SpecialistenBrief Clone()
         {
-            var Obj = this;
             var List = new ListHis_SpecialistenBrief();
             List.FieldName = FieldName;
             List.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_SpecialistenBrief Item in Obj)
+            foreach (His_SpecialistenBrief Item in this)
             {
                 // Each clone keeps its source Id, so the -1 check in Add never draws a new one
                 // here.

@@ -52,11 +52,10 @@ namespace OBRIFEN
 
         public ListHis_StoreQuery Clone()
         {
-            var Obj = this;
             var List = new ListHis_StoreQuery();
             List.FieldName = FieldName;
             List.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_StoreQuery Item in Obj)
+            foreach (His_StoreQuery Item in this)
             {
                 // Clones keep their source Ids, so Add does not replace them.
                 List.Add(Item.Clone());

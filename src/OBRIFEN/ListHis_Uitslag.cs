@@ -34,13 +34,12 @@ namespace OBRIFEN {
         }
 
         public ListHis_Uitslag Clone() {
-            ListHis_Uitslag l = this;
             ListHis_Uitslag NewList = new ListHis_Uitslag();
 
             NewList.FieldName = FieldName;
             NewList.ParentClassIdentifier = ParentClassIdentifier;
 
-            foreach (His_Uitslag Item in l) {
+            foreach (His_Uitslag Item in this) {
                 // Items go through Add, so each clone is linked to the new list's parent.
                 NewList.Add(Item.Clone());
             }

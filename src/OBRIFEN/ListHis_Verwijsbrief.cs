@@ -50,12 +50,11 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Verwijsbrief Clone()
         {
-            ListHis_Verwijsbrief ListHis_Verwijsbrief = this;
             ListHis_Verwijsbrief NewObject;
             NewObject = new ListHis_Verwijsbrief();
             NewObject.FieldName = FieldName;
             NewObject.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_Verwijsbrief item in ListHis_Verwijsbrief)
+            foreach (His_Verwijsbrief item in this)
             {
                 NewObject.Add(item.Clone());
             }

@@ -42,11 +42,10 @@ namespace OBRIFEN
 		/// </summary>
 		public new ListHis_Voorwaarde_DatumTussen Clone()
 		{
-			var col = this;
 			var aCopy = new ListHis_Voorwaarde_DatumTussen();
 			aCopy.FieldName = FieldName;
 			aCopy.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (var x in col)
+			foreach (var x in this)
 			{
 				aCopy.Add(x.Clone());
 			}

@@ -39,11 +39,10 @@ namespace OBRIFEN
 		/// </summary>
 		public new ListHis_Voorwaarde_Keuze Clone()
 		{
-			var col = this;
 			var aCopy = new ListHis_Voorwaarde_Keuze();
 			aCopy.FieldName = FieldName;
 			aCopy.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (var x in col)
+			foreach (var x in this)
 			{
 				aCopy.Add(x.Clone());
 			}

@@ -40,11 +40,10 @@ namespace OBRIFEN
 		/// </summary>
 		public new ListHis_Voorwaarde_Keuzen Clone()
 		{
-			var col = this;
 			var aCopy = new ListHis_Voorwaarde_Keuzen();
 			aCopy.FieldName = FieldName;
 			aCopy.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (var x in col)
+			foreach (var x in this)
 			{
 				aCopy.Add(x.Clone());
 			}

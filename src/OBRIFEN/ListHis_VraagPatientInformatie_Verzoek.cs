@@ -65,13 +65,12 @@ public
     }
     public ListHis_VraagPatientInformatie_Verzoek Clone()
     {
-        ListHis_VraagPatientInformatie_Verzoek arg = this;
         ListHis_VraagPatientInformatie_Verzoek aReturn = new ListHis_VraagPatientInformatie_Verzoek();
         // Field name and parent class are copied so the clone renders and links like the source;
         // the parent itself is not copied and ends up null on the clone.
         aReturn.FieldName = FieldName;
         aReturn.ParentClassIdentifier = ParentClassIdentifier;
-        foreach (His_VraagPatientInformatie_Verzoek CurrItem in arg)
+        foreach (His_VraagPatientInformatie_Verzoek CurrItem in this)
         {
             aReturn.Add(CurrItem.Clone());
         }

@@ -62,11 +62,10 @@ public
     }
     public ListHis_VrijeTekst Clone()
     {
-        ListHis_VrijeTekst arg = this;
         ListHis_VrijeTekst aReturn = new ListHis_VrijeTekst();
         aReturn.FieldName = FieldName;
         aReturn.ParentClassIdentifier = ParentClassIdentifier;
-        foreach (His_VrijeTekst CurrItem in arg)
+        foreach (His_VrijeTekst CurrItem in this)
         {
             aReturn.Add(CurrItem.Clone());
         }

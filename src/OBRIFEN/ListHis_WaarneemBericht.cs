@@ -60,11 +60,10 @@ public
     }
     public ListHis_WaarneemBericht Clone()
     {
-        ListHis_WaarneemBericht arg = this;
         ListHis_WaarneemBericht aReturn = new ListHis_WaarneemBericht();
         aReturn.FieldName = FieldName;
         aReturn.ParentClassIdentifier = ParentClassIdentifier;
-        foreach (His_WaarneemBericht CurrItem in arg)
+        foreach (His_WaarneemBericht CurrItem in this)
         {
             // Item Clone dispatches on the runtime type, so subtypes stay subtypes in the copy.
             aReturn.Add(CurrItem.Clone());

@@ -62,12 +62,11 @@ public
     }
     public ListHis_WaarneemBericht_SOEP Clone()
     {
-        ListHis_WaarneemBericht_SOEP arg = this;
         ListHis_WaarneemBericht_SOEP aReturn = new ListHis_WaarneemBericht_SOEP();
         // The parent is not copied, so cloned items end up with a null parent object.
         aReturn.FieldName = FieldName;
         aReturn.ParentClassIdentifier = ParentClassIdentifier;
-        foreach (His_WaarneemBericht_SOEP CurrItem in arg)
+        foreach (His_WaarneemBericht_SOEP CurrItem in this)
         {
             aReturn.Add(CurrItem.Clone());
         }

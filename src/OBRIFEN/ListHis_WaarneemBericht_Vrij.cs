@@ -60,13 +60,12 @@ public
     }
     public ListHis_WaarneemBericht_Vrij Clone()
     {
-        ListHis_WaarneemBericht_Vrij arg = this;
         ListHis_WaarneemBericht_Vrij aReturn = new ListHis_WaarneemBericht_Vrij();
         // Field name and parent class are carried over, but not the parent, so cloned items get a
         // null parent.
         aReturn.FieldName = FieldName;
         aReturn.ParentClassIdentifier = ParentClassIdentifier;
-        foreach (His_WaarneemBericht_Vrij CurrItem in arg)
+        foreach (His_WaarneemBericht_Vrij CurrItem in this)
         {
             aReturn.Add(CurrItem.Clone());
         }
