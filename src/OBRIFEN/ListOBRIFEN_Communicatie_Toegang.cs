@@ -40,11 +40,10 @@ namespace OBRIFEN {
 		{
 			// Clone copies field name and parent class but not Parent, so cloned items get a null
 			// parent until the list is assigned to an owner.
-			ListOBRIFEN_Communicatie_Toegang ABlijst = this;
 			ListOBRIFEN_Communicatie_Toegang ret = new ListOBRIFEN_Communicatie_Toegang();
 			ret.FieldName = FieldName;
 			ret.ParentClassIdentifier = ParentClassIdentifier;
-			foreach(OBRIFEN_Communicatie_Toegang it in ABlijst)
+			foreach(OBRIFEN_Communicatie_Toegang it in this)
 			{
 				ret.Add(it.Clone());
 			}

@@ -50,14 +50,12 @@ namespace OBRIFEN
 		
 		public ListOBRIFEN_MetaGegeven Clone()
 		{
-			ListOBRIFEN_MetaGegeven list = this;
-			
 			ListOBRIFEN_MetaGegeven newlist = new ListOBRIFEN_MetaGegeven();
 			
 			newlist.FieldName = FieldName;
 			newlist.ParentClassIdentifier = ParentClassIdentifier;
 			
-			foreach (OBRIFEN_MetaGegeven l in list) {
+			foreach (OBRIFEN_MetaGegeven l in this) {
 				// Cloned items keep their ids, so the -1 check in Add leaves them unchanged.
 				newlist.Add(l.Clone());
 			}

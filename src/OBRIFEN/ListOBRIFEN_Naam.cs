@@ -50,14 +50,12 @@ namespace OBRIFEN
 		
 		public ListOBRIFEN_Naam Clone()
 		{
-			ListOBRIFEN_Naam list = this;
-			
 			ListOBRIFEN_Naam newlist = new ListOBRIFEN_Naam();
 			
 			newlist.FieldName = FieldName;
 			newlist.ParentClassIdentifier = ParentClassIdentifier;
 			
-			foreach (OBRIFEN_Naam l in list) {
+			foreach (OBRIFEN_Naam l in this) {
 				// Adding through Add relinks each clone to the new list's Parent instead of the
 				// old one.
 				newlist.Add(l.Clone());

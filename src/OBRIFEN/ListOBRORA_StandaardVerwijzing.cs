@@ -43,12 +43,11 @@ namespace OBRIFEN
 
         public ListOBRORA_StandaardVerwijzing Clone()
         {
-            var thisCasted = this;
             // Items are cloned one by one, so the copy shares no item objects with this list.
             var l = new ListOBRORA_StandaardVerwijzing();
             l.FieldName = FieldName;
             l.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (var i in thisCasted)
+            foreach (var i in this)
                 l.Add(i.Clone());
             return l;
         }

@@ -45,11 +45,10 @@ namespace OBRIFEN
 		{
 			// Items are cloned one by one and added through Add, which reparents them to the new
 			// list's Parent.
-			ListOZIS_Dossier oldObj = this;
 			ListOZIS_Dossier newObj = new ListOZIS_Dossier();
 			newObj.FieldName = FieldName;
 			newObj.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (OZIS_Dossier L in oldObj)
+			foreach (OZIS_Dossier L in this)
 			{
 				newObj.Add(L.Clone());
 			}

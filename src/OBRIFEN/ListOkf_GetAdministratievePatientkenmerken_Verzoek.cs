@@ -43,11 +43,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOkf_GetAdministratievePatientkenmerken_Verzoek Clone()
 		{
-			ListOkf_GetAdministratievePatientkenmerken_Verzoek Me = this;
 			ListOkf_GetAdministratievePatientkenmerken_Verzoek Result = new ListOkf_GetAdministratievePatientkenmerken_Verzoek();
 			Result.FieldName = this.FieldName;
 			Result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (var Item in Me)
+			foreach (var Item in this)
 			{
 				Result.Add(Item.Clone());
 			}

@@ -43,11 +43,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOkf_GetBeschikbareBepalingen_Verzoek Clone()
 		{
-			ListOkf_GetBeschikbareBepalingen_Verzoek Me = this;
 			ListOkf_GetBeschikbareBepalingen_Verzoek Result = new ListOkf_GetBeschikbareBepalingen_Verzoek();
 			Result.FieldName = this.FieldName;
 			Result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (var Item in Me)
+			foreach (var Item in this)
 			{
 				Result.Add(Item.Clone());
 			}

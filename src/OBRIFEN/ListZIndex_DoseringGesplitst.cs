@@ -34,11 +34,10 @@ namespace OBRIFEN {
         }
         
         public ListZIndex_DoseringGesplitst Clone() {
-            ListZIndex_DoseringGesplitst x = this;
             ListZIndex_DoseringGesplitst ret = new ListZIndex_DoseringGesplitst();
             ret.FieldName = this.FieldName;
             ret.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach(ZIndex_DoseringGesplitst c in x) {
+            foreach(ZIndex_DoseringGesplitst c in this) {
                 // Items go through Add, so each copy is re-linked to the new list's Parent.
                 ret.Add(c.Clone());
             }
