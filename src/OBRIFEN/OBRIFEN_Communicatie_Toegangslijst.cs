@@ -187,11 +187,10 @@ namespace OBRIFEN {
 		}
 		public ListOBRIFEN_Communicatie_Toegangslijst Clone()
 		{
-			ListOBRIFEN_Communicatie_Toegangslijst ABlijst = this;
 			ListOBRIFEN_Communicatie_Toegangslijst ret = new ListOBRIFEN_Communicatie_Toegangslijst();
 			ret.FieldName = FieldName;
 			ret.ParentClassIdentifier = ParentClassIdentifier;
-			foreach(OBRIFEN_Communicatie_Toegangslijst it in ABlijst)
+			foreach(OBRIFEN_Communicatie_Toegangslijst it in this)
 			{
 				// Each item is deep-cloned with its own id; the new list's Parent is not copied.
 				ret.Add(it.Clone());

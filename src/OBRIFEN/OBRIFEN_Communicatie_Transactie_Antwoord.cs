@@ -260,11 +260,10 @@ namespace OBRIFEN {
 		}
 		public ListOBRIFEN_Communicatie_Transactie_Antwoord Clone()
 		{
-			ListOBRIFEN_Communicatie_Transactie_Antwoord ABlijst = this;
 			ListOBRIFEN_Communicatie_Transactie_Antwoord ret = new ListOBRIFEN_Communicatie_Transactie_Antwoord();
 			ret.FieldName = FieldName;
 			ret.ParentClassIdentifier = ParentClassIdentifier;
-			foreach(OBRIFEN_Communicatie_Transactie_Antwoord it in ABlijst)
+			foreach(OBRIFEN_Communicatie_Transactie_Antwoord it in this)
 			{
 				// Item Clone dispatches on subtype, so derived replies keep their type in the
 				// copy.

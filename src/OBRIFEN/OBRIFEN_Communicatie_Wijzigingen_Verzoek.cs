@@ -293,11 +293,10 @@ namespace OBRIFEN
 		/// set.
 		/// </summary>
 		public ListOBRIFEN_Communicatie_Wijzigingen_Verzoek Clone() {
-			ListOBRIFEN_Communicatie_Wijzigingen_Verzoek rList = this;
 			ListOBRIFEN_Communicatie_Wijzigingen_Verzoek Return = new ListOBRIFEN_Communicatie_Wijzigingen_Verzoek();
 			Return.FieldName = this.FieldName;
 			Return.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OBRIFEN_Communicatie_Wijzigingen_Verzoek _Item in rList) Return.Add(_Item.Clone());
+			foreach (OBRIFEN_Communicatie_Wijzigingen_Verzoek _Item in this) Return.Add(_Item.Clone());
 			return Return;
 		}
 

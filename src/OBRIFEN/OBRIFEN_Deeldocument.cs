@@ -286,11 +286,10 @@ namespace OBRIFEN
 		}
 
 		public ListOBRIFEN_Deeldocument Clone() {
-			ListOBRIFEN_Deeldocument rList = this;
 			ListOBRIFEN_Deeldocument Return = new ListOBRIFEN_Deeldocument();
 			Return.FieldName = this.FieldName;
 			Return.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OBRIFEN_Deeldocument _Item in rList) Return.Add(_Item.Clone());
+			foreach (OBRIFEN_Deeldocument _Item in this) Return.Add(_Item.Clone());
 			return Return;
 		}
 

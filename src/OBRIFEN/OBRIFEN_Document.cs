@@ -161,11 +161,10 @@ namespace OBRIFEN
 		}
 
 		public ListOBRIFEN_Document Clone() {
-			ListOBRIFEN_Document rList = this;
 			ListOBRIFEN_Document Return = new ListOBRIFEN_Document();
 			Return.FieldName = this.FieldName;
 			Return.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OBRIFEN_Document _Item in rList) Return.Add(_Item.Clone());
+			foreach (OBRIFEN_Document _Item in this) Return.Add(_Item.Clone());
 			return Return;
 		}
 

@@ -263,11 +263,10 @@ namespace OBRIFEN
 		}
 		public ListOBRIFEN_Telefoonnummer Clone()
 		{
-			ListOBRIFEN_Telefoonnummer Org = this;
 			ListOBRIFEN_Telefoonnummer Result = new ListOBRIFEN_Telefoonnummer();
 			Result.FieldName = FieldName;
 			Result.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (OBRIFEN_Telefoonnummer Item in Org)
+			foreach (OBRIFEN_Telefoonnummer Item in this)
 			{
 				// Clones keep their ids, and Add sets their parent to the new list's Parent.
 				Result.Add(Item.Clone());

@@ -472,13 +472,12 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOBRIFEN_Verwijzer Clone()
 		{
-		ListOBRIFEN_Verwijzer _this = this;
 		ListOBRIFEN_Verwijzer _tmp= new ListOBRIFEN_Verwijzer();
 		_tmp.FieldName = this.FieldName;
 		_tmp.ParentClassIdentifier = this.ParentClassIdentifier;
 
 				
-		foreach (OBRIFEN_Verwijzer Item in _this)
+		foreach (OBRIFEN_Verwijzer Item in this)
 		{
 			_tmp.Add(Item.Clone());
 		}

@@ -312,11 +312,10 @@ namespace OBRIFEN
 
 		public ListOBRIFEN_Wijziging_Wis Clone()
 		{
-			ListOBRIFEN_Wijziging_Wis OldList = this;
 			ListOBRIFEN_Wijziging_Wis ReturnValue = new ListOBRIFEN_Wijziging_Wis();
 			ReturnValue.FieldName = this.FieldName;
 			ReturnValue.ParentClassIdentifier = this.ParentClassIdentifier;
-				foreach (OBRIFEN_Wijziging_Wis OldObject in OldList)
+				foreach (OBRIFEN_Wijziging_Wis OldObject in this)
 				{
 					// Add sets each copy's ParentObject to the new list's Parent. The copies keep
 					// their Ids, so none is -1 and no new Id is drawn.
@@ -456,11 +455,10 @@ namespace OBRIFEN
 
 		public ListOBRIFEN_Wijziging Clone()
 		{
-			ListOBRIFEN_Wijziging OldList = this;
 			ListOBRIFEN_Wijziging ReturnValue = new ListOBRIFEN_Wijziging();
 			ReturnValue.FieldName = this.FieldName;
 			ReturnValue.ParentClassIdentifier = this.ParentClassIdentifier;
-				foreach (OBRIFEN_Wijziging OldObject in OldList)
+				foreach (OBRIFEN_Wijziging OldObject in this)
 				{
 					ReturnValue.Add(OldObject.Clone());
 				}

@@ -329,13 +329,12 @@ namespace OBRIFEN
 
 		public ListOBRIFEN_Wijziging_OverschrijfObject Clone()
 		{
-		ListOBRIFEN_Wijziging_OverschrijfObject _this = this;
 		ListOBRIFEN_Wijziging_OverschrijfObject _tmp= new ListOBRIFEN_Wijziging_OverschrijfObject();
 		_tmp.FieldName = this.FieldName;
 		_tmp.ParentClassIdentifier = this.ParentClassIdentifier;
 
 				
-		foreach (OBRIFEN_Wijziging_OverschrijfObject Item in _this)
+		foreach (OBRIFEN_Wijziging_OverschrijfObject Item in this)
 		{
 			_tmp.Add(Item.Clone());
 		}

@@ -325,13 +325,12 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOBRIFEN_Wijziging_VoegToe Clone()
 		{
-		ListOBRIFEN_Wijziging_VoegToe _this = this;
 		ListOBRIFEN_Wijziging_VoegToe _tmp= new ListOBRIFEN_Wijziging_VoegToe();
 		_tmp.FieldName = this.FieldName;
 		_tmp.ParentClassIdentifier = this.ParentClassIdentifier;
 
 				
-		foreach (OBRIFEN_Wijziging_VoegToe Item in _this)
+		foreach (OBRIFEN_Wijziging_VoegToe Item in this)
 		{
 			_tmp.Add(Item.Clone());
 		}

@@ -954,14 +954,13 @@ namespace OBRIFEN
         /// </summary>
         public ListOBRORA_Patient Clone()
         {
-            var w = this;
             var n = new ListOBRORA_Patient();
             n.FieldName = this.FieldName;
             n.ParentClassIdentifier = this.ParentClassIdentifier;
             // Add also sets each copy's ParentObject to this new list's Parent. A new list has no
             // Parent assigned here, so that parent link is taken from the new list, not from the
             // source items.
-            foreach (var i in w)
+            foreach (var i in this)
                 n.Add(i.Clone());
             return n;
         }
