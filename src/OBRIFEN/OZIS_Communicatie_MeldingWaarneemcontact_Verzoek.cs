@@ -530,11 +530,10 @@ namespace OBRIFEN
 
 		public ListOZIS_Communicatie_MeldingWaarneemcontact_Verzoek Clone()
 		{
-			ListOZIS_Communicatie_MeldingWaarneemcontact_Verzoek tmpListOZIS_Communicatie_MeldingWaarneemcontact_Verzoek = this;
 			ListOZIS_Communicatie_MeldingWaarneemcontact_Verzoek retVal = new ListOZIS_Communicatie_MeldingWaarneemcontact_Verzoek();
 			retVal.FieldName = this.FieldName;
 			retVal.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OZIS_Communicatie_MeldingWaarneemcontact_Verzoek itmOZIS_Communicatie_MeldingWaarneemcontact_Verzoek in tmpListOZIS_Communicatie_MeldingWaarneemcontact_Verzoek)
+			foreach (OZIS_Communicatie_MeldingWaarneemcontact_Verzoek itmOZIS_Communicatie_MeldingWaarneemcontact_Verzoek in this)
 			{
 				// Add runs for each clone, so every copied item is re-parented to the new list's
 				// Parent.

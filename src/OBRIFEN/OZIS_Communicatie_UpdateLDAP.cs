@@ -649,11 +649,10 @@ namespace OBRIFEN
 
 		public ListOZIS_Communicatie_UpdateLDAP Clone()
 		{
-			ListOZIS_Communicatie_UpdateLDAP tmpListOZIS_Communicatie_UpdateLDAP = this;
 			ListOZIS_Communicatie_UpdateLDAP retVal = new ListOZIS_Communicatie_UpdateLDAP();
 			retVal.FieldName = this.FieldName;
 			retVal.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OZIS_Communicatie_UpdateLDAP itmOZIS_Communicatie_UpdateLDAP in tmpListOZIS_Communicatie_UpdateLDAP)
+			foreach (OZIS_Communicatie_UpdateLDAP itmOZIS_Communicatie_UpdateLDAP in this)
 			{
 				retVal.Add(itmOZIS_Communicatie_UpdateLDAP.Clone());
 			}

@@ -332,13 +332,12 @@ namespace OBRIFEN
         /// </summary>
         public ListOkf_BepalingGroep Clone()
         {
-            var CloneList = this;
             ListOkf_BepalingGroep Ret = new ListOkf_BepalingGroep();
             // FieldName and ParentClassIdentifier are copied before the items are added. Parent is
             // not copied here.
             Ret.FieldName = this.FieldName;
             Ret.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Okf_BepalingGroep iter in CloneList)
+            foreach (Okf_BepalingGroep iter in this)
             {
                 Okf_BepalingGroep element = iter;
                 // Each clone keeps its original Id, so the -1 check in Add does not renumber it.

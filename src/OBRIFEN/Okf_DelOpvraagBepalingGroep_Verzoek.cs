@@ -406,11 +406,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOkf_DelOpvraagBepalingGroep_Verzoek Clone()
 		{
-			ListOkf_DelOpvraagBepalingGroep_Verzoek l = this;
 			ListOkf_DelOpvraagBepalingGroep_Verzoek ListOkf_DelOpvraagBepalingGroep_VerzoekReturn = new ListOkf_DelOpvraagBepalingGroep_Verzoek();
 			ListOkf_DelOpvraagBepalingGroep_VerzoekReturn.FieldName = this.FieldName;
 			ListOkf_DelOpvraagBepalingGroep_VerzoekReturn.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_DelOpvraagBepalingGroep_Verzoek o in l)
+			foreach (Okf_DelOpvraagBepalingGroep_Verzoek o in this)
 			{
 				ListOkf_DelOpvraagBepalingGroep_VerzoekReturn.Add(o.Clone());
 			}

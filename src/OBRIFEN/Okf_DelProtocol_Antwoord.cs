@@ -324,11 +324,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOkf_DelProtocol_Antwoord Clone()
 		{
-			ListOkf_DelProtocol_Antwoord l = this;
 			ListOkf_DelProtocol_Antwoord ListOkf_DelProtocol_AntwoordReturn = new ListOkf_DelProtocol_Antwoord();
 			ListOkf_DelProtocol_AntwoordReturn.FieldName = this.FieldName;
 			ListOkf_DelProtocol_AntwoordReturn.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_DelProtocol_Antwoord o in l)
+			foreach (Okf_DelProtocol_Antwoord o in this)
 			{
 				ListOkf_DelProtocol_AntwoordReturn.Add(o.Clone());
 			}

@@ -393,11 +393,10 @@ namespace OBRIFEN
 		
 		public ListOkf_DelProtocol_Verzoek Clone()
 		{
-			ListOkf_DelProtocol_Verzoek l = this;
 			ListOkf_DelProtocol_Verzoek ListOkf_DelProtocol_VerzoekReturn = new ListOkf_DelProtocol_Verzoek();
 			ListOkf_DelProtocol_VerzoekReturn.FieldName = this.FieldName;
 			ListOkf_DelProtocol_VerzoekReturn.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_DelProtocol_Verzoek o in l)
+			foreach (Okf_DelProtocol_Verzoek o in this)
 			{
 				ListOkf_DelProtocol_VerzoekReturn.Add(o.Clone());
 			}

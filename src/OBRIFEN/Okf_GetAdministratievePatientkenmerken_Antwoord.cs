@@ -380,11 +380,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOkf_GetAdministratievePatientkenmerken_Antwoord Clone()
 		{
-			ListOkf_GetAdministratievePatientkenmerken_Antwoord Me = this;
 			ListOkf_GetAdministratievePatientkenmerken_Antwoord Result = new ListOkf_GetAdministratievePatientkenmerken_Antwoord();
 			Result.FieldName = this.FieldName;
 			Result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (var Item in Me)
+			foreach (var Item in this)
 			{
 				Result.Add(Item.Clone());
 			}

@@ -386,11 +386,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOkf_GetBeschikbareBepalingen_Antwoord Clone()
 		{
-			ListOkf_GetBeschikbareBepalingen_Antwoord Me = this;
 			ListOkf_GetBeschikbareBepalingen_Antwoord Result = new ListOkf_GetBeschikbareBepalingen_Antwoord();
 			Result.FieldName = this.FieldName;
 			Result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (var Item in Me)
+			foreach (var Item in this)
 			{
 				Result.Add(Item.Clone());
 			}

@@ -327,11 +327,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListOkf_GetProtocolUitslagen_Antwoord Clone()
 		{
-			ListOkf_GetProtocolUitslagen_Antwoord New = this;
 			ListOkf_GetProtocolUitslagen_Antwoord Klon = new ListOkf_GetProtocolUitslagen_Antwoord();
 			Klon.FieldName = this.FieldName;
 			Klon.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_GetProtocolUitslagen_Antwoord Item in New)
+			foreach (Okf_GetProtocolUitslagen_Antwoord Item in this)
 			{
 				Klon.Add(Item.Clone());
 			}
@@ -375,11 +374,10 @@ namespace OBRIFEN
 		#region Clone
 		public ListOkf_GetProtocolUitslagen_Verzoek Clone()
 		{
-			ListOkf_GetProtocolUitslagen_Verzoek New = this;
 			ListOkf_GetProtocolUitslagen_Verzoek Klon = new ListOkf_GetProtocolUitslagen_Verzoek();
 			Klon.FieldName = this.FieldName;
 			Klon.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_GetProtocolUitslagen_Verzoek Item in New)
+			foreach (Okf_GetProtocolUitslagen_Verzoek Item in this)
 			{
 				Klon.Add(Item.Clone());
 			}
@@ -620,11 +618,10 @@ namespace OBRIFEN
 		#region Clone
 		public ListOkf_GetUitslagen_Antwoord Clone()
 		{
-			ListOkf_GetUitslagen_Antwoord New = this;
 			ListOkf_GetUitslagen_Antwoord Klon = new ListOkf_GetUitslagen_Antwoord();
 			Klon.FieldName = this.FieldName;
 			Klon.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_GetUitslagen_Antwoord Item in New)
+			foreach (Okf_GetUitslagen_Antwoord Item in this)
 			{
 				Klon.Add(Item.Clone());
 			}
@@ -666,11 +663,10 @@ namespace OBRIFEN
 		#region Clone
 		public ListOkf_GetUitslagen_Verzoek Clone()
 		{
-			ListOkf_GetUitslagen_Verzoek New = this;
 			ListOkf_GetUitslagen_Verzoek Klon = new ListOkf_GetUitslagen_Verzoek();
 			Klon.FieldName = this.FieldName;
 			Klon.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Okf_GetUitslagen_Verzoek Item in New)
+			foreach (Okf_GetUitslagen_Verzoek Item in this)
 			{
 				Klon.Add(Item.Clone());
 			}

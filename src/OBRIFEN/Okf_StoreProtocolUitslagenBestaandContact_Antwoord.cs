@@ -345,11 +345,10 @@ public class ListOkf_StoreProtocolUitslagenBestaandContact_Antwoord : OBRIFENLis
     /// </summary>
     public new ListOkf_StoreProtocolUitslagenBestaandContact_Antwoord Clone()
     {
-        ListOkf_StoreProtocolUitslagenBestaandContact_Antwoord temp = this;
         ListOkf_StoreProtocolUitslagenBestaandContact_Antwoord Retval = new ListOkf_StoreProtocolUitslagenBestaandContact_Antwoord();
         Retval.FieldName = FieldName;
         Retval.ParentClassIdentifier = ParentClassIdentifier;
-        foreach(Okf_StoreProtocolUitslagenBestaandContact_Antwoord item in temp)
+        foreach(Okf_StoreProtocolUitslagenBestaandContact_Antwoord item in this)
             Retval.Add(item.Clone());
         return Retval;
     }

@@ -444,11 +444,10 @@ public class ListOkf_StoreProtocol_Verzoek : OBRIFENList<Okf_StoreProtocol_Verzo
     /// </summary>
     public new ListOkf_StoreProtocol_Verzoek Clone()
     {
-        ListOkf_StoreProtocol_Verzoek temp = this;
         ListOkf_StoreProtocol_Verzoek Retval = new ListOkf_StoreProtocol_Verzoek();
         Retval.FieldName = FieldName;
         Retval.ParentClassIdentifier = ParentClassIdentifier;
-        foreach(Okf_StoreProtocol_Verzoek item in temp)
+        foreach(Okf_StoreProtocol_Verzoek item in this)
             Retval.Add(item.Clone());
         return Retval;
     }

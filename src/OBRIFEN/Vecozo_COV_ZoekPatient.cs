@@ -46,13 +46,10 @@ namespace OBRIFEN
         /// </summary>
         public ListVecozo_COV_ZoekPatient_Antwoord Clone()
         {
-        	// Only a second reference to this list; the items themselves are cloned one by one
-        	// below.
-        	ListVecozo_COV_ZoekPatient_Antwoord zCopy = this;
             ListVecozo_COV_ZoekPatient_Antwoord zResult = new ListVecozo_COV_ZoekPatient_Antwoord();
             zResult.FieldName = this.FieldName;
             zResult.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Vecozo_COV_ZoekPatient_Antwoord zItem in zCopy)
+            foreach (Vecozo_COV_ZoekPatient_Antwoord zItem in this)
                 zResult.Add(zItem.Clone());
             return zResult;
         }
@@ -585,11 +582,10 @@ namespace OBRIFEN
 
         public ListVecozo_COV_ZoekPatient_Verzoek Clone()
         {
-        	ListVecozo_COV_ZoekPatient_Verzoek zCopy = this;
             ListVecozo_COV_ZoekPatient_Verzoek zResult = new ListVecozo_COV_ZoekPatient_Verzoek();
             zResult.FieldName = this.FieldName;
             zResult.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Vecozo_COV_ZoekPatient_Verzoek zItem in zCopy)
+            foreach (Vecozo_COV_ZoekPatient_Verzoek zItem in this)
                 zResult.Add(zItem.Clone());
             return zResult;
         }
@@ -917,11 +913,10 @@ namespace OBRIFEN
 
         public ListVecozo_COV_ZoekPatientBatch_Antwoord Clone()
         {
-        	ListVecozo_COV_ZoekPatientBatch_Antwoord zCopy = this;
             ListVecozo_COV_ZoekPatientBatch_Antwoord zResult = new ListVecozo_COV_ZoekPatientBatch_Antwoord();
             zResult.FieldName = this.FieldName;
             zResult.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Vecozo_COV_ZoekPatientBatch_Antwoord zItem in zCopy)
+            foreach (Vecozo_COV_ZoekPatientBatch_Antwoord zItem in this)
                 zResult.Add(zItem.Clone());
             return zResult;
         }
