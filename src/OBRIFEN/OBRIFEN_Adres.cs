@@ -295,7 +295,6 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			var Test = Name;
 			throw new Exception("Not found: " + Name);
 		} // SubBericht
 		

@@ -158,8 +158,7 @@ namespace OBRIFEN
 		}
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string strName = Name;
-			if ((strName == "/Identificatie"))
+			if ((Name == "/Identificatie"))
 			{
 				return this.Identificatie;
 			}

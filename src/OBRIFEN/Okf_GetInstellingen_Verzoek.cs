@@ -148,8 +148,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string left = Name;
-			if (Operators.CompareString(left, "/Identificatie", false) == 0)
+			if (Operators.CompareString(Name, "/Identificatie", false) == 0)
 			{
 				// Identificatie:Identificatie
 				return Identificatie;
@@ -980,8 +979,7 @@ namespace OBRIFEN
 		
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string left = Name;
-			if (Operators.CompareString(left, "/Identificatie", false) == 0)
+			if (Operators.CompareString(Name, "/Identificatie", false) == 0)
 			{
 				// Identificatie:Identificatie
 				return Identificatie;

@@ -390,11 +390,10 @@ namespace OBRIFEN {
 		}
 
 		public override OBRIFEN.BaseOBRIFENObject SubBericht(string Name) {
-			string d = Name;
-			if(d == "/Identificatie") {
+			if(Name == "/Identificatie") {
 				// Only the two nested messages can be reached by name; everything else throws.
 				return this.Identificatie;
-			} else if(d == "/Groep") {
+			} else if(Name == "/Groep") {
 				return this.Groep;
 			}
 			throw new System.Exception("Not found: " + Name);

@@ -222,8 +222,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Field_3_13_13 = Name;
-            if ((Field_3_13_13 == "/Identificatie"))
+            if ((Name == "/Identificatie"))
             {
                 return this.Identificatie;
             }
@@ -584,8 +583,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Field_3_13_13 = Name;
-            if ((Field_3_13_13 == "/Identificatie"))
+            if ((Name == "/Identificatie"))
             {
                 return this.Identificatie;
             }
@@ -912,8 +910,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Field_3_13_13 = Name;
-            if ((Field_3_13_13 == "/Identificatie"))
+            if ((Name == "/Identificatie"))
             {
                 return this.Identificatie;
             }

@@ -129,8 +129,6 @@ namespace OBRIFEN
 
     public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string Path = Name;
-
 			throw new Exception("Not found: " + Name);
 		}
 
@@ -500,8 +498,6 @@ namespace OBRIFEN
 
     public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string Path = Name;
-
 			throw new Exception("Not found: " + Name);
 		}
 

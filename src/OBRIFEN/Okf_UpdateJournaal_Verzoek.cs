@@ -237,12 +237,11 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string oO = Name;
-			if (StringType.StrCmp(oO, "/Identificatie", false) == 0)
+			if (StringType.StrCmp(Name, "/Identificatie", false) == 0)
 			{
 				return Identificatie;
 			}
-			else if (StringType.StrCmp(oO, "/Journaal", false) == 0)
+			else if (StringType.StrCmp(Name, "/Journaal", false) == 0)
 			{
 				return Journaal;
 			}

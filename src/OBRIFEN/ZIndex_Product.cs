@@ -522,8 +522,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string sName = Name;
-            if (sName == "/Magistraal")
+            if (Name == "/Magistraal")
             {
                 return this.Magistraal;
             }

@@ -356,12 +356,11 @@ public class ZIndex_Voorschrift : BaseOBRIFENObject
     /// </summary>
     public override BaseOBRIFENObject SubBericht(string Name)
     {
-        string Path = Name;
-        if (Operators.CompareString(Path, "/Product", false) == 0)
+        if (Operators.CompareString(Name, "/Product", false) == 0)
         {
             return Product;
         }
-        else if (Operators.CompareString(Path, "/Dosering", false) == 0)
+        else if (Operators.CompareString(Name, "/Dosering", false) == 0)
         {
             return Dosering;
         }
