@@ -69,18 +69,17 @@ namespace OBRIFEN
 		/// </summary>
 		public OBRIFEN_Communicatie_AddAntwoord Clone()
 		{
-			OBRIFEN_Communicatie_AddAntwoord thisObj = this;
-			if (thisObj is His_NieuwePatient_Antwoord)
+			if (this is His_NieuwePatient_Antwoord)
 			{
-				return ((His_NieuwePatient_Antwoord)thisObj).Clone();
+				return ((His_NieuwePatient_Antwoord)this).Clone();
 			}
-			if (thisObj is Cydetec_Store_AddObject_Antwoord)
+			if (this is Cydetec_Store_AddObject_Antwoord)
 			{
-				return ((Cydetec_Store_AddObject_Antwoord)thisObj).Clone();
+				return ((Cydetec_Store_AddObject_Antwoord)this).Clone();
 			}
-			if (thisObj is Cydetec_Switchboard_GroepenBeheer_AddGroep_Antwoord)
+			if (this is Cydetec_Switchboard_GroepenBeheer_AddGroep_Antwoord)
 			{
-				return ((Cydetec_Switchboard_GroepenBeheer_AddGroep_Antwoord)thisObj).Clone();
+				return ((Cydetec_Switchboard_GroepenBeheer_AddGroep_Antwoord)this).Clone();
 			}
 			// The status object is shared by reference, not cloned, so both copies point at the
 			// same instance.
