@@ -35,14 +35,13 @@ namespace OBRIFEN
 		/// </summary>
 		public OBRIFEN_Verwijsbrief Clone()
 		{
-			OBRIFEN_Verwijsbrief Org = this;
 			if ((object)this is OBRORA_Verwijsbrief)
 			{
-				return ((OBRORA_Verwijsbrief)Org).Clone();
+				return ((OBRORA_Verwijsbrief)this).Clone();
 			}
 			else if ((object)this is OBRORA_StandaardVerwijzing)
 			{
-				return ((OBRORA_StandaardVerwijzing)Org).Clone();
+				return ((OBRORA_StandaardVerwijzing)this).Clone();
 			}
 			// The base type has no fields of its own, so only the Id is copied.
 			OBRIFEN_Verwijsbrief Result = new OBRIFEN_Verwijsbrief(Id);
@@ -123,11 +122,10 @@ namespace OBRIFEN
 		}
 		public ListOBRIFEN_Verwijsbrief Clone()
 		{
-			ListOBRIFEN_Verwijsbrief Org = this;
 			ListOBRIFEN_Verwijsbrief Result = new ListOBRIFEN_Verwijsbrief();
 			Result.FieldName = FieldName;
 			Result.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (OBRIFEN_Verwijsbrief Item in Org)
+			foreach (OBRIFEN_Verwijsbrief Item in this)
 			{
 				// Item.Clone keeps derived types, and Add gives them the new list's parent.
 				Result.Add(Item.Clone());
