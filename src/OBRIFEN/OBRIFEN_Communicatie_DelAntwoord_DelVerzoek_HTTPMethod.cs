@@ -60,11 +60,10 @@ namespace OBRIFEN
         /// </summary>
         public ListOBRIFEN_Communicatie_Antwoord Clone()
         {
-            ListOBRIFEN_Communicatie_Antwoord o = this;
             ListOBRIFEN_Communicatie_Antwoord Kopie = new ListOBRIFEN_Communicatie_Antwoord();
             Kopie.FieldName = this.FieldName;
             Kopie.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (OBRIFEN_Communicatie_Antwoord item in o)
+            foreach (OBRIFEN_Communicatie_Antwoord item in this)
             {
                 Kopie.Add(item.Clone());
             }
@@ -123,11 +122,10 @@ namespace OBRIFEN
         /// </summary>
         public ListOBRIFEN_Communicatie_Bericht Clone()
         {
-            ListOBRIFEN_Communicatie_Bericht o = this;
             ListOBRIFEN_Communicatie_Bericht Kopie = new ListOBRIFEN_Communicatie_Bericht();
             Kopie.FieldName = this.FieldName;
             Kopie.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (OBRIFEN_Communicatie_Bericht item in o)
+            foreach (OBRIFEN_Communicatie_Bericht item in this)
             {
                 Kopie.Add(item.Clone());
             }
@@ -192,23 +190,22 @@ namespace OBRIFEN
         /// </summary>
         public OBRIFEN_Communicatie_DelAntwoord Clone()
         {
-            OBRIFEN_Communicatie_DelAntwoord o = this;
-            if (o is Cydetec_Switchboard_GroepenBeheer_WisGroep_Antwoord)
-                return ((Cydetec_Switchboard_GroepenBeheer_WisGroep_Antwoord)o).Clone();
-            if (o is His_Formulier_DelFormulier_Antwoord)
-                return ((His_Formulier_DelFormulier_Antwoord)o).Clone();
-            if (o is Cydetec_Store_DelObject_Antwoord)
-                return ((Cydetec_Store_DelObject_Antwoord)o).Clone();
-            if (o is Cydetec_Plugin_DelPlugin_Antwoord)
-                return ((Cydetec_Plugin_DelPlugin_Antwoord)o).Clone();
-            if (o is Cydetec_Agenda_WisAfspraak_Antwoord)
-                return ((Cydetec_Agenda_WisAfspraak_Antwoord)o).Clone();
-            if (o is Okf_DelProtocol_Antwoord)
-                return ((Okf_DelProtocol_Antwoord)o).Clone();
-            if (o is Okf_DelOpvraagBepalingGroep_Antwoord)
-                return ((Okf_DelOpvraagBepalingGroep_Antwoord)o).Clone();
-            if (o is Okf_DelInvoerBepalingGroep_Antwoord)
-                return ((Okf_DelInvoerBepalingGroep_Antwoord)o).Clone();
+            if (this is Cydetec_Switchboard_GroepenBeheer_WisGroep_Antwoord)
+                return ((Cydetec_Switchboard_GroepenBeheer_WisGroep_Antwoord)this).Clone();
+            if (this is His_Formulier_DelFormulier_Antwoord)
+                return ((His_Formulier_DelFormulier_Antwoord)this).Clone();
+            if (this is Cydetec_Store_DelObject_Antwoord)
+                return ((Cydetec_Store_DelObject_Antwoord)this).Clone();
+            if (this is Cydetec_Plugin_DelPlugin_Antwoord)
+                return ((Cydetec_Plugin_DelPlugin_Antwoord)this).Clone();
+            if (this is Cydetec_Agenda_WisAfspraak_Antwoord)
+                return ((Cydetec_Agenda_WisAfspraak_Antwoord)this).Clone();
+            if (this is Okf_DelProtocol_Antwoord)
+                return ((Okf_DelProtocol_Antwoord)this).Clone();
+            if (this is Okf_DelOpvraagBepalingGroep_Antwoord)
+                return ((Okf_DelOpvraagBepalingGroep_Antwoord)this).Clone();
+            if (this is Okf_DelInvoerBepalingGroep_Antwoord)
+                return ((Okf_DelInvoerBepalingGroep_Antwoord)this).Clone();
             // The copy keeps the same Id through the Id constructor, so a clone matches its source
             // by Id rather than drawing a new one.
             OBRIFEN_Communicatie_DelAntwoord Kopie = new OBRIFEN_Communicatie_DelAntwoord(this.Id);
@@ -418,11 +415,10 @@ namespace OBRIFEN
         /// </summary>
         public ListOBRIFEN_Communicatie_DelAntwoord Clone()
         {
-            ListOBRIFEN_Communicatie_DelAntwoord o = this;
             ListOBRIFEN_Communicatie_DelAntwoord Kopie = new ListOBRIFEN_Communicatie_DelAntwoord();
             Kopie.FieldName = this.FieldName;
             Kopie.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (OBRIFEN_Communicatie_DelAntwoord item in o)
+            foreach (OBRIFEN_Communicatie_DelAntwoord item in this)
             {
                 Kopie.Add(item.Clone());
             }
@@ -494,23 +490,22 @@ namespace OBRIFEN
         /// </summary>
         public OBRIFEN_Communicatie_DelVerzoek Clone()
         {
-            OBRIFEN_Communicatie_DelVerzoek o = this;
-            if (o is Cydetec_Switchboard_GroepenBeheer_WisGroep_Verzoek)
-                return ((Cydetec_Switchboard_GroepenBeheer_WisGroep_Verzoek)o).Clone();
-            if (o is His_Formulier_DelFormulier_Verzoek)
-                return ((His_Formulier_DelFormulier_Verzoek)o).Clone();
-            if (o is Cydetec_Store_DelObject_Verzoek)
-                return ((Cydetec_Store_DelObject_Verzoek)o).Clone();
-            if (o is Cydetec_Plugin_DelPlugin_Verzoek)
-                return ((Cydetec_Plugin_DelPlugin_Verzoek)o).Clone();
-            if (o is Cydetec_Agenda_WisAfspraak_Verzoek)
-                return ((Cydetec_Agenda_WisAfspraak_Verzoek)o).Clone();
-            if (o is Okf_DelProtocol_Verzoek)
-                return ((Okf_DelProtocol_Verzoek)o).Clone();
-            if (o is Okf_DelOpvraagBepalingGroep_Verzoek)
-                return ((Okf_DelOpvraagBepalingGroep_Verzoek)o).Clone();
-            if (o is Okf_DelInvoerBepalingGroep_Verzoek)
-                return ((Okf_DelInvoerBepalingGroep_Verzoek)o).Clone();
+            if (this is Cydetec_Switchboard_GroepenBeheer_WisGroep_Verzoek)
+                return ((Cydetec_Switchboard_GroepenBeheer_WisGroep_Verzoek)this).Clone();
+            if (this is His_Formulier_DelFormulier_Verzoek)
+                return ((His_Formulier_DelFormulier_Verzoek)this).Clone();
+            if (this is Cydetec_Store_DelObject_Verzoek)
+                return ((Cydetec_Store_DelObject_Verzoek)this).Clone();
+            if (this is Cydetec_Plugin_DelPlugin_Verzoek)
+                return ((Cydetec_Plugin_DelPlugin_Verzoek)this).Clone();
+            if (this is Cydetec_Agenda_WisAfspraak_Verzoek)
+                return ((Cydetec_Agenda_WisAfspraak_Verzoek)this).Clone();
+            if (this is Okf_DelProtocol_Verzoek)
+                return ((Okf_DelProtocol_Verzoek)this).Clone();
+            if (this is Okf_DelOpvraagBepalingGroep_Verzoek)
+                return ((Okf_DelOpvraagBepalingGroep_Verzoek)this).Clone();
+            if (this is Okf_DelInvoerBepalingGroep_Verzoek)
+                return ((Okf_DelInvoerBepalingGroep_Verzoek)this).Clone();
             // The Id is kept through the Id constructor. Identificatie is cloned so the copy does
             // not share that sub-message with the source, while the string fields can be shared as
             // they are.
@@ -589,8 +584,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Naam = Name;
-            if (Operators.CompareString(Naam, "/Identificatie", false) == 0)
+            if (Operators.CompareString(Name, "/Identificatie", false) == 0)
             {
                 return Identificatie;
             }
@@ -805,11 +799,10 @@ namespace OBRIFEN
         /// </summary>
         public ListOBRIFEN_Communicatie_DelVerzoek Clone()
         {
-            ListOBRIFEN_Communicatie_DelVerzoek o = this;
             ListOBRIFEN_Communicatie_DelVerzoek Kopie = new ListOBRIFEN_Communicatie_DelVerzoek();
             Kopie.FieldName = this.FieldName;
             Kopie.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (OBRIFEN_Communicatie_DelVerzoek item in o)
+            foreach (OBRIFEN_Communicatie_DelVerzoek item in this)
             {
                 Kopie.Add(item.Clone());
             }
