@@ -170,7 +170,6 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string loopTo = Name;
             throw new Exception("Not found: " + Name);
         }
         #endregion
@@ -390,16 +389,15 @@ namespace OBRIFEN
         }
         #region Clone
         /// <summary>
-        /// VClone is the source list itself, not a copy. Items are cloned through Add, so they
+        /// Clones each item of this list. Items are cloned through Add, so they
         /// point at this list's Parent. The new list's own Parent stays unset.
         /// </summary>
         public ListOBRIFEN_Communicatie_Multi_Antwoord Clone()
         {
-            var VClone = this;
             var VOZBList = new ListOBRIFEN_Communicatie_Multi_Antwoord();
             VOZBList.FieldName = FieldName;
             VOZBList.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (var VObject in VClone)
+            foreach (var VObject in this)
                 VOZBList.Add(VObject.Clone());
             return VOZBList;
         }

@@ -154,8 +154,7 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string loopTo = Name;
-            if ((loopTo ?? "") == "/Antwoord")
+            if ((Name ?? "") == "/Antwoord")
             {
                 return Antwoord;
             }
@@ -337,16 +336,15 @@ namespace OBRIFEN
         }
         #region Clone
         /// <summary>
-        /// Iterates the source list itself, as VClone is not a copy, and clones each item. Parent
+        /// Iterates the source list itself and clones each item. Parent
         /// is not copied to the new list.
         /// </summary>
         public ListOBRIFEN_Communicatie_Multi_LosAntwoord Clone()
         {
-            var VClone = this;
             var VOZBList = new ListOBRIFEN_Communicatie_Multi_LosAntwoord();
             VOZBList.FieldName = FieldName;
             VOZBList.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (var VObject in VClone)
+            foreach (var VObject in this)
                 VOZBList.Add(VObject.Clone());
             return VOZBList;
         }
