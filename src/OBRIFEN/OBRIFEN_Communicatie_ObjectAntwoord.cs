@@ -67,8 +67,7 @@ namespace OBRIFEN
         /// </summary>
         public OBRIFEN_Communicatie_ObjectAntwoord Clone()
         {
-            OBRIFEN_Communicatie_ObjectAntwoord argo = this;
-            switch (argo)
+            switch (this)
             {
                 case EVS_GetFormularium_Antwoord vo when this is EVS_GetFormularium_Antwoord:
                 {
@@ -180,7 +179,6 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string loopTo = Name;
             throw new Exception("Not found: " + Name);
         }
         #endregion
@@ -371,11 +369,10 @@ namespace OBRIFEN
         /// </summary>
         public ListOBRIFEN_Communicatie_ObjectAntwoord Clone()
         {
-            var VClone = this;
             var VOZBList = new ListOBRIFEN_Communicatie_ObjectAntwoord();
             VOZBList.FieldName = FieldName;
             VOZBList.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (var VObject in VClone)
+            foreach (var VObject in this)
                 VOZBList.Add(VObject.Clone());
             return VOZBList;
         }
