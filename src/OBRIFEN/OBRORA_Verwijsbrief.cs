@@ -42,13 +42,12 @@ namespace OBRIFEN
 
         public ListOBRORA_Verwijsbrief Clone()
         {
-            var thisCasted = this;
             var l = new ListOBRORA_Verwijsbrief();
             l.FieldName = FieldName;
             l.ParentClassIdentifier = ParentClassIdentifier;
             // Each letter is cloned through its own Clone, so a standard referral in the list
             // stays a standard referral in the copy.
-            foreach (var i in thisCasted)
+            foreach (var i in this)
                 l.Add(i.Clone());
             return l;
         }
@@ -191,11 +190,10 @@ namespace OBRIFEN
 
         public OBRORA_Verwijsbrief Clone()
         {
-            var thisCasted = this;
             // A standard referral is cloned through its own Clone so that the copy keeps the
             // derived type.
             if (this is OBRORA_StandaardVerwijzing)
-                return ((OBRORA_StandaardVerwijzing)thisCasted).Clone();
+                return ((OBRORA_StandaardVerwijzing)this).Clone();
             // The copy keeps this letter's Id and gets a deep copy of referrer and patient.
             var n = new OBRORA_Verwijsbrief(Id);
             n._VerwijzingID = _VerwijzingID;
@@ -273,8 +271,7 @@ namespace OBRIFEN
 
         public override OBRIFEN.BaseOBRIFENObject SubBericht(string Name)
         {
-            string ztttPath = Name;
-            switch (ztttPath)
+            switch (Name)
             {
                 case "/Verwijzer":
                     return Verwijzer;

@@ -44,13 +44,12 @@ namespace OBRIFEN
 
         public ListOBRORA_Verwijzer Clone()
         {
-            var thisCasted = this;
             var l = new ListOBRORA_Verwijzer();
             l.FieldName = FieldName;
             l.ParentClassIdentifier = ParentClassIdentifier;
             // Each referrer is cloned with its Id kept, and Add leaves that id as is unless it is
             // -1.
-            foreach (var i in thisCasted)
+            foreach (var i in this)
                 l.Add(i.Clone());
             return l;
         }
@@ -231,9 +230,8 @@ namespace OBRIFEN
 
         public override OBRIFEN.BaseOBRIFENObject SubBericht(string Name)
         {
-            string ztttPath = Name;
             // A referrer has no sub-objects, so every name throws.
-            switch (ztttPath)
+            switch (Name)
             {
                 default:
                     throw new Exception("Not found: " + Name);
