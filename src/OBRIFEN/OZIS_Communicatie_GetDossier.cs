@@ -237,9 +237,8 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string TempVar = Name;
             // Only the patient counts as a nested message here; any other name throws.
-            if (TempVar == "/Patient")
+            if (Name == "/Patient")
                 return Patient;
             else
                 throw new Exception("Not found: " + Name);
@@ -513,12 +512,10 @@ namespace OBRIFEN
 
         public ListOZIS_Communicatie_GetDossier_Antwoord Clone()
         {
-            // rResult is only another reference to this list; nothing is copied here.
-            ListOZIS_Communicatie_GetDossier_Antwoord rResult = this;
             ListOZIS_Communicatie_GetDossier_Antwoord rClone = new ListOZIS_Communicatie_GetDossier_Antwoord();
             rClone.FieldName = FieldName;
             rClone.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (OZIS_Communicatie_GetDossier_Antwoord TempLoopVar_i in rResult)
+            foreach (OZIS_Communicatie_GetDossier_Antwoord TempLoopVar_i in this)
             {
                 OZIS_Communicatie_GetDossier_Antwoord i = TempLoopVar_i;
                 // Each clone goes through Add, so it is linked to the new list's parent. That
@@ -779,8 +776,7 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string TempVar = Name;
-            if (TempVar == "/Identificatie")
+            if (Name == "/Identificatie")
                 return Identificatie;
             else
                 throw new Exception("Not found: " + Name);
