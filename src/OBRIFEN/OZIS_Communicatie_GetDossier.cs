@@ -515,9 +515,8 @@ namespace OBRIFEN
             ListOZIS_Communicatie_GetDossier_Antwoord rClone = new ListOZIS_Communicatie_GetDossier_Antwoord();
             rClone.FieldName = FieldName;
             rClone.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (OZIS_Communicatie_GetDossier_Antwoord TempLoopVar_i in this)
+            foreach (OZIS_Communicatie_GetDossier_Antwoord i in this)
             {
-                OZIS_Communicatie_GetDossier_Antwoord i = TempLoopVar_i;
                 // Each clone goes through Add, so it is linked to the new list's parent. That
                 // parent is not copied here, so it stays at the new list's default.
                 rClone.Add(i.Clone());
