@@ -337,9 +337,8 @@ namespace OBRIFEN
             // not copied here.
             Ret.FieldName = this.FieldName;
             Ret.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Okf_BepalingGroep iter in this)
+            foreach (Okf_BepalingGroep element in this)
             {
-                Okf_BepalingGroep element = iter;
                 // Each clone keeps its original Id, so the -1 check in Add does not renumber it.
                 // The clones are attached to the new list's Parent, not the old one's.
                 Ret.Add(element.Clone());
