@@ -35,11 +35,11 @@ namespace OBRIFEN
 		/// </summary>
 		public OBRIFEN_Verwijsbrief Clone()
 		{
-			if ((object)this is OBRORA_Verwijsbrief)
+			if (this is OBRORA_Verwijsbrief)
 			{
 				return ((OBRORA_Verwijsbrief)this).Clone();
 			}
-			else if ((object)this is OBRORA_StandaardVerwijzing)
+			else if (this is OBRORA_StandaardVerwijzing)
 			{
 				return ((OBRORA_StandaardVerwijzing)this).Clone();
 			}
