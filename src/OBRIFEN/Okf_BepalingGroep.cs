@@ -159,9 +159,8 @@ namespace OBRIFEN
                 if (_Bepalingen != null)
                 {
                     string ReturnValue = "";
-                    foreach (var iter in _Bepalingen)
+                    foreach (enumHis_Bepaling element in _Bepalingen)
                     {
-                        enumHis_Bepaling element = iter;
                         if (ReturnValue != "")
                             ReturnValue += ",";
                         // Names are joined with commas and no spaces. For example, a list holding
@@ -285,9 +284,8 @@ namespace OBRIFEN
         /// </summary>
         public ListOkf_BepalingGroep(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this()
         {
-            foreach (OBRIFEN_Communicatie_ObjectOmschrijving iter in Omschrijvingen)
+            foreach (OBRIFEN_Communicatie_ObjectOmschrijving element in Omschrijvingen)
             {
-                OBRIFEN_Communicatie_ObjectOmschrijving element = iter;
                 // The parameterless constructor draws a new id, which is overwritten straight
                 // after. Only the id is filled from each description; Naam and Bepalingen stay
                 // empty.
