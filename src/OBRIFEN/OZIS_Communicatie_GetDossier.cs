@@ -479,9 +479,8 @@ namespace OBRIFEN
         {
             // Builds one empty answer per description, carrying only that description's Id; no
             // other fields are filled.
-            foreach (OBRIFEN_Communicatie_ObjectOmschrijving TempLoopVar_Omschrijving in Omschrijvingen)
+            foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
             {
-                OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving = TempLoopVar_Omschrijving;
                 {
                     OZIS_Communicatie_GetDossier_Antwoord rOZIS_Communicatie_GetDossier_Antwoord = new OZIS_Communicatie_GetDossier_Antwoord();
                     rOZIS_Communicatie_GetDossier_Antwoord.Id = Omschrijving.Id;
