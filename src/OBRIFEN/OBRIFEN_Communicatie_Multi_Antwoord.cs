@@ -84,8 +84,7 @@ namespace OBRIFEN
             {
                 _Antwoorden = value;
                 _Antwoorden.Parent = this;
-                var _loopTo = _Antwoorden;
-                foreach (OBRIFEN_Communicatie_Multi_LosAntwoord ZInstance in _loopTo)
+                foreach (OBRIFEN_Communicatie_Multi_LosAntwoord ZInstance in _Antwoorden)
                     ZInstance.ParentObject = this;
             }
         }
