@@ -44,8 +44,7 @@ namespace OBRIFEN
 				return ((OBRORA_StandaardVerwijzing)this).Clone();
 			}
 			// The base type has no fields of its own, so only the Id is copied.
-			OBRIFEN_Verwijsbrief Result = new OBRIFEN_Verwijsbrief(Id);
-			return Result;
+			return new OBRIFEN_Verwijsbrief(Id);
 		}
 
 		public override string StringValue(string Path)
