@@ -30,19 +30,18 @@ namespace Cydetec.FIN.Data
             SetClieOp3Transaction HisSet = default(SetClieOp3Transaction);
 
             {
-                var withBlock = this;
                 // The match is an exact, case-sensitive string comparison on all three keys. The
                 // loop stops at the first hit, so only one manager entry gains the reference.
-                for (int i = 0; i < withBlock.MyListSetClieOp3Transaction.Count && HisSet == null; i++)
+                for (int i = 0; i < MyListSetClieOp3Transaction.Count && HisSet == null; i++)
                 {
-                    if (((MgrSetClieOp3Transaction) withBlock.MyListSetClieOp3Transaction[i]).Query == Query
-                        && ((MgrSetClieOp3Transaction) withBlock.MyListSetClieOp3Transaction[i]).OrderBy == OrderBy
-                        && ((MgrSetClieOp3Transaction) withBlock.MyListSetClieOp3Transaction[i]).Options == Options)
+                    if (((MgrSetClieOp3Transaction) MyListSetClieOp3Transaction[i]).Query == Query
+                        && ((MgrSetClieOp3Transaction) MyListSetClieOp3Transaction[i]).OrderBy == OrderBy
+                        && ((MgrSetClieOp3Transaction) MyListSetClieOp3Transaction[i]).Options == Options)
                     {
                         // The caller receives the same instance as every earlier caller with these
                         // keys, so changes made through one reference are seen by all holders.
-                        HisSet = (SetClieOp3Transaction) ((MgrSetClieOp3Transaction) withBlock.MyListSetClieOp3Transaction[i]).HisSet;
-                        ((MgrSetClieOp3Transaction) withBlock.MyListSetClieOp3Transaction[i]).ReferenceCount += 1;
+                        HisSet = (SetClieOp3Transaction) ((MgrSetClieOp3Transaction) MyListSetClieOp3Transaction[i]).HisSet;
+                        ((MgrSetClieOp3Transaction) MyListSetClieOp3Transaction[i]).ReferenceCount += 1;
                     }
                 }
             }
@@ -249,15 +248,14 @@ namespace Cydetec.FIN.Data
             SetGebruikersInstelling HisSet = default(SetGebruikersInstelling);
 
             {
-                var withBlock = this;
-                for (int i = 0; i < withBlock.MyListSetGebruikersInstelling.Count && HisSet == null; i++)
+                for (int i = 0; i < MyListSetGebruikersInstelling.Count && HisSet == null; i++)
                 {
-                    if (((MgrSetGebruikersInstelling) withBlock.MyListSetGebruikersInstelling[i]).Query == Query
-                        && ((MgrSetGebruikersInstelling) withBlock.MyListSetGebruikersInstelling[i]).OrderBy == OrderBy
-                        && ((MgrSetGebruikersInstelling) withBlock.MyListSetGebruikersInstelling[i]).Options == Options)
+                    if (((MgrSetGebruikersInstelling) MyListSetGebruikersInstelling[i]).Query == Query
+                        && ((MgrSetGebruikersInstelling) MyListSetGebruikersInstelling[i]).OrderBy == OrderBy
+                        && ((MgrSetGebruikersInstelling) MyListSetGebruikersInstelling[i]).Options == Options)
                     {
-                        HisSet = (SetGebruikersInstelling) ((MgrSetGebruikersInstelling) withBlock.MyListSetGebruikersInstelling[i]).HisSet;
-                        ((MgrSetGebruikersInstelling) withBlock.MyListSetGebruikersInstelling[i]).ReferenceCount += 1;
+                        HisSet = (SetGebruikersInstelling) ((MgrSetGebruikersInstelling) MyListSetGebruikersInstelling[i]).HisSet;
+                        ((MgrSetGebruikersInstelling) MyListSetGebruikersInstelling[i]).ReferenceCount += 1;
                     }
                 }
             }
@@ -431,15 +429,14 @@ namespace Cydetec.FIN.Data
             SetProducts HisSet = default(SetProducts);
 
             {
-                var withBlock = this;
-                for (int i = 0; i < withBlock.MyListSetProducts.Count && HisSet == null; i++)
+                for (int i = 0; i < MyListSetProducts.Count && HisSet == null; i++)
                 {
-                    if (((MgrSetProducts) withBlock.MyListSetProducts[i]).Query == Query
-                        && ((MgrSetProducts) withBlock.MyListSetProducts[i]).OrderBy == OrderBy
-                        && ((MgrSetProducts) withBlock.MyListSetProducts[i]).Options == Options)
+                    if (((MgrSetProducts) MyListSetProducts[i]).Query == Query
+                        && ((MgrSetProducts) MyListSetProducts[i]).OrderBy == OrderBy
+                        && ((MgrSetProducts) MyListSetProducts[i]).Options == Options)
                     {
-                        HisSet = (SetProducts) ((MgrSetProducts) withBlock.MyListSetProducts[i]).HisSet;
-                        ((MgrSetProducts) withBlock.MyListSetProducts[i]).ReferenceCount += 1;
+                        HisSet = (SetProducts) ((MgrSetProducts) MyListSetProducts[i]).HisSet;
+                        ((MgrSetProducts) MyListSetProducts[i]).ReferenceCount += 1;
                     }
                 }
             }
@@ -609,15 +606,14 @@ namespace Cydetec.FIN.Data
             SetProductPrice HisSet = default(SetProductPrice);
 
             {
-                var withBlock = this;
-                for (int i = 0; i < withBlock.MyListSetProductPrice.Count && HisSet == null; i++)
+                for (int i = 0; i < MyListSetProductPrice.Count && HisSet == null; i++)
                 {
-                    if (((MgrSetProductPrice) withBlock.MyListSetProductPrice[i]).Query == Query
-                        && ((MgrSetProductPrice) withBlock.MyListSetProductPrice[i]).OrderBy == OrderBy
-                        && ((MgrSetProductPrice) withBlock.MyListSetProductPrice[i]).Options == Options)
+                    if (((MgrSetProductPrice) MyListSetProductPrice[i]).Query == Query
+                        && ((MgrSetProductPrice) MyListSetProductPrice[i]).OrderBy == OrderBy
+                        && ((MgrSetProductPrice) MyListSetProductPrice[i]).Options == Options)
                     {
-                        HisSet = (SetProductPrice) ((MgrSetProductPrice) withBlock.MyListSetProductPrice[i]).HisSet;
-                        ((MgrSetProductPrice) withBlock.MyListSetProductPrice[i]).ReferenceCount += 1;
+                        HisSet = (SetProductPrice) ((MgrSetProductPrice) MyListSetProductPrice[i]).HisSet;
+                        ((MgrSetProductPrice) MyListSetProductPrice[i]).ReferenceCount += 1;
                     }
                 }
             }
@@ -788,15 +784,14 @@ namespace Cydetec.FIN.Data
             SetFactuurDetail HisSet = default(SetFactuurDetail);
 
             {
-                var withBlock = this;
-                for (int i = 0; i < withBlock.MyListSetFactuurDetail.Count && HisSet == null; i++)
+                for (int i = 0; i < MyListSetFactuurDetail.Count && HisSet == null; i++)
                 {
-                    if (((MgrSetFactuurDetail) withBlock.MyListSetFactuurDetail[i]).Query == Query
-                        && ((MgrSetFactuurDetail) withBlock.MyListSetFactuurDetail[i]).OrderBy == OrderBy
-                        && ((MgrSetFactuurDetail) withBlock.MyListSetFactuurDetail[i]).Options == Options)
+                    if (((MgrSetFactuurDetail) MyListSetFactuurDetail[i]).Query == Query
+                        && ((MgrSetFactuurDetail) MyListSetFactuurDetail[i]).OrderBy == OrderBy
+                        && ((MgrSetFactuurDetail) MyListSetFactuurDetail[i]).Options == Options)
                     {
-                        HisSet = (SetFactuurDetail) ((MgrSetFactuurDetail) withBlock.MyListSetFactuurDetail[i]).HisSet;
-                        ((MgrSetFactuurDetail) withBlock.MyListSetFactuurDetail[i]).ReferenceCount += 1;
+                        HisSet = (SetFactuurDetail) ((MgrSetFactuurDetail) MyListSetFactuurDetail[i]).HisSet;
+                        ((MgrSetFactuurDetail) MyListSetFactuurDetail[i]).ReferenceCount += 1;
                     }
                 }
             }
