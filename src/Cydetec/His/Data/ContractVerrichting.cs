@@ -20,18 +20,17 @@ namespace Cydetec.His.Data {
 		}
 
 		public override string DescribeObject() {
-			var _with1 = this;
 			var dummy = "";
 			// The parts are joined with no separator, so the text runs together, e.g. "Bedrag100:
 			// 1250NVerrichting: ...".
-			dummy = dummy + "Bedrag100: " + _with1.Bedrag100.ToString();
+			dummy = dummy + "Bedrag100: " + this.Bedrag100.ToString();
 			// The -1 check keeps an unset link from being looked up; the getters also return -1
 			// when selection access is denied.
-			if (_with1.NVerrichtingId != -1) {
-				dummy = dummy + "NVerrichting: " + _with1.NVerrichting().DisplayText();
+			if (this.NVerrichtingId != -1) {
+				dummy = dummy + "NVerrichting: " + this.NVerrichting().DisplayText();
 			}
-			if (_with1.ContractId != -1) {
-				dummy = dummy + "Contract: " + _with1.Contract().DisplayText();
+			if (this.ContractId != -1) {
+				dummy = dummy + "Contract: " + this.Contract().DisplayText();
 			}
 			return dummy;
 		}
