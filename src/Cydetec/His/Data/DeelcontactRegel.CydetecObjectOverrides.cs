@@ -467,34 +467,33 @@ namespace Cydetec.His.Data
 		{
 			get
 			{
-				DeelcontactRegel tmpDeelcontactRegel = this;
 				try
 				{
-					if (tmpDeelcontactRegel.isCorrespondentie)
+					if (this.isCorrespondentie)
 					{
 						return this.Correspondentie.KorteOmschrijving;
 					}
-					else if (tmpDeelcontactRegel.isDiagnose)
+					else if (this.isDiagnose)
 					{
 						return this.Diagnose.KorteOmschrijving;
 					}
-					else if (tmpDeelcontactRegel.isMedicatie)
+					else if (this.isMedicatie)
 					{
 						return this.Medicatie.KorteOmschrijving;
 					}
-					else if (tmpDeelcontactRegel.isVrijeRegel)
+					else if (this.isVrijeRegel)
 					{
 						return this.VrijeRegel.KorteOmschrijving;
 					}
-					else if (tmpDeelcontactRegel.isUitgebreideVrijeRegel)
+					else if (this.isUitgebreideVrijeRegel)
 					{
 						return this.UitgebreideVrijeRegel.KorteOmschrijving;
 					}
-					else if (tmpDeelcontactRegel.isRuiter)
+					else if (this.isRuiter)
 					{
 						return this.Ruiter.KorteOmschrijving;
 					}
-					else if (tmpDeelcontactRegel.isFinancieelRegel)
+					else if (this.isFinancieelRegel)
 					{
 						// A financial line whose id is 0 gets a fixed text instead of a lookup.
 						if (this.FinancieelRegelId == 0)
@@ -506,15 +505,15 @@ namespace Cydetec.His.Data
 							return this.FinancieelRegel.KorteOmschrijving2;
 						}
 					}
-					else if (tmpDeelcontactRegel.isLabBepalingMeting)
+					else if (this.isLabBepalingMeting)
 					{
 						return this.LabBepalingMeting.KorteOmschrijving;
 					}
-					else if (tmpDeelcontactRegel.isMedMut)
+					else if (this.isMedMut)
 					{
 						return this.MedMut.KorteOmschrijving;
 					}
-					else if (Operators.CompareString(tmpDeelcontactRegel.RegelType, "O", false) == 0)
+					else if (Operators.CompareString(this.RegelType, "O", false) == 0)
 					{
 						return "";
 					}
