@@ -242,7 +242,6 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht( string Name )
 		{
-			string NName = Name;
 			throw new System.Exception("Not found: " + Name);
 		}
 		/// <summary>
