@@ -200,11 +200,10 @@ namespace OBRIFEN {
         /// new list's Parent.
         /// </summary>
         public ListCydetec_Agenda_Afspraak Clone() {
-            ListCydetec_Agenda_Afspraak orglist = this;
             ListCydetec_Agenda_Afspraak lijst = new ListCydetec_Agenda_Afspraak();
             lijst.FieldName = this.FieldName;
             lijst.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Cydetec_Agenda_Afspraak bericht in orglist) {
+            foreach (Cydetec_Agenda_Afspraak bericht in this) {
                 lijst.Add(bericht.Clone());
             }
             return lijst;
