@@ -113,7 +113,6 @@ namespace OBRIFEN {
         }
 
         public override BaseOBRIFENObject SubBericht(string Name) {
-            string _Path = Name;        // Construct om te voorkomen dat er een unused local variable warning is.
             throw new System.Exception("Not found: " + Name);
         }
 
@@ -227,11 +226,10 @@ namespace OBRIFEN {
         }
 
         public ListCydetec_Agenda_BlokType Clone() {
-            ListCydetec_Agenda_BlokType orglist = this;
             ListCydetec_Agenda_BlokType lijst = new ListCydetec_Agenda_BlokType();
             lijst.FieldName = this.FieldName;
             lijst.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Cydetec_Agenda_BlokType bericht in orglist) {
+            foreach (Cydetec_Agenda_BlokType bericht in this) {
                 lijst.Add(bericht.Clone());
             }
             return lijst;
