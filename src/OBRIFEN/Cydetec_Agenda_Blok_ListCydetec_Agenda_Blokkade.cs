@@ -148,8 +148,7 @@ namespace OBRIFEN {
         }
 
         public override BaseOBRIFENObject SubBericht(string Name) {
-            string _Path = Name;
-            if ((_Path == "/BlokType")) {
+            if ((Name == "/BlokType")) {
                 return BlokType;
             }
             else {
@@ -266,11 +265,10 @@ namespace OBRIFEN {
         }
 
         public ListCydetec_Agenda_Blok Clone() {
-            ListCydetec_Agenda_Blok orglist = this;
             ListCydetec_Agenda_Blok lijst = new ListCydetec_Agenda_Blok();
             lijst.FieldName = this.FieldName;
             lijst.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Cydetec_Agenda_Blok bericht in orglist) {
+            foreach (Cydetec_Agenda_Blok bericht in this) {
                 lijst.Add(bericht.Clone());
             }
             return lijst;
@@ -305,11 +303,10 @@ namespace OBRIFEN {
         }
 
         public ListCydetec_Agenda_Blokkade Clone() {
-            ListCydetec_Agenda_Blokkade orglist = this;
             ListCydetec_Agenda_Blokkade lijst = new ListCydetec_Agenda_Blokkade();
             lijst.FieldName = this.FieldName;
             lijst.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Cydetec_Agenda_Blokkade bericht in orglist) {
+            foreach (Cydetec_Agenda_Blokkade bericht in this) {
                 lijst.Add(bericht.Clone());
             }
             return lijst;
