@@ -54,13 +54,12 @@ namespace OBRIFEN {
         /// their ParentObject from the copy's Parent.
         /// </summary>
         public ListCydetec_Agenda_GetBlokTypes_Antwoord Clone() {
-            ListCydetec_Agenda_GetBlokTypes_Antwoord oClone = this;
             ListCydetec_Agenda_GetBlokTypes_Antwoord lClone = new ListCydetec_Agenda_GetBlokTypes_Antwoord();
             lClone.FieldName = FieldName;
             lClone.ParentClassIdentifier = ParentClassIdentifier;
             System.Collections.Generic.List<Cydetec_Agenda_GetBlokTypes_Antwoord>.Enumerator qEnumerator = default(System.Collections.Generic.List<Cydetec_Agenda_GetBlokTypes_Antwoord>.Enumerator);
             try {
-                qEnumerator = oClone.GetEnumerator();
+                qEnumerator = this.GetEnumerator();
                 while (qEnumerator.MoveNext()) {
                     Cydetec_Agenda_GetBlokTypes_Antwoord q = qEnumerator.Current;
                     // Each item clone keeps its original Id, so Add does not draw a new one unless
@@ -188,8 +187,7 @@ namespace OBRIFEN {
         /// Only "/Identificatie" is a sub-message here; any other name throws.
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name) {
-            string name = Name;
-            if ((string.Compare(name, "/Identificatie") == 0)) {
+            if ((string.Compare(Name, "/Identificatie") == 0)) {
                 return Identificatie;
             }
             throw new Exception(("Not found: " + Name));
@@ -379,13 +377,12 @@ namespace OBRIFEN {
             base.Remove(Item);
         }
         public ListCydetec_Agenda_GetBlokTypes_Verzoek Clone() {
-            ListCydetec_Agenda_GetBlokTypes_Verzoek oClone = this;
             ListCydetec_Agenda_GetBlokTypes_Verzoek lClone = new ListCydetec_Agenda_GetBlokTypes_Verzoek();
             lClone.FieldName = FieldName;
             lClone.ParentClassIdentifier = ParentClassIdentifier;
             System.Collections.Generic.List<Cydetec_Agenda_GetBlokTypes_Verzoek>.Enumerator qEnumerator = default(System.Collections.Generic.List<Cydetec_Agenda_GetBlokTypes_Verzoek>.Enumerator);
             try {
-                qEnumerator = oClone.GetEnumerator();
+                qEnumerator = this.GetEnumerator();
                 while (qEnumerator.MoveNext()) {
                     Cydetec_Agenda_GetBlokTypes_Verzoek q = qEnumerator.Current;
                     lClone.Add(q.Clone());
@@ -692,13 +689,12 @@ namespace OBRIFEN {
             base.Remove(Item);
         }
         public ListCydetec_Agenda_GetMedewerkerAfspraken_Antwoord Clone() {
-            ListCydetec_Agenda_GetMedewerkerAfspraken_Antwoord oClone = this;
             ListCydetec_Agenda_GetMedewerkerAfspraken_Antwoord lClone = new ListCydetec_Agenda_GetMedewerkerAfspraken_Antwoord();
             lClone.FieldName = FieldName;
             lClone.ParentClassIdentifier = ParentClassIdentifier;
             System.Collections.Generic.List<Cydetec_Agenda_GetMedewerkerAfspraken_Antwoord>.Enumerator qEnumerator = default(System.Collections.Generic.List<Cydetec_Agenda_GetMedewerkerAfspraken_Antwoord>.Enumerator);
             try {
-                qEnumerator = oClone.GetEnumerator();
+                qEnumerator = this.GetEnumerator();
                 while (qEnumerator.MoveNext()) {
                     Cydetec_Agenda_GetMedewerkerAfspraken_Antwoord q = qEnumerator.Current;
                     lClone.Add(q.Clone());
