@@ -28,11 +28,10 @@ namespace OBRIFEN
 		public Cydetec_Agenda_GetBlokken_Antwoord(OBRIFEN_Communicatie_Status CommunicatieStatus, string StatusTekst, string UitgebreideStatus, ListCydetec_Agenda_Blok Blokken) : this()
 		{
 			{
-				var withBlock = this;
-				withBlock.CommunicatieStatus = CommunicatieStatus;
-				withBlock.StatusTekst = StatusTekst;
-				withBlock.UitgebreideStatus = UitgebreideStatus;
-				withBlock.Blokken = Blokken;
+				this.CommunicatieStatus = CommunicatieStatus;
+				this.StatusTekst = StatusTekst;
+				this.UitgebreideStatus = UitgebreideStatus;
+				this.Blokken = Blokken;
 				_Blokken.FieldName = "Blokken";
 				_Blokken.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Agenda_GetBlokken_Antwoord;
 				_Blokken.Parent = this;
@@ -382,13 +381,12 @@ namespace OBRIFEN
 		public Cydetec_Agenda_GetBlokken_Verzoek(OBRIFEN_Communicatie_Identificatie Identificatie, string ZenderIP, string OntvangerEntiteit, DateTime Start, DateTime Eind, ListCydetec_Agenda Agendas) : this()
 		{
 			{
-				var withBlock = this;
-				withBlock.Identificatie = Identificatie;
-				withBlock.ZenderIP = ZenderIP;
-				withBlock.OntvangerEntiteit = OntvangerEntiteit;
-				withBlock.Start = Start;
-				withBlock.Eind = Eind;
-				withBlock.Agendas = Agendas;
+				this.Identificatie = Identificatie;
+				this.ZenderIP = ZenderIP;
+				this.OntvangerEntiteit = OntvangerEntiteit;
+				this.Start = Start;
+				this.Eind = Eind;
+				this.Agendas = Agendas;
 				_Agendas.FieldName = "Agendas";
 				_Agendas.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Agenda_GetBlokken_Verzoek;
 				_Agendas.Parent = this;
@@ -781,11 +779,10 @@ namespace OBRIFEN
 		public Cydetec_Agenda_GetBlokTypes_Antwoord(OBRIFEN_Communicatie_Status CommunicatieStatus, string StatusTekst, string UitgebreideStatus, ListOBRIFEN_Communicatie_ObjectOmschrijving ObjectOmschrijvingen) : this()
 		{
 			{
-				var withBlock = this;
-				withBlock.CommunicatieStatus = CommunicatieStatus;
-				withBlock.StatusTekst = StatusTekst;
-				withBlock.UitgebreideStatus = UitgebreideStatus;
-				withBlock.ObjectOmschrijvingen = ObjectOmschrijvingen;
+				this.CommunicatieStatus = CommunicatieStatus;
+				this.StatusTekst = StatusTekst;
+				this.UitgebreideStatus = UitgebreideStatus;
+				this.ObjectOmschrijvingen = ObjectOmschrijvingen;
 
 				_Id = ModNewIds.NewId(enumOBRIFEN_Object.Cydetec_Agenda_GetBlokTypes_Antwoord);
 			}
