@@ -453,8 +453,7 @@ namespace OBRIFEN
 			Clone.FieldName = FieldName;
 			Clone.ParentClassIdentifier = ParentClassIdentifier;
 			{
-				var withBlock = this;
-				foreach (Cydetec_Agenda_GetMedewerkerAfspraken_Verzoek Item in withBlock)
+				foreach (Cydetec_Agenda_GetMedewerkerAfspraken_Verzoek Item in this)
 				{
 					Clone.Add(Item.Clone());
 				}
