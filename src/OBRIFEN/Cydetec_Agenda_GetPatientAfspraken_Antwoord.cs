@@ -346,8 +346,7 @@ namespace OBRIFEN
 			Clone.FieldName = FieldName;
 			Clone.ParentClassIdentifier = ParentClassIdentifier;
 			{
-				var withBlock = this;
-				foreach (Cydetec_Agenda_GetPatientAfspraken_Antwoord Item in withBlock)
+				foreach (Cydetec_Agenda_GetPatientAfspraken_Antwoord Item in this)
 				{
 					Clone.Add(Item.Clone());
 				}
