@@ -176,8 +176,7 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string oO = Name;
-			if (StringType.StrCmp(oO, "/Identificatie", false) == 0)
+			if (StringType.StrCmp(Name, "/Identificatie", false) == 0)
 			{
 				return Identificatie;
 			}
@@ -528,8 +527,6 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string oO = Name;
-
 			throw new Exception("Not found: " + Name);
 		}
 
