@@ -167,8 +167,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string _switch_expression = Name;
-            switch (_switch_expression)
+            switch (Name)
             {
                 case "/Scherm":
                     return Scherm;
@@ -543,8 +542,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string _switch_expression = Name;
-            switch (_switch_expression)
+            switch (Name)
             {
                 case "/Identificatie":
                     return Identificatie;
