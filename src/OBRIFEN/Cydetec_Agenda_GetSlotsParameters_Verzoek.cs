@@ -540,12 +540,11 @@ public class ListCydetec_Agenda_GetSlotsParameters_Verzoek : OBRIFENList<Cydetec
 
     public ListCydetec_Agenda_GetSlotsParameters_Verzoek Clone()
     {
-        ListCydetec_Agenda_GetSlotsParameters_Verzoek OldList = this;
         ListCydetec_Agenda_GetSlotsParameters_Verzoek NieuwObject = new ListCydetec_Agenda_GetSlotsParameters_Verzoek();
         NieuwObject.FieldName = this.FieldName;
         NieuwObject.ParentClassIdentifier = this.ParentClassIdentifier;
 
-        foreach (Cydetec_Agenda_GetSlotsParameters_Verzoek OldValue in OldList)
+        foreach (Cydetec_Agenda_GetSlotsParameters_Verzoek OldValue in this)
         {
             // Items pass through Add, so the clones get this new list's Parent, which is unset at
             // this point.
