@@ -107,14 +107,12 @@ namespace OBRIFEN
 		public Cydetec_Agenda_GetSlots_Antwoord Clone ()
 			
 		{
-			Cydetec_Agenda_GetSlots_Antwoord Result = this;
-				
 			// Clone is not virtual, so a derived reply held through this type would otherwise be
 			// copied as a plain GetSlots reply and lose its own type; the derived Clone is called
 			// instead.
 			if (this is Cydetec_Agenda_GetSlotsParameters_Antwoord)
 			{
-				return ((Cydetec_Agenda_GetSlotsParameters_Antwoord)Result).Clone();
+				return ((Cydetec_Agenda_GetSlotsParameters_Antwoord)this).Clone();
 			}
 			
 			
@@ -176,8 +174,6 @@ namespace OBRIFEN
 		
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string Part = Name;
-			
 			throw new Exception("Not found: " + Name);
 		}
 		
@@ -381,14 +377,13 @@ namespace OBRIFEN
 		public ListCydetec_Agenda_GetSlots_Antwoord Clone ()
 	
 		{
-			ListCydetec_Agenda_GetSlots_Antwoord C = this;
 			ListCydetec_Agenda_GetSlots_Antwoord L = new ListCydetec_Agenda_GetSlots_Antwoord();
 			// FieldName and ParentClassIdentifier are copied, but Parent is not. The new list's
 			// items therefore get a null ParentObject until the list is attached to an owner.
 			L.FieldName = FieldName;
 			L.ParentClassIdentifier = ParentClassIdentifier;
 			
-			foreach (Cydetec_Agenda_GetSlots_Antwoord _Temp in C)
+			foreach (Cydetec_Agenda_GetSlots_Antwoord _Temp in this)
 			{
 				// Items are cloned one by one and keep their ids, because Add only replaces an Id
 				// of -1.
@@ -503,9 +498,7 @@ namespace OBRIFEN
 		
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string Part = Name;
-			
-			if (Part == "/Identificatie")
+			if (Name == "/Identificatie")
 			{
 				return Identificatie;
 			}
@@ -692,12 +685,11 @@ namespace OBRIFEN
 		public ListCydetec_Agenda_GetSlots_Verzoek Clone ()
 	
 		{
-			ListCydetec_Agenda_GetSlots_Verzoek C = this;
 			ListCydetec_Agenda_GetSlots_Verzoek L = new ListCydetec_Agenda_GetSlots_Verzoek();
 			L.FieldName = FieldName;
 			L.ParentClassIdentifier = ParentClassIdentifier;
 			
-			foreach (Cydetec_Agenda_GetSlots_Verzoek _Temp in C)
+			foreach (Cydetec_Agenda_GetSlots_Verzoek _Temp in this)
 			{
 				L.Add(_Temp.Clone());
 			}
@@ -812,8 +804,6 @@ namespace OBRIFEN
 		
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string Part = Name;
-			
 			throw new Exception("Not found: " + Name);
 		}
 		
@@ -1003,12 +993,11 @@ namespace OBRIFEN
 		public ListCydetec_Agenda_GetSlotsParameters_Antwoord Clone ()
 	
 		{
-			ListCydetec_Agenda_GetSlotsParameters_Antwoord C = this;
 			ListCydetec_Agenda_GetSlotsParameters_Antwoord L = new ListCydetec_Agenda_GetSlotsParameters_Antwoord();
 			L.FieldName = FieldName;
 			L.ParentClassIdentifier = ParentClassIdentifier;
 			
-			foreach (Cydetec_Agenda_GetSlotsParameters_Antwoord _Temp in C)
+			foreach (Cydetec_Agenda_GetSlotsParameters_Antwoord _Temp in this)
 			{
 				L.Add(_Temp.Clone());
 			}
