@@ -373,12 +373,11 @@ public class ListCydetec_Agenda_GetWachtkamers_Antwoord : OBRIFENList<Cydetec_Ag
 
     public ListCydetec_Agenda_GetWachtkamers_Antwoord Clone()
     {
-        ListCydetec_Agenda_GetWachtkamers_Antwoord OldList = this;
         ListCydetec_Agenda_GetWachtkamers_Antwoord NieuwObject = new ListCydetec_Agenda_GetWachtkamers_Antwoord();
         NieuwObject.FieldName = this.FieldName;
         NieuwObject.ParentClassIdentifier = this.ParentClassIdentifier;
 
-        foreach (Cydetec_Agenda_GetWachtkamers_Antwoord OldValue in OldList)
+        foreach (Cydetec_Agenda_GetWachtkamers_Antwoord OldValue in this)
         {
             NieuwObject.Add(OldValue.Clone());
         }
