@@ -254,8 +254,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht( string Name )
 		{
-			string NName = Name;
-			if ( Operators.CompareString(NName, "/Identificatie", false) == 0 ) {
+			if ( Operators.CompareString(Name, "/Identificatie", false) == 0 ) {
 				return Identificatie;
 			}
 			throw new System.Exception("Not found: " + Name);
