@@ -216,8 +216,7 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string NoValue = Name;
-			switch (NoValue)
+			switch (Name)
 			{
 				case "/Identificatie":
 					return this.Identificatie;
