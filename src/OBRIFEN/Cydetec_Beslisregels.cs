@@ -76,7 +76,6 @@ namespace OBRIFEN
 		/// </summary>
 		public override OBRIFEN.BaseOBRIFENObject SubBericht(string Name)
 		{
-			string SubName = Name;
 			throw new System.Exception("Not found: " + Name);
 		}
 		
@@ -343,9 +342,8 @@ namespace OBRIFEN
 		
 		public override OBRIFEN.BaseOBRIFENObject SubBericht(string Name)
 		{
-			string SubName = Name;
 			// Only the exact name "/StartStap" is a sub-object here; any other name throws.
-			if (Operators.CompareString(SubName, "/StartStap", false) == 0)
+			if (Operators.CompareString(Name, "/StartStap", false) == 0)
 			{
 				return this.StartStap;
 			}
@@ -647,9 +645,8 @@ namespace OBRIFEN
 		
 		public override OBRIFEN.BaseOBRIFENObject SubBericht(string Name)
 		{
-			string SubName = Name;
 			// Only the exact name "/VolgendeStap" is a sub-object here; any other name throws.
-			if (Operators.CompareString(SubName, "/VolgendeStap", false) == 0)
+			if (Operators.CompareString(Name, "/VolgendeStap", false) == 0)
 			{
 				return this.VolgendeStap;
 			}
@@ -955,7 +952,6 @@ namespace OBRIFEN
 		/// </summary>
 		public override OBRIFEN.BaseOBRIFENObject SubBericht(string Name)
 		{
-			string SubName = Name;
 			throw new System.Exception("Not found: " + Name);
 		}
 		
