@@ -253,12 +253,11 @@ namespace OBRIFEN
 		{
 			// OPGELET: verander door deze code niet de declaratie van deze class in subklassen.
 			// Deze code wordt gegenereerd door OZBcodegen en zal gegarandeerd overschreven worden bij een update!!!
-			string BerichtNaam = Name;
-			if((Operators.CompareString(BerichtNaam, "/Identificatie", false) == 0))
+			if((Operators.CompareString(Name, "/Identificatie", false) == 0))
 			{
 				return Identificatie;
 			}
-			else if((Operators.CompareString(BerichtNaam, "/EConsultAntwoord", false) == 0))
+			else if((Operators.CompareString(Name, "/EConsultAntwoord", false) == 0))
 			{
 				return EConsultAntwoord;
 			}
