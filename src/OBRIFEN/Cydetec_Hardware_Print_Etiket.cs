@@ -80,14 +80,12 @@ namespace OBRIFEN
 
         public Cydetec_Hardware_Print_Etiket Clone()
         {
-            // Despite the name, mgClone is this instance itself, not a copy.
-            Cydetec_Hardware_Print_Etiket mgClone = this;
 
             // Lab labels dispatch to their own Clone so that LabId and the subtype are kept.
             // Without this, the copy would lose both.
             if (this is Cydetec_Hardware_Print_LabEtiket)
             {
-                return ((Cydetec_Hardware_Print_LabEtiket)mgClone).Clone();
+                return ((Cydetec_Hardware_Print_LabEtiket)this).Clone();
             }
 
             // The id constructor's default data is replaced below when the source has data.
