@@ -51,14 +51,13 @@ namespace OBRIFEN
 
         public ListCydetec_Hardware_Print_LabEtiket Clone()
         {
-            object oList = this;
             ListCydetec_Hardware_Print_LabEtiket Lst = new ListCydetec_Hardware_Print_LabEtiket();
             Lst.FieldName = FieldName;
             Lst.ParentClassIdentifier = ParentClassIdentifier;
 
             // Items are re-added through Add, so each cloned item's ParentObject comes from the
             // new list. That list's Parent is not copied here.
-            foreach (Cydetec_Hardware_Print_LabEtiket Itm in (List<Cydetec_Hardware_Print_LabEtiket>)oList)
+            foreach (Cydetec_Hardware_Print_LabEtiket Itm in this)
                 Lst.Add(Itm.Clone());
 
             return Lst;
@@ -411,10 +410,7 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string argControlName = Name;
-
-            string Case1 = argControlName;
-            if (Case1 == "/LetterType")
+            if (Name == "/LetterType")
                 return LetterType;
 
             // "/LetterType" is the only nested object this class exposes.
@@ -745,14 +741,13 @@ namespace OBRIFEN
 
         public ListCydetec_Hardware_Print_Sjabloon_Label Clone()
         {
-            object oList = this;
             ListCydetec_Hardware_Print_Sjabloon_Label Lst = new ListCydetec_Hardware_Print_Sjabloon_Label();
             Lst.FieldName = FieldName;
             Lst.ParentClassIdentifier = ParentClassIdentifier;
 
             // Each label clone keeps its source Id, so Add gives it no new one. ParentObject
             // follows the new list's Parent, which is not copied from the source.
-            foreach (Cydetec_Hardware_Print_Sjabloon_Label Itm in (List<Cydetec_Hardware_Print_Sjabloon_Label>)oList)
+            foreach (Cydetec_Hardware_Print_Sjabloon_Label Itm in this)
                 Lst.Add(Itm.Clone());
 
             return Lst;
