@@ -527,11 +527,10 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Koppeling_OZISRing Clone()
         {
-            ListCydetec_Koppeling_OZISRing L = this;
             ListCydetec_Koppeling_OZISRing T = new ListCydetec_Koppeling_OZISRing();
             T.FieldName = this.FieldName;
             T.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Cydetec_Koppeling_OZISRing o in L)
+            foreach (Cydetec_Koppeling_OZISRing o in this)
             {
                 T.Add(o.Clone());
             }
