@@ -327,11 +327,10 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Koppeling_Server Clone()
         {
-            ListCydetec_Koppeling_Server L = this;
             ListCydetec_Koppeling_Server T = new ListCydetec_Koppeling_Server();
             T.FieldName = this.FieldName;
             T.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Cydetec_Koppeling_Server o in L)
+            foreach (Cydetec_Koppeling_Server o in this)
             {
                 T.Add(o.Clone());
             }
