@@ -330,11 +330,10 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Koppelingen_Instellen_Antwoord Clone()
         {
-            ListCydetec_Koppelingen_Instellen_Antwoord L = this;
             ListCydetec_Koppelingen_Instellen_Antwoord T = new ListCydetec_Koppelingen_Instellen_Antwoord();
             T.FieldName = this.FieldName;
             T.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Cydetec_Koppelingen_Instellen_Antwoord o in L)
+            foreach (Cydetec_Koppelingen_Instellen_Antwoord o in this)
             {
                 T.Add(o.Clone());
             }
