@@ -517,13 +517,12 @@ namespace OBRIFEN
 		{
 			// Each item is copied through its own Clone and so keeps its Id; the new list gets no
 			// Parent.
-			ListCydetec_Koppelingen_Instellen_Verzoek List = this;
 			ListCydetec_Koppelingen_Instellen_Verzoek NewList;
 			Cydetec_Koppelingen_Instellen_Verzoek CydetecKoppelingenInstellenVerzoek;
 			NewList = new ListCydetec_Koppelingen_Instellen_Verzoek();
 			NewList.FieldName = this.FieldName;
 			NewList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Cydetec_Koppelingen_Instellen_Verzoek CydetecKoppelingenInstellenVerzoek_loopVariable in List)
+			foreach (Cydetec_Koppelingen_Instellen_Verzoek CydetecKoppelingenInstellenVerzoek_loopVariable in this)
 			{
 				CydetecKoppelingenInstellenVerzoek = CydetecKoppelingenInstellenVerzoek_loopVariable;
 				NewList.Add(CydetecKoppelingenInstellenVerzoek.Clone());
