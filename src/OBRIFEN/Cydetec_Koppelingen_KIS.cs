@@ -222,13 +222,12 @@ namespace OBRIFEN
 		// Clone
 		public ListCydetec_Koppelingen_KIS Clone()
 		{
-			ListCydetec_Koppelingen_KIS List = this;
 			ListCydetec_Koppelingen_KIS NewList;
 			Cydetec_Koppelingen_KIS CydetecKoppelingenKIS;
 			NewList = new ListCydetec_Koppelingen_KIS();
 			NewList.FieldName = this.FieldName;
 			NewList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Cydetec_Koppelingen_KIS CydetecKoppelingenKIS_loopVariable in List)
+			foreach (Cydetec_Koppelingen_KIS CydetecKoppelingenKIS_loopVariable in this)
 			{
 				CydetecKoppelingenKIS = CydetecKoppelingenKIS_loopVariable;
 				NewList.Add(CydetecKoppelingenKIS.Clone());
