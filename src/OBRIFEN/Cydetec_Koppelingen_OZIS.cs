@@ -222,13 +222,12 @@ namespace OBRIFEN
 		// Clone
 		public ListCydetec_Koppelingen_OZIS Clone()
 		{
-			ListCydetec_Koppelingen_OZIS List = this;
 			ListCydetec_Koppelingen_OZIS NewList;
 			Cydetec_Koppelingen_OZIS CydetecKoppelingenOZIS;
 			NewList = new ListCydetec_Koppelingen_OZIS();
 			NewList.FieldName = this.FieldName;
 			NewList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Cydetec_Koppelingen_OZIS CydetecKoppelingenOZIS_loopVariable in List)
+			foreach (Cydetec_Koppelingen_OZIS CydetecKoppelingenOZIS_loopVariable in this)
 			{
 				CydetecKoppelingenOZIS = CydetecKoppelingenOZIS_loopVariable;
 				NewList.Add(CydetecKoppelingenOZIS.Clone());
