@@ -222,13 +222,12 @@ namespace OBRIFEN
 		// Clone
 		public ListCydetec_Koppelingen_Server Clone()
 		{
-			ListCydetec_Koppelingen_Server List = this;
 			ListCydetec_Koppelingen_Server NewList;
 			Cydetec_Koppelingen_Server CydetecKoppelingenServer;
 			NewList = new ListCydetec_Koppelingen_Server();
 			NewList.FieldName = this.FieldName;
 			NewList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Cydetec_Koppelingen_Server CydetecKoppelingenServer_loopVariable in List)
+			foreach (Cydetec_Koppelingen_Server CydetecKoppelingenServer_loopVariable in this)
 			{
 				CydetecKoppelingenServer = CydetecKoppelingenServer_loopVariable;
 				NewList.Add(CydetecKoppelingenServer.Clone());
