@@ -135,8 +135,7 @@ namespace OBRIFEN {
         {
             // Only the exact string "/Identificatie" matches. The match is case-sensitive and has
             // no trailing slash.
-            string _Name = Name;
-            if ((_Name == "/Identificatie"))
+            if ((Name == "/Identificatie"))
             {
                 return Identificatie;
             }
@@ -369,11 +368,10 @@ namespace OBRIFEN {
         /// </summary>
         public ListCydetec_Koppelingen_ZoekMogelijkeKoppelingen_Verzoek Clone()
         {
-            ListCydetec_Koppelingen_ZoekMogelijkeKoppelingen_Verzoek ALST = this;
             ListCydetec_Koppelingen_ZoekMogelijkeKoppelingen_Verzoek NewList = new ListCydetec_Koppelingen_ZoekMogelijkeKoppelingen_Verzoek();
             NewList.FieldName = FieldName;
             NewList.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Koppelingen_ZoekMogelijkeKoppelingen_Verzoek OBRIFEN in ALST)
+            foreach (Cydetec_Koppelingen_ZoekMogelijkeKoppelingen_Verzoek OBRIFEN in this)
             {
                 NewList.Add(OBRIFEN.Clone());
             }
