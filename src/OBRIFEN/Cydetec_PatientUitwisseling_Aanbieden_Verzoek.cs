@@ -199,12 +199,11 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string _Path = Name;
-            if (Operators.CompareString(_Path, "/Identificatie", false) == 0)
+            if (Operators.CompareString(Name, "/Identificatie", false) == 0)
             {
                 return this.Identificatie;
             }
-            if (Operators.CompareString(_Path, "/Patient", false) == 0)
+            if (Operators.CompareString(Name, "/Patient", false) == 0)
             {
                 return this.Patient;
             }
