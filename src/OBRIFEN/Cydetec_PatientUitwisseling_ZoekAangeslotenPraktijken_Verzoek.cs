@@ -147,8 +147,7 @@ namespace OBRIFEN {
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Keuze = Name;
-            if (Keuze == "/Identificatie")
+            if (Name == "/Identificatie")
             {
                 return Identificatie;
             }
