@@ -267,50 +267,49 @@ namespace OBRIFEN {
         // Creeer een exacte kopie van dit object.
         public Cydetec_Plugin Clone() {
             // <DCC cast="DCCPlaceholder" />
-            Cydetec_Plugin obj = this;
             // A subclass instance is cloned by its own Clone, so its extra fields are copied and
             // the result keeps its runtime type. This works because the check is on the runtime
             // type of this object. A new subclass listed in XmlInclude also needs a branch here,
             // or it is cloned as a plain Cydetec_Plugin.
-            if (obj is Cydetec_Plugin_Beslisregels)
+            if (this is Cydetec_Plugin_Beslisregels)
             {
-                return ((Cydetec_Plugin_Beslisregels)obj).Clone();
+                return ((Cydetec_Plugin_Beslisregels)this).Clone();
             }
             else
             {
-                if (obj is Cydetec_Plugin_Executable)
+                if (this is Cydetec_Plugin_Executable)
                 {
-                    return ((Cydetec_Plugin_Executable)obj).Clone();
+                    return ((Cydetec_Plugin_Executable)this).Clone();
                 }
                 else
                 {
-                    if (obj is Cydetec_Plugin_PrintSjabloon)
+                    if (this is Cydetec_Plugin_PrintSjabloon)
                     {
-                        return ((Cydetec_Plugin_PrintSjabloon)obj).Clone();
+                        return ((Cydetec_Plugin_PrintSjabloon)this).Clone();
                     }
                     else
                     {
-                        if (obj is Cydetec_Plugin_Web)
+                        if (this is Cydetec_Plugin_Web)
                         {
-                            return ((Cydetec_Plugin_Web)obj).Clone();
+                            return ((Cydetec_Plugin_Web)this).Clone();
                         }
                         else
                         {
-                            if (obj is Cydetec_Plugin_BestaandFormulier)
+                            if (this is Cydetec_Plugin_BestaandFormulier)
                             {
-                                return ((Cydetec_Plugin_BestaandFormulier)obj).Clone();
+                                return ((Cydetec_Plugin_BestaandFormulier)this).Clone();
                             }
                             else
                             {
-                                if (obj is Cydetec_Plugin_WebParameters)
+                                if (this is Cydetec_Plugin_WebParameters)
                                 {
-                                    return ((Cydetec_Plugin_WebParameters)obj).Clone();
+                                    return ((Cydetec_Plugin_WebParameters)this).Clone();
                                 }
                                 else
                                 {
-                                    if (obj is Cydetec_Plugin_WebSingleXML)
+                                    if (this is Cydetec_Plugin_WebSingleXML)
                                     {
-                                        return ((Cydetec_Plugin_WebSingleXML)obj).Clone();
+                                        return ((Cydetec_Plugin_WebSingleXML)this).Clone();
                                     }
                                 }
                             }
@@ -464,7 +463,6 @@ namespace OBRIFEN {
         // door Name te geven kan je het gewenste subbericht opzoeken.
         public override BaseOBRIFENObject SubBericht(string Name) {
             // <cast SubBericht="placeholders"/>
-            string SubBericht = Name;
             // Vul veld SubBericht
             // <placeholders name="SubBericht">
             throw new Exception("Not found: " + Name);
