@@ -960,12 +960,10 @@ namespace OBRIFEN
 	
 		public ListCydetec_Plugin_BestaandFormulier Clone()
 		{
-			// This is only another name for this list, not a copy.
-			ListCydetec_Plugin_BestaandFormulier LResult = this;
 			ListCydetec_Plugin_BestaandFormulier Result = new ListCydetec_Plugin_BestaandFormulier();
 			Result.FieldName = this.FieldName;
 			Result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (Cydetec_Plugin_BestaandFormulier Object in LResult)
+			foreach (Cydetec_Plugin_BestaandFormulier Object in this)
 			{
 				// Clones keep their Ids, so Add renumbers only entries that still have -1. Their
 				// parent becomes Result's Parent, which this method does not copy.
