@@ -448,12 +448,11 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string tmp_path = Name;
-            if (Operators.CompareString(tmp_path, "/APIKey", false) == 0)
+            if (Operators.CompareString(Name, "/APIKey", false) == 0)
             {
                 return this.APIKey;
             }
-            else if (Operators.CompareString(tmp_path, "/DatabaseSettings", false) == 0)
+            else if (Operators.CompareString(Name, "/DatabaseSettings", false) == 0)
             {
                 return this.DatabaseSettings;
             }
