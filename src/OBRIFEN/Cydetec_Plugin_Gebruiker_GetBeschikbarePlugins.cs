@@ -245,8 +245,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string ExpressionValue = Name;
-			if (object.Equals(ExpressionValue, "/Verwijzer"))
+			if (object.Equals(Name, "/Verwijzer"))
 			{
 				return Verwijzer;
 			}
@@ -927,8 +926,7 @@ namespace OBRIFEN
 		}
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string ExpressionValue = Name;
-			if (object.Equals(ExpressionValue, "/Identificatie"))
+			if (object.Equals(Name, "/Identificatie"))
 			{
 				return Identificatie;
 			}
