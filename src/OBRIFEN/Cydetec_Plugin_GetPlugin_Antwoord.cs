@@ -148,8 +148,7 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string __Switch = Name;
-			if (Operators.CompareString(__Switch, "/Plugin", false) == 0)
+			if (Operators.CompareString(Name, "/Plugin", false) == 0)
 			{
 				return Plugin;
 			}
