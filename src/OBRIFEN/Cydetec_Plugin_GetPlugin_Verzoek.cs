@@ -115,8 +115,7 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string __Switch = Name;
-			if (Operators.CompareString(__Switch, "/Identificatie", false) == 0)
+			if (Operators.CompareString(Name, "/Identificatie", false) == 0)
 			{
 				return Identificatie;
 			}
