@@ -131,7 +131,6 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string __Switch = Name;
 			// This object has no sub-messages, so every name throws.
 			throw new Exception("Not found: " + Name);
 		}
