@@ -189,7 +189,6 @@ namespace OBRIFEN {
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name) {
             {
-                var withBlock = Name;
                 throw new Exception(("Not found: " + Name));
             }
         }
@@ -441,11 +440,10 @@ namespace OBRIFEN {
         /// </summary>
         public ListCydetec_Plugin_HuidigContact Clone() {
             {
-                var withBlock = this;
                 ListCydetec_Plugin_HuidigContact retList = new ListCydetec_Plugin_HuidigContact();
                 retList.FieldName = FieldName;
                 retList.ParentClassIdentifier = ParentClassIdentifier;
-                foreach (Cydetec_Plugin_HuidigContact b in withBlock) {
+                foreach (Cydetec_Plugin_HuidigContact b in this) {
                     retList.Add(b.Clone());
                 }
                 return retList;
@@ -543,7 +541,6 @@ namespace OBRIFEN {
 
         public override BaseOBRIFENObject SubBericht(string Name) {
             {
-                var withBlock = Name;
                 throw new Exception(("Not found: " + Name));
             }
         }
@@ -670,11 +667,10 @@ namespace OBRIFEN {
         /// </summary>
         public ListCydetec_Plugin_Instelling Clone() {
             {
-                var withBlock = this;
                 ListCydetec_Plugin_Instelling retList = new ListCydetec_Plugin_Instelling();
                 retList.FieldName = FieldName;
                 retList.ParentClassIdentifier = ParentClassIdentifier;
-                foreach (Cydetec_Plugin_Instelling b in withBlock) {
+                foreach (Cydetec_Plugin_Instelling b in this) {
                     retList.Add(b.Clone());
                 }
                 return retList;
@@ -826,7 +822,6 @@ namespace OBRIFEN {
 
         public override BaseOBRIFENObject SubBericht(string Name) {
             {
-                var withBlock = Name;
                 throw new Exception(("Not found: " + Name));
             }
         }
@@ -958,11 +953,10 @@ namespace OBRIFEN {
         
         public ListCydetec_Plugin_Instellingen Clone() {
             {
-                var withBlock = this;
                 ListCydetec_Plugin_Instellingen retList = new ListCydetec_Plugin_Instellingen();
                 retList.FieldName = FieldName;
                 retList.ParentClassIdentifier = ParentClassIdentifier;
-                foreach (Cydetec_Plugin_Instellingen b in withBlock) {
+                foreach (Cydetec_Plugin_Instellingen b in this) {
                     retList.Add(b.Clone());
                 }
                 return retList;
@@ -1057,7 +1051,6 @@ namespace OBRIFEN {
 
         public override BaseOBRIFENObject SubBericht(string Name) {
             {
-                var withBlock = Name;
                 throw new Exception(("Not found: " + Name));
             }
         }
