@@ -776,13 +776,12 @@ namespace OBRIFEN
         
         public ListCydetec_Plugin_PrintSjabloon Clone()
         {
-            ListCydetec_Plugin_PrintSjabloon OldList = this;
             ListCydetec_Plugin_PrintSjabloon NewList = new ListCydetec_Plugin_PrintSjabloon();
             {
                 NewList.FieldName = FieldName;
                 NewList.ParentClassIdentifier = ParentClassIdentifier;
             }
-            foreach (Cydetec_Plugin_PrintSjabloon Item in OldList)
+            foreach (Cydetec_Plugin_PrintSjabloon Item in this)
             {
                 NewList.Add(Item.Clone());
             }
