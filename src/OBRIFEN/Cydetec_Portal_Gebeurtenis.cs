@@ -132,11 +132,10 @@ namespace OBRIFEN
 		
 		public ListCydetec_Portal_Gebeurtenis Clone() 
 		{
-			ListCydetec_Portal_Gebeurtenis list = this;
 			ListCydetec_Portal_Gebeurtenis ret = new ListCydetec_Portal_Gebeurtenis();
 			ret.FieldName = this.FieldName;
 			ret.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach(Cydetec_Portal_Gebeurtenis item in list)
+            foreach(Cydetec_Portal_Gebeurtenis item in this)
             {
                 // Items are cloned with their ids kept, while the clone list's Parent stays unset.
                 ret.Add(item.Clone());
