@@ -133,11 +133,10 @@ namespace OBRIFEN
 		
 		public ListCydetec_Portal_Gebeurtenis_Afspraak Clone() 
 		{
-			ListCydetec_Portal_Gebeurtenis_Afspraak list = this;
 			ListCydetec_Portal_Gebeurtenis_Afspraak ret = new ListCydetec_Portal_Gebeurtenis_Afspraak();
 			ret.FieldName = this.FieldName;
 			ret.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach(Cydetec_Portal_Gebeurtenis_Afspraak item in list)
+            foreach(Cydetec_Portal_Gebeurtenis_Afspraak item in this)
             {
                 // Items are cloned with their ids kept, while the clone list's Parent stays unset,
                 // so cloned items also have no parent.
