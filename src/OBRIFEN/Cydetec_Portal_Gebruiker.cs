@@ -135,11 +135,10 @@ namespace OBRIFEN
 		
 		public ListCydetec_Portal_Gebruiker Clone() 
 		{
-			ListCydetec_Portal_Gebruiker list = this;
 			ListCydetec_Portal_Gebruiker ret = new ListCydetec_Portal_Gebruiker();
 			ret.FieldName = this.FieldName;
 			ret.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach(Cydetec_Portal_Gebruiker item in list)
+            foreach(Cydetec_Portal_Gebruiker item in this)
             {
                 // Each item's Clone dispatches on its type, so patients in the list stay patients.
                 ret.Add(item.Clone());
