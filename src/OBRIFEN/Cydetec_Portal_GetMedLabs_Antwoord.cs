@@ -336,11 +336,10 @@ namespace OBRIFEN
 		
 		public ListCydetec_Portal_GetMedLabs_Antwoord Clone() 
 		{
-			ListCydetec_Portal_GetMedLabs_Antwoord list = this;
 			ListCydetec_Portal_GetMedLabs_Antwoord ret = new ListCydetec_Portal_GetMedLabs_Antwoord();
 			ret.FieldName = this.FieldName;
 			ret.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach(Cydetec_Portal_GetMedLabs_Antwoord item in list)
+            foreach(Cydetec_Portal_GetMedLabs_Antwoord item in this)
             {
                 // Each reply is cloned with its id and its lab results; the clone list's Parent
                 // stays unset.
