@@ -162,8 +162,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override OBRIFEN.BaseOBRIFENObject SubBericht(string Name)
 		{
-			string SwitchName = Name;
-			if ((SwitchName == "/PatientIdentificatie"))
+			if ((Name == "/PatientIdentificatie"))
 			{
 				return this.PatientIdentificatie;
 			}
@@ -335,11 +334,10 @@ namespace OBRIFEN
 		/// </summary>
 		public OBRIFEN.ListCydetec_Portal_Patient Clone()
 		{
-			OBRIFEN.ListCydetec_Portal_Patient originalList = this;
 			OBRIFEN.ListCydetec_Portal_Patient ClonedList = new OBRIFEN.ListCydetec_Portal_Patient();
 			ClonedList.FieldName = this.FieldName;
 			ClonedList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OBRIFEN.Cydetec_Portal_Patient ClassItem in originalList)
+			foreach (OBRIFEN.Cydetec_Portal_Patient ClassItem in this)
 			{
 				ClonedList.Add(ClassItem.Clone());
 			}
@@ -380,12 +378,11 @@ namespace OBRIFEN
 		/// </summary>
 		public OBRIFEN.Cydetec_Portal_PatientBericht Clone()
 		{
-			OBRIFEN.Cydetec_Portal_PatientBericht originalClass = this;
 			// This type check must come before the base copy, or an SMS would be cloned into a
 			// plain message.
-			if ((originalClass is OBRIFEN.Cydetec_Portal_PatientSMS))
+			if ((this is OBRIFEN.Cydetec_Portal_PatientSMS))
 			{
-				return ((OBRIFEN.Cydetec_Portal_PatientSMS)(originalClass)).Clone();
+				return ((OBRIFEN.Cydetec_Portal_PatientSMS)(this)).Clone();
 			}
 			OBRIFEN.Cydetec_Portal_PatientBericht ClonedClass = new OBRIFEN.Cydetec_Portal_PatientBericht(this.Id);
 			return ClonedClass;
@@ -485,11 +482,10 @@ namespace OBRIFEN
 		
 		public OBRIFEN.ListCydetec_Portal_PatientBericht Clone()
 		{
-			OBRIFEN.ListCydetec_Portal_PatientBericht originalList = this;
 			OBRIFEN.ListCydetec_Portal_PatientBericht ClonedList = new OBRIFEN.ListCydetec_Portal_PatientBericht();
 			ClonedList.FieldName = this.FieldName;
 			ClonedList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OBRIFEN.Cydetec_Portal_PatientBericht ClassItem in originalList)
+			foreach (OBRIFEN.Cydetec_Portal_PatientBericht ClassItem in this)
 			{
 				ClonedList.Add(ClassItem.Clone());
 			}
@@ -789,11 +785,10 @@ namespace OBRIFEN
 		
 		public OBRIFEN.ListCydetec_Portal_PatientIdentificatie Clone()
 		{
-			OBRIFEN.ListCydetec_Portal_PatientIdentificatie originalList = this;
 			OBRIFEN.ListCydetec_Portal_PatientIdentificatie ClonedList = new OBRIFEN.ListCydetec_Portal_PatientIdentificatie();
 			ClonedList.FieldName = this.FieldName;
 			ClonedList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OBRIFEN.Cydetec_Portal_PatientIdentificatie ClassItem in originalList)
+			foreach (OBRIFEN.Cydetec_Portal_PatientIdentificatie ClassItem in this)
 			{
 				ClonedList.Add(ClassItem.Clone());
 			}
@@ -924,11 +919,10 @@ namespace OBRIFEN
 		
 		public OBRIFEN.ListCydetec_Portal_PatientSMS Clone()
 		{
-			OBRIFEN.ListCydetec_Portal_PatientSMS originalList = this;
 			OBRIFEN.ListCydetec_Portal_PatientSMS ClonedList = new OBRIFEN.ListCydetec_Portal_PatientSMS();
 			ClonedList.FieldName = this.FieldName;
 			ClonedList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OBRIFEN.Cydetec_Portal_PatientSMS ClassItem in originalList)
+			foreach (OBRIFEN.Cydetec_Portal_PatientSMS ClassItem in this)
 			{
 				ClonedList.Add(ClassItem.Clone());
 			}
@@ -1055,11 +1049,10 @@ namespace OBRIFEN
 		
 		public OBRIFEN.ListCydetec_Portal_ProfielWijziging Clone()
 		{
-			OBRIFEN.ListCydetec_Portal_ProfielWijziging originalList = this;
 			OBRIFEN.ListCydetec_Portal_ProfielWijziging ClonedList = new OBRIFEN.ListCydetec_Portal_ProfielWijziging();
 			ClonedList.FieldName = this.FieldName;
 			ClonedList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (OBRIFEN.Cydetec_Portal_ProfielWijziging ClassItem in originalList)
+			foreach (OBRIFEN.Cydetec_Portal_ProfielWijziging ClassItem in this)
 			{
 				ClonedList.Add(ClassItem.Clone());
 			}
