@@ -449,11 +449,9 @@ namespace OBRIFEN
         /// <param name="Name"></param>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string _Name = Name;
-
             // Only the two nested objects are sub-messages. Plain string fields such as ZenderIP
             // are not, and they end in the exception below.
-            switch (_Name)
+            switch (Name)
             {
                 case "/Identificatie":
                     {
