@@ -179,12 +179,11 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string tmpVar = Name;
-			if (tmpVar == "/Identificatie")
+			if (Name == "/Identificatie")
 			{
 				return Identificatie;
 			}
-			else if (tmpVar == "/StoreObject")
+			else if (Name == "/StoreObject")
 			{
 				return StoreObject;
 			}
@@ -405,11 +404,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListCydetec_Store_AddObject_Verzoek Clone()
 		{
-			ListCydetec_Store_AddObject_Verzoek ListRef = this;
 			ListCydetec_Store_AddObject_Verzoek NewListRef = new ListCydetec_Store_AddObject_Verzoek();
 			NewListRef.FieldName = FieldName;
 			NewListRef.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Store_AddObject_Verzoek ObjectRef in ListRef)
+            foreach (Cydetec_Store_AddObject_Verzoek ObjectRef in this)
 			{
 				NewListRef.Add(ObjectRef.Clone());
 			}
@@ -504,7 +502,6 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string tmpVar = Name;
 			throw new Exception("Not found: " + Name);
 		}
 
@@ -664,11 +661,10 @@ namespace OBRIFEN
 
 		public ListCydetec_Store_DelObject_Antwoord Clone()
 		{
-			ListCydetec_Store_DelObject_Antwoord ListRef = this;
 			ListCydetec_Store_DelObject_Antwoord NewListRef = new ListCydetec_Store_DelObject_Antwoord();
 			NewListRef.FieldName = FieldName;
 			NewListRef.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Store_DelObject_Antwoord ObjectRef in ListRef)
+            foreach (Cydetec_Store_DelObject_Antwoord ObjectRef in this)
 			{
 				NewListRef.Add(ObjectRef.Clone());
 			}
@@ -809,8 +805,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string tmpVar = Name;
-			if (tmpVar == "/Identificatie")
+			if (Name == "/Identificatie")
 			{
 				return Identificatie;
 			}
@@ -1042,11 +1037,10 @@ namespace OBRIFEN
 
 		public ListCydetec_Store_DelObject_Verzoek Clone()
 		{
-			ListCydetec_Store_DelObject_Verzoek ListRef = this;
 			ListCydetec_Store_DelObject_Verzoek NewListRef = new ListCydetec_Store_DelObject_Verzoek();
 			NewListRef.FieldName = FieldName;
 			NewListRef.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Store_DelObject_Verzoek ObjectRef in ListRef)
+            foreach (Cydetec_Store_DelObject_Verzoek ObjectRef in this)
 			{
 				NewListRef.Add(ObjectRef.Clone());
 			}
