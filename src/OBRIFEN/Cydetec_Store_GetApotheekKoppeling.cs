@@ -181,8 +181,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string _XMLName = Name;
-			if ((Operators.CompareString(_XMLName, "/Apotheek", false) == 0)) {
+			if ((Operators.CompareString(Name, "/Apotheek", false) == 0)) {
 				return Apotheek;
 			}
 			throw (new Exception(("Not found: " + Name)));
@@ -361,11 +360,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListCydetec_Store_GetApotheekKoppeling_Antwoord Clone()
 		{
-			ListCydetec_Store_GetApotheekKoppeling_Antwoord C = this;
 			ListCydetec_Store_GetApotheekKoppeling_Antwoord A = new ListCydetec_Store_GetApotheekKoppeling_Antwoord();
 			A.FieldName = FieldName;
 			A.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (Cydetec_Store_GetApotheekKoppeling_Antwoord B in C) {
+			foreach (Cydetec_Store_GetApotheekKoppeling_Antwoord B in this) {
 				A.Add(B.Clone());
 			}
 			return A;
@@ -487,8 +485,7 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string _XMLName = Name;
-			if ((Operators.CompareString(_XMLName, "/Identificatie", false) == 0)) {
+			if ((Operators.CompareString(Name, "/Identificatie", false) == 0)) {
 				return Identificatie;
 			}
 			throw (new Exception(("Not found: " + Name)));
@@ -649,11 +646,10 @@ namespace OBRIFEN
 
 		public ListCydetec_Store_GetApotheekKoppeling_Verzoek Clone()
 		{
-			ListCydetec_Store_GetApotheekKoppeling_Verzoek C = this;
 			ListCydetec_Store_GetApotheekKoppeling_Verzoek A = new ListCydetec_Store_GetApotheekKoppeling_Verzoek();
 			A.FieldName = FieldName;
 			A.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (Cydetec_Store_GetApotheekKoppeling_Verzoek B in C) {
+			foreach (Cydetec_Store_GetApotheekKoppeling_Verzoek B in this) {
 				A.Add(B.Clone());
 			}
 			return A;
