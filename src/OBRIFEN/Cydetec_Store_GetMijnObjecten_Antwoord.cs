@@ -96,7 +96,6 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string _XMLName = Name;
 			throw (new Exception(("Not found: " + Name)));
 		}
 
