@@ -82,50 +82,49 @@ namespace OBRIFEN
       {
         // Each match hands the clone to that type's own Clone, so its extra fields are copied as
         // well. Only the first matching type in this chain is used.
-        var withBlock = this;
         if (this is His_Formulier)
         {
-          return ((His_Formulier)withBlock).Clone();
+          return ((His_Formulier)this).Clone();
         }
         else if (this is Cydetec_Agenda_Triage)
         {
-          return ((Cydetec_Agenda_Triage)withBlock).Clone();
+          return ((Cydetec_Agenda_Triage)this).Clone();
         }
         else if (this is Cydetec_EConsult_AntwoordDelen)
         {
-          return ((Cydetec_EConsult_AntwoordDelen)withBlock).Clone();
+          return ((Cydetec_EConsult_AntwoordDelen)this).Clone();
         }
         else if (this is Cydetec_Plugin)
         {
-          return ((Cydetec_Plugin)withBlock).Clone();
+          return ((Cydetec_Plugin)this).Clone();
         }
         else if (this is Cydetec_Plugin_Beslisregels)
         {
-          return ((Cydetec_Plugin_Beslisregels)withBlock).Clone();
+          return ((Cydetec_Plugin_Beslisregels)this).Clone();
         }
         else if (this is Cydetec_Plugin_Executable)
         {
-          return ((Cydetec_Plugin_Executable)withBlock).Clone();
+          return ((Cydetec_Plugin_Executable)this).Clone();
         }
         else if (this is Cydetec_Plugin_PrintSjabloon)
         {
-          return ((Cydetec_Plugin_PrintSjabloon)withBlock).Clone();
+          return ((Cydetec_Plugin_PrintSjabloon)this).Clone();
         }
         else if (this is Cydetec_Plugin_Web)
         {
-          return ((Cydetec_Plugin_Web)withBlock).Clone();
+          return ((Cydetec_Plugin_Web)this).Clone();
         }
         else if (this is Cydetec_Plugin_BestaandFormulier)
         {
-          return ((Cydetec_Plugin_BestaandFormulier)withBlock).Clone();
+          return ((Cydetec_Plugin_BestaandFormulier)this).Clone();
         }
         else if (this is Cydetec_Plugin_WebParameters)
         {
-          return ((Cydetec_Plugin_WebParameters)withBlock).Clone();
+          return ((Cydetec_Plugin_WebParameters)this).Clone();
         }
         else if (this is Cydetec_Plugin_WebSingleXML)
         {
-          return ((Cydetec_Plugin_WebSingleXML)withBlock).Clone();
+          return ((Cydetec_Plugin_WebSingleXML)this).Clone();
         }
       }
       // Reached only when no listed type matched. The copy keeps the same Id instead of taking a
