@@ -138,8 +138,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name) 
 		{
-			string empty = Name;
-			if (empty == "/Identificatie")
+			if (Name == "/Identificatie")
 			{
 				return this.Identificatie;
 			}
