@@ -153,7 +153,6 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name) 
 		{
-			string empty = Name;
 			throw new Exception("Not found: " + Name);
 		}
 		/// <summary>
