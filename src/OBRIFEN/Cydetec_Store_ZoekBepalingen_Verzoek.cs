@@ -143,8 +143,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name) 
 		{
-			string empty = Name;
-			if (empty == "/Identificatie")
+			if (Name == "/Identificatie")
 			{
 				return this.Identificatie;
 			}
