@@ -99,7 +99,6 @@ namespace OBRIFEN {
         /// This type has no sub-messages, so every name throws.
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name) {
-            string a = Name;
             throw new System.Exception("Not found: " + Name);
         }
         public override string XMLInnerText(string Path) {
@@ -234,13 +233,12 @@ namespace OBRIFEN {
         /// placed like the source.
         /// </summary>
         public ListCydetec_Switchboard_Feit Clone() {
-            ListCydetec_Switchboard_Feit a = this;
             ListCydetec_Switchboard_Feit b = new ListCydetec_Switchboard_Feit();
             b.FieldName = FieldName;
             b.ParentClassIdentifier = ParentClassIdentifier;
             System.Collections.Generic.List<Cydetec_Switchboard_Feit>.Enumerator c = new System.Collections.Generic.List<Cydetec_Switchboard_Feit>.Enumerator();
             try {
-                c = a.GetEnumerator();
+                c = this.GetEnumerator();
                 while (c.MoveNext()) {
                     Cydetec_Switchboard_Feit d = c.Current;
                     b.Add(d.Clone());
@@ -321,7 +319,6 @@ namespace OBRIFEN {
             return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeByPath(Path));
         }
         public override BaseOBRIFENObject SubBericht(string Name) {
-            string a = Name;
             throw new System.Exception("Not found: " + Name);
         }
         public override string XMLInnerText(string Path) {
@@ -425,13 +422,12 @@ namespace OBRIFEN {
         /// The clone keeps every item's id and the list's placement fields.
         /// </summary>
         public ListCydetec_Switchboard_FeitDefinitie Clone() {
-            ListCydetec_Switchboard_FeitDefinitie a = this;
             ListCydetec_Switchboard_FeitDefinitie b = new ListCydetec_Switchboard_FeitDefinitie();
             b.FieldName = FieldName;
             b.ParentClassIdentifier = ParentClassIdentifier;
             System.Collections.Generic.List<Cydetec_Switchboard_FeitDefinitie>.Enumerator c = new System.Collections.Generic.List<Cydetec_Switchboard_FeitDefinitie>.Enumerator();
             try {
-                c = a.GetEnumerator();
+                c = this.GetEnumerator();
                 while (c.MoveNext()) {
                     Cydetec_Switchboard_FeitDefinitie d = c.Current;
                     b.Add(d.Clone());
@@ -511,7 +507,6 @@ namespace OBRIFEN {
             return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ExtraWaardeByPath(Path));
         }
         public override BaseOBRIFENObject SubBericht(string Name) {
-            string a = Name;
             throw new System.Exception("Not found: " + Name);
         }
         /// <summary>
@@ -654,13 +649,12 @@ namespace OBRIFEN {
         /// copied.
         /// </summary>
         public ListCydetec_Switchboard_GroepenBeheer_AddGroep_Antwoord Clone() {
-            ListCydetec_Switchboard_GroepenBeheer_AddGroep_Antwoord a = this;
             ListCydetec_Switchboard_GroepenBeheer_AddGroep_Antwoord b = new ListCydetec_Switchboard_GroepenBeheer_AddGroep_Antwoord();
             b.FieldName = FieldName;
             b.ParentClassIdentifier = ParentClassIdentifier;
             System.Collections.Generic.List<Cydetec_Switchboard_GroepenBeheer_AddGroep_Antwoord>.Enumerator c = new System.Collections.Generic.List<Cydetec_Switchboard_GroepenBeheer_AddGroep_Antwoord>.Enumerator();
             try {
-                c = a.GetEnumerator();
+                c = this.GetEnumerator();
                 while (c.MoveNext()) {
                     Cydetec_Switchboard_GroepenBeheer_AddGroep_Antwoord d = c.Current;
                     b.Add(d.Clone());
@@ -748,8 +742,7 @@ namespace OBRIFEN {
         /// The only sub-message is Identificatie. It can be null when none was set.
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name) {
-            string a = Name;
-            if (a == "/Identificatie") {
+            if (Name == "/Identificatie") {
                 return Identificatie;
             }
             throw new System.Exception("Not found: " + Name);
