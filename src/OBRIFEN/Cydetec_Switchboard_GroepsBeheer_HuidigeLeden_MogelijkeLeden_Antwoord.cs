@@ -357,11 +357,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListCydetec_Switchboard_GroepsBeheer_HuidigeLeden_Antwoord Clone()
 		{
-			ListCydetec_Switchboard_GroepsBeheer_HuidigeLeden_Antwoord l = this;
 			ListCydetec_Switchboard_GroepsBeheer_HuidigeLeden_Antwoord o = new ListCydetec_Switchboard_GroepsBeheer_HuidigeLeden_Antwoord();
 			o.FieldName = FieldName;
 			o.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (Cydetec_Switchboard_GroepsBeheer_HuidigeLeden_Antwoord x in l)
+			foreach (Cydetec_Switchboard_GroepsBeheer_HuidigeLeden_Antwoord x in this)
 			{
 				o.Add(x.Clone());
 			}
@@ -533,8 +532,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string __Name = Name;
-			if (__Name == "/Identificatie")
+			if (Name == "/Identificatie")
 			{
 				return Identificatie;
 			}
@@ -811,11 +809,10 @@ namespace OBRIFEN
 
 		public ListCydetec_Switchboard_GroepsBeheer_HuidigeLeden_Verzoek Clone()
 		{
-			ListCydetec_Switchboard_GroepsBeheer_HuidigeLeden_Verzoek l = this;
 			ListCydetec_Switchboard_GroepsBeheer_HuidigeLeden_Verzoek o = new ListCydetec_Switchboard_GroepsBeheer_HuidigeLeden_Verzoek();
 			o.FieldName = FieldName;
 			o.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (Cydetec_Switchboard_GroepsBeheer_HuidigeLeden_Verzoek x in l)
+			foreach (Cydetec_Switchboard_GroepsBeheer_HuidigeLeden_Verzoek x in this)
 			{
 				o.Add(x.Clone());
 			}
@@ -1131,11 +1128,10 @@ namespace OBRIFEN
 
 		public ListCydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Antwoord Clone()
 		{
-			ListCydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Antwoord l = this;
 			ListCydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Antwoord o = new ListCydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Antwoord();
 			o.FieldName = FieldName;
 			o.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (Cydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Antwoord x in l)
+			foreach (Cydetec_Switchboard_GroepsBeheer_MogelijkeLeden_Antwoord x in this)
 			{
 				o.Add(x.Clone());
 			}
