@@ -487,11 +487,10 @@ namespace OBRIFEN
   {
    // Items are cloned one by one and added through Add, so the clones get this list's Parent;
    // clones keep the original Ids, so Add never gives them new ones.
-   ListCydetec_Switchboard_Security_CreateUser_Verzoek l = this;
    ListCydetec_Switchboard_Security_CreateUser_Verzoek ClonedList = new ListCydetec_Switchboard_Security_CreateUser_Verzoek();
    ClonedList.FieldName = this.FieldName;
    ClonedList.ParentClassIdentifier = this.ParentClassIdentifier;
-   foreach (var item in l)
+   foreach (var item in this)
    {
     ClonedList.Add(item.Clone());
    }
@@ -799,11 +798,10 @@ namespace OBRIFEN
 
   public ListCydetec_Switchboard_Security_DestroySession_Antwoord Clone()
   {
-   ListCydetec_Switchboard_Security_DestroySession_Antwoord l = this;
    ListCydetec_Switchboard_Security_DestroySession_Antwoord ClonedList = new ListCydetec_Switchboard_Security_DestroySession_Antwoord();
    ClonedList.FieldName = this.FieldName;
    ClonedList.ParentClassIdentifier = this.ParentClassIdentifier;
-   foreach (var item in l)
+   foreach (var item in this)
    {
     ClonedList.Add(item.Clone());
    }
@@ -1126,11 +1124,10 @@ namespace OBRIFEN
 
   public ListCydetec_Switchboard_Security_DestroySession_Verzoek Clone()
   {
-   ListCydetec_Switchboard_Security_DestroySession_Verzoek l = this;
    ListCydetec_Switchboard_Security_DestroySession_Verzoek ClonedList = new ListCydetec_Switchboard_Security_DestroySession_Verzoek();
    ClonedList.FieldName = this.FieldName;
    ClonedList.ParentClassIdentifier = this.ParentClassIdentifier;
-   foreach (var item in l)
+   foreach (var item in this)
    {
     ClonedList.Add(item.Clone());
    }
