@@ -145,8 +145,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Name_ = Name;
-            if (Operators.CompareString(Name_, "/Identificatie", false) == 0)
+            if (Operators.CompareString(Name, "/Identificatie", false) == 0)
             {
                 return Identificatie;
             }
@@ -383,11 +382,10 @@ namespace OBRIFEN
 
         public ListCydetec_Switchboard_Security_GetGebruikersFeiten_Verzoek Clone()
         {
-            ListCydetec_Switchboard_Security_GetGebruikersFeiten_Verzoek _List = this;
             ListCydetec_Switchboard_Security_GetGebruikersFeiten_Verzoek _NewList = new ListCydetec_Switchboard_Security_GetGebruikersFeiten_Verzoek();
             _NewList.FieldName = FieldName;
             _NewList.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Switchboard_Security_GetGebruikersFeiten_Verzoek _Item in _List)
+            foreach (Cydetec_Switchboard_Security_GetGebruikersFeiten_Verzoek _Item in this)
             {
                 _NewList.Add(_Item.Clone());
             }
