@@ -282,11 +282,10 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Switchboard_Security_ResendBlockToken_Antwoord Clone()
         {
-            ListCydetec_Switchboard_Security_ResendBlockToken_Antwoord _List = this;
             ListCydetec_Switchboard_Security_ResendBlockToken_Antwoord _NewList = new ListCydetec_Switchboard_Security_ResendBlockToken_Antwoord();
             _NewList.FieldName = FieldName;
             _NewList.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Switchboard_Security_ResendBlockToken_Antwoord _Item in _List)
+            foreach (Cydetec_Switchboard_Security_ResendBlockToken_Antwoord _Item in this)
             {
                 _NewList.Add(_Item.Clone());
             }
