@@ -129,8 +129,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string b = Name;
-			switch (b) {
+			switch (Name) {
 				case "/Identificatie":
 				{
 					return Identificatie;
