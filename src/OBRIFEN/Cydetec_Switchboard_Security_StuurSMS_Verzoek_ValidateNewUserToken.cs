@@ -139,8 +139,7 @@ namespace OBRIFEN
             
             public override BaseOBRIFENObject SubBericht(string Name)
             {
-                string switchName = Name;
-				if (switchName == "/Identificatie")
+				if (Name == "/Identificatie")
 				{
 					{
 						// "/Identificatie" is the only sub-message. Any other name throws, and a
@@ -984,8 +983,7 @@ namespace OBRIFEN
             
             public override BaseOBRIFENObject SubBericht(string Name)
             {
-                string switchName = Name;
-				if (switchName == "/Identificatie")
+				if (Name == "/Identificatie")
 				{
 					{
 						// Only "/Identificatie" names a sub-message. The value is returned even
