@@ -297,9 +297,8 @@ namespace OBRIFEN
 				// Value must be enumerable and hold only blocks. A new list is built instead of
 				// keeping the caller's collection, so later changes to that collection do not
 				// reach this message.
-				var withBlock1 = Value;
 				_Blokken = new ListCydetec_Agenda_Blok();
-				foreach (BaseOBRIFENObject item in (IEnumerable)withBlock1)
+				foreach (BaseOBRIFENObject item in (IEnumerable)Value)
 					_Blokken.Add((Cydetec_Agenda_Blok)item);
 			}
 		}
@@ -717,9 +716,8 @@ namespace OBRIFEN
 			{
 				// Value must be enumerable and hold only agendas. A fresh list replaces the old
 				// one.
-				var withBlock1 = Value;
 				_Agendas = new ListCydetec_Agenda();
-				foreach (BaseOBRIFENObject item in (IEnumerable)withBlock1)
+				foreach (BaseOBRIFENObject item in (IEnumerable)Value)
 					_Agendas.Add((Cydetec_Agenda)item);
 			}
 		}
@@ -983,9 +981,8 @@ namespace OBRIFEN
 			{
 				// Value must be enumerable and contain only object descriptions, or the cast
 				// inside the loop throws.
-				var withBlock1 = Value;
 				_ObjectOmschrijvingen = new ListOBRIFEN_Communicatie_ObjectOmschrijving();
-				foreach (BaseOBRIFENObject item in (IEnumerable)withBlock1)
+				foreach (BaseOBRIFENObject item in (IEnumerable)Value)
 					_ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving)item);
 			}
 		}
