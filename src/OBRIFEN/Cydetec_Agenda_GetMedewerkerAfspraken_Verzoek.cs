@@ -414,8 +414,7 @@ namespace OBRIFEN
 		{
 			
 			{
-				var withBlock = Omschrijvingen;
-				foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in withBlock)
+				foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 				{
 					// Builds placeholder requests carrying only the described Id; all other fields
 					// stay default.

@@ -314,8 +314,7 @@ namespace OBRIFEN
 		{
 			
 			{
-				var withBlock = Omschrijvingen;
-				foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in withBlock)
+				foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 				{
 					Cydetec_Agenda_GetPatientAfspraken_Antwoord Object = new Cydetec_Agenda_GetPatientAfspraken_Antwoord();
 					Object.Id = Omschrijving.Id;
