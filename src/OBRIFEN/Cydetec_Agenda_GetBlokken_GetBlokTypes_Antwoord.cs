@@ -28,11 +28,10 @@ namespace OBRIFEN
 		public Cydetec_Agenda_GetBlokken_Antwoord(OBRIFEN_Communicatie_Status CommunicatieStatus, string StatusTekst, string UitgebreideStatus, ListCydetec_Agenda_Blok Blokken) : this()
 		{
 			{
-				var withBlock = this;
-				withBlock.CommunicatieStatus = CommunicatieStatus;
-				withBlock.StatusTekst = StatusTekst;
-				withBlock.UitgebreideStatus = UitgebreideStatus;
-				withBlock.Blokken = Blokken;
+				this.CommunicatieStatus = CommunicatieStatus;
+				this.StatusTekst = StatusTekst;
+				this.UitgebreideStatus = UitgebreideStatus;
+				this.Blokken = Blokken;
 				_Blokken.FieldName = "Blokken";
 				_Blokken.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Agenda_GetBlokken_Antwoord;
 				_Blokken.Parent = this;
@@ -298,9 +297,8 @@ namespace OBRIFEN
 				// Value must be enumerable and hold only blocks. A new list is built instead of
 				// keeping the caller's collection, so later changes to that collection do not
 				// reach this message.
-				var withBlock1 = Value;
 				_Blokken = new ListCydetec_Agenda_Blok();
-				foreach (BaseOBRIFENObject item in (IEnumerable)withBlock1)
+				foreach (BaseOBRIFENObject item in (IEnumerable)Value)
 					_Blokken.Add((Cydetec_Agenda_Blok)item);
 			}
 		}
@@ -382,13 +380,12 @@ namespace OBRIFEN
 		public Cydetec_Agenda_GetBlokken_Verzoek(OBRIFEN_Communicatie_Identificatie Identificatie, string ZenderIP, string OntvangerEntiteit, DateTime Start, DateTime Eind, ListCydetec_Agenda Agendas) : this()
 		{
 			{
-				var withBlock = this;
-				withBlock.Identificatie = Identificatie;
-				withBlock.ZenderIP = ZenderIP;
-				withBlock.OntvangerEntiteit = OntvangerEntiteit;
-				withBlock.Start = Start;
-				withBlock.Eind = Eind;
-				withBlock.Agendas = Agendas;
+				this.Identificatie = Identificatie;
+				this.ZenderIP = ZenderIP;
+				this.OntvangerEntiteit = OntvangerEntiteit;
+				this.Start = Start;
+				this.Eind = Eind;
+				this.Agendas = Agendas;
 				_Agendas.FieldName = "Agendas";
 				_Agendas.ParentClassIdentifier = enumOBRIFEN_Object.Cydetec_Agenda_GetBlokken_Verzoek;
 				_Agendas.Parent = this;
@@ -719,9 +716,8 @@ namespace OBRIFEN
 			{
 				// Value must be enumerable and hold only agendas. A fresh list replaces the old
 				// one.
-				var withBlock1 = Value;
 				_Agendas = new ListCydetec_Agenda();
-				foreach (BaseOBRIFENObject item in (IEnumerable)withBlock1)
+				foreach (BaseOBRIFENObject item in (IEnumerable)Value)
 					_Agendas.Add((Cydetec_Agenda)item);
 			}
 		}
@@ -781,11 +777,10 @@ namespace OBRIFEN
 		public Cydetec_Agenda_GetBlokTypes_Antwoord(OBRIFEN_Communicatie_Status CommunicatieStatus, string StatusTekst, string UitgebreideStatus, ListOBRIFEN_Communicatie_ObjectOmschrijving ObjectOmschrijvingen) : this()
 		{
 			{
-				var withBlock = this;
-				withBlock.CommunicatieStatus = CommunicatieStatus;
-				withBlock.StatusTekst = StatusTekst;
-				withBlock.UitgebreideStatus = UitgebreideStatus;
-				withBlock.ObjectOmschrijvingen = ObjectOmschrijvingen;
+				this.CommunicatieStatus = CommunicatieStatus;
+				this.StatusTekst = StatusTekst;
+				this.UitgebreideStatus = UitgebreideStatus;
+				this.ObjectOmschrijvingen = ObjectOmschrijvingen;
 
 				_Id = ModNewIds.NewId(enumOBRIFEN_Object.Cydetec_Agenda_GetBlokTypes_Antwoord);
 			}
@@ -986,9 +981,8 @@ namespace OBRIFEN
 			{
 				// Value must be enumerable and contain only object descriptions, or the cast
 				// inside the loop throws.
-				var withBlock1 = Value;
 				_ObjectOmschrijvingen = new ListOBRIFEN_Communicatie_ObjectOmschrijving();
-				foreach (BaseOBRIFENObject item in (IEnumerable)withBlock1)
+				foreach (BaseOBRIFENObject item in (IEnumerable)Value)
 					_ObjectOmschrijvingen.Add((OBRIFEN_Communicatie_ObjectOmschrijving)item);
 			}
 		}

@@ -414,8 +414,7 @@ namespace OBRIFEN
 		{
 			
 			{
-				var withBlock = Omschrijvingen;
-				foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in withBlock)
+				foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 				{
 					// Builds placeholder requests carrying only the described Id; all other fields
 					// stay default.
@@ -453,8 +452,7 @@ namespace OBRIFEN
 			Clone.FieldName = FieldName;
 			Clone.ParentClassIdentifier = ParentClassIdentifier;
 			{
-				var withBlock = this;
-				foreach (Cydetec_Agenda_GetMedewerkerAfspraken_Verzoek Item in withBlock)
+				foreach (Cydetec_Agenda_GetMedewerkerAfspraken_Verzoek Item in this)
 				{
 					Clone.Add(Item.Clone());
 				}

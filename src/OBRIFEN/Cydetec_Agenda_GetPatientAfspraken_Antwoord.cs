@@ -314,8 +314,7 @@ namespace OBRIFEN
 		{
 			
 			{
-				var withBlock = Omschrijvingen;
-				foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in withBlock)
+				foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 				{
 					Cydetec_Agenda_GetPatientAfspraken_Antwoord Object = new Cydetec_Agenda_GetPatientAfspraken_Antwoord();
 					Object.Id = Omschrijving.Id;
@@ -346,8 +345,7 @@ namespace OBRIFEN
 			Clone.FieldName = FieldName;
 			Clone.ParentClassIdentifier = ParentClassIdentifier;
 			{
-				var withBlock = this;
-				foreach (Cydetec_Agenda_GetPatientAfspraken_Antwoord Item in withBlock)
+				foreach (Cydetec_Agenda_GetPatientAfspraken_Antwoord Item in this)
 				{
 					Clone.Add(Item.Clone());
 				}
