@@ -30,14 +30,12 @@ namespace Cydetec.His.Data
 			// DisplayText on null.
 			if (BerichtId != -1)
 			{
-				object obj = str;
-				str = Conversions.ToString(Operators.ConcatenateObject(obj, Operators.ConcatenateObject("Bericht: ", this.Bericht().DisplayText())));
+				str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("Bericht: ", this.Bericht().DisplayText())));
 			}
 
 			if (MedewerkerId != -1)
 			{
-				object obj2 = str;
-				str = Conversions.ToString(Operators.ConcatenateObject(obj2, Operators.ConcatenateObject("Medewerker: ", this.Medewerker().DisplayText())));
+				str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("Medewerker: ", this.Medewerker().DisplayText())));
 			}
 
 			return str;
@@ -49,14 +47,14 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override void FindSet(int id, ref Cydetec.Data.Shared.QuickResultSet ResultSet, ref int RecordNumber)
 		{
-			int num = 0;
-			while (num < modHisObjectManager.HisObjectsMgr.MyListSetBerichtGezienDoor.Count)
+			int index = 0;
+			while (index < modHisObjectManager.HisObjectsMgr.MyListSetBerichtGezienDoor.Count)
 			{
-				SetBerichtGezienDoor setBerichtGezienDoor = (SetBerichtGezienDoor)((MgrSetBerichtGezienDoor)modHisObjectManager.HisObjectsMgr.MyListSetBerichtGezienDoor[num]).HisSet;
+				SetBerichtGezienDoor setBerichtGezienDoor = (SetBerichtGezienDoor)((MgrSetBerichtGezienDoor)modHisObjectManager.HisObjectsMgr.MyListSetBerichtGezienDoor[index]).HisSet;
 				if (!setBerichtGezienDoor.Contains(id, ref ResultSet, ref RecordNumber))
 				{
 					setBerichtGezienDoor = null;
-					num++;
+					index++;
 				}
 				else
 				{
@@ -79,15 +77,13 @@ namespace Cydetec.His.Data
 				if (base.QuickParentResultSet == null)
 				{
 					base.CheckGetSel();
-					int result = this._BerichtId;
-					return result;
+					return this._BerichtId;
 				}
 				else
 				{
 					// Column 4 matches the layout in QuickLoadSelFromResultSet: date at 2, user at
 					// 3, BerichtId at 4.
-					int result = base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 4);
-					return result;
+					return base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 4);
 				}
 			}
 			set
@@ -122,14 +118,12 @@ namespace Cydetec.His.Data
 				if (base.QuickParentResultSet == null)
 				{
 					base.CheckGetSel();
-					int result = this._MedewerkerId;
-					return result;
+					return this._MedewerkerId;
 				}
 				else
 				{
 					// Column 5 is MedewerkerId.
-					int result = base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 5);
-					return result;
+					return base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 5);
 				}
 			}
 			set
