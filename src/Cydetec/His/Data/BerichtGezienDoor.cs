@@ -25,20 +25,20 @@ namespace Cydetec.His.Data
 
 		public override string DescribeObject()
 		{
-			string str = "";
+			string description = "";
 			// The linked object is described only when its id is set, which avoids calling
 			// DisplayText on null.
 			if (BerichtId != -1)
 			{
-				str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("Bericht: ", this.Bericht().DisplayText())));
+				description = Conversions.ToString(Operators.ConcatenateObject(description, Operators.ConcatenateObject("Bericht: ", this.Bericht().DisplayText())));
 			}
 
 			if (MedewerkerId != -1)
 			{
-				str = Conversions.ToString(Operators.ConcatenateObject(str, Operators.ConcatenateObject("Medewerker: ", this.Medewerker().DisplayText())));
+				description = Conversions.ToString(Operators.ConcatenateObject(description, Operators.ConcatenateObject("Medewerker: ", this.Medewerker().DisplayText())));
 			}
 
-			return str;
+			return description;
 		}
 
 		/// <summary>
