@@ -50,14 +50,14 @@ namespace Cydetec.His.Data
 		}
 		public override string DescribeObject()
 		{
-			string text = "";
-			text = text + "Omschrijving: " + this.Omschrijving;
-			text = text + "ATCode: " + this.ATCode;
+			string description = "";
+			description = description + "Omschrijving: " + this.Omschrijving;
+			description = description + "ATCode: " + this.ATCode;
 			if (this.HandelsProductId != -1)
 			{
-				text = text + "HandelsProduct: " + this.HandelsProduct().DisplayText();
+				description = description + "HandelsProduct: " + this.HandelsProduct().DisplayText();
 			}
-			return text;
+			return description;
 		}
 		/// <summary>
 		/// Takes the first cached Artikel set that reports the id and stops there.
@@ -66,16 +66,16 @@ namespace Cydetec.His.Data
 		{
 			checked
 			{
-				int num = 0;
-				while (num < modZIndexObjectManager.ZIndexObjectsMgr.MyListSetArtikel.Count)
+				int index = 0;
+				while (index < modZIndexObjectManager.ZIndexObjectsMgr.MyListSetArtikel.Count)
 				{
-					SetArtikel setArtikel = (SetArtikel)((MgrSetArtikel)modZIndexObjectManager.ZIndexObjectsMgr.MyListSetArtikel[num]).HisSet;
+					SetArtikel setArtikel = (SetArtikel)((MgrSetArtikel)modZIndexObjectManager.ZIndexObjectsMgr.MyListSetArtikel[index]).HisSet;
 					if (setArtikel.Contains(id, ref ResultSet, ref RecordNumber))
 					{
 						break;
 					}
 					setArtikel = null;
-					num++;
+					index++;
 				}
 			}
 		}
