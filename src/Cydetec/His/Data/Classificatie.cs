@@ -44,10 +44,10 @@ namespace Cydetec.His.Data
 		}
 		public override string DescribeObject()
 		{
-			string text = "";
-			text = text + "ATC: " + this.ATC;
-			text = text + "Omschrijving: " + this.Omschrijving;
-			return text;
+			string description = "";
+			description = description + "ATC: " + this.ATC;
+			description = description + "Omschrijving: " + this.Omschrijving;
+			return description;
 		}
 		/// <summary>
 		/// Takes the first cached Classificatie set that reports the id and stops there.
@@ -56,16 +56,16 @@ namespace Cydetec.His.Data
 		{
 			checked
 			{
-				int num = 0;
-				while (num < modZIndexObjectManager.ZIndexObjectsMgr.MyListSetClassificatie.Count)
+				int index = 0;
+				while (index < modZIndexObjectManager.ZIndexObjectsMgr.MyListSetClassificatie.Count)
 				{
-					SetClassificatie setClassificatie = (SetClassificatie)((MgrSetClassificatie)modZIndexObjectManager.ZIndexObjectsMgr.MyListSetClassificatie[num]).HisSet;
+					SetClassificatie setClassificatie = (SetClassificatie)((MgrSetClassificatie)modZIndexObjectManager.ZIndexObjectsMgr.MyListSetClassificatie[index]).HisSet;
 					if (setClassificatie.Contains(id, ref ResultSet, ref RecordNumber))
 					{
 						break;
 					}
 					setClassificatie = null;
-					num++;
+					index++;
 				}
 			}
 		}
