@@ -24,16 +24,16 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override string DescribeObject()
 		{
-			string text = "";
+			string description = "";
 			if (this.MemoCodeId != -1)
 			{
-				text = text + "MemoCode: " + this.MemoCode().DisplayText();
+				description = description + "MemoCode: " + this.MemoCode().DisplayText();
 			}
 			if (this.VoorschrijfProductId != -1)
 			{
-				text = text + "VoorschrijfProduct: " + this.VoorschrijfProduct().DisplayText();
+				description = description + "VoorschrijfProduct: " + this.VoorschrijfProduct().DisplayText();
 			}
-			return text;
+			return description;
 		}
 		/// <summary>
 		/// Walks every cached GeneriekMemocode set and stops at the first one whose Contains call
@@ -44,16 +44,16 @@ namespace Cydetec.His.Data
 		{
 			checked
 			{
-				int num = 0;
-				while (num < modZIndexObjectManager.ZIndexObjectsMgr.MyListSetGeneriekMemocode.Count)
+				int index = 0;
+				while (index < modZIndexObjectManager.ZIndexObjectsMgr.MyListSetGeneriekMemocode.Count)
 				{
-					SetGeneriekMemocode setGeneriekMemocode = (SetGeneriekMemocode)((MgrSetGeneriekMemocode)modZIndexObjectManager.ZIndexObjectsMgr.MyListSetGeneriekMemocode[num]).HisSet;
+					SetGeneriekMemocode setGeneriekMemocode = (SetGeneriekMemocode)((MgrSetGeneriekMemocode)modZIndexObjectManager.ZIndexObjectsMgr.MyListSetGeneriekMemocode[index]).HisSet;
 					if (setGeneriekMemocode.Contains(id, ref ResultSet, ref RecordNumber))
 					{
 						break;
 					}
 					setGeneriekMemocode = null;
-					num++;
+					index++;
 				}
 			}
 		}
