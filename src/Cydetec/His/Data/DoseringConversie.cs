@@ -33,17 +33,17 @@ namespace Cydetec.His.Data
         public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
         {
             // This equals Count; with no managed sets the loop does not run.
-            int num2 = (modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetDoseringConversie.Count - 1) + 1;
-            int num = 0;
-            while (num < num2)
+            int count = (modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetDoseringConversie.Count - 1) + 1;
+            int index = 0;
+            while (index < count)
             {
-                SetDoseringConversie set = (SetDoseringConversie) ((MgrSetDoseringConversie) modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetDoseringConversie[num]).HisSet;
+                SetDoseringConversie set = (SetDoseringConversie) ((MgrSetDoseringConversie) modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetDoseringConversie[index]).HisSet;
                 if (set.Contains(id, ref ResultSet, ref RecordNumber))
                 {
                     return;
                 }
                 set = null;
-                num++;
+                index++;
             }
         }
 
@@ -101,15 +101,15 @@ namespace Cydetec.His.Data
         /// </summary>
         public override void QuickLoadSelFromResultSet(QuickResultSet QuickResultSet, int RecNr)
         {
-            int num = 2;
-            base.MutatieDatum = QuickResultSet.AsDateTime(RecNr, num);
-            num++;
-            base.MutatieUser = QuickResultSet.AsInteger(RecNr, num);
-            num++;
-            this._Omschrijving = QuickResultSet.AsString(RecNr, num);
-            num++;
-            this._Code = QuickResultSet.AsString(RecNr, num);
-            num++;
+            int fieldNr = 2;
+            base.MutatieDatum = QuickResultSet.AsDateTime(RecNr, fieldNr);
+            fieldNr++;
+            base.MutatieUser = QuickResultSet.AsInteger(RecNr, fieldNr);
+            fieldNr++;
+            this._Omschrijving = QuickResultSet.AsString(RecNr, fieldNr);
+            fieldNr++;
+            this._Code = QuickResultSet.AsString(RecNr, fieldNr);
+            fieldNr++;
         }
 
         protected override bool RecLoad(int Id, ref List<object[]> XMLResults, ref int StatusCode, ref string StatusString)
@@ -122,12 +122,12 @@ namespace Cydetec.His.Data
         public override object GetPropertyByName(string Name)
         {
             // Matching ignores case; an unknown name returns null.
-            string str = Name.ToUpper();
-            if (StringType.StrCmp(str, "OMSCHRIJVING", false) == 0)
+            string upperName = Name.ToUpper();
+            if (StringType.StrCmp(upperName, "OMSCHRIJVING", false) == 0)
             {
                 return this.Omschrijving;
             }
-            if (StringType.StrCmp(str, "CODE", false) == 0)
+            if (StringType.StrCmp(upperName, "CODE", false) == 0)
             {
                 return this.Code;
             }
@@ -137,12 +137,12 @@ namespace Cydetec.His.Data
         public override void SetPropertyByName(string Name, string Value)
         {
             // An unknown name is ignored.
-            string str = Name.ToUpper();
-            if (StringType.StrCmp(str, "OMSCHRIJVING", false) == 0)
+            string upperName = Name.ToUpper();
+            if (StringType.StrCmp(upperName, "OMSCHRIJVING", false) == 0)
             {
                 this.Omschrijving = Value;
             }
-            else if (StringType.StrCmp(str, "CODE", false) == 0)
+            else if (StringType.StrCmp(upperName, "CODE", false) == 0)
             {
                 this.Code = Value;
             }
