@@ -34,17 +34,17 @@ namespace Cydetec.His.Data
         public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
         {
             // This equals Count; with no managed sets the loop does not run.
-            int num2 = (modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetICPCPatientBrief.Count - 1) + 1;
-            int num = 0;
-            while (num < num2)
+            int count = (modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetICPCPatientBrief.Count - 1) + 1;
+            int index = 0;
+            while (index < count)
             {
-                SetICPCPatientBrief set = (SetICPCPatientBrief) ((MgrSetICPCPatientBrief) modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetICPCPatientBrief[num]).HisSet;
+                SetICPCPatientBrief set = (SetICPCPatientBrief) ((MgrSetICPCPatientBrief) modFENDEBEXObjectManager.FENDEBEXObjectsMgr.MyListSetICPCPatientBrief[index]).HisSet;
                 if (set.Contains(id, ref ResultSet, ref RecordNumber))
                 {
                     return;
                 }
                 set = null;
-                num++;
+                index++;
             }
         }
 
@@ -103,15 +103,15 @@ namespace Cydetec.His.Data
         /// </summary>
         public override void QuickLoadSelFromResultSet(QuickResultSet QuickResultSet, int RecNr)
         {
-            int num = 2;
-            base.MutatieDatum = QuickResultSet.AsDateTime(RecNr, num);
-            num++;
-            base.MutatieUser = QuickResultSet.AsInteger(RecNr, num);
-            num++;
-            this._ICPC = QuickResultSet.AsString(RecNr, num);
-            num++;
-            this._BriefNummer = QuickResultSet.AsString(RecNr, num);
-            num++;
+            int fieldNr = 2;
+            base.MutatieDatum = QuickResultSet.AsDateTime(RecNr, fieldNr);
+            fieldNr++;
+            base.MutatieUser = QuickResultSet.AsInteger(RecNr, fieldNr);
+            fieldNr++;
+            this._ICPC = QuickResultSet.AsString(RecNr, fieldNr);
+            fieldNr++;
+            this._BriefNummer = QuickResultSet.AsString(RecNr, fieldNr);
+            fieldNr++;
         }
 
         protected override bool RecLoad(int Id, ref List<object[]> XMLResults, ref int StatusCode, ref string StatusString)
@@ -125,12 +125,12 @@ namespace Cydetec.His.Data
         {
             // The name is upper-cased first, so matching ignores case. An unknown name returns
             // null.
-            string str = Name.ToUpper();
-            if (StringType.StrCmp(str, "ICPC", false) == 0)
+            string upperName = Name.ToUpper();
+            if (StringType.StrCmp(upperName, "ICPC", false) == 0)
             {
                 return this.ICPC;
             }
-            if (StringType.StrCmp(str, "BRIEFNUMMER", false) == 0)
+            if (StringType.StrCmp(upperName, "BRIEFNUMMER", false) == 0)
             {
                 return this.BriefNummer;
             }
@@ -140,12 +140,12 @@ namespace Cydetec.His.Data
         public override void SetPropertyByName(string Name, string Value)
         {
             // An unknown name is ignored without error.
-            string str = Name.ToUpper();
-            if (StringType.StrCmp(str, "ICPC", false) == 0)
+            string upperName = Name.ToUpper();
+            if (StringType.StrCmp(upperName, "ICPC", false) == 0)
             {
                 this.ICPC = Value;
             }
-            else if (StringType.StrCmp(str, "BRIEFNUMMER", false) == 0)
+            else if (StringType.StrCmp(upperName, "BRIEFNUMMER", false) == 0)
             {
                 this.BriefNummer = Value;
             }
