@@ -30,10 +30,10 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override string DescribeObject()
 		{
-			string text = "";
-			text = text + "GroupName: " + this.GroupName;
-			text = text + "Description: " + this.Description;
-			return text;
+			string description = "";
+			description = description + "GroupName: " + this.GroupName;
+			description = description + "Description: " + this.Description;
+			return description;
 		}
 		/// <summary>
 		/// Searches every registered LoginGroup set for the id and stops at the first one that
@@ -42,16 +42,16 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 		{
-			int num = 0;
-			while (num < modHisObjectManager.HisObjectsMgr.MyListSetLoginGroup.Count)
+			int index = 0;
+			while (index < modHisObjectManager.HisObjectsMgr.MyListSetLoginGroup.Count)
 			{
-				SetLoginGroup setLoginGroup = (SetLoginGroup)((MgrSetLoginGroup)modHisObjectManager.HisObjectsMgr.MyListSetLoginGroup[num]).HisSet;
+				SetLoginGroup setLoginGroup = (SetLoginGroup)((MgrSetLoginGroup)modHisObjectManager.HisObjectsMgr.MyListSetLoginGroup[index]).HisSet;
 				if (setLoginGroup.Contains(id, ref ResultSet, ref RecordNumber))
 				{
 					break;
 				}
 				setLoginGroup = null;
-				num++;
+				index++;
 			}
 		}
 		public static void RefreshObjectMgr()
@@ -260,15 +260,15 @@ namespace Cydetec.His.Data
 		{
 			// Reading starts at column 2, and the order here sets the column numbers that the lazy
 			// getters use.
-			int num = 2;
-			this.MutatieDatum = QuickResultSet.AsDateTime(RecNr, num);
-			num++;
-			this.MutatieUser = QuickResultSet.AsInteger(RecNr, num);
-			num++;
-			this._GroupName = QuickResultSet.AsString(RecNr, num);
-			num++;
-			this._Description = QuickResultSet.AsString(RecNr, num);
-			num++;
+			int fieldNr = 2;
+			this.MutatieDatum = QuickResultSet.AsDateTime(RecNr, fieldNr);
+			fieldNr++;
+			this.MutatieUser = QuickResultSet.AsInteger(RecNr, fieldNr);
+			fieldNr++;
+			this._GroupName = QuickResultSet.AsString(RecNr, fieldNr);
+			fieldNr++;
+			this._Description = QuickResultSet.AsString(RecNr, fieldNr);
+			fieldNr++;
 		}
 		protected override bool RecLoad(int Id, ref List<object[]> XMLResults, ref int StatusCode, ref string StatusString)
 		{
@@ -280,48 +280,48 @@ namespace Cydetec.His.Data
 		{
 			// Names are matched without regard to case, by upper-casing them first. Unknown names
 			// return null.
-			string text = Name.ToUpper();
-			if (Operators.CompareString(text, "GROUPNAME", false) == 0)
+			string upperName = Name.ToUpper();
+			if (Operators.CompareString(upperName, "GROUPNAME", false) == 0)
 			{
 				return this.GroupName;
 			}
-			if (Operators.CompareString(text, "DESCRIPTION", false) == 0)
+			if (Operators.CompareString(upperName, "DESCRIPTION", false) == 0)
 			{
 				return this.Description;
 			}
-			if (Operators.CompareString(text, "LIJSTLOGINUSERGROUP", false) == 0)
+			if (Operators.CompareString(upperName, "LIJSTLOGINUSERGROUP", false) == 0)
 			{
 				return this.lijstLoginUserGroup;
 			}
-			if (Operators.CompareString(text, "LASTLOGINUSERGROUP", false) == 0)
+			if (Operators.CompareString(upperName, "LASTLOGINUSERGROUP", false) == 0)
 			{
 				return this.lastLoginUserGroup;
 			}
-			if (Operators.CompareString(text, "HASLOGINUSERGROUP", false) == 0)
+			if (Operators.CompareString(upperName, "HASLOGINUSERGROUP", false) == 0)
 			{
 				return this.hasLoginUserGroup;
 			}
-			if (Operators.CompareString(text, "FIRSTLOGINUSERGROUP", false) == 0)
+			if (Operators.CompareString(upperName, "FIRSTLOGINUSERGROUP", false) == 0)
 			{
 				return this.firstLoginUserGroup;
 			}
-			if (Operators.CompareString(text, "LIJSTLOGINGROUPRIGHTSSET", false) == 0)
+			if (Operators.CompareString(upperName, "LIJSTLOGINGROUPRIGHTSSET", false) == 0)
 			{
 				return this.lijstLoginGroupRightsSet;
 			}
-			if (Operators.CompareString(text, "LASTLOGINGROUPRIGHTSSET", false) == 0)
+			if (Operators.CompareString(upperName, "LASTLOGINGROUPRIGHTSSET", false) == 0)
 			{
 				return this.lastLoginGroupRightsSet;
 			}
-			if (Operators.CompareString(text, "HASLOGINGROUPRIGHTSSET", false) == 0)
+			if (Operators.CompareString(upperName, "HASLOGINGROUPRIGHTSSET", false) == 0)
 			{
 				return this.hasLoginGroupRightsSet;
 			}
-			if (Operators.CompareString(text, "FIRSTLOGINGROUPRIGHTSSET", false) == 0)
+			if (Operators.CompareString(upperName, "FIRSTLOGINGROUPRIGHTSSET", false) == 0)
 			{
 				return this.firstLoginGroupRightsSet;
 			}
-			if (Operators.CompareString(text, "ISUSED", false) == 0)
+			if (Operators.CompareString(upperName, "ISUSED", false) == 0)
 			{
 				return this.isUsed;
 			}
@@ -330,13 +330,13 @@ namespace Cydetec.His.Data
 		public override void SetPropertyByName(string Name, string Value)
 		{
 			// Only GroupName and Description can be written by name; any other name is ignored.
-			string text = Name.ToUpper();
-			if (Operators.CompareString(text, "GROUPNAME", false) == 0)
+			string upperName = Name.ToUpper();
+			if (Operators.CompareString(upperName, "GROUPNAME", false) == 0)
 			{
 				this.GroupName = Value;
 				return;
 			}
-			if (Operators.CompareString(text, "DESCRIPTION", false) == 0)
+			if (Operators.CompareString(upperName, "DESCRIPTION", false) == 0)
 			{
 				this.Description = Value;
 				return;
