@@ -87,15 +87,15 @@ namespace Cydetec.His.Data
 
 		public override string DescribeObject()
 		{
-			var text = "";
-			text += "LastFire: " + Conversions.ToString(LastFire);
-			text += "Enabled: " + Conversions.ToString(Enabled);
-			text += "NextRun: " + Conversions.ToString(NextRun);
+			var description = "";
+			description += "LastFire: " + Conversions.ToString(LastFire);
+			description += "Enabled: " + Conversions.ToString(Enabled);
+			description += "NextRun: " + Conversions.ToString(NextRun);
 			if (ScheduleDefinitionId != -1)
 			{
-				text += "ScheduleDefinition: " + ScheduleDefinition().DisplayText();
+				description += "ScheduleDefinition: " + ScheduleDefinition().DisplayText();
 			}
-			return text;
+			return description;
 		}
 
 		public override void FindSet(int id, ref Cydetec.Data.Shared.QuickResultSet ResultSet, ref int RecordNumber)
