@@ -64,33 +64,33 @@ namespace Cydetec.His.Data
         /// </summary>
         public override string DescribeObject()
         {
-            string text = "";
+            string description = "";
 
             //** Start Describe ***
 
-            text = text + "IAKODE: " + Conversions.ToString(IAKODE);
-            text += "ErnstNiveauObvAfhandeling: " + ErnstNiveauObvAfhandeling;
-            text += "Omschrijving: " + Omschrijving;
-            text += "IAWFGE: " + IAWFGE;
-            text += "OverlapDagenA: " + OverlapDagenA;
-            text += "OverlapDagenB: " + OverlapDagenB;
+            description = description + "IAKODE: " + Conversions.ToString(IAKODE);
+            description += "ErnstNiveauObvAfhandeling: " + ErnstNiveauObvAfhandeling;
+            description += "Omschrijving: " + Omschrijving;
+            description += "IAWFGE: " + IAWFGE;
+            description += "OverlapDagenA: " + OverlapDagenA;
+            description += "OverlapDagenB: " + OverlapDagenB;
             // Each related-object accessor already returns null for -1, so without these guards
             // DisplayText would be called on null.
             if (AGeneriekProductId != -1)
-                text += "AGeneriekProduct: " + AGeneriekProduct().DisplayText();
+                description += "AGeneriekProduct: " + AGeneriekProduct().DisplayText();
             if (BGeneriekProductId != -1)
-                text += "BGeneriekProduct: " + BGeneriekProduct().DisplayText();
+                description += "BGeneriekProduct: " + BGeneriekProduct().DisplayText();
             if (AchtergrondTekstId != -1)
-                text += "AchtergrondTekst: " + AchtergrondTekst().DisplayText();
+                description += "AchtergrondTekst: " + AchtergrondTekst().DisplayText();
             if (ErnstWFGCoderingId != -1)
-                text += "ErnstWFGCodering: " + ErnstWFGCodering().DisplayText();
+                description += "ErnstWFGCodering: " + ErnstWFGCodering().DisplayText();
             if (BewijsWFGCoderingId != -1)
-                text += "BewijsWFGCodering: " + BewijsWFGCodering().DisplayText();
+                description += "BewijsWFGCodering: " + BewijsWFGCodering().DisplayText();
             if (InteractieActieId != -1)
-                text += "InteractieActie: " + InteractieActie().DisplayText();
+                description += "InteractieActie: " + InteractieActie().DisplayText();
             // *** End Describe ***
 
-            return text;
+            return description;
         }
 
         /// <summary>
