@@ -36,17 +36,17 @@ namespace Cydetec.His.Data
     /// </summary>
     public override string DescribeObject()
     {
-      string str = "";
-      str += "Dosering1Geslacht: " + this.Dosering1Geslacht;
-      str += "WinapAkkoord: " + this.WinapAkkoord;
-      str += "MinimumLeeftijdMaanden: " + this.MinimumLeeftijdMaanden;
-      str += "GPKode: " + this.GPKode;
-      str += "GPDBAS: " + this.GPDBAS;
-      str += "PRKode: " + this.PRKode;
-      if (GeneriekProductId != -1) { str += "GeneriekProduct: " + this.GeneriekProduct().DisplayText(); }
-      if (VoorschrijfProductId != -1) { str += "VoorschrijfProduct: " + this.VoorschrijfProduct().DisplayText(); }
-      if (HandelsProductId != -1) { str += "HandelsProduct: " + this.HandelsProduct().DisplayText(); }
-      return str;
+      string description = "";
+      description += "Dosering1Geslacht: " + this.Dosering1Geslacht;
+      description += "WinapAkkoord: " + this.WinapAkkoord;
+      description += "MinimumLeeftijdMaanden: " + this.MinimumLeeftijdMaanden;
+      description += "GPKode: " + this.GPKode;
+      description += "GPDBAS: " + this.GPDBAS;
+      description += "PRKode: " + this.PRKode;
+      if (GeneriekProductId != -1) { description += "GeneriekProduct: " + this.GeneriekProduct().DisplayText(); }
+      if (VoorschrijfProductId != -1) { description += "VoorschrijfProduct: " + this.VoorschrijfProduct().DisplayText(); }
+      if (HandelsProductId != -1) { description += "HandelsProduct: " + this.HandelsProduct().DisplayText(); }
+      return description;
     }
 
     #region Find Set
@@ -633,11 +633,11 @@ namespace Cydetec.His.Data
 
     public override string DescribeObject()
     {
-      string str = "";
+      string description = "";
       // Each part is added only when its id is not -1, because the lookups return null for -1.
-      if (ICPCRedenToedieningId != -1) { str += "ICPCRedenToediening: " + this.ICPCRedenToediening().DisplayText(); }
-      if (VoorschrijfProductId != -1) { str += "VoorschrijfProduct: " + this.VoorschrijfProduct().DisplayText(); }
-      return str;
+      if (ICPCRedenToedieningId != -1) { description += "ICPCRedenToediening: " + this.ICPCRedenToediening().DisplayText(); }
+      if (VoorschrijfProductId != -1) { description += "VoorschrijfProduct: " + this.VoorschrijfProduct().DisplayText(); }
+      return description;
     }
 
     #region Find Set
