@@ -1699,20 +1699,20 @@ public class LabBepalingMeting : CydetecObject {
 				// cannot be parsed adds not-filled and a remark, and the other choices are still
 				// kept.
 				stuff = Tekst.Split(new char[] { ',' });
-				foreach (string str in stuff)
+				foreach (string choiceName in stuff)
 				{
-					if (str != "")
+					if (choiceName != "")
 					{
 						try
 						{
 
-							Value.Waarde.Add((OBRIFEN.enumHis_AntwoordKeuze)Conversions.ToInteger(Enum.Parse(typeof(OBRIFEN.enumHis_AntwoordKeuze), str)));
+							Value.Waarde.Add((OBRIFEN.enumHis_AntwoordKeuze)Conversions.ToInteger(Enum.Parse(typeof(OBRIFEN.enumHis_AntwoordKeuze), choiceName)));
 						}
 						catch (Exception ex)
 						{
 							//de bepaling is nog niet ingesteld. 
 							Value.Waarde.Add(His_AntwoordKeuze.OBRIFEN_NietGevuld.Enumerator());
-							Value.Opmerking += "Onbegrepen keuze " + str + ".";
+							Value.Opmerking += "Onbegrepen keuze " + choiceName + ".";
 						}
 					}
 				}
@@ -1892,10 +1892,10 @@ public class LabBepalingMeting : CydetecObject {
 
 			if (Uitslag is OBRIFEN.His_Uitslag_Numeriek)
 			{
-				OBRIFEN.His_Uitslag_Numeriek num = (OBRIFEN.His_Uitslag_Numeriek) Uitslag;
-				Uitslag1000 = num.Waarde1000;
-				MaxWaarde1000 = num.MaximumVolgensLab1000;
-				MinWaarde1000 = num.MinimumVolgensLab1000;
+				OBRIFEN.His_Uitslag_Numeriek numeriekUitslag = (OBRIFEN.His_Uitslag_Numeriek) Uitslag;
+				Uitslag1000 = numeriekUitslag.Waarde1000;
+				MaxWaarde1000 = numeriekUitslag.MaximumVolgensLab1000;
+				MinWaarde1000 = numeriekUitslag.MinimumVolgensLab1000;
 			}
 			else if (Uitslag is OBRIFEN.His_Uitslag_DatumTijd)
 			{
