@@ -26,8 +26,7 @@ namespace Cydetec.His.Data
 				// Stored before the rebuild, so a refresh started in parallel with the same id
 				// finds them equal and skips.
 				this.RefreshSets.lastLoginUserChkSumMaxId = this.RefreshSets.LoginUserChkSumMaxId;
-				object obj = this._ListLoginUser;
-				lock (obj)
+				lock (this._ListLoginUser)
 				{
 					// The cached user list is cleared under its own lock, then cleared again
 					// outside it.
@@ -36,26 +35,26 @@ namespace Cydetec.His.Data
 				this._ListLoginUser.Clear();
 				ArrayList newList = new ArrayList();
 				var setLoginUser = new SetLoginUser[] { null };
-				int num = 0;
+				int index = 0;
 				// Each new entry keeps the Query, OrderBy and Options of the old one.
-				while (num < this.MyListSetLoginUser.Count)
+				while (index < this.MyListSetLoginUser.Count)
 				{
 					setLoginUser[0] = new SetLoginUser();
 					setLoginUser[0].parentIsObjectManager = true;
-					setLoginUser[0].Q = ((MgrSetLoginUser)this.MyListSetLoginUser[num]).Query;
-					setLoginUser[0].OrderBy = ((MgrSetLoginUser)this.MyListSetLoginUser[num]).OrderBy;
-					setLoginUser[0].Options = ((MgrSetLoginUser)this.MyListSetLoginUser[num]).Options;
+					setLoginUser[0].Q = ((MgrSetLoginUser)this.MyListSetLoginUser[index]).Query;
+					setLoginUser[0].OrderBy = ((MgrSetLoginUser)this.MyListSetLoginUser[index]).OrderBy;
+					setLoginUser[0].Options = ((MgrSetLoginUser)this.MyListSetLoginUser[index]).Options;
 					MgrSetLoginUser mgrSetLoginUser = new MgrSetLoginUser()
 					{
-						Query = ((MgrSetLoginUser)this.MyListSetLoginUser[num]).Query, 
-						OrderBy = ((MgrSetLoginUser)this.MyListSetLoginUser[num]).OrderBy,
-						Options = ((MgrSetLoginUser)this.MyListSetLoginUser[num]).Options,
+						Query = ((MgrSetLoginUser)this.MyListSetLoginUser[index]).Query, 
+						OrderBy = ((MgrSetLoginUser)this.MyListSetLoginUser[index]).OrderBy,
+						Options = ((MgrSetLoginUser)this.MyListSetLoginUser[index]).Options,
 						HisSet = setLoginUser[0], 
 						Loaded = false, 
 						ReferenceCount = 1
 					};
 					newList.Add(mgrSetLoginUser);
-					num = checked(num + 1);
+					index = checked(index + 1);
 				}
 				// The lock is taken on the old list object, then the field is pointed at the new
 				// list. A later lock on MyListSetLoginUser therefore locks the new object, not
@@ -149,24 +148,24 @@ namespace Cydetec.His.Data
 		public SetLoginUser SetLoginUser(string Query, string OrderBy, string Options, bool Quick)
 		{
 			var setLoginUser = new SetLoginUser[] { null };
-			int num = 0;
+			int index = 0;
 			checked
 			{
 				// The loop stops at the first match because the array slot is no longer null, so
 				// with duplicate entries only the earliest one is counted up. The
 				// non-short-circuit & still evaluates both sides on every pass.
-				while (num < this.MyListSetLoginUser.Count & setLoginUser[0] == null)
+				while (index < this.MyListSetLoginUser.Count & setLoginUser[0] == null)
 				{
 					// CompareString with false as the last argument is a binary comparison. In
 					// Visual Basic string semantics a null string compares equal to "", so a
 					// stored null key matches an empty argument.
-					if (Operators.CompareString(((MgrSetLoginUser)this.MyListSetLoginUser[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetLoginUser)this.MyListSetLoginUser[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetLoginUser)this.MyListSetLoginUser[num]).Options, Options, false) == 0)
+					if (Operators.CompareString(((MgrSetLoginUser)this.MyListSetLoginUser[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetLoginUser)this.MyListSetLoginUser[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetLoginUser)this.MyListSetLoginUser[index]).Options, Options, false) == 0)
 					{
-						setLoginUser[0] = ((SetLoginUser)((MgrSetLoginUser)this.MyListSetLoginUser[num]).HisSet);
-						MgrSetLoginUser referenceCount = (MgrSetLoginUser)this.MyListSetLoginUser[num];
-						referenceCount.ReferenceCount = referenceCount.ReferenceCount + 1;
+						setLoginUser[0] = ((SetLoginUser)((MgrSetLoginUser)this.MyListSetLoginUser[index]).HisSet);
+						MgrSetLoginUser mgr = (MgrSetLoginUser)this.MyListSetLoginUser[index];
+						mgr.ReferenceCount = mgr.ReferenceCount + 1;
 					}
-					num = num + 1;
+					index = index + 1;
 				}
 				// Reached when the list is empty or nothing matched. The new entry starts with
 				// Loaded false, so its data is fetched later rather than here.
@@ -232,45 +231,43 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public void InternalRefreshSetLoginGroup()
 		{
-			ArrayList arrayList;
 			if (this.RefreshSets.lastLoginGroupChkSumMaxId == this.RefreshSets.LoginGroupChkSumMaxId)
 			{
 			}
 			else
 			{
 				this.RefreshSets.lastLoginGroupChkSumMaxId = this.RefreshSets.LoginGroupChkSumMaxId;
-				arrayList = this._ListLoginGroup;
-				lock (arrayList)
+				lock (this._ListLoginGroup)
 				{
 					this._ListLoginGroup.Clear();
 				}
 				this._ListLoginGroup.Clear();
 				ArrayList newList = new ArrayList();
 				var setLoginGroup = new SetLoginGroup[] { null };
-				int num = 0;
-				while (num < this.MyListSetLoginGroup.Count)
+				int index = 0;
+				while (index < this.MyListSetLoginGroup.Count)
 				{
 					setLoginGroup[0] = new SetLoginGroup();
 					setLoginGroup[0].parentIsObjectManager = true;
-					setLoginGroup[0].Q = ((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).Query;
-					setLoginGroup[0].OrderBy = ((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).OrderBy;
-					setLoginGroup[0].Options = ((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).Options;
+					setLoginGroup[0].Q = ((MgrSetLoginGroup)this.MyListSetLoginGroup[index]).Query;
+					setLoginGroup[0].OrderBy = ((MgrSetLoginGroup)this.MyListSetLoginGroup[index]).OrderBy;
+					setLoginGroup[0].Options = ((MgrSetLoginGroup)this.MyListSetLoginGroup[index]).Options;
 					MgrSetLoginGroup mgrSetLoginGroup = new MgrSetLoginGroup()
 					{
-						Query = ((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).Query, 
-						OrderBy = ((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).OrderBy,
-						Options = ((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).Options,
+						Query = ((MgrSetLoginGroup)this.MyListSetLoginGroup[index]).Query, 
+						OrderBy = ((MgrSetLoginGroup)this.MyListSetLoginGroup[index]).OrderBy,
+						Options = ((MgrSetLoginGroup)this.MyListSetLoginGroup[index]).Options,
 						HisSet = setLoginGroup[0], 
 						Loaded = false, 
 						ReferenceCount = 1
 					};
 					newList.Add(mgrSetLoginGroup);
-					num = checked(num + 1);
+					index = checked(index + 1);
 				}
 				// The old list object is locked, and the field is replaced with the new list while
 				// the lock is held.
-				arrayList = this.MyListSetLoginGroup;
-				lock (arrayList)
+				ArrayList oldList = this.MyListSetLoginGroup;
+				lock (oldList)
 				{
 					this.MyListSetLoginGroup = newList;
 					// Listeners are called inside the lock, on the calling thread.
@@ -343,18 +340,18 @@ namespace Cydetec.His.Data
 		public SetLoginGroup SetLoginGroup(string Query, string OrderBy, string Options, bool Quick)
 		{
 			var setLoginGroup = new SetLoginGroup[] { null };
-			int num = 0;
+			int index = 0;
 			checked
 			{
-				while (num < this.MyListSetLoginGroup.Count & setLoginGroup[0] == null)
+				while (index < this.MyListSetLoginGroup.Count & setLoginGroup[0] == null)
 				{
-					if (Operators.CompareString(((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).Options, Options, false) == 0)
+					if (Operators.CompareString(((MgrSetLoginGroup)this.MyListSetLoginGroup[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetLoginGroup)this.MyListSetLoginGroup[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetLoginGroup)this.MyListSetLoginGroup[index]).Options, Options, false) == 0)
 					{
-						setLoginGroup[0] = ((SetLoginGroup)((MgrSetLoginGroup)this.MyListSetLoginGroup[num]).HisSet);
-						MgrSetLoginGroup referenceCount = (MgrSetLoginGroup)this.MyListSetLoginGroup[num];
-						referenceCount.ReferenceCount = referenceCount.ReferenceCount + 1;
+						setLoginGroup[0] = ((SetLoginGroup)((MgrSetLoginGroup)this.MyListSetLoginGroup[index]).HisSet);
+						MgrSetLoginGroup mgr = (MgrSetLoginGroup)this.MyListSetLoginGroup[index];
+						mgr.ReferenceCount = mgr.ReferenceCount + 1;
 					}
-					num = num + 1;
+					index = index + 1;
 				}
 				// No match was found, so a new set is registered unloaded.
 				if (setLoginGroup[0] == null)
@@ -411,43 +408,41 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public void InternalRefreshSetLoginRightsSet()
 		{
-			ArrayList arrayList;
 			if (this.RefreshSets.lastLoginRightsSetChkSumMaxId == this.RefreshSets.LoginRightsSetChkSumMaxId)
 			{
 			}
 			else
 			{
 				this.RefreshSets.lastLoginRightsSetChkSumMaxId = this.RefreshSets.LoginRightsSetChkSumMaxId;
-				arrayList = this._ListLoginRightsSet;
-				lock (arrayList)
+				lock (this._ListLoginRightsSet)
 				{
 					this._ListLoginRightsSet.Clear();
 				}
 				this._ListLoginRightsSet.Clear();
 				ArrayList newList = new ArrayList();
 				var setLoginRightsSet = new SetLoginRightsSet[] { null };
-				int num = 0;
-				while (num < this.MyListSetLoginRightsSet.Count)
+				int index = 0;
+				while (index < this.MyListSetLoginRightsSet.Count)
 				{
 					setLoginRightsSet[0] = new SetLoginRightsSet();
 					setLoginRightsSet[0].parentIsObjectManager = true;
-					setLoginRightsSet[0].Q = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).Query;
-					setLoginRightsSet[0].OrderBy = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).OrderBy;
-					setLoginRightsSet[0].Options = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).Options;
+					setLoginRightsSet[0].Q = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[index]).Query;
+					setLoginRightsSet[0].OrderBy = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[index]).OrderBy;
+					setLoginRightsSet[0].Options = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[index]).Options;
 					MgrSetLoginRightsSet mgrSetLoginRightsSet = new MgrSetLoginRightsSet()
 					{
-						Query = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).Query, 
-						OrderBy = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).OrderBy,
-						Options = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).Options,
+						Query = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[index]).Query, 
+						OrderBy = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[index]).OrderBy,
+						Options = ((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[index]).Options,
 						HisSet = setLoginRightsSet[0], 
 						Loaded = false, 
 						ReferenceCount = 1
 					};
 					newList.Add(mgrSetLoginRightsSet);
-					num = checked(num + 1);
+					index = checked(index + 1);
 				}
-				arrayList = this.MyListSetLoginRightsSet;
-				lock (arrayList)
+				ArrayList oldList = this.MyListSetLoginRightsSet;
+				lock (oldList)
 				{
 					this.MyListSetLoginRightsSet = newList;
 					if (this.SetLoginRightsSetRefreshedEvent != null)
@@ -516,18 +511,18 @@ namespace Cydetec.His.Data
 		public SetLoginRightsSet SetLoginRightsSet(string Query, string OrderBy, string Options, bool Quick)
 		{
 			var setLoginRightsSet = new SetLoginRightsSet[] { null };
-			int num = 0;
+			int index = 0;
 			checked
 			{
-				while (num < this.MyListSetLoginRightsSet.Count & setLoginRightsSet[0] == null)
+				while (index < this.MyListSetLoginRightsSet.Count & setLoginRightsSet[0] == null)
 				{
-					if (Operators.CompareString(((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).Options, Options, false) == 0)
+					if (Operators.CompareString(((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[index]).Options, Options, false) == 0)
 					{
-						setLoginRightsSet[0] = ((SetLoginRightsSet)((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num]).HisSet);
-						MgrSetLoginRightsSet referenceCount = (MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[num];
-						referenceCount.ReferenceCount = referenceCount.ReferenceCount + 1;
+						setLoginRightsSet[0] = ((SetLoginRightsSet)((MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[index]).HisSet);
+						MgrSetLoginRightsSet mgr = (MgrSetLoginRightsSet)this.MyListSetLoginRightsSet[index];
+						mgr.ReferenceCount = mgr.ReferenceCount + 1;
 					}
-					num = num + 1;
+					index = index + 1;
 				}
 				if (setLoginRightsSet[0] == null)
 				{
@@ -584,43 +579,41 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public void InternalRefreshSetLoginRight()
 		{
-			ArrayList arrayList;
 			if (this.RefreshSets.lastLoginRightChkSumMaxId == this.RefreshSets.LoginRightChkSumMaxId)
 			{
 			}
 			else
 			{
 				this.RefreshSets.lastLoginRightChkSumMaxId = this.RefreshSets.LoginRightChkSumMaxId;
-				arrayList = this._ListLoginRight;
-				lock (arrayList)
+				lock (this._ListLoginRight)
 				{
 					this._ListLoginRight.Clear();
 				}
 				this._ListLoginRight.Clear();
 				ArrayList newList = new ArrayList();
 				var setLoginRight = new SetLoginRight[] { null };
-				int num = 0;
-				while (num < this.MyListSetLoginRight.Count)
+				int index = 0;
+				while (index < this.MyListSetLoginRight.Count)
 				{
 					setLoginRight[0] = new SetLoginRight();
 					setLoginRight[0].parentIsObjectManager = true;
-					setLoginRight[0].Q = ((MgrSetLoginRight)this.MyListSetLoginRight[num]).Query;
-					setLoginRight[0].OrderBy = ((MgrSetLoginRight)this.MyListSetLoginRight[num]).OrderBy;
-					setLoginRight[0].Options = ((MgrSetLoginRight)this.MyListSetLoginRight[num]).Options;
+					setLoginRight[0].Q = ((MgrSetLoginRight)this.MyListSetLoginRight[index]).Query;
+					setLoginRight[0].OrderBy = ((MgrSetLoginRight)this.MyListSetLoginRight[index]).OrderBy;
+					setLoginRight[0].Options = ((MgrSetLoginRight)this.MyListSetLoginRight[index]).Options;
 					MgrSetLoginRight mgrSetLoginRight = new MgrSetLoginRight()
 					{
-						Query = ((MgrSetLoginRight)this.MyListSetLoginRight[num]).Query, 
-						OrderBy = ((MgrSetLoginRight)this.MyListSetLoginRight[num]).OrderBy,
-						Options = ((MgrSetLoginRight)this.MyListSetLoginRight[num]).Options,
+						Query = ((MgrSetLoginRight)this.MyListSetLoginRight[index]).Query, 
+						OrderBy = ((MgrSetLoginRight)this.MyListSetLoginRight[index]).OrderBy,
+						Options = ((MgrSetLoginRight)this.MyListSetLoginRight[index]).Options,
 						HisSet = setLoginRight[0], 
 						Loaded = false, 
 						ReferenceCount = 1
 					};
 					newList.Add(mgrSetLoginRight);
-					num = checked(num + 1);
+					index = checked(index + 1);
 				}
-				arrayList = this.MyListSetLoginRight;
-				lock (arrayList)
+				ArrayList oldList = this.MyListSetLoginRight;
+				lock (oldList)
 				{
 					// The swap and the notification happen while the old list is locked.
 					this.MyListSetLoginRight = newList;
@@ -690,18 +683,18 @@ namespace Cydetec.His.Data
 		public SetLoginRight SetLoginRight(string Query, string OrderBy, string Options, bool Quick)
 		{
 			var setLoginRight = new SetLoginRight[] { null };
-			int num = 0;
+			int index = 0;
 			checked
 			{
-				while (num < this.MyListSetLoginRight.Count & setLoginRight[0] == null)
+				while (index < this.MyListSetLoginRight.Count & setLoginRight[0] == null)
 				{
-					if (Operators.CompareString(((MgrSetLoginRight)this.MyListSetLoginRight[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetLoginRight)this.MyListSetLoginRight[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetLoginRight)this.MyListSetLoginRight[num]).Options, Options, false) == 0)
+					if (Operators.CompareString(((MgrSetLoginRight)this.MyListSetLoginRight[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetLoginRight)this.MyListSetLoginRight[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetLoginRight)this.MyListSetLoginRight[index]).Options, Options, false) == 0)
 					{
-						setLoginRight[0] = ((SetLoginRight)((MgrSetLoginRight)this.MyListSetLoginRight[num]).HisSet);
-						MgrSetLoginRight referenceCount = (MgrSetLoginRight)this.MyListSetLoginRight[num];
-						referenceCount.ReferenceCount = referenceCount.ReferenceCount + 1;
+						setLoginRight[0] = ((SetLoginRight)((MgrSetLoginRight)this.MyListSetLoginRight[index]).HisSet);
+						MgrSetLoginRight mgr = (MgrSetLoginRight)this.MyListSetLoginRight[index];
+						mgr.ReferenceCount = mgr.ReferenceCount + 1;
 					}
-					num = num + 1;
+					index = index + 1;
 				}
 				if (setLoginRight[0] == null)
 				{
@@ -758,43 +751,41 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public void InternalRefreshSetLoginUserGroup()
 		{
-			ArrayList arrayList;
 			if (this.RefreshSets.lastLoginUserGroupChkSumMaxId == this.RefreshSets.LoginUserGroupChkSumMaxId)
 			{
 			}
 			else
 			{
 				this.RefreshSets.lastLoginUserGroupChkSumMaxId = this.RefreshSets.LoginUserGroupChkSumMaxId;
-				arrayList = this._ListLoginUserGroup;
-				lock (arrayList)
+				lock (this._ListLoginUserGroup)
 				{
 					this._ListLoginUserGroup.Clear();
 				}
 				this._ListLoginUserGroup.Clear();
 				ArrayList newList = new ArrayList();
 				var setLoginUserGroup = new SetLoginUserGroup[] { null };
-				int num = 0;
-				while (num < this.MyListSetLoginUserGroup.Count)
+				int index = 0;
+				while (index < this.MyListSetLoginUserGroup.Count)
 				{
 					setLoginUserGroup[0] = new SetLoginUserGroup();
 					setLoginUserGroup[0].parentIsObjectManager = true;
-					setLoginUserGroup[0].Q = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).Query;
-					setLoginUserGroup[0].OrderBy = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).OrderBy;
-					setLoginUserGroup[0].Options = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).Options;
+					setLoginUserGroup[0].Q = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[index]).Query;
+					setLoginUserGroup[0].OrderBy = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[index]).OrderBy;
+					setLoginUserGroup[0].Options = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[index]).Options;
 					MgrSetLoginUserGroup mgrSetLoginUserGroup = new MgrSetLoginUserGroup()
 					{
-						Query = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).Query, 
-						OrderBy = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).OrderBy,
-						Options = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).Options,
+						Query = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[index]).Query, 
+						OrderBy = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[index]).OrderBy,
+						Options = ((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[index]).Options,
 						HisSet = setLoginUserGroup[0], 
 						Loaded = false, 
 						ReferenceCount = 1
 					};
 					newList.Add(mgrSetLoginUserGroup);
-					num = checked(num + 1);
+					index = checked(index + 1);
 				}
-				arrayList = this.MyListSetLoginUserGroup;
-				lock (arrayList)
+				ArrayList oldList = this.MyListSetLoginUserGroup;
+				lock (oldList)
 				{
 					this.MyListSetLoginUserGroup = newList;
 					if (this.SetLoginUserGroupRefreshedEvent != null)
@@ -863,18 +854,18 @@ namespace Cydetec.His.Data
 		public SetLoginUserGroup SetLoginUserGroup(string Query, string OrderBy, string Options, bool Quick)
 		{
 			var setLoginUserGroup = new SetLoginUserGroup[] { null };
-			int num = 0;
+			int index = 0;
 			checked
 			{
-				while (num < this.MyListSetLoginUserGroup.Count & setLoginUserGroup[0] == null)
+				while (index < this.MyListSetLoginUserGroup.Count & setLoginUserGroup[0] == null)
 				{
-					if (Operators.CompareString(((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).Options, Options, false) == 0)
+					if (Operators.CompareString(((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[index]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[index]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[index]).Options, Options, false) == 0)
 					{
-						setLoginUserGroup[0] = ((SetLoginUserGroup)((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num]).HisSet);
-						MgrSetLoginUserGroup referenceCount = (MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[num];
-						referenceCount.ReferenceCount = referenceCount.ReferenceCount + 1;
+						setLoginUserGroup[0] = ((SetLoginUserGroup)((MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[index]).HisSet);
+						MgrSetLoginUserGroup mgr = (MgrSetLoginUserGroup)this.MyListSetLoginUserGroup[index];
+						mgr.ReferenceCount = mgr.ReferenceCount + 1;
 					}
-					num = num + 1;
+					index = index + 1;
 				}
 				if (setLoginUserGroup[0] == null)
 				{
