@@ -46,28 +46,28 @@ namespace Cydetec.His.Data
 		public SetMedewerkerPatientWiki SetMedewerkerPatientWiki(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetMedewerkerPatientWiki setMedewerkerPatientWiki = default(SetMedewerkerPatientWiki);
-			int num = 0;
+			int index = 0;
 			// The scan stops at the first match, so the count is raised on one entry only, even if
 			// the list holds duplicates.
-			while (num < MyListSetMedewerkerPatientWiki.Count & (setMedewerkerPatientWiki == null))
+			while (index < MyListSetMedewerkerPatientWiki.Count & (setMedewerkerPatientWiki == null))
 			{
 				// Matching is an exact, case-sensitive comparison of Query, OrderBy and Options,
 				// so all three must match for a set to be shared. An empty string never matches a
 				// null stored in an entry.
-				if ((Operators.CompareString(((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[num]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[num]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[num]).Options, Options, false) == 0))
+				if ((Operators.CompareString(((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[index]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[index]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[index]).Options, Options, false) == 0))
 				{
 					{
-						setMedewerkerPatientWiki = (SetMedewerkerPatientWiki)((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[num]).HisSet;
+						setMedewerkerPatientWiki = (SetMedewerkerPatientWiki)((MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[index]).HisSet;
 						{
-							var withBlock = (MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[num];
+							var mgr = (MgrSetMedewerkerPatientWiki)MyListSetMedewerkerPatientWiki[index];
 							// Each caller that gets a shared set adds one to the count. Past
 							// int.MaxValue the checked addition throws OverflowException rather
 							// than wrapping to a negative count.
-							withBlock.ReferenceCount = checked(withBlock.ReferenceCount + 1);
+							mgr.ReferenceCount = checked(mgr.ReferenceCount + 1);
 						}
 					}
 				}
-				num = checked((int)(num + 1));
+				index = checked(index + 1);
 			}
 			// On a miss, a new set and its manager entry are created together. The entry starts
 			// unloaded with a count of 1, which stands for this caller.
@@ -141,35 +141,35 @@ namespace Cydetec.His.Data
 				_ListWoonverbandWiki.Clear();
 				// New entries go into a separate list, and the live list is replaced only in one
 				// assignment below. Readers never see a half-built list.
-				ArrayList arrayList = new ArrayList();
+				ArrayList newList = new ArrayList();
 				SetWoonverbandWiki setWoonverbandWiki = default(SetWoonverbandWiki);
-				int num = 0;
-				while (num < MyListSetWoonverbandWiki.Count)
+				int index = 0;
+				while (index < MyListSetWoonverbandWiki.Count)
 				{
 					{
 						setWoonverbandWiki = new SetWoonverbandWiki();
 						setWoonverbandWiki.parentIsObjectManager = true;
-						setWoonverbandWiki.Q = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).Query;
-						setWoonverbandWiki.OrderBy = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).OrderBy;
-						setWoonverbandWiki.Options = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).Options;
+						setWoonverbandWiki.Q = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[index]).Query;
+						setWoonverbandWiki.OrderBy = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[index]).OrderBy;
+						setWoonverbandWiki.Options = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[index]).Options;
 						MgrSetWoonverbandWiki mgrSetWoonverbandWiki = new MgrSetWoonverbandWiki();
-						mgrSetWoonverbandWiki.Query = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).Query;
-						mgrSetWoonverbandWiki.OrderBy = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).OrderBy;
-						mgrSetWoonverbandWiki.Options = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).Options;
+						mgrSetWoonverbandWiki.Query = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[index]).Query;
+						mgrSetWoonverbandWiki.OrderBy = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[index]).OrderBy;
+						mgrSetWoonverbandWiki.Options = ((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[index]).Options;
 						mgrSetWoonverbandWiki.HisSet = setWoonverbandWiki;
 						mgrSetWoonverbandWiki.Loaded = false;
 						// Rebuilt entries start unloaded with a count of 1, whatever their count
 						// was before.
 						mgrSetWoonverbandWiki.ReferenceCount = 1;
-						arrayList.Add(mgrSetWoonverbandWiki);
+						newList.Add(mgrSetWoonverbandWiki);
 					}
-					num = checked((int)(num + 1));
+					index = checked(index + 1);
 				}
 				lock (MyListSetWoonverbandWiki)
 				{
 					// After this swap, lookups use the new list. Sets already handed out still
 					// refer to the old entries.
-					MyListSetWoonverbandWiki = arrayList;
+					MyListSetWoonverbandWiki = newList;
 					// The handler is copied to a local first, so it cannot become null between the
 					// null check and the call.
 					SetWoonverbandWikiRefreshedEventHandler setWoonverbandWikiRefreshedEventHandler = this.SetWoonverbandWikiRefreshedEvent;
@@ -256,20 +256,20 @@ namespace Cydetec.His.Data
 		public SetWoonverbandWiki SetWoonverbandWiki(string Query, string OrderBy, string Options, bool Quick)
 		{
 			SetWoonverbandWiki setWoonverbandWiki = default(SetWoonverbandWiki);
-			int num = 0;
-			while (num < MyListSetWoonverbandWiki.Count & (setWoonverbandWiki == null))
+			int index = 0;
+			while (index < MyListSetWoonverbandWiki.Count & (setWoonverbandWiki == null))
 			{
-				if ((Operators.CompareString(((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).Options, Options, false) == 0))
+				if ((Operators.CompareString(((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[index]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[index]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[index]).Options, Options, false) == 0))
 				{
 					{
-						setWoonverbandWiki = (SetWoonverbandWiki)((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num]).HisSet;
+						setWoonverbandWiki = (SetWoonverbandWiki)((MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[index]).HisSet;
 						{
-							var withBlock = (MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[num];
-							withBlock.ReferenceCount = checked(withBlock.ReferenceCount + 1);
+							var mgr = (MgrSetWoonverbandWiki)MyListSetWoonverbandWiki[index];
+							mgr.ReferenceCount = checked(mgr.ReferenceCount + 1);
 						}
 					}
 				}
-				num = checked((int)(num + 1));
+				index = checked(index + 1);
 			}
 			if (setWoonverbandWiki == null)
 			{
@@ -318,31 +318,31 @@ namespace Cydetec.His.Data
 			_ListOrganisatieType.Clear();
 			// The replacement list is filled first and swapped in under the lock below, as with
 			// the household notes.
-			ArrayList arrayList = new ArrayList();
+			ArrayList newList = new ArrayList();
 			SetOrganisatieType setOrganisatieType = default(SetOrganisatieType);
-			int num = 0;
-			while (num < MyListSetOrganisatieType.Count)
+			int index = 0;
+			while (index < MyListSetOrganisatieType.Count)
 			{
 				{
 					setOrganisatieType = new SetOrganisatieType();
 					setOrganisatieType.parentIsObjectManager = true;
-					setOrganisatieType.Q = ((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).Query;
-					setOrganisatieType.OrderBy = ((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).OrderBy;
-					setOrganisatieType.Options = ((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).Options;
+					setOrganisatieType.Q = ((MgrSetOrganisatieType)MyListSetOrganisatieType[index]).Query;
+					setOrganisatieType.OrderBy = ((MgrSetOrganisatieType)MyListSetOrganisatieType[index]).OrderBy;
+					setOrganisatieType.Options = ((MgrSetOrganisatieType)MyListSetOrganisatieType[index]).Options;
 					MgrSetOrganisatieType mgrSetOrganisatieType = new MgrSetOrganisatieType();
-					mgrSetOrganisatieType.Query = ((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).Query;
-					mgrSetOrganisatieType.OrderBy = ((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).OrderBy;
-					mgrSetOrganisatieType.Options = ((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).Options;
+					mgrSetOrganisatieType.Query = ((MgrSetOrganisatieType)MyListSetOrganisatieType[index]).Query;
+					mgrSetOrganisatieType.OrderBy = ((MgrSetOrganisatieType)MyListSetOrganisatieType[index]).OrderBy;
+					mgrSetOrganisatieType.Options = ((MgrSetOrganisatieType)MyListSetOrganisatieType[index]).Options;
 					mgrSetOrganisatieType.HisSet = setOrganisatieType;
 					mgrSetOrganisatieType.Loaded = false;
 					mgrSetOrganisatieType.ReferenceCount = 1;
-					arrayList.Add(mgrSetOrganisatieType);
+					newList.Add(mgrSetOrganisatieType);
 				}
-				num = checked((int)(num + 1));
+				index = checked(index + 1);
 			}
 			lock (MyListSetOrganisatieType)
 			{
-				MyListSetOrganisatieType = arrayList;
+				MyListSetOrganisatieType = newList;
 				// The local copy of the handler keeps the null check and the call consistent while
 				// handlers are added or removed.
 				SetOrganisatieTypeRefreshedEventHandler setOrganisatieTypeRefreshedEventHandler = this.SetOrganisatieTypeRefreshedEvent;
@@ -390,20 +390,20 @@ namespace Cydetec.His.Data
 		public SetOrganisatieType SetOrganisatieType(string Query, string OrderBy, string Options)
 		{
 			SetOrganisatieType setOrganisatieType = default(SetOrganisatieType);
-			int num = 0;
-			while (num < MyListSetOrganisatieType.Count & (setOrganisatieType == null))
+			int index = 0;
+			while (index < MyListSetOrganisatieType.Count & (setOrganisatieType == null))
 			{
-				if ((Operators.CompareString(((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).Options, Options, false) == 0))
+				if ((Operators.CompareString(((MgrSetOrganisatieType)MyListSetOrganisatieType[index]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetOrganisatieType)MyListSetOrganisatieType[index]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetOrganisatieType)MyListSetOrganisatieType[index]).Options, Options, false) == 0))
 				{
 					{
-						setOrganisatieType = (SetOrganisatieType)((MgrSetOrganisatieType)MyListSetOrganisatieType[num]).HisSet;
+						setOrganisatieType = (SetOrganisatieType)((MgrSetOrganisatieType)MyListSetOrganisatieType[index]).HisSet;
 						{
-							var withBlock = (MgrSetOrganisatieType)MyListSetOrganisatieType[num];
-							withBlock.ReferenceCount = checked(withBlock.ReferenceCount + 1);
+							var mgr = (MgrSetOrganisatieType)MyListSetOrganisatieType[index];
+							mgr.ReferenceCount = checked(mgr.ReferenceCount + 1);
 						}
 					}
 				}
-				num = checked((int)(num + 1));
+				index = checked(index + 1);
 			}
 			if (setOrganisatieType == null)
 			{
@@ -451,32 +451,32 @@ namespace Cydetec.His.Data
 				_ListSOEP.Clear();
 			}
 			_ListSOEP.Clear();
-			ArrayList arrayList = new ArrayList();
+			ArrayList newList = new ArrayList();
 			SetSOEP setSOEP = default(SetSOEP);
-			int num = 0;
-			while (num < MyListSetSOEP.Count)
+			int index = 0;
+			while (index < MyListSetSOEP.Count)
 			{
 				{
 					setSOEP = new SetSOEP();
 					setSOEP.parentIsObjectManager = true;
-					setSOEP.Q = ((MgrSetSOEP)MyListSetSOEP[num]).Query;
-					setSOEP.OrderBy = ((MgrSetSOEP)MyListSetSOEP[num]).OrderBy;
-					setSOEP.Options = ((MgrSetSOEP)MyListSetSOEP[num]).Options;
+					setSOEP.Q = ((MgrSetSOEP)MyListSetSOEP[index]).Query;
+					setSOEP.OrderBy = ((MgrSetSOEP)MyListSetSOEP[index]).OrderBy;
+					setSOEP.Options = ((MgrSetSOEP)MyListSetSOEP[index]).Options;
 					MgrSetSOEP mgrSetSOEP = new MgrSetSOEP();
-					mgrSetSOEP.Query = ((MgrSetSOEP)MyListSetSOEP[num]).Query;
-					mgrSetSOEP.OrderBy = ((MgrSetSOEP)MyListSetSOEP[num]).OrderBy;
-					mgrSetSOEP.Options = ((MgrSetSOEP)MyListSetSOEP[num]).Options;
+					mgrSetSOEP.Query = ((MgrSetSOEP)MyListSetSOEP[index]).Query;
+					mgrSetSOEP.OrderBy = ((MgrSetSOEP)MyListSetSOEP[index]).OrderBy;
+					mgrSetSOEP.Options = ((MgrSetSOEP)MyListSetSOEP[index]).Options;
 					mgrSetSOEP.HisSet = setSOEP;
 					mgrSetSOEP.Loaded = false;
 					mgrSetSOEP.ReferenceCount = 1;
-					arrayList.Add(mgrSetSOEP);
+					newList.Add(mgrSetSOEP);
 				}
-				num = checked((int)(num + 1));
+				index = checked(index + 1);
 			}
 			lock (MyListSetSOEP)
 			{
 				// Readers see either the old list or the finished new one, never a partial list.
-				MyListSetSOEP = arrayList;
+				MyListSetSOEP = newList;
 				SetSOEPRefreshedEventHandler setSOEPRefreshedEventHandler = this.SetSOEPRefreshedEvent;
 				if (!(setSOEPRefreshedEventHandler == null))
 				{
@@ -519,20 +519,20 @@ namespace Cydetec.His.Data
 		public SetSOEP SetSOEP(string Query, string OrderBy, string Options)
 		{
 			SetSOEP setSOEP = default(SetSOEP);
-			int num = 0;
-			while (num < MyListSetSOEP.Count & (setSOEP == null))
+			int index = 0;
+			while (index < MyListSetSOEP.Count & (setSOEP == null))
 			{
-				if ((Operators.CompareString(((MgrSetSOEP)MyListSetSOEP[num]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetSOEP)MyListSetSOEP[num]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetSOEP)MyListSetSOEP[num]).Options, Options, false) == 0))
+				if ((Operators.CompareString(((MgrSetSOEP)MyListSetSOEP[index]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetSOEP)MyListSetSOEP[index]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetSOEP)MyListSetSOEP[index]).Options, Options, false) == 0))
 				{
 					{
-						setSOEP = (SetSOEP)((MgrSetSOEP)MyListSetSOEP[num]).HisSet;
+						setSOEP = (SetSOEP)((MgrSetSOEP)MyListSetSOEP[index]).HisSet;
 						{
-							var withBlock = (MgrSetSOEP)MyListSetSOEP[num];
-							withBlock.ReferenceCount = checked(withBlock.ReferenceCount + 1);
+							var mgr = (MgrSetSOEP)MyListSetSOEP[index];
+							mgr.ReferenceCount = checked(mgr.ReferenceCount + 1);
 						}
 					}
 				}
-				num = checked((int)(num + 1));
+				index = checked(index + 1);
 			}
 			if (setSOEP == null)
 			{
@@ -579,31 +579,31 @@ namespace Cydetec.His.Data
 				_ListRegelType.Clear();
 			}
 			_ListRegelType.Clear();
-			ArrayList arrayList = new ArrayList();
+			ArrayList newList = new ArrayList();
 			SetRegelType setRegelType = default(SetRegelType);
-			int num = 0;
-			while (num < MyListSetRegelType.Count)
+			int index = 0;
+			while (index < MyListSetRegelType.Count)
 			{
 				{
 					setRegelType = new SetRegelType();
 					setRegelType.parentIsObjectManager = true;
-					setRegelType.Q = ((MgrSetRegelType)MyListSetRegelType[num]).Query;
-					setRegelType.OrderBy = ((MgrSetRegelType)MyListSetRegelType[num]).OrderBy;
-					setRegelType.Options = ((MgrSetRegelType)MyListSetRegelType[num]).Options;
+					setRegelType.Q = ((MgrSetRegelType)MyListSetRegelType[index]).Query;
+					setRegelType.OrderBy = ((MgrSetRegelType)MyListSetRegelType[index]).OrderBy;
+					setRegelType.Options = ((MgrSetRegelType)MyListSetRegelType[index]).Options;
 					MgrSetRegelType mgrSetRegelType = new MgrSetRegelType();
-					mgrSetRegelType.Query = ((MgrSetRegelType)MyListSetRegelType[num]).Query;
-					mgrSetRegelType.OrderBy = ((MgrSetRegelType)MyListSetRegelType[num]).OrderBy;
-					mgrSetRegelType.Options = ((MgrSetRegelType)MyListSetRegelType[num]).Options;
+					mgrSetRegelType.Query = ((MgrSetRegelType)MyListSetRegelType[index]).Query;
+					mgrSetRegelType.OrderBy = ((MgrSetRegelType)MyListSetRegelType[index]).OrderBy;
+					mgrSetRegelType.Options = ((MgrSetRegelType)MyListSetRegelType[index]).Options;
 					mgrSetRegelType.HisSet = setRegelType;
 					mgrSetRegelType.Loaded = false;
 					mgrSetRegelType.ReferenceCount = 1;
-					arrayList.Add(mgrSetRegelType);
+					newList.Add(mgrSetRegelType);
 				}
-				num = checked((int)(num + 1));
+				index = checked(index + 1);
 			}
 			lock (MyListSetRegelType)
 			{
-				MyListSetRegelType = arrayList;
+				MyListSetRegelType = newList;
 				// The handler is copied to a local, so a handler removed at the same time cannot
 				// cause a null call.
 				SetRegelTypeRefreshedEventHandler setRegelTypeRefreshedEventHandler = this.SetRegelTypeRefreshedEvent;
@@ -644,20 +644,20 @@ namespace Cydetec.His.Data
 		public SetRegelType SetRegelType(string Query, string OrderBy, string Options)
 		{
 			SetRegelType setRegelType = default(SetRegelType);
-			int num = 0;
-			while (num < MyListSetRegelType.Count & (setRegelType == null))
+			int index = 0;
+			while (index < MyListSetRegelType.Count & (setRegelType == null))
 			{
-				if ((Operators.CompareString(((MgrSetRegelType)MyListSetRegelType[num]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetRegelType)MyListSetRegelType[num]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetRegelType)MyListSetRegelType[num]).Options, Options, false) == 0))
+				if ((Operators.CompareString(((MgrSetRegelType)MyListSetRegelType[index]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetRegelType)MyListSetRegelType[index]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetRegelType)MyListSetRegelType[index]).Options, Options, false) == 0))
 				{
 					{
-						setRegelType = (SetRegelType)((MgrSetRegelType)MyListSetRegelType[num]).HisSet;
+						setRegelType = (SetRegelType)((MgrSetRegelType)MyListSetRegelType[index]).HisSet;
 						{
-							var withBlock = (MgrSetRegelType)MyListSetRegelType[num];
-							withBlock.ReferenceCount = checked(withBlock.ReferenceCount + 1);
+							var mgr = (MgrSetRegelType)MyListSetRegelType[index];
+							mgr.ReferenceCount = checked(mgr.ReferenceCount + 1);
 						}
 					}
 				}
-				num = checked((int)(num + 1));
+				index = checked(index + 1);
 			}
 			if (setRegelType == null)
 			{
@@ -704,32 +704,32 @@ namespace Cydetec.His.Data
 				_ListAfspraakStatus.Clear();
 			}
 			_ListAfspraakStatus.Clear();
-			ArrayList arrayList = new ArrayList();
+			ArrayList newList = new ArrayList();
 			SetAfspraakStatus setAfspraakStatus = default(SetAfspraakStatus);
-			int num = 0;
-			while (num < MyListSetAfspraakStatus.Count)
+			int index = 0;
+			while (index < MyListSetAfspraakStatus.Count)
 			{
 				{
 					setAfspraakStatus = new SetAfspraakStatus();
 					setAfspraakStatus.parentIsObjectManager = true;
-					setAfspraakStatus.Q = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).Query;
-					setAfspraakStatus.OrderBy = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).OrderBy;
-					setAfspraakStatus.Options = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).Options;
+					setAfspraakStatus.Q = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[index]).Query;
+					setAfspraakStatus.OrderBy = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[index]).OrderBy;
+					setAfspraakStatus.Options = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[index]).Options;
 					MgrSetAfspraakStatus mgrSetAfspraakStatus = new MgrSetAfspraakStatus();
-					mgrSetAfspraakStatus.Query = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).Query;
-					mgrSetAfspraakStatus.OrderBy = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).OrderBy;
-					mgrSetAfspraakStatus.Options = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).Options;
+					mgrSetAfspraakStatus.Query = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[index]).Query;
+					mgrSetAfspraakStatus.OrderBy = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[index]).OrderBy;
+					mgrSetAfspraakStatus.Options = ((MgrSetAfspraakStatus)MyListSetAfspraakStatus[index]).Options;
 					mgrSetAfspraakStatus.HisSet = setAfspraakStatus;
 					mgrSetAfspraakStatus.Loaded = false;
 					mgrSetAfspraakStatus.ReferenceCount = 1;
-					arrayList.Add(mgrSetAfspraakStatus);
+					newList.Add(mgrSetAfspraakStatus);
 				}
-				num = checked((int)(num + 1));
+				index = checked(index + 1);
 			}
 			lock (MyListSetAfspraakStatus)
 			{
 				// Swapping in the finished list keeps lookups away from half-built state.
-				MyListSetAfspraakStatus = arrayList;
+				MyListSetAfspraakStatus = newList;
 				SetAfspraakStatusRefreshedEventHandler setAfspraakStatusRefreshedEventHandler = this.SetAfspraakStatusRefreshedEvent;
 				if (!(setAfspraakStatusRefreshedEventHandler == null))
 				{
@@ -768,20 +768,20 @@ namespace Cydetec.His.Data
 		public SetAfspraakStatus SetAfspraakStatus(string Query, string OrderBy, string Options)
 		{
 			SetAfspraakStatus setAfspraakStatus = default(SetAfspraakStatus);
-			int num = 0;
-			while (num < MyListSetAfspraakStatus.Count & (setAfspraakStatus == null))
+			int index = 0;
+			while (index < MyListSetAfspraakStatus.Count & (setAfspraakStatus == null))
 			{
-				if ((Operators.CompareString(((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).Options, Options, false) == 0))
+				if ((Operators.CompareString(((MgrSetAfspraakStatus)MyListSetAfspraakStatus[index]).Query, Query, false) == 0) & (Operators.CompareString(((MgrSetAfspraakStatus)MyListSetAfspraakStatus[index]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetAfspraakStatus)MyListSetAfspraakStatus[index]).Options, Options, false) == 0))
 				{
 					{
-						setAfspraakStatus = (SetAfspraakStatus)((MgrSetAfspraakStatus)MyListSetAfspraakStatus[num]).HisSet;
+						setAfspraakStatus = (SetAfspraakStatus)((MgrSetAfspraakStatus)MyListSetAfspraakStatus[index]).HisSet;
 						{
-							var withBlock = (MgrSetAfspraakStatus)MyListSetAfspraakStatus[num];
-							withBlock.ReferenceCount = checked(withBlock.ReferenceCount + 1);
+							var mgr = (MgrSetAfspraakStatus)MyListSetAfspraakStatus[index];
+							mgr.ReferenceCount = checked(mgr.ReferenceCount + 1);
 						}
 					}
 				}
-				num = checked((int)(num + 1));
+				index = checked(index + 1);
 			}
 			if (setAfspraakStatus == null)
 			{
@@ -828,33 +828,33 @@ namespace Cydetec.His.Data
 				_ListObjectType.Clear();
 			}
 			_ListObjectType.Clear();
-			ArrayList arrayList = new ArrayList();
+			ArrayList newList = new ArrayList();
 			SetObjectType setObjectType = default(SetObjectType);
-			int num = 0;
-			while (num < MyListSetObjectType.Count)
+			int index = 0;
+			while (index < MyListSetObjectType.Count)
 			{
 				{
 					setObjectType = new SetObjectType();
 					setObjectType.parentIsObjectManager = true;
-					setObjectType.Q = ((MgrSetObjectType)MyListSetObjectType[num]).Query;
-					setObjectType.OrderBy = ((MgrSetObjectType)MyListSetObjectType[num]).OrderBy;
-					setObjectType.Options = ((MgrSetObjectType)MyListSetObjectType[num]).Options;
+					setObjectType.Q = ((MgrSetObjectType)MyListSetObjectType[index]).Query;
+					setObjectType.OrderBy = ((MgrSetObjectType)MyListSetObjectType[index]).OrderBy;
+					setObjectType.Options = ((MgrSetObjectType)MyListSetObjectType[index]).Options;
 					MgrSetObjectType mgrSetObjectType = new MgrSetObjectType();
-					mgrSetObjectType.Query = ((MgrSetObjectType)MyListSetObjectType[num]).Query;
-					mgrSetObjectType.OrderBy = ((MgrSetObjectType)MyListSetObjectType[num]).OrderBy;
-					mgrSetObjectType.Options = ((MgrSetObjectType)MyListSetObjectType[num]).Options;
+					mgrSetObjectType.Query = ((MgrSetObjectType)MyListSetObjectType[index]).Query;
+					mgrSetObjectType.OrderBy = ((MgrSetObjectType)MyListSetObjectType[index]).OrderBy;
+					mgrSetObjectType.Options = ((MgrSetObjectType)MyListSetObjectType[index]).Options;
 					mgrSetObjectType.HisSet = setObjectType;
 					mgrSetObjectType.Loaded = false;
 					mgrSetObjectType.ReferenceCount = 1;
-					arrayList.Add(mgrSetObjectType);
+					newList.Add(mgrSetObjectType);
 				}
-				num = checked((int)(num + 1));
+				index = checked(index + 1);
 			}
 			lock (MyListSetObjectType)
 			{
 				// After the swap, new lookups see the rebuilt entries. Sets returned earlier keep
 				// pointing at their old entries.
-				MyListSetObjectType = arrayList;
+				MyListSetObjectType = newList;
 				SetObjectTypeRefreshedEventHandler setObjectTypeRefreshedEventHandler = this.SetObjectTypeRefreshedEvent;
 				if (!(setObjectTypeRefreshedEventHandler == null))
 				{
