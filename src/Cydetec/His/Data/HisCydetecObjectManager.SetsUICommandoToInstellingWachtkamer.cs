@@ -16,24 +16,24 @@ namespace Cydetec.His.Data
         public SetUICommando SetUICommando(string Query, string OrderBy, string Options, bool Quick)
         {
             SetUICommando setUICommando = null;
-            int num = 0;
+            int index = 0;
             // The non-short-circuit '&' still ends the scan on the first match, because the result
             // is no longer null, so a key is counted once per call even if it appears twice in the
             // list.
-            while (num < this.MyListSetUICommando.Count & setUICommando == null)
+            while (index < this.MyListSetUICommando.Count & setUICommando == null)
             {
                 // CompareString with TextCompare false compares ordinally and case-sensitively,
                 // and treats null and "" as equal, so a null Query matches an entry stored with
                 // "".
-                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[num]).Options, Options, false) == 0))
+                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[index]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[index]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[index]).Options, Options, false) == 0))
                 {
-                    setUICommando = (SetUICommando)((Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[num]).HisSet;
-                    Cydetec.His.Data.MgrSetUICommando existingMgr = (Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[num];
+                    setUICommando = (SetUICommando)((Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[index]).HisSet;
+                    Cydetec.His.Data.MgrSetUICommando existingMgr = (Cydetec.His.Data.MgrSetUICommando)this.MyListSetUICommando[index];
                     // The checked add throws OverflowException instead of wrapping if the count
                     // ever reaches Int32.MaxValue.
                     existingMgr.ReferenceCount = checked(existingMgr.ReferenceCount + 1);
                 }
-                num = checked(num + 1);
+                index = checked(index + 1);
             }
             // No match was found, so this becomes the first holder of a new, not yet loaded set.
             if (setUICommando == null)
@@ -112,33 +112,33 @@ namespace Cydetec.His.Data
             this._ListGebruikerFunctietoets.Clear();
             // The replacement list is filled off to the side and only swapped in at the end, so
             // readers of the current list never see it half built.
-            ArrayList arrayList = new ArrayList();
+            ArrayList newList = new ArrayList();
             SetGebruikerFunctietoets setGebruikerFunctietoets = null;
-            int num = 0;
-            while (num < this.MyListSetGebruikerFunctietoets.Count)
+            int index = 0;
+            while (index < this.MyListSetGebruikerFunctietoets.Count)
             {
                 setGebruikerFunctietoets = new SetGebruikerFunctietoets();
                 setGebruikerFunctietoets.parentIsObjectManager = true;
-                setGebruikerFunctietoets.Q = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Query;
-                setGebruikerFunctietoets.OrderBy = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).OrderBy;
-                setGebruikerFunctietoets.Options = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Options;
+                setGebruikerFunctietoets.Q = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[index]).Query;
+                setGebruikerFunctietoets.OrderBy = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[index]).OrderBy;
+                setGebruikerFunctietoets.Options = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[index]).Options;
                 Cydetec.His.Data.MgrSetGebruikerFunctietoets mgrSetGebruikerFunctietoets = new Cydetec.His.Data.MgrSetGebruikerFunctietoets();
-                mgrSetGebruikerFunctietoets.Query = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Query;
-                mgrSetGebruikerFunctietoets.OrderBy = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).OrderBy;
-                mgrSetGebruikerFunctietoets.Options = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Options;
+                mgrSetGebruikerFunctietoets.Query = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[index]).Query;
+                mgrSetGebruikerFunctietoets.OrderBy = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[index]).OrderBy;
+                mgrSetGebruikerFunctietoets.Options = ((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[index]).Options;
                 mgrSetGebruikerFunctietoets.HisSet = setGebruikerFunctietoets;
                 // Rebuilt entries start unloaded with one reference, as on first creation.
                 mgrSetGebruikerFunctietoets.Loaded = false;
                 mgrSetGebruikerFunctietoets.ReferenceCount = 1;
-                arrayList.Add(mgrSetGebruikerFunctietoets);
-                num = checked(num + 1);
+                newList.Add(mgrSetGebruikerFunctietoets);
+                index = checked(index + 1);
             }
             IList oldList = this.MyListSetGebruikerFunctietoets;
             // The lock is taken on the list being replaced, so code that locks the list it read
             // before the swap waits until the new list is in place.
             lock (oldList)
             {
-                this.MyListSetGebruikerFunctietoets = arrayList;
+                this.MyListSetGebruikerFunctietoets = newList;
                 // The delegate is copied to a local so the null check and the call use the same
                 // handler list even if handlers are removed meanwhile.
                 Cydetec.His.Data.HisCydetecObjectManager.SetGebruikerFunctietoetsRefreshedEventHandler setGebruikerFunctietoetsRefreshedEvent = this.SetGebruikerFunctietoetsRefreshedEvent;
@@ -220,18 +220,18 @@ namespace Cydetec.His.Data
         public SetGebruikerFunctietoets SetGebruikerFunctietoets(string Query, string OrderBy, string Options, bool Quick)
         {
             SetGebruikerFunctietoets setGebruikerFunctietoets = null;
-            int num = 0;
-            while (num < this.MyListSetGebruikerFunctietoets.Count & setGebruikerFunctietoets == null)
+            int index = 0;
+            while (index < this.MyListSetGebruikerFunctietoets.Count & setGebruikerFunctietoets == null)
             {
                 // Ordinal, case-sensitive match on all three strings; null and "" count as equal.
-                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).Options, Options, false) == 0))
+                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[index]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[index]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[index]).Options, Options, false) == 0))
                 {
-                    setGebruikerFunctietoets = (SetGebruikerFunctietoets)((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num]).HisSet;
-                    Cydetec.His.Data.MgrSetGebruikerFunctietoets existingMgr = (Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[num];
+                    setGebruikerFunctietoets = (SetGebruikerFunctietoets)((Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[index]).HisSet;
+                    Cydetec.His.Data.MgrSetGebruikerFunctietoets existingMgr = (Cydetec.His.Data.MgrSetGebruikerFunctietoets)this.MyListSetGebruikerFunctietoets[index];
                     // Overflow of the count throws instead of wrapping.
                     existingMgr.ReferenceCount = checked(existingMgr.ReferenceCount + 1);
                 }
-                num = checked(num + 1);
+                index = checked(index + 1);
             }
             if (setGebruikerFunctietoets == null)
             {
@@ -298,32 +298,32 @@ namespace Cydetec.His.Data
             this._ListPatientContraindicatie.Clear();
             // Built separately and swapped in under lock, so readers see either the old list or
             // the new one.
-            ArrayList arrayList = new ArrayList();
+            ArrayList newList = new ArrayList();
             SetPatientContraindicatie setPatientContraindicatie = null;
-            int num = 0;
-            while (num < this.MyListSetPatientContraindicatie.Count)
+            int index = 0;
+            while (index < this.MyListSetPatientContraindicatie.Count)
             {
                 setPatientContraindicatie = new SetPatientContraindicatie();
                 setPatientContraindicatie.parentIsObjectManager = true;
-                setPatientContraindicatie.Q = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Query;
-                setPatientContraindicatie.OrderBy = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).OrderBy;
-                setPatientContraindicatie.Options = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Options;
+                setPatientContraindicatie.Q = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[index]).Query;
+                setPatientContraindicatie.OrderBy = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[index]).OrderBy;
+                setPatientContraindicatie.Options = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[index]).Options;
                 Cydetec.His.Data.MgrSetPatientContraindicatie mgrSetPatientContraindicatie = new Cydetec.His.Data.MgrSetPatientContraindicatie();
-                mgrSetPatientContraindicatie.Query = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Query;
-                mgrSetPatientContraindicatie.OrderBy = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).OrderBy;
-                mgrSetPatientContraindicatie.Options = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Options;
+                mgrSetPatientContraindicatie.Query = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[index]).Query;
+                mgrSetPatientContraindicatie.OrderBy = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[index]).OrderBy;
+                mgrSetPatientContraindicatie.Options = ((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[index]).Options;
                 mgrSetPatientContraindicatie.HisSet = setPatientContraindicatie;
                 mgrSetPatientContraindicatie.Loaded = false;
                 mgrSetPatientContraindicatie.ReferenceCount = 1;
-                arrayList.Add(mgrSetPatientContraindicatie);
-                num = checked(num + 1);
+                newList.Add(mgrSetPatientContraindicatie);
+                index = checked(index + 1);
             }
             IList oldList = this.MyListSetPatientContraindicatie;
             // Locking the outgoing list makes code that locks the list it already read wait for
             // the swap.
             lock (oldList)
             {
-                this.MyListSetPatientContraindicatie = arrayList;
+                this.MyListSetPatientContraindicatie = newList;
                 Cydetec.His.Data.HisCydetecObjectManager.SetPatientContraindicatieRefreshedEventHandler setPatientContraindicatieRefreshedEvent = this.SetPatientContraindicatieRefreshedEvent;
                 if (setPatientContraindicatieRefreshedEvent != null)
                 {
@@ -398,17 +398,17 @@ namespace Cydetec.His.Data
         public SetPatientContraindicatie SetPatientContraindicatie(string Query, string OrderBy, string Options, bool Quick)
         {
             SetPatientContraindicatie setPatientContraindicatie = null;
-            int num = 0;
-            while (num < this.MyListSetPatientContraindicatie.Count & setPatientContraindicatie == null)
+            int index = 0;
+            while (index < this.MyListSetPatientContraindicatie.Count & setPatientContraindicatie == null)
             {
                 // Ordinal match on all three keys; null equals "".
-                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).Options, Options, false) == 0))
+                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[index]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[index]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[index]).Options, Options, false) == 0))
                 {
-                    setPatientContraindicatie = (SetPatientContraindicatie)((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num]).HisSet;
-                    Cydetec.His.Data.MgrSetPatientContraindicatie existingMgr = (Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[num];
+                    setPatientContraindicatie = (SetPatientContraindicatie)((Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[index]).HisSet;
+                    Cydetec.His.Data.MgrSetPatientContraindicatie existingMgr = (Cydetec.His.Data.MgrSetPatientContraindicatie)this.MyListSetPatientContraindicatie[index];
                     existingMgr.ReferenceCount = checked(existingMgr.ReferenceCount + 1);
                 }
-                num = checked(num + 1);
+                index = checked(index + 1);
             }
             if (setPatientContraindicatie == null)
             {
@@ -471,31 +471,31 @@ namespace Cydetec.His.Data
                 this._ListEigenRuiter.Clear();
             }
             this._ListEigenRuiter.Clear();
-            ArrayList arrayList = new ArrayList();
+            ArrayList newList = new ArrayList();
             SetEigenRuiter setEigenRuiter = null;
-            int num = 0;
-            while (num < this.MyListSetEigenRuiter.Count)
+            int index = 0;
+            while (index < this.MyListSetEigenRuiter.Count)
             {
                 setEigenRuiter = new SetEigenRuiter();
                 setEigenRuiter.parentIsObjectManager = true;
-                setEigenRuiter.Q = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Query;
-                setEigenRuiter.OrderBy = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).OrderBy;
-                setEigenRuiter.Options = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Options;
+                setEigenRuiter.Q = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[index]).Query;
+                setEigenRuiter.OrderBy = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[index]).OrderBy;
+                setEigenRuiter.Options = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[index]).Options;
                 Cydetec.His.Data.MgrSetEigenRuiter mgrSetEigenRuiter = new Cydetec.His.Data.MgrSetEigenRuiter();
-                mgrSetEigenRuiter.Query = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Query;
-                mgrSetEigenRuiter.OrderBy = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).OrderBy;
-                mgrSetEigenRuiter.Options = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Options;
+                mgrSetEigenRuiter.Query = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[index]).Query;
+                mgrSetEigenRuiter.OrderBy = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[index]).OrderBy;
+                mgrSetEigenRuiter.Options = ((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[index]).Options;
                 mgrSetEigenRuiter.HisSet = setEigenRuiter;
                 mgrSetEigenRuiter.Loaded = false;
                 mgrSetEigenRuiter.ReferenceCount = 1;
-                arrayList.Add(mgrSetEigenRuiter);
-                num = checked(num + 1);
+                newList.Add(mgrSetEigenRuiter);
+                index = checked(index + 1);
             }
             IList oldList = this.MyListSetEigenRuiter;
             // Swap under the old list's lock so readers holding that lock wait.
             lock (oldList)
             {
-                this.MyListSetEigenRuiter = arrayList;
+                this.MyListSetEigenRuiter = newList;
                 Cydetec.His.Data.HisCydetecObjectManager.SetEigenRuiterRefreshedEventHandler setEigenRuiterRefreshedEvent = this.SetEigenRuiterRefreshedEvent;
                 if (setEigenRuiterRefreshedEvent != null)
                 {
@@ -570,16 +570,16 @@ namespace Cydetec.His.Data
         public SetEigenRuiter SetEigenRuiter(string Query, string OrderBy, string Options, bool Quick)
         {
             SetEigenRuiter setEigenRuiter = null;
-            int num = 0;
-            while (num < this.MyListSetEigenRuiter.Count & setEigenRuiter == null)
+            int index = 0;
+            while (index < this.MyListSetEigenRuiter.Count & setEigenRuiter == null)
             {
-                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).Options, Options, false) == 0))
+                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[index]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[index]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[index]).Options, Options, false) == 0))
                 {
-                    setEigenRuiter = (SetEigenRuiter)((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num]).HisSet;
-                    Cydetec.His.Data.MgrSetEigenRuiter existingMgr = (Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[num];
+                    setEigenRuiter = (SetEigenRuiter)((Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[index]).HisSet;
+                    Cydetec.His.Data.MgrSetEigenRuiter existingMgr = (Cydetec.His.Data.MgrSetEigenRuiter)this.MyListSetEigenRuiter[index];
                     existingMgr.ReferenceCount = checked(existingMgr.ReferenceCount + 1);
                 }
-                num = checked(num + 1);
+                index = checked(index + 1);
             }
             if (setEigenRuiter == null)
             {
@@ -642,31 +642,31 @@ namespace Cydetec.His.Data
                 this._ListStoredSelectie.Clear();
             }
             this._ListStoredSelectie.Clear();
-            ArrayList arrayList = new ArrayList();
+            ArrayList newList = new ArrayList();
             SetStoredSelectie setStoredSelectie = null;
-            int num = 0;
-            while (num < this.MyListSetStoredSelectie.Count)
+            int index = 0;
+            while (index < this.MyListSetStoredSelectie.Count)
             {
                 setStoredSelectie = new SetStoredSelectie();
                 setStoredSelectie.parentIsObjectManager = true;
-                setStoredSelectie.Q = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Query;
-                setStoredSelectie.OrderBy = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).OrderBy;
-                setStoredSelectie.Options = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Options;
+                setStoredSelectie.Q = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[index]).Query;
+                setStoredSelectie.OrderBy = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[index]).OrderBy;
+                setStoredSelectie.Options = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[index]).Options;
                 Cydetec.His.Data.MgrSetStoredSelectie mgrSetStoredSelectie = new Cydetec.His.Data.MgrSetStoredSelectie();
-                mgrSetStoredSelectie.Query = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Query;
-                mgrSetStoredSelectie.OrderBy = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).OrderBy;
-                mgrSetStoredSelectie.Options = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Options;
+                mgrSetStoredSelectie.Query = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[index]).Query;
+                mgrSetStoredSelectie.OrderBy = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[index]).OrderBy;
+                mgrSetStoredSelectie.Options = ((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[index]).Options;
                 mgrSetStoredSelectie.HisSet = setStoredSelectie;
                 mgrSetStoredSelectie.Loaded = false;
                 mgrSetStoredSelectie.ReferenceCount = 1;
-                arrayList.Add(mgrSetStoredSelectie);
-                num = checked(num + 1);
+                newList.Add(mgrSetStoredSelectie);
+                index = checked(index + 1);
             }
             IList oldList = this.MyListSetStoredSelectie;
             // Swap under the outgoing list's lock.
             lock (oldList)
             {
-                this.MyListSetStoredSelectie = arrayList;
+                this.MyListSetStoredSelectie = newList;
                 Cydetec.His.Data.HisCydetecObjectManager.SetStoredSelectieRefreshedEventHandler setStoredSelectieRefreshedEvent = this.SetStoredSelectieRefreshedEvent;
                 if (setStoredSelectieRefreshedEvent != null)
                 {
@@ -740,16 +740,16 @@ namespace Cydetec.His.Data
         public SetStoredSelectie SetStoredSelectie(string Query, string OrderBy, string Options, bool Quick)
         {
             SetStoredSelectie setStoredSelectie = null;
-            int num = 0;
-            while (num < this.MyListSetStoredSelectie.Count & setStoredSelectie == null)
+            int index = 0;
+            while (index < this.MyListSetStoredSelectie.Count & setStoredSelectie == null)
             {
-                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).Options, Options, false) == 0))
+                if (((Operators.CompareString(((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[index]).Query, Query, false) == 0) & (Operators.CompareString(((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[index]).OrderBy, OrderBy, false) == 0)) & (Operators.CompareString(((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[index]).Options, Options, false) == 0))
                 {
-                    setStoredSelectie = (SetStoredSelectie)((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num]).HisSet;
-                    Cydetec.His.Data.MgrSetStoredSelectie existingMgr = (Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[num];
+                    setStoredSelectie = (SetStoredSelectie)((Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[index]).HisSet;
+                    Cydetec.His.Data.MgrSetStoredSelectie existingMgr = (Cydetec.His.Data.MgrSetStoredSelectie)this.MyListSetStoredSelectie[index];
                     existingMgr.ReferenceCount = checked(existingMgr.ReferenceCount + 1);
                 }
-                num = checked(num + 1);
+                index = checked(index + 1);
             }
             if (setStoredSelectie == null)
             {
@@ -812,31 +812,31 @@ namespace Cydetec.His.Data
                 this._ListInstellingWachtkamer.Clear();
             }
             this._ListInstellingWachtkamer.Clear();
-            ArrayList arrayList = new ArrayList();
+            ArrayList newList = new ArrayList();
             SetInstellingWachtkamer setInstellingWachtkamer = null;
-            int num = 0;
-            while (num < this.MyListSetInstellingWachtkamer.Count)
+            int index = 0;
+            while (index < this.MyListSetInstellingWachtkamer.Count)
             {
                 setInstellingWachtkamer = new SetInstellingWachtkamer();
                 setInstellingWachtkamer.parentIsObjectManager = true;
-                setInstellingWachtkamer.Q = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).Query;
-                setInstellingWachtkamer.OrderBy = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).OrderBy;
-                setInstellingWachtkamer.Options = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).Options;
+                setInstellingWachtkamer.Q = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[index]).Query;
+                setInstellingWachtkamer.OrderBy = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[index]).OrderBy;
+                setInstellingWachtkamer.Options = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[index]).Options;
                 Cydetec.His.Data.MgrSetInstellingWachtkamer mgrSetInstellingWachtkamer = new Cydetec.His.Data.MgrSetInstellingWachtkamer();
-                mgrSetInstellingWachtkamer.Query = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).Query;
-                mgrSetInstellingWachtkamer.OrderBy = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).OrderBy;
-                mgrSetInstellingWachtkamer.Options = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[num]).Options;
+                mgrSetInstellingWachtkamer.Query = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[index]).Query;
+                mgrSetInstellingWachtkamer.OrderBy = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[index]).OrderBy;
+                mgrSetInstellingWachtkamer.Options = ((Cydetec.His.Data.MgrSetInstellingWachtkamer)this.MyListSetInstellingWachtkamer[index]).Options;
                 mgrSetInstellingWachtkamer.HisSet = setInstellingWachtkamer;
                 mgrSetInstellingWachtkamer.Loaded = false;
                 mgrSetInstellingWachtkamer.ReferenceCount = 1;
-                arrayList.Add(mgrSetInstellingWachtkamer);
-                num = checked(num + 1);
+                newList.Add(mgrSetInstellingWachtkamer);
+                index = checked(index + 1);
             }
             IList oldList = this.MyListSetInstellingWachtkamer;
             // Swap under the outgoing list's lock.
             lock (oldList)
             {
-                this.MyListSetInstellingWachtkamer = arrayList;
+                this.MyListSetInstellingWachtkamer = newList;
                 Cydetec.His.Data.HisCydetecObjectManager.SetInstellingWachtkamerRefreshedEventHandler setInstellingWachtkamerRefreshedEvent = this.SetInstellingWachtkamerRefreshedEvent;
                 if (setInstellingWachtkamerRefreshedEvent != null)
                 {
