@@ -169,10 +169,10 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public void DelayedRefreshSetOrganisatie() 
 		{
-			Thread s1=new Thread(new ThreadStart(RefreshSetOrganisatie));
-			s1.Name = "Cydetec.His.Data RefreshSetOrganisatie";
-			s1.IsBackground = true;
-			s1.Start();
+			Thread thread=new Thread(new ThreadStart(RefreshSetOrganisatie));
+			thread.Name = "Cydetec.His.Data RefreshSetOrganisatie";
+			thread.IsBackground = true;
+			thread.Start();
 		}
 
 		/// <summary>
@@ -180,10 +180,10 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public void InternalDelayedRefreshSetOrganisatie() 
 		{
-			Thread s1=new Thread(new ThreadStart(InternalRefreshSetOrganisatie));
-			s1.Name = "Cydetec.His.Data InternalRefreshSetOrganisatie";
-			s1.IsBackground = true;
-			s1.Start();
+			Thread thread=new Thread(new ThreadStart(InternalRefreshSetOrganisatie));
+			thread.Name = "Cydetec.His.Data InternalRefreshSetOrganisatie";
+			thread.IsBackground = true;
+			thread.Start();
 		}
 
 
@@ -359,18 +359,18 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public void DelayedRefreshSetPatient() 
 		{
-			Thread s1=new Thread(new ThreadStart(RefreshSetPatient));
-			s1.Name = "Cydetec.His.Data RefreshSetPatient";
-			s1.IsBackground = true;
-			s1.Start();
+			Thread thread=new Thread(new ThreadStart(RefreshSetPatient));
+			thread.Name = "Cydetec.His.Data RefreshSetPatient";
+			thread.IsBackground = true;
+			thread.Start();
 		}
 
 		public void InternalDelayedRefreshSetPatient() 
 		{
-			Thread s1=new Thread(new ThreadStart(InternalRefreshSetPatient));
-			s1.Name = "Cydetec.His.Data InternalRefreshSetPatient";
-			s1.IsBackground = true;
-			s1.Start();
+			Thread thread=new Thread(new ThreadStart(InternalRefreshSetPatient));
+			thread.Name = "Cydetec.His.Data InternalRefreshSetPatient";
+			thread.IsBackground = true;
+			thread.Start();
 		}
 
 
@@ -537,18 +537,18 @@ namespace Cydetec.His.Data
 
 		public void DelayedRefreshSetContact() 
 		{
-			Thread s1=new Thread(new ThreadStart(RefreshSetContact));
-			s1.Name = "Cydetec.His.Data RefreshSetContact";
-			s1.IsBackground = true;
-			s1.Start();
+			Thread thread=new Thread(new ThreadStart(RefreshSetContact));
+			thread.Name = "Cydetec.His.Data RefreshSetContact";
+			thread.IsBackground = true;
+			thread.Start();
 		}
 
 		public void InternalDelayedRefreshSetContact() 
 		{
-			Thread s1=new Thread(new ThreadStart(InternalRefreshSetContact));
-			s1.Name = "Cydetec.His.Data InternalRefreshSetContact";
-			s1.IsBackground = true;
-			s1.Start();
+			Thread thread=new Thread(new ThreadStart(InternalRefreshSetContact));
+			thread.Name = "Cydetec.His.Data InternalRefreshSetContact";
+			thread.IsBackground = true;
+			thread.Start();
 		}
 
 
@@ -716,18 +716,18 @@ namespace Cydetec.His.Data
 
 		public void DelayedRefreshSetPersoon() 
 		{
-			Thread s1=new Thread(new ThreadStart(RefreshSetPersoon));
-			s1.Name = "Cydetec.His.Data RefreshSetPersoon";
-			s1.IsBackground = true;
-			s1.Start();
+			Thread thread=new Thread(new ThreadStart(RefreshSetPersoon));
+			thread.Name = "Cydetec.His.Data RefreshSetPersoon";
+			thread.IsBackground = true;
+			thread.Start();
 		}
 
 		public void InternalDelayedRefreshSetPersoon() 
 		{
-			Thread s1=new Thread(new ThreadStart(InternalRefreshSetPersoon));
-			s1.Name = "Cydetec.His.Data InternalRefreshSetPersoon";
-			s1.IsBackground = true;
-			s1.Start();
+			Thread thread=new Thread(new ThreadStart(InternalRefreshSetPersoon));
+			thread.Name = "Cydetec.His.Data InternalRefreshSetPersoon";
+			thread.IsBackground = true;
+			thread.Start();
 		}
 
 
@@ -898,18 +898,18 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public void DelayedRefreshSetDeelcontact() 
 		{
-			Thread s1=new Thread(new ThreadStart(RefreshSetDeelcontact));
-			s1.Name = "Cydetec.His.Data RefreshSetDeelcontact";
-			s1.IsBackground = true;
-			s1.Start();
+			Thread thread=new Thread(new ThreadStart(RefreshSetDeelcontact));
+			thread.Name = "Cydetec.His.Data RefreshSetDeelcontact";
+			thread.IsBackground = true;
+			thread.Start();
 		}
 
 		public void InternalDelayedRefreshSetDeelcontact() 
 		{
-			Thread s1=new Thread(new ThreadStart(InternalRefreshSetDeelcontact));
-			s1.Name = "Cydetec.His.Data InternalRefreshSetDeelcontact";
-			s1.IsBackground = true;
-			s1.Start();
+			Thread thread=new Thread(new ThreadStart(InternalRefreshSetDeelcontact));
+			thread.Name = "Cydetec.His.Data InternalRefreshSetDeelcontact";
+			thread.IsBackground = true;
+			thread.Start();
 		}
 
 
