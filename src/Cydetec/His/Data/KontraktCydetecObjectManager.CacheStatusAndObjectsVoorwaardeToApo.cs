@@ -17,8 +17,8 @@ namespace Cydetec.His.Data
             int last;
             // The string is rebuilt by concatenation for every entry, so the cost grows with the
             // total number of cached entries across all lists.
-            string str = "Objecten";
-            str += "\rObjects of type Voorwaarde";
+            string result = "Objecten";
+            result += "\rObjects of type Voorwaarde";
             // When a list is empty, Count - 1 is -1 and the loop body never runs, so only the
             // header line for that type is printed.
             last = this._ListVoorwaarde.Count - 1;
@@ -26,123 +26,123 @@ namespace Cydetec.His.Data
             {
                 // Each entry is cast to its Mgr wrapper type. A list holding any other type throws
                 // InvalidCastException here.
-                str = str + "\rVoorwaarde(" + Conversions.ToString(((MgrVoorwaarde)this._ListVoorwaarde[i]).Id) + ") - " + Conversions.ToString(((MgrVoorwaarde)this._ListVoorwaarde[i]).ReferenceCount);
+                result = result + "\rVoorwaarde(" + Conversions.ToString(((MgrVoorwaarde)this._ListVoorwaarde[i]).Id) + ") - " + Conversions.ToString(((MgrVoorwaarde)this._ListVoorwaarde[i]).ReferenceCount);
             }
-            str += "\rObjects of type ContractVerrichting";
+            result += "\rObjects of type ContractVerrichting";
             last = this._ListContractVerrichting.Count - 1;
             for (int i = 0; i <= last; i++)
             {
-                str = str + "\rContractVerrichting(" + Conversions.ToString(((MgrContractVerrichting)this._ListContractVerrichting[i]).Id) + ") - " + Conversions.ToString(((MgrContractVerrichting)this._ListContractVerrichting[i]).ReferenceCount);
+                result = result + "\rContractVerrichting(" + Conversions.ToString(((MgrContractVerrichting)this._ListContractVerrichting[i]).Id) + ") - " + Conversions.ToString(((MgrContractVerrichting)this._ListContractVerrichting[i]).ReferenceCount);
             }
-            str += "\rObjects of type NVerrichting";
+            result += "\rObjects of type NVerrichting";
             last = this._ListNVerrichting.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rNVerrichting(" + Conversions.ToString(((MgrNVerrichting)this._ListNVerrichting[j]).Id) + ") - " + Conversions.ToString(((MgrNVerrichting)this._ListNVerrichting[j]).ReferenceCount);
+                result = result + "\rNVerrichting(" + Conversions.ToString(((MgrNVerrichting)this._ListNVerrichting[j]).Id) + ") - " + Conversions.ToString(((MgrNVerrichting)this._ListNVerrichting[j]).ReferenceCount);
             }
-            str += "\rObjects of type ZorgModule";
+            result += "\rObjects of type ZorgModule";
             last = this._ListZorgModule.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rZorgModule(" + Conversions.ToString(((MgrZorgModule)this._ListZorgModule[j]).Id) + ") - " + Conversions.ToString(((MgrZorgModule)this._ListZorgModule[j]).ReferenceCount);
+                result = result + "\rZorgModule(" + Conversions.ToString(((MgrZorgModule)this._ListZorgModule[j]).Id) + ") - " + Conversions.ToString(((MgrZorgModule)this._ListZorgModule[j]).ReferenceCount);
             }
-            str += "\rObjects of type Contract";
+            result += "\rObjects of type Contract";
             last = this._ListContract.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rContract(" + Conversions.ToString(((MgrContract)this._ListContract[j]).Id) + ") - " + Conversions.ToString(((MgrContract)this._ListContract[j]).ReferenceCount);
+                result = result + "\rContract(" + Conversions.ToString(((MgrContract)this._ListContract[j]).Id) + ") - " + Conversions.ToString(((MgrContract)this._ListContract[j]).ReferenceCount);
             }
-            str += "\rObjects of type IniatiefVerrichting";
+            result += "\rObjects of type IniatiefVerrichting";
             last = this._ListIniatiefVerrichting.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rIniatiefVerrichting(" + Conversions.ToString(((MgrIniatiefVerrichting)this._ListIniatiefVerrichting[j]).Id) + ") - " + Conversions.ToString(((MgrIniatiefVerrichting)this._ListIniatiefVerrichting[j]).ReferenceCount);
+                result = result + "\rIniatiefVerrichting(" + Conversions.ToString(((MgrIniatiefVerrichting)this._ListIniatiefVerrichting[j]).Id) + ") - " + Conversions.ToString(((MgrIniatiefVerrichting)this._ListIniatiefVerrichting[j]).ReferenceCount);
             }
-            str += "\rObjects of type ContractModule";
+            result += "\rObjects of type ContractModule";
             last = this._ListContractModule.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rContractModule(" + Conversions.ToString(((MgrContractModule)this._ListContractModule[j]).Id) + ") - " + Conversions.ToString(((MgrContractModule)this._ListContractModule[j]).ReferenceCount);
+                result = result + "\rContractModule(" + Conversions.ToString(((MgrContractModule)this._ListContractModule[j]).Id) + ") - " + Conversions.ToString(((MgrContractModule)this._ListContractModule[j]).ReferenceCount);
             }
-            str += "\rObjects of type Achterstands";
+            result += "\rObjects of type Achterstands";
             last = this._ListAchterstands.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rAchterstands(" + Conversions.ToString(((MgrAchterstands)this._ListAchterstands[j]).Id) + ") - " + Conversions.ToString(((MgrAchterstands)this._ListAchterstands[j]).ReferenceCount);
+                result = result + "\rAchterstands(" + Conversions.ToString(((MgrAchterstands)this._ListAchterstands[j]).Id) + ") - " + Conversions.ToString(((MgrAchterstands)this._ListAchterstands[j]).ReferenceCount);
             }
-            str += "\rObjects of type VerrichtingTab";
+            result += "\rObjects of type VerrichtingTab";
             last = this._ListVerrichtingTab.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rVerrichtingTab(" + Conversions.ToString(((MgrVerrichtingTab)this._ListVerrichtingTab[j]).Id) + ") - " + Conversions.ToString(((MgrVerrichtingTab)this._ListVerrichtingTab[j]).ReferenceCount);
+                result = result + "\rVerrichtingTab(" + Conversions.ToString(((MgrVerrichtingTab)this._ListVerrichtingTab[j]).Id) + ") - " + Conversions.ToString(((MgrVerrichtingTab)this._ListVerrichtingTab[j]).ReferenceCount);
             }
-            str += "\rObjects of type Verzekeraar";
+            result += "\rObjects of type Verzekeraar";
             last = this._ListVerzekeraar.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rVerzekeraar(" + Conversions.ToString(((MgrVerzekeraar)this._ListVerzekeraar[j]).Id) + ") - " + Conversions.ToString(((MgrVerzekeraar)this._ListVerzekeraar[j]).ReferenceCount);
+                result = result + "\rVerzekeraar(" + Conversions.ToString(((MgrVerzekeraar)this._ListVerzekeraar[j]).Id) + ") - " + Conversions.ToString(((MgrVerzekeraar)this._ListVerzekeraar[j]).ReferenceCount);
             }
-            str += "\rObjects of type FormulierDef";
+            result += "\rObjects of type FormulierDef";
             last = this._ListFormulierDef.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rFormulierDef(" + Conversions.ToString(((MgrFormulierDef)this._ListFormulierDef[j]).Id) + ") - " + Conversions.ToString(((MgrFormulierDef)this._ListFormulierDef[j]).ReferenceCount);
+                result = result + "\rFormulierDef(" + Conversions.ToString(((MgrFormulierDef)this._ListFormulierDef[j]).Id) + ") - " + Conversions.ToString(((MgrFormulierDef)this._ListFormulierDef[j]).ReferenceCount);
             }
-            str += "\rObjects of type FormulierVeld";
+            result += "\rObjects of type FormulierVeld";
             last = this._ListFormulierVeld.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rFormulierVeld(" + Conversions.ToString(((MgrFormulierVeld)this._ListFormulierVeld[j]).Id) + ") - " + Conversions.ToString(((MgrFormulierVeld)this._ListFormulierVeld[j]).ReferenceCount);
+                result = result + "\rFormulierVeld(" + Conversions.ToString(((MgrFormulierVeld)this._ListFormulierVeld[j]).Id) + ") - " + Conversions.ToString(((MgrFormulierVeld)this._ListFormulierVeld[j]).ReferenceCount);
             }
-            str += "\rObjects of type Apo";
+            result += "\rObjects of type Apo";
             last = this._ListApo.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rApo(" + Conversions.ToString(((MgrApo)this._ListApo[j]).Id) + ") - " + Conversions.ToString(((MgrApo)this._ListApo[j]).ReferenceCount);
+                result = result + "\rApo(" + Conversions.ToString(((MgrApo)this._ListApo[j]).Id) + ") - " + Conversions.ToString(((MgrApo)this._ListApo[j]).ReferenceCount);
             }
-            str += "\rObjects of type SoortPolis";
+            result += "\rObjects of type SoortPolis";
             last = this._ListSoortPolis.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rSoortPolis(" + Conversions.ToString(((MgrSoortPolis)this._ListSoortPolis[j]).Id) + ") - " + Conversions.ToString(((MgrSoortPolis)this._ListSoortPolis[j]).ReferenceCount);
+                result = result + "\rSoortPolis(" + Conversions.ToString(((MgrSoortPolis)this._ListSoortPolis[j]).Id) + ") - " + Conversions.ToString(((MgrSoortPolis)this._ListSoortPolis[j]).ReferenceCount);
             }
-            str += "\rObjects of type SoortSelectie";
+            result += "\rObjects of type SoortSelectie";
             last = this._ListSoortSelectie.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rSoortSelectie(" + Conversions.ToString(((MgrSoortSelectie)this._ListSoortSelectie[j]).Id) + ") - " + Conversions.ToString(((MgrSoortSelectie)this._ListSoortSelectie[j]).ReferenceCount);
+                result = result + "\rSoortSelectie(" + Conversions.ToString(((MgrSoortSelectie)this._ListSoortSelectie[j]).Id) + ") - " + Conversions.ToString(((MgrSoortSelectie)this._ListSoortSelectie[j]).ReferenceCount);
             }
-            str += "\rObjects of type FactuurPeriode";
+            result += "\rObjects of type FactuurPeriode";
             last = this._ListFactuurPeriode.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rFactuurPeriode(" + Conversions.ToString(((MgrFactuurPeriode)this._ListFactuurPeriode[j]).Id) + ") - " + Conversions.ToString(((MgrFactuurPeriode)this._ListFactuurPeriode[j]).ReferenceCount);
+                result = result + "\rFactuurPeriode(" + Conversions.ToString(((MgrFactuurPeriode)this._ListFactuurPeriode[j]).Id) + ") - " + Conversions.ToString(((MgrFactuurPeriode)this._ListFactuurPeriode[j]).ReferenceCount);
             }
-            str += "\rObjects of type ModuleType";
+            result += "\rObjects of type ModuleType";
             last = this._ListModuleType.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rModuleType(" + Conversions.ToString(((MgrModuleType)this._ListModuleType[j]).Id) + ") - " + Conversions.ToString(((MgrModuleType)this._ListModuleType[j]).ReferenceCount);
+                result = result + "\rModuleType(" + Conversions.ToString(((MgrModuleType)this._ListModuleType[j]).Id) + ") - " + Conversions.ToString(((MgrModuleType)this._ListModuleType[j]).ReferenceCount);
             }
-            str += "\rObjects of type FormulierVeldType";
+            result += "\rObjects of type FormulierVeldType";
             last = this._ListFormulierVeldType.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rFormulierVeldType(" + Conversions.ToString(((MgrFormulierVeldType)this._ListFormulierVeldType[j]).Id) + ") - " + Conversions.ToString(((MgrFormulierVeldType)this._ListFormulierVeldType[j]).ReferenceCount);
+                result = result + "\rFormulierVeldType(" + Conversions.ToString(((MgrFormulierVeldType)this._ListFormulierVeldType[j]).Id) + ") - " + Conversions.ToString(((MgrFormulierVeldType)this._ListFormulierVeldType[j]).ReferenceCount);
             }
-            str += "\rObjects of type FormulierType";
+            result += "\rObjects of type FormulierType";
             last = this._ListFormulierType.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rFormulierType(" + Conversions.ToString(((MgrFormulierType)this._ListFormulierType[j]).Id) + ") - " + Conversions.ToString(((MgrFormulierType)this._ListFormulierType[j]).ReferenceCount);
+                result = result + "\rFormulierType(" + Conversions.ToString(((MgrFormulierType)this._ListFormulierType[j]).Id) + ") - " + Conversions.ToString(((MgrFormulierType)this._ListFormulierType[j]).ReferenceCount);
             }
-            str += "\rObjects of type VerrichtingType";
+            result += "\rObjects of type VerrichtingType";
             last = this._ListVerrichtingType.Count - 1;
             for (int j = 0; j <= last; j++)
             {
-                str = str + "\rVerrichtingType(" + Conversions.ToString(((MgrVerrichtingType)this._ListVerrichtingType[j]).Id) + ") - " + Conversions.ToString(((MgrVerrichtingType)this._ListVerrichtingType[j]).ReferenceCount);
+                result = result + "\rVerrichtingType(" + Conversions.ToString(((MgrVerrichtingType)this._ListVerrichtingType[j]).Id) + ") - " + Conversions.ToString(((MgrVerrichtingType)this._ListVerrichtingType[j]).ReferenceCount);
             }
-            return str;
+            return result;
         }
 
         /// <summary>
