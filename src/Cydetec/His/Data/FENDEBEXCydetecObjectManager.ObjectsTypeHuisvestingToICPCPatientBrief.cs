@@ -12,8 +12,8 @@ namespace Cydetec.His.Data
 		{
             // Removes only the first entry with this Id, whatever its ReferenceCount, and raises
             // no status change. An Id not in the list leaves it unchanged.
-            TypeHuisvesting obj = null;
-            for (int i = 0; i < _ListTypeHuisvesting.Count && obj == null; i++)
+            TypeHuisvesting hisObject = null;
+            for (int i = 0; i < _ListTypeHuisvesting.Count && hisObject == null; i++)
             {
                 if (((MgrTypeHuisvesting)_ListTypeHuisvesting[i]).Id == id)
                 {
@@ -35,29 +35,29 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			TypeHuisvesting obj = null;
-            // Setting obj ends the loop at the first match, so one call raises the ReferenceCount
+			TypeHuisvesting hisObject = null;
+            // Setting hisObject ends the loop at the first match, so one call raises the ReferenceCount
             // of only one entry by exactly one.
-            for (int i = 0; i < _ListTypeHuisvesting.Count && obj == null; i++)
+            for (int i = 0; i < _ListTypeHuisvesting.Count && hisObject == null; i++)
             {
                 if (((MgrTypeHuisvesting)_ListTypeHuisvesting[i]).Id == Id)
                 {
-                    obj = (TypeHuisvesting)((MgrTypeHuisvesting)_ListTypeHuisvesting[i]).HisObject;
+                    hisObject = (TypeHuisvesting)((MgrTypeHuisvesting)_ListTypeHuisvesting[i]).HisObject;
                     ((MgrTypeHuisvesting)_ListTypeHuisvesting[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id creates an empty placeholder that holds only its Id. Loaded = false
 			// marks it as not yet read, and the caller gets this same instance until it is
 			// deleted.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new TypeHuisvesting();
+				hisObject = new TypeHuisvesting();
 				// Marks the object as owned by this manager rather than by the caller.
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrTypeHuisvesting MngObj = new MgrTypeHuisvesting();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				// The creating call counts as the first reference. A second call for the same Id
 				// raises it to 2.
@@ -67,7 +67,7 @@ namespace Cydetec.His.Data
 			// Raised for both a cache hit and a newly created entry, so every successful lookup
 			// notifies listeners.
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		
 		/// <summary>
@@ -107,8 +107,8 @@ namespace Cydetec.His.Data
 		{
             // Removes only the first entry with this Id, whatever its ReferenceCount, and raises
             // no status change. An Id not in the list leaves it unchanged.
-            CodeOpleiding obj = null;
-            for (int i = 0; i < _ListCodeOpleiding.Count && obj == null; i++)
+            CodeOpleiding hisObject = null;
+            for (int i = 0; i < _ListCodeOpleiding.Count && hisObject == null; i++)
             {
                 if (((MgrCodeOpleiding)_ListCodeOpleiding[i]).Id == id)
                 {
@@ -127,34 +127,34 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			CodeOpleiding obj = null;
+			CodeOpleiding hisObject = null;
             // The loop stops at the first matching entry, so the count rises by exactly one per
             // call.
-            for (int i = 0; i < _ListCodeOpleiding.Count && obj == null; i++)
+            for (int i = 0; i < _ListCodeOpleiding.Count && hisObject == null; i++)
             {
                 if (((MgrCodeOpleiding)_ListCodeOpleiding[i]).Id == Id)
                 {
-                    obj = (CodeOpleiding)((MgrCodeOpleiding)_ListCodeOpleiding[i]).HisObject;
+                    hisObject = (CodeOpleiding)((MgrCodeOpleiding)_ListCodeOpleiding[i]).HisObject;
                     ((MgrCodeOpleiding)_ListCodeOpleiding[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1, and
 			// later calls for the same Id return this instance.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new CodeOpleiding();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new CodeOpleiding();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrCodeOpleiding MngObj = new MgrCodeOpleiding();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListCodeOpleiding.Add(MngObj);
 			}
 			// Raised on both hit and create.
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		
 		/// <summary>
@@ -189,8 +189,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first ICPC entry with this Id, whatever its ReferenceCount, and raises
             // no status change. An unknown Id is a no-op.
-            ICPC obj = null;
-            for (int i = 0; i < _ListICPC.Count && obj == null; i++)
+            ICPC hisObject = null;
+            for (int i = 0; i < _ListICPC.Count && hisObject == null; i++)
             {
                 if (((MgrICPC)_ListICPC[i]).Id == id)
                 {
@@ -209,32 +209,32 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			ICPC obj = null;
+			ICPC hisObject = null;
             // The loop ends at the first match, so the count is incremented once.
-            for (int i = 0; i < _ListICPC.Count && obj == null; i++)
+            for (int i = 0; i < _ListICPC.Count && hisObject == null; i++)
             {
                 if (((MgrICPC)_ListICPC[i]).Id == Id)
                 {
-                    obj = (ICPC)((MgrICPC)_ListICPC[i]).HisObject;
+                    hisObject = (ICPC)((MgrICPC)_ListICPC[i]).HisObject;
                     ((MgrICPC)_ListICPC[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new ICPC();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new ICPC();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrICPC MngObj = new MgrICPC();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListICPC.Add(MngObj);
 			}
 			// Raised for both a found entry and a new one.
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		
 		/// <summary>
@@ -270,8 +270,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first entry with this Id, whatever its ReferenceCount, and raises no
             // status change. An unknown Id is a no-op.
-            LabCode obj = null;
-            for (int i = 0; i < _ListLabCode.Count && obj == null; i++)
+            LabCode hisObject = null;
+            for (int i = 0; i < _ListLabCode.Count && hisObject == null; i++)
             {
                 if (((MgrLabCode)_ListLabCode[i]).Id == id)
                 {
@@ -290,32 +290,32 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			LabCode obj = null;
+			LabCode hisObject = null;
             // The loop ends at the first match, so the count is incremented once.
-            for (int i = 0; i < _ListLabCode.Count && obj == null; i++)
+            for (int i = 0; i < _ListLabCode.Count && hisObject == null; i++)
             {
                 if (((MgrLabCode)_ListLabCode[i]).Id == Id)
                 {
-                    obj = (LabCode)((MgrLabCode)_ListLabCode[i]).HisObject;
+                    hisObject = (LabCode)((MgrLabCode)_ListLabCode[i]).HisObject;
                     ((MgrLabCode)_ListLabCode[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new LabCode();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new LabCode();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrLabCode MngObj = new MgrLabCode();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListLabCode.Add(MngObj);
 			}
 			// Raised on both hit and create.
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		
 		/// <summary>
@@ -350,8 +350,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            AanduidingNaamgebruik obj = null;
-            for (int i = 0; i < _ListAanduidingNaamgebruik.Count && obj == null; i++)
+            AanduidingNaamgebruik hisObject = null;
+            for (int i = 0; i < _ListAanduidingNaamgebruik.Count && hisObject == null; i++)
             {
                 if (((MgrAanduidingNaamgebruik)_ListAanduidingNaamgebruik[i]).Id == id)
                 {
@@ -370,31 +370,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			AanduidingNaamgebruik obj = null;
-            for (int i = 0; i < _ListAanduidingNaamgebruik.Count && obj == null; i++)
+			AanduidingNaamgebruik hisObject = null;
+            for (int i = 0; i < _ListAanduidingNaamgebruik.Count && hisObject == null; i++)
             {
                 if (((MgrAanduidingNaamgebruik)_ListAanduidingNaamgebruik[i]).Id == Id)
                 {
-                    obj = (AanduidingNaamgebruik)((MgrAanduidingNaamgebruik)_ListAanduidingNaamgebruik[i]).HisObject;
+                    hisObject = (AanduidingNaamgebruik)((MgrAanduidingNaamgebruik)_ListAanduidingNaamgebruik[i]).HisObject;
                     ((MgrAanduidingNaamgebruik)_ListAanduidingNaamgebruik[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new AanduidingNaamgebruik();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new AanduidingNaamgebruik();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrAanduidingNaamgebruik MngObj = new MgrAanduidingNaamgebruik();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListAanduidingNaamgebruik.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region AangifteplichtigeInfectieziekte
@@ -406,8 +406,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            AangifteplichtigeInfectieziekte obj = null;
-            for (int i = 0; i < _ListAangifteplichtigeInfectieziekte.Count && obj == null; i++)
+            AangifteplichtigeInfectieziekte hisObject = null;
+            for (int i = 0; i < _ListAangifteplichtigeInfectieziekte.Count && hisObject == null; i++)
             {
                 if (((MgrAangifteplichtigeInfectieziekte)_ListAangifteplichtigeInfectieziekte[i]).Id == id)
                 {
@@ -426,31 +426,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			AangifteplichtigeInfectieziekte obj = null;
-            for (int i = 0; i < _ListAangifteplichtigeInfectieziekte.Count && obj == null; i++)
+			AangifteplichtigeInfectieziekte hisObject = null;
+            for (int i = 0; i < _ListAangifteplichtigeInfectieziekte.Count && hisObject == null; i++)
             {
                 if (((MgrAangifteplichtigeInfectieziekte)_ListAangifteplichtigeInfectieziekte[i]).Id == Id)
                 {
-                    obj = (AangifteplichtigeInfectieziekte)((MgrAangifteplichtigeInfectieziekte)_ListAangifteplichtigeInfectieziekte[i]).HisObject;
+                    hisObject = (AangifteplichtigeInfectieziekte)((MgrAangifteplichtigeInfectieziekte)_ListAangifteplichtigeInfectieziekte[i]).HisObject;
                     ((MgrAangifteplichtigeInfectieziekte)_ListAangifteplichtigeInfectieziekte[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new AangifteplichtigeInfectieziekte();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new AangifteplichtigeInfectieziekte();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrAangifteplichtigeInfectieziekte MngObj = new MgrAangifteplichtigeInfectieziekte();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListAangifteplichtigeInfectieziekte.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region FamilieRelatie
@@ -462,8 +462,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            FamilieRelatie obj = null;
-            for (int i = 0; i < _ListFamilieRelatie.Count && obj == null; i++)
+            FamilieRelatie hisObject = null;
+            for (int i = 0; i < _ListFamilieRelatie.Count && hisObject == null; i++)
             {
                 if (((MgrFamilieRelatie)_ListFamilieRelatie[i]).Id == id)
                 {
@@ -482,31 +482,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			FamilieRelatie obj = null;
-            for (int i = 0; i < _ListFamilieRelatie.Count && obj == null; i++)
+			FamilieRelatie hisObject = null;
+            for (int i = 0; i < _ListFamilieRelatie.Count && hisObject == null; i++)
             {
                 if (((MgrFamilieRelatie)_ListFamilieRelatie[i]).Id == Id)
                 {
-                    obj = (FamilieRelatie)((MgrFamilieRelatie)_ListFamilieRelatie[i]).HisObject;
+                    hisObject = (FamilieRelatie)((MgrFamilieRelatie)_ListFamilieRelatie[i]).HisObject;
                     ((MgrFamilieRelatie)_ListFamilieRelatie[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new FamilieRelatie();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new FamilieRelatie();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrFamilieRelatie MngObj = new MgrFamilieRelatie();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListFamilieRelatie.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region ICPCCICAutomatisch
@@ -518,8 +518,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            ICPCCICAutomatisch obj = null;
-            for (int i = 0; i < _ListICPCCICAutomatisch.Count && obj == null; i++)
+            ICPCCICAutomatisch hisObject = null;
+            for (int i = 0; i < _ListICPCCICAutomatisch.Count && hisObject == null; i++)
             {
                 if (((MgrICPCCICAutomatisch)_ListICPCCICAutomatisch[i]).Id == id)
                 {
@@ -538,31 +538,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			ICPCCICAutomatisch obj = null;
-            for (int i = 0; i < _ListICPCCICAutomatisch.Count && obj == null; i++)
+			ICPCCICAutomatisch hisObject = null;
+            for (int i = 0; i < _ListICPCCICAutomatisch.Count && hisObject == null; i++)
             {
                 if (((MgrICPCCICAutomatisch)_ListICPCCICAutomatisch[i]).Id == Id)
                 {
-                    obj = (ICPCCICAutomatisch)((MgrICPCCICAutomatisch)_ListICPCCICAutomatisch[i]).HisObject;
+                    hisObject = (ICPCCICAutomatisch)((MgrICPCCICAutomatisch)_ListICPCCICAutomatisch[i]).HisObject;
                     ((MgrICPCCICAutomatisch)_ListICPCCICAutomatisch[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new ICPCCICAutomatisch();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new ICPCCICAutomatisch();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrICPCCICAutomatisch MngObj = new MgrICPCCICAutomatisch();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListICPCCICAutomatisch.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region ICPCCICHandmatig
@@ -574,8 +574,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            ICPCCICHandmatig obj = null;
-            for (int i = 0; i < _ListICPCCICHandmatig.Count && obj == null; i++)
+            ICPCCICHandmatig hisObject = null;
+            for (int i = 0; i < _ListICPCCICHandmatig.Count && hisObject == null; i++)
             {
                 if (((MgrICPCCICHandmatig)_ListICPCCICHandmatig[i]).Id == id)
                 {
@@ -594,31 +594,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			ICPCCICHandmatig obj = null;
-            for (int i = 0; i < _ListICPCCICHandmatig.Count && obj == null; i++)
+			ICPCCICHandmatig hisObject = null;
+            for (int i = 0; i < _ListICPCCICHandmatig.Count && hisObject == null; i++)
             {
                 if (((MgrICPCCICHandmatig)_ListICPCCICHandmatig[i]).Id == Id)
                 {
-                    obj = (ICPCCICHandmatig)((MgrICPCCICHandmatig)_ListICPCCICHandmatig[i]).HisObject;
+                    hisObject = (ICPCCICHandmatig)((MgrICPCCICHandmatig)_ListICPCCICHandmatig[i]).HisObject;
                     ((MgrICPCCICHandmatig)_ListICPCCICHandmatig[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new ICPCCICHandmatig();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new ICPCCICHandmatig();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrICPCCICHandmatig MngObj = new MgrICPCCICHandmatig();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListICPCCICHandmatig.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region IdentificatieZorgverzekeraar
@@ -630,8 +630,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            IdentificatieZorgverzekeraar obj = null;
-            for (int i = 0; i < _ListIdentificatieZorgverzekeraar.Count && obj == null; i++)
+            IdentificatieZorgverzekeraar hisObject = null;
+            for (int i = 0; i < _ListIdentificatieZorgverzekeraar.Count && hisObject == null; i++)
             {
                 if (((MgrIdentificatieZorgverzekeraar)_ListIdentificatieZorgverzekeraar[i]).Id == id)
                 {
@@ -650,31 +650,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			IdentificatieZorgverzekeraar obj = null;
-            for (int i = 0; i < _ListIdentificatieZorgverzekeraar.Count && obj == null; i++)
+			IdentificatieZorgverzekeraar hisObject = null;
+            for (int i = 0; i < _ListIdentificatieZorgverzekeraar.Count && hisObject == null; i++)
             {
                 if (((MgrIdentificatieZorgverzekeraar)_ListIdentificatieZorgverzekeraar[i]).Id == Id)
                 {
-                    obj = (IdentificatieZorgverzekeraar)((MgrIdentificatieZorgverzekeraar)_ListIdentificatieZorgverzekeraar[i]).HisObject;
+                    hisObject = (IdentificatieZorgverzekeraar)((MgrIdentificatieZorgverzekeraar)_ListIdentificatieZorgverzekeraar[i]).HisObject;
                     ((MgrIdentificatieZorgverzekeraar)_ListIdentificatieZorgverzekeraar[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new IdentificatieZorgverzekeraar();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new IdentificatieZorgverzekeraar();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrIdentificatieZorgverzekeraar MngObj = new MgrIdentificatieZorgverzekeraar();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListIdentificatieZorgverzekeraar.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region Landen
@@ -686,8 +686,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            Landen obj = null;
-            for (int i = 0; i < _ListLanden.Count && obj == null; i++)
+            Landen hisObject = null;
+            for (int i = 0; i < _ListLanden.Count && hisObject == null; i++)
             {
                 if (((MgrLanden)_ListLanden[i]).Id == id)
                 {
@@ -706,31 +706,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			Landen obj = null;
-            for (int i = 0; i < _ListLanden.Count && obj == null; i++)
+			Landen hisObject = null;
+            for (int i = 0; i < _ListLanden.Count && hisObject == null; i++)
             {
                 if (((MgrLanden)_ListLanden[i]).Id == Id)
                 {
-                    obj = (Landen)((MgrLanden)_ListLanden[i]).HisObject;
+                    hisObject = (Landen)((MgrLanden)_ListLanden[i]).HisObject;
                     ((MgrLanden)_ListLanden[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new Landen();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new Landen();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrLanden MngObj = new MgrLanden();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListLanden.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region OorspronkelijkeVoorschrijver
@@ -742,8 +742,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            OorspronkelijkeVoorschrijver obj = null;
-            for (int i = 0; i < _ListOorspronkelijkeVoorschrijver.Count && obj == null; i++)
+            OorspronkelijkeVoorschrijver hisObject = null;
+            for (int i = 0; i < _ListOorspronkelijkeVoorschrijver.Count && hisObject == null; i++)
             {
                 if (((MgrOorspronkelijkeVoorschrijver)_ListOorspronkelijkeVoorschrijver[i]).Id == id)
                 {
@@ -762,31 +762,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			OorspronkelijkeVoorschrijver obj = null;
-            for (int i = 0; i < _ListOorspronkelijkeVoorschrijver.Count && obj == null; i++)
+			OorspronkelijkeVoorschrijver hisObject = null;
+            for (int i = 0; i < _ListOorspronkelijkeVoorschrijver.Count && hisObject == null; i++)
             {
                 if (((MgrOorspronkelijkeVoorschrijver)_ListOorspronkelijkeVoorschrijver[i]).Id == Id)
                 {
-                    obj = (OorspronkelijkeVoorschrijver)((MgrOorspronkelijkeVoorschrijver)_ListOorspronkelijkeVoorschrijver[i]).HisObject;
+                    hisObject = (OorspronkelijkeVoorschrijver)((MgrOorspronkelijkeVoorschrijver)_ListOorspronkelijkeVoorschrijver[i]).HisObject;
                     ((MgrOorspronkelijkeVoorschrijver)_ListOorspronkelijkeVoorschrijver[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new OorspronkelijkeVoorschrijver();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new OorspronkelijkeVoorschrijver();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrOorspronkelijkeVoorschrijver MngObj = new MgrOorspronkelijkeVoorschrijver();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListOorspronkelijkeVoorschrijver.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region SoortVerwijzing
@@ -798,8 +798,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            SoortVerwijzing obj = null;
-            for (int i = 0; i < _ListSoortVerwijzing.Count && obj == null; i++)
+            SoortVerwijzing hisObject = null;
+            for (int i = 0; i < _ListSoortVerwijzing.Count && hisObject == null; i++)
             {
                 if (((MgrSoortVerwijzing)_ListSoortVerwijzing[i]).Id == id)
                 {
@@ -818,31 +818,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			SoortVerwijzing obj = null;
-            for (int i = 0; i < _ListSoortVerwijzing.Count && obj == null; i++)
+			SoortVerwijzing hisObject = null;
+            for (int i = 0; i < _ListSoortVerwijzing.Count && hisObject == null; i++)
             {
                 if (((MgrSoortVerwijzing)_ListSoortVerwijzing[i]).Id == Id)
                 {
-                    obj = (SoortVerwijzing)((MgrSoortVerwijzing)_ListSoortVerwijzing[i]).HisObject;
+                    hisObject = (SoortVerwijzing)((MgrSoortVerwijzing)_ListSoortVerwijzing[i]).HisObject;
                     ((MgrSoortVerwijzing)_ListSoortVerwijzing[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new SoortVerwijzing();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new SoortVerwijzing();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrSoortVerwijzing MngObj = new MgrSoortVerwijzing();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListSoortVerwijzing.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region SoortTelefoonnummer
@@ -854,8 +854,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            SoortTelefoonnummer obj = null;
-            for (int i = 0; i < _ListSoortTelefoonnummer.Count && obj == null; i++)
+            SoortTelefoonnummer hisObject = null;
+            for (int i = 0; i < _ListSoortTelefoonnummer.Count && hisObject == null; i++)
             {
                 if (((MgrSoortTelefoonnummer)_ListSoortTelefoonnummer[i]).Id == id)
                 {
@@ -874,31 +874,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			SoortTelefoonnummer obj = null;
-            for (int i = 0; i < _ListSoortTelefoonnummer.Count && obj == null; i++)
+			SoortTelefoonnummer hisObject = null;
+            for (int i = 0; i < _ListSoortTelefoonnummer.Count && hisObject == null; i++)
             {
                 if (((MgrSoortTelefoonnummer)_ListSoortTelefoonnummer[i]).Id == Id)
                 {
-                    obj = (SoortTelefoonnummer)((MgrSoortTelefoonnummer)_ListSoortTelefoonnummer[i]).HisObject;
+                    hisObject = (SoortTelefoonnummer)((MgrSoortTelefoonnummer)_ListSoortTelefoonnummer[i]).HisObject;
                     ((MgrSoortTelefoonnummer)_ListSoortTelefoonnummer[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new SoortTelefoonnummer();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new SoortTelefoonnummer();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrSoortTelefoonnummer MngObj = new MgrSoortTelefoonnummer();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListSoortTelefoonnummer.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region TABEL21
@@ -910,8 +910,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            TABEL21 obj = null;
-            for (int i = 0; i < _ListTABEL21.Count && obj == null; i++)
+            TABEL21 hisObject = null;
+            for (int i = 0; i < _ListTABEL21.Count && hisObject == null; i++)
             {
                 if (((MgrTABEL21)_ListTABEL21[i]).Id == id)
                 {
@@ -930,31 +930,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			TABEL21 obj = null;
-            for (int i = 0; i < _ListTABEL21.Count && obj == null; i++)
+			TABEL21 hisObject = null;
+            for (int i = 0; i < _ListTABEL21.Count && hisObject == null; i++)
             {
                 if (((MgrTABEL21)_ListTABEL21[i]).Id == Id)
                 {
-                    obj = (TABEL21)((MgrTABEL21)_ListTABEL21[i]).HisObject;
+                    hisObject = (TABEL21)((MgrTABEL21)_ListTABEL21[i]).HisObject;
                     ((MgrTABEL21)_ListTABEL21[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new TABEL21();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new TABEL21();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrTABEL21 MngObj = new MgrTABEL21();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListTABEL21.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region Tabel25X
@@ -966,8 +966,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            Tabel25X obj = null;
-            for (int i = 0; i < _ListTabel25X.Count && obj == null; i++)
+            Tabel25X hisObject = null;
+            for (int i = 0; i < _ListTabel25X.Count && hisObject == null; i++)
             {
                 if (((MgrTabel25X)_ListTabel25X[i]).Id == id)
                 {
@@ -986,31 +986,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			Tabel25X obj = null;
-            for (int i = 0; i < _ListTabel25X.Count && obj == null; i++)
+			Tabel25X hisObject = null;
+            for (int i = 0; i < _ListTabel25X.Count && hisObject == null; i++)
             {
                 if (((MgrTabel25X)_ListTabel25X[i]).Id == Id)
                 {
-                    obj = (Tabel25X)((MgrTabel25X)_ListTabel25X[i]).HisObject;
+                    hisObject = (Tabel25X)((MgrTabel25X)_ListTabel25X[i]).HisObject;
                     ((MgrTabel25X)_ListTabel25X[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new Tabel25X();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new Tabel25X();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrTabel25X MngObj = new MgrTabel25X();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListTabel25X.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region TABEL25Y
@@ -1022,8 +1022,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            TABEL25Y obj = null;
-            for (int i = 0; i < _ListTABEL25Y.Count && obj == null; i++)
+            TABEL25Y hisObject = null;
+            for (int i = 0; i < _ListTABEL25Y.Count && hisObject == null; i++)
             {
                 if (((MgrTABEL25Y)_ListTABEL25Y[i]).Id == id)
                 {
@@ -1042,31 +1042,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			TABEL25Y obj = null;
-            for (int i = 0; i < _ListTABEL25Y.Count && obj == null; i++)
+			TABEL25Y hisObject = null;
+            for (int i = 0; i < _ListTABEL25Y.Count && hisObject == null; i++)
             {
                 if (((MgrTABEL25Y)_ListTABEL25Y[i]).Id == Id)
                 {
-                    obj = (TABEL25Y)((MgrTABEL25Y)_ListTABEL25Y[i]).HisObject;
+                    hisObject = (TABEL25Y)((MgrTABEL25Y)_ListTABEL25Y[i]).HisObject;
                     ((MgrTABEL25Y)_ListTABEL25Y[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new TABEL25Y();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new TABEL25Y();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrTABEL25Y MngObj = new MgrTABEL25Y();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListTABEL25Y.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region Tijdseenheden
@@ -1078,8 +1078,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            Tijdseenheden obj = null;
-            for (int i = 0; i < _ListTijdseenheden.Count && obj == null; i++)
+            Tijdseenheden hisObject = null;
+            for (int i = 0; i < _ListTijdseenheden.Count && hisObject == null; i++)
             {
                 if (((MgrTijdseenheden)_ListTijdseenheden[i]).Id == id)
                 {
@@ -1098,31 +1098,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			Tijdseenheden obj = null;
-            for (int i = 0; i < _ListTijdseenheden.Count && obj == null; i++)
+			Tijdseenheden hisObject = null;
+            for (int i = 0; i < _ListTijdseenheden.Count && hisObject == null; i++)
             {
                 if (((MgrTijdseenheden)_ListTijdseenheden[i]).Id == Id)
                 {
-                    obj = (Tijdseenheden)((MgrTijdseenheden)_ListTijdseenheden[i]).HisObject;
+                    hisObject = (Tijdseenheden)((MgrTijdseenheden)_ListTijdseenheden[i]).HisObject;
                     ((MgrTijdseenheden)_ListTijdseenheden[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new Tijdseenheden();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new Tijdseenheden();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrTijdseenheden MngObj = new MgrTijdseenheden();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListTijdseenheden.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region Titulatuur
@@ -1134,8 +1134,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            Titulatuur obj = null;
-            for (int i = 0; i < _ListTitulatuur.Count && obj == null; i++)
+            Titulatuur hisObject = null;
+            for (int i = 0; i < _ListTitulatuur.Count && hisObject == null; i++)
             {
                 if (((MgrTitulatuur)_ListTitulatuur[i]).Id == id)
                 {
@@ -1154,31 +1154,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			Titulatuur obj = null;
-            for (int i = 0; i < _ListTitulatuur.Count && obj == null; i++)
+			Titulatuur hisObject = null;
+            for (int i = 0; i < _ListTitulatuur.Count && hisObject == null; i++)
             {
                 if (((MgrTitulatuur)_ListTitulatuur[i]).Id == Id)
                 {
-                    obj = (Titulatuur)((MgrTitulatuur)_ListTitulatuur[i]).HisObject;
+                    hisObject = (Titulatuur)((MgrTitulatuur)_ListTitulatuur[i]).HisObject;
                     ((MgrTitulatuur)_ListTitulatuur[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new Titulatuur();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new Titulatuur();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrTitulatuur MngObj = new MgrTitulatuur();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListTitulatuur.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region PatientBrief
@@ -1190,8 +1190,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change.
-            PatientBrief obj = null;
-            for (int i = 0; i < _ListPatientBrief.Count && obj == null; i++)
+            PatientBrief hisObject = null;
+            for (int i = 0; i < _ListPatientBrief.Count && hisObject == null; i++)
             {
                 if (((MgrPatientBrief)_ListPatientBrief[i]).Id == id)
                 {
@@ -1210,31 +1210,31 @@ namespace Cydetec.His.Data
 			{
 				return null;
 			}
-			PatientBrief obj = null;
-            for (int i = 0; i < _ListPatientBrief.Count && obj == null; i++)
+			PatientBrief hisObject = null;
+            for (int i = 0; i < _ListPatientBrief.Count && hisObject == null; i++)
             {
                 if (((MgrPatientBrief)_ListPatientBrief[i]).Id == Id)
                 {
-                    obj = (PatientBrief)((MgrPatientBrief)_ListPatientBrief[i]).HisObject;
+                    hisObject = (PatientBrief)((MgrPatientBrief)_ListPatientBrief[i]).HisObject;
                     ((MgrPatientBrief)_ListPatientBrief[i]).ReferenceCount++;
                 }
             }
 			// An unknown Id is registered as an unloaded placeholder with ReferenceCount 1. A hit
 			// only raises the count.
-			if (obj == null)
+			if (hisObject == null)
 			{
-				obj = new PatientBrief();
-				obj.parentIsObjectManager = true;
-				obj.Id = Id;
+				hisObject = new PatientBrief();
+				hisObject.parentIsObjectManager = true;
+				hisObject.Id = Id;
 				MgrPatientBrief MngObj = new MgrPatientBrief();
 				MngObj.Id = Id;
-				MngObj.HisObject = obj;
+				MngObj.HisObject = hisObject;
 				MngObj.Loaded = false;
 				MngObj.ReferenceCount = 1;
 				_ListPatientBrief.Add(MngObj);
 			}
 			RaiseStatusChanged();
-			return obj;
+			return hisObject;
 		}
 		#endregion
 		#region ICPCPatientBrief
@@ -1246,8 +1246,8 @@ namespace Cydetec.His.Data
 		{
             // Removes the first matching entry, whatever its ReferenceCount, and raises no status
             // change. An unknown Id is a no-op.
-            ICPCPatientBrief obj = null;
-            for (int i = 0; i < _ListICPCPatientBrief.Count && obj == null; i++)
+            ICPCPatientBrief hisObject = null;
+            for (int i = 0; i < _ListICPCPatientBrief.Count && hisObject == null; i++)
             {
                 if (((MgrICPCPatientBrief)_ListICPCPatientBrief[i]).Id == id)
                 {
