@@ -37,10 +37,10 @@ namespace Cydetec.His.Data
         public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
         {
              {
-                var withBlock = modHisObjectManager.HisObjectsMgr;
-                for (int i = 0; i <= withBlock.MyListSetAgenda.Count - 1; i++)
+                var objectsMgr = modHisObjectManager.HisObjectsMgr;
+                for (int i = 0; i <= objectsMgr.MyListSetAgenda.Count - 1; i++)
                 {
-                    var thisList = (MgrSetAgenda)(withBlock.MyListSetAgenda[i]);
+                    var thisList = (MgrSetAgenda)(objectsMgr.MyListSetAgenda[i]);
                     SetAgenda thisSet = (SetAgenda)(thisList.HisSet);
                     if (thisSet.Contains(id, ref ResultSet, ref RecordNumber))
                         return;
@@ -54,10 +54,10 @@ namespace Cydetec.His.Data
         public static void RefreshObjectMgr()
         {
              {
-                var withBlock = modHisObjectManager.HisObjectsMgr;
-                withBlock.DelayedRefreshSetAgenda();
-                withBlock.DelayedRefreshSetSpecialeAgenda();
-                withBlock.DelayedRefreshSetMedewerkerAgenda();
+                var objectsMgr = modHisObjectManager.HisObjectsMgr;
+                objectsMgr.DelayedRefreshSetAgenda();
+                objectsMgr.DelayedRefreshSetSpecialeAgenda();
+                objectsMgr.DelayedRefreshSetMedewerkerAgenda();
             }
         }
         public string Titel
