@@ -238,12 +238,9 @@ namespace Cydetec.His.Data
 		{
 			// The export path passes the existing audit values and UID through, and UID is written
 			// back with what the service returns.
-			bool isActive_ = this.isActive;
-			DateTime mutatieDatum = this.MutatieDatum;
-			int mutatieUser = this.MutatieUser;
-			int uID = this.UID;
-			GlobalStuff.SvcHis().AddExportLoginGroup(Cydetec.Data.Client.BaseGlobal.SessionId, isActive_, mutatieDatum, mutatieUser, ref uID, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._GroupName), HttpUtility.HtmlEncode(this._Description));
-			this.UID = uID;
+			int uid = this.UID;
+			GlobalStuff.SvcHis().AddExportLoginGroup(Cydetec.Data.Client.BaseGlobal.SessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._GroupName), HttpUtility.HtmlEncode(this._Description));
+			this.UID = uid;
 			return StatusCode == 0;
 		}
 		protected override bool Save(int Id, ref int StatusCode, ref string StatusString)
