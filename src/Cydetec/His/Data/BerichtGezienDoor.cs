@@ -168,9 +168,9 @@ namespace Cydetec.His.Data
 
 		protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
 		{
-			int uID = UID;
-			GlobalStuff.SvcHis().AddExportBerichtGezienDoor(BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uID, ref StatusCode, ref StatusString, ref NewId, this._BerichtId, this._MedewerkerId);
-			UID = uID;
+			int uid = UID;
+			GlobalStuff.SvcHis().AddExportBerichtGezienDoor(BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, this._BerichtId, this._MedewerkerId);
+			UID = uid;
 			return StatusCode == 0;
 		}
 
