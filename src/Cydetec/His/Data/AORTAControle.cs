@@ -47,12 +47,12 @@ namespace Cydetec.His.Data {
         public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber) {
             var Counter = 0;
             while ((Counter < modHisObjectManager.HisObjectsMgr.MyListSetAORTAControle.Count)) {
-                var MyList = (MgrSetAORTAControle)modHisObjectManager.HisObjectsMgr.MyListSetAORTAControle[Counter];
-                var MyRS = ((SetAORTAControle)MyList.HisSet);
-                if (MyRS.Contains(id, ref ResultSet, ref RecordNumber)) {
+                var mgrSet = (MgrSetAORTAControle)modHisObjectManager.HisObjectsMgr.MyListSetAORTAControle[Counter];
+                var set = ((SetAORTAControle)mgrSet.HisSet);
+                if (set.Contains(id, ref ResultSet, ref RecordNumber)) {
                     return;
                 }
-                MyRS = null;
+                set = null;
                 Counter = (Counter + 1);
             }
         }
@@ -91,8 +91,7 @@ namespace Cydetec.His.Data {
             set {
                 // The new value is stored and the object marked changed only when CheckSetSel
                 // allows it. Otherwise the assignment is silently dropped.
-                var MyCheckSetSel = this.CheckSetSel();
-                if (MyCheckSetSel) {
+                if (this.CheckSetSel()) {
                     this.Changed();
                     this._SoortAORTAControle = value;
                 }
@@ -118,8 +117,7 @@ namespace Cydetec.His.Data {
                 return QuickParentResultSet.AsBoolean(RecordNumberInParentResultSet, 4);
             }
             set {
-                var MyCheckSetSel = this.CheckSetSel();
-                if (MyCheckSetSel) {
+                if (this.CheckSetSel()) {
                     this.Changed();
                     this._IsGecontroleerd = value;
                 }
@@ -142,8 +140,7 @@ namespace Cydetec.His.Data {
                 return QuickParentResultSet.AsString(RecordNumberInParentResultSet, 5);
             }
             set {
-                var MyCheckSetSel = this.CheckSetSel();
-                if (MyCheckSetSel) {
+                if (this.CheckSetSel()) {
                     this.Changed();
                     this._UZIMedewerker = value;
                 }
@@ -166,8 +163,7 @@ namespace Cydetec.His.Data {
                 return QuickParentResultSet.AsString(RecordNumberInParentResultSet, 6);
             }
             set {
-                var MyCheckSetSel = this.CheckSetSel();
-                if (MyCheckSetSel) {
+                if (this.CheckSetSel()) {
                     this.Changed();
                     this._UZIVerantwoordelijke = value;
                 }
@@ -190,8 +186,7 @@ namespace Cydetec.His.Data {
                 return QuickParentResultSet.AsDateTime(RecordNumberInParentResultSet, 7);
             }
             set {
-                var MyCheckSetSel = this.CheckSetSel();
-                if (MyCheckSetSel) {
+                if (this.CheckSetSel()) {
                     this.Changed();
                     this._DatumControle = value;
                 }
@@ -400,13 +395,8 @@ namespace Cydetec.His.Data {
         /// one.
         /// </summary>
         protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString) {
-            var MyResult = GlobalStuff.SvcHis();
-            var MyResult2 = BaseGlobal.SessionId;
-            var active = isActive;
-            var mutatieDatum = MutatieDatum;
-            var mutatieUser = MutatieUser;
             var uid = UID;
-            MyResult.AddExportAORTAControle(MyResult2, active, mutatieDatum, mutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._SoortAORTAControle), this._IsGecontroleerd, HttpUtility.HtmlEncode(this._UZIMedewerker), HttpUtility.HtmlEncode(this._UZIVerantwoordelijke), this._DatumControle);
+            GlobalStuff.SvcHis().AddExportAORTAControle(BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._SoortAORTAControle), this._IsGecontroleerd, HttpUtility.HtmlEncode(this._UZIMedewerker), HttpUtility.HtmlEncode(this._UZIVerantwoordelijke), this._DatumControle);
             UID = uid;
             return StatusCode == 0;
         }
@@ -469,9 +459,9 @@ namespace Cydetec.His.Data {
         /// throwing.
         /// </summary>
         public override object GetPropertyByName(string Name) {
-            string MyName;
-            MyName = Name.ToUpper();
-            switch (MyName) {
+            string upperName;
+            upperName = Name.ToUpper();
+            switch (upperName) {
                 case "SOORTAORTACONTROLE": {
                         return SoortAORTAControle;
                    }
@@ -548,9 +538,9 @@ namespace Cydetec.His.Data {
         /// date, and assignments still pass through the CheckSetSel gate.
         /// </summary>
         public override void SetPropertyByName(string Name, string Value) {
-            string MyName;
-            MyName = Name.ToUpper();
-            switch (MyName) {
+            string upperName;
+            upperName = Name.ToUpper();
+            switch (upperName) {
                 case "ISGECONTROLEERD": {
                         this.IsGecontroleerd = Conversions.ToBoolean(Value);
                         break;
