@@ -249,11 +249,8 @@ namespace Cydetec.His.Data
 		{
 			genZIndex svcZindex = GlobalStuff.SvcZindex();
 			string sessionId = BaseGlobal.SessionId;
-			bool active = this.isActive;
-			DateTime mutatieDatum = this.MutatieDatum;
-			int mutatieUser = this.MutatieUser;
 			int uid = this.UID;
-			svcZindex.AddExportArtikel(sessionId, active, mutatieDatum, mutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._Omschrijving), HttpUtility.HtmlEncode(this._ATCode), this._HandelsProductId);
+			svcZindex.AddExportArtikel(sessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._Omschrijving), HttpUtility.HtmlEncode(this._ATCode), this._HandelsProductId);
 			this.UID = uid;
 			return StatusCode == 0;
 		}
@@ -307,27 +304,27 @@ namespace Cydetec.His.Data
 		{
 			checked
 			{
-				string a = Name.ToUpper();
+				string upperName = Name.ToUpper();
 				object result;
-				if (Operators.CompareString(a, "OMSCHRIJVING", false) == 0)
+				if (Operators.CompareString(upperName, "OMSCHRIJVING", false) == 0)
 				{
 					result = this.Omschrijving;
 				}
 				else
 				{
-					if (Operators.CompareString(a, "ATCODE", false) == 0)
+					if (Operators.CompareString(upperName, "ATCODE", false) == 0)
 					{
 						result = this.ATCode;
 					}
 					else
 					{
-						if (Operators.CompareString(a, "HANDELSPRODUCTID", false) == 0)
+						if (Operators.CompareString(upperName, "HANDELSPRODUCTID", false) == 0)
 						{
 							result = this.HandelsProductId;
 						}
 						else
 						{
-							if (Operators.CompareString(a, "HANDELSPRODUCT", false) == 0)
+							if (Operators.CompareString(upperName, "HANDELSPRODUCT", false) == 0)
 							{
 								result = this.HandelsProduct();
 							}
@@ -349,14 +346,14 @@ namespace Cydetec.His.Data
 		{
 			checked
 			{
-				string a = Name.ToUpper();
-				if (Operators.CompareString(a, "OMSCHRIJVING", false) == 0)
+				string upperName = Name.ToUpper();
+				if (Operators.CompareString(upperName, "OMSCHRIJVING", false) == 0)
 				{
 					this.Omschrijving = Value;
 				}
 				else
 				{
-					if (Operators.CompareString(a, "ATCODE", false) == 0)
+					if (Operators.CompareString(upperName, "ATCODE", false) == 0)
 					{
 						this.ATCode = Value;
 					}
