@@ -335,11 +335,8 @@ namespace Cydetec.His.Data
 		{
 			genZIndex svcZindex = GlobalStuff.SvcZindex();
 			string sessionId = BaseGlobal.SessionId;
-			bool active = this.isActive;
-			DateTime mutatieDatum = this.MutatieDatum;
-			int mutatieUser = this.MutatieUser;
 			int uid = this.UID;
-			svcZindex.AddExportClassificatie(sessionId, active, mutatieDatum, mutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._ATC), HttpUtility.HtmlEncode(this._Omschrijving));
+			svcZindex.AddExportClassificatie(sessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(this._ATC), HttpUtility.HtmlEncode(this._Omschrijving));
 			this.UID = uid;
 			return StatusCode == 0;
 		}
@@ -395,69 +392,69 @@ namespace Cydetec.His.Data
 		{
 			checked
 			{
-				string a = Name.ToUpper();
+				string upperName = Name.ToUpper();
 				object result;
-				if (Operators.CompareString(a, "ATC", false) == 0)
+				if (Operators.CompareString(upperName, "ATC", false) == 0)
 				{
 					result = this.ATC;
 				}
 				else
 				{
-					if (Operators.CompareString(a, "OMSCHRIJVING", false) == 0)
+					if (Operators.CompareString(upperName, "OMSCHRIJVING", false) == 0)
 					{
 						result = this.Omschrijving;
 					}
 					else
 					{
-						if (Operators.CompareString(a, "LIJSTHANDELSPRODUCT", false) == 0)
+						if (Operators.CompareString(upperName, "LIJSTHANDELSPRODUCT", false) == 0)
 						{
 							result = this.lijstHandelsProduct;
 						}
 						else
 						{
-							if (Operators.CompareString(a, "LASTHANDELSPRODUCT", false) == 0)
+							if (Operators.CompareString(upperName, "LASTHANDELSPRODUCT", false) == 0)
 							{
 								result = this.lastHandelsProduct;
 							}
 							else
 							{
-								if (Operators.CompareString(a, "HASHANDELSPRODUCT", false) == 0)
+								if (Operators.CompareString(upperName, "HASHANDELSPRODUCT", false) == 0)
 								{
 									result = this.hasHandelsProduct;
 								}
 								else
 								{
-									if (Operators.CompareString(a, "FIRSTHANDELSPRODUCT", false) == 0)
+									if (Operators.CompareString(upperName, "FIRSTHANDELSPRODUCT", false) == 0)
 									{
 										result = this.firstHandelsProduct;
 									}
 									else
 									{
-										if (Operators.CompareString(a, "LIJSTVOORSCHRIJFPRODUCT", false) == 0)
+										if (Operators.CompareString(upperName, "LIJSTVOORSCHRIJFPRODUCT", false) == 0)
 										{
 											result = this.lijstVoorschrijfProduct;
 										}
 										else
 										{
-											if (Operators.CompareString(a, "LASTVOORSCHRIJFPRODUCT", false) == 0)
+											if (Operators.CompareString(upperName, "LASTVOORSCHRIJFPRODUCT", false) == 0)
 											{
 												result = this.lastVoorschrijfProduct;
 											}
 											else
 											{
-												if (Operators.CompareString(a, "HASVOORSCHRIJFPRODUCT", false) == 0)
+												if (Operators.CompareString(upperName, "HASVOORSCHRIJFPRODUCT", false) == 0)
 												{
 													result = this.hasVoorschrijfProduct;
 												}
 												else
 												{
-													if (Operators.CompareString(a, "FIRSTVOORSCHRIJFPRODUCT", false) == 0)
+													if (Operators.CompareString(upperName, "FIRSTVOORSCHRIJFPRODUCT", false) == 0)
 													{
 														result = this.firstVoorschrijfProduct;
 													}
 													else
 													{
-														if (Operators.CompareString(a, "ISUSED", false) == 0)
+														if (Operators.CompareString(upperName, "ISUSED", false) == 0)
 														{
 															result = this.isUsed;
 														}
@@ -485,14 +482,14 @@ namespace Cydetec.His.Data
 		{
 			checked
 			{
-				string a = Name.ToUpper();
-				if (Operators.CompareString(a, "ATC", false) == 0)
+				string upperName = Name.ToUpper();
+				if (Operators.CompareString(upperName, "ATC", false) == 0)
 				{
 					this.ATC = Value;
 				}
 				else
 				{
-					if (Operators.CompareString(a, "OMSCHRIJVING", false) == 0)
+					if (Operators.CompareString(upperName, "OMSCHRIJVING", false) == 0)
 					{
 						this.Omschrijving = Value;
 					}
