@@ -195,11 +195,8 @@ namespace Cydetec.His.Data
 		{
 			genZIndex svcZindex = GlobalStuff.SvcZindex();
 			string sessionId = BaseGlobal.SessionId;
-			bool active = this.isActive;
-			DateTime mutatieDatum = this.MutatieDatum;
-			int mutatieUser = this.MutatieUser;
 			int uid = this.UID;
-			svcZindex.AddExportGeneriekMemocode(sessionId, active, mutatieDatum, mutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, this._MemoCodeId, this._VoorschrijfProductId);
+			svcZindex.AddExportGeneriekMemocode(sessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, this._MemoCodeId, this._VoorschrijfProductId);
 			this.UID = uid;
 			return StatusCode == 0;
 		}
@@ -259,27 +256,27 @@ namespace Cydetec.His.Data
 		{
 			checked
 			{
-				string a = Name.ToUpper();
+				string upperName = Name.ToUpper();
 				object result;
-				if (Operators.CompareString(a, "MEMOCODEID", false) == 0)
+				if (Operators.CompareString(upperName, "MEMOCODEID", false) == 0)
 				{
 					result = this.MemoCodeId;
 				}
 				else
 				{
-					if (Operators.CompareString(a, "MEMOCODE", false) == 0)
+					if (Operators.CompareString(upperName, "MEMOCODE", false) == 0)
 					{
 						result = this.MemoCode();
 					}
 					else
 					{
-						if (Operators.CompareString(a, "VOORSCHRIJFPRODUCTID", false) == 0)
+						if (Operators.CompareString(upperName, "VOORSCHRIJFPRODUCTID", false) == 0)
 						{
 							result = this.VoorschrijfProductId;
 						}
 						else
 						{
-							if (Operators.CompareString(a, "VOORSCHRIJFPRODUCT", false) == 0)
+							if (Operators.CompareString(upperName, "VOORSCHRIJFPRODUCT", false) == 0)
 							{
 								result = this.VoorschrijfProduct();
 							}
@@ -300,7 +297,7 @@ namespace Cydetec.His.Data
 		{
 			checked
 			{
-				string a = Name.ToUpper();
+				string upperName = Name.ToUpper();
 			}
 		}
 	}
