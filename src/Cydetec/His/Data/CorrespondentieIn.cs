@@ -77,30 +77,30 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override string DescribeObject()
 		{
-			string S;
+			string description;
 
-			S = "";
-			S = S + "ArtsMemo: " + ArtsMemo;
-			S = S + "MemoAuteur: " + MemoAuteur;
+			description = "";
+			description = description + "ArtsMemo: " + ArtsMemo;
+			description = description + "MemoAuteur: " + MemoAuteur;
 
 			if (CorrespondentieId != -1)
 			{
-				S = S + "Correspondentie: " + Correspondentie().DisplayText();
+				description = description + "Correspondentie: " + Correspondentie().DisplayText();
 			}
 			if (DerdeId != -1)
 			{
-				S = S + "Derde: " + Derde().DisplayText();
+				description = description + "Derde: " + Derde().DisplayText();
 			}
 			if (OrganisatieId != -1)
 			{
-				S = S + "Organisatie: " + Organisatie().DisplayText();
+				description = description + "Organisatie: " + Organisatie().DisplayText();
 			}
 			if (TelefoonBoekContactId != -1)
 			{
-				S = S + "TelefoonBoekContact: " + TelefoonBoekContact().DisplayText();
+				description = description + "TelefoonBoekContact: " + TelefoonBoekContact().DisplayText();
 			}
 
-			return S;
+			return description;
 		}
 
 		/// <summary>
@@ -908,15 +908,12 @@ namespace Cydetec.His.Data
 		/// </summary>
 		protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
 		{
-			int a;
+			int uid;
 			genHis svcHis = GlobalStuff.SvcHis();
 			string sessionId = global::Cydetec.Data.Client.BaseGlobal.SessionId;
-			bool isActive = this.isActive;
-			DateTime dtMut = this.MutatieDatum;
-			int mutUser = this.MutatieUser;
-			a = this.UID;
-			svcHis.AddExportCorrespondentieIn(sessionId, isActive, dtMut, mutUser, ref a, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(_ArtsMemo), HttpUtility.HtmlEncode(_MemoAuteur), _CorrespondentieId, _DerdeId, _OrganisatieId, _TelefoonBoekContactId);
-			this.UID = a;
+			uid = this.UID;
+			svcHis.AddExportCorrespondentieIn(sessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(_ArtsMemo), HttpUtility.HtmlEncode(_MemoAuteur), _CorrespondentieId, _DerdeId, _OrganisatieId, _TelefoonBoekContactId);
+			this.UID = uid;
 			return StatusCode == 0;
 		}
 
@@ -1001,9 +998,9 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override object GetPropertyByName(string Name)
 		{
-            string n = Name.ToUpper();
+            string upperName = Name.ToUpper();
 
-            switch (n)
+            switch (upperName)
             {
                 case "ARTSMEMO":
                     return ArtsMemo;
@@ -1076,8 +1073,8 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override void SetPropertyByName(string Name, string Value)
 		{
-            string n = Name.ToUpper();
-            switch (n)
+            string upperName = Name.ToUpper();
+            switch (upperName)
             {
                 case "ARTSMEMO":
                     ArtsMemo = Value;
@@ -1187,7 +1184,6 @@ namespace Cydetec.His.Data
             get
             {
                 global::Cydetec.His.Data.StoredAntwoorden StoredAntwoorden;
-                string Context;
                 // For a form message the form name is the whole description. Any failure here,
                 // such as a missing deelcontact, contact or message, or a body that does not
                 // deserialize, is swallowed and the normal description is built instead.
@@ -1196,56 +1192,55 @@ namespace Cydetec.His.Data
                     if(Deelcontact().Contact().BronBericht().BerichtType == "formulier")
                     {
                         StoredAntwoorden = Serializer.DeserializeFromString<global::Cydetec.His.Data.StoredAntwoorden>(Deelcontact().Contact().BronBericht().Body, null);
-                        Context = StoredAntwoorden.Formuliernaam;
-                        return Context;
+                        return StoredAntwoorden.Formuliernaam;
                     }
                 }
                 catch (Exception)
                 {
                 }
 
-                string S;
+                string summary;
 
-                S = "(geen samenvatting)";
+                summary = "(geen samenvatting)";
                 if(!string.IsNullOrEmpty(Samenvatting))
                 {
-                    S = Samenvatting;
+                    summary = Samenvatting;
                 }
 
-                string sTel;
+                string sender;
 
                 // Sender precedence: phone book contact first, using its journal name and falling
                 // back to its name, then third party, then organisation, each with its FENDEBEX type in
                 // brackets when known.
-                sTel = "(geen derde)";
+                sender = "(geen derde)";
                 if (TelefoonBoekContact() != null)
                 {
-                    sTel = TelefoonBoekContact().JournaalNaam;
-                    if (string.IsNullOrEmpty(sTel))
+                    sender = TelefoonBoekContact().JournaalNaam;
+                    if (string.IsNullOrEmpty(sender))
                     {
-                        sTel = TelefoonBoekContact().Naam;
+                        sender = TelefoonBoekContact().Naam;
                     }
                 }
                 else if (Derde() != null)
                 {
-                    sTel = Derde().DisplayText();
+                    sender = Derde().DisplayText();
                     if (Derde().FENDEBEXSoortDerde() != null)
                     {
-						sTel = sTel + " (" + Derde().FENDEBEXSoortDerde().DisplayText() + ")";
+						sender = sender + " (" + Derde().FENDEBEXSoortDerde().DisplayText() + ")";
                     }
                 } 
 				else if (Organisatie() != null)
                 {
-                    sTel = Organisatie().DisplayText();
+                    sender = Organisatie().DisplayText();
                     if (Organisatie().FENDEBEXSoortDerde() != null)
                     {
-						sTel = sTel + " (" + Organisatie().FENDEBEXSoortDerde().DisplayText() + ")";
+						sender = sender + " (" + Organisatie().FENDEBEXSoortDerde().DisplayText() + ")";
                     }
                 }
 
 				// Example: "In: Jansen (huisarts) uitslag lab"; with no sender and no summary this
 				// gives "In: (geen derde) (geen samenvatting)".
-				return "In: " + sTel + " " + S;
+				return "In: " + sender + " " + summary;
             }
         }
 
