@@ -70,13 +70,13 @@ namespace Cydetec.His.Data
 					}
 					// Kept outside the medication branch so the prescription letter can be checked
 					// after the medication itself is deleted.
-					ReceptBrief tmpReceptBrief = null;
+					ReceptBrief receptBrief = null;
 					if (this.Medicatie != null)
 					{
-						tmpReceptBrief = this.Medicatie.ReceptBrief();
-						if ((tmpReceptBrief != null))
+						receptBrief = this.Medicatie.ReceptBrief();
+						if ((receptBrief != null))
 						{
-							modProfielFunctions.VerwijderReceptUitProfiel(tmpReceptBrief);
+							modProfielFunctions.VerwijderReceptUitProfiel(receptBrief);
 						}
 						// For a medication line this row itself is not deleted here; BeforeDelete
 						// throws when the line still resolves to a medication, so the line is
@@ -91,11 +91,11 @@ namespace Cydetec.His.Data
           }
 					// The letter is deleted only when no medication is left on it, so a letter
 					// shared by several medications survives until the last one is removed.
-					if ((tmpReceptBrief != null))
+					if ((receptBrief != null))
 					{
-						if (tmpReceptBrief.lijstMedicatie.Count == 0)
+						if (receptBrief.lijstMedicatie.Count == 0)
 						{
-							tmpReceptBrief.Delete();
+							receptBrief.Delete();
 						}
 					}
 		}
@@ -106,28 +106,28 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override string DescribeObject()
 		{
-			string tmpResult = "";
-			tmpResult = tmpResult + "SOEP: " + this.SOEP;
-			tmpResult = tmpResult + "RegelType: " + this.RegelType;
-			tmpResult = tmpResult + "SoortAttentie: " + this.SoortAttentie;
-			tmpResult = tmpResult + "IsPersoonlijkeWerkaantekening: " + Conversions.ToString(this.IsPersoonlijkeWerkaantekening);
-			tmpResult = tmpResult + "DatumInvoer: " + Conversions.ToString(this.DatumInvoer);
-			tmpResult = tmpResult + "IsVoorgeschiedenis: " + Conversions.ToString(this.IsVoorgeschiedenis);
-			tmpResult = tmpResult + "IsGoedgekeurd: " + Conversions.ToString(this.IsGoedgekeurd);
-			tmpResult = tmpResult + "DispText: " + this.DispText;
+			string description = "";
+			description = description + "SOEP: " + this.SOEP;
+			description = description + "RegelType: " + this.RegelType;
+			description = description + "SoortAttentie: " + this.SoortAttentie;
+			description = description + "IsPersoonlijkeWerkaantekening: " + Conversions.ToString(this.IsPersoonlijkeWerkaantekening);
+			description = description + "DatumInvoer: " + Conversions.ToString(this.DatumInvoer);
+			description = description + "IsVoorgeschiedenis: " + Conversions.ToString(this.IsVoorgeschiedenis);
+			description = description + "IsGoedgekeurd: " + Conversions.ToString(this.IsGoedgekeurd);
+			description = description + "DispText: " + this.DispText;
 			if (this.DeelcontactId != -1)
 			{
-				tmpResult = tmpResult + "Deelcontact: " + this.Deelcontact().DisplayText();
+				description = description + "Deelcontact: " + this.Deelcontact().DisplayText();
 			}
 			if (this.GoedkeurderZorgverlenerId != -1)
 			{
-				tmpResult = tmpResult + "GoedkeurderZorgverlener: " + this.GoedkeurderZorgverlener().DisplayText();
+				description = description + "GoedkeurderZorgverlener: " + this.GoedkeurderZorgverlener().DisplayText();
 			}
 			if (this.PatientId != -1)
 			{
-				tmpResult = tmpResult + "Patient: " + this.Patient().DisplayText();
+				description = description + "Patient: " + this.Patient().DisplayText();
 			}
-			return tmpResult;
+			return description;
 		}
 		
 		/// <summary>
@@ -136,15 +136,15 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override void FindSet(int Id, ref QuickResultSet ResultSet, ref int RecordNumber)
 		{
-					int TmpI;
-					for (TmpI = 0; TmpI <= modHisObjectManager.HisObjectsMgr.MyListSetDeelcontactRegel.Count - 1; TmpI++)
+					int index;
+					for (index = 0; index <= modHisObjectManager.HisObjectsMgr.MyListSetDeelcontactRegel.Count - 1; index++)
 					{
-						SetDeelcontactRegel TmpP = (SetDeelcontactRegel)((MgrSetDeelcontactRegel)modHisObjectManager.HisObjectsMgr.MyListSetDeelcontactRegel[TmpI]).HisSet;
-						if (TmpP.Contains(Id, ref ResultSet, ref RecordNumber))
+						SetDeelcontactRegel set = (SetDeelcontactRegel)((MgrSetDeelcontactRegel)modHisObjectManager.HisObjectsMgr.MyListSetDeelcontactRegel[index]).HisSet;
+						if (set.Contains(Id, ref ResultSet, ref RecordNumber))
 						{
 							return;
 						}
-						TmpP = null;
+						set = null;
 					}
 		}
 		
