@@ -538,11 +538,11 @@ namespace Cydetec.His.Data
         /// </summary>
         protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref String StatusString)
         {
-            int UID = this.UID;
+            int uid = this.UID;
 
-            GlobalStuff.SvcZindex().AddExportInteractie(BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref UID, ref StatusCode, ref StatusString, ref NewId, _IAKODE, HttpUtility.HtmlEncode(_ErnstNiveauObvAfhandeling), HttpUtility.HtmlEncode(_Omschrijving), HttpUtility.HtmlEncode(_IAWFGE), HttpUtility.HtmlEncode(_OverlapDagenA), HttpUtility.HtmlEncode(_OverlapDagenB), _AGeneriekProductId, _BGeneriekProductId, _AchtergrondTekstId, _ErnstWFGCoderingId, _BewijsWFGCoderingId, _InteractieActieId);
+            GlobalStuff.SvcZindex().AddExportInteractie(BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, _IAKODE, HttpUtility.HtmlEncode(_ErnstNiveauObvAfhandeling), HttpUtility.HtmlEncode(_Omschrijving), HttpUtility.HtmlEncode(_IAWFGE), HttpUtility.HtmlEncode(_OverlapDagenA), HttpUtility.HtmlEncode(_OverlapDagenB), _AGeneriekProductId, _BGeneriekProductId, _AchtergrondTekstId, _ErnstWFGCoderingId, _BewijsWFGCoderingId, _InteractieActieId);
 
-            this.UID = UID;
+            this.UID = uid;
             return StatusCode == 0;
         }
 
