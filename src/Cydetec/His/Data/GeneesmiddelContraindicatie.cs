@@ -228,9 +228,9 @@ namespace Cydetec.His.Data
         {
             // The UID is passed through a local copy and written back, because the export call can
             // change it.
-            int compint = UID;
-            GlobalStuff.SvcZindex().AddExportGeneesmiddelContraindicatie(Cydetec.Data.Client.BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref compint, ref StatusCode, ref StatusString, ref NewId, _ContraindicatieDefId, _VoorschrijfProductId, _HandelsProductId, _AfhandelingTekstId);
-            UID = compint;
+            int uid = UID;
+            GlobalStuff.SvcZindex().AddExportGeneesmiddelContraindicatie(Cydetec.Data.Client.BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, _ContraindicatieDefId, _VoorschrijfProductId, _HandelsProductId, _AfhandelingTekstId);
+            UID = uid;
             return StatusCode == 0;
         }
         protected override bool Save(int Id, ref int StatusCode, ref string StatusString)
