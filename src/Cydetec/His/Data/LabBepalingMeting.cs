@@ -1108,14 +1108,11 @@ public class LabBepalingMeting : CydetecObject {
 			var WS = GlobalStuff.SvcHis();
 			
 			string SessionID = BaseGlobal.SessionId;
-			bool ActiveV = isActive;
-			DateTime MutDatumV = MutatieDatum;
-			int MutUserV = MutatieUser;
-			int UIDV = UID;
+			int uid = UID;
 			// The export add also sends the mutation data and the DeelcontactRegelId, and it reads
 			// back the UID assigned by the service.
-			WS.AddExportLabBepalingMeting(SessionID, ActiveV, MutDatumV, MutUserV, ref UIDV, ref StatusCode, ref StatusString, ref NewId, _IsSpoed, HttpUtility.HtmlEncode(_Naam), _Datum, _Uitslag1000, _Afwijkend, _MinWaarde1000, _MaxWaarde1000, HttpUtility.HtmlEncode(_MetingStatus), _FollowUp, HttpUtility.HtmlEncode(_Opmerkingen), HttpUtility.HtmlEncode(_Tekst), HttpUtility.HtmlEncode(_LabcodeMemoCode), _DeelcontactRegelId, _MetingTypeId);
-			UID = UIDV;
+			WS.AddExportLabBepalingMeting(SessionID, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, _IsSpoed, HttpUtility.HtmlEncode(_Naam), _Datum, _Uitslag1000, _Afwijkend, _MinWaarde1000, _MaxWaarde1000, HttpUtility.HtmlEncode(_MetingStatus), _FollowUp, HttpUtility.HtmlEncode(_Opmerkingen), HttpUtility.HtmlEncode(_Tekst), HttpUtility.HtmlEncode(_LabcodeMemoCode), _DeelcontactRegelId, _MetingTypeId);
+			UID = uid;
 			return StatusCode == 0;
 		}
 
