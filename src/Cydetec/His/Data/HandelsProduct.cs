@@ -755,13 +755,10 @@ namespace Cydetec.His.Data
         {
             genZIndex theService = GlobalStuff.SvcZindex();
         	string sessionId = BaseGlobal.SessionId;
-        	Boolean isActive = this.isActive;
-        	DateTime MutatieDatum = this.MutatieDatum;
-        	int MutatieUser = this.MutatieUser;
         	int uid = this.UID;
         	// The text fields are HTML-encoded before sending, the same as in SaveNew and Save.
         	// Values read back therefore come encoded unless the service decodes them.
-        	theService.AddExportHandelsProduct(sessionId, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, this._HPKode, HttpUtility.HtmlEncode(this._Etiketnaam), HttpUtility.HtmlEncode(this._OmschrijvingUniek), this._GPKode, this._PRKode, this._NmNr, this._DoseringControleNodig, HttpUtility.HtmlEncode(this._ATC), HttpUtility.HtmlEncode(this._ZoekTekst), this._VoorschrijfProductId, this._MemoCodeId, this._GeneriekProductId, this._ClassificatieId, this._HulpstofSamenstellingId, this._WerkzameSamenstellingId, this._ToedieningswegId);
+        	theService.AddExportHandelsProduct(sessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, this._HPKode, HttpUtility.HtmlEncode(this._Etiketnaam), HttpUtility.HtmlEncode(this._OmschrijvingUniek), this._GPKode, this._PRKode, this._NmNr, this._DoseringControleNodig, HttpUtility.HtmlEncode(this._ATC), HttpUtility.HtmlEncode(this._ZoekTekst), this._VoorschrijfProductId, this._MemoCodeId, this._GeneriekProductId, this._ClassificatieId, this._HulpstofSamenstellingId, this._WerkzameSamenstellingId, this._ToedieningswegId);
         	// The UID comes back by ref from the service and is written to the property even when
         	// StatusCode shows a failure.
         	UID = uid;
