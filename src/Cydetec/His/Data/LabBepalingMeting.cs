@@ -163,11 +163,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			bool valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_IsSpoed = valueCopy;
+				_IsSpoed = value;
 			}
 		}
 		}
@@ -201,11 +200,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_Naam = valueCopy;
+				_Naam = value;
 			}
 		}
 		}
@@ -239,11 +237,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			DateTime valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_Datum = valueCopy;
+				_Datum = value;
 			}
 		}
 		}
@@ -277,11 +274,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_Uitslag1000 = valueCopy;
+				_Uitslag1000 = value;
 			}
 		}
 		}
@@ -315,11 +311,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			bool valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_Afwijkend = valueCopy;
+				_Afwijkend = value;
 			}
 		}
 		}
@@ -353,11 +348,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_MinWaarde1000 = valueCopy;
+				_MinWaarde1000 = value;
 			}
 		}
 		}
@@ -391,11 +385,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_MaxWaarde1000 = valueCopy;
+				_MaxWaarde1000 = value;
 			}
 		}
 		}
@@ -428,11 +421,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_MetingStatus = valueCopy;
+				_MetingStatus = value;
 			}
 		}
 		}
@@ -466,11 +458,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			DateTime valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_FollowUp = valueCopy;
+				_FollowUp = value;
 			}
 		}
 		}
@@ -504,11 +495,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_Opmerkingen = valueCopy;
+				_Opmerkingen = value;
 			}
 		}
 		}
@@ -542,11 +532,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_Tekst = valueCopy;
+				_Tekst = value;
 			}
 		}
 		}
@@ -580,11 +569,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_LabcodeMemoCode = valueCopy;
+				_LabcodeMemoCode = value;
 			}
 		}
 		}
@@ -642,11 +630,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetRec())
 			{
 				Changed();
-				_MetingTypeId = valueCopy;
+				_MetingTypeId = value;
 			}
 		}
 		}
@@ -688,11 +675,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_SOEP = valueCopy;
+				_SOEP = value;
 			}
 		}
 		}
@@ -723,11 +709,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_RegelType = valueCopy;
+				_RegelType = value;
 			}
 		}
 		}
@@ -758,11 +743,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_SoortAttentie = valueCopy;
+				_SoortAttentie = value;
 			}
 		}
 		}
@@ -796,11 +780,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			bool valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_IsPersoonlijkeWerkaantekening = valueCopy;
+				_IsPersoonlijkeWerkaantekening = value;
 			}
 		}
 		}
@@ -834,11 +817,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			DateTime valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_DatumInvoer = valueCopy;
+				_DatumInvoer = value;
 			}
 		}
 		}
@@ -872,11 +854,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			bool valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_IsVoorgeschiedenis = valueCopy;
+				_IsVoorgeschiedenis = value;
 			}
 		}
 		}
@@ -910,11 +891,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			bool valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_IsGoedgekeurd = valueCopy;
+				_IsGoedgekeurd = value;
 			}
 		}
 		}
@@ -948,11 +928,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_DispText = valueCopy;
+				_DispText = value;
 			}
 		}
 		}
@@ -979,11 +958,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetRec())
 			{
 				Changed();
-				_DeelcontactId = valueCopy;
+				_DeelcontactId = value;
 			}
 		}
 		}
@@ -1021,11 +999,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetRec())
 			{
 				Changed();
-				_GoedkeurderZorgverlenerId = valueCopy;
+				_GoedkeurderZorgverlenerId = value;
 			}
 		}
 		}
@@ -1063,11 +1040,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetRec())
 			{
 				Changed();
-				_PatientId = valueCopy;
+				_PatientId = value;
 			}
 		}
 		}
