@@ -103,11 +103,11 @@ public class LabBepalingMeting : CydetecObject {
 		/// </summary>
 		public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 		{
-			int ObjCount = 0;
-			for (; ObjCount < modHisObjectManager.HisObjectsMgr.MyListSetLabBepalingMeting.Count; ObjCount++)
+			int index = 0;
+			for (; index < modHisObjectManager.HisObjectsMgr.MyListSetLabBepalingMeting.Count; index++)
 			{
 				
-				SetLabBepalingMeting set = (SetLabBepalingMeting)((MgrSetLabBepalingMeting)modHisObjectManager.HisObjectsMgr.MyListSetLabBepalingMeting[ObjCount]).HisSet;
+				SetLabBepalingMeting set = (SetLabBepalingMeting)((MgrSetLabBepalingMeting)modHisObjectManager.HisObjectsMgr.MyListSetLabBepalingMeting[index]).HisSet;
 				if (set.Contains(id, ref ResultSet, ref RecordNumber))
 				{
 					return;
