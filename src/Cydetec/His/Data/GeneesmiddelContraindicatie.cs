@@ -212,9 +212,7 @@ namespace Cydetec.His.Data
         }
         public override bool IsValidForNew()
         {
-            bool IsValid;
-            IsValid = true;
-            return IsValid;
+            return true;
         }
         protected override void InitProperties()
         {
