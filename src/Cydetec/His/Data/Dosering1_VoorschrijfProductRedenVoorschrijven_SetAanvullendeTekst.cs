@@ -59,13 +59,13 @@ namespace Cydetec.His.Data
     public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
     {
       int i = 0;
-      object tempObj;
-      SetDosering1 tempset;
+      object mgrSet;
+      SetDosering1 set;
       while (i < ZIndexObjectsMgr.MyListSetDosering1.Count)
       {
-        tempObj = ZIndexObjectsMgr.MyListSetDosering1[i];
-        tempset = (SetDosering1)((MgrSetDosering1)tempObj).HisSet;
-        if (tempset.Contains(id, ref ResultSet, ref RecordNumber))
+        mgrSet = ZIndexObjectsMgr.MyListSetDosering1[i];
+        set = (SetDosering1)((MgrSetDosering1)mgrSet).HisSet;
+        if (set.Contains(id, ref ResultSet, ref RecordNumber))
         {
           return;
         }
@@ -364,8 +364,7 @@ namespace Cydetec.His.Data
     /// </summary>
     public override bool IsValidForNew()
     {
-      bool tempLogIsValidForNew = true;
-      return tempLogIsValidForNew;
+      return true;
     }
     
     protected override void InitProperties()
@@ -387,10 +386,10 @@ namespace Cydetec.His.Data
     /// </summary>
     protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
     {
-      int tempUid = this.UID;
+      int uid = this.UID;
       // The service call needs a ref local, since a property cannot be passed by ref.
-      GlobalStuff.SvcZindex().AddExportDosering1(BaseGlobal.SessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref tempUid, ref StatusCode, ref StatusString, ref NewId, System.Web.HttpUtility.HtmlEncode(_Dosering1Geslacht), _WinapAkkoord, _MinimumLeeftijdMaanden, _GPKode, _GPDBAS, _PRKode, _GeneriekProductId, _VoorschrijfProductId, _HandelsProductId);
-      this.UID = tempUid;
+      GlobalStuff.SvcZindex().AddExportDosering1(BaseGlobal.SessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, System.Web.HttpUtility.HtmlEncode(_Dosering1Geslacht), _WinapAkkoord, _MinimumLeeftijdMaanden, _GPKode, _GPDBAS, _PRKode, _GeneriekProductId, _VoorschrijfProductId, _HandelsProductId);
+      this.UID = uid;
       return StatusCode == 0;
     }
     
@@ -458,66 +457,66 @@ namespace Cydetec.His.Data
     {
       // Names are matched without regard to case by upper-casing them first. An unknown name
       // returns null.
-      string TempName = Name.ToUpper();
-      if (TempName == "DOSERING1GESLACHT")
+      string upperName = Name.ToUpper();
+      if (upperName == "DOSERING1GESLACHT")
       {
         return this.Dosering1Geslacht;
       }
-      if (TempName == "WINAPAKKOORD")
+      if (upperName == "WINAPAKKOORD")
       {
         return this.WinapAkkoord;
       }
-      if (TempName == "MINIMUMLEEFTIJDMAANDEN")
+      if (upperName == "MINIMUMLEEFTIJDMAANDEN")
       {
         return this.MinimumLeeftijdMaanden;
       }
-      if (TempName == "GPKODE")
+      if (upperName == "GPKODE")
       {
         return this.GPKode;
       }
-      if (TempName == "GPDBAS")
+      if (upperName == "GPDBAS")
       {
         return this.GPDBAS;
       }
-      if (TempName == "PRKODE")
+      if (upperName == "PRKODE")
       {
         return this.PRKode;
       }
-      if (TempName == "GENERIEKPRODUCTID")
+      if (upperName == "GENERIEKPRODUCTID")
       {
         return this.GeneriekProductId;
       }
-      if (TempName == "GENERIEKPRODUCT")
+      if (upperName == "GENERIEKPRODUCT")
       {
         return this.GeneriekProduct();
       }
-      if (TempName == "VOORSCHRIJFPRODUCTID")
+      if (upperName == "VOORSCHRIJFPRODUCTID")
       {
         return this.VoorschrijfProductId;
       }
-      if (TempName == "VOORSCHRIJFPRODUCT")
+      if (upperName == "VOORSCHRIJFPRODUCT")
       {
         return this.VoorschrijfProduct();
       }
-      if (TempName == "HANDELSPRODUCTID")
+      if (upperName == "HANDELSPRODUCTID")
       {
         return this.HandelsProductId;
       }
-      if (TempName == "HANDELSPRODUCT")
+      if (upperName == "HANDELSPRODUCT")
       {
         return this.HandelsProduct();
       }
-      if (TempName == "LIJSTDOSERING2")
+      if (upperName == "LIJSTDOSERING2")
       {
         return this.lijstDosering2;
       }
-      if (TempName == "LASTDOSERING2")
+      if (upperName == "LASTDOSERING2")
         return this.lastDosering2;
-      if (TempName == "HASDOSERING2")
+      if (upperName == "HASDOSERING2")
         return this.hasDosering2;
-      if (TempName == "FIRSTDOSERING2")
+      if (upperName == "FIRSTDOSERING2")
         return this.firstDosering2;
-      if (TempName == "ISUSED")
+      if (upperName == "ISUSED")
       {
         return this.isUsed;
       }
@@ -531,24 +530,24 @@ namespace Cydetec.His.Data
     /// </summary>
     public override void SetPropertyByName(string Name, string Value)
     {
-      string TempName = Name.ToUpper();
-      if (TempName == "WINAPAKKOORD")
+      string upperName = Name.ToUpper();
+      if (upperName == "WINAPAKKOORD")
       {
         WinapAkkoord = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Value);
       }
-      else if (TempName == "MINIMUMLEEFTIJDMAANDEN")
+      else if (upperName == "MINIMUMLEEFTIJDMAANDEN")
       {
         MinimumLeeftijdMaanden = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Value);
       }
-      else if (TempName == "GPKODE")
+      else if (upperName == "GPKODE")
       {
         GPKode = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Value);
       }
-      else if (TempName == "GPDBAS")
+      else if (upperName == "GPDBAS")
       {
         GPDBAS = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Value);
       }
-      else if (TempName == "PRKODE")
+      else if (upperName == "PRKODE")
       {
         PRKode = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Value);
       }
@@ -648,13 +647,13 @@ namespace Cydetec.His.Data
     public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
     {
       int i = 0;
-      object tempObj;
-      SetVoorschrijfProductRedenVoorschrijven tempset;
+      object mgrSet;
+      SetVoorschrijfProductRedenVoorschrijven set;
       while (i < ZIndexObjectsMgr.MyListSetVoorschrijfProductRedenVoorschrijven.Count)
       {
-        tempObj = ZIndexObjectsMgr.MyListSetVoorschrijfProductRedenVoorschrijven[i];
-        tempset = (SetVoorschrijfProductRedenVoorschrijven)((MgrSetVoorschrijfProductRedenVoorschrijven)tempObj).HisSet;
-        if (tempset.Contains(id, ref ResultSet, ref RecordNumber))
+        mgrSet = ZIndexObjectsMgr.MyListSetVoorschrijfProductRedenVoorschrijven[i];
+        set = (SetVoorschrijfProductRedenVoorschrijven)((MgrSetVoorschrijfProductRedenVoorschrijven)mgrSet).HisSet;
+        if (set.Contains(id, ref ResultSet, ref RecordNumber))
         {
           return;
         }
@@ -726,8 +725,7 @@ namespace Cydetec.His.Data
     #region Private Methods
     public override bool IsValidForNew()
     {
-      bool tempLogIsValidForNew = true;
-      return tempLogIsValidForNew;
+      return true;
     }
     
     protected override void InitProperties()
@@ -746,9 +744,9 @@ namespace Cydetec.His.Data
     /// </summary>
     protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
     {
-      int tempUid = this.UID;
-      GlobalStuff.SvcZindex().AddExportVoorschrijfProductRedenVoorschrijven(BaseGlobal.SessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref tempUid, ref StatusCode, ref StatusString, ref NewId, _ICPCRedenToedieningId, _VoorschrijfProductId);
-      this.UID = tempUid;
+      int uid = this.UID;
+      GlobalStuff.SvcZindex().AddExportVoorschrijfProductRedenVoorschrijven(BaseGlobal.SessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, _ICPCRedenToedieningId, _VoorschrijfProductId);
+      this.UID = uid;
       return StatusCode == 0;
     }
     
@@ -791,20 +789,20 @@ namespace Cydetec.His.Data
 
     public override Object GetPropertyByName(string Name)
     {
-      string TempName = Name.ToUpper();
-      if (TempName == "ICPCREDENTOEDIENINGID")
+      string upperName = Name.ToUpper();
+      if (upperName == "ICPCREDENTOEDIENINGID")
       {
         return this.ICPCRedenToedieningId;
       }
-      if (TempName == "ICPCREDENTOEDIENING")
+      if (upperName == "ICPCREDENTOEDIENING")
       {
         return this.ICPCRedenToediening();
       }
-      if (TempName == "VOORSCHRIJFPRODUCTID")
+      if (upperName == "VOORSCHRIJFPRODUCTID")
       {
         return this.VoorschrijfProductId;
       }
-      if (TempName == "VOORSCHRIJFPRODUCT")
+      if (upperName == "VOORSCHRIJFPRODUCT")
       {
         return this.VoorschrijfProduct();
       }
@@ -816,7 +814,7 @@ namespace Cydetec.His.Data
     /// </summary>
     public override void SetPropertyByName(string Name, string Value)
     {
-      string TempName = Name.ToUpper();
+      string upperName = Name.ToUpper();
     }
     #endregion
   }
