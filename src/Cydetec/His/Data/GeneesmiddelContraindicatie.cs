@@ -268,36 +268,36 @@ namespace Cydetec.His.Data
         }
         public override object GetPropertyByName(string Name)
         {
-            string up = Name.ToUpper();
-            if (string.CompareOrdinal(up, "CONTRAINDICATIEDEFID") == 0)
+            string upperName = Name.ToUpper();
+            if (string.CompareOrdinal(upperName, "CONTRAINDICATIEDEFID") == 0)
             {
                 return ContraindicatieDefId;
             }
-            else if (string.CompareOrdinal(up, "CONTRAINDICATIEDEF") == 0)
+            else if (string.CompareOrdinal(upperName, "CONTRAINDICATIEDEF") == 0)
             {
                 return ContraindicatieDef();
             }
-            else if (string.CompareOrdinal(up, "VOORSCHRIJFPRODUCTID") == 0)
+            else if (string.CompareOrdinal(upperName, "VOORSCHRIJFPRODUCTID") == 0)
             {
                 return VoorschrijfProductId;
             }
-            else if (string.CompareOrdinal(up, "VOORSCHRIJFPRODUCT") == 0)
+            else if (string.CompareOrdinal(upperName, "VOORSCHRIJFPRODUCT") == 0)
             {
                 return VoorschrijfProduct();
             }
-            else if (string.CompareOrdinal(up, "HANDELSPRODUCTID") == 0)
+            else if (string.CompareOrdinal(upperName, "HANDELSPRODUCTID") == 0)
             {
                 return HandelsProductId;
             }
-            else if (string.CompareOrdinal(up, "HANDELSPRODUCT") == 0)
+            else if (string.CompareOrdinal(upperName, "HANDELSPRODUCT") == 0)
             {
                 return HandelsProduct();
             }
-            else if (string.CompareOrdinal(up, "AFHANDELINGTEKSTID") == 0)
+            else if (string.CompareOrdinal(upperName, "AFHANDELINGTEKSTID") == 0)
             {
                 return AfhandelingTekstId;
             }
-            else if (string.CompareOrdinal(up, "AFHANDELINGTEKST") == 0)
+            else if (string.CompareOrdinal(upperName, "AFHANDELINGTEKST") == 0)
             {
                 return AfhandelingTekst();
             }
@@ -308,7 +308,7 @@ namespace Cydetec.His.Data
         /// </summary>
         public override void SetPropertyByName(string Name, string Value)
         {
-            string up = Name.ToUpper();
+            string upperName = Name.ToUpper();
         }
 
     }
