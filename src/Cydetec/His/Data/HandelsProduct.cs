@@ -833,59 +833,59 @@ namespace Cydetec.His.Data
         /// </summary>
         public override object GetPropertyByName(string Name)
         {
-            string fName = Name.ToUpper();
-            if (fName == "HPKODE") { return this.HPKode; }
-            else if (fName == "ETIKETNAAM") { return this.Etiketnaam; }
-            else if (fName == "OMSCHRIJVINGUNIEK") { return this.OmschrijvingUniek; }
-            else if (fName == "GPKODE") { return this.GPKode; }
-            else if (fName == "PRKODE") { return this.PRKode; }
-            else if (fName == "NMNR") { return this.NmNr; }
-            else if (fName == "DOSERINGCONTROLENODIG") { return this.DoseringControleNodig; }
-            else if (fName == "ATC") { return this.ATC; }
-            else if (fName == "ZOEKTEKST") { return this.ZoekTekst; }
-            else if (fName == "VOORSCHRIJFPRODUCTID") { return this.VoorschrijfProductId; }
-            else if (fName == "VOORSCHRIJFPRODUCT") { return this.VoorschrijfProduct(); }
-            else if (fName == "MEMOCODEID") { return this.MemoCodeId; }
-            else if (fName == "MEMOCODE") { return this.MemoCode(); }
-            else if (fName == "GENERIEKPRODUCTID") { return this.GeneriekProductId; }
-            else if (fName == "GENERIEKPRODUCT") { return this.GeneriekProduct(); }
-            else if (fName == "CLASSIFICATIEID") { return this.ClassificatieId; }
-            else if (fName == "CLASSIFICATIE") { return this.Classificatie(); }
-            else if (fName == "HULPSTOFSAMENSTELLINGID") { return this.HulpstofSamenstellingId; }
-            else if (fName == "HULPSTOFSAMENSTELLING") { return this.HulpstofSamenstelling(); }
-            else if (fName == "WERKZAMESAMENSTELLINGID") { return this.WerkzameSamenstellingId; }
-            else if (fName == "WERKZAMESAMENSTELLING") { return this.WerkzameSamenstelling(); }
-            else if (fName == "TOEDIENINGSWEGID") { return this.ToedieningswegId; }
-            else if (fName == "TOEDIENINGSWEG") { return this.Toedieningsweg(); }
-			else if (fName == "LIJSTNAAM") { return lijstNaam; }
-			else if (fName == "LASTNAAM") { return lastNaam; }
-			else if (fName == "HASNAAM") { return hasNaam; }
-			else if (fName == "FIRSTNAAM") { return firstNaam; }
-			else if (fName == "LIJSTGENEESMIDDELCONTRAINDICATIE") { return lijstGeneesmiddelContraindicatie; }
-			else if (fName == "LASTGENEESMIDDELCONTRAINDICATIE") { return lastGeneesmiddelContraindicatie; }
-			else if (fName == "HASGENEESMIDDELCONTRAINDICATIE") { return hasGeneesmiddelContraindicatie; }
-			else if (fName == "FIRSTGENEESMIDDELCONTRAINDICATIE") { return firstGeneesmiddelContraindicatie; }
-			else if (fName == "LIJSTDOSERING1") { return lijstDosering1; }
-			else if (fName == "LASTDOSERING1") { return lastDosering1; }
-			else if (fName == "HASDOSERING1") { return hasDosering1; }
-			else if (fName == "FIRSTDOSERING1") { return firstDosering1; }
-			else if (fName == "LIJSTSPECIALITEMEMOCODE") { return lijstSpecialiteMemocode; }
-			else if (fName == "LASTSPECIALITEMEMOCODE") { return lastSpecialiteMemocode; }
-			else if (fName == "HASSPECIALITEMEMOCODE") { return hasSpecialiteMemocode; }
-			else if (fName == "FIRSTSPECIALITEMEMOCODE") { return firstSpecialiteMemocode; }
-			else if (fName == "LIJSTARTIKEL") { return lijstArtikel; }
-			else if (fName == "LASTARTIKEL") { return lastArtikel; }
-			else if (fName == "HASARTIKEL") { return hasArtikel; }
-			else if (fName == "FIRSTARTIKEL") { return firstArtikel; }
-			else if (fName == "LIJSTZOEKMEDICATIE") { return lijstZoekMedicatie; }
-			else if (fName == "LASTZOEKMEDICATIE") { return lastZoekMedicatie; }
-			else if (fName == "HASZOEKMEDICATIE") { return hasZoekMedicatie; }
-			else if (fName == "FIRSTZOEKMEDICATIE") { return firstZoekMedicatie; }
-			else if (fName == "LIJSTHPKGROEP") { return lijstHPKGroep; }
-			else if (fName == "LASTHPKGROEP") { return lastHPKGroep; }
-			else if (fName == "HASHPKGROEP") { return hasHPKGroep; }
-			else if (fName == "FIRSTHPKGROEP") { return firstHPKGroep; }
-			else if (fName == "ISUSED") { return isUsed; }
+            string upperName = Name.ToUpper();
+            if (upperName == "HPKODE") { return this.HPKode; }
+            else if (upperName == "ETIKETNAAM") { return this.Etiketnaam; }
+            else if (upperName == "OMSCHRIJVINGUNIEK") { return this.OmschrijvingUniek; }
+            else if (upperName == "GPKODE") { return this.GPKode; }
+            else if (upperName == "PRKODE") { return this.PRKode; }
+            else if (upperName == "NMNR") { return this.NmNr; }
+            else if (upperName == "DOSERINGCONTROLENODIG") { return this.DoseringControleNodig; }
+            else if (upperName == "ATC") { return this.ATC; }
+            else if (upperName == "ZOEKTEKST") { return this.ZoekTekst; }
+            else if (upperName == "VOORSCHRIJFPRODUCTID") { return this.VoorschrijfProductId; }
+            else if (upperName == "VOORSCHRIJFPRODUCT") { return this.VoorschrijfProduct(); }
+            else if (upperName == "MEMOCODEID") { return this.MemoCodeId; }
+            else if (upperName == "MEMOCODE") { return this.MemoCode(); }
+            else if (upperName == "GENERIEKPRODUCTID") { return this.GeneriekProductId; }
+            else if (upperName == "GENERIEKPRODUCT") { return this.GeneriekProduct(); }
+            else if (upperName == "CLASSIFICATIEID") { return this.ClassificatieId; }
+            else if (upperName == "CLASSIFICATIE") { return this.Classificatie(); }
+            else if (upperName == "HULPSTOFSAMENSTELLINGID") { return this.HulpstofSamenstellingId; }
+            else if (upperName == "HULPSTOFSAMENSTELLING") { return this.HulpstofSamenstelling(); }
+            else if (upperName == "WERKZAMESAMENSTELLINGID") { return this.WerkzameSamenstellingId; }
+            else if (upperName == "WERKZAMESAMENSTELLING") { return this.WerkzameSamenstelling(); }
+            else if (upperName == "TOEDIENINGSWEGID") { return this.ToedieningswegId; }
+            else if (upperName == "TOEDIENINGSWEG") { return this.Toedieningsweg(); }
+			else if (upperName == "LIJSTNAAM") { return lijstNaam; }
+			else if (upperName == "LASTNAAM") { return lastNaam; }
+			else if (upperName == "HASNAAM") { return hasNaam; }
+			else if (upperName == "FIRSTNAAM") { return firstNaam; }
+			else if (upperName == "LIJSTGENEESMIDDELCONTRAINDICATIE") { return lijstGeneesmiddelContraindicatie; }
+			else if (upperName == "LASTGENEESMIDDELCONTRAINDICATIE") { return lastGeneesmiddelContraindicatie; }
+			else if (upperName == "HASGENEESMIDDELCONTRAINDICATIE") { return hasGeneesmiddelContraindicatie; }
+			else if (upperName == "FIRSTGENEESMIDDELCONTRAINDICATIE") { return firstGeneesmiddelContraindicatie; }
+			else if (upperName == "LIJSTDOSERING1") { return lijstDosering1; }
+			else if (upperName == "LASTDOSERING1") { return lastDosering1; }
+			else if (upperName == "HASDOSERING1") { return hasDosering1; }
+			else if (upperName == "FIRSTDOSERING1") { return firstDosering1; }
+			else if (upperName == "LIJSTSPECIALITEMEMOCODE") { return lijstSpecialiteMemocode; }
+			else if (upperName == "LASTSPECIALITEMEMOCODE") { return lastSpecialiteMemocode; }
+			else if (upperName == "HASSPECIALITEMEMOCODE") { return hasSpecialiteMemocode; }
+			else if (upperName == "FIRSTSPECIALITEMEMOCODE") { return firstSpecialiteMemocode; }
+			else if (upperName == "LIJSTARTIKEL") { return lijstArtikel; }
+			else if (upperName == "LASTARTIKEL") { return lastArtikel; }
+			else if (upperName == "HASARTIKEL") { return hasArtikel; }
+			else if (upperName == "FIRSTARTIKEL") { return firstArtikel; }
+			else if (upperName == "LIJSTZOEKMEDICATIE") { return lijstZoekMedicatie; }
+			else if (upperName == "LASTZOEKMEDICATIE") { return lastZoekMedicatie; }
+			else if (upperName == "HASZOEKMEDICATIE") { return hasZoekMedicatie; }
+			else if (upperName == "FIRSTZOEKMEDICATIE") { return firstZoekMedicatie; }
+			else if (upperName == "LIJSTHPKGROEP") { return lijstHPKGroep; }
+			else if (upperName == "LASTHPKGROEP") { return lastHPKGroep; }
+			else if (upperName == "HASHPKGROEP") { return hasHPKGroep; }
+			else if (upperName == "FIRSTHPKGROEP") { return firstHPKGroep; }
+			else if (upperName == "ISUSED") { return isUsed; }
             else { return null; }
         }
 
@@ -896,16 +896,16 @@ namespace Cydetec.His.Data
         /// </summary>
         public override void SetPropertyByName(string Name, string Value)
         {
-            string fName = Name.ToUpper();
-            if (fName == "HPKODE") { this.HPKode = Conversions.ToInteger(Value); }
-            else if (fName == "ETIKETNAAM") { this.Etiketnaam = Value; }
-            else if (fName == "OMSCHRIJVINGUNIEK") { this.OmschrijvingUniek = Value; }
-            else if (fName == "GPKODE") { this.GPKode = Conversions.ToInteger(Value); }
-            else if (fName == "PRKODE") { this.PRKode = Conversions.ToInteger(Value); }
-            else if (fName == "NMNR") { this.NmNr = Conversions.ToInteger(Value); }
-            else if (fName == "DOSERINGCONTROLENODIG") { this.DoseringControleNodig = Conversions.ToBoolean(Value); }
-            else if (fName == "ATC") { this.ATC = Value; }
-            else if (fName == "ZOEKTEKST") { this.ZoekTekst = Value; }
+            string upperName = Name.ToUpper();
+            if (upperName == "HPKODE") { this.HPKode = Conversions.ToInteger(Value); }
+            else if (upperName == "ETIKETNAAM") { this.Etiketnaam = Value; }
+            else if (upperName == "OMSCHRIJVINGUNIEK") { this.OmschrijvingUniek = Value; }
+            else if (upperName == "GPKODE") { this.GPKode = Conversions.ToInteger(Value); }
+            else if (upperName == "PRKODE") { this.PRKode = Conversions.ToInteger(Value); }
+            else if (upperName == "NMNR") { this.NmNr = Conversions.ToInteger(Value); }
+            else if (upperName == "DOSERINGCONTROLENODIG") { this.DoseringControleNodig = Conversions.ToBoolean(Value); }
+            else if (upperName == "ATC") { this.ATC = Value; }
+            else if (upperName == "ZOEKTEKST") { this.ZoekTekst = Value; }
         }
 
         /// <summary>
