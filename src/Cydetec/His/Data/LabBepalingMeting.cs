@@ -1205,124 +1205,124 @@ public class LabBepalingMeting : CydetecObject {
 		/// </summary>
 		public override Object GetPropertyByName(string Name) 
 		{
-			string LocalName = Name.ToUpper();
-			if ((LocalName == "ISSPOED"))
+			string upperName = Name.ToUpper();
+			if ((upperName == "ISSPOED"))
 			{
 				return IsSpoed;
 			}
-			if ((LocalName == "NAAM"))
+			if ((upperName == "NAAM"))
 			{
 				return Naam;
 			}
-			if ((LocalName == "DATUM"))
+			if ((upperName == "DATUM"))
 			{
 				return Datum;
 			}
-			if ((LocalName == "UITSLAG1000"))
+			if ((upperName == "UITSLAG1000"))
 			{
 				return Uitslag1000;
 			}
-			if ((LocalName == "AFWIJKEND"))
+			if ((upperName == "AFWIJKEND"))
 			{
 				return Afwijkend;
 			}
-			if ((LocalName == "MINWAARDE1000"))
+			if ((upperName == "MINWAARDE1000"))
 			{
 				return MinWaarde1000;
 			}
-			if ((LocalName == "MAXWAARDE1000"))
+			if ((upperName == "MAXWAARDE1000"))
 			{
 				return MaxWaarde1000;
 			}
-			if ((LocalName == "METINGSTATUS"))
+			if ((upperName == "METINGSTATUS"))
 			{
 				return MetingStatus;
 			}
-			if ((LocalName == "FOLLOWUP"))
+			if ((upperName == "FOLLOWUP"))
 			{
 				return FollowUp;
 			}
-			if ((LocalName == "OPMERKINGEN"))
+			if ((upperName == "OPMERKINGEN"))
 			{
 				return Opmerkingen;
 			}
-			if ((LocalName == "TEKST"))
+			if ((upperName == "TEKST"))
 			{
 				return Tekst;
 			}
-			if ((LocalName == "LABCODEMEMOCODE"))
+			if ((upperName == "LABCODEMEMOCODE"))
 			{
 				return LabcodeMemoCode;
 			}
-			if ((LocalName == "DEELCONTACTREGELID"))
+			if ((upperName == "DEELCONTACTREGELID"))
 			{
 				return DeelcontactRegelId;
 			}
-			if ((LocalName == "DEELCONTACTREGEL"))
+			if ((upperName == "DEELCONTACTREGEL"))
 			{
 				return DeelcontactRegel();
 			}
-			if ((LocalName == "METINGTYPEID"))
+			if ((upperName == "METINGTYPEID"))
 			{
 				return MetingTypeId;
 			}
-			if ((LocalName == "METINGTYPE"))
+			if ((upperName == "METINGTYPE"))
 			{
 				return MetingType();
 			}
-			if ((LocalName == "SOEP"))
+			if ((upperName == "SOEP"))
 			{
 				return SOEP;
 			}
-			if ((LocalName == "REGELTYPE"))
+			if ((upperName == "REGELTYPE"))
 			{
 				return RegelType;
 			}
-			if ((LocalName == "SOORTATTENTIE"))
+			if ((upperName == "SOORTATTENTIE"))
 			{
 				return SoortAttentie;
 			}
-			if ((LocalName == "ISPERSOONLIJKEWERKAANTEKENING"))
+			if ((upperName == "ISPERSOONLIJKEWERKAANTEKENING"))
 			{
 				return IsPersoonlijkeWerkaantekening;
 			}
-			if ((LocalName == "DATUMINVOER"))
+			if ((upperName == "DATUMINVOER"))
 			{
 				return DatumInvoer;
 			}
-			if ((LocalName == "ISVOORGESCHIEDENIS"))
+			if ((upperName == "ISVOORGESCHIEDENIS"))
 			{
 				return IsVoorgeschiedenis;
 			}
-			if ((LocalName == "ISGOEDGEKEURD"))
+			if ((upperName == "ISGOEDGEKEURD"))
 			{
 				return IsGoedgekeurd;
 			}
-			if ((LocalName == "DISPTEXT"))
+			if ((upperName == "DISPTEXT"))
 			{
 				return DispText;
 			}
-			if ((LocalName == "DEELCONTACTID"))
+			if ((upperName == "DEELCONTACTID"))
 			{
 				return DeelcontactId;
 			}
-			if ((LocalName == "DEELCONTACT"))
+			if ((upperName == "DEELCONTACT"))
 			{
 				return Deelcontact();
 			}
-			if ((LocalName == "GOEDKEURDERZORGVERLENERID"))
+			if ((upperName == "GOEDKEURDERZORGVERLENERID"))
 			{
 				return GoedkeurderZorgverlenerId;
 			}
-			if ((LocalName == "GOEDKEURDERZORGVERLENER"))
+			if ((upperName == "GOEDKEURDERZORGVERLENER"))
 			{
 				return GoedkeurderZorgverlener();
 			}
-			if ((LocalName == "PATIENTID"))
+			if ((upperName == "PATIENTID"))
 			{
 				return PatientId;
 			}
-			if ((LocalName == "PATIENT"))
+			if ((upperName == "PATIENT"))
 			{
 				return Patient();
 			}
@@ -1336,68 +1336,68 @@ public class LabBepalingMeting : CydetecObject {
 		/// </summary>
 		public override void SetPropertyByName(string Name, string Value)
 		{
-			string LocalName = Name.ToUpper();
-			if ((LocalName == "ISSPOED"))
+			string upperName = Name.ToUpper();
+			if ((upperName == "ISSPOED"))
 			{
 				IsSpoed = Conversions.ToBoolean(Value);
 			}
-			else if ((LocalName == "NAAM"))
+			else if ((upperName == "NAAM"))
 			{
 				Naam = Value;
 			}
-			else if ((LocalName == "DATUM"))
+			else if ((upperName == "DATUM"))
 			{
 				Datum = Conversions.ToDate(Value);
 			}
-			else if ((LocalName == "UITSLAG1000"))
+			else if ((upperName == "UITSLAG1000"))
 			{
 				Uitslag1000 = Conversions.ToInteger(Value);
 			}
-			else if ((LocalName == "AFWIJKEND"))
+			else if ((upperName == "AFWIJKEND"))
 			{
 				Afwijkend = Conversions.ToBoolean(Value);
 			}
-			else if ((LocalName == "MINWAARDE1000"))
+			else if ((upperName == "MINWAARDE1000"))
 			{
 				MinWaarde1000 = Conversions.ToInteger(Value);
 			}
-			else if ((LocalName == "MAXWAARDE1000"))
+			else if ((upperName == "MAXWAARDE1000"))
 			{
 				MaxWaarde1000 = Conversions.ToInteger(Value);
 			}
-			else if ((LocalName == "FOLLOWUP"))
+			else if ((upperName == "FOLLOWUP"))
 			{
 				FollowUp = Conversions.ToDate(Value);
 			}
-			else if ((LocalName == "OPMERKINGEN"))
+			else if ((upperName == "OPMERKINGEN"))
 			{
 				Opmerkingen = Value;
 			}
-			else if ((LocalName == "TEKST"))
+			else if ((upperName == "TEKST"))
 			{
 				Tekst = Value;
 			}
-			else if ((LocalName == "LABCODEMEMOCODE"))
+			else if ((upperName == "LABCODEMEMOCODE"))
 			{
 				LabcodeMemoCode = Value;
 			}
-			else if ((LocalName == "ISPERSOONLIJKEWERKAANTEKENING"))
+			else if ((upperName == "ISPERSOONLIJKEWERKAANTEKENING"))
 			{
 				IsPersoonlijkeWerkaantekening = Conversions.ToBoolean(Value);
 			}
-			else if ((LocalName == "DATUMINVOER"))
+			else if ((upperName == "DATUMINVOER"))
 			{
 				DatumInvoer = Conversions.ToDate(Value);
 			}
-			else if ((LocalName == "ISVOORGESCHIEDENIS"))
+			else if ((upperName == "ISVOORGESCHIEDENIS"))
 			{
 				IsVoorgeschiedenis = Conversions.ToBoolean(Value);
 			}
-			else if ((LocalName == "ISGOEDGEKEURD"))
+			else if ((upperName == "ISGOEDGEKEURD"))
 			{
 				IsGoedgekeurd = Conversions.ToBoolean(Value);
 			}
-			else if ((LocalName == "DISPTEXT"))
+			else if ((upperName == "DISPTEXT"))
 			{
 				DispText = Value;
 			}
