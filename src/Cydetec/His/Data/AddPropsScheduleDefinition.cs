@@ -320,58 +320,56 @@ namespace Cydetec.His.Data
 
 		public override object GetPropertyByName(string Name)
 		{
-			object GetPropertyByName;
+			object result;
 
 			// Names match case-insensitively, and unknown names give null.
-			var aName = Name.ToUpper();
-			var endSwitchVar = aName;
-			if (endSwitchVar == "NEEDSFIRE")
+			var upperName = Name.ToUpper();
+			if (upperName == "NEEDSFIRE")
 			{
-				GetPropertyByName = NeedsFire;
+				result = NeedsFire;
 			}
-			else if (endSwitchVar == "LASTFIRE")
+			else if (upperName == "LASTFIRE")
 			{
-				GetPropertyByName = LastFire;
+				result = LastFire;
 			}
-			else if (endSwitchVar == "ENABLED")
+			else if (upperName == "ENABLED")
 			{
-				GetPropertyByName = Enabled;
+				result = Enabled;
 			}
-			else if (endSwitchVar == "NEXTRUN")
+			else if (upperName == "NEXTRUN")
 			{
-				GetPropertyByName = NextRun;
+				result = NextRun;
 			}
-			else if (endSwitchVar == "SCHEDULEDEFINITIONID")
+			else if (upperName == "SCHEDULEDEFINITIONID")
 			{
-				GetPropertyByName = ScheduleDefinitionId;
+				result = ScheduleDefinitionId;
 			}
-			else if (endSwitchVar == "SCHEDULEDEFINITION")
+			else if (upperName == "SCHEDULEDEFINITION")
 			{
-				GetPropertyByName = ScheduleDefinition();
+				result = ScheduleDefinition();
 			}
 			else
 			{
-				GetPropertyByName = null;
+				result = null;
 			}
-			return GetPropertyByName;
+			return result;
 		}
 
 		public override void SetPropertyByName(string Name, string Value)
 		{
-			var aName = Name.ToUpper();
-			var endSwitchVar = aName;
+			var upperName = Name.ToUpper();
 			// Only LASTFIRE, ENABLED and NEXTRUN can be set. Other names are ignored without an
 			// error. Value is converted with the VisualBasic rules, so it depends on the current
 			// culture.
-			if (endSwitchVar == "LASTFIRE")
+			if (upperName == "LASTFIRE")
 			{
 				LastFire = Conversions.ToDate(Value);
 			}
-			else if (endSwitchVar == "ENABLED")
+			else if (upperName == "ENABLED")
 			{
 				Enabled = Conversions.ToBoolean(Value);
 			}
-			else if (endSwitchVar == "NEXTRUN")
+			else if (upperName == "NEXTRUN")
 			{
 				NextRun = Conversions.ToDate(Value);
 			}
