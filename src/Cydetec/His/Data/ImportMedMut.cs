@@ -43,23 +43,23 @@ public class ImportMedMut : Cydetec.Data.Client.CydetecObject
 		#region utils
 	public override string DescribeObject()
 		{
-		string temp = "";
+		string description = "";
 
 		if ((DeelcontactRegelId != -1)) 
-			temp += "DeelcontactRegel: " + DeelcontactRegel().DisplayText();
-		return temp;
+			description += "DeelcontactRegel: " + DeelcontactRegel().DisplayText();
+		return description;
 		}
 		
 	public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber) 
 		{		
 		for (int i=0;i <= (modHisObjectManager.HisObjectsMgr.MyListSetImportMedMut.Count - 1); i++)
 			{
-			SetImportMedMut tempSet;
+			SetImportMedMut set;
 			
-			tempSet = (SetImportMedMut)((MgrSetImportMedMut)modHisObjectManager.HisObjectsMgr.MyListSetImportMedMut[i]).HisSet;
-			if (tempSet.Contains(id, ref ResultSet, ref RecordNumber))
+			set = (SetImportMedMut)((MgrSetImportMedMut)modHisObjectManager.HisObjectsMgr.MyListSetImportMedMut[i]).HisSet;
+			if (set.Contains(id, ref ResultSet, ref RecordNumber))
 				return;
-			tempSet = null;
+			set = null;
 			}	
 		}
 		
@@ -468,8 +468,7 @@ public class ImportMedMut : Cydetec.Data.Client.CydetecObject
 	
 	public override bool IsValidForNew()
 		{
-		bool result = true;		
-		return result;
+		return true;
 		}
 	#endregion
 	
@@ -556,70 +555,66 @@ public class ImportMedMut : Cydetec.Data.Client.CydetecObject
 	
 	public override object GetPropertyByName(string Name)
 		{
-		string nSI = Name.ToUpper();
+		string upperName = Name.ToUpper();
 								
-		if (nSI == "DEELCONTACTREGELID")
+		if (upperName == "DEELCONTACTREGELID")
 			return DeelcontactRegelId;
-		if (nSI == "DEELCONTACTREGEL")
+		if (upperName == "DEELCONTACTREGEL")
 			return DeelcontactRegel();
-		if (nSI == "SOEP")
+		if (upperName == "SOEP")
 			return SOEP;
-		if (nSI == "REGELTYPE")
+		if (upperName == "REGELTYPE")
 			return RegelType;
-		if (nSI == "SOORTATTENTIE")
+		if (upperName == "SOORTATTENTIE")
 			return SoortAttentie;
-		if (nSI == "ISPERSOONLIJKEWERKAANTEKENING")
+		if (upperName == "ISPERSOONLIJKEWERKAANTEKENING")
 			return IsPersoonlijkeWerkaantekening;
-		if (nSI == "DATUMINVOER")
+		if (upperName == "DATUMINVOER")
 			return DatumInvoer;
-		if (nSI == "ISVOORGESCHIEDENIS")
+		if (upperName == "ISVOORGESCHIEDENIS")
 			return IsVoorgeschiedenis;
-		if (nSI == "ISGOEDGEKEURD")
+		if (upperName == "ISGOEDGEKEURD")
 			return IsGoedgekeurd;
-		if (nSI == "DISPTEXT")
+		if (upperName == "DISPTEXT")
 			return DispText;
-		if (nSI == "DEELCONTACTID")
+		if (upperName == "DEELCONTACTID")
 			return DeelcontactId;
-		if (nSI == "DEELCONTACT")
+		if (upperName == "DEELCONTACT")
 			return Deelcontact();
-		if (nSI == "GOEDKEURDERZORGVERLENERID")
+		if (upperName == "GOEDKEURDERZORGVERLENERID")
 			return GoedkeurderZorgverlenerId;
-		if (nSI == "GOEDKEURDERZORGVERLENER")
+		if (upperName == "GOEDKEURDERZORGVERLENER")
 			return GoedkeurderZorgverlener();
-		if (nSI == "PATIENTID")
+		if (upperName == "PATIENTID")
 			return PatientId;
-		if (nSI == "PATIENT")
+		if (upperName == "PATIENT")
 			return Patient();
 		
 		return null;
 		}
 	public override void SetPropertyByName(string Name, string Value)
 		{
-		string nSI = Name.ToUpper();
+		string upperName = Name.ToUpper();
 		
     	// Only the five plain fields can be set by name; strings are converted with Visual Basic
     	// rules, which throw on text that cannot convert.
-    	if (nSI == "ISPERSOONLIJKEWERKAANTEKENING") 
+    	if (upperName == "ISPERSOONLIJKEWERKAANTEKENING") 
 			IsPersoonlijkeWerkaantekening = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Value);
-		else if (nSI == "DATUMINVOER") 
+		else if (upperName == "DATUMINVOER") 
 			DatumInvoer = Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(Value);
-		else if (nSI == "ISVOORGESCHIEDENIS") 
+		else if (upperName == "ISVOORGESCHIEDENIS") 
 			IsVoorgeschiedenis = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Value);
-		else if (nSI == "ISGOEDGEKEURD") 
+		else if (upperName == "ISGOEDGEKEURD") 
 			IsGoedgekeurd = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Value);
-		else if (nSI == "DISPTEXT") 
+		else if (upperName == "DISPTEXT") 
 			DispText = Value;
 		}
 	
 	public override string DisplayText()
 		{
-		string result;
-		
 		// No descriptive field is used; the text is the type name followed by the id, e.g.
 		// "ImportMedMut12".
-		result = "ImportMedMut" + Id;
-
-		return result;
+		return "ImportMedMut" + Id;
 		}	
 
 	// End of GeneralFunctions		
