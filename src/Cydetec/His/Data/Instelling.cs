@@ -447,19 +447,19 @@ namespace Cydetec.His.Data
 		}
 		public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 		{
-			int mgrlst_counter = 0;
+			int index = 0;
 			// Searches each registered Instelling set in order and stops at the first one that
 			// contains the id. If none does, ResultSet and RecordNumber keep the values passed in.
-			while ((mgrlst_counter < modHisObjectManager.HisObjectsMgr.MyListSetInstelling.Count)) {
+			while ((index < modHisObjectManager.HisObjectsMgr.MyListSetInstelling.Count)) {
 				{
-					MgrSetInstelling listmgr = (MgrSetInstelling)modHisObjectManager.HisObjectsMgr.MyListSetInstelling[mgrlst_counter];
-					SetInstelling mgr = (SetInstelling)listmgr.HisSet;
-					if (mgr.Contains(id, ref ResultSet, ref RecordNumber)) {
+					MgrSetInstelling mgrSet = (MgrSetInstelling)modHisObjectManager.HisObjectsMgr.MyListSetInstelling[index];
+					SetInstelling set = (SetInstelling)mgrSet.HisSet;
+					if (set.Contains(id, ref ResultSet, ref RecordNumber)) {
 						return;
 					}
-					mgr = null;
+					set = null;
 				}
-				mgrlst_counter = (mgrlst_counter + 1);
+				index = (index + 1);
 			}
 		}
 		public static void RefreshObjectMgr()
@@ -530,16 +530,10 @@ namespace Cydetec.His.Data
 			// _OrganisatieType
 			// _OrganisatieId
 			
-			genHis Myobj = GlobalStuff.SvcHis();
-			string SessionId = BaseGlobal.SessionId;
-			bool isActive = this.isActive;
-			DateTime MutatieDatum = this.MutatieDatum;
-			int MutatieUser = this.MutatieUser;
-			int UID;
-			UID = this.UID;
-			Myobj.AddExportInstelling(SessionId, isActive, MutatieDatum, MutatieUser, ref UID, ref StatusCode, ref StatusString, ref NewId, _OrganisatieId);
+			int uid = this.UID;
+			GlobalStuff.SvcHis().AddExportInstelling(BaseGlobal.SessionId, this.isActive, this.MutatieDatum, this.MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, _OrganisatieId);
 			// Keeps the UID the export service assigned.
-			this.UID = UID;
+			this.UID = uid;
 			return (StatusCode == 0);
 		}
 		protected override bool Save(int Id, ref int StatusCode, ref string StatusString)
