@@ -37,17 +37,17 @@ public class InstellingDefinitie : CydetecObject
 	/// </summary>
 	public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 	{
-		int q = 0;
-		while (q < modHisObjectManager.HisObjectsMgr.MyListSetInstellingDefinitie.Count)
+		int index = 0;
+		while (index < modHisObjectManager.HisObjectsMgr.MyListSetInstellingDefinitie.Count)
 		{
 
-		    SetInstellingDefinitie s = (Cydetec.His.Data.SetInstellingDefinitie)((Cydetec.His.Data.MgrSetInstellingDefinitie)modHisObjectManager.HisObjectsMgr.MyListSetInstellingDefinitie[q]).HisSet;
-		    if (s.Contains(id, ref ResultSet, ref RecordNumber))
+		    SetInstellingDefinitie set = (Cydetec.His.Data.SetInstellingDefinitie)((Cydetec.His.Data.MgrSetInstellingDefinitie)modHisObjectManager.HisObjectsMgr.MyListSetInstellingDefinitie[index]).HisSet;
+		    if (set.Contains(id, ref ResultSet, ref RecordNumber))
 		    {
 		        return;
 		    }
-            s = null;
-		    q = q + 1;
+            set = null;
+		    index = index + 1;
 		}
 	}
 
@@ -324,7 +324,7 @@ public class InstellingDefinitie : CydetecObject
 	{
 		// Matching is case-insensitive through upper-casing. An unknown name returns null.
 		string sName = Name.ToUpper();
-        if (sName == "TETRANAME") { return (object)CydetecName; }
+        if (sName == "TETRANAME") { return CydetecName; }
        	if (sName == "LIJSTGEBRUIKERSINSTELLING") { return lijstGebruikersInstelling; }
        	if (sName == "LASTGEBRUIKERSINSTELLING") { return lastGebruikersInstelling; }
        	if (sName == "HASGEBRUIKERSINSTELLING") { return hasGebruikersInstelling; }
