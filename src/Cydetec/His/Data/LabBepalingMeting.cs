@@ -1989,9 +1989,8 @@ public class LabBepalingMeting : CydetecObject {
 		{
 			get
 			{
-				LabBepalingMeting Obj = this;
-				His_Uitslag h = Obj.His_Uitslag();
-				return h.ToString();
+				His_Uitslag uitslag = this.His_Uitslag();
+				return uitslag.ToString();
 			}
 		}
 		public string TypeAsString
