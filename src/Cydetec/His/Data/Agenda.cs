@@ -24,10 +24,10 @@ namespace Cydetec.His.Data
         }
         public override string DescribeObject()
         {
-            string functionReturnValue = null;
-            functionReturnValue = "";
-            functionReturnValue = functionReturnValue + "Titel: " + Titel;
-            return functionReturnValue;
+            string description = null;
+            description = "";
+            description = description + "Titel: " + Titel;
+            return description;
         }
         /// <summary>
         /// Looks for this id in every Agenda set the object manager already holds, so a property
