@@ -87,15 +87,15 @@ namespace Cydetec.His.Data
 
 		public override string DescribeObject()
 		{
-			var text = "";
-			text += "LastFire: " + Conversions.ToString(LastFire);
-			text += "Enabled: " + Conversions.ToString(Enabled);
-			text += "NextRun: " + Conversions.ToString(NextRun);
+			var description = "";
+			description += "LastFire: " + Conversions.ToString(LastFire);
+			description += "Enabled: " + Conversions.ToString(Enabled);
+			description += "NextRun: " + Conversions.ToString(NextRun);
 			if (ScheduleDefinitionId != -1)
 			{
-				text += "ScheduleDefinition: " + ScheduleDefinition().DisplayText();
+				description += "ScheduleDefinition: " + ScheduleDefinition().DisplayText();
 			}
-			return text;
+			return description;
 		}
 
 		public override void FindSet(int id, ref Cydetec.Data.Shared.QuickResultSet ResultSet, ref int RecordNumber)
@@ -320,58 +320,56 @@ namespace Cydetec.His.Data
 
 		public override object GetPropertyByName(string Name)
 		{
-			object GetPropertyByName;
+			object result;
 
 			// Names match case-insensitively, and unknown names give null.
-			var aName = Name.ToUpper();
-			var endSwitchVar = aName;
-			if (endSwitchVar == "NEEDSFIRE")
+			var upperName = Name.ToUpper();
+			if (upperName == "NEEDSFIRE")
 			{
-				GetPropertyByName = NeedsFire;
+				result = NeedsFire;
 			}
-			else if (endSwitchVar == "LASTFIRE")
+			else if (upperName == "LASTFIRE")
 			{
-				GetPropertyByName = LastFire;
+				result = LastFire;
 			}
-			else if (endSwitchVar == "ENABLED")
+			else if (upperName == "ENABLED")
 			{
-				GetPropertyByName = Enabled;
+				result = Enabled;
 			}
-			else if (endSwitchVar == "NEXTRUN")
+			else if (upperName == "NEXTRUN")
 			{
-				GetPropertyByName = NextRun;
+				result = NextRun;
 			}
-			else if (endSwitchVar == "SCHEDULEDEFINITIONID")
+			else if (upperName == "SCHEDULEDEFINITIONID")
 			{
-				GetPropertyByName = ScheduleDefinitionId;
+				result = ScheduleDefinitionId;
 			}
-			else if (endSwitchVar == "SCHEDULEDEFINITION")
+			else if (upperName == "SCHEDULEDEFINITION")
 			{
-				GetPropertyByName = ScheduleDefinition();
+				result = ScheduleDefinition();
 			}
 			else
 			{
-				GetPropertyByName = null;
+				result = null;
 			}
-			return GetPropertyByName;
+			return result;
 		}
 
 		public override void SetPropertyByName(string Name, string Value)
 		{
-			var aName = Name.ToUpper();
-			var endSwitchVar = aName;
+			var upperName = Name.ToUpper();
 			// Only LASTFIRE, ENABLED and NEXTRUN can be set. Other names are ignored without an
 			// error. Value is converted with the VisualBasic rules, so it depends on the current
 			// culture.
-			if (endSwitchVar == "LASTFIRE")
+			if (upperName == "LASTFIRE")
 			{
 				LastFire = Conversions.ToDate(Value);
 			}
-			else if (endSwitchVar == "ENABLED")
+			else if (upperName == "ENABLED")
 			{
 				Enabled = Conversions.ToBoolean(Value);
 			}
-			else if (endSwitchVar == "NEXTRUN")
+			else if (upperName == "NEXTRUN")
 			{
 				NextRun = Conversions.ToDate(Value);
 			}

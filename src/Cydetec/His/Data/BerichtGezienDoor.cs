@@ -25,22 +25,20 @@ namespace Cydetec.His.Data
 
 		public override string DescribeObject()
 		{
-			string str = "";
+			string description = "";
 			// The linked object is described only when its id is set, which avoids calling
 			// DisplayText on null.
 			if (BerichtId != -1)
 			{
-				object obj = str;
-				str = Conversions.ToString(Operators.ConcatenateObject(obj, Operators.ConcatenateObject("Bericht: ", this.Bericht().DisplayText())));
+				description = Conversions.ToString(Operators.ConcatenateObject(description, Operators.ConcatenateObject("Bericht: ", this.Bericht().DisplayText())));
 			}
 
 			if (MedewerkerId != -1)
 			{
-				object obj2 = str;
-				str = Conversions.ToString(Operators.ConcatenateObject(obj2, Operators.ConcatenateObject("Medewerker: ", this.Medewerker().DisplayText())));
+				description = Conversions.ToString(Operators.ConcatenateObject(description, Operators.ConcatenateObject("Medewerker: ", this.Medewerker().DisplayText())));
 			}
 
-			return str;
+			return description;
 		}
 
 		/// <summary>
@@ -49,14 +47,14 @@ namespace Cydetec.His.Data
 		/// </summary>
 		public override void FindSet(int id, ref Cydetec.Data.Shared.QuickResultSet ResultSet, ref int RecordNumber)
 		{
-			int num = 0;
-			while (num < modHisObjectManager.HisObjectsMgr.MyListSetBerichtGezienDoor.Count)
+			int index = 0;
+			while (index < modHisObjectManager.HisObjectsMgr.MyListSetBerichtGezienDoor.Count)
 			{
-				SetBerichtGezienDoor setBerichtGezienDoor = (SetBerichtGezienDoor)((MgrSetBerichtGezienDoor)modHisObjectManager.HisObjectsMgr.MyListSetBerichtGezienDoor[num]).HisSet;
+				SetBerichtGezienDoor setBerichtGezienDoor = (SetBerichtGezienDoor)((MgrSetBerichtGezienDoor)modHisObjectManager.HisObjectsMgr.MyListSetBerichtGezienDoor[index]).HisSet;
 				if (!setBerichtGezienDoor.Contains(id, ref ResultSet, ref RecordNumber))
 				{
 					setBerichtGezienDoor = null;
-					num++;
+					index++;
 				}
 				else
 				{
@@ -79,15 +77,13 @@ namespace Cydetec.His.Data
 				if (base.QuickParentResultSet == null)
 				{
 					base.CheckGetSel();
-					int result = this._BerichtId;
-					return result;
+					return this._BerichtId;
 				}
 				else
 				{
 					// Column 4 matches the layout in QuickLoadSelFromResultSet: date at 2, user at
 					// 3, BerichtId at 4.
-					int result = base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 4);
-					return result;
+					return base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 4);
 				}
 			}
 			set
@@ -122,14 +118,12 @@ namespace Cydetec.His.Data
 				if (base.QuickParentResultSet == null)
 				{
 					base.CheckGetSel();
-					int result = this._MedewerkerId;
-					return result;
+					return this._MedewerkerId;
 				}
 				else
 				{
 					// Column 5 is MedewerkerId.
-					int result = base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 5);
-					return result;
+					return base.QuickParentResultSet.AsInteger(base.RecordNumberInParentResultSet, 5);
 				}
 			}
 			set
@@ -174,9 +168,9 @@ namespace Cydetec.His.Data
 
 		protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
 		{
-			int uID = UID;
-			GlobalStuff.SvcHis().AddExportBerichtGezienDoor(BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uID, ref StatusCode, ref StatusString, ref NewId, this._BerichtId, this._MedewerkerId);
-			UID = uID;
+			int uid = UID;
+			GlobalStuff.SvcHis().AddExportBerichtGezienDoor(BaseGlobal.SessionId, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, this._BerichtId, this._MedewerkerId);
+			UID = uid;
 			return StatusCode == 0;
 		}
 

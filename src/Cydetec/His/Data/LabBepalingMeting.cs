@@ -103,11 +103,11 @@ public class LabBepalingMeting : CydetecObject {
 		/// </summary>
 		public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
 		{
-			int ObjCount = 0;
-			for (; ObjCount < modHisObjectManager.HisObjectsMgr.MyListSetLabBepalingMeting.Count; ObjCount++)
+			int index = 0;
+			for (; index < modHisObjectManager.HisObjectsMgr.MyListSetLabBepalingMeting.Count; index++)
 			{
 				
-				SetLabBepalingMeting set = (SetLabBepalingMeting)((MgrSetLabBepalingMeting)modHisObjectManager.HisObjectsMgr.MyListSetLabBepalingMeting[ObjCount]).HisSet;
+				SetLabBepalingMeting set = (SetLabBepalingMeting)((MgrSetLabBepalingMeting)modHisObjectManager.HisObjectsMgr.MyListSetLabBepalingMeting[index]).HisSet;
 				if (set.Contains(id, ref ResultSet, ref RecordNumber))
 				{
 					return;
@@ -163,11 +163,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			bool valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_IsSpoed = valueCopy;
+				_IsSpoed = value;
 			}
 		}
 		}
@@ -201,11 +200,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_Naam = valueCopy;
+				_Naam = value;
 			}
 		}
 		}
@@ -239,11 +237,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			DateTime valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_Datum = valueCopy;
+				_Datum = value;
 			}
 		}
 		}
@@ -277,11 +274,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_Uitslag1000 = valueCopy;
+				_Uitslag1000 = value;
 			}
 		}
 		}
@@ -315,11 +311,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			bool valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_Afwijkend = valueCopy;
+				_Afwijkend = value;
 			}
 		}
 		}
@@ -353,11 +348,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_MinWaarde1000 = valueCopy;
+				_MinWaarde1000 = value;
 			}
 		}
 		}
@@ -391,11 +385,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_MaxWaarde1000 = valueCopy;
+				_MaxWaarde1000 = value;
 			}
 		}
 		}
@@ -428,11 +421,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_MetingStatus = valueCopy;
+				_MetingStatus = value;
 			}
 		}
 		}
@@ -466,11 +458,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			DateTime valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_FollowUp = valueCopy;
+				_FollowUp = value;
 			}
 		}
 		}
@@ -504,11 +495,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_Opmerkingen = valueCopy;
+				_Opmerkingen = value;
 			}
 		}
 		}
@@ -542,11 +532,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_Tekst = valueCopy;
+				_Tekst = value;
 			}
 		}
 		}
@@ -580,11 +569,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_LabcodeMemoCode = valueCopy;
+				_LabcodeMemoCode = value;
 			}
 		}
 		}
@@ -642,11 +630,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetRec())
 			{
 				Changed();
-				_MetingTypeId = valueCopy;
+				_MetingTypeId = value;
 			}
 		}
 		}
@@ -688,11 +675,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_SOEP = valueCopy;
+				_SOEP = value;
 			}
 		}
 		}
@@ -723,11 +709,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_RegelType = valueCopy;
+				_RegelType = value;
 			}
 		}
 		}
@@ -758,11 +743,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_SoortAttentie = valueCopy;
+				_SoortAttentie = value;
 			}
 		}
 		}
@@ -796,11 +780,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			bool valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_IsPersoonlijkeWerkaantekening = valueCopy;
+				_IsPersoonlijkeWerkaantekening = value;
 			}
 		}
 		}
@@ -834,11 +817,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			DateTime valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_DatumInvoer = valueCopy;
+				_DatumInvoer = value;
 			}
 		}
 		}
@@ -872,11 +854,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			bool valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_IsVoorgeschiedenis = valueCopy;
+				_IsVoorgeschiedenis = value;
 			}
 		}
 		}
@@ -910,11 +891,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			bool valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_IsGoedgekeurd = valueCopy;
+				_IsGoedgekeurd = value;
 			}
 		}
 		}
@@ -948,11 +928,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			string valueCopy = value;
 			if (CheckSetSel())
 			{
 				Changed();
-				_DispText = valueCopy;
+				_DispText = value;
 			}
 		}
 		}
@@ -979,11 +958,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetRec())
 			{
 				Changed();
-				_DeelcontactId = valueCopy;
+				_DeelcontactId = value;
 			}
 		}
 		}
@@ -1021,11 +999,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetRec())
 			{
 				Changed();
-				_GoedkeurderZorgverlenerId = valueCopy;
+				_GoedkeurderZorgverlenerId = value;
 			}
 		}
 		}
@@ -1063,11 +1040,10 @@ public class LabBepalingMeting : CydetecObject {
 		}
 			set
 		{
-			int valueCopy = value;
 			if (CheckSetRec())
 			{
 				Changed();
-				_PatientId = valueCopy;
+				_PatientId = value;
 			}
 		}
 		}
@@ -1108,14 +1084,11 @@ public class LabBepalingMeting : CydetecObject {
 			var WS = GlobalStuff.SvcHis();
 			
 			string SessionID = BaseGlobal.SessionId;
-			bool ActiveV = isActive;
-			DateTime MutDatumV = MutatieDatum;
-			int MutUserV = MutatieUser;
-			int UIDV = UID;
+			int uid = UID;
 			// The export add also sends the mutation data and the DeelcontactRegelId, and it reads
 			// back the UID assigned by the service.
-			WS.AddExportLabBepalingMeting(SessionID, ActiveV, MutDatumV, MutUserV, ref UIDV, ref StatusCode, ref StatusString, ref NewId, _IsSpoed, HttpUtility.HtmlEncode(_Naam), _Datum, _Uitslag1000, _Afwijkend, _MinWaarde1000, _MaxWaarde1000, HttpUtility.HtmlEncode(_MetingStatus), _FollowUp, HttpUtility.HtmlEncode(_Opmerkingen), HttpUtility.HtmlEncode(_Tekst), HttpUtility.HtmlEncode(_LabcodeMemoCode), _DeelcontactRegelId, _MetingTypeId);
-			UID = UIDV;
+			WS.AddExportLabBepalingMeting(SessionID, isActive, MutatieDatum, MutatieUser, ref uid, ref StatusCode, ref StatusString, ref NewId, _IsSpoed, HttpUtility.HtmlEncode(_Naam), _Datum, _Uitslag1000, _Afwijkend, _MinWaarde1000, _MaxWaarde1000, HttpUtility.HtmlEncode(_MetingStatus), _FollowUp, HttpUtility.HtmlEncode(_Opmerkingen), HttpUtility.HtmlEncode(_Tekst), HttpUtility.HtmlEncode(_LabcodeMemoCode), _DeelcontactRegelId, _MetingTypeId);
+			UID = uid;
 			return StatusCode == 0;
 		}
 
@@ -1232,124 +1205,124 @@ public class LabBepalingMeting : CydetecObject {
 		/// </summary>
 		public override Object GetPropertyByName(string Name) 
 		{
-			string LocalName = Name.ToUpper();
-			if ((LocalName == "ISSPOED"))
+			string upperName = Name.ToUpper();
+			if ((upperName == "ISSPOED"))
 			{
 				return IsSpoed;
 			}
-			if ((LocalName == "NAAM"))
+			if ((upperName == "NAAM"))
 			{
 				return Naam;
 			}
-			if ((LocalName == "DATUM"))
+			if ((upperName == "DATUM"))
 			{
 				return Datum;
 			}
-			if ((LocalName == "UITSLAG1000"))
+			if ((upperName == "UITSLAG1000"))
 			{
 				return Uitslag1000;
 			}
-			if ((LocalName == "AFWIJKEND"))
+			if ((upperName == "AFWIJKEND"))
 			{
 				return Afwijkend;
 			}
-			if ((LocalName == "MINWAARDE1000"))
+			if ((upperName == "MINWAARDE1000"))
 			{
 				return MinWaarde1000;
 			}
-			if ((LocalName == "MAXWAARDE1000"))
+			if ((upperName == "MAXWAARDE1000"))
 			{
 				return MaxWaarde1000;
 			}
-			if ((LocalName == "METINGSTATUS"))
+			if ((upperName == "METINGSTATUS"))
 			{
 				return MetingStatus;
 			}
-			if ((LocalName == "FOLLOWUP"))
+			if ((upperName == "FOLLOWUP"))
 			{
 				return FollowUp;
 			}
-			if ((LocalName == "OPMERKINGEN"))
+			if ((upperName == "OPMERKINGEN"))
 			{
 				return Opmerkingen;
 			}
-			if ((LocalName == "TEKST"))
+			if ((upperName == "TEKST"))
 			{
 				return Tekst;
 			}
-			if ((LocalName == "LABCODEMEMOCODE"))
+			if ((upperName == "LABCODEMEMOCODE"))
 			{
 				return LabcodeMemoCode;
 			}
-			if ((LocalName == "DEELCONTACTREGELID"))
+			if ((upperName == "DEELCONTACTREGELID"))
 			{
 				return DeelcontactRegelId;
 			}
-			if ((LocalName == "DEELCONTACTREGEL"))
+			if ((upperName == "DEELCONTACTREGEL"))
 			{
 				return DeelcontactRegel();
 			}
-			if ((LocalName == "METINGTYPEID"))
+			if ((upperName == "METINGTYPEID"))
 			{
 				return MetingTypeId;
 			}
-			if ((LocalName == "METINGTYPE"))
+			if ((upperName == "METINGTYPE"))
 			{
 				return MetingType();
 			}
-			if ((LocalName == "SOEP"))
+			if ((upperName == "SOEP"))
 			{
 				return SOEP;
 			}
-			if ((LocalName == "REGELTYPE"))
+			if ((upperName == "REGELTYPE"))
 			{
 				return RegelType;
 			}
-			if ((LocalName == "SOORTATTENTIE"))
+			if ((upperName == "SOORTATTENTIE"))
 			{
 				return SoortAttentie;
 			}
-			if ((LocalName == "ISPERSOONLIJKEWERKAANTEKENING"))
+			if ((upperName == "ISPERSOONLIJKEWERKAANTEKENING"))
 			{
 				return IsPersoonlijkeWerkaantekening;
 			}
-			if ((LocalName == "DATUMINVOER"))
+			if ((upperName == "DATUMINVOER"))
 			{
 				return DatumInvoer;
 			}
-			if ((LocalName == "ISVOORGESCHIEDENIS"))
+			if ((upperName == "ISVOORGESCHIEDENIS"))
 			{
 				return IsVoorgeschiedenis;
 			}
-			if ((LocalName == "ISGOEDGEKEURD"))
+			if ((upperName == "ISGOEDGEKEURD"))
 			{
 				return IsGoedgekeurd;
 			}
-			if ((LocalName == "DISPTEXT"))
+			if ((upperName == "DISPTEXT"))
 			{
 				return DispText;
 			}
-			if ((LocalName == "DEELCONTACTID"))
+			if ((upperName == "DEELCONTACTID"))
 			{
 				return DeelcontactId;
 			}
-			if ((LocalName == "DEELCONTACT"))
+			if ((upperName == "DEELCONTACT"))
 			{
 				return Deelcontact();
 			}
-			if ((LocalName == "GOEDKEURDERZORGVERLENERID"))
+			if ((upperName == "GOEDKEURDERZORGVERLENERID"))
 			{
 				return GoedkeurderZorgverlenerId;
 			}
-			if ((LocalName == "GOEDKEURDERZORGVERLENER"))
+			if ((upperName == "GOEDKEURDERZORGVERLENER"))
 			{
 				return GoedkeurderZorgverlener();
 			}
-			if ((LocalName == "PATIENTID"))
+			if ((upperName == "PATIENTID"))
 			{
 				return PatientId;
 			}
-			if ((LocalName == "PATIENT"))
+			if ((upperName == "PATIENT"))
 			{
 				return Patient();
 			}
@@ -1363,68 +1336,68 @@ public class LabBepalingMeting : CydetecObject {
 		/// </summary>
 		public override void SetPropertyByName(string Name, string Value)
 		{
-			string LocalName = Name.ToUpper();
-			if ((LocalName == "ISSPOED"))
+			string upperName = Name.ToUpper();
+			if ((upperName == "ISSPOED"))
 			{
 				IsSpoed = Conversions.ToBoolean(Value);
 			}
-			else if ((LocalName == "NAAM"))
+			else if ((upperName == "NAAM"))
 			{
 				Naam = Value;
 			}
-			else if ((LocalName == "DATUM"))
+			else if ((upperName == "DATUM"))
 			{
 				Datum = Conversions.ToDate(Value);
 			}
-			else if ((LocalName == "UITSLAG1000"))
+			else if ((upperName == "UITSLAG1000"))
 			{
 				Uitslag1000 = Conversions.ToInteger(Value);
 			}
-			else if ((LocalName == "AFWIJKEND"))
+			else if ((upperName == "AFWIJKEND"))
 			{
 				Afwijkend = Conversions.ToBoolean(Value);
 			}
-			else if ((LocalName == "MINWAARDE1000"))
+			else if ((upperName == "MINWAARDE1000"))
 			{
 				MinWaarde1000 = Conversions.ToInteger(Value);
 			}
-			else if ((LocalName == "MAXWAARDE1000"))
+			else if ((upperName == "MAXWAARDE1000"))
 			{
 				MaxWaarde1000 = Conversions.ToInteger(Value);
 			}
-			else if ((LocalName == "FOLLOWUP"))
+			else if ((upperName == "FOLLOWUP"))
 			{
 				FollowUp = Conversions.ToDate(Value);
 			}
-			else if ((LocalName == "OPMERKINGEN"))
+			else if ((upperName == "OPMERKINGEN"))
 			{
 				Opmerkingen = Value;
 			}
-			else if ((LocalName == "TEKST"))
+			else if ((upperName == "TEKST"))
 			{
 				Tekst = Value;
 			}
-			else if ((LocalName == "LABCODEMEMOCODE"))
+			else if ((upperName == "LABCODEMEMOCODE"))
 			{
 				LabcodeMemoCode = Value;
 			}
-			else if ((LocalName == "ISPERSOONLIJKEWERKAANTEKENING"))
+			else if ((upperName == "ISPERSOONLIJKEWERKAANTEKENING"))
 			{
 				IsPersoonlijkeWerkaantekening = Conversions.ToBoolean(Value);
 			}
-			else if ((LocalName == "DATUMINVOER"))
+			else if ((upperName == "DATUMINVOER"))
 			{
 				DatumInvoer = Conversions.ToDate(Value);
 			}
-			else if ((LocalName == "ISVOORGESCHIEDENIS"))
+			else if ((upperName == "ISVOORGESCHIEDENIS"))
 			{
 				IsVoorgeschiedenis = Conversions.ToBoolean(Value);
 			}
-			else if ((LocalName == "ISGOEDGEKEURD"))
+			else if ((upperName == "ISGOEDGEKEURD"))
 			{
 				IsGoedgekeurd = Conversions.ToBoolean(Value);
 			}
-			else if ((LocalName == "DISPTEXT"))
+			else if ((upperName == "DISPTEXT"))
 			{
 				DispText = Value;
 			}
@@ -1699,20 +1672,20 @@ public class LabBepalingMeting : CydetecObject {
 				// cannot be parsed adds not-filled and a remark, and the other choices are still
 				// kept.
 				stuff = Tekst.Split(new char[] { ',' });
-				foreach (string str in stuff)
+				foreach (string choiceName in stuff)
 				{
-					if (str != "")
+					if (choiceName != "")
 					{
 						try
 						{
 
-							Value.Waarde.Add((OBRIFEN.enumHis_AntwoordKeuze)Conversions.ToInteger(Enum.Parse(typeof(OBRIFEN.enumHis_AntwoordKeuze), str)));
+							Value.Waarde.Add((OBRIFEN.enumHis_AntwoordKeuze)Conversions.ToInteger(Enum.Parse(typeof(OBRIFEN.enumHis_AntwoordKeuze), choiceName)));
 						}
 						catch (Exception ex)
 						{
 							//de bepaling is nog niet ingesteld. 
 							Value.Waarde.Add(His_AntwoordKeuze.OBRIFEN_NietGevuld.Enumerator());
-							Value.Opmerking += "Onbegrepen keuze " + str + ".";
+							Value.Opmerking += "Onbegrepen keuze " + choiceName + ".";
 						}
 					}
 				}
@@ -1892,10 +1865,10 @@ public class LabBepalingMeting : CydetecObject {
 
 			if (Uitslag is OBRIFEN.His_Uitslag_Numeriek)
 			{
-				OBRIFEN.His_Uitslag_Numeriek num = (OBRIFEN.His_Uitslag_Numeriek) Uitslag;
-				Uitslag1000 = num.Waarde1000;
-				MaxWaarde1000 = num.MaximumVolgensLab1000;
-				MinWaarde1000 = num.MinimumVolgensLab1000;
+				OBRIFEN.His_Uitslag_Numeriek numeriekUitslag = (OBRIFEN.His_Uitslag_Numeriek) Uitslag;
+				Uitslag1000 = numeriekUitslag.Waarde1000;
+				MaxWaarde1000 = numeriekUitslag.MaximumVolgensLab1000;
+				MinWaarde1000 = numeriekUitslag.MinimumVolgensLab1000;
 			}
 			else if (Uitslag is OBRIFEN.His_Uitslag_DatumTijd)
 			{
@@ -2016,9 +1989,8 @@ public class LabBepalingMeting : CydetecObject {
 		{
 			get
 			{
-				LabBepalingMeting Obj = this;
-				His_Uitslag h = Obj.His_Uitslag();
-				return h.ToString();
+				His_Uitslag uitslag = this.His_Uitslag();
+				return uitslag.ToString();
 			}
 		}
 		public string TypeAsString
