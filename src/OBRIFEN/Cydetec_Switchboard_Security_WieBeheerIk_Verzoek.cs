@@ -131,8 +131,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string NameKey = Name;
-            if (Operators.CompareString(NameKey, "/Identificatie", false) == 0) {
+            if (Operators.CompareString(Name, "/Identificatie", false) == 0) {
                 return Identificatie;
             }
             throw new Exception("Not found: " + Name);

@@ -209,8 +209,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            var _with2 = Name;
-            if (_with2 == "/Identificatie")
+            if (Name == "/Identificatie")
             {
                 return this.Identificatie;
             }
