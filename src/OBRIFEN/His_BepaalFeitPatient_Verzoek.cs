@@ -239,8 +239,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string _Naam = Name;
-            if (Operators.CompareString(_Naam, "/Identificatie", false) == 0)
+            if (Operators.CompareString(Name, "/Identificatie", false) == 0)
             {
                 return Identificatie;
             }

@@ -169,8 +169,7 @@ namespace OBRIFEN {
         /// Only the condition is a sub-message. Any other name throws.
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name) {
-            string WhereName = Name;
-            if ((Operators.CompareString(WhereName, "/Voorwaarde", false) == 0)) {
+            if ((Operators.CompareString(Name, "/Voorwaarde", false) == 0)) {
                 return this.Voorwaarde;
             } else {
                 throw new Exception(("Not found: " + Name));

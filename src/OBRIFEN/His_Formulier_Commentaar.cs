@@ -114,7 +114,6 @@ namespace OBRIFEN {
         /// A comment has no sub-messages, so every name throws.
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name) {
-            string WhereName = Name;
             throw new Exception(("Not found: " + Name));
         }
 

@@ -76,7 +76,6 @@ namespace OBRIFEN {
         }
 
         public override BaseOBRIFENObject SubBericht(string Name) {
-            string WhereName = Name;
             throw new Exception(("Not found: " + Name));
         }
 

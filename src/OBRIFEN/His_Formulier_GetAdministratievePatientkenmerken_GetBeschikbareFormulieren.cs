@@ -199,9 +199,8 @@ namespace OBRIFEN
 
     public override BaseOBRIFENObject SubBericht(string Name)
     {
-      string naam = Name;
       // Only "/Administratief" is a sub-message. Any other name throws.
-      if (naam == "/Administratief") {
+      if (Name == "/Administratief") {
         return Administratief;
       }
       else
