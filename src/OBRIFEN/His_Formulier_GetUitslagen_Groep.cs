@@ -161,7 +161,6 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Test = Name;
             throw new Exception("Not found: " + Name);
         }
 
@@ -691,7 +690,6 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Test = Name;
             throw new Exception("Not found: " + Name);
         }
 

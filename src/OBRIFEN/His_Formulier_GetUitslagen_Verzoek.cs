@@ -180,8 +180,7 @@ namespace OBRIFEN
 
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string NoValue = Name;
-			switch (NoValue)
+			switch (Name)
 			{
 				case "/Identificatie":
 					return this.Identificatie;

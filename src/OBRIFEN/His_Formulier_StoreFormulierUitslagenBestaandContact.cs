@@ -482,8 +482,7 @@ namespace OBRIFEN {
         /// Only "/Identificatie", with its leading slash, is a sub-message.
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name) {
-            string _Name = Name;
-            if ((_Name == "/Identificatie")) {
+            if ((Name == "/Identificatie")) {
                 return this.Identificatie;
             }
             throw new Exception(("Not found: " + Name));
