@@ -256,11 +256,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string BezigeNaam = Name;
-			{
-
-				throw new Exception("Not found: " + Name);
-			}
+			throw new Exception("Not found: " + Name);
 		}
 		/// <summary>
 		/// With an empty Path this returns the fields in a fixed order: Titel, SubTitel, GUID,
@@ -592,11 +588,7 @@ namespace OBRIFEN
 		}
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string BezigeNaam = Name;
-			{
-
-				throw new Exception("Not found: " + Name);
-			}
+			throw new Exception("Not found: " + Name);
 		}
 		public override string XMLInnerText(string Path)
 		{
@@ -927,12 +919,11 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string BezigeNaam = Name;
-			if (Operators.CompareString(BezigeNaam, "/Identificatie", false) == 0)
+			if (Operators.CompareString(Name, "/Identificatie", false) == 0)
 			{
 				return this.Identificatie;
 			}
-			else if (Operators.CompareString(BezigeNaam, "/Formulier", false) == 0)
+			else if (Operators.CompareString(Name, "/Formulier", false) == 0)
 			{
 				return this.Formulier;
 			}
