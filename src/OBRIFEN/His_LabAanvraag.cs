@@ -130,7 +130,6 @@ namespace OBRIFEN
         }
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Path = Name;
             throw new Exception("Not found: " + Name);
         }
         public override string XMLInnerText(string Path)
@@ -415,7 +414,6 @@ namespace OBRIFEN
         }
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Path = Name;
             throw new Exception("Not found: " + Name);
         }
         public override string XMLInnerText(string Path)
@@ -864,12 +862,11 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Path = Name;
-            if (Operators.CompareString(Path, "/Patient", false) == 0)
+            if (Operators.CompareString(Name, "/Patient", false) == 0)
                 {
                     return (this.Patient);
                 }
-            else if (Operators.CompareString(Path, "/Verwijzer", false) == 0)
+            else if (Operators.CompareString(Name, "/Verwijzer", false) == 0)
                 {
                     return (this.Verwijzer);
                 }

@@ -401,18 +401,17 @@ namespace OBRIFEN
         {
 
             // Only the three child objects are navigable; any other name throws.
-            string TmpValue = Name;
-            if ((TmpValue == "/Administratief"))
+            if ((Name == "/Administratief"))
             {
                 return this.Administratief;
             }
 
-            if ((TmpValue == "/Journaal"))
+            if ((Name == "/Journaal"))
             {
                 return this.Journaal;
             }
 
-            if ((TmpValue == "/AortaInfo"))
+            if ((Name == "/AortaInfo"))
             {
                 return this.AortaInfo;
             }

@@ -1187,33 +1187,32 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string Switch1 = Name;
 			
-			if (Operators.ConditionalCompareObjectEqual(Switch1, "/Praktijk", false)) {
+			if (Operators.ConditionalCompareObjectEqual(Name, "/Praktijk", false)) {
 				return Praktijk;
 			}
 			
-			if (Operators.ConditionalCompareObjectEqual(Switch1, "/Naam", false)) {
+			if (Operators.ConditionalCompareObjectEqual(Name, "/Naam", false)) {
 				return Naam;
 			}
 			
-			if (Operators.ConditionalCompareObjectEqual(Switch1, "/Woonadres", false)) {
+			if (Operators.ConditionalCompareObjectEqual(Name, "/Woonadres", false)) {
 				return Woonadres;
 			}
 			
-			if (Operators.ConditionalCompareObjectEqual(Switch1, "/Correspondentieadres", false)) {
+			if (Operators.ConditionalCompareObjectEqual(Name, "/Correspondentieadres", false)) {
 				return Correspondentieadres;
 			}
 			
-			if (Operators.ConditionalCompareObjectEqual(Switch1, "/Verzekering", false)) {
+			if (Operators.ConditionalCompareObjectEqual(Name, "/Verzekering", false)) {
 				return Verzekering;
 			}
 			
-			if (Operators.ConditionalCompareObjectEqual(Switch1, "/Apotheek", false)) {
+			if (Operators.ConditionalCompareObjectEqual(Name, "/Apotheek", false)) {
 				return Apotheek;
 			}
 			
-			if (Operators.ConditionalCompareObjectEqual(Switch1, "/Foto", false)) {
+			if (Operators.ConditionalCompareObjectEqual(Name, "/Foto", false)) {
 				return Foto;
 			}
 			throw new Exception("Not found: " + Name);

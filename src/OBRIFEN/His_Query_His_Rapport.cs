@@ -353,7 +353,6 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string naam = Name; // Skip the should not be assigned error.
             throw new Exception("Not found: " + Name);
         }
 
@@ -661,7 +660,6 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string naam = Name; // Skip the should not be assigned error.
             throw new Exception("Not found: " + Name);
         }
 
