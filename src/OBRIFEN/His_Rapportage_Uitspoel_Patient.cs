@@ -134,10 +134,8 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Switch = Name;
-
             // This is the only sub-message name that is recognised. Every other name throws.
-            if (object.Equals(Switch,"/Administratief")) {
+            if (object.Equals(Name,"/Administratief")) {
                 return Administratief;
             } else {
                 throw new Exception("Not found: " + Name);

@@ -135,7 +135,6 @@ namespace OBRIFEN
 		/// This record has no sub-records, so every name throws.
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name) {
-			string s0 = Name;
 			throw new Exception("Not found: " + Name);
 		}
 		

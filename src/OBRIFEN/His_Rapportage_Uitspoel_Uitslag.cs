@@ -116,8 +116,7 @@ namespace OBRIFEN
 		}
 		
 		public override BaseOBRIFENObject SubBericht(string Name) {
-			string s0 = Name;
-			if (Operators.CompareString(s0, "/Uitslag", false) == 0) {
+			if (Operators.CompareString(Name, "/Uitslag", false) == 0) {
 				return Uitslag;
 			}
 			throw new Exception("Not found: " + Name);

@@ -101,8 +101,7 @@ namespace OBRIFEN {
 			}
 		}
 		public override BaseOBRIFENObject SubBericht(string Name) {
-			string tmp1 = Name;
-			if (tmp1 == "/Identificatie") {
+			if (Name == "/Identificatie") {
 				return Identificatie;
 			} else {
 				throw new Exception("Not found: " + Name);

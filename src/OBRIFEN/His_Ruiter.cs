@@ -119,7 +119,6 @@ namespace OBRIFEN {
 			}
 		}
 		public override BaseOBRIFENObject SubBericht(string Name) {
-			string tmp1 = Name;
 			// This line type has no sub-messages, so every name throws.
 			throw new Exception("Not found: " + Name);
 		}
