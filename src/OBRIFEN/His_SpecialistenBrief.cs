@@ -226,9 +226,8 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string name = Name;
-            // A null name is matched as empty and so ends in the "Not found" exception.
-            switch (name ?? "")
+            // A null Name is matched as empty and so ends in the "Not found" exception.
+            switch (Name ?? "")
             {
                 case "/Patient":
                     return Patient;

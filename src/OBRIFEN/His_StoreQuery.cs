@@ -188,8 +188,7 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string name = Name;
-            switch (name ?? "")
+            switch (Name ?? "")
             {
                 case "/Query":
                     return Query;

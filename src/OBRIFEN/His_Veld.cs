@@ -280,7 +280,6 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string SubName = Name;
             		throw new Exception("Not found: " + Name);
 		} 
 

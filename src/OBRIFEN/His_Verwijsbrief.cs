@@ -508,12 +508,11 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Name2 = Name;
-            if (Operators.CompareString(Name2, "/HisVerwijzer", false) == 0)
+            if (Operators.CompareString(Name, "/HisVerwijzer", false) == 0)
             {
                 return this.HisVerwijzer;
             }
-            if (Operators.CompareString(Name2, "/HisPatient", false) == 0)
+            if (Operators.CompareString(Name, "/HisPatient", false) == 0)
             {
                 return this.HisPatient;
             }

@@ -159,7 +159,6 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			var Test = Name;
 			throw new Exception("Not found: " + Name);
 		} // SubBericht
 		
