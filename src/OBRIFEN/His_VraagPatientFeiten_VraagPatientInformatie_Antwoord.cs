@@ -134,7 +134,6 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string testSelect = Name;
             throw new Exception("Not found: " +  Name);
         }
 
@@ -485,8 +484,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string testSelect = Name;
-            switch(testSelect)
+            switch(Name)
 			{
 			case "/Identificatie":
 				return Identificatie;
@@ -858,8 +856,7 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string testSelect = Name;
-            switch(testSelect)
+            switch(Name)
 			{
 			case "/BeperktJournaal":
 				return BeperktJournaal;

@@ -128,10 +128,9 @@ namespace OBRIFEN
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
 			// Sub-messages are looked up by exact path only; any other name throws.
-			string SubBerichtName = Name;
-			if (SubBerichtName == "/Identificatie") {
+			if (Name == "/Identificatie") {
 				return Identificatie;
-			} else if (SubBerichtName == "/Administratief") {
+			} else if (Name == "/Administratief") {
 				return Administratief;
 			} else {
 				throw new Exception("Not found: " + Name);
