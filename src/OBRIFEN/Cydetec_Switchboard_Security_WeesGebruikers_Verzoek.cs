@@ -373,11 +373,10 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Switchboard_Security_WeesGebruikers_Verzoek Clone()
         {
-            var Source = this;
             ListCydetec_Switchboard_Security_WeesGebruikers_Verzoek Result = new ListCydetec_Switchboard_Security_WeesGebruikers_Verzoek();
             Result.FieldName = this.FieldName;
             Result.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Cydetec_Switchboard_Security_WeesGebruikers_Verzoek Item in Source)
+            foreach (Cydetec_Switchboard_Security_WeesGebruikers_Verzoek Item in this)
             {
                 Result.Add(Item.Clone());
             }

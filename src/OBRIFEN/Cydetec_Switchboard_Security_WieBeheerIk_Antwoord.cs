@@ -317,11 +317,10 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Switchboard_Security_WieBeheerIk_Antwoord Clone()
         {
-            var Source = this;
             ListCydetec_Switchboard_Security_WieBeheerIk_Antwoord Result = new ListCydetec_Switchboard_Security_WieBeheerIk_Antwoord();
             Result.FieldName = this.FieldName;
             Result.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Cydetec_Switchboard_Security_WieBeheerIk_Antwoord Item in Source)
+            foreach (Cydetec_Switchboard_Security_WieBeheerIk_Antwoord Item in this)
             {
                 Result.Add(Item.Clone());
             }
