@@ -420,11 +420,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListEVS_GeneesmiddelGroep Clone()
         {
-            ListEVS_GeneesmiddelGroep l = this;
 			ListEVS_GeneesmiddelGroep tmpListEVS_GeneesmiddelGroep = new ListEVS_GeneesmiddelGroep();
 			tmpListEVS_GeneesmiddelGroep.FieldName = FieldName;
 			tmpListEVS_GeneesmiddelGroep.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (EVS_GeneesmiddelGroep o in l)
+            foreach (EVS_GeneesmiddelGroep o in this)
             {
             	tmpListEVS_GeneesmiddelGroep.Add(o.Clone());
             }

@@ -302,11 +302,10 @@ namespace OBRIFEN
 
 		public ListEVS_GetFormularia_Antwoord Clone()
         {
-            ListEVS_GetFormularia_Antwoord l = this;
 			ListEVS_GetFormularia_Antwoord tmpListEVS_GetFormularia_Antwoord = new ListEVS_GetFormularia_Antwoord();
 			tmpListEVS_GetFormularia_Antwoord.FieldName = FieldName;
 			tmpListEVS_GetFormularia_Antwoord.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (EVS_GetFormularia_Antwoord o in l)
+            foreach (EVS_GetFormularia_Antwoord o in this)
             {
             	tmpListEVS_GetFormularia_Antwoord.Add(o.Clone());
             }

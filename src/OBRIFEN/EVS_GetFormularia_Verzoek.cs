@@ -253,11 +253,10 @@ namespace OBRIFEN
 
 		public ListEVS_GetFormularia_Verzoek Clone()
         {
-            ListEVS_GetFormularia_Verzoek l = this;
 			ListEVS_GetFormularia_Verzoek tmpListEVS_GetFormularia_Verzoek = new ListEVS_GetFormularia_Verzoek();
 			tmpListEVS_GetFormularia_Verzoek.FieldName = FieldName;
 			tmpListEVS_GetFormularia_Verzoek.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (EVS_GetFormularia_Verzoek o in l)
+            foreach (EVS_GetFormularia_Verzoek o in this)
             {
             	tmpListEVS_GetFormularia_Verzoek.Add(o.Clone());
             }

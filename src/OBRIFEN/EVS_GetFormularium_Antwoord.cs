@@ -364,9 +364,8 @@ namespace OBRIFEN
 		
 		public ListEVS_GetFormularium_Antwoord Clone()
 		{
-			ListEVS_GetFormularium_Antwoord TheOriginal = this;
 			ListEVS_GetFormularium_Antwoord TheClone = new ListEVS_GetFormularium_Antwoord(){FieldName = FieldName, ParentClassIdentifier = ParentClassIdentifier};
-			foreach (EVS_GetFormularium_Antwoord Item in TheOriginal)
+			foreach (EVS_GetFormularium_Antwoord Item in this)
 			{
 				// Add reparents every clone to the new list's Parent, not the original one.
 				TheClone.Add(Item.Clone());

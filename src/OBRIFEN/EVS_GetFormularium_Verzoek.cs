@@ -373,9 +373,8 @@ namespace OBRIFEN
 		
 		public ListEVS_GetFormularium_Verzoek Clone()
 		{
-			ListEVS_GetFormularium_Verzoek TheOriginal = this;
 			ListEVS_GetFormularium_Verzoek TheClone = new ListEVS_GetFormularium_Verzoek(){FieldName = FieldName, ParentClassIdentifier = ParentClassIdentifier};
-			foreach (EVS_GetFormularium_Verzoek Item in TheOriginal)
+			foreach (EVS_GetFormularium_Verzoek Item in this)
 			{
 				// Add reparents every clone to the new list's Parent.
 				TheClone.Add(Item.Clone());

@@ -356,9 +356,8 @@ namespace OBRIFEN
 		
 		public ListEVS_GetPagina_Antwoord Clone()
 		{
-			ListEVS_GetPagina_Antwoord TheOriginal = this;
 			ListEVS_GetPagina_Antwoord TheClone = new ListEVS_GetPagina_Antwoord(){FieldName = FieldName, ParentClassIdentifier = ParentClassIdentifier};
-			foreach (EVS_GetPagina_Antwoord Item in TheOriginal)
+			foreach (EVS_GetPagina_Antwoord Item in this)
 			{
 				// Add reparents every clone to the new list's Parent.
 				TheClone.Add(Item.Clone());
