@@ -349,12 +349,11 @@ namespace OBRIFEN
 	        /// </summary>
 	        public  new ListEVS_Keuze Clone()
 	        {
-				ListEVS_Keuze lThis = this;
 	            ListEVS_Keuze lReturnValue = new ListEVS_Keuze();
 	            lReturnValue.FieldName = FieldName;
 	            lReturnValue.ParentClassIdentifier = ParentClassIdentifier;
 	                                    
-	            foreach (EVS_Keuze lItem in lThis)
+	            foreach (EVS_Keuze lItem in this)
 	            {
 	            	lReturnValue.Add(lItem.Clone());
 	            }            

@@ -397,12 +397,11 @@ namespace OBRIFEN
 	        /// </summary>
 	        public  new ListEVS_Pagina Clone()
 	        {
-				ListEVS_Pagina lThis = this;
 	            ListEVS_Pagina lReturnValue = new ListEVS_Pagina();
 	            lReturnValue.FieldName = FieldName;
 	            lReturnValue.ParentClassIdentifier = ParentClassIdentifier;
 	                                    
-	            foreach (EVS_Pagina lItem in lThis)
+	            foreach (EVS_Pagina lItem in this)
 	            {
 	            	lReturnValue.Add(lItem.Clone());
 	            }            

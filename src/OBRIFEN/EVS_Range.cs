@@ -399,12 +399,11 @@ namespace OBRIFEN
         /// </summary>
         public  new ListEVS_Range Clone()
         {
-			ListEVS_Range lThis = this;
             ListEVS_Range lReturnValue = new ListEVS_Range();
             lReturnValue.FieldName = FieldName;
             lReturnValue.ParentClassIdentifier = ParentClassIdentifier;
                                     
-            foreach (EVS_Range lItem in lThis)
+            foreach (EVS_Range lItem in this)
             {
             	lReturnValue.Add(lItem.Clone());
             }            
