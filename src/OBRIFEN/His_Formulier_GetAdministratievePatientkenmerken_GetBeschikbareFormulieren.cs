@@ -405,11 +405,10 @@ namespace OBRIFEN
 
     public ListHis_Formulier_GetAdministratievePatientkenmerken_Antwoord Clone()
     {
-      ListHis_Formulier_GetAdministratievePatientkenmerken_Antwoord ThisT = this;
       ListHis_Formulier_GetAdministratievePatientkenmerken_Antwoord newObj = new ListHis_Formulier_GetAdministratievePatientkenmerken_Antwoord();
       newObj.FieldName = FieldName;
       newObj.ParentClassIdentifier = ParentClassIdentifier;
-      foreach (His_Formulier_GetAdministratievePatientkenmerken_Antwoord item in ThisT)
+      foreach (His_Formulier_GetAdministratievePatientkenmerken_Antwoord item in this)
       {
         // Each item is cloned, keeping its id, and goes through Add so it is re-parented to the
         // new list's Parent. The new list's Parent is not copied, though, so it is null here.
@@ -455,11 +454,10 @@ namespace OBRIFEN
 
     public ListHis_Formulier_GetAdministratievePatientkenmerken_Verzoek Clone()
     {
-      ListHis_Formulier_GetAdministratievePatientkenmerken_Verzoek ThisT = this;
       ListHis_Formulier_GetAdministratievePatientkenmerken_Verzoek newObj = new ListHis_Formulier_GetAdministratievePatientkenmerken_Verzoek();
       newObj.FieldName = FieldName;
       newObj.ParentClassIdentifier = ParentClassIdentifier;
-      foreach (His_Formulier_GetAdministratievePatientkenmerken_Verzoek item in ThisT)
+      foreach (His_Formulier_GetAdministratievePatientkenmerken_Verzoek item in this)
       {
         newObj.Add(item.Clone());
       }
@@ -736,11 +734,10 @@ namespace OBRIFEN
 
     public ListHis_Formulier_GetBeschikbareFormulieren_Antwoord Clone()
     {
-      ListHis_Formulier_GetBeschikbareFormulieren_Antwoord ThisT = this;
       ListHis_Formulier_GetBeschikbareFormulieren_Antwoord newObj = new ListHis_Formulier_GetBeschikbareFormulieren_Antwoord();
       newObj.FieldName = FieldName;
       newObj.ParentClassIdentifier = ParentClassIdentifier;
-      foreach (His_Formulier_GetBeschikbareFormulieren_Antwoord item in ThisT)
+      foreach (His_Formulier_GetBeschikbareFormulieren_Antwoord item in this)
       {
         newObj.Add(item.Clone());
       }

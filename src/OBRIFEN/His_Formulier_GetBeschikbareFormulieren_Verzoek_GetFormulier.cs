@@ -319,13 +319,12 @@ namespace OBRIFEN
         }
         public ListHis_Formulier_GetBeschikbareFormulieren_Verzoek Clone()
         {
-            var _with2 = this;
             ListHis_Formulier_GetBeschikbareFormulieren_Verzoek R = new ListHis_Formulier_GetBeschikbareFormulieren_Verzoek();
             R.FieldName = this.FieldName;
             R.ParentClassIdentifier = this.ParentClassIdentifier;
             // Each item is deep-cloned through its own Clone and added through Add, so the copies
             // keep their Ids and are linked to the new list's Parent.
-            foreach (His_Formulier_GetBeschikbareFormulieren_Verzoek itmHis_Formulier_GetBeschikbareFormulieren_Verzoek in _with2)
+            foreach (His_Formulier_GetBeschikbareFormulieren_Verzoek itmHis_Formulier_GetBeschikbareFormulieren_Verzoek in this)
             {
                 R.Add(itmHis_Formulier_GetBeschikbareFormulieren_Verzoek.Clone());
             }
@@ -833,13 +832,12 @@ namespace OBRIFEN
         }
         public ListHis_Formulier_GetFormulier_Antwoord Clone()
         {
-            var _with2 = this;
             ListHis_Formulier_GetFormulier_Antwoord R = new ListHis_Formulier_GetFormulier_Antwoord();
             R.FieldName = this.FieldName;
             R.ParentClassIdentifier = this.ParentClassIdentifier;
             // Each reply is cloned with its own Id and re-added through Add, which sets the parent
             // link again.
-            foreach (His_Formulier_GetFormulier_Antwoord itmHis_Formulier_GetFormulier_Antwoord in _with2)
+            foreach (His_Formulier_GetFormulier_Antwoord itmHis_Formulier_GetFormulier_Antwoord in this)
             {
                 R.Add(itmHis_Formulier_GetFormulier_Antwoord.Clone());
             }
@@ -1177,11 +1175,10 @@ namespace OBRIFEN
         }
         public ListHis_Formulier_GetFormulier_Verzoek Clone()
         {
-            var _with2 = this;
             ListHis_Formulier_GetFormulier_Verzoek R = new ListHis_Formulier_GetFormulier_Verzoek();
             R.FieldName = this.FieldName;
             R.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_Formulier_GetFormulier_Verzoek itmHis_Formulier_GetFormulier_Verzoek in _with2)
+            foreach (His_Formulier_GetFormulier_Verzoek itmHis_Formulier_GetFormulier_Verzoek in this)
             {
                 R.Add(itmHis_Formulier_GetFormulier_Verzoek.Clone());
             }

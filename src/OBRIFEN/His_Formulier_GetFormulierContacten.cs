@@ -409,13 +409,12 @@ public class ListHis_Formulier_GetFormulierContacten_Antwoord : OBRIFENList<His_
         /// </summary>
         public ListHis_Formulier_GetFormulierContacten_Antwoord Clone()
         {
-            ListHis_Formulier_GetFormulierContacten_Antwoord oldObj = this;
             ListHis_Formulier_GetFormulierContacten_Antwoord newObj = new ListHis_Formulier_GetFormulierContacten_Antwoord();
                             newObj.FieldName = this.FieldName;
                 newObj.ParentClassIdentifier = this.ParentClassIdentifier;
             
         
-            foreach (His_Formulier_GetFormulierContacten_Antwoord item in oldObj)
+            foreach (His_Formulier_GetFormulierContacten_Antwoord item in this)
             {
                 // Each clone keeps its source's Id, so Add does not draw a new one unless the
                 // source Id was -1.
@@ -477,13 +476,12 @@ public class ListHis_Formulier_GetFormulierContacten_Verzoek : OBRIFENList<His_F
         /// </summary>
         public ListHis_Formulier_GetFormulierContacten_Verzoek Clone()
         {
-            ListHis_Formulier_GetFormulierContacten_Verzoek oldObj = this;
             ListHis_Formulier_GetFormulierContacten_Verzoek newObj = new ListHis_Formulier_GetFormulierContacten_Verzoek();
                             newObj.FieldName = this.FieldName;
                 newObj.ParentClassIdentifier = this.ParentClassIdentifier;
             
         
-            foreach (His_Formulier_GetFormulierContacten_Verzoek item in oldObj)
+            foreach (His_Formulier_GetFormulierContacten_Verzoek item in this)
             {
                 newObj.Add(item.Clone());
             }

@@ -453,13 +453,12 @@ public class ListHis_Formulier_GetFormulierUitslagen_Antwoord : OBRIFENList<His_
         /// </summary>
         public ListHis_Formulier_GetFormulierUitslagen_Antwoord Clone()
         {
-            ListHis_Formulier_GetFormulierUitslagen_Antwoord oldObj = this;
             ListHis_Formulier_GetFormulierUitslagen_Antwoord newObj = new ListHis_Formulier_GetFormulierUitslagen_Antwoord();
                             newObj.FieldName = this.FieldName;
                 newObj.ParentClassIdentifier = this.ParentClassIdentifier;
             
         
-            foreach (His_Formulier_GetFormulierUitslagen_Antwoord item in oldObj)
+            foreach (His_Formulier_GetFormulierUitslagen_Antwoord item in this)
             {
                 newObj.Add(item.Clone());
             }
@@ -517,13 +516,12 @@ public class ListHis_Formulier_GetFormulierUitslagen_Verzoek : OBRIFENList<His_F
         /// </summary>
         public ListHis_Formulier_GetFormulierUitslagen_Verzoek Clone()
         {
-            ListHis_Formulier_GetFormulierUitslagen_Verzoek oldObj = this;
             ListHis_Formulier_GetFormulierUitslagen_Verzoek newObj = new ListHis_Formulier_GetFormulierUitslagen_Verzoek();
                             newObj.FieldName = this.FieldName;
                 newObj.ParentClassIdentifier = this.ParentClassIdentifier;
             
         
-            foreach (His_Formulier_GetFormulierUitslagen_Verzoek item in oldObj)
+            foreach (His_Formulier_GetFormulierUitslagen_Verzoek item in this)
             {
                 newObj.Add(item.Clone());
             }

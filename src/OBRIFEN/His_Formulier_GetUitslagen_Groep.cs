@@ -403,11 +403,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Formulier_GetUitslagen_Antwoord Clone()
         {
-            ListHis_Formulier_GetUitslagen_Antwoord loLijst = this;
             var loResult = new ListHis_Formulier_GetUitslagen_Antwoord();
             loResult.FieldName = this.FieldName;
             loResult.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_Formulier_GetUitslagen_Antwoord loObject in loLijst)
+            foreach (His_Formulier_GetUitslagen_Antwoord loObject in this)
                 loResult.Add(loObject.Clone());
             return loResult;
         }
@@ -451,11 +450,10 @@ namespace OBRIFEN
 
         public ListHis_Formulier_GetUitslagen_Verzoek Clone()
         {
-            ListHis_Formulier_GetUitslagen_Verzoek loLijst = this;
             var loResult = new ListHis_Formulier_GetUitslagen_Verzoek();
             loResult.FieldName = this.FieldName;
             loResult.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_Formulier_GetUitslagen_Verzoek loObject in loLijst)
+            foreach (His_Formulier_GetUitslagen_Verzoek loObject in this)
                 loResult.Add(loObject.Clone());
             return loResult;
         }
@@ -1021,11 +1019,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Formulier_Groep Clone()
         {
-            ListHis_Formulier_Groep loLijst = this;
             var loResult = new ListHis_Formulier_Groep();
             loResult.FieldName = this.FieldName;
             loResult.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_Formulier_Groep loObject in loLijst)
+            foreach (His_Formulier_Groep loObject in this)
                 loResult.Add(loObject.Clone());
             return loResult;
         }
