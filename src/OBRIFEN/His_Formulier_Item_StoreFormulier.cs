@@ -132,56 +132,45 @@ namespace OBRIFEN
 		/// </summary>
 		public His_Formulier_Item Clone()
 		{
-			His_Formulier_Item myobject;
 			if (this is His_Formulier_Commentaar)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Commentaar)myobject).Clone();
+				return ((His_Formulier_Commentaar)this).Clone();
 			}
 			if (this is His_Formulier_Groep)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Groep)myobject).Clone();
+				return ((His_Formulier_Groep)this).Clone();
 			}
 			if (this is His_Formulier_Vraag)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag)myobject).Clone();
+				return ((His_Formulier_Vraag)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_DatumTijd)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_DatumTijd)myobject).Clone();
+				return ((His_Formulier_Vraag_DatumTijd)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_EnkelvoudigeKeuze)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_EnkelvoudigeKeuze)myobject).Clone();
+				return ((His_Formulier_Vraag_EnkelvoudigeKeuze)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_JaNee)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_JaNee)myobject).Clone();
+				return ((His_Formulier_Vraag_JaNee)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_MeervoudigeKeuze)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_MeervoudigeKeuze)myobject).Clone();
+				return ((His_Formulier_Vraag_MeervoudigeKeuze)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_FENDEBEX)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_FENDEBEX)myobject).Clone();
+				return ((His_Formulier_Vraag_FENDEBEX)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_Numeriek)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_Numeriek)myobject).Clone();
+				return ((His_Formulier_Vraag_Numeriek)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_VrijeTekst)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_VrijeTekst)myobject).Clone();
+				return ((His_Formulier_Vraag_VrijeTekst)this).Clone();
 			}
 
 			// The clone keeps the same Id as the source, so the copy and the original share one
@@ -483,11 +472,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListHis_Formulier_Item Clone()
 		{
-			var MyObject = this;
 			var MyList = new ListHis_Formulier_Item();
 			MyList.FieldName = this.FieldName;
 			MyList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (His_Formulier_Item MyItem in MyObject)
+			foreach (His_Formulier_Item MyItem in this)
 			{
 				MyList.Add(MyItem.Clone());
 			}
@@ -761,11 +749,10 @@ namespace OBRIFEN
 		}
 		public ListHis_Formulier_StoreFormulier_Antwoord Clone()
 		{
-			var MyObject = this;
 			var MyList = new ListHis_Formulier_StoreFormulier_Antwoord();
 			MyList.FieldName = this.FieldName;
 			MyList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (His_Formulier_StoreFormulier_Antwoord MyItem in MyObject)
+			foreach (His_Formulier_StoreFormulier_Antwoord MyItem in this)
 			{
 				MyList.Add(MyItem.Clone());
 			}
