@@ -529,11 +529,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Formulier_Vraag_JaNee Clone()
         {
-            var current = this;
             var cl = new ListHis_Formulier_Vraag_JaNee();
             cl.FieldName = FieldName;
             cl.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (var item in current)
+            foreach (var item in this)
             {
                 cl.Add(item.Clone());
             }

@@ -564,11 +564,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Formulier_Vraag_MeervoudigeKeuze Clone()
         {
-            var current = this;
             var cl = new ListHis_Formulier_Vraag_MeervoudigeKeuze();
             cl.FieldName = FieldName;
             cl.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (var item in current)
+            foreach (var item in this)
             {
                 cl.Add(item.Clone());
             }
