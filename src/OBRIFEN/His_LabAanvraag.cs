@@ -289,11 +289,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_LabAanvraag_RegelGecodeerd Clone()
         {
-            var me1 = this;
             var res = new ListHis_LabAanvraag_RegelGecodeerd();
             res.FieldName = this.FieldName;
             res.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_LabAanvraag_RegelGecodeerd i in me1)
+            foreach (His_LabAanvraag_RegelGecodeerd i in this)
             {
                 res.Add(i.Clone());
             }
@@ -561,11 +560,10 @@ namespace OBRIFEN
         }
         public ListHis_LabAanvraag_RegelOngecodeerd Clone()
         {
-            var me1 = this;
             var res = new ListHis_LabAanvraag_RegelOngecodeerd();
             res.FieldName = this.FieldName;
             res.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_LabAanvraag_RegelOngecodeerd i in me1)
+            foreach (His_LabAanvraag_RegelOngecodeerd i in this)
             {
                 res.Add(i.Clone());
             }
@@ -1133,11 +1131,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_LabAanvraag Clone()
         {
-            var me1 = this;
             var res = new ListHis_LabAanvraag();
             res.FieldName = this.FieldName;
             res.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_LabAanvraag i in me1)
+            foreach (His_LabAanvraag i in this)
             {
                 res.Add(i.Clone());
             }

@@ -309,11 +309,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListHis_MedicatieProfiel_Regel Clone()
 		{
-			ListHis_MedicatieProfiel_Regel LijstList = this;
 			ListHis_MedicatieProfiel_Regel NewLijst = new ListHis_MedicatieProfiel_Regel();
 			NewLijst.FieldName = FieldName;
 			NewLijst.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (His_MedicatieProfiel_Regel Voorschrift in LijstList)
+			foreach (His_MedicatieProfiel_Regel Voorschrift in this)
 			{
 				NewLijst.Add(Voorschrift.Clone());
 			}
@@ -501,11 +500,10 @@ namespace OBRIFEN
 
 		public ListHis_MedicatieProfiel Clone()
 		{
-			ListHis_MedicatieProfiel LijstList = this;
 			ListHis_MedicatieProfiel NewLijst = new ListHis_MedicatieProfiel();
 			NewLijst.FieldName = FieldName;
 			NewLijst.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (His_MedicatieProfiel MedicatieProfiel in LijstList)
+			foreach (His_MedicatieProfiel MedicatieProfiel in this)
 			{
 				NewLijst.Add(MedicatieProfiel.Clone());
 			}
@@ -878,11 +876,10 @@ namespace OBRIFEN
 
 		public ListHis_MedLab Clone()
 		{
-			ListHis_MedLab LijstList = this;
 			ListHis_MedLab NewLijst = new ListHis_MedLab();
 			NewLijst.FieldName = FieldName;
 			NewLijst.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (His_MedLab PrintInhoud in LijstList)
+			foreach (His_MedLab PrintInhoud in this)
 			{
 				NewLijst.Add(PrintInhoud.Clone());
 			}

@@ -382,11 +382,10 @@ namespace OBRIFEN
         {
             // The clone copies FieldName and ParentClassIdentifier but not Parent, so its items
             // are linked to the new list's parent.
-            var d = this;
             var c = new ListHis_NieuwePatient_Antwoord();
             c.FieldName = FieldName;
             c.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_NieuwePatient_Antwoord obj in d)
+            foreach (His_NieuwePatient_Antwoord obj in this)
                 c.Add(obj.Clone());
             return c;
 
@@ -874,11 +873,10 @@ namespace OBRIFEN
         public 
         ListHis_NieuwePatient_Verzoek Clone()
         {
-            var d = this;
             var c = new ListHis_NieuwePatient_Verzoek();
             c.FieldName = FieldName;
             c.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_NieuwePatient_Verzoek obj in d)
+            foreach (His_NieuwePatient_Verzoek obj in this)
                 c.Add(obj.Clone());
             return c;
 
@@ -1083,11 +1081,10 @@ namespace OBRIFEN
         public 
         ListHis_Patient_Feit Clone()
         {
-            var d = this;
             var c = new ListHis_Patient_Feit();
             c.FieldName = FieldName;
             c.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_Patient_Feit obj in d)
+            foreach (His_Patient_Feit obj in this)
                 c.Add(obj.Clone());
             return c;
 
@@ -1131,11 +1128,10 @@ namespace OBRIFEN
         public 
         ListHis_Patient Clone()
         {
-            var d = this;
             var c = new ListHis_Patient();
             c.FieldName = FieldName;
             c.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_Patient obj in d)
+            foreach (His_Patient obj in this)
                 c.Add(obj.Clone());
             return c;
 
@@ -1180,11 +1176,10 @@ namespace OBRIFEN
         public 
         ListHis_PatientAdministratief Clone()
         {
-            var d = this;
             var c = new ListHis_PatientAdministratief();
             c.FieldName = FieldName;
             c.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_PatientAdministratief obj in d)
+            foreach (His_PatientAdministratief obj in this)
                 c.Add(obj.Clone());
             return c;
 
@@ -1389,11 +1384,10 @@ namespace OBRIFEN
         public 
         ListHis_PatientCategorie Clone()
         {
-            var d = this;
             var c = new ListHis_PatientCategorie();
             c.FieldName = FieldName;
             c.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_PatientCategorie obj in d)
+            foreach (His_PatientCategorie obj in this)
                 c.Add(obj.Clone());
             return c;
 
