@@ -203,13 +203,12 @@ namespace OBRIFEN
 
 		public ListHis_PatientMemo Clone()
 		{
-			ListHis_PatientMemo Source = this;
 			ListHis_PatientMemo Result = new ListHis_PatientMemo();
 			Result.FieldName = this.FieldName;
 			Result.ParentClassIdentifier = this.ParentClassIdentifier;
 			// Each memo is cloned, and Add keeps each copy's Id because it is not -1, so the
 			// copied list has the same Ids as the source.
-			foreach (His_PatientMemo Item in Source) {
+			foreach (His_PatientMemo Item in this) {
 				Result.Add(Item.Clone());
             }
 			return Result;

@@ -428,11 +428,10 @@ namespace OBRIFEN
 
 		public ListHis_Praktijk Clone()
 		{
-			ListHis_Praktijk Source = this;
 			ListHis_Praktijk Result = new ListHis_Praktijk();
 			Result.FieldName = this.FieldName;
 			Result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (His_Praktijk Item in Source) {
+			foreach (His_Praktijk Item in this) {
 				Result.Add(Item.Clone());
             }
 			return Result;

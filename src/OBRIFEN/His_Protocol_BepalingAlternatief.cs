@@ -228,11 +228,10 @@ namespace OBRIFEN
 
 		public ListHis_Protocol_BepalingAlternatief Clone()
 		{
-			ListHis_Protocol_BepalingAlternatief Source = this;
 			ListHis_Protocol_BepalingAlternatief Result = new ListHis_Protocol_BepalingAlternatief();
 			Result.FieldName = this.FieldName;
 			Result.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (His_Protocol_BepalingAlternatief Item in Source) {
+			foreach (His_Protocol_BepalingAlternatief Item in this) {
 				Result.Add(Item.Clone());
             }
 			return Result;

@@ -531,13 +531,12 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Query Clone()
         {
-            var instance = this;
             var Retour_Renamed = new ListHis_Query();
             {
                 var withBlock = Retour_Renamed;
                 withBlock.FieldName = FieldName;
                 withBlock.ParentClassIdentifier = ParentClassIdentifier;
-                foreach (var Item in instance)
+                foreach (var Item in this)
                     withBlock.Add(Item.Clone());
             }
 
@@ -761,13 +760,12 @@ namespace OBRIFEN
 
         public ListHis_Rapport Clone()
         {
-            var instance = this;
             var Retour_Renamed = new ListHis_Rapport();
             {
                 var withBlock = Retour_Renamed;
                 withBlock.FieldName = FieldName;
                 withBlock.ParentClassIdentifier = ParentClassIdentifier;
-                foreach (var Item in instance)
+                foreach (var Item in this)
                     withBlock.Add(Item.Clone());
             }
 
