@@ -110,10 +110,9 @@ namespace OBRIFEN
         /// </summary>
         public His_Rapportage_Uitspoel_Aanvraag Clone()
         {
-            His_Rapportage_Uitspoel_Aanvraag ThisObject = this;
-            if (ThisObject is His_Rapportage_Uitspoel_Rapport)
+            if (this is His_Rapportage_Uitspoel_Rapport)
             {
-                return ((His_Rapportage_Uitspoel_Rapport)ThisObject).Clone();
+                return ((His_Rapportage_Uitspoel_Rapport)this).Clone();
             }
             // The clone keeps the same Id, so original and copy count as the same record.
             His_Rapportage_Uitspoel_Aanvraag NewObject = new His_Rapportage_Uitspoel_Aanvraag(this.Id);

@@ -265,12 +265,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Rapportage_Uitspoel_Patient Clone()
         {
-            ListHis_Rapportage_Uitspoel_Patient Lijst = this;
-
             ListHis_Rapportage_Uitspoel_Patient Result = new ListHis_Rapportage_Uitspoel_Patient();
             Result.FieldName = this.FieldName;
             Result.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_Rapportage_Uitspoel_Patient item in Lijst) {
+            foreach (His_Rapportage_Uitspoel_Patient item in this) {
                 Result.Add(item.Clone());
             }
             return Result;

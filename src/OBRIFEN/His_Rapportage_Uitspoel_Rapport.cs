@@ -640,12 +640,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Rapportage_Uitspoel_Rapport Clone()
         {
-            ListHis_Rapportage_Uitspoel_Rapport Lijst = this;
-
             ListHis_Rapportage_Uitspoel_Rapport Result = new ListHis_Rapportage_Uitspoel_Rapport();
             Result.FieldName = this.FieldName;
             Result.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_Rapportage_Uitspoel_Rapport item in Lijst) {
+            foreach (His_Rapportage_Uitspoel_Rapport item in this) {
                 Result.Add(item.Clone());
             }
             return Result;
