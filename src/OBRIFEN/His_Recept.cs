@@ -813,11 +813,10 @@ namespace OBRIFEN {
 
         // Kopieert objecten
         public ListHis_Recept Clone() {
-            ListHis_Recept Lst = this;
             ListHis_Recept NewLst = new ListHis_Recept();
             NewLst.FieldName = this.FieldName;
             NewLst.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (var Item in Lst)
+            foreach (var Item in this)
             {
                 NewLst.Add(Item.Clone());
             }

@@ -530,12 +530,11 @@ namespace OBRIFEN
         public ListHis_ReceptAanvraagViaDerde_Verzoek Clone()
         {
         // Result.Add gives a new id only when the Id is -1, so cloned items keep their ids.
-        ListHis_ReceptAanvraagViaDerde_Verzoek r = this; 
         	ListHis_ReceptAanvraagViaDerde_Verzoek Result = new ListHis_ReceptAanvraagViaDerde_Verzoek();
         	Result.FieldName = FieldName;
         	Result.ParentClassIdentifier = ParentClassIdentifier;
 
-		    foreach (His_ReceptAanvraagViaDerde_Verzoek item in r)
+		    foreach (His_ReceptAanvraagViaDerde_Verzoek item in this)
 		    {
 		        Result.Add(item.Clone());
 		    }

@@ -312,12 +312,11 @@ namespace OBRIFEN
         public ListHis_RegisterApotheek_Antwoord Clone()
         {
         // Cloned items keep their ids because Add only replaces an Id of -1.
-        ListHis_RegisterApotheek_Antwoord r = this; 
         	ListHis_RegisterApotheek_Antwoord Result = new ListHis_RegisterApotheek_Antwoord();
         	Result.FieldName = FieldName;
         	Result.ParentClassIdentifier = ParentClassIdentifier;
 
-		    foreach (His_RegisterApotheek_Antwoord item in r)
+		    foreach (His_RegisterApotheek_Antwoord item in this)
 		    {
 		        Result.Add(item.Clone());
 		    }

@@ -673,11 +673,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListHis_Veld Clone()
 		{
-			ListHis_Veld old = this;
 			ListHis_Veld NewListHis_Veld = new ListHis_Veld();
 			NewListHis_Veld.FieldName = this.FieldName;
 			NewListHis_Veld.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach(His_Veld I in old)
+			foreach(His_Veld I in this)
 			{
 				NewListHis_Veld.Add(I.Clone());
 			}
@@ -733,11 +732,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListHis_Verrichting Clone()
 		{
-			ListHis_Verrichting old = this;
 			ListHis_Verrichting NewListHis_Verrichting = new ListHis_Verrichting();
 			NewListHis_Verrichting.FieldName = this.FieldName;
 			NewListHis_Verrichting.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach(His_Verrichting I in old)
+			foreach(His_Verrichting I in this)
 			{
 				NewListHis_Verrichting.Add(I.Clone());
 			}
