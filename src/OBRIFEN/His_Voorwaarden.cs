@@ -278,11 +278,10 @@ namespace OBRIFEN{
 		/// </summary>
 		public ListHis_Voorwaarde_NumeriekTussen Clone()
 		{
-			ListHis_Voorwaarde_NumeriekTussen Me = this;
 			ListHis_Voorwaarde_NumeriekTussen Result = new ListHis_Voorwaarde_NumeriekTussen();
 			Result.FieldName = FieldName;
 			Result.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (His_Voorwaarde_NumeriekTussen Item in Me)
+			foreach (His_Voorwaarde_NumeriekTussen Item in this)
 			{
 				Result.Add(Item.Clone());
 			}
@@ -527,11 +526,10 @@ namespace OBRIFEN{
 		}
 		public ListHis_Voorwaarde_TekstBevat Clone()
 		{
-			ListHis_Voorwaarde_TekstBevat Me = this;
 			ListHis_Voorwaarde_TekstBevat Result = new ListHis_Voorwaarde_TekstBevat();
 			Result.FieldName = FieldName;
 			Result.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (His_Voorwaarde_TekstBevat Item in Me)
+			foreach (His_Voorwaarde_TekstBevat Item in this)
 			{
 				Result.Add(Item.Clone());
 			}
@@ -771,11 +769,10 @@ namespace OBRIFEN{
 		}
 		public ListHis_Voorwaarde_TekstIs Clone()
 		{
-			ListHis_Voorwaarde_TekstIs Me = this;
 			ListHis_Voorwaarde_TekstIs Result = new ListHis_Voorwaarde_TekstIs();
 			Result.FieldName = FieldName;
 			Result.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (His_Voorwaarde_TekstIs Item in Me)
+			foreach (His_Voorwaarde_TekstIs Item in this)
 			{
 				Result.Add(Item.Clone());
 			}
@@ -850,50 +847,49 @@ namespace OBRIFEN{
 		/// </summary>
 		public His_Voorwaarde Clone()
 		{
-			His_Voorwaarde Me = this;
-			if (Me is His_Voorwaarde_Datum)
+			if (this is His_Voorwaarde_Datum)
 			{
-				return ((His_Voorwaarde_Datum)Me).Clone();
+				return ((His_Voorwaarde_Datum)this).Clone();
 			}
-			else if (Me is His_Voorwaarde_DatumMaand)
+			else if (this is His_Voorwaarde_DatumMaand)
 			{
-				return ((His_Voorwaarde_DatumMaand)Me).Clone();
+				return ((His_Voorwaarde_DatumMaand)this).Clone();
 			}
-			else if (Me is His_Voorwaarde_DatumTussen)
+			else if (this is His_Voorwaarde_DatumTussen)
 			{
-				return ((His_Voorwaarde_DatumTussen)Me).Clone();
+				return ((His_Voorwaarde_DatumTussen)this).Clone();
 			}
-			else if (Me is His_Voorwaarde_JaNee)
+			else if (this is His_Voorwaarde_JaNee)
 			{
-				return ((His_Voorwaarde_JaNee)Me).Clone();
+				return ((His_Voorwaarde_JaNee)this).Clone();
 			}
-			else if (Me is His_Voorwaarde_Keuzen)
+			else if (this is His_Voorwaarde_Keuzen)
 			{
-				return ((His_Voorwaarde_Keuzen)Me).Clone();
+				return ((His_Voorwaarde_Keuzen)this).Clone();
 			}
-			else if (Me is His_Voorwaarde_Leeftijd)
+			else if (this is His_Voorwaarde_Leeftijd)
 			{
-				return ((His_Voorwaarde_Leeftijd)Me).Clone();
+				return ((His_Voorwaarde_Leeftijd)this).Clone();
 			}
-			else if (Me is His_Voorwaarde_LeeftijdTussen)
+			else if (this is His_Voorwaarde_LeeftijdTussen)
 			{
-				return ((His_Voorwaarde_LeeftijdTussen)Me).Clone();
+				return ((His_Voorwaarde_LeeftijdTussen)this).Clone();
 			}
-			else if (Me is His_Voorwaarde_Numeriek)
+			else if (this is His_Voorwaarde_Numeriek)
 			{
-				return ((His_Voorwaarde_Numeriek)Me).Clone();
+				return ((His_Voorwaarde_Numeriek)this).Clone();
 			}
-			else if (Me is His_Voorwaarde_NumeriekTussen)
+			else if (this is His_Voorwaarde_NumeriekTussen)
 			{
-				return ((His_Voorwaarde_NumeriekTussen)Me).Clone();
+				return ((His_Voorwaarde_NumeriekTussen)this).Clone();
 			}
-			else if (Me is His_Voorwaarde_TekstBevat)
+			else if (this is His_Voorwaarde_TekstBevat)
 			{
-				return ((His_Voorwaarde_TekstBevat)Me).Clone();
+				return ((His_Voorwaarde_TekstBevat)this).Clone();
 			}
-			else if (Me is His_Voorwaarde_TekstIs)
+			else if (this is His_Voorwaarde_TekstIs)
 			{
-				return ((His_Voorwaarde_TekstIs)Me).Clone();
+				return ((His_Voorwaarde_TekstIs)this).Clone();
 			}
 			else
 			{
@@ -1033,11 +1029,10 @@ namespace OBRIFEN{
 		}
 		public ListHis_Voorwaarde Clone()
 		{
-			ListHis_Voorwaarde Me = this;
 			ListHis_Voorwaarde Result = new ListHis_Voorwaarde();
 			Result.FieldName = FieldName;
 			Result.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (His_Voorwaarde Item in Me)
+			foreach (His_Voorwaarde Item in this)
 			{
 				// Item.Clone() on the base type dispatches by runtime type, so subclass items stay
 				// subclasses in the copy.
