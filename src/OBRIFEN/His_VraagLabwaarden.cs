@@ -309,12 +309,11 @@ public class ListHis_VraagLabwaarden_Antwoord : OBRIFENList<His_VraagLabwaarden_
 	{
 		// Each item is cloned by value with its own Id, so the copy holds the same Ids as the
 		// source list.
-		ListHis_VraagLabwaarden_Antwoord Lijst = this;
 		ListHis_VraagLabwaarden_Antwoord Output = new ListHis_VraagLabwaarden_Antwoord();
 		Output.FieldName = FieldName;
 		Output.ParentClassIdentifier = ParentClassIdentifier;
 		
-		foreach (His_VraagLabwaarden_Antwoord SubItem in Lijst)
+		foreach (His_VraagLabwaarden_Antwoord SubItem in this)
 		{
 			Output.Add(SubItem.Clone());
 		}
@@ -514,12 +513,11 @@ public class ListHis_VraagLabwaarden_Bepaling : OBRIFENList<His_VraagLabwaarden_
 
 	public ListHis_VraagLabwaarden_Bepaling Clone()
 	{
-		ListHis_VraagLabwaarden_Bepaling Lijst = this;
 		ListHis_VraagLabwaarden_Bepaling Output = new ListHis_VraagLabwaarden_Bepaling();
 		Output.FieldName = FieldName;
 		Output.ParentClassIdentifier = ParentClassIdentifier;
 		
-		foreach (His_VraagLabwaarden_Bepaling SubItem in Lijst)
+		foreach (His_VraagLabwaarden_Bepaling SubItem in this)
 		{
 			Output.Add(SubItem.Clone());
 		}
@@ -876,12 +874,11 @@ public class ListHis_VraagLabwaarden_Verzoek : OBRIFENList<His_VraagLabwaarden_V
 
 	public ListHis_VraagLabwaarden_Verzoek Clone()
 	{
-		ListHis_VraagLabwaarden_Verzoek Lijst = this;
 		ListHis_VraagLabwaarden_Verzoek Output = new ListHis_VraagLabwaarden_Verzoek();
 		Output.FieldName = FieldName;
 		Output.ParentClassIdentifier = ParentClassIdentifier;
 		
-		foreach (His_VraagLabwaarden_Verzoek SubItem in Lijst)
+		foreach (His_VraagLabwaarden_Verzoek SubItem in this)
 		{
 			Output.Add(SubItem.Clone());
 		}

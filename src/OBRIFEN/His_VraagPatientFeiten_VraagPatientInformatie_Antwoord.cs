@@ -355,11 +355,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_VraagPatientFeiten_Antwoord Clone()
         {
-            ListHis_VraagPatientFeiten_Antwoord This = this;
             ListHis_VraagPatientFeiten_Antwoord Clone = new ListHis_VraagPatientFeiten_Antwoord();
             Clone.FieldName = FieldName;
             Clone.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_VraagPatientFeiten_Antwoord Item in This)
+            foreach (His_VraagPatientFeiten_Antwoord Item in this)
             {
                 Clone.Add(Item.Clone());
             }
@@ -688,11 +687,10 @@ namespace OBRIFEN
 
         public ListHis_VraagPatientFeiten_Verzoek Clone()
         {
-            ListHis_VraagPatientFeiten_Verzoek This = this;
             ListHis_VraagPatientFeiten_Verzoek Clone = new ListHis_VraagPatientFeiten_Verzoek();
             Clone.FieldName = FieldName;
             Clone.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_VraagPatientFeiten_Verzoek Item in This)
+            foreach (His_VraagPatientFeiten_Verzoek Item in this)
             {
                 Clone.Add(Item.Clone());
             }
@@ -1068,11 +1066,10 @@ namespace OBRIFEN
 
         public ListHis_VraagPatientInformatie_Antwoord Clone()
         {
-            ListHis_VraagPatientInformatie_Antwoord This = this;
             ListHis_VraagPatientInformatie_Antwoord Clone = new ListHis_VraagPatientInformatie_Antwoord();
             Clone.FieldName = FieldName;
             Clone.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (His_VraagPatientInformatie_Antwoord Item in This)
+            foreach (His_VraagPatientInformatie_Antwoord Item in this)
             {
                 Clone.Add(Item.Clone());
             }
