@@ -71,12 +71,11 @@ namespace OBRIFEN
         /// </summary>
         public His_VraagPatientInformatie_Verzoek Clone()
         {
-            His_VraagPatientInformatie_Verzoek obj = this;
             // When the runtime type is the derived lab-values request, the work is handed to its
             // own Clone. This way the copy keeps the derived type and its extra fields instead of
             // being cut down to this base type.
             if (this is His_VraagLabwaarden_Verzoek)
-                return ((His_VraagLabwaarden_Verzoek)obj).Clone();
+                return ((His_VraagLabwaarden_Verzoek)this).Clone();
 
             His_VraagPatientInformatie_Verzoek neww = new His_VraagPatientInformatie_Verzoek(Id);
             if (_Identificatie != null)

@@ -57,16 +57,15 @@ public
     /// </summary>
     public His_WaarneemBericht Clone()
     {
-        His_WaarneemBericht arg = this;
         // The SOEP check must come before the plain fallback; a new subtype added without a branch
         // here would be cloned as a bare base object.
         if (this is His_WaarneemBericht_SOEP)
         {
-            return (((His_WaarneemBericht_SOEP)arg).Clone());
+            return (((His_WaarneemBericht_SOEP)this).Clone());
         }
         else if (this is His_WaarneemBericht_Vrij)
         {
-            return (((His_WaarneemBericht_Vrij)arg).Clone());
+            return (((His_WaarneemBericht_Vrij)this).Clone());
         }
         else
         {
