@@ -47,12 +47,9 @@ namespace OBRIFEN
 			ListCydetec_Agenda_GetPatientAfspraken_Verzoek Clone = new ListCydetec_Agenda_GetPatientAfspraken_Verzoek();
 			Clone.FieldName = FieldName;
 			Clone.ParentClassIdentifier = ParentClassIdentifier;
+			foreach (Cydetec_Agenda_GetPatientAfspraken_Verzoek Item in this)
 			{
-				var withBlock = this;
-				foreach (Cydetec_Agenda_GetPatientAfspraken_Verzoek Item in withBlock)
-				{
-					Clone.Add(Item.Clone());
-				}
+				Clone.Add(Item.Clone());
 			}
 			return Clone;
 		}
