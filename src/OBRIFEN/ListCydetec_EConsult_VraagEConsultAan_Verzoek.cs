@@ -58,13 +58,12 @@ namespace OBRIFEN
         {
             // Enumerates the list itself. Each item is cloned, and Add assigns the list's Parent
             // to it.
-            ListCydetec_EConsult_VraagEConsultAan_Verzoek clonemg = this;
             ListCydetec_EConsult_VraagEConsultAan_Verzoek mg = new ListCydetec_EConsult_VraagEConsultAan_Verzoek();
             // FieldName and ParentClassIdentifier are copied. Parent is not, so the clones get the
             // new list's Parent.
             mg.FieldName = FieldName;
             mg.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_EConsult_VraagEConsultAan_Verzoek item in clonemg)
+            foreach (Cydetec_EConsult_VraagEConsultAan_Verzoek item in this)
             {
                 mg.Add(item.Clone());
             }

@@ -53,12 +53,11 @@ namespace OBRIFEN
         public ListCydetec_Hardware_Antwoord Clone()
         {
             // Enumerates this list, cloning each item into a fresh list.
-            ListCydetec_Hardware_Antwoord clonemg = this;
             ListCydetec_Hardware_Antwoord mg = new ListCydetec_Hardware_Antwoord();
             // Parent is not copied: clones take the new list's Parent through Add.
             mg.FieldName = FieldName;
             mg.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Hardware_Antwoord item in clonemg)
+            foreach (Cydetec_Hardware_Antwoord item in this)
             {
                 mg.Add(item.Clone());
             }

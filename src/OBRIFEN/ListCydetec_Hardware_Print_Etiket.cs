@@ -55,12 +55,11 @@ namespace OBRIFEN
         {
             // Item.Clone keeps lab labels as lab labels, because the base Clone dispatches to
             // them.
-            ListCydetec_Hardware_Print_Etiket clonemg = this;
             ListCydetec_Hardware_Print_Etiket mg = new ListCydetec_Hardware_Print_Etiket();
             // Parent is not copied. Add assigns the new list's Parent to the clones.
             mg.FieldName = FieldName;
             mg.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Hardware_Print_Etiket item in clonemg)
+            foreach (Cydetec_Hardware_Print_Etiket item in this)
             {
                 mg.Add(item.Clone());
             }
