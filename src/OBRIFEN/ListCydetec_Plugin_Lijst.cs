@@ -75,13 +75,12 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Plugin_Lijst Clone()
         {
-            ListCydetec_Plugin_Lijst qry = this;
             ListCydetec_Plugin_Lijst qryReturn = new ListCydetec_Plugin_Lijst();
 
             qryReturn.FieldName = this.FieldName;
             qryReturn.ParentClassIdentifier = this.ParentClassIdentifier;
 
-            foreach (Cydetec_Plugin_Lijst value in qry)
+            foreach (Cydetec_Plugin_Lijst value in this)
             {
                 // Adding through Add sets the clone's parent to the new list's Parent, not to the
                 // original list's parent.

@@ -72,13 +72,12 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Plugin_OverigMedisch Clone()
         {
-            ListCydetec_Plugin_OverigMedisch qry = this;
             ListCydetec_Plugin_OverigMedisch qryReturn = new ListCydetec_Plugin_OverigMedisch();
 
             qryReturn.FieldName = this.FieldName;
             qryReturn.ParentClassIdentifier = this.ParentClassIdentifier;
 
-            foreach (Cydetec_Plugin_OverigMedisch value in qry)
+            foreach (Cydetec_Plugin_OverigMedisch value in this)
             {
                 qryReturn.Add(value.Clone());
             }

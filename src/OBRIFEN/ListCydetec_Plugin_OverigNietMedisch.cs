@@ -72,13 +72,12 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Plugin_OverigNietMedisch Clone()
         {
-            ListCydetec_Plugin_OverigNietMedisch qry = this;
             ListCydetec_Plugin_OverigNietMedisch qryReturn = new ListCydetec_Plugin_OverigNietMedisch();
 
             qryReturn.FieldName = this.FieldName;
             qryReturn.ParentClassIdentifier = this.ParentClassIdentifier;
 
-            foreach (Cydetec_Plugin_OverigNietMedisch value in qry)
+            foreach (Cydetec_Plugin_OverigNietMedisch value in this)
             {
                 qryReturn.Add(value.Clone());
             }

@@ -72,13 +72,12 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Plugin_Parameter_Fixed Clone()
         {
-            ListCydetec_Plugin_Parameter_Fixed qry = this;
             ListCydetec_Plugin_Parameter_Fixed qryReturn = new ListCydetec_Plugin_Parameter_Fixed();
 
             qryReturn.FieldName = this.FieldName;
             qryReturn.ParentClassIdentifier = this.ParentClassIdentifier;
 
-            foreach (Cydetec_Plugin_Parameter_Fixed value in qry)
+            foreach (Cydetec_Plugin_Parameter_Fixed value in this)
             {
                 qryReturn.Add(value.Clone());
             }

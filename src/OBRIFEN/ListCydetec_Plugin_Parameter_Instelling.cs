@@ -72,13 +72,12 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Plugin_Parameter_Instelling Clone()
         {
-            ListCydetec_Plugin_Parameter_Instelling qry = this;
             ListCydetec_Plugin_Parameter_Instelling qryReturn = new ListCydetec_Plugin_Parameter_Instelling();
 
             qryReturn.FieldName = this.FieldName;
             qryReturn.ParentClassIdentifier = this.ParentClassIdentifier;
 
-            foreach (Cydetec_Plugin_Parameter_Instelling value in qry)
+            foreach (Cydetec_Plugin_Parameter_Instelling value in this)
             {
                 qryReturn.Add(value.Clone());
             }
