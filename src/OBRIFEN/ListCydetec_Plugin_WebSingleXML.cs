@@ -45,13 +45,10 @@ namespace OBRIFEN
 
         public ListCydetec_Plugin_WebSingleXML Clone()
         {
-            // Same reference as this, not a copy; the loop reads the current list.
-            ListCydetec_Plugin_WebSingleXML thisClone = this;
-
             ListCydetec_Plugin_WebSingleXML lect = new ListCydetec_Plugin_WebSingleXML();
             lect.FieldName = this.FieldName;
             lect.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (Cydetec_Plugin_WebSingleXML tetr in thisClone)
+            foreach (Cydetec_Plugin_WebSingleXML tetr in this)
                 lect.Add(tetr.Clone());
 
             return lect;

@@ -64,11 +64,10 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Plugin_Web Clone()
         {
-            ListCydetec_Plugin_Web Kopie = this;
             ListCydetec_Plugin_Web NieuweLijst = new ListCydetec_Plugin_Web();
             NieuweLijst.FieldName = FieldName;
             NieuweLijst.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Plugin_Web Item in Kopie)
+            foreach (Cydetec_Plugin_Web Item in this)
             {
                 // A cloned item keeps its Id unless that Id is -1, so the copy and the original
                 // can hold items with equal Ids.
