@@ -43,11 +43,10 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Portal_GetMedLabs_Verzoek Clone()
         {
-            ListCydetec_Portal_GetMedLabs_Verzoek CloneList = this;
             ListCydetec_Portal_GetMedLabs_Verzoek ReturnItem = new ListCydetec_Portal_GetMedLabs_Verzoek();
             ReturnItem.FieldName = FieldName;
             ReturnItem.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Portal_GetMedLabs_Verzoek item in CloneList)
+            foreach (Cydetec_Portal_GetMedLabs_Verzoek item in this)
             {
                 ReturnItem.Add(item.Clone());
             }

@@ -38,11 +38,10 @@ namespace OBRIFEN
         /// <summary>Maak een kloon van dit object (zonder onderliggende objecten te kopieren)</summary>
         public ListCydetec_Portal_Groep Clone()
         {
-            ListCydetec_Portal_Groep CloneList = this;
             ListCydetec_Portal_Groep ReturnItem = new ListCydetec_Portal_Groep();
             ReturnItem.FieldName = FieldName;
             ReturnItem.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Portal_Groep item in CloneList)
+            foreach (Cydetec_Portal_Groep item in this)
             {
                 ReturnItem.Add(item.Clone());
             }

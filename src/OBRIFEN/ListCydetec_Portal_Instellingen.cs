@@ -38,11 +38,10 @@ namespace OBRIFEN
         /// <summary>Maak een kloon van dit object (zonder onderliggende objecten te kopieren)</summary>
         public ListCydetec_Portal_Instellingen Clone()
         {
-            ListCydetec_Portal_Instellingen CloneList = this;
             ListCydetec_Portal_Instellingen ReturnItem = new ListCydetec_Portal_Instellingen();
             ReturnItem.FieldName = FieldName;
             ReturnItem.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Portal_Instellingen item in CloneList)
+            foreach (Cydetec_Portal_Instellingen item in this)
             {
                 ReturnItem.Add(item.Clone());
             }

@@ -41,11 +41,10 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Portal_Ketenzorg_MijnFormulieren_Antwoord Clone()
         {
-            ListCydetec_Portal_Ketenzorg_MijnFormulieren_Antwoord CloneList = this;
             ListCydetec_Portal_Ketenzorg_MijnFormulieren_Antwoord ReturnItem = new ListCydetec_Portal_Ketenzorg_MijnFormulieren_Antwoord();
             ReturnItem.FieldName = FieldName;
             ReturnItem.ParentClassIdentifier = ParentClassIdentifier;
-            foreach (Cydetec_Portal_Ketenzorg_MijnFormulieren_Antwoord item in CloneList)
+            foreach (Cydetec_Portal_Ketenzorg_MijnFormulieren_Antwoord item in this)
             {
                 ReturnItem.Add(item.Clone());
             }
