@@ -53,12 +53,11 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Server_ZoekGeneesmiddel_Verzoek Clone()
         {
-            ListCydetec_Server_ZoekGeneesmiddel_Verzoek root = this;
             ListCydetec_Server_ZoekGeneesmiddel_Verzoek clone = new ListCydetec_Server_ZoekGeneesmiddel_Verzoek();
             clone.FieldName = this.FieldName;
             clone.ParentClassIdentifier = this.ParentClassIdentifier;
 
-            foreach (Cydetec_Server_ZoekGeneesmiddel_Verzoek _variable in root)
+            foreach (Cydetec_Server_ZoekGeneesmiddel_Verzoek _variable in this)
 			{
                 clone.Add(_variable.Clone());
 			}

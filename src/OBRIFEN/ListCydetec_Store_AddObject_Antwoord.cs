@@ -51,12 +51,11 @@ namespace OBRIFEN
         /// </summary>
         public ListCydetec_Store_AddObject_Antwoord Clone()
         {
-            ListCydetec_Store_AddObject_Antwoord root = this;
             ListCydetec_Store_AddObject_Antwoord clone = new ListCydetec_Store_AddObject_Antwoord();
             clone.FieldName = this.FieldName;
             clone.ParentClassIdentifier = this.ParentClassIdentifier;
 
-            foreach (Cydetec_Store_AddObject_Antwoord _variable in root)
+            foreach (Cydetec_Store_AddObject_Antwoord _variable in this)
 			{
                 clone.Add(_variable.Clone());
 			}
