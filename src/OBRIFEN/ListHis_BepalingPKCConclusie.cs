@@ -55,11 +55,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListHis_BepalingPKCConclusie Clone()
 		{
-			ListHis_BepalingPKCConclusie orgList = this;
 			ListHis_BepalingPKCConclusie newList = new ListHis_BepalingPKCConclusie();
 			newList.FieldName = FieldName;
 			newList.ParentClassIdentifier = ParentClassIdentifier;
-			foreach (His_BepalingPKCConclusie Item in orgList)
+			foreach (His_BepalingPKCConclusie Item in this)
 			{
 				newList.Add(Item.Clone());
 			}

@@ -47,11 +47,10 @@ public class ListHis_Formulier : OBRIFENList<His_Formulier>
 	    /// </summary>
 	    public ListHis_Formulier Clone()
 	    {
-		    ListHis_Formulier items = this;
 		    ListHis_Formulier companies = new ListHis_Formulier();
 		    companies.FieldName = this.FieldName;
 		    companies.ParentClassIdentifier = this.ParentClassIdentifier;
-		    foreach (His_Formulier item in items)
+		    foreach (His_Formulier item in this)
 		    {
 			    companies.Add(item.Clone());
 		    }

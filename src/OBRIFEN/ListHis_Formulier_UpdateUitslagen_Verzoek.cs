@@ -50,11 +50,10 @@ namespace OBRIFEN
             /// </summary>
             public ListHis_Formulier_UpdateUitslagen_Verzoek Clone()
             {
-                ListHis_Formulier_UpdateUitslagen_Verzoek srcListHis_Formulier_UpdateUitslagen_Verzoek = this;
                 ListHis_Formulier_UpdateUitslagen_Verzoek _ListHis_Formulier_UpdateUitslagen_Verzoek = new ListHis_Formulier_UpdateUitslagen_Verzoek();
                 _ListHis_Formulier_UpdateUitslagen_Verzoek.FieldName = this.FieldName;
                 _ListHis_Formulier_UpdateUitslagen_Verzoek.ParentClassIdentifier = this.ParentClassIdentifier;
-                foreach (His_Formulier_UpdateUitslagen_Verzoek _Item in srcListHis_Formulier_UpdateUitslagen_Verzoek)
+                foreach (His_Formulier_UpdateUitslagen_Verzoek _Item in this)
                 {
                     _ListHis_Formulier_UpdateUitslagen_Verzoek.Add(_Item.Clone());
                 }

@@ -48,11 +48,10 @@ namespace OBRIFEN
             /// </summary>
             public ListHis_Formulier_Vraag_AntwoordKeuze Clone()
             {
-                ListHis_Formulier_Vraag_AntwoordKeuze srcListHis_Formulier_Vraag_AntwoordKeuze = this;
                 ListHis_Formulier_Vraag_AntwoordKeuze _ListHis_Formulier_Vraag_AntwoordKeuze = new ListHis_Formulier_Vraag_AntwoordKeuze();
                 _ListHis_Formulier_Vraag_AntwoordKeuze.FieldName = this.FieldName;
                 _ListHis_Formulier_Vraag_AntwoordKeuze.ParentClassIdentifier = this.ParentClassIdentifier;
-                foreach (His_Formulier_Vraag_AntwoordKeuze _Item in srcListHis_Formulier_Vraag_AntwoordKeuze)
+                foreach (His_Formulier_Vraag_AntwoordKeuze _Item in this)
                 {
                     _ListHis_Formulier_Vraag_AntwoordKeuze.Add(_Item.Clone());
                 }

@@ -46,11 +46,10 @@ public class ListHis_GetMedicatieProfiel_Antwoord : OBRIFENList<His_GetMedicatie
 	    /// </summary>
 	    public ListHis_GetMedicatieProfiel_Antwoord Clone()
 	    {
-		    ListHis_GetMedicatieProfiel_Antwoord items = this;
 		    ListHis_GetMedicatieProfiel_Antwoord companies = new ListHis_GetMedicatieProfiel_Antwoord();
 		    companies.FieldName = this.FieldName;
 		    companies.ParentClassIdentifier = this.ParentClassIdentifier;
-		    foreach (His_GetMedicatieProfiel_Antwoord item in items)
+		    foreach (His_GetMedicatieProfiel_Antwoord item in this)
 		    {
 			    companies.Add(item.Clone());
 		    }
