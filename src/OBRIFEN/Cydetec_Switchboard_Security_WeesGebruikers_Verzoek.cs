@@ -81,13 +81,12 @@ namespace OBRIFEN
         /// </summary>
         public override string StringValue(string Path)
         {
-            var PathKey = Path;
-            if (Operators.CompareString(PathKey, "", false) == 0)
+            if (Operators.CompareString(Path, "", false) == 0)
             {
                 // The empty path returns the whole body as XML inner text.
                 return XMLInnerText("");
             }
-            else if (Operators.CompareString(PathKey, "/Identificatie", false) == 0)
+            else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
             {
                 if (_Identificatie != null)
                 {
@@ -110,7 +109,7 @@ namespace OBRIFEN
                 // exception.
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/ZenderIP", false) == 0)
+            else if (Operators.CompareString(Path, "/ZenderIP", false) == 0)
             {
                 if (_ZenderIP != null)
                 {
@@ -120,7 +119,7 @@ namespace OBRIFEN
                 // empty.
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/OntvangerEntiteit", false) == 0)
+            else if (Operators.CompareString(Path, "/OntvangerEntiteit", false) == 0)
             {
                 if (_OntvangerEntiteit != null)
                 {
@@ -128,7 +127,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/Query", false) == 0)
+            else if (Operators.CompareString(Path, "/Query", false) == 0)
             {
                 if (_Query != null)
                 {
@@ -158,8 +157,7 @@ namespace OBRIFEN
         /// </summary>
         public override string XMLInnerText(string Path)
         {
-            var PathKey = Path;
-            if (Operators.CompareString(PathKey, "", false) == 0)
+            if (Operators.CompareString(Path, "", false) == 0)
             {
                 // Elements are written in the order Identificatie, ZenderIP, OntvangerEntiteit,
                 // Query. Readers of this text may depend on that order.
@@ -191,7 +189,7 @@ namespace OBRIFEN
                 }
                 return _StringBuilder.ToString();
             }
-            else if (Operators.CompareString(PathKey, "/Identificatie", false) == 0)
+            else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
             {
                 if (_Identificatie != null)
                 {
@@ -209,7 +207,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/ZenderIP", false) == 0)
+            else if (Operators.CompareString(Path, "/ZenderIP", false) == 0)
             {
                 if (_ZenderIP != null)
                 {
@@ -217,7 +215,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/OntvangerEntiteit", false) == 0)
+            else if (Operators.CompareString(Path, "/OntvangerEntiteit", false) == 0)
             {
                 if (_OntvangerEntiteit != null)
                 {
@@ -225,7 +223,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/Query", false) == 0)
+            else if (Operators.CompareString(Path, "/Query", false) == 0)
             {
                 if (_Query != null)
                 {
@@ -241,12 +239,11 @@ namespace OBRIFEN
         /// </summary>
         public override object GetValue(string Path)
         {
-            var PathKey = Path;
-            if (Operators.CompareString(PathKey, "", false) == 0)
+            if (Operators.CompareString(Path, "", false) == 0)
             {
                 return this;
             }
-            else if (Operators.CompareString(PathKey, "/Identificatie", false) == 0)
+            else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
             {
                 return Identificatie;
             }
@@ -256,7 +253,7 @@ namespace OBRIFEN
                 // remaining path.
                 return _Identificatie[Path.Substring(14)];
             }
-            else if (Operators.CompareString(PathKey, "/ZenderIP", false) == 0)
+            else if (Operators.CompareString(Path, "/ZenderIP", false) == 0)
             {
                 if (_ZenderIP != null)
                 {
@@ -264,7 +261,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/OntvangerEntiteit", false) == 0)
+            else if (Operators.CompareString(Path, "/OntvangerEntiteit", false) == 0)
             {
                 if (_OntvangerEntiteit != null)
                 {
@@ -272,7 +269,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/Query", false) == 0)
+            else if (Operators.CompareString(Path, "/Query", false) == 0)
             {
                 if (_Query != null)
                 {
@@ -290,12 +287,11 @@ namespace OBRIFEN
         /// </summary>
         public override void SetValue(string Path, object Value)
         {
-            var PathKey = Path;
-            if (Operators.CompareString(PathKey, "", false) == 0)
+            if (Operators.CompareString(Path, "", false) == 0)
             {
                 throw new Exception("Path cannot be empty");
             }
-            else if (Operators.CompareString(PathKey, "/Identificatie", false) == 0)
+            else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
             {
                 // The cast throws InvalidCastException if Value is not a
                 // OBRIFEN_Communicatie_Identificatie.
@@ -307,15 +303,15 @@ namespace OBRIFEN
                 // replaced.
                 _Identificatie.SetValue(Path.Substring(14), Value);
             }
-            else if (Operators.CompareString(PathKey, "/ZenderIP", false) == 0)
+            else if (Operators.CompareString(Path, "/ZenderIP", false) == 0)
             {
                 _ZenderIP = Value.ToString();
             }
-            else if (Operators.CompareString(PathKey, "/OntvangerEntiteit", false) == 0)
+            else if (Operators.CompareString(Path, "/OntvangerEntiteit", false) == 0)
             {
                 _OntvangerEntiteit = Value.ToString();
             }
-            else if (Operators.CompareString(PathKey, "/Query", false) == 0)
+            else if (Operators.CompareString(Path, "/Query", false) == 0)
             {
                 _Query = Value.ToString();
             }

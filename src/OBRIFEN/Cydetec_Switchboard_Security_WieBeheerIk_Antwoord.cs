@@ -77,12 +77,11 @@ namespace OBRIFEN
         /// </summary>
         public override string StringValue(string Path)
         {
-            var PathKey = Path;
-            if (Operators.CompareString(PathKey, "", false) == 0)
+            if (Operators.CompareString(Path, "", false) == 0)
             {
                 return XMLInnerText("");
             }
-            else if (Operators.CompareString(PathKey, "/CommunicatieStatus", false) == 0)
+            else if (Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)
             {
                 if (_CommunicatieStatus != null)
                 {
@@ -92,7 +91,7 @@ namespace OBRIFEN
                 // A missing status reads as an empty string.
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/StatusTekst", false) == 0)
+            else if (Operators.CompareString(Path, "/StatusTekst", false) == 0)
             {
                 if (_StatusTekst != null)
                 {
@@ -100,7 +99,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/UitgebreideStatus", false) == 0)
+            else if (Operators.CompareString(Path, "/UitgebreideStatus", false) == 0)
             {
                 if (_UitgebreideStatus != null)
                 {
@@ -125,8 +124,7 @@ namespace OBRIFEN
         /// </summary>
         public override string XMLInnerText(string Path)
         {
-            var PathKey = Path;
-            if (Operators.CompareString(PathKey, "", false) == 0)
+            if (Operators.CompareString(Path, "", false) == 0)
             {
                 // Elements are written in the order CommunicatieStatus, StatusTekst,
                 // UitgebreideStatus.
@@ -157,7 +155,7 @@ namespace OBRIFEN
                 }
                 return _StringBuilder.ToString();
             }
-            else if (Operators.CompareString(PathKey, "/CommunicatieStatus", false) == 0)
+            else if (Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)
             {
                 if (_CommunicatieStatus != null)
                 {
@@ -165,7 +163,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/StatusTekst", false) == 0)
+            else if (Operators.CompareString(Path, "/StatusTekst", false) == 0)
             {
                 if (_StatusTekst != null)
                 {
@@ -173,7 +171,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/UitgebreideStatus", false) == 0)
+            else if (Operators.CompareString(Path, "/UitgebreideStatus", false) == 0)
             {
                 if (_UitgebreideStatus != null)
                 {
@@ -190,12 +188,11 @@ namespace OBRIFEN
         /// </summary>
         public override object GetValue(string Path)
         {
-            var PathKey = Path;
-            if (Operators.CompareString(PathKey, "", false) == 0)
+            if (Operators.CompareString(Path, "", false) == 0)
             {
                 return this;
             }
-            else if (Operators.CompareString(PathKey, "/CommunicatieStatus", false) == 0)
+            else if (Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)
             {
                 if (_CommunicatieStatus != null)
                 {
@@ -203,7 +200,7 @@ namespace OBRIFEN
                 }
                 return null;
             }
-            else if (Operators.CompareString(PathKey, "/StatusTekst", false) == 0)
+            else if (Operators.CompareString(Path, "/StatusTekst", false) == 0)
             {
                 if (_StatusTekst != null)
                 {
@@ -211,7 +208,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/UitgebreideStatus", false) == 0)
+            else if (Operators.CompareString(Path, "/UitgebreideStatus", false) == 0)
             {
                 if (_UitgebreideStatus != null)
                 {
@@ -219,7 +216,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/ObjectOmschrijvingen", false) == 0)
+            else if (Operators.CompareString(Path, "/ObjectOmschrijvingen", false) == 0)
             {
                 if (_ObjectOmschrijvingen != null)
                 {
@@ -237,26 +234,25 @@ namespace OBRIFEN
         /// </summary>
         public override void SetValue(string Path, object Value)
         {
-            var PathKey = Path;
-            if (Operators.CompareString(PathKey, "", false) == 0)
+            if (Operators.CompareString(Path, "", false) == 0)
             {
                 throw new Exception("Path cannot be empty");
             }
-            else if (Operators.CompareString(PathKey, "/CommunicatieStatus", false) == 0)
+            else if (Operators.CompareString(Path, "/CommunicatieStatus", false) == 0)
             {
                 // The cast throws InvalidCastException if Value is not a
                 // OBRIFEN_Communicatie_Status.
                 _CommunicatieStatus = (OBRIFEN_Communicatie_Status)Value;
             }
-            else if (Operators.CompareString(PathKey, "/StatusTekst", false) == 0)
+            else if (Operators.CompareString(Path, "/StatusTekst", false) == 0)
             {
                 _StatusTekst = Value.ToString();
             }
-            else if (Operators.CompareString(PathKey, "/UitgebreideStatus", false) == 0)
+            else if (Operators.CompareString(Path, "/UitgebreideStatus", false) == 0)
             {
                 _UitgebreideStatus = Value.ToString();
             }
-            else if (Operators.CompareString(PathKey, "/ObjectOmschrijvingen", false) == 0)
+            else if (Operators.CompareString(Path, "/ObjectOmschrijvingen", false) == 0)
             {
                 // A new list replaces the old one before it is filled, so the given items are
                 // copied into a fresh list, not appended. Value must be enumerable, and every

@@ -74,12 +74,11 @@ namespace OBRIFEN
         /// </summary>
         public override string StringValue(string Path)
         {
-            var PathKey = Path;
-            if (Operators.CompareString(PathKey, "", false) == 0)
+            if (Operators.CompareString(Path, "", false) == 0)
             {
                 return XMLInnerText("");
             }
-            else if (Operators.CompareString(PathKey, "/Identificatie", false) == 0)
+            else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
             {
                 if (_Identificatie != null)
                 {
@@ -98,7 +97,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/ZenderIP", false) == 0)
+            else if (Operators.CompareString(Path, "/ZenderIP", false) == 0)
             {
                 if (_ZenderIP != null)
                 {
@@ -106,7 +105,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/OntvangerEntiteit", false) == 0)
+            else if (Operators.CompareString(Path, "/OntvangerEntiteit", false) == 0)
             {
                 if (_OntvangerEntiteit != null)
                 {
@@ -114,7 +113,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/Query", false) == 0)
+            else if (Operators.CompareString(Path, "/Query", false) == 0)
             {
                 if (_Query != null)
                 {
@@ -143,8 +142,7 @@ namespace OBRIFEN
         /// </summary>
         public override string XMLInnerText(string Path)
         {
-            var PathKey = Path;
-            if (Operators.CompareString(PathKey, "", false) == 0)
+            if (Operators.CompareString(Path, "", false) == 0)
             {
                 // Elements are written in the order Identificatie, ZenderIP, OntvangerEntiteit,
                 // Query.
@@ -176,7 +174,7 @@ namespace OBRIFEN
                 }
                 return _StringBuilder.ToString();
             }
-            else if (Operators.CompareString(PathKey, "/Identificatie", false) == 0)
+            else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
             {
                 if (_Identificatie != null)
                 {
@@ -192,7 +190,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/ZenderIP", false) == 0)
+            else if (Operators.CompareString(Path, "/ZenderIP", false) == 0)
             {
                 if (_ZenderIP != null)
                 {
@@ -200,7 +198,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/OntvangerEntiteit", false) == 0)
+            else if (Operators.CompareString(Path, "/OntvangerEntiteit", false) == 0)
             {
                 if (_OntvangerEntiteit != null)
                 {
@@ -208,7 +206,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/Query", false) == 0)
+            else if (Operators.CompareString(Path, "/Query", false) == 0)
             {
                 if (_Query != null)
                 {
@@ -225,12 +223,11 @@ namespace OBRIFEN
         /// </summary>
         public override object GetValue(string Path)
         {
-            var PathKey = Path;
-            if (Operators.CompareString(PathKey, "", false) == 0)
+            if (Operators.CompareString(Path, "", false) == 0)
             {
                 return this;
             }
-            else if (Operators.CompareString(PathKey, "/Identificatie", false) == 0)
+            else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
             {
                 return Identificatie;
             }
@@ -240,7 +237,7 @@ namespace OBRIFEN
                 // path left after the 14-character prefix.
                 return _Identificatie[Path.Substring(14)];
             }
-            else if (Operators.CompareString(PathKey, "/ZenderIP", false) == 0)
+            else if (Operators.CompareString(Path, "/ZenderIP", false) == 0)
             {
                 if (_ZenderIP != null)
                 {
@@ -248,7 +245,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/OntvangerEntiteit", false) == 0)
+            else if (Operators.CompareString(Path, "/OntvangerEntiteit", false) == 0)
             {
                 if (_OntvangerEntiteit != null)
                 {
@@ -256,7 +253,7 @@ namespace OBRIFEN
                 }
                 return "";
             }
-            else if (Operators.CompareString(PathKey, "/Query", false) == 0)
+            else if (Operators.CompareString(Path, "/Query", false) == 0)
             {
                 if (_Query != null)
                 {
@@ -273,12 +270,11 @@ namespace OBRIFEN
         /// </summary>
         public override void SetValue(string Path, object Value)
         {
-            var PathKey = Path;
-            if (Operators.CompareString(PathKey, "", false) == 0)
+            if (Operators.CompareString(Path, "", false) == 0)
             {
                 throw new Exception("Path cannot be empty");
             }
-            else if (Operators.CompareString(PathKey, "/Identificatie", false) == 0)
+            else if (Operators.CompareString(Path, "/Identificatie", false) == 0)
             {
                 _Identificatie = (OBRIFEN_Communicatie_Identificatie)Value;
             }
@@ -288,15 +284,15 @@ namespace OBRIFEN
                 // replaced.
                 _Identificatie.SetValue(Path.Substring(14), Value);
             }
-            else if (Operators.CompareString(PathKey, "/ZenderIP", false) == 0)
+            else if (Operators.CompareString(Path, "/ZenderIP", false) == 0)
             {
                 _ZenderIP = Value.ToString();
             }
-            else if (Operators.CompareString(PathKey, "/OntvangerEntiteit", false) == 0)
+            else if (Operators.CompareString(Path, "/OntvangerEntiteit", false) == 0)
             {
                 _OntvangerEntiteit = Value.ToString();
             }
-            else if (Operators.CompareString(PathKey, "/Query", false) == 0)
+            else if (Operators.CompareString(Path, "/Query", false) == 0)
             {
                 _Query = Value.ToString();
             }
