@@ -125,12 +125,11 @@ namespace OBRIFEN
         /// </summary>
         public override string StringValue(string Path)
         {
-            var _with1 = Path;
-            if (string.IsNullOrEmpty(_with1))
+            if (string.IsNullOrEmpty(Path))
             {
                 return this.XMLInnerText("");
             }
-            else if (_with1 == "/Identificatie")
+            else if (Path == "/Identificatie")
             {
                 if (this._Identificatie != null)
                 {
@@ -154,7 +153,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with1 == "/ZenderIP")
+            else if (Path == "/ZenderIP")
             {
                 if (this._ZenderIP != null)
                 {
@@ -163,7 +162,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with1 == "/OntvangerEntiteit")
+            else if (Path == "/OntvangerEntiteit")
             {
                 if (this._OntvangerEntiteit != null)
                 {
@@ -172,7 +171,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with1 == "/Titel")
+            else if (Path == "/Titel")
             {
                 if (this._Titel != null)
                 {
@@ -181,7 +180,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with1 == "/Body")
+            else if (Path == "/Body")
             {
                 if (this._Body != null)
                 {
@@ -190,7 +189,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with1 == "/MemoIdentifier")
+            else if (Path == "/MemoIdentifier")
             {
                 if (this._MemoIdentifier != null)
                 {
@@ -223,9 +222,8 @@ namespace OBRIFEN
         public override string XMLInnerText(string Path)
         {
             var ReturnXML = new StringBuilder();
-            var _with3 = Path;
             // The "/Identificatie" branch writes an empty element when Identificatie is null.
-            if (string.IsNullOrEmpty(_with3))
+            if (string.IsNullOrEmpty(Path))
             {
                 //inner-xml
                 ReturnXML.Append(this.XMLInnerText("/Identificatie"));
@@ -276,7 +274,7 @@ namespace OBRIFEN
                 }
                 return ReturnXML.ToString();
             }
-            else if (_with3 == "/Identificatie")
+            else if (Path == "/Identificatie")
             {
                 if (this._Identificatie != null)
                 {
@@ -296,7 +294,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with3 == "/ZenderIP")
+            else if (Path == "/ZenderIP")
             {
                 if (this._ZenderIP != null)
                 {
@@ -305,7 +303,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with3 == "/OntvangerEntiteit")
+            else if (Path == "/OntvangerEntiteit")
             {
                 if (this._OntvangerEntiteit != null)
                 {
@@ -314,7 +312,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with3 == "/Titel")
+            else if (Path == "/Titel")
             {
                 if (this._Titel != null)
                 {
@@ -323,7 +321,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with3 == "/Body")
+            else if (Path == "/Body")
             {
                 if (this._Body != null)
                 {
@@ -332,7 +330,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with3 == "/MemoIdentifier")
+            else if (Path == "/MemoIdentifier")
             {
                 if (this._MemoIdentifier != null)
                 {
@@ -352,12 +350,11 @@ namespace OBRIFEN
         /// </summary>
         public override object GetValue(string Path)
         {
-            var _with4 = Path;
-            if (string.IsNullOrEmpty(_with4))
+            if (string.IsNullOrEmpty(Path))
             {
                 return this;
             }
-            else if (_with4 == "/Identificatie")
+            else if (Path == "/Identificatie")
             {
                 return this.Identificatie;
             }
@@ -367,7 +364,7 @@ namespace OBRIFEN
                 // identification has been set.
                 return this._Identificatie[Path.Substring(14)];
             }
-            else if (_with4 == "/ZenderIP")
+            else if (Path == "/ZenderIP")
             {
                 if (this._ZenderIP != null)
                 {
@@ -376,7 +373,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with4 == "/OntvangerEntiteit")
+            else if (Path == "/OntvangerEntiteit")
             {
                 if (this._OntvangerEntiteit != null)
                 {
@@ -385,7 +382,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with4 == "/Titel")
+            else if (Path == "/Titel")
             {
                 if (this._Titel != null)
                 {
@@ -394,7 +391,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with4 == "/Body")
+            else if (Path == "/Body")
             {
                 if (this._Body != null)
                 {
@@ -403,7 +400,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with4 == "/MemoIdentifier")
+            else if (Path == "/MemoIdentifier")
             {
                 if (this._MemoIdentifier != null)
                 {
@@ -421,12 +418,11 @@ namespace OBRIFEN
         /// </summary>
         public override void SetValue(string Path, object Value)
         {
-            var _with5 = Path;
-            if (string.IsNullOrEmpty(_with5))
+            if (string.IsNullOrEmpty(Path))
             {
                 throw new Exception("Path cannot be empty");
             }
-            else if (_with5 == "/Identificatie")
+            else if (Path == "/Identificatie")
             {
                 // A value of the wrong type throws InvalidCastException; null is accepted and
                 // clears the identification.
@@ -437,23 +433,23 @@ namespace OBRIFEN
                 // Needs an existing identification; it is not created on demand.
                 this._Identificatie.SetValue(Path.Substring(14), RuntimeHelpers.GetObjectValue(Value));
             }
-            else if (_with5 == "/ZenderIP")
+            else if (Path == "/ZenderIP")
             {
                 this._ZenderIP = Value.ToString();
             }
-            else if (_with5 == "/OntvangerEntiteit")
+            else if (Path == "/OntvangerEntiteit")
             {
                 this._OntvangerEntiteit = Value.ToString();
             }
-            else if (_with5 == "/Titel")
+            else if (Path == "/Titel")
             {
                 this._Titel = Value.ToString();
             }
-            else if (_with5 == "/Body")
+            else if (Path == "/Body")
             {
                 this._Body = Value.ToString();
             }
-            else if (_with5 == "/MemoIdentifier")
+            else if (Path == "/MemoIdentifier")
             {
                 this._MemoIdentifier = Value.ToString();
             }
