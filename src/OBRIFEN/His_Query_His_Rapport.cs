@@ -27,11 +27,8 @@ namespace OBRIFEN
         public static List<HIS_Query_SorteerVolgorde> AllOptions()
         {
             List<HIS_Query_SorteerVolgorde> list = new List<HIS_Query_SorteerVolgorde>();
-            {
-                var withBlock = list;
-                foreach (enumHIS_Query_SorteerVolgorde _enum in Enum.GetValues(typeof(enumHIS_Query_SorteerVolgorde)))
-                    withBlock.Add(new HIS_Query_SorteerVolgorde(_enum));
-            }
+            foreach (enumHIS_Query_SorteerVolgorde _enum in Enum.GetValues(typeof(enumHIS_Query_SorteerVolgorde)))
+                list.Add(new HIS_Query_SorteerVolgorde(_enum));
             return list;
         }
 
@@ -41,11 +38,8 @@ namespace OBRIFEN
         public static List<enumHIS_Query_SorteerVolgorde> AllEnums()
         {
             List<enumHIS_Query_SorteerVolgorde> list = new List<enumHIS_Query_SorteerVolgorde>();
-            {
-                var withBlock = list;
-                foreach (enumHIS_Query_SorteerVolgorde _enum in Enum.GetValues(typeof(enumHIS_Query_SorteerVolgorde)))
-                    withBlock.Add(_enum);
-            }
+            foreach (enumHIS_Query_SorteerVolgorde _enum in Enum.GetValues(typeof(enumHIS_Query_SorteerVolgorde)))
+                list.Add(_enum);
             return list;
         }
 
@@ -170,12 +164,9 @@ namespace OBRIFEN
             this.Naam = Naam;
             this.Omschrijving = Omschrijving;
             this.IsGepubliceerd = IsGepubliceerd;
-            {
-                var withBlock = _Filters;
-                withBlock.FieldName = "Filters";
-                withBlock.ParentClassIdentifier = enumOBRIFEN_Object.His_Query;
-                withBlock.Parent = this;
-            }
+            _Filters.FieldName = "Filters";
+            _Filters.ParentClassIdentifier = enumOBRIFEN_Object.His_Query;
+            _Filters.Parent = this;
 
             _Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Query);
         }
@@ -188,23 +179,17 @@ namespace OBRIFEN
         {
             _Id = Id;
             _Filters = new ListHis_Filter();
-            {
-                var withBlock = _Filters;
-                withBlock.FieldName = "Filters";
-                withBlock.ParentClassIdentifier = enumOBRIFEN_Object.His_Query;
-                withBlock.Parent = this;
-            }
+            _Filters.FieldName = "Filters";
+            _Filters.ParentClassIdentifier = enumOBRIFEN_Object.His_Query;
+            _Filters.Parent = this;
         }
 
         public His_Query()
         {
             _Filters = new ListHis_Filter();
-            {
-                var withBlock = _Filters;
-                withBlock.FieldName = "Filters";
-                withBlock.ParentClassIdentifier = enumOBRIFEN_Object.His_Query;
-                withBlock.Parent = this;
-            }
+            _Filters.FieldName = "Filters";
+            _Filters.ParentClassIdentifier = enumOBRIFEN_Object.His_Query;
+            _Filters.Parent = this;
 
             _Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Query);
         }
@@ -233,12 +218,9 @@ namespace OBRIFEN
             set
             {
                 _Filters = value ;
-                {
-                    var withBlock = _Filters;
-                    withBlock.Parent = this;
-                    foreach (var item in withBlock)
-                        item.ParentObject = this;
-                }
+                _Filters.Parent = this;
+                foreach (var item in _Filters)
+                    item.ParentObject = this;
             }
         }
 
@@ -268,13 +250,12 @@ namespace OBRIFEN
         public His_Query Clone()
         {
             var Retour_Renamed = new His_Query(Id);
-            var withBlock = Retour_Renamed;
-            withBlock._Tabel = _Tabel;
+            Retour_Renamed._Tabel = _Tabel;
             if (_Filters is object)
-                withBlock._Filters = _Filters.Clone();
-            withBlock._Naam = _Naam;
-            withBlock._Omschrijving = _Omschrijving;
-            withBlock._IsGepubliceerd = _IsGepubliceerd;
+                Retour_Renamed._Filters = _Filters.Clone();
+            Retour_Renamed._Naam = _Naam;
+            Retour_Renamed._Omschrijving = _Omschrijving;
+            Retour_Renamed._IsGepubliceerd = _IsGepubliceerd;
             return Retour_Renamed;
         }
 
@@ -532,13 +513,10 @@ namespace OBRIFEN
         public ListHis_Query Clone()
         {
             var Retour_Renamed = new ListHis_Query();
-            {
-                var withBlock = Retour_Renamed;
-                withBlock.FieldName = FieldName;
-                withBlock.ParentClassIdentifier = ParentClassIdentifier;
-                foreach (var Item in this)
-                    withBlock.Add(Item.Clone());
-            }
+            Retour_Renamed.FieldName = FieldName;
+            Retour_Renamed.ParentClassIdentifier = ParentClassIdentifier;
+            foreach (var Item in this)
+                Retour_Renamed.Add(Item.Clone());
 
             return Retour_Renamed;
         }
@@ -565,12 +543,9 @@ namespace OBRIFEN
         {
             this.Omschrijving = Omschrijving;
             this.Onderdelen = Onderdelen;
-            {
-                var withBlock = _Onderdelen;
-                withBlock.FieldName = "Onderdelen";
-                withBlock.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapport;
-                withBlock.Parent = this;
-            }
+            _Onderdelen.FieldName = "Onderdelen";
+            _Onderdelen.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapport;
+            _Onderdelen.Parent = this;
 
             _Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Rapport);
         }
@@ -579,23 +554,17 @@ namespace OBRIFEN
         {
             _Id = Id;
             _Onderdelen = new ListHis_RapportOnderdeel();
-            {
-                var withBlock = _Onderdelen;
-                withBlock.FieldName = "Onderdelen";
-                withBlock.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapport;
-                withBlock.Parent = this;
-            }
+            _Onderdelen.FieldName = "Onderdelen";
+            _Onderdelen.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapport;
+            _Onderdelen.Parent = this;
         }
 
         public His_Rapport()
         {
             _Onderdelen = new ListHis_RapportOnderdeel();
-            {
-                var withBlock = _Onderdelen;
-                withBlock.FieldName = "Onderdelen";
-                withBlock.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapport;
-                withBlock.Parent = this;
-            }
+            _Onderdelen.FieldName = "Onderdelen";
+            _Onderdelen.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapport;
+            _Onderdelen.Parent = this;
 
             _Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Rapport);
         }
@@ -620,12 +589,9 @@ namespace OBRIFEN
             set
             {
                 _Onderdelen = value ;
-                {
-                    var withBlock = _Onderdelen;
-                    withBlock.Parent = this;
-                    foreach (var item in withBlock)
-                        item.ParentObject = this;
-                }
+                _Onderdelen.Parent = this;
+                foreach (var item in _Onderdelen)
+                    item.ParentObject = this;
             }
         }
 
@@ -761,13 +727,10 @@ namespace OBRIFEN
         public ListHis_Rapport Clone()
         {
             var Retour_Renamed = new ListHis_Rapport();
-            {
-                var withBlock = Retour_Renamed;
-                withBlock.FieldName = FieldName;
-                withBlock.ParentClassIdentifier = ParentClassIdentifier;
-                foreach (var Item in this)
-                    withBlock.Add(Item.Clone());
-            }
+            Retour_Renamed.FieldName = FieldName;
+            Retour_Renamed.ParentClassIdentifier = ParentClassIdentifier;
+            foreach (var Item in this)
+                Retour_Renamed.Add(Item.Clone());
 
             return Retour_Renamed;
         }
