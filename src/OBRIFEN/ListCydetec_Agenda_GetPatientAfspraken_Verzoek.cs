@@ -11,14 +11,11 @@ namespace OBRIFEN
 		public ListCydetec_Agenda_GetPatientAfspraken_Verzoek(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this()
 		{
 			
+			foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 			{
-				var withBlock = Omschrijvingen;
-				foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in withBlock)
-				{
-					Cydetec_Agenda_GetPatientAfspraken_Verzoek Object = new Cydetec_Agenda_GetPatientAfspraken_Verzoek();
-					Object.Id = Omschrijving.Id;
-					Add(Object);
-				}
+				Cydetec_Agenda_GetPatientAfspraken_Verzoek Object = new Cydetec_Agenda_GetPatientAfspraken_Verzoek();
+				Object.Id = Omschrijving.Id;
+				Add(Object);
 			}
 		}
 		public ListCydetec_Agenda_GetPatientAfspraken_Verzoek()
