@@ -249,14 +249,14 @@ namespace OBRIFEN
         /// </summary>
         public His_Query Clone()
         {
-            var Retour_Renamed = new His_Query(Id);
-            Retour_Renamed._Tabel = _Tabel;
+            var clone = new His_Query(Id);
+            clone._Tabel = _Tabel;
             if (_Filters is object)
-                Retour_Renamed._Filters = _Filters.Clone();
-            Retour_Renamed._Naam = _Naam;
-            Retour_Renamed._Omschrijving = _Omschrijving;
-            Retour_Renamed._IsGepubliceerd = _IsGepubliceerd;
-            return Retour_Renamed;
+                clone._Filters = _Filters.Clone();
+            clone._Naam = _Naam;
+            clone._Omschrijving = _Omschrijving;
+            clone._IsGepubliceerd = _IsGepubliceerd;
+            return clone;
         }
 
         /// <summary>
@@ -512,13 +512,13 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Query Clone()
         {
-            var Retour_Renamed = new ListHis_Query();
-            Retour_Renamed.FieldName = FieldName;
-            Retour_Renamed.ParentClassIdentifier = ParentClassIdentifier;
+            var clone = new ListHis_Query();
+            clone.FieldName = FieldName;
+            clone.ParentClassIdentifier = ParentClassIdentifier;
             foreach (var Item in this)
-                Retour_Renamed.Add(Item.Clone());
+                clone.Add(Item.Clone());
 
-            return Retour_Renamed;
+            return clone;
         }
     }
     /// <summary>
@@ -600,11 +600,11 @@ namespace OBRIFEN
         /// </summary>
         public His_Rapport Clone()
         {
-            var Retour_Renamed = new His_Rapport(Id);
-            Retour_Renamed._Omschrijving = _Omschrijving;
+            var clone = new His_Rapport(Id);
+            clone._Omschrijving = _Omschrijving;
             if (_Onderdelen is object)
-                Retour_Renamed._Onderdelen = _Onderdelen.Clone();
-            return Retour_Renamed;
+                clone._Onderdelen = _Onderdelen.Clone();
+            return clone;
         }
 
         public override string StringValue(string Path)
@@ -726,13 +726,13 @@ namespace OBRIFEN
 
         public ListHis_Rapport Clone()
         {
-            var Retour_Renamed = new ListHis_Rapport();
-            Retour_Renamed.FieldName = FieldName;
-            Retour_Renamed.ParentClassIdentifier = ParentClassIdentifier;
+            var clone = new ListHis_Rapport();
+            clone.FieldName = FieldName;
+            clone.ParentClassIdentifier = ParentClassIdentifier;
             foreach (var Item in this)
-                Retour_Renamed.Add(Item.Clone());
+                clone.Add(Item.Clone());
 
-            return Retour_Renamed;
+            return clone;
         }
     }
 }
