@@ -69,8 +69,7 @@ public
         }
         else
         {
-            His_WaarneemBericht aReturn = new His_WaarneemBericht(this.Id);
-            return aReturn;
+            return new His_WaarneemBericht(this.Id);
         }
     }
     public override string StringValue(string Path)
