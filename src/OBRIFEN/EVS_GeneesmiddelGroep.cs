@@ -280,7 +280,7 @@ namespace OBRIFEN
        public override object GetValue(string Path) {
 			if (Path == "") 
 			{
-				return (BaseOBRIFENObject)this;
+				return this;
 			}
 			if (Path == "/Titel") 
 			{

@@ -201,7 +201,7 @@ namespace OBRIFEN
        public override object GetValue(string Path) {
 			if (Path == "") 
 			{
-				return (BaseOBRIFENObject)this;
+				return this;
 			}
 			if (Path == "/CommunicatieStatus") 
 			{

@@ -163,7 +163,7 @@ namespace OBRIFEN
        public override object GetValue(string Path) {
 			if (Path == "") 
 			{
-				return (BaseOBRIFENObject)this;
+				return this;
 			}
 			if (Path == "/Identificatie") 
 			{
