@@ -132,56 +132,45 @@ namespace OBRIFEN
 		/// </summary>
 		public His_Formulier_Item Clone()
 		{
-			His_Formulier_Item myobject;
 			if (this is His_Formulier_Commentaar)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Commentaar)myobject).Clone();
+				return ((His_Formulier_Commentaar)this).Clone();
 			}
 			if (this is His_Formulier_Groep)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Groep)myobject).Clone();
+				return ((His_Formulier_Groep)this).Clone();
 			}
 			if (this is His_Formulier_Vraag)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag)myobject).Clone();
+				return ((His_Formulier_Vraag)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_DatumTijd)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_DatumTijd)myobject).Clone();
+				return ((His_Formulier_Vraag_DatumTijd)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_EnkelvoudigeKeuze)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_EnkelvoudigeKeuze)myobject).Clone();
+				return ((His_Formulier_Vraag_EnkelvoudigeKeuze)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_JaNee)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_JaNee)myobject).Clone();
+				return ((His_Formulier_Vraag_JaNee)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_MeervoudigeKeuze)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_MeervoudigeKeuze)myobject).Clone();
+				return ((His_Formulier_Vraag_MeervoudigeKeuze)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_FENDEBEX)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_FENDEBEX)myobject).Clone();
+				return ((His_Formulier_Vraag_FENDEBEX)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_Numeriek)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_Numeriek)myobject).Clone();
+				return ((His_Formulier_Vraag_Numeriek)this).Clone();
 			}
 			if (this is His_Formulier_Vraag_VrijeTekst)
 			{
-				myobject = (His_Formulier_Item)this;
-				return ((His_Formulier_Vraag_VrijeTekst)myobject).Clone();
+				return ((His_Formulier_Vraag_VrijeTekst)this).Clone();
 			}
 
 			// The clone keeps the same Id as the source, so the copy and the original share one
@@ -256,11 +245,7 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string BezigeNaam = Name;
-			{
-
-				throw new Exception("Not found: " + Name);
-			}
+			throw new Exception("Not found: " + Name);
 		}
 		/// <summary>
 		/// With an empty Path this returns the fields in a fixed order: Titel, SubTitel, GUID,
@@ -487,11 +472,10 @@ namespace OBRIFEN
 		/// </summary>
 		public ListHis_Formulier_Item Clone()
 		{
-			var MyObject = this;
 			var MyList = new ListHis_Formulier_Item();
 			MyList.FieldName = this.FieldName;
 			MyList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (His_Formulier_Item MyItem in MyObject)
+			foreach (His_Formulier_Item MyItem in this)
 			{
 				MyList.Add(MyItem.Clone());
 			}
@@ -592,11 +576,7 @@ namespace OBRIFEN
 		}
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string BezigeNaam = Name;
-			{
-
-				throw new Exception("Not found: " + Name);
-			}
+			throw new Exception("Not found: " + Name);
 		}
 		public override string XMLInnerText(string Path)
 		{
@@ -769,11 +749,10 @@ namespace OBRIFEN
 		}
 		public ListHis_Formulier_StoreFormulier_Antwoord Clone()
 		{
-			var MyObject = this;
 			var MyList = new ListHis_Formulier_StoreFormulier_Antwoord();
 			MyList.FieldName = this.FieldName;
 			MyList.ParentClassIdentifier = this.ParentClassIdentifier;
-			foreach (His_Formulier_StoreFormulier_Antwoord MyItem in MyObject)
+			foreach (His_Formulier_StoreFormulier_Antwoord MyItem in this)
 			{
 				MyList.Add(MyItem.Clone());
 			}
@@ -927,12 +906,11 @@ namespace OBRIFEN
 		/// </summary>
 		public override BaseOBRIFENObject SubBericht(string Name)
 		{
-			string BezigeNaam = Name;
-			if (Operators.CompareString(BezigeNaam, "/Identificatie", false) == 0)
+			if (Operators.CompareString(Name, "/Identificatie", false) == 0)
 			{
 				return this.Identificatie;
 			}
-			else if (Operators.CompareString(BezigeNaam, "/Formulier", false) == 0)
+			else if (Operators.CompareString(Name, "/Formulier", false) == 0)
 			{
 				return this.Formulier;
 			}

@@ -130,7 +130,6 @@ namespace OBRIFEN
         }
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Path = Name;
             throw new Exception("Not found: " + Name);
         }
         public override string XMLInnerText(string Path)
@@ -290,11 +289,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_LabAanvraag_RegelGecodeerd Clone()
         {
-            var me1 = this;
             var res = new ListHis_LabAanvraag_RegelGecodeerd();
             res.FieldName = this.FieldName;
             res.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_LabAanvraag_RegelGecodeerd i in me1)
+            foreach (His_LabAanvraag_RegelGecodeerd i in this)
             {
                 res.Add(i.Clone());
             }
@@ -415,7 +413,6 @@ namespace OBRIFEN
         }
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Path = Name;
             throw new Exception("Not found: " + Name);
         }
         public override string XMLInnerText(string Path)
@@ -563,11 +560,10 @@ namespace OBRIFEN
         }
         public ListHis_LabAanvraag_RegelOngecodeerd Clone()
         {
-            var me1 = this;
             var res = new ListHis_LabAanvraag_RegelOngecodeerd();
             res.FieldName = this.FieldName;
             res.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_LabAanvraag_RegelOngecodeerd i in me1)
+            foreach (His_LabAanvraag_RegelOngecodeerd i in this)
             {
                 res.Add(i.Clone());
             }
@@ -864,12 +860,11 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Path = Name;
-            if (Operators.CompareString(Path, "/Patient", false) == 0)
+            if (Operators.CompareString(Name, "/Patient", false) == 0)
                 {
                     return (this.Patient);
                 }
-            else if (Operators.CompareString(Path, "/Verwijzer", false) == 0)
+            else if (Operators.CompareString(Name, "/Verwijzer", false) == 0)
                 {
                     return (this.Verwijzer);
                 }
@@ -1136,11 +1131,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_LabAanvraag Clone()
         {
-            var me1 = this;
             var res = new ListHis_LabAanvraag();
             res.FieldName = this.FieldName;
             res.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_LabAanvraag i in me1)
+            foreach (His_LabAanvraag i in this)
             {
                 res.Add(i.Clone());
             }

@@ -27,11 +27,8 @@ namespace OBRIFEN
         public static List<HIS_Query_SorteerVolgorde> AllOptions()
         {
             List<HIS_Query_SorteerVolgorde> list = new List<HIS_Query_SorteerVolgorde>();
-            {
-                var withBlock = list;
-                foreach (enumHIS_Query_SorteerVolgorde _enum in Enum.GetValues(typeof(enumHIS_Query_SorteerVolgorde)))
-                    withBlock.Add(new HIS_Query_SorteerVolgorde(_enum));
-            }
+            foreach (enumHIS_Query_SorteerVolgorde _enum in Enum.GetValues(typeof(enumHIS_Query_SorteerVolgorde)))
+                list.Add(new HIS_Query_SorteerVolgorde(_enum));
             return list;
         }
 
@@ -41,11 +38,8 @@ namespace OBRIFEN
         public static List<enumHIS_Query_SorteerVolgorde> AllEnums()
         {
             List<enumHIS_Query_SorteerVolgorde> list = new List<enumHIS_Query_SorteerVolgorde>();
-            {
-                var withBlock = list;
-                foreach (enumHIS_Query_SorteerVolgorde _enum in Enum.GetValues(typeof(enumHIS_Query_SorteerVolgorde)))
-                    withBlock.Add(_enum);
-            }
+            foreach (enumHIS_Query_SorteerVolgorde _enum in Enum.GetValues(typeof(enumHIS_Query_SorteerVolgorde)))
+                list.Add(_enum);
             return list;
         }
 
@@ -170,12 +164,9 @@ namespace OBRIFEN
             this.Naam = Naam;
             this.Omschrijving = Omschrijving;
             this.IsGepubliceerd = IsGepubliceerd;
-            {
-                var withBlock = _Filters;
-                withBlock.FieldName = "Filters";
-                withBlock.ParentClassIdentifier = enumOBRIFEN_Object.His_Query;
-                withBlock.Parent = this;
-            }
+            _Filters.FieldName = "Filters";
+            _Filters.ParentClassIdentifier = enumOBRIFEN_Object.His_Query;
+            _Filters.Parent = this;
 
             _Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Query);
         }
@@ -188,23 +179,17 @@ namespace OBRIFEN
         {
             _Id = Id;
             _Filters = new ListHis_Filter();
-            {
-                var withBlock = _Filters;
-                withBlock.FieldName = "Filters";
-                withBlock.ParentClassIdentifier = enumOBRIFEN_Object.His_Query;
-                withBlock.Parent = this;
-            }
+            _Filters.FieldName = "Filters";
+            _Filters.ParentClassIdentifier = enumOBRIFEN_Object.His_Query;
+            _Filters.Parent = this;
         }
 
         public His_Query()
         {
             _Filters = new ListHis_Filter();
-            {
-                var withBlock = _Filters;
-                withBlock.FieldName = "Filters";
-                withBlock.ParentClassIdentifier = enumOBRIFEN_Object.His_Query;
-                withBlock.Parent = this;
-            }
+            _Filters.FieldName = "Filters";
+            _Filters.ParentClassIdentifier = enumOBRIFEN_Object.His_Query;
+            _Filters.Parent = this;
 
             _Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Query);
         }
@@ -233,12 +218,9 @@ namespace OBRIFEN
             set
             {
                 _Filters = value ;
-                {
-                    var withBlock = _Filters;
-                    withBlock.Parent = this;
-                    foreach (var item in withBlock)
-                        item.ParentObject = this;
-                }
+                _Filters.Parent = this;
+                foreach (var item in _Filters)
+                    item.ParentObject = this;
             }
         }
 
@@ -267,15 +249,14 @@ namespace OBRIFEN
         /// </summary>
         public His_Query Clone()
         {
-            var Retour_Renamed = new His_Query(Id);
-            var withBlock = Retour_Renamed;
-            withBlock._Tabel = _Tabel;
+            var clone = new His_Query(Id);
+            clone._Tabel = _Tabel;
             if (_Filters is object)
-                withBlock._Filters = _Filters.Clone();
-            withBlock._Naam = _Naam;
-            withBlock._Omschrijving = _Omschrijving;
-            withBlock._IsGepubliceerd = _IsGepubliceerd;
-            return Retour_Renamed;
+                clone._Filters = _Filters.Clone();
+            clone._Naam = _Naam;
+            clone._Omschrijving = _Omschrijving;
+            clone._IsGepubliceerd = _IsGepubliceerd;
+            return clone;
         }
 
         /// <summary>
@@ -353,7 +334,6 @@ namespace OBRIFEN
         /// </summary>
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string naam = Name; // Skip the should not be assigned error.
             throw new Exception("Not found: " + Name);
         }
 
@@ -532,17 +512,13 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Query Clone()
         {
-            var instance = this;
-            var Retour_Renamed = new ListHis_Query();
-            {
-                var withBlock = Retour_Renamed;
-                withBlock.FieldName = FieldName;
-                withBlock.ParentClassIdentifier = ParentClassIdentifier;
-                foreach (var Item in instance)
-                    withBlock.Add(Item.Clone());
-            }
+            var clone = new ListHis_Query();
+            clone.FieldName = FieldName;
+            clone.ParentClassIdentifier = ParentClassIdentifier;
+            foreach (var Item in this)
+                clone.Add(Item.Clone());
 
-            return Retour_Renamed;
+            return clone;
         }
     }
     /// <summary>
@@ -567,12 +543,9 @@ namespace OBRIFEN
         {
             this.Omschrijving = Omschrijving;
             this.Onderdelen = Onderdelen;
-            {
-                var withBlock = _Onderdelen;
-                withBlock.FieldName = "Onderdelen";
-                withBlock.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapport;
-                withBlock.Parent = this;
-            }
+            _Onderdelen.FieldName = "Onderdelen";
+            _Onderdelen.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapport;
+            _Onderdelen.Parent = this;
 
             _Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Rapport);
         }
@@ -581,23 +554,17 @@ namespace OBRIFEN
         {
             _Id = Id;
             _Onderdelen = new ListHis_RapportOnderdeel();
-            {
-                var withBlock = _Onderdelen;
-                withBlock.FieldName = "Onderdelen";
-                withBlock.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapport;
-                withBlock.Parent = this;
-            }
+            _Onderdelen.FieldName = "Onderdelen";
+            _Onderdelen.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapport;
+            _Onderdelen.Parent = this;
         }
 
         public His_Rapport()
         {
             _Onderdelen = new ListHis_RapportOnderdeel();
-            {
-                var withBlock = _Onderdelen;
-                withBlock.FieldName = "Onderdelen";
-                withBlock.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapport;
-                withBlock.Parent = this;
-            }
+            _Onderdelen.FieldName = "Onderdelen";
+            _Onderdelen.ParentClassIdentifier = enumOBRIFEN_Object.His_Rapport;
+            _Onderdelen.Parent = this;
 
             _Id = ModNewIds.NewId(enumOBRIFEN_Object.His_Rapport);
         }
@@ -622,12 +589,9 @@ namespace OBRIFEN
             set
             {
                 _Onderdelen = value ;
-                {
-                    var withBlock = _Onderdelen;
-                    withBlock.Parent = this;
-                    foreach (var item in withBlock)
-                        item.ParentObject = this;
-                }
+                _Onderdelen.Parent = this;
+                foreach (var item in _Onderdelen)
+                    item.ParentObject = this;
             }
         }
 
@@ -636,11 +600,11 @@ namespace OBRIFEN
         /// </summary>
         public His_Rapport Clone()
         {
-            var Retour_Renamed = new His_Rapport(Id);
-            Retour_Renamed._Omschrijving = _Omschrijving;
+            var clone = new His_Rapport(Id);
+            clone._Omschrijving = _Omschrijving;
             if (_Onderdelen is object)
-                Retour_Renamed._Onderdelen = _Onderdelen.Clone();
-            return Retour_Renamed;
+                clone._Onderdelen = _Onderdelen.Clone();
+            return clone;
         }
 
         public override string StringValue(string Path)
@@ -661,7 +625,6 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string naam = Name; // Skip the should not be assigned error.
             throw new Exception("Not found: " + Name);
         }
 
@@ -763,17 +726,13 @@ namespace OBRIFEN
 
         public ListHis_Rapport Clone()
         {
-            var instance = this;
-            var Retour_Renamed = new ListHis_Rapport();
-            {
-                var withBlock = Retour_Renamed;
-                withBlock.FieldName = FieldName;
-                withBlock.ParentClassIdentifier = ParentClassIdentifier;
-                foreach (var Item in instance)
-                    withBlock.Add(Item.Clone());
-            }
+            var clone = new ListHis_Rapport();
+            clone.FieldName = FieldName;
+            clone.ParentClassIdentifier = ParentClassIdentifier;
+            foreach (var Item in this)
+                clone.Add(Item.Clone());
 
-            return Retour_Renamed;
+            return clone;
         }
     }
 }

@@ -134,10 +134,8 @@ namespace OBRIFEN
 
         public override BaseOBRIFENObject SubBericht(string Name)
         {
-            string Switch = Name;
-
             // This is the only sub-message name that is recognised. Every other name throws.
-            if (object.Equals(Switch,"/Administratief")) {
+            if (object.Equals(Name,"/Administratief")) {
                 return Administratief;
             } else {
                 throw new Exception("Not found: " + Name);
@@ -267,12 +265,10 @@ namespace OBRIFEN
         /// </summary>
         public ListHis_Rapportage_Uitspoel_Patient Clone()
         {
-            ListHis_Rapportage_Uitspoel_Patient Lijst = this;
-
             ListHis_Rapportage_Uitspoel_Patient Result = new ListHis_Rapportage_Uitspoel_Patient();
             Result.FieldName = this.FieldName;
             Result.ParentClassIdentifier = this.ParentClassIdentifier;
-            foreach (His_Rapportage_Uitspoel_Patient item in Lijst) {
+            foreach (His_Rapportage_Uitspoel_Patient item in this) {
                 Result.Add(item.Clone());
             }
             return Result;

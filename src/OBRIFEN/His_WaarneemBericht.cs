@@ -57,21 +57,19 @@ public
     /// </summary>
     public His_WaarneemBericht Clone()
     {
-        His_WaarneemBericht arg = this;
         // The SOEP check must come before the plain fallback; a new subtype added without a branch
         // here would be cloned as a bare base object.
         if (this is His_WaarneemBericht_SOEP)
         {
-            return (((His_WaarneemBericht_SOEP)arg).Clone());
+            return (((His_WaarneemBericht_SOEP)this).Clone());
         }
         else if (this is His_WaarneemBericht_Vrij)
         {
-            return (((His_WaarneemBericht_Vrij)arg).Clone());
+            return (((His_WaarneemBericht_Vrij)this).Clone());
         }
         else
         {
-            His_WaarneemBericht aReturn = new His_WaarneemBericht(this.Id);
-            return aReturn;
+            return new His_WaarneemBericht(this.Id);
         }
     }
     public override string StringValue(string Path)

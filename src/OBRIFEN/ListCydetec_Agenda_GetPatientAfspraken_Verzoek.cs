@@ -11,14 +11,11 @@ namespace OBRIFEN
 		public ListCydetec_Agenda_GetPatientAfspraken_Verzoek(ListOBRIFEN_Communicatie_ObjectOmschrijving Omschrijvingen) : this()
 		{
 			
+			foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in Omschrijvingen)
 			{
-				var withBlock = Omschrijvingen;
-				foreach (OBRIFEN_Communicatie_ObjectOmschrijving Omschrijving in withBlock)
-				{
-					Cydetec_Agenda_GetPatientAfspraken_Verzoek Object = new Cydetec_Agenda_GetPatientAfspraken_Verzoek();
-					Object.Id = Omschrijving.Id;
-					Add(Object);
-				}
+				Cydetec_Agenda_GetPatientAfspraken_Verzoek Object = new Cydetec_Agenda_GetPatientAfspraken_Verzoek();
+				Object.Id = Omschrijving.Id;
+				Add(Object);
 			}
 		}
 		public ListCydetec_Agenda_GetPatientAfspraken_Verzoek()
@@ -47,12 +44,9 @@ namespace OBRIFEN
 			ListCydetec_Agenda_GetPatientAfspraken_Verzoek Clone = new ListCydetec_Agenda_GetPatientAfspraken_Verzoek();
 			Clone.FieldName = FieldName;
 			Clone.ParentClassIdentifier = ParentClassIdentifier;
+			foreach (Cydetec_Agenda_GetPatientAfspraken_Verzoek Item in this)
 			{
-				var withBlock = this;
-				foreach (Cydetec_Agenda_GetPatientAfspraken_Verzoek Item in withBlock)
-				{
-					Clone.Add(Item.Clone());
-				}
+				Clone.Add(Item.Clone());
 			}
 			return Clone;
 		}
