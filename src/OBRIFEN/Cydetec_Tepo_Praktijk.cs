@@ -103,12 +103,11 @@ namespace OBRIFEN
 
         public override string StringValue(string Path)
         {
-            var _with1 = Path;
-            if (string.IsNullOrEmpty(_with1))
+            if (string.IsNullOrEmpty(Path))
             {
                 return this.XMLInnerText("");
             }
-            else if (_with1 == "/Klantnummer")
+            else if (Path == "/Klantnummer")
             {
                 if (this._Klantnummer != null)
                 {
@@ -117,7 +116,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with1 == "/PraktijkCode")
+            else if (Path == "/PraktijkCode")
             {
                 if (this._PraktijkCode != null)
                 {
@@ -126,7 +125,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with1 == "/IngeschrevenPatienten")
+            else if (Path == "/IngeschrevenPatienten")
             {
                 // An int has no null state, so an unset count is given as "0" and never as "".
                 return Convert.ToString(this._IngeschrevenPatienten);
@@ -148,8 +147,7 @@ namespace OBRIFEN
         public override string XMLInnerText(string Path)
         {
             var ReturnXML = new StringBuilder();
-            var _with3 = Path;
-            if (string.IsNullOrEmpty(_with3))
+            if (string.IsNullOrEmpty(Path))
             {
                 //inner-xml
                 if (this._Klantnummer != null)
@@ -173,7 +171,7 @@ namespace OBRIFEN
                 ReturnXML.Append("<IngeschrevenPatienten>" + Convert.ToString(this._IngeschrevenPatienten) + "</IngeschrevenPatienten>");
                 return ReturnXML.ToString();
             }
-            else if (_with3 == "/Klantnummer")
+            else if (Path == "/Klantnummer")
             {
                 if (this._Klantnummer != null)
                 {
@@ -182,7 +180,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with3 == "/PraktijkCode")
+            else if (Path == "/PraktijkCode")
             {
                 if (this._PraktijkCode != null)
                 {
@@ -191,7 +189,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with3 == "/IngeschrevenPatienten")
+            else if (Path == "/IngeschrevenPatienten")
             {
                 return this._IngeschrevenPatienten.ToString();
             }
@@ -202,12 +200,11 @@ namespace OBRIFEN
 
         public override object GetValue(string Path)
         {
-            var _with4 = Path;
-            if (string.IsNullOrEmpty(_with4))
+            if (string.IsNullOrEmpty(Path))
             {
                 return this;
             }
-            else if (_with4 == "/Klantnummer")
+            else if (Path == "/Klantnummer")
             {
                 if (this._Klantnummer != null)
                 {
@@ -216,7 +213,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with4 == "/PraktijkCode")
+            else if (Path == "/PraktijkCode")
             {
                 if (this._PraktijkCode != null)
                 {
@@ -225,7 +222,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with4 == "/IngeschrevenPatienten")
+            else if (Path == "/IngeschrevenPatienten")
             {
                 // Returned as a boxed int, not as a string.
                 return this._IngeschrevenPatienten;
@@ -239,20 +236,19 @@ namespace OBRIFEN
         /// </summary>
         public override void SetValue(string Path, object Value)
         {
-            var _with5 = Path;
-            if (string.IsNullOrEmpty(_with5))
+            if (string.IsNullOrEmpty(Path))
             {
                 throw new Exception("Path cannot be empty");
             }
-            else if (_with5 == "/Klantnummer")
+            else if (Path == "/Klantnummer")
             {
                 this._Klantnummer = Value.ToString();
             }
-            else if (_with5 == "/PraktijkCode")
+            else if (Path == "/PraktijkCode")
             {
                 this._PraktijkCode = Value.ToString();
             }
-            else if (_with5 == "/IngeschrevenPatienten")
+            else if (Path == "/IngeschrevenPatienten")
             {
                 // Uses VB conversion, so a numeric string such as "12" gives 12, while text that
                 // is not a number throws.

@@ -61,12 +61,11 @@ namespace OBRIFEN
         /// </summary>
         public override string StringValue(string Path)
         {
-            var _with1 = Path;
-            if (string.IsNullOrEmpty(_with1))
+            if (string.IsNullOrEmpty(Path))
             {
                 return this.XMLInnerText("");
             }
-            else if (_with1 == "/CommunicatieStatus")
+            else if (Path == "/CommunicatieStatus")
             {
                 if (this._CommunicatieStatus != null)
                 {
@@ -75,7 +74,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with1 == "/StatusTekst")
+            else if (Path == "/StatusTekst")
             {
                 if (this._StatusTekst != null)
                 {
@@ -84,7 +83,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with1 == "/UitgebreideStatus")
+            else if (Path == "/UitgebreideStatus")
             {
                 if (this._UitgebreideStatus != null)
                 {
@@ -107,8 +106,7 @@ namespace OBRIFEN
         public override string XMLInnerText(string Path)
         {
             var ReturnXML = new StringBuilder();
-            var _with3 = Path;
-            if (string.IsNullOrEmpty(_with3))
+            if (string.IsNullOrEmpty(Path))
             {
                 //inner-xml
                 if (this._CommunicatieStatus != null)
@@ -140,7 +138,7 @@ namespace OBRIFEN
                 }
                 return ReturnXML.ToString();
             }
-            else if (_with3 == "/CommunicatieStatus")
+            else if (Path == "/CommunicatieStatus")
             {
                 if (this._CommunicatieStatus != null)
                 {
@@ -149,7 +147,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with3 == "/StatusTekst")
+            else if (Path == "/StatusTekst")
             {
                 if (this._StatusTekst != null)
                 {
@@ -158,7 +156,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with3 == "/UitgebreideStatus")
+            else if (Path == "/UitgebreideStatus")
             {
                 if (this._UitgebreideStatus != null)
                 {
@@ -173,12 +171,11 @@ namespace OBRIFEN
 
         public override object GetValue(string Path)
         {
-            var _with4 = Path;
-            if (string.IsNullOrEmpty(_with4))
+            if (string.IsNullOrEmpty(Path))
             {
                 return this;
             }
-            else if (_with4 == "/CommunicatieStatus")
+            else if (Path == "/CommunicatieStatus")
             {
                 // Unlike the string fields, a missing status gives null, not "".
                 if (this._CommunicatieStatus != null)
@@ -188,7 +185,7 @@ namespace OBRIFEN
                 else
                     return null;
             }
-            else if (_with4 == "/StatusTekst")
+            else if (Path == "/StatusTekst")
             {
                 if (this._StatusTekst != null)
                 {
@@ -197,7 +194,7 @@ namespace OBRIFEN
                 else
                     return "";
             }
-            else if (_with4 == "/UitgebreideStatus")
+            else if (Path == "/UitgebreideStatus")
             {
                 if (this._UitgebreideStatus != null)
                 {
@@ -214,23 +211,22 @@ namespace OBRIFEN
         /// </summary>
         public override void SetValue(string Path, object Value)
         {
-            var _with5 = Path;
-            if (string.IsNullOrEmpty(_with5))
+            if (string.IsNullOrEmpty(Path))
             {
                 throw new Exception("Path cannot be empty");
             }
-            else if (_with5 == "/CommunicatieStatus")
+            else if (Path == "/CommunicatieStatus")
             {
                 // A value of the wrong type throws InvalidCastException, and null clears the
                 // status.
                 this._CommunicatieStatus = (OBRIFEN_Communicatie_Status)Value;
             }
-            else if (_with5 == "/StatusTekst")
+            else if (Path == "/StatusTekst")
             {
                 // Value.ToString() throws when Value is null.
                 this._StatusTekst = Value.ToString();
             }
-            else if (_with5 == "/UitgebreideStatus")
+            else if (Path == "/UitgebreideStatus")
             {
                 this._UitgebreideStatus = Value.ToString();
             }
