@@ -1061,12 +1061,9 @@ namespace OBRIFEN
                 // list's Add, which assigns an Id to items still at -1. Value must be enumerable,
                 // and every element must be a coded line, or the cast throws.
                 _Gecodeerd = new ListHis_LabAanvraag_RegelGecodeerd();
+                foreach (BaseOBRIFENObject ListItem in (IEnumerable)Value)
                 {
-                    var withBlock = (IEnumerable)Value;
-                    foreach (BaseOBRIFENObject ListItem in withBlock)
-                    {
-                        _Gecodeerd.Add((His_LabAanvraag_RegelGecodeerd)ListItem);
-                    }
+                    _Gecodeerd.Add((His_LabAanvraag_RegelGecodeerd)ListItem);
                 }
             }
             else if (Operators.CompareString(Path, "/Ongecodeerd", false) == 0)
@@ -1074,12 +1071,9 @@ namespace OBRIFEN
                 // The list is replaced and refilled through Add, so items at Id -1 get a new Id.
                 // Every element must be an uncoded line, or the cast throws.
                 _Ongecodeerd = new ListHis_LabAanvraag_RegelOngecodeerd();
+                foreach (BaseOBRIFENObject ListItem in (IEnumerable)Value)
                 {
-                    var withBlock = (IEnumerable)Value;
-                    foreach (BaseOBRIFENObject ListItem in withBlock)
-                    {
-                        _Ongecodeerd.Add((His_LabAanvraag_RegelOngecodeerd)ListItem);
-                    }
+                    _Ongecodeerd.Add((His_LabAanvraag_RegelOngecodeerd)ListItem);
                 }
             }
             else if (Operators.CompareString(Path, "/Opmerkingen", false) == 0)

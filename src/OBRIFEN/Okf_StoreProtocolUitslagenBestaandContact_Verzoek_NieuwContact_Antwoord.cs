@@ -85,11 +85,8 @@ namespace OBRIFEN
             {
                 this._Uitslagen = value;
                 _Uitslagen.Parent = this;
-                {
-                    var withBlock = _Uitslagen;
-                    foreach (His_Uitslag _his_uitslag in withBlock)
-                        _his_uitslag.ParentObject = this;
-                }
+                foreach (His_Uitslag _his_uitslag in _Uitslagen)
+                    _his_uitslag.ParentObject = this;
             }
         }
         public int ContactId
