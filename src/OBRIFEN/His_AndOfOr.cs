@@ -28,10 +28,10 @@ namespace OBRIFEN
 			{
 				List<His_AndOfOr> AllOptions = new List<His_AndOfOr>();
 				{
-					var withBlock = Enum.GetValues(typeof(enumHis_AndOfOr));
+					var values = Enum.GetValues(typeof(enumHis_AndOfOr));
 					// Each value is unboxed as int, so the enum must have int as its underlying
 					// type.
-					foreach (int i in withBlock)
+					foreach (int i in values)
 					{
 						enumHis_AndOfOr enmOption = (enumHis_AndOfOr)i;
 						AllOptions.Add(new His_AndOfOr(enmOption));
@@ -44,8 +44,8 @@ namespace OBRIFEN
 			{
 				List<enumHis_AndOfOr> AllOptions = new List<enumHis_AndOfOr>();
 				{
-					var withBlock = Enum.GetValues(typeof(enumHis_AndOfOr));
-					foreach (int i in withBlock)
+					var values = Enum.GetValues(typeof(enumHis_AndOfOr));
+					foreach (int i in values)
 					{
 						enumHis_AndOfOr enmOption = (enumHis_AndOfOr)i;
 						AllOptions.Add(enmOption);
