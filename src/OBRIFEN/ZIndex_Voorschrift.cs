@@ -200,22 +200,22 @@ public class ZIndex_Voorschrift : BaseOBRIFENObject
         {
             // The copy keeps the same Id. Product and Dosering are deep-copied; the choice objects
             // are shared by reference with the original.
-            var withBlock = new ZIndex_Voorschrift(Id);
+            var clone = new ZIndex_Voorschrift(Id);
             if (!(_Product == null))
             {
-                withBlock._Product = _Product.Clone();
+                clone._Product = _Product.Clone();
             }
             if (!(_Dosering == null))
             {
-                withBlock._Dosering = _Dosering.Clone();
+                clone._Dosering = _Dosering.Clone();
             }
-            withBlock._RedenVoorschrijven = _RedenVoorschrijven;
-            withBlock._Opmerking = _Opmerking;
-            withBlock._BlijvendBewaken = _BlijvendBewaken;
-            withBlock._SpecialistMedicatie = _SpecialistMedicatie;
-            withBlock._RegelMutatie = _RegelMutatie;
-            withBlock._RegelNummer = _RegelNummer;
-            return withBlock;
+            clone._RedenVoorschrijven = _RedenVoorschrijven;
+            clone._Opmerking = _Opmerking;
+            clone._BlijvendBewaken = _BlijvendBewaken;
+            clone._SpecialistMedicatie = _SpecialistMedicatie;
+            clone._RegelMutatie = _RegelMutatie;
+            clone._RegelNummer = _RegelNummer;
+            return clone;
         }
     }
     public override string ToString()
