@@ -330,17 +330,14 @@ namespace Cydetec.His.Data
 
         protected bool SaveNewExport(ref int NewId, ref int StatusCode, ref string StatusString)
         {
-            var _with2 = GlobalStuff.SvcHis();
-            var _with3 = BaseGlobal.SessionId;
-            var _with4 = isActive;
-            var _with5 = MutatieDatum;
-            var _with6 = MutatieUser;
+            var service = GlobalStuff.SvcHis();
+            var sessionId = BaseGlobal.SessionId;
             // UID is passed by ref through a local, because a property cannot be passed by ref,
             // and is written back after the call.
             int arg0 = UID;
             // Unlike SaveNew, the export call carries the active flag, mutation date and user, and
             // the existing UID.
-            _with2.AddExportDeelcontact(_with3, _with4, _with5, _with6, ref arg0, ref StatusCode, ref StatusString, ref NewId, System.Web.HttpUtility.HtmlEncode(_ImportNummer), _ContactId, _EpisodeId);
+            service.AddExportDeelcontact(sessionId, isActive, MutatieDatum, MutatieUser, ref arg0, ref StatusCode, ref StatusString, ref NewId, System.Web.HttpUtility.HtmlEncode(_ImportNummer), _ContactId, _EpisodeId);
             UID = arg0;
             return (StatusCode.Equals(0));
         }
