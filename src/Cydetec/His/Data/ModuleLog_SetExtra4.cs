@@ -78,12 +78,12 @@ namespace Cydetec.His.Data
         public override void FindSet(int id, ref Cydetec.Data.Shared.QuickResultSet ResultSet, ref int RecordNumber)
         {
             {
-                var withBlock = modHisObjectManager.HisObjectsMgr;
+                var objectsMgr = modHisObjectManager.HisObjectsMgr;
                 int mgrIdx;
-                var loopTo = withBlock.MyListSetModuleLog.Count - 1;
+                var loopTo = objectsMgr.MyListSetModuleLog.Count - 1;
                 for (mgrIdx = 0; mgrIdx <= loopTo; mgrIdx++)
                 {
-                    SetModuleLog aSet = (SetModuleLog)((MgrSetModuleLog)withBlock.MyListSetModuleLog[mgrIdx]).HisSet;
+                    SetModuleLog aSet = (SetModuleLog)((MgrSetModuleLog)objectsMgr.MyListSetModuleLog[mgrIdx]).HisSet;
                     if (aSet.Contains(id, ref ResultSet, ref RecordNumber))
                     {
                         break;

@@ -36,10 +36,10 @@ namespace Cydetec.His.Data
         public override void FindSet(int id, ref QuickResultSet ResultSet, ref int RecordNumber)
         {
             {
-                var withBlock = modHisObjectManager.HisObjectsMgr;
-                for (int i = 0; i <= withBlock.MyListSetSpecialeAgenda.Count - 1; i++)
+                var objectsMgr = modHisObjectManager.HisObjectsMgr;
+                for (int i = 0; i <= objectsMgr.MyListSetSpecialeAgenda.Count - 1; i++)
                 {
-                    var thisList = (MgrSetSpecialeAgenda)(withBlock.MyListSetSpecialeAgenda[i]);
+                    var thisList = (MgrSetSpecialeAgenda)(objectsMgr.MyListSetSpecialeAgenda[i]);
                     SetSpecialeAgenda thisSet = (SetSpecialeAgenda)(thisList.HisSet);
                     if (thisSet.Contains(id, ref ResultSet, ref RecordNumber))
                         return;

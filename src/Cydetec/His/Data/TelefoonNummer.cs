@@ -45,10 +45,10 @@ namespace Cydetec.His.Data
         {
 
             {
-                var withBlock = HisObjectsMgr;
-                for (int i = 0, loopTo = (withBlock.MyListSetTelefoonNummer.Count - 1); i <= loopTo; i++)
+                var objectsMgr = HisObjectsMgr;
+                for (int i = 0, loopTo = (objectsMgr.MyListSetTelefoonNummer.Count - 1); i <= loopTo; i++)
                 {
-                    var mgrt = (MgrSetTelefoonNummer)((MgrSetTelefoonNummer)withBlock.MyListSetTelefoonNummer[i]);
+                    var mgrt = (MgrSetTelefoonNummer)((MgrSetTelefoonNummer)objectsMgr.MyListSetTelefoonNummer[i]);
                     SetTelefoonNummer st = (SetTelefoonNummer)mgrt.HisSet;
                     if (st.Contains(id, ref ResultSet, ref RecordNumber))
                         return;
@@ -64,11 +64,11 @@ namespace Cydetec.His.Data
         public static void RefreshObjectMgr()
         {
             {
-                var withBlock = HisObjectsMgr;
+                var objectsMgr = HisObjectsMgr;
 
-                withBlock.DelayedRefreshSetTelefoonNummer();
-                withBlock.DelayedRefreshSetPersoonTelefoonNummer();
-                withBlock.DelayedRefreshSetHuisTelefoon();
+                objectsMgr.DelayedRefreshSetTelefoonNummer();
+                objectsMgr.DelayedRefreshSetPersoonTelefoonNummer();
+                objectsMgr.DelayedRefreshSetHuisTelefoon();
             }
         }
         public string Nummer 
@@ -305,7 +305,7 @@ namespace Cydetec.His.Data
 
 
             {
-                var withBlock = GlobalStuff.SvcHis();
+                var service = GlobalStuff.SvcHis();
                 string x = BaseGlobal.SessionId;
                 bool aIsActive = isActive;
 
@@ -313,7 +313,7 @@ namespace Cydetec.His.Data
                 DateTime argaMutatieDatum = MutatieDatum;
                 int argaMutatieUser = MutatieUser;
                 int argaUID = UID;
-                withBlock.AddExportTelefoonNummer(x, aIsActive, argaMutatieDatum, argaMutatieUser, ref argaUID, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(_Nummer));
+                service.AddExportTelefoonNummer(x, aIsActive, argaMutatieDatum, argaMutatieUser, ref argaUID, ref StatusCode, ref StatusString, ref NewId, HttpUtility.HtmlEncode(_Nummer));
                 // Copies the service-assigned UID back onto the object.
                 UID = argaUID;
             }
