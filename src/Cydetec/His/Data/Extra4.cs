@@ -73,14 +73,14 @@ namespace Cydetec.His.Data
         /// </summary>
         public override void FindSet(int id, ref Cydetec.Data.Shared.QuickResultSet ResultSet, ref int RecordNumber)
         {
-            { var withBlock = modHisObjectManager.HisObjectsMgr.MyListSetExtra4;
+            { var mgrList = modHisObjectManager.HisObjectsMgr.MyListSetExtra4;
                 int cnt = 0;
-                var loopTo = withBlock.Count - 1;
+                var loopTo = mgrList.Count - 1;
                 for (cnt = 0; cnt <= loopTo; cnt++)
                 {
                     // Each manager entry wraps its set in HisSet. The cast throws if an entry is
                     // not a MgrSetExtra4 holding a SetExtra4.
-                    var c = (SetExtra4)((MgrSetExtra4)withBlock[cnt]).HisSet;
+                    var c = (SetExtra4)((MgrSetExtra4)mgrList[cnt]).HisSet;
                     if (c.Contains(id, ref ResultSet, ref RecordNumber))
                     {
                         return;
