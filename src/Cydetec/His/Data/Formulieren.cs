@@ -41,8 +41,8 @@ namespace Cydetec.His.Data
                     string MeanQuery = "praktijkid:" + PraktijkId;
                     MeanQuery += " InstellingDefinitie:CydetecName:His_Formulier  ";
 
-					var _with1 = modHisObjectManager.HisObjectsMgr.SetPraktijkInstelling(MeanQuery);
-					foreach (PraktijkInstelling ple in _with1)
+					var praktijkInstellingen = modHisObjectManager.HisObjectsMgr.SetPraktijkInstelling(MeanQuery);
+					foreach (PraktijkInstelling ple in praktijkInstellingen)
 					{
 						string Naam = ple.SettingValue;
 
@@ -157,21 +157,20 @@ namespace Cydetec.His.Data
 				}
 			}
 
-			var _with2 = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:His_Formulier");
+			var instellingDefinities = modHisObjectManager.HisObjectsMgr.SetInstellingDefinitie("CydetecName:His_Formulier");
 			InstellingDefinitie InstellingDefinitie;
 
 			// Creates the His_Formulier setting definition the first time any form is stored.
-			if (_with2.Count == 0)
+			if (instellingDefinities.Count == 0)
 			{
 				InstellingDefinitie = new InstellingDefinitie();
-				var _with3 = InstellingDefinitie;
-				_with3.Empty();
-				_with3.CydetecName = "His_Formulier";
-				_with3.Store();
+				InstellingDefinitie.Empty();
+				InstellingDefinitie.CydetecName = "His_Formulier";
+				InstellingDefinitie.Store();
 			}
 			else
 			{
-				InstellingDefinitie = _with2.Item(0);
+				InstellingDefinitie = instellingDefinities.Item(0);
 			}
 
             string MeanQuery = "praktijkinstelling:(instellingdefinitieid:" + InstellingDefinitie.Id;
