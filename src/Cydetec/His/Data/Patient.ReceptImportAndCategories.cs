@@ -121,36 +121,33 @@ namespace Cydetec.His.Data
                     o.Dosering.StartDatum = Recept.Datum;
                 }
 
+                if (DateTime.Compare(o.Dosering.VerwachteEinddatum, DateTime.MinValue) == 0)
                 {
-                    var withBlock = o.Dosering;
-                    if (DateTime.Compare(withBlock.VerwachteEinddatum, DateTime.MinValue) == 0)
+                    string basisEenheid = "";
+                    var myDos = new Dosering(o.Dosering.Code);
+                    // The unit comes from the usage advice when it is filled. Otherwise it
+                    // comes from the generic product, but only when the GPK matches exactly
+                    // one product. If neither applies, the unit stays empty.
+                    if (o.Dosering.EenheidGebruiksadvies.Enumerator() == OBRIFEN.enumZIndex_EenheidGebruiksadvies.OBRIFEN_NietGevuld)
                     {
-                        string basisEenheid = "";
-                        var myDos = new Dosering(o.Dosering.Code);
-                        // The unit comes from the usage advice when it is filled. Otherwise it
-                        // comes from the generic product, but only when the GPK matches exactly
-                        // one product. If neither applies, the unit stays empty.
-                        if (o.Dosering.EenheidGebruiksadvies.Enumerator() == OBRIFEN.enumZIndex_EenheidGebruiksadvies.OBRIFEN_NietGevuld)
+                        if (!string.IsNullOrEmpty(o.Product.GPK))
                         {
-                            if (!string.IsNullOrEmpty(o.Product.GPK))
+                            SetGeneriekProduct mySetGeneriek = modZIndexObjectManager.ZIndexObjectsMgr.SetGeneriekProduct("GPKode:" + o.Product.GPK);
+                            if (mySetGeneriek.Count == 1)
                             {
-                                SetGeneriekProduct mySetGeneriek = modZIndexObjectManager.ZIndexObjectsMgr.SetGeneriekProduct("GPKode:" + o.Product.GPK);
-                                if (mySetGeneriek.Count == 1)
-                                {
-                                    basisEenheid = (mySetGeneriek.Item(0).BasiseenheidProduct().Code);
-                                }
+                                basisEenheid = (mySetGeneriek.Item(0).BasiseenheidProduct().Code);
                             }
                         }
-                        else
-                        {
-                            basisEenheid = o.Dosering.EenheidGebruiksadvies.CodeTekst();
-                        }
-                        // Days are computed from the quantity as a decimal string, such as "2.5"
-                        // for Aantal1000 2500. The end date is the start date plus that many days,
-                        // so a start on day 0 with 30 days ends on day 30.
-                        var AantalDagen = Dos.CalcAantalDagen(myDos, Conversions.ToString((double)o.Dosering.Aantal1000 / 1000d), basisEenheid, 60);
-                        o.Dosering.VerwachteEinddatum = o.Dosering.StartDatum.AddDays(AantalDagen);
                     }
+                    else
+                    {
+                        basisEenheid = o.Dosering.EenheidGebruiksadvies.CodeTekst();
+                    }
+                    // Days are computed from the quantity as a decimal string, such as "2.5"
+                    // for Aantal1000 2500. The end date is the start date plus that many days,
+                    // so a start on day 0 with 30 days ends on day 30.
+                    var AantalDagen = Dos.CalcAantalDagen(myDos, Conversions.ToString((double)o.Dosering.Aantal1000 / 1000d), basisEenheid, 60);
+                    o.Dosering.VerwachteEinddatum = o.Dosering.StartDatum.AddDays(AantalDagen);
                 }
 
                 myMedicatie.Einddatum = o.Dosering.VerwachteEinddatum;
