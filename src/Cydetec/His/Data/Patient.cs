@@ -594,8 +594,7 @@ namespace Cydetec.His.Data
 		{
 			var Ret = FeitOmschrijving;
 			char k = 'X';
-			ref var withBlock = ref Entiteiten;
-			int loopTo = withBlock.Length - 1;
+			int loopTo = Entiteiten.Length - 1;
 			for (int i = 0, loopTo1 = loopTo; i <= loopTo1; i++)
 			{
 				Ret = Ret.Replace("%" + Conversions.ToString(k) + "%", "%" + Entiteiten[i] + "%");
