@@ -30,15 +30,15 @@ namespace Cydetec.His.Data
 			// early instead of rebuilding again.
 			MaxChkSumIds.lastEpisodeChkSumMaxId = MaxChkSumIds.EpisodeChkSumMaxId;
 			{
-				var withBlock = _ListEpisode;
-				Monitor.Enter(withBlock);
+				var lockedList = _ListEpisode;
+				Monitor.Enter(lockedList);
 				try
 				{
 					_ListEpisode.Clear();
 				}
 				finally
 				{
-					Monitor.Exit(withBlock);
+					Monitor.Exit(lockedList);
 				}
 			}
 
@@ -69,8 +69,8 @@ namespace Cydetec.His.Data
 			}
 
 			{
-				var withBlock = MyListSetEpisode;
-				Monitor.Enter(withBlock);
+				var oldList = MyListSetEpisode;
+				Monitor.Enter(oldList);
 				try
 				{
 					// The lock is taken on the list object that was current before the swap, and
@@ -87,7 +87,7 @@ namespace Cydetec.His.Data
 				}
 				finally
 				{
-					Monitor.Exit(withBlock);
+					Monitor.Exit(oldList);
 				}
 			}
 		}
@@ -238,15 +238,15 @@ namespace Cydetec.His.Data
 			// does nothing.
 			MaxChkSumIds.lastDeelcontactRegelChkSumMaxId = MaxChkSumIds.DeelcontactRegelChkSumMaxId;
 			{
-				var withBlock = _ListDeelcontactRegel;
-				Monitor.Enter(withBlock);
+				var lockedList = _ListDeelcontactRegel;
+				Monitor.Enter(lockedList);
 				try
 				{
 					_ListDeelcontactRegel.Clear();
 				}
 				finally
 				{
-					Monitor.Exit(withBlock);
+					Monitor.Exit(lockedList);
 				}
 			}
 
@@ -273,8 +273,8 @@ namespace Cydetec.His.Data
 			}
 
 			{
-				var withBlock = MyListSetDeelcontactRegel;
-				Monitor.Enter(withBlock);
+				var oldList = MyListSetDeelcontactRegel;
+				Monitor.Enter(oldList);
 				try
 				{
 					// The new list replaces the old one under the lock. Sets handed out earlier
@@ -288,7 +288,7 @@ namespace Cydetec.His.Data
 				}
 				finally
 				{
-					Monitor.Exit(withBlock);
+					Monitor.Exit(oldList);
 				}
 			}
 		}
@@ -423,15 +423,15 @@ namespace Cydetec.His.Data
 			// Storing the id first makes repeated calls for the same id no-ops.
 			MaxChkSumIds.lastVerwijzingChkSumMaxId = MaxChkSumIds.VerwijzingChkSumMaxId;
 			{
-				var withBlock = _ListVerwijzing;
-				Monitor.Enter(withBlock);
+				var lockedList = _ListVerwijzing;
+				Monitor.Enter(lockedList);
 				try
 				{
 					_ListVerwijzing.Clear();
 				}
 				finally
 				{
-					Monitor.Exit(withBlock);
+					Monitor.Exit(lockedList);
 				}
 			}
 
@@ -458,8 +458,8 @@ namespace Cydetec.His.Data
 			}
 
 			{
-				var withBlock = MyListSetVerwijzing;
-				Monitor.Enter(withBlock);
+				var oldList = MyListSetVerwijzing;
+				Monitor.Enter(oldList);
 				try
 				{
 					// Swapped under the lock, and listeners are notified before the lock is
@@ -471,7 +471,7 @@ namespace Cydetec.His.Data
 				}
 				finally
 				{
-					Monitor.Exit(withBlock);
+					Monitor.Exit(oldList);
 				}
 			}
 		}
@@ -597,15 +597,15 @@ namespace Cydetec.His.Data
 			// id return early.
 			MaxChkSumIds.lastCorrespondentieChkSumMaxId = MaxChkSumIds.CorrespondentieChkSumMaxId;
 			{
-				var withBlock = _ListCorrespondentie;
-				Monitor.Enter(withBlock);
+				var lockedList = _ListCorrespondentie;
+				Monitor.Enter(lockedList);
 				try
 				{
 					_ListCorrespondentie.Clear();
 				}
 				finally
 				{
-					Monitor.Exit(withBlock);
+					Monitor.Exit(lockedList);
 				}
 			}
 
@@ -632,8 +632,8 @@ namespace Cydetec.His.Data
 			}
 
 			{
-				var withBlock = MyListSetCorrespondentie;
-				Monitor.Enter(withBlock);
+				var oldList = MyListSetCorrespondentie;
+				Monitor.Enter(oldList);
 				try
 				{
 					// Listeners are notified inside the lock right after the swap.
@@ -644,7 +644,7 @@ namespace Cydetec.His.Data
 				}
 				finally
 				{
-					Monitor.Exit(withBlock);
+					Monitor.Exit(oldList);
 				}
 			}
 		}
@@ -767,15 +767,15 @@ namespace Cydetec.His.Data
 
 			MaxChkSumIds.lastMedicatieChkSumMaxId = MaxChkSumIds.MedicatieChkSumMaxId;
 			{
-				var withBlock = _ListMedicatie;
-				Monitor.Enter(withBlock);
+				var lockedList = _ListMedicatie;
+				Monitor.Enter(lockedList);
 				try
 				{
 					_ListMedicatie.Clear();
 				}
 				finally
 				{
-					Monitor.Exit(withBlock);
+					Monitor.Exit(lockedList);
 				}
 			}
 
@@ -804,8 +804,8 @@ namespace Cydetec.His.Data
 			}
 
 			{
-				var withBlock = MyListSetMedicatie;
-				Monitor.Enter(withBlock);
+				var oldList = MyListSetMedicatie;
+				Monitor.Enter(oldList);
 				try
 				{
 					MyListSetMedicatie = NewSetList;
@@ -816,7 +816,7 @@ namespace Cydetec.His.Data
 				}
 				finally
 				{
-					Monitor.Exit(withBlock);
+					Monitor.Exit(oldList);
 				}
 			}
 		}
