@@ -35,16 +35,16 @@ namespace Cydetec.His.Data
                 retSet.Q = Query;
                 retSet.OrderBy = OrderBy;
                 retSet.Options = Options;
-                var _with1 = new MgrSetPatientMemo();
-                _with1.Query = Query;
-                _with1.OrderBy = OrderBy;
-                _with1.Options = Options;
-                _with1.HisSet = retSet;
-                _with1.Loaded = false;
+                var mgr = new MgrSetPatientMemo();
+                mgr.Query = Query;
+                mgr.OrderBy = OrderBy;
+                mgr.Options = Options;
+                mgr.HisSet = retSet;
+                mgr.Loaded = false;
                 // The creator holds the first reference, and every later lookup that matches adds
                 // one.
-                _with1.ReferenceCount = 1;
-                MyListSetPatientMemo.Add(_with1);
+                mgr.ReferenceCount = 1;
+                MyListSetPatientMemo.Add(mgr);
             }
 
             // Raised on both the reuse path and the create path, so listeners see every request.
@@ -106,14 +106,14 @@ namespace Cydetec.His.Data
                 NewSet.Q = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).Query;
                 NewSet.OrderBy = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).OrderBy;
                 NewSet.Options = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).Options;
-                var _with2 = new MgrSetMedewerkerMemo();
-                _with2.Query = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).Query;
-                _with2.OrderBy = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).OrderBy;
-                _with2.Options = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).Options;
-                _with2.HisSet = NewSet;
-                _with2.Loaded = false;
-                _with2.ReferenceCount = 1;
-                newMyListSetMedewerkerMemo.Add(_with2);
+                var mgr = new MgrSetMedewerkerMemo();
+                mgr.Query = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).Query;
+                mgr.OrderBy = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).OrderBy;
+                mgr.Options = ((MgrSetMedewerkerMemo)MyListSetMedewerkerMemo[i]).Options;
+                mgr.HisSet = NewSet;
+                mgr.Loaded = false;
+                mgr.ReferenceCount = 1;
+                newMyListSetMedewerkerMemo.Add(mgr);
             }
 
             // The lock is taken on the old list object. The event is raised while that lock is
@@ -207,15 +207,15 @@ namespace Cydetec.His.Data
                 retSet.Q = Query;
                 retSet.OrderBy = OrderBy;
                 retSet.Options = Options;
-                var _with3 = new MgrSetMedewerkerMemo();
-                _with3.Query = Query;
-                _with3.OrderBy = OrderBy;
-                _with3.Options = Options;
-                _with3.HisSet = retSet;
-                _with3.Loaded = false;
+                var mgr = new MgrSetMedewerkerMemo();
+                mgr.Query = Query;
+                mgr.OrderBy = OrderBy;
+                mgr.Options = Options;
+                mgr.HisSet = retSet;
+                mgr.Loaded = false;
                 // A new entry starts with a count of 1 for the caller that created it.
-                _with3.ReferenceCount = 1;
-                MyListSetMedewerkerMemo.Add(_with3);
+                mgr.ReferenceCount = 1;
+                MyListSetMedewerkerMemo.Add(mgr);
             }
 
             RaiseStatusChanged();
@@ -263,14 +263,14 @@ namespace Cydetec.His.Data
                 NewSet.Q = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).Query;
                 NewSet.OrderBy = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).OrderBy;
                 NewSet.Options = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).Options;
-                var _with4 = new MgrSetGebruikersInstellingBig();
-                _with4.Query = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).Query;
-                _with4.OrderBy = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).OrderBy;
-                _with4.Options = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).Options;
-                _with4.HisSet = NewSet;
-                _with4.Loaded = false;
-                _with4.ReferenceCount = 1;
-                newMyListSetGebruikersInstellingBig.Add(_with4);
+                var mgr = new MgrSetGebruikersInstellingBig();
+                mgr.Query = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).Query;
+                mgr.OrderBy = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).OrderBy;
+                mgr.Options = ((MgrSetGebruikersInstellingBig)MyListSetGebruikersInstellingBig[i]).Options;
+                mgr.HisSet = NewSet;
+                mgr.Loaded = false;
+                mgr.ReferenceCount = 1;
+                newMyListSetGebruikersInstellingBig.Add(mgr);
             }
 
             // The new list is swapped in under a lock on the outgoing list, and the event is
@@ -353,14 +353,14 @@ namespace Cydetec.His.Data
                 retSet.Q = Query;
                 retSet.OrderBy = OrderBy;
                 retSet.Options = Options;
-                var _with5 = new MgrSetGebruikersInstellingBig();
-                _with5.Query = Query;
-                _with5.OrderBy = OrderBy;
-                _with5.Options = Options;
-                _with5.HisSet = retSet;
-                _with5.Loaded = false;
-                _with5.ReferenceCount = 1;
-                MyListSetGebruikersInstellingBig.Add(_with5);
+                var mgr = new MgrSetGebruikersInstellingBig();
+                mgr.Query = Query;
+                mgr.OrderBy = OrderBy;
+                mgr.Options = Options;
+                mgr.HisSet = retSet;
+                mgr.Loaded = false;
+                mgr.ReferenceCount = 1;
+                MyListSetGebruikersInstellingBig.Add(mgr);
             }
 
             RaiseStatusChanged();
@@ -506,14 +506,14 @@ namespace Cydetec.His.Data
                 retSet.Q = Query;
                 retSet.OrderBy = OrderBy;
                 retSet.Options = Options;
-                var _with6 = new MgrSetWikiPage();
-                _with6.Query = Query;
-                _with6.OrderBy = OrderBy;
-                _with6.Options = Options;
-                _with6.HisSet = retSet;
-                _with6.Loaded = false;
-                _with6.ReferenceCount = 1;
-                MyListSetWikiPage.Add(_with6);
+                var mgr = new MgrSetWikiPage();
+                mgr.Query = Query;
+                mgr.OrderBy = OrderBy;
+                mgr.Options = Options;
+                mgr.HisSet = retSet;
+                mgr.Loaded = false;
+                mgr.ReferenceCount = 1;
+                MyListSetWikiPage.Add(mgr);
             }
 
             RaiseStatusChanged();
@@ -652,15 +652,15 @@ namespace Cydetec.His.Data
                 retSet.Q = Query;
                 retSet.OrderBy = OrderBy;
                 retSet.Options = Options;
-                var _with7 = new MgrSetPatientWiki();
-                _with7.Query = Query;
-                _with7.OrderBy = OrderBy;
-                _with7.Options = Options;
-                _with7.HisSet = retSet;
-                _with7.Loaded = false;
-                _with7.ReferenceCount = 1;
+                var mgr = new MgrSetPatientWiki();
+                mgr.Query = Query;
+                mgr.OrderBy = OrderBy;
+                mgr.Options = Options;
+                mgr.HisSet = retSet;
+                mgr.Loaded = false;
+                mgr.ReferenceCount = 1;
                 // Registered with a count of 1 for this first caller.
-                MyListSetPatientWiki.Add(_with7);
+                MyListSetPatientWiki.Add(mgr);
             }
 
             RaiseStatusChanged();
