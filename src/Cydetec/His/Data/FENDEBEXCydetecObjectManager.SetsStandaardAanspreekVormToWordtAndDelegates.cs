@@ -29,7 +29,7 @@ namespace Cydetec.His.Data
                 if ((Operators.CompareString(((MgrSetStandaardFunctietoets)MyListSetStandaardFunctietoets[i]).Query, Query, false) == 0) & ((Operators.CompareString(((MgrSetStandaardFunctietoets)MyListSetStandaardFunctietoets[i]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetStandaardFunctietoets)MyListSetStandaardFunctietoets[i]).Options, Options, false) == 0)))
                 {
                     tempSetStandaardFunctietoets = (SetStandaardFunctietoets)((MgrSetStandaardFunctietoets)MyListSetStandaardFunctietoets[i]).HisSet;
-                    { var withBlock = (MgrSetStandaardFunctietoets)MyListSetStandaardFunctietoets[i]; withBlock.ReferenceCount += 1; }
+                    { var mgr = (MgrSetStandaardFunctietoets)MyListSetStandaardFunctietoets[i]; mgr.ReferenceCount += 1; }
                 }
             }
 
@@ -239,7 +239,7 @@ namespace Cydetec.His.Data
                 if ((Operators.CompareString(((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).Query, Query, false) == 0) & ((Operators.CompareString(((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).Options, Options, false) == 0)))
                 {
                     tempSetStandaardAanspreekVorm = (SetStandaardAanspreekVorm)((MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]).HisSet;
-                    { var withBlock = (MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]; withBlock.ReferenceCount += 1; }
+                    { var mgr = (MgrSetStandaardAanspreekVorm)MyListSetStandaardAanspreekVorm[i]; mgr.ReferenceCount += 1; }
                 }
             }
 
@@ -436,7 +436,7 @@ namespace Cydetec.His.Data
                 if ((Operators.CompareString(((MgrSetWordt)MyListSetWordt[i]).Query, Query, false) == 0) & ((Operators.CompareString(((MgrSetWordt)MyListSetWordt[i]).OrderBy, OrderBy, false) == 0) & (Operators.CompareString(((MgrSetWordt)MyListSetWordt[i]).Options, Options, false) == 0)))
                 {
                     tempSetWordt = (SetWordt)((MgrSetWordt)MyListSetWordt[i]).HisSet;
-                    { var withBlock = (MgrSetWordt)MyListSetWordt[i]; withBlock.ReferenceCount += 1; }
+                    { var mgr = (MgrSetWordt)MyListSetWordt[i]; mgr.ReferenceCount += 1; }
                 }
             }
 

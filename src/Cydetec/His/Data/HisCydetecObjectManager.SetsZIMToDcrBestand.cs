@@ -42,11 +42,11 @@ namespace Cydetec.His.Data
                 )
                 {
                     aReturn = (SetZIM) ((MgrSetZIM) MyListSetZIM[i]).HisSet;
-                    var withBlock = (MgrSetZIM) MyListSetZIM[i];
+                    var mgr = (MgrSetZIM) MyListSetZIM[i];
                     // Shared sets are reference-counted. A caller that gets an existing set adds
                     // one holder, so three callers with the same triple share one set and leave
                     // the count at 3.
-                    withBlock.ReferenceCount = withBlock.ReferenceCount + 1;
+                    mgr.ReferenceCount = mgr.ReferenceCount + 1;
                 }
                 i = i + 1;
             }
@@ -271,8 +271,8 @@ namespace Cydetec.His.Data
                 if ( Operators.CompareString(((MgrSetAORTAlog) MyListSetAORTAlog[i]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetAORTAlog) MyListSetAORTAlog[i]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetAORTAlog) MyListSetAORTAlog[i]).Options, Options, false) == 0 )
                 {
                     aReturn = (SetAORTAlog) ((MgrSetAORTAlog) MyListSetAORTAlog[i]).HisSet;
-                    var withBlock = (MgrSetAORTAlog) MyListSetAORTAlog[i];
-                    withBlock.ReferenceCount = withBlock.ReferenceCount + 1;
+                    var mgr = (MgrSetAORTAlog) MyListSetAORTAlog[i];
+                    mgr.ReferenceCount = mgr.ReferenceCount + 1;
                 }
                 i = i + 1;
             }
@@ -474,8 +474,8 @@ namespace Cydetec.His.Data
                 if ( Operators.CompareString(((MgrSetTMLDefinitions) MyListSetTMLDefinitions[i]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetTMLDefinitions) MyListSetTMLDefinitions[i]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetTMLDefinitions) MyListSetTMLDefinitions[i]).Options, Options, false) == 0 )
                 {
                     aReturn = (SetTMLDefinitions) ((MgrSetTMLDefinitions) MyListSetTMLDefinitions[i]).HisSet;
-                    var withBlock = (MgrSetTMLDefinitions) MyListSetTMLDefinitions[i];
-                    withBlock.ReferenceCount = withBlock.ReferenceCount + 1;
+                    var mgr = (MgrSetTMLDefinitions) MyListSetTMLDefinitions[i];
+                    mgr.ReferenceCount = mgr.ReferenceCount + 1;
                 }
                 i = i + 1;
             }
@@ -667,8 +667,8 @@ namespace Cydetec.His.Data
                 if ( Operators.CompareString(((MgrSetMandaat) MyListSetMandaat[i]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetMandaat) MyListSetMandaat[i]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetMandaat) MyListSetMandaat[i]).Options, Options, false) == 0 )
                 {
                     aReturn = (SetMandaat) ((MgrSetMandaat) MyListSetMandaat[i]).HisSet;
-                    var withBlock = (MgrSetMandaat) MyListSetMandaat[i];
-                    withBlock.ReferenceCount = withBlock.ReferenceCount + 1;
+                    var mgr = (MgrSetMandaat) MyListSetMandaat[i];
+                    mgr.ReferenceCount = mgr.ReferenceCount + 1;
                 }
                 i = i + 1;
             }
@@ -859,8 +859,8 @@ namespace Cydetec.His.Data
                 if ( Operators.CompareString(((MgrSetTelefoonBoekContact) MyListSetTelefoonBoekContact[i]).Query, Query, false) == 0 & Operators.CompareString(((MgrSetTelefoonBoekContact) MyListSetTelefoonBoekContact[i]).OrderBy, OrderBy, false) == 0 & Operators.CompareString(((MgrSetTelefoonBoekContact) MyListSetTelefoonBoekContact[i]).Options, Options, false) == 0 )
                 {
                     aReturn = (SetTelefoonBoekContact) ((MgrSetTelefoonBoekContact) MyListSetTelefoonBoekContact[i]).HisSet;
-                    var withBlock = (MgrSetTelefoonBoekContact) MyListSetTelefoonBoekContact[i];
-                    withBlock.ReferenceCount = withBlock.ReferenceCount + 1;
+                    var mgr = (MgrSetTelefoonBoekContact) MyListSetTelefoonBoekContact[i];
+                    mgr.ReferenceCount = mgr.ReferenceCount + 1;
                 }
                 i = i + 1;
             }

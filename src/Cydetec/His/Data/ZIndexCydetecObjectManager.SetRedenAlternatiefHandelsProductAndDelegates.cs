@@ -32,10 +32,10 @@ namespace Cydetec.His.Data
                 {
                     Set = (SetRedenAlternatiefVoorschrijfproduct)((MgrSetRedenAlternatiefVoorschrijfproduct)MyListSetRedenAlternatiefVoorschrijfproduct[i]).HisSet;
                     {
-                        var withBlock = (MgrSetRedenAlternatiefVoorschrijfproduct)MyListSetRedenAlternatiefVoorschrijfproduct[i];
+                        var mgr = (MgrSetRedenAlternatiefVoorschrijfproduct)MyListSetRedenAlternatiefVoorschrijfproduct[i];
                         // Each hit adds one reference. Two callers asking for the same triple
                         // share one set object, and the entry's count becomes 2.
-                        withBlock.ReferenceCount = withBlock.ReferenceCount + 1;
+                        mgr.ReferenceCount = mgr.ReferenceCount + 1;
                     }
                 }
             }
@@ -192,8 +192,8 @@ namespace Cydetec.His.Data
                 {
                     Set = (SetRedenAlternatiefHandelsProduct)((MgrSetRedenAlternatiefHandelsProduct)MyListSetRedenAlternatiefHandelsProduct[i]).HisSet;
                     {
-                        var withBlock = (MgrSetRedenAlternatiefHandelsProduct)MyListSetRedenAlternatiefHandelsProduct[i];
-                        withBlock.ReferenceCount = withBlock.ReferenceCount + 1;
+                        var mgr = (MgrSetRedenAlternatiefHandelsProduct)MyListSetRedenAlternatiefHandelsProduct[i];
+                        mgr.ReferenceCount = mgr.ReferenceCount + 1;
                     }
                 }
             }

@@ -30,10 +30,10 @@ namespace Cydetec.His.Data
                     // manager, not a copy. Every caller with the same key therefore sees the same
                     // loaded data.
                     setAllergieDef = (SetAllergieDef)((MgrSetAllergieDef)this.MyListSetAllergieDef[i]).HisSet;
-                    var withBlock = (MgrSetAllergieDef)this.MyListSetAllergieDef[i];
+                    var mgr = (MgrSetAllergieDef)this.MyListSetAllergieDef[i];
                     // Each request for an existing set adds one reference. Three calls with the
                     // same key leave ReferenceCount at 3: 1 from creation plus 2 from reuse.
-                    withBlock.ReferenceCount = withBlock.ReferenceCount + 1;
+                    mgr.ReferenceCount = mgr.ReferenceCount + 1;
                 }
             }
 
@@ -251,8 +251,8 @@ namespace Cydetec.His.Data
                     (((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).Options == Options))
                 {
                     setHandelsProduct = (SetHandelsProduct)((MgrSetHandelsProduct)this.MyListSetHandelsProduct[i]).HisSet;
-                    var withBlock = (MgrSetHandelsProduct)this.MyListSetHandelsProduct[i];
-                    withBlock.ReferenceCount = withBlock.ReferenceCount + 1;
+                    var mgr = (MgrSetHandelsProduct)this.MyListSetHandelsProduct[i];
+                    mgr.ReferenceCount = mgr.ReferenceCount + 1;
                 }
             }
 
@@ -430,8 +430,8 @@ namespace Cydetec.His.Data
                     (((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).Options == Options))
                 {
                     setVoorschrijfProduct = (SetVoorschrijfProduct)((MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i]).HisSet;
-                    var withBlock = (MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i];
-                    withBlock.ReferenceCount = withBlock.ReferenceCount + 1;
+                    var mgr = (MgrSetVoorschrijfProduct)this.MyListSetVoorschrijfProduct[i];
+                    mgr.ReferenceCount = mgr.ReferenceCount + 1;
                 }
             }
 
@@ -606,8 +606,8 @@ namespace Cydetec.His.Data
                     (((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).Options == Options))
                 {
                     setTijdseenheid = (SetTijdseenheid)((MgrSetTijdseenheid)this.MyListSetTijdseenheid[i]).HisSet;
-                    var withBlock = (MgrSetTijdseenheid)this.MyListSetTijdseenheid[i];
-                    withBlock.ReferenceCount = withBlock.ReferenceCount + 1;
+                    var mgr = (MgrSetTijdseenheid)this.MyListSetTijdseenheid[i];
+                    mgr.ReferenceCount = mgr.ReferenceCount + 1;
                 }
             }
 
@@ -782,8 +782,8 @@ namespace Cydetec.His.Data
                     (((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).Options == Options))
                 {
                     setEenheidGebruiksadvies = (SetEenheidGebruiksadvies)((MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i]).HisSet;
-                    var withBlock = (MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i];
-                    withBlock.ReferenceCount = withBlock.ReferenceCount + 1;
+                    var mgr = (MgrSetEenheidGebruiksadvies)this.MyListSetEenheidGebruiksadvies[i];
+                    mgr.ReferenceCount = mgr.ReferenceCount + 1;
                 }
             }
 
