@@ -145,8 +145,8 @@ namespace Cydetec.His.Data {
             string Unk18 = "";
             tetrareply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref Unk18);
             {
-                var withBlock = new ResultSet();
-                withBlock.SetXmlResults(Unk18);
+                var resultSet = new ResultSet();
+                resultSet.SetXmlResults(Unk18);
             }
         }
         public void EditMailbox(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string InOut, string MailID, int FollowupNumber, string CydetecObjecttype, string CydetecObjectbody, bool IsRead, bool isReplied, int FromMailContactId, int ToMailContactId, int MailAccountId) {
@@ -205,8 +205,8 @@ namespace Cydetec.His.Data {
             string Unk10 = "";
             tetrareply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref Unk10);
             {
-                var withBlock = new ResultSet();
-                withBlock.SetXmlResults(Unk10);
+                var resultSet = new ResultSet();
+                resultSet.SetXmlResults(Unk10);
             }
         }
         public void EditMailContact(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Name, string Description, string Reference, string Mailadres, int MailAccountId) {
@@ -265,8 +265,8 @@ namespace Cydetec.His.Data {
             string Unk12 = "";
             tetrareply.AnswerAdd(ref StatusCode, ref StatusString, ref NewId, ref Uid, ref Unk12);
             {
-                var withBlock = new ResultSet();
-                withBlock.SetXmlResults(Unk12);
+                var resultSet = new ResultSet();
+                resultSet.SetXmlResults(Unk12);
             }
         }
         public void EditMailAccount(string SessionId, ref int StatusCode, ref string StatusString, int TargetId, string Account, string Password, string SMTP, int SMTPPort, string POP3, int POP3Port, string Mailadres) {
