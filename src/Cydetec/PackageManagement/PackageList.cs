@@ -70,8 +70,8 @@ namespace Cydetec.PackageManagement
                     }
                     else
                     {
-                        // An existing Downloadable or other status combined with a new available
-                        // entry is not handled here.
+                        // Any other existing status combined with a new available entry is not
+                        // handled here.
                         throw new System.NotSupportedException();
                     }
                 }
