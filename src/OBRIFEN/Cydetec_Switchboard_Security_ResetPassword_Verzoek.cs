@@ -191,7 +191,7 @@ namespace OBRIFEN
 				else
 					Tekst.Append("<OntvangerEntiteit />");
 				if (this._MailToken != null)
-					Tekst.Append("<MailToken>" + this._MailToken + "</MailToken>");
+					Tekst.Append("<MailToken>" + System.Security.SecurityElement.Escape(this._MailToken) + "</MailToken>");
 				else
 					Tekst.Append("<MailToken />");
 				if (this._SMS != null)

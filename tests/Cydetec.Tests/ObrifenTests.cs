@@ -391,6 +391,9 @@ namespace Cydetec.Tests
             var doc = new XmlDocument();
             doc.LoadXml("<Bericht>" + mail.XMLInnerText("") + "</Bericht>");
             Assert.Equal("Uitslag & advies", doc.DocumentElement["Onderwerp"].InnerText);
+            var reset = new Cydetec_Switchboard_Security_ResetPassword_Verzoek(new OBRIFEN_Communicatie_Identificatie_Anoniem(), "", "", "a<b&c", "", "");
+            doc.LoadXml("<Bericht>" + reset.XMLInnerText("") + "</Bericht>");
+            Assert.Equal("a<b&c", doc.DocumentElement["MailToken"].InnerText);
 
             var los = new OBRIFEN_Communicatie_Multi_LosAntwoord();
             Assert.EndsWith(los.XMLInnerText("/Antwoord"), los.XMLInnerText(""));
