@@ -22,11 +22,14 @@ namespace OBRIFEN
 		{
 			_AGBArts = "012345678";
 			// The name and Code are derived from Id: with Id 42 they become "Zorgverlener 42" and
-			// "Z42". Email, Telefoonnummer, BIGNummer and Specialisme are left unchanged.
+			// "Z42". Email, Telefoonnummer and BIGNummer are emptied; Specialisme is left unchanged.
 			this._Naam.Anonimiseer("Zorgverlener " + Id.ToString().ToString());
 			_Functie = FENDEBEX_Functie.OBRIFEN_NietGevuld;
 			_UZI = "99999999";
 			_Code = "Z" + Id.ToString().ToString();
+			_Email = "";
+			_Telefoonnummer = "";
+			_BIGNummer = "";
 		}
 
 		 public override string OBRIFENIdentifier()

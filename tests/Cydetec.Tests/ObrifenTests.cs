@@ -251,9 +251,15 @@ namespace Cydetec.Tests
             Assert.Equal(359, patient.LeeftijdMaanden());
             Assert.Equal("Jan de Vries", patient.VolledigeNaam());
 
+            var arts = new His_Zorgverlener();
+            arts.Email = "arts@praktijk.nl";
+            arts.Telefoonnummer = "020-1234567";
+            arts.BIGNummer = "12345678901";
+            patient.Administratief.Zorgverleners.Add(arts);
             patient.Anonimiseer("Anoniem", "Straat");
             Assert.Equal("Anoniem", patient.VolledigeNaam());
             Assert.Equal("123456789", patient.Administratief.BSN);
+            Assert.Equal("", arts.Email + arts.Telefoonnummer + arts.BIGNummer);
         }
 
         [Fact]
