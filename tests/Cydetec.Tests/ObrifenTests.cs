@@ -251,9 +251,15 @@ namespace Cydetec.Tests
             Assert.Equal(359, patient.LeeftijdMaanden());
             Assert.Equal("Jan de Vries", patient.VolledigeNaam());
 
+            var arts = new His_Zorgverlener();
+            arts.Email = "arts@praktijk.nl";
+            arts.Telefoonnummer = "020-1234567";
+            arts.BIGNummer = "12345678901";
+            patient.Administratief.Zorgverleners.Add(arts);
             patient.Anonimiseer("Anoniem", "Straat");
             Assert.Equal("Anoniem", patient.VolledigeNaam());
             Assert.Equal("123456789", patient.Administratief.BSN);
+            Assert.Equal("", arts.Email + arts.Telefoonnummer + arts.BIGNummer);
         }
 
         [Fact]
@@ -391,6 +397,9 @@ namespace Cydetec.Tests
             var doc = new XmlDocument();
             doc.LoadXml("<Bericht>" + mail.XMLInnerText("") + "</Bericht>");
             Assert.Equal("Uitslag & advies", doc.DocumentElement["Onderwerp"].InnerText);
+            var reset = new Cydetec_Switchboard_Security_ResetPassword_Verzoek(new OBRIFEN_Communicatie_Identificatie_Anoniem(), "", "", "a<b&c", "", "");
+            doc.LoadXml("<Bericht>" + reset.XMLInnerText("") + "</Bericht>");
+            Assert.Equal("a<b&c", doc.DocumentElement["MailToken"].InnerText);
 
             var los = new OBRIFEN_Communicatie_Multi_LosAntwoord();
             Assert.EndsWith(los.XMLInnerText("/Antwoord"), los.XMLInnerText(""));
