@@ -407,5 +407,16 @@ namespace Cydetec.Tests
             Assert.Equal("abc", session.GetPropertyByName("loginsessionid"));
             Assert.ThrowsAny<SqlException>(() => session.Store());
         }
+
+        [Fact]
+        public void AnInvoiceNumberSetBeforeTheDescriptionKeepsItsOwnSlot()
+        {
+            var invoice = new factuur();
+            invoice.Factuurnummer = "F1";
+            invoice.Referentie = "R1";
+            Assert.Equal("", invoice.Description);
+            Assert.Equal("F1", invoice.Factuurnummer);
+            Assert.Equal("R1", invoice.Referentie);
+        }
     }
 }

@@ -281,9 +281,9 @@ namespace Cydetec.FIN.Data {
 				values = Microsoft.VisualBasic.Strings.Split(StoredDescription, "|||");
 			}
 			values[nr] = _desc;
-			StoredDescription = "";
+			StoredDescription = null;
 			foreach(string value in values) {
-				if (StoredDescription == "") StoredDescription = value;
+				if (StoredDescription == null) StoredDescription = value;
 				else StoredDescription += "|||" + value;
 			}
 		}
