@@ -205,6 +205,20 @@ namespace Cydetec.Tests
             }
         }
 
+        [Fact]
+        public void HttpServerAnswersAGetWithoutLength()
+        {
+            // A standard client sends no Content-Length with a GET.
+            int port = Cydetec.Framework.Net.LocalPort.GetAvailableLocalPort(23000, 24000);
+            var serverParms = new Cydetec.Framework.Http.HttpServer.StartupParameters { Port = port, ReceiveTimeout = 5000, SendTimeout = 5000, KeepAlive = true };
+            using (var server = Cydetec.Framework.Http.HttpServer.Create(serverParms))
+            {
+                server.Provider = new EchoProvider();
+                System.Threading.Thread.Sleep(200);
+                Assert.Equal("GET /plain: ", new System.Net.WebClient { Proxy = null }.DownloadString("http://127.0.0.1:" + port + "/plain"));
+            }
+        }
+
         #endregion
 
         #region Barcode

@@ -153,6 +153,11 @@ namespace Cydetec.Framework.Http
             {
                 ReadContentNormal(result, reader, reporter);
             }
+            else if (result is HttpRequest || System.Text.RegularExpressions.Regex.IsMatch(result.StatusLine, @"^HTTP/\S+ (1\d\d|204|304)\b"))
+            {
+                // without a length a request has no body, nor has a 1xx, 204 or 304 response
+                result.Body = new byte[0];
+            }
             else
             {
                 ReadContentWithoutLength(result, reader, readLine);
