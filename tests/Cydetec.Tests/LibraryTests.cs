@@ -124,11 +124,11 @@ namespace Cydetec.Tests
         public void BulkSmsIsPostedToAStandardHttpServer()
         {
             string url, query = null;
-            using (Serve(out url, c => { query = c.Request.HttpMethod + " " + c.Request.QueryString["msisdn"]; Write(c, "0|IN_PROGRESS|1"); }))
+            using (Serve(out url, c => { query = c.Request.HttpMethod + " " + c.Request.Url.Query + new StreamReader(c.Request.InputStream).ReadToEnd(); Write(c, "0|IN_PROGRESS|1"); }))
             {
                 var sms = new Cydetec.Framework.SMS.SMSMessage { URL = url, Username = "u", Password = "p", Message = "Afspraak morgen", Recipients = { "31 612345678" } };
                 Assert.Equal(Cydetec.Framework.SMS.BulkSMSStatusCode.OK, sms.Send());
-                Assert.Equal("POST 31612345678", query);
+                Assert.Equal("POST username=u&password=p&message=Afspraak+morgen&want_report=0&routing_group=2&strip_dup_recipients=1&msisdn=31612345678", query);
             }
         }
     }

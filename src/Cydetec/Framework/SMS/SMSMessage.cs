@@ -26,7 +26,7 @@ namespace Cydetec.Framework.SMS {
             set { _Recipients = value; }
         }
 
-        private string _URL = "http://bulksms.vsms.net:5567/eapi/submission/send_sms/2/2.0";
+        private string _URL = "https://bulksms.vsms.net/eapi/submission/send_sms/2/2.0";
         public string URL {
             get { return _URL; }
             set { _URL = value; }
@@ -64,13 +64,16 @@ namespace Cydetec.Framework.SMS {
         }
 
         private BulkSMSStatusCode Send(List<string> recipients) {
-            string requestString = string.Format("{0}?username={1}&password={2}&message={3}&want_report=0&routing_group=2&strip_dup_recipients=1&msisdn={4}",
-                URL, HttpUtility.UrlEncode(Username), HttpUtility.UrlEncode(Password), HttpUtility.UrlEncode(Message), 
+            string requestString = string.Format("username={0}&password={1}&message={2}&want_report=0&routing_group=2&strip_dup_recipients=1&msisdn={3}",
+                HttpUtility.UrlEncode(Username), HttpUtility.UrlEncode(Password), HttpUtility.UrlEncode(Message), 
                 recipients.Select(r => r.Replace(" ", "")).ToSeparatedList(","));
             if (!string.IsNullOrEmpty(Sender)) requestString += "&sender=" + HttpUtility.UrlEncode(Sender);
-            WebRequest wr = WebRequest.Create(requestString);
+            byte[] body = System.Text.Encoding.UTF8.GetBytes(requestString);
+            WebRequest wr = WebRequest.Create(URL);
             wr.Method = "POST";
-            wr.ContentLength = 0;
+            wr.ContentType = "application/x-www-form-urlencoded";
+            wr.ContentLength = body.Length;
+            using (Stream stream = wr.GetRequestStream()) stream.Write(body, 0, body.Length);
 
             WebResponse response = wr.GetResponse();
 
