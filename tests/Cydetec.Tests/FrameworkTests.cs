@@ -219,6 +219,15 @@ namespace Cydetec.Tests
             }
         }
 
+        [Fact]
+        public void HttpHelperTryParseFailsOnTextWithoutAStatusLine()
+        {
+            Cydetec.Framework.Http.HttpMessageBase message;
+            Assert.True(Cydetec.Framework.Http.HttpHelper.TryParse("HTTP/1.1 200 OK\r\nServer: x\r\n\r\nbody", out message));
+            Assert.False(Cydetec.Framework.Http.HttpHelper.TryParse("", out message));
+            Assert.False(Cydetec.Framework.Http.HttpHelper.TryParse(null, out message));
+        }
+
         #endregion
 
         #region Barcode

@@ -8,15 +8,16 @@ namespace Cydetec.Framework.Http
         //< static methods
         public static bool TryParse(string http, out HttpMessageBase message)
         {
+            if (http == null) { message = null; return false; }
             if (http.ToUpper().StartsWith("HTTP"))
             {
                 message = HttpMessageBase.Parse<HttpResponse>(http);
-                return true;
+                return !string.IsNullOrEmpty(message.StatusLine);
             }
             else
             {
                 message = HttpMessageBase.Parse<HttpRequest>(http);
-                return true;
+                return !string.IsNullOrEmpty(message.StatusLine);
             }
         }
 
