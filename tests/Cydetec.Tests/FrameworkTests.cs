@@ -1204,6 +1204,14 @@ namespace Cydetec.Tests
         }
 
         [Fact]
+        public void GenderAbbreviatesOnlyMaleAsM()
+        {
+            Assert.Equal("?", default(Gender).ToDutchAbbreviation());
+            Assert.Equal("M", Gender.Male.ToDutchAbbreviation());
+            Assert.Equal("V", Gender.Female.ToDutchAbbreviation());
+        }
+
+        [Fact]
         public void DutchNamesSplitIntoParts()
         {
             var name = new Name();

@@ -6,8 +6,8 @@ namespace Cydetec.Framework.Misc
         {
             switch(gender)
             {
-                // Gender.Unspecified maps to "M" and Female to "V"; every other value gives "?".
-                case Gender.Unspecified: return "M";
+                // Male maps to "M" and Female to "V"; every other value, Unspecified too, gives "?".
+                case Gender.Male: return "M";
                 case Gender.Female: return "V";
                 default: return "?";
             }
