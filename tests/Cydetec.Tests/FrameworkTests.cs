@@ -205,6 +205,29 @@ namespace Cydetec.Tests
             }
         }
 
+        [Fact]
+        public void HttpServerAnswersAGetWithoutLength()
+        {
+            // A standard client sends no Content-Length with a GET.
+            int port = Cydetec.Framework.Net.LocalPort.GetAvailableLocalPort(23000, 24000);
+            var serverParms = new Cydetec.Framework.Http.HttpServer.StartupParameters { Port = port, ReceiveTimeout = 5000, SendTimeout = 5000, KeepAlive = true };
+            using (var server = Cydetec.Framework.Http.HttpServer.Create(serverParms))
+            {
+                server.Provider = new EchoProvider();
+                System.Threading.Thread.Sleep(200);
+                Assert.Equal("GET /plain: ", new System.Net.WebClient { Proxy = null }.DownloadString("http://127.0.0.1:" + port + "/plain"));
+            }
+        }
+
+        [Fact]
+        public void HttpHelperTryParseFailsOnTextWithoutAStatusLine()
+        {
+            Cydetec.Framework.Http.HttpMessageBase message;
+            Assert.True(Cydetec.Framework.Http.HttpHelper.TryParse("HTTP/1.1 200 OK\r\nServer: x\r\n\r\nbody", out message));
+            Assert.False(Cydetec.Framework.Http.HttpHelper.TryParse("", out message));
+            Assert.False(Cydetec.Framework.Http.HttpHelper.TryParse(null, out message));
+        }
+
         #endregion
 
         #region Barcode
@@ -1178,6 +1201,14 @@ namespace Cydetec.Tests
             Assert.Equal(1, Stat.Correlation(x, new DataRange(new double[] { 2, 4, 6, 8, 10 })), 6);
             Assert.Equal(-1, Stat.Correlation(x, new DataRange(new double[] { 5, 4, 3, 2, 1 })), 6);
             Assert.Throws<InvalidOperationException>(() => Stat.Correlation(x, new DataRange(new double[] { 1, 2 })));
+        }
+
+        [Fact]
+        public void GenderAbbreviatesOnlyMaleAsM()
+        {
+            Assert.Equal("?", default(Gender).ToDutchAbbreviation());
+            Assert.Equal("M", Gender.Male.ToDutchAbbreviation());
+            Assert.Equal("V", Gender.Female.ToDutchAbbreviation());
         }
 
         [Fact]
