@@ -186,8 +186,8 @@ foreach (Cydetec_Beslisregels_Diagram o in _Diagrammen) { o.ParentObject = this;
 		/// </summary>
 		public Cydetec_Plugin_Beslisregels Clone()
 		{
-			// The constructor gives the clone its own parented, empty diagram list. The clone at
-			// 170 then replaces it.
+			// The constructor gives the clone its own parented, empty diagram list. The cloned
+			// list below replaces it through the property, which ties it to the clone.
 			Cydetec_Plugin_Beslisregels clonedObject = new Cydetec_Plugin_Beslisregels(this.Id);
 			clonedObject._BronEntiteit = this._BronEntiteit;
 			clonedObject._ObjectType = this._ObjectType;
@@ -216,7 +216,7 @@ foreach (Cydetec_Beslisregels_Diagram o in _Diagrammen) { o.ParentObject = this;
 			clonedObject._Auteur = this._Auteur;
 			if (this._Diagrammen!=null)
 			{
-				clonedObject._Diagrammen = this._Diagrammen.Clone();
+				clonedObject.Diagrammen = this._Diagrammen.Clone();
 			}
 			return clonedObject;
 

@@ -376,6 +376,11 @@ namespace Cydetec.Tests
             His_Patient patientKopie = new His_Patient().Clone();
             Assert.Same(patientKopie, patientKopie.Administratief.ParentObject);
 
+            var beslisregels = new Cydetec_Plugin_Beslisregels();
+            beslisregels.Diagrammen.Add(new Cydetec_Beslisregels_Diagram());
+            Cydetec_Plugin_Beslisregels beslisregelsKopie = beslisregels.Clone();
+            Assert.Same(beslisregelsKopie, beslisregelsKopie.Diagrammen[0].ParentObject);
+
             var slots = new Cydetec_Agenda_GetSlotsParameters_Antwoord();
             slots.Id = 42;
             slots.SetParentIds();
